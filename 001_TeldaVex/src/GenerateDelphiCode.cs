@@ -1,0 +1,14 @@
+namespace TeldaVex
+{
+    /// <summary>
+    /// Has no state or members, so an instance does nothing.
+    /// </summary>
+    public class GenerateDelphiCode
+    {
+        public GenerateDelphiCode()
+        { }
+    }
+
+
+
+}

@@ -1,0 +1,9 @@
+using System.Data.Common.CommandTrees;
+using VallaRel.Attributes;
+using VallaRel.Common;
+using VallaRel.Data.Metadata.Edm;
+using VallaRel.Data.Common;
+
+namespace VallaRel.Data.Common.CommandTrees
+{
+}

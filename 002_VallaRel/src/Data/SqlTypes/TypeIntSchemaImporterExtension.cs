@@ -1,0 +1,162 @@
+using VallaRel.Common;
+namespace VallaRel.Data.SqlTypes
+{
+	/// <summary>
+	/// Wraps one System.Data.SqlTypes.TypeIntSchemaImporterExtension and forwards every member to
+	/// it, so scripting and native clients reach it through the IClrObject surface.
+	/// </summary>
+	public class TypeIntSchemaImporterExtension : IClrObject
+	{
+		private System.Data.SqlTypes.TypeIntSchemaImporterExtension _TypeIntSchemaImporterExtension;
+
+		public TypeIntSchemaImporterExtension(System.Data.SqlTypes.TypeIntSchemaImporterExtension typeIntSchemaImporterExtension)
+		{
+			_TypeIntSchemaImporterExtension = typeIntSchemaImporterExtension;
+		}
+		
+		public TypeIntSchemaImporterExtension()
+		{
+			_TypeIntSchemaImporterExtension = new System.Data.SqlTypes.TypeIntSchemaImporterExtension();
+		}
+		
+		/// <summary>
+		/// Unwraps the helper handle as the int extension; the helper has to wrap an int extension
+		/// instance for this to succeed.
+		/// </summary>
+		public TypeIntSchemaImporterExtension(VallaRel.Data.SqlTypes.SqlTypesSchemaImporterExtensionHelper sqltypesschemaimporterextensionhelper) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.SqlTypes.TypeIntSchemaImporterExtension>(sqltypesschemaimporterextensionhelper))
+		{
+		}
+		
+		public static implicit operator VallaRel.Data.SqlTypes.TypeIntSchemaImporterExtension (System.Data.SqlTypes.TypeIntSchemaImporterExtension typeIntSchemaImporterExtension)
+		{
+			// The cast to object makes this a reference null check, so a null source converts to a
+			// null wrapper instead of a wrapper around null.
+			if ((object) typeIntSchemaImporterExtension != null)
+				return new VallaRel.Data.SqlTypes.TypeIntSchemaImporterExtension(typeIntSchemaImporterExtension);
+			else
+			return null;
+		}
+		
+		public static implicit operator System.Data.SqlTypes.TypeIntSchemaImporterExtension (VallaRel.Data.SqlTypes.TypeIntSchemaImporterExtension typeIntSchemaImporterExtension)
+		{
+			// A null wrapper yields a null library object, so null passes through the conversion.
+			if (typeIntSchemaImporterExtension != null)
+				return typeIntSchemaImporterExtension._TypeIntSchemaImporterExtension;
+			else
+			return null;
+		}
+
+		public static implicit operator VallaRel.Data.SqlTypes.TypeIntSchemaImporterExtension(VallaRel.Common.ClrObject rObject)
+		{
+			// A null handle gives a null wrapper; a handle to any other type fails at the cast.
+			if (rObject != null)
+				return new VallaRel.Data.SqlTypes.TypeIntSchemaImporterExtension((System.Data.SqlTypes.TypeIntSchemaImporterExtension) VallaRel.Common.ClrUtils.UnwrapObject(rObject));
+			else
+				return null;
+		}
+		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Data.SqlTypes.TypeIntSchemaImporterExtension typeIntSchemaImporterExtension)
+		{
+			if (typeIntSchemaImporterExtension != null)
+				return VallaRel.Common.ClrUtils.AsClrObject(typeIntSchemaImporterExtension._TypeIntSchemaImporterExtension);
+			else
+				return null;
+		}
+		
+		/// <summary>
+		/// The DispId values fix the member numbering that late-bound clients call by, so changing
+		/// or reordering them breaks those callers.
+		/// </summary>
+		[System.Runtime.InteropServices.DispId(0)]
+		public string ImportSchemaType(string name, string xmlNamespace, VallaRel.Xml.Schema.XmlSchemaObject context, VallaRel.Xml.Serialization.XmlSchemas schemas, VallaRel.Xml.Serialization.XmlSchemaImporter importer, VallaRel.CodeDom.CodeCompileUnit compileUnit, VallaRel.CodeDom.CodeNamespace mainNamespace, System.Xml.Serialization.CodeGenerationOptions options, VallaRel.CodeDom.Compiler.CodeDomProvider codeProvider)
+		{
+			// The wrapper-typed arguments convert to the library types through their implicit
+			// operators, so a null argument reaches the library as null.
+			return _TypeIntSchemaImporterExtension.ImportSchemaType(name, xmlNamespace, context, schemas, importer, compileUnit, mainNamespace, options, codeProvider);
+		}
+		
+		[System.Runtime.InteropServices.DispId(1)]
+		public string ImportSchemaType(VallaRel.Xml.Schema.XmlSchemaType type, VallaRel.Xml.Schema.XmlSchemaObject context, VallaRel.Xml.Serialization.XmlSchemas schemas, VallaRel.Xml.Serialization.XmlSchemaImporter importer, VallaRel.CodeDom.CodeCompileUnit compileUnit, VallaRel.CodeDom.CodeNamespace mainNamespace, System.Xml.Serialization.CodeGenerationOptions options, VallaRel.CodeDom.Compiler.CodeDomProvider codeProvider)
+		{
+			return _TypeIntSchemaImporterExtension.ImportSchemaType(type, context, schemas, importer, compileUnit, mainNamespace, options, codeProvider);
+		}
+		
+		[System.Runtime.InteropServices.DispId(2)]
+		public string ImportAnyElement(VallaRel.Xml.Schema.XmlSchemaAny any, bool mixed, VallaRel.Xml.Serialization.XmlSchemas schemas, VallaRel.Xml.Serialization.XmlSchemaImporter importer, VallaRel.CodeDom.CodeCompileUnit compileUnit, VallaRel.CodeDom.CodeNamespace mainNamespace, System.Xml.Serialization.CodeGenerationOptions options, VallaRel.CodeDom.Compiler.CodeDomProvider codeProvider)
+		{
+			return _TypeIntSchemaImporterExtension.ImportAnyElement(any, mixed, schemas, importer, compileUnit, mainNamespace, options, codeProvider);
+		}
+		
+		[System.Runtime.InteropServices.DispId(3)]
+		public VallaRel.CodeDom.CodeExpression ImportDefaultValue(string value, string type)
+		{
+			return _TypeIntSchemaImporterExtension.ImportDefaultValue(value, type);
+		}
+		
+		[System.Runtime.InteropServices.DispId(4)]
+		public override string ToString()
+		{
+			return _TypeIntSchemaImporterExtension.ToString();
+		}
+		
+		[System.Runtime.InteropServices.DispId(5)]
+		public override bool Equals(object obj)
+		{
+			// The argument is unwrapped first, so a wrapper and the library object it holds
+			// compare as equal.
+			return _TypeIntSchemaImporterExtension.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
+		}
+		
+		[System.Runtime.InteropServices.DispId(6)]
+		public bool Equals(VallaRel.Common.ClrObject obj)
+		{
+			return _TypeIntSchemaImporterExtension.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
+		}
+		
+		[System.Runtime.InteropServices.DispId(7)]
+		public override int GetHashCode()
+		{
+			// Hashes the wrapped object to stay consistent with Equals.
+			return _TypeIntSchemaImporterExtension.GetHashCode();
+		}
+		
+		[System.Runtime.InteropServices.DispId(8)]
+		public VallaRel.Data.SqlTypes.SqlTypesSchemaImporterExtensionHelper AsSqlTypesSchemaImporterExtensionHelper()
+		{
+			// Rewraps the same underlying instance under the helper type; no new extension is
+			// created.
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Data.SqlTypes.SqlTypesSchemaImporterExtensionHelper>(_TypeIntSchemaImporterExtension);
+		}
+		
+		[System.Runtime.InteropServices.DispId(9)]
+		public new System.Type GetType()
+		{
+			// Hides object.GetType and reports the wrapped library type, not this wrapper's type.
+			return (System.Type) _TypeIntSchemaImporterExtension.GetType();
+		}
+		
+		[System.Runtime.InteropServices.DispId(10)]
+		public new System.Type GetWrappedType()
+		{
+			// base.GetType returns this wrapper class, since GetType is hidden above.
+			return (System.Type) base.GetType();
+		}
+		
+		[System.Runtime.InteropServices.DispId(11)]
+		public object Unwrap()
+		{
+			return _TypeIntSchemaImporterExtension;
+		}
+		
+		[System.Runtime.InteropServices.DispId(12)]
+		public System.IntPtr AsPointer()
+		{
+			return VallaRel.Common.ClrUtils.AsPointer(_TypeIntSchemaImporterExtension);
+		}
+		
+		[System.Runtime.InteropServices.DispId(13)]
+		public VallaRel.Common.ClrObject AsClrObject()
+		{
+			return VallaRel.Common.ClrUtils.AsClrObject(_TypeIntSchemaImporterExtension);
+		}
+	}
+}

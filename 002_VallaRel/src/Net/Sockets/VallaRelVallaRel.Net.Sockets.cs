@@ -1,0 +1,3 @@
+namespace VallaRel.Net.Sockets
+{
+}

@@ -1,0 +1,10 @@
+using VallaRel.Common;
+
+using VallaRel.Runtime.InteropServices;
+
+namespace VallaRel.VisualBasic.CompilerServices
+{
+	public partial class StaticLocalInitFlag
+	{
+	}
+}

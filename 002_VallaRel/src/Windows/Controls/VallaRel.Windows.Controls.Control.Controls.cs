@@ -1,0 +1,730 @@
+using VallaRel.Windows.CustomClrTypes;
+using System;
+using System.Runtime.InteropServices;
+using VallaRel.Loader;
+using VallaRel.Windows.Input;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Media.Animation;
+using System.Windows.Controls;
+using System.Windows.Forms;
+ 
+namespace VallaRel.Windows.Controls
+{
+    public partial class Control_Controls:IClrObject
+    {
+ /// <summary>
+ /// The dispatch numbers run consecutively from 218 to 306, one per entry point, and the native
+ /// host calls by number. Inserting, removing or reordering a method shifts every later number, so
+ /// new entry points go at the end.
+ /// </summary>
+ [DispId((int)(218))] 
+ public  void Add_PreviewMouseLeftButtonUp(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            // The event name string is the key passed to both registration and unregistration, so
+            // Add and Remove for one event must use the same spelling.
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonUp", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(219))] 
+ public  void Remove_PreviewMouseLeftButtonUp(Delegate ADelegate)
+       {
+            // Unregistration gets no host object, only the event name, the control and the
+            // delegate, so the delegate alone identifies what to detach.
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonUp", _Control, ADelegate);
+       }
+ [DispId((int)(220))] 
+ public  void Add_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
+       {
+       // A null handler attaches nothing and does not throw.
+       if (Event !=null)
+          {
+            // The wrapper receives the WPF argument type and casts it to the VallaRel type before
+            // calling the handler, so the host only ever sees VallaRel argument types.
+            _Control.MouseLeftButtonUp  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            { 
+                // The original sender is passed through unchanged; only the event arguments are
+                // converted.
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(221))] 
+ public  void Remove_MouseLeftButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
+       {
+       // A null handler leaves the control's handlers untouched.
+       if (Event!=null)
+          {
+             _Control.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+             });   
+          }
+       }
+ /// <summary>
+ /// This overload ties a native function pointer to a host object, where the other overload takes a
+ /// managed delegate. Both go through the same registry under the same event name.
+ /// </summary>
+ [DispId((int)(222))] 
+ public  void Add_MouseLeftButtonUp(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            // The host object is registered together with the pointer, so the host must keep that
+            // object alive while the pointer stays registered.
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(223))] 
+ public  void Remove_MouseLeftButtonUp(IntPtr FunctionPointer)
+       {
+            // Removal takes only the pointer, so the same pointer value has to be passed as was
+            // given to Add.
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonUp", _Control, FunctionPointer);
+       }
+ /// <summary>
+ /// This variant shares the event name with the function pointer variant, so callbacks added either
+ /// way are kept under one key.
+ /// </summary>
+ [DispId((int)(224))] 
+ public  void Add_MouseLeftButtonUp(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(225))] 
+ public  void Remove_MouseLeftButtonUp(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonUp", _Control, ADelegate);
+       }
+ /// <summary>
+ /// Every event here gets the same six entry points, in the same order: add and remove a typed
+ /// handler, add and remove a function pointer, then add and remove a delegate.
+ /// </summary>
+ [DispId((int)(226))] 
+ public  void Add_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            // Preview events tunnel from the root down to the element before the matching bubbling
+            // event, so a handler attached here runs ahead of one on MouseRightButtonDown.
+            _Control.PreviewMouseRightButtonDown  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(227))] 
+ public  void Remove_PreviewMouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.PreviewMouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(228))] 
+ public  void Add_PreviewMouseRightButtonDown(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(229))] 
+ public  void Remove_PreviewMouseRightButtonDown(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonDown", _Control, FunctionPointer);
+       }
+ [DispId((int)(230))] 
+ public  void Add_PreviewMouseRightButtonDown(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(231))] 
+ public  void Remove_PreviewMouseRightButtonDown(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonDown", _Control, ADelegate);
+       }
+ [DispId((int)(232))] 
+ public  void Add_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.MouseRightButtonDown  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(233))] 
+ public  void Remove_MouseRightButtonDown(VallaRel.Windows.Input.MouseButtonEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.MouseRightButtonDown -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(234))] 
+ public  void Add_MouseRightButtonDown(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonDown", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(235))] 
+ public  void Remove_MouseRightButtonDown(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonDown", _Control, FunctionPointer);
+       }
+ [DispId((int)(236))] 
+ public  void Add_MouseRightButtonDown(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonDown", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(237))] 
+ public  void Remove_MouseRightButtonDown(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonDown", _Control, ADelegate);
+       }
+ [DispId((int)(238))] 
+ public  void Add_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.PreviewMouseRightButtonUp  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(239))] 
+ public  void Remove_PreviewMouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.PreviewMouseRightButtonUp -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(240))] 
+ public  void Add_PreviewMouseRightButtonUp(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonUp", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(241))] 
+ public  void Remove_PreviewMouseRightButtonUp(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonUp", _Control, FunctionPointer);
+       }
+ [DispId((int)(242))] 
+ public  void Add_PreviewMouseRightButtonUp(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonUp", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(243))] 
+ public  void Remove_PreviewMouseRightButtonUp(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonUp", _Control, ADelegate);
+       }
+ [DispId((int)(244))] 
+ public  void Add_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.MouseRightButtonUp  += new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(245))] 
+ public  void Remove_MouseRightButtonUp(VallaRel.Windows.Input.MouseButtonEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.MouseRightButtonUp -= new System.Windows.Input.MouseButtonEventHandler( delegate (System.Object sender, System.Windows.Input.MouseButtonEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseButtonEventArgs)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(246))] 
+ public  void Add_MouseRightButtonUp(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonUp", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(247))] 
+ public  void Remove_MouseRightButtonUp(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonUp", _Control, FunctionPointer);
+       }
+ [DispId((int)(248))] 
+ public  void Add_MouseRightButtonUp(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonUp", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(249))] 
+ public  void Remove_MouseRightButtonUp(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonUp", _Control, ADelegate);
+       }
+ /// <summary>
+ /// Move, enter, leave and capture events all use the MouseEventHandler_Input pair of types. The
+ /// button events use MouseButtonEventHandler and the wheel events use MouseWheelEventHandler.
+ /// </summary>
+ [DispId((int)(250))] 
+ public  void Add_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
+       {
+       if (Event !=null)
+          {
+            // PreviewMouseMove can fire many times per second, so whatever the host does in this
+            // handler runs on every pointer movement.
+            _Control.PreviewMouseMove  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(251))] 
+ public  void Remove_PreviewMouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
+       {
+       if (Event!=null)
+          {
+             _Control.PreviewMouseMove -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(252))] 
+ public  void Add_PreviewMouseMove(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseMove", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(253))] 
+ public  void Remove_PreviewMouseMove(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseMove", _Control, FunctionPointer);
+       }
+ [DispId((int)(254))] 
+ public  void Add_PreviewMouseMove(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseMove", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(255))] 
+ public  void Remove_PreviewMouseMove(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseMove", _Control, ADelegate);
+       }
+ [DispId((int)(256))] 
+ public  void Add_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.MouseMove  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(257))] 
+ public  void Remove_MouseMove(VallaRel.Windows.Input.MouseEventHandler_Input Event)
+       {
+       if (Event!=null)
+          {
+             _Control.MouseMove -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(258))] 
+ public  void Add_MouseMove(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(259))] 
+ public  void Remove_MouseMove(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _Control, FunctionPointer);
+       }
+ [DispId((int)(260))] 
+ public  void Add_MouseMove(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(261))] 
+ public  void Remove_MouseMove(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _Control, ADelegate);
+       }
+ [DispId((int)(262))] 
+ public  void Add_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            // The wheel arguments are cast to the VallaRel wheel type, not to the plain mouse type
+            // used by the move events.
+            _Control.PreviewMouseWheel  += new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(263))] 
+ public  void Remove_PreviewMouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.PreviewMouseWheel -= new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(264))] 
+ public  void Add_PreviewMouseWheel(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseWheel", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(265))] 
+ public  void Remove_PreviewMouseWheel(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseWheel", _Control, FunctionPointer);
+       }
+ [DispId((int)(266))] 
+ public  void Add_PreviewMouseWheel(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseWheel", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(267))] 
+ public  void Remove_PreviewMouseWheel(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseWheel", _Control, ADelegate);
+       }
+ [DispId((int)(268))] 
+ public  void Add_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.MouseWheel  += new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(269))] 
+ public  void Remove_MouseWheel(VallaRel.Windows.Input.MouseWheelEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.MouseWheel -= new System.Windows.Input.MouseWheelEventHandler( delegate (System.Object sender, System.Windows.Input.MouseWheelEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseWheelEventArgs)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(270))] 
+ public  void Add_MouseWheel(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(271))] 
+ public  void Remove_MouseWheel(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _Control, FunctionPointer);
+       }
+ [DispId((int)(272))] 
+ public  void Add_MouseWheel(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(273))] 
+ public  void Remove_MouseWheel(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _Control, ADelegate);
+       }
+ [DispId((int)(274))] 
+ public  void Add_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
+       {
+       if (Event !=null)
+          {
+            // In WPF, MouseEnter and MouseLeave are direct events with no tunnelling or bubbling,
+            // so a handler here sees only this control's own transitions.
+            _Control.MouseEnter  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(275))] 
+ public  void Remove_MouseEnter(VallaRel.Windows.Input.MouseEventHandler_Input Event)
+       {
+       if (Event!=null)
+          {
+             _Control.MouseEnter -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(276))] 
+ public  void Add_MouseEnter(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(277))] 
+ public  void Remove_MouseEnter(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _Control, FunctionPointer);
+       }
+ [DispId((int)(278))] 
+ public  void Add_MouseEnter(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(279))] 
+ public  void Remove_MouseEnter(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _Control, ADelegate);
+       }
+ [DispId((int)(280))] 
+ public  void Add_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.MouseLeave  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(281))] 
+ public  void Remove_MouseLeave(VallaRel.Windows.Input.MouseEventHandler_Input Event)
+       {
+       if (Event!=null)
+          {
+             _Control.MouseLeave -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(282))] 
+ public  void Add_MouseLeave(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(283))] 
+ public  void Remove_MouseLeave(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _Control, FunctionPointer);
+       }
+ [DispId((int)(284))] 
+ public  void Add_MouseLeave(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(285))] 
+ public  void Remove_MouseLeave(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _Control, ADelegate);
+       }
+ [DispId((int)(286))] 
+ public  void Add_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
+       {
+       if (Event !=null)
+          {
+            // GotMouseCapture and LostMouseCapture come in pairs, so a host that tracks capture
+            // normally attaches both.
+            _Control.GotMouseCapture  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(287))] 
+ public  void Remove_GotMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
+       {
+       if (Event!=null)
+          {
+             _Control.GotMouseCapture -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(288))] 
+ public  void Add_GotMouseCapture(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("GotMouseCapture", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(289))] 
+ public  void Remove_GotMouseCapture(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotMouseCapture", _Control, FunctionPointer);
+       }
+ [DispId((int)(290))] 
+ public  void Add_GotMouseCapture(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("GotMouseCapture", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(291))] 
+ public  void Remove_GotMouseCapture(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotMouseCapture", _Control, ADelegate);
+       }
+ [DispId((int)(292))] 
+ public  void Add_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.LostMouseCapture  += new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(293))] 
+ public  void Remove_LostMouseCapture(VallaRel.Windows.Input.MouseEventHandler_Input Event)
+       {
+       if (Event!=null)
+          {
+             _Control.LostMouseCapture -= new System.Windows.Input.MouseEventHandler( delegate (System.Object sender, System.Windows.Input.MouseEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.MouseEventArgs_Input)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(294))] 
+ public  void Add_LostMouseCapture(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("LostMouseCapture", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(295))] 
+ public  void Remove_LostMouseCapture(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostMouseCapture", _Control, FunctionPointer);
+       }
+ [DispId((int)(296))] 
+ public  void Add_LostMouseCapture(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("LostMouseCapture", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(297))] 
+ public  void Remove_LostMouseCapture(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostMouseCapture", _Control, ADelegate);
+       }
+ /// <summary>
+ /// A QueryCursor handler may set the cursor on the event arguments. The cast passes that same
+ /// argument object on, so the host works on the event it was given.
+ /// </summary>
+ [DispId((int)(298))] 
+ public  void Add_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            // As with the other events, the wrapper is a new anonymous delegate created on every
+            // call, so calling Add twice attaches two handlers.
+            _Control.QueryCursor  += new System.Windows.Input.QueryCursorEventHandler( delegate (System.Object sender, System.Windows.Input.QueryCursorEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(299))] 
+ public  void Remove_QueryCursor(VallaRel.Windows.Input.QueryCursorEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.QueryCursor -= new System.Windows.Input.QueryCursorEventHandler( delegate (System.Object sender, System.Windows.Input.QueryCursorEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.QueryCursorEventArgs)e);
+            return;
+             });   
+          }
+       }
+ [DispId((int)(300))] 
+ public  void Add_QueryCursor(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("QueryCursor", _Control,DelphiObject, FunctionPointer);
+       }
+ [DispId((int)(301))] 
+ public  void Remove_QueryCursor(IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryCursor", _Control, FunctionPointer);
+       }
+ [DispId((int)(302))] 
+ public  void Add_QueryCursor(IntPtr DelphiObject,Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("QueryCursor", _Control,DelphiObject, ADelegate);
+       }
+ [DispId((int)(303))] 
+ public  void Remove_QueryCursor(Delegate ADelegate)
+       {
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryCursor", _Control, ADelegate);
+       }
+ /// <summary>
+ /// Stylus events have a handler type of their own, separate from the mouse handlers.
+ /// </summary>
+ [DispId((int)(304))] 
+ public  void Add_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event) // Add
+       {
+       if (Event !=null)
+          {
+            _Control.PreviewStylusDown  += new System.Windows.Input.StylusDownEventHandler( delegate (System.Object sender, System.Windows.Input.StylusDownEventArgs e)
+            { 
+                Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);
+            return;
+            });   
+          }
+       }
+ [DispId((int)(305))] 
+ public  void Remove_PreviewStylusDown(VallaRel.Windows.Input.StylusDownEventHandler Event)
+       {
+       if (Event!=null)
+          {
+             _Control.PreviewStylusDown -= new System.Windows.Input.StylusDownEventHandler( delegate (System.Object sender, System.Windows.Input.StylusDownEventArgs e)
+             {
+                Event(sender,(VallaRel.Windows.Input.StylusDownEventArgs)e);
+            return;
+             });   
+          }
+       }
+ /// <summary>
+ /// This file ends at dispatch number 306 with the function pointer add for PreviewStylusDown, so
+ /// the next free number is 307.
+ /// </summary>
+ [DispId((int)(306))] 
+ public  void Add_PreviewStylusDown(IntPtr DelphiObject,IntPtr FunctionPointer)
+       {
+            ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewStylusDown", _Control,DelphiObject, FunctionPointer);
+       }
+    }
+}

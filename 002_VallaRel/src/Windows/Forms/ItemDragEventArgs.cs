@@ -1,0 +1,206 @@
+namespace VallaRel.Windows.Forms
+{
+  using System;
+  using System.Runtime.CompilerServices;
+  using Microsoft.Win32;
+  using VallaRel.Common;
+  
+  /// <summary>
+  /// Wraps a native item-drag event argument; Item is exposed both raw and as a ClrObject.
+  /// </summary>
+  public class ItemDragEventArgs : IClrObject
+  {
+    private System.Windows.Forms.ItemDragEventArgs _ItemDragEventArgs;
+
+    public ItemDragEventArgs(System.Windows.Forms.ItemDragEventArgs itemDragEventArgs)
+    {
+      _ItemDragEventArgs = itemDragEventArgs;
+    }
+    
+    public ItemDragEventArgs(System.Windows.Forms.MouseButtons button)
+    {
+      _ItemDragEventArgs = new System.Windows.Forms.ItemDragEventArgs(button);
+    }
+    
+    /// <summary>
+    /// The raw item is passed through unchanged.
+    /// </summary>
+    public ItemDragEventArgs(System.Windows.Forms.MouseButtons button, object item)
+    {
+      _ItemDragEventArgs = new System.Windows.Forms.ItemDragEventArgs(button, item);
+    }
+    
+    /// <summary>
+    /// The ClrObject item is unwrapped first, so the native args hold the underlying object and not
+    /// its wrapper.
+    /// </summary>
+    public ItemDragEventArgs(System.Windows.Forms.MouseButtons button, VallaRel.Common.ClrObject item)
+    {
+      _ItemDragEventArgs = new System.Windows.Forms.ItemDragEventArgs(button, VallaRel.Common.ClrUtils.UnwrapObject(item));
+    }
+    
+    /// <summary>
+    /// The generic wrapper must hold a native ItemDragEventArgs.
+    /// </summary>
+    public ItemDragEventArgs(VallaRel.EventArgs eventargs) : this(VallaRel.Common.ClrUtils.UnWrap<System.Windows.Forms.ItemDragEventArgs>(eventargs) )
+    {
+    }
+    
+#region Implicit operators
+    /// <summary>
+    /// Null maps to null both ways.
+    /// </summary>
+    public static implicit operator VallaRel.Windows.Forms.ItemDragEventArgs(System.Windows.Forms.ItemDragEventArgs itemDragEventArgs)
+    {
+      if ( itemDragEventArgs != null )
+      {
+          return new  VallaRel.Windows.Forms.ItemDragEventArgs(itemDragEventArgs);
+      }
+      else
+      {
+        return null;
+      }
+    }
+
+    public static implicit operator System.Windows.Forms.ItemDragEventArgs(VallaRel.Windows.Forms.ItemDragEventArgs itemDragEventArgs)
+    {
+      if ( itemDragEventArgs != null )
+      {
+        return itemDragEventArgs._ItemDragEventArgs;
+      }
+      else
+      {
+        return null;
+      }
+    }
+    
+    /// <summary>
+    /// Throws InvalidCastException if the unwrapped object is not an ItemDragEventArgs.
+    /// </summary>
+    public static implicit operator VallaRel.Windows.Forms.ItemDragEventArgs(VallaRel.Common.ClrObject rObject)
+    {
+      if ( rObject != null )
+      {
+          return new VallaRel.Windows.Forms.ItemDragEventArgs((System.Windows.Forms.ItemDragEventArgs) VallaRel.Common.ClrUtils.UnwrapObject(rObject));
+      }
+      else
+      {
+        return null;
+      }
+    }
+    
+    public static implicit operator VallaRel.Common.ClrObject (VallaRel.Windows.Forms.ItemDragEventArgs itemDragEventArgs)
+    {
+      if ( itemDragEventArgs != null )
+      {
+        return VallaRel.Common.ClrUtils.AsClrObject(itemDragEventArgs._ItemDragEventArgs);
+      }
+      else
+      {
+        return null;
+      }
+    }
+    #endregion
+
+    [System.Runtime.InteropServices.DispId(0)]
+    public System.Windows.Forms.MouseButtons Button
+    {
+      get
+      {
+        return _ItemDragEventArgs.Button;
+      }
+    }
+    
+    [System.Runtime.InteropServices.DispId(1)]
+    public object Item
+    {
+      get
+      {
+        return _ItemDragEventArgs.Item;
+      }
+    }
+    
+    /// <summary>
+    /// Same item as Item, wrapped as a ClrObject for clients that cannot use a raw CLR object; the
+    /// trailing underscore avoids clashing with Item.
+    /// </summary>
+    [System.Runtime.InteropServices.DispId(2)]
+    public VallaRel.Common.ClrObject Item_
+    {
+      get
+      {
+        return VallaRel.Common.ClrUtils.AsClrObject(_ItemDragEventArgs.Item);
+      }
+    }
+    
+    [System.Runtime.InteropServices.DispId(3)]
+    public override string ToString()
+    {
+      return _ItemDragEventArgs.ToString();
+    }
+    
+    /// <summary>
+    /// Equality uses the native instance after unwrapping the argument.
+    /// </summary>
+    [System.Runtime.InteropServices.DispId(4)]
+    public override bool Equals(object obj)
+    {
+      return _ItemDragEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
+    }
+    
+    [System.Runtime.InteropServices.DispId(5)]
+    public bool Equals(VallaRel.Common.ClrObject obj)
+    {
+      return _ItemDragEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
+    }
+    
+    [System.Runtime.InteropServices.DispId(6)]
+    public override int GetHashCode()
+    {
+      return _ItemDragEventArgs.GetHashCode();
+    }
+    
+#region Coerency implementation generated by ClrObjectFactory
+    [System.Runtime.InteropServices.DispId(7)]
+    public VallaRel.EventArgs AsEventArgs()
+    {
+      return VallaRel.Common.ClrUtils.Wrap<VallaRel.EventArgs>(_ItemDragEventArgs);
+    }
+    #endregion
+    
+#region Common methods
+    [System.Runtime.InteropServices.DispId(8)]
+    public new VallaRel.Type GetType()
+    {
+      return _ItemDragEventArgs.GetType();
+    }
+    
+    /// <summary>
+    /// Wrapper type, not the native type.
+    /// </summary>
+    [System.Runtime.InteropServices.DispId(9)]
+    public VallaRel.Type GetWrappedType()
+    {
+      return base.GetType();
+    }
+    
+    [System.Runtime.InteropServices.DispId(10)]
+    public object Unwrap()
+    {
+      return _ItemDragEventArgs;
+    }
+    
+    [System.Runtime.InteropServices.DispId(11)]
+    public IntPtr AsPointer()
+    {
+      return VallaRel.Common.ClrUtils.AsPointer(_ItemDragEventArgs);
+    }
+    
+    [System.Runtime.InteropServices.DispId(12)]
+    public VallaRel.Common.ClrObject AsClrObject()
+    {
+      return VallaRel.Common.ClrUtils.AsClrObject(_ItemDragEventArgs);
+    }
+    #endregion
+  }
+}
