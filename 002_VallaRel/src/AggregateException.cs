@@ -239,7 +239,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(23)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_AggregateException);
         }

@@ -21,7 +21,6 @@ using VallaRel.IO.Ports;
 using VallaRel.Media;
 using VallaRel.Globalization;
 using VallaRel.Data.Common;
-using VallaRel.Net.SecureSockets;
 using VallaRel.Net.NetworkInformation;
 using VallaRel.Diagnostics;
 using VallaRel.Diagnostics.SymbolStore;
@@ -32,7 +31,6 @@ using VallaRel.Threading;
 using VallaRel.Reflection;
 using VallaRel.Text;
 using VallaRel.Windows;
-using VallaRel.Solution;
 using Microsoft.Win32;
 using System.Speech.Synthesis;
 
@@ -42,9 +40,9 @@ namespace VallaRel
     /// COM-visible wrapper around a System.ArithmeticException; every member forwards to the
     /// wrapped instance, so scripts see the same state the .NET object holds.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    [ComVisible(true)]
-    [Guid("8CEE527B-ADE5-3891-9570-2D8F0B4CFE0A")]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("8CEE527B-ADE5-3891-9570-2D8F0B4CFE0A")]
     public class ArithmeticException : IClrObject
     {
         private System.ArithmeticException _ArithmeticException;

@@ -906,7 +906,7 @@ namespace VallaRel
         /// Clones before unwrapping, so the stored array is never altered by the conversion.
         /// </summary>
         [DispId(94)]
-        public VallaRel.Collections.ObjectArray UnwrapArray()
+        public VallaRel.ObjectArray UnwrapArray()
         {
             return VallaRel.Common.ClrUtils.ToObjectArray(VallaRel.Common.ClrUtils.UnWrapArray(_array.Clone()));
         }
@@ -976,9 +976,9 @@ namespace VallaRel
         /// Returns an empty array when no element matches.
         /// </summary>
         [DispId(102)]
-        public VallaRel.Collections.ObjectArray FindAll(Type genericT, GenericPredicate match)
+        public VallaRel.ObjectArray FindAll(Type genericT, GenericPredicate match)
         {
-            return VallaRel.Common.ClrUtils.InvokeGenericStaticMethod<VallaRel.Collections.ObjectArray>(typeof(System.Array), "FindAll",
+            return VallaRel.Common.ClrUtils.InvokeGenericStaticMethod<VallaRel.ObjectArray>(typeof(System.Array), "FindAll",
                 new System.Type[] { genericT.MakeArrayType(), typeof(System.Predicate<>).MakeGenericType(new System.Type[] { genericT }) }, new System.Type[] { genericT },
                 new object[] { _array, VallaRel.Common.ClrUtils.UnwrapObject(match) });
         }

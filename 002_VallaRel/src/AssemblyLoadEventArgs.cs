@@ -131,7 +131,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_AssemblyLoadEventArgs);
         }
@@ -275,7 +275,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_ResolveEventArgs);
         }
@@ -425,7 +425,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_UnhandledExceptionEventArgs);
         }

@@ -4,22 +4,9 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using VallaRel.Common;
-using VallaRel.ClrData;
-using VallaRel.Web.HTTP;
-using VallaRel.Web.UTTP;
-using VallaRel.Web.HTTP.Security.Misc;
-using VallaRel.Web.HTTP.Security.PKI.PKIX.Processing;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Security.Cryptography;
-using VallaRel.Security.Cryptography.X509;
-using VallaRel.Security.Cryptography.Asn1;
-using VallaRel.Security.Cryptography.Misc;
 using VallaRel.Security.Principal;
-using VallaRel.Security.Cryptography.X509.Cert;
-using VallaRel.Security.Cryptography.X509.V2;
-using VallaRel.Security.Cryptography.X509.V3;
-using VallaRel.Security.Cryptography.X509.Crl;
-using VallaRel.Security.Cryptography.X509.Ocsp;
 
 namespace VallaRel
 {
@@ -29,9 +16,9 @@ namespace VallaRel
 		/// COM wrapper for the servicing attribute that names a targeted patch band. Members
 		/// forward to the held attribute instance.
 		/// </summary>
-		[ComVisible(true)]
-		[Guid("95D2814C-2054-4FFD-8029-60602AAD2550")]
-		[ClassInterface(ClassInterfaceType.None)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
+		[global::System.Runtime.InteropServices.Guid("95D2814C-2054-4FFD-8029-60602AAD2550")]
+		[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 		public class AssemblyTargetedPatchBandAttribute : IClrObject
 		{
 			private System.Runtime.AssemblyTargetedPatchBandAttribute _AssemblyTargetedPatchBandAttribute;
@@ -57,7 +44,7 @@ namespace VallaRel
 			{
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.AssemblyTargetedPatchBandAttribute), MarshalCookie = "AssemblyTargetedPatchBandAttribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.AssemblyTargetedPatchBandAttribute), MarshalCookie = "AssemblyTargetedPatchBandAttribute")]
 			public static implicit operator AssemblyTargetedPatchBandAttribute(System.Runtime.AssemblyTargetedPatchBandAttribute assemblyTargetedPatchBandAttribute)
 			{
 				if (assemblyTargetedPatchBandAttribute != null)
@@ -65,7 +52,7 @@ namespace VallaRel
 				return null;
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.AssemblyTargetedPatchBandAttribute), MarshalCookie = "System.Runtime.AssemblyTargetedPatchBandAttribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.AssemblyTargetedPatchBandAttribute), MarshalCookie = "System.Runtime.AssemblyTargetedPatchBandAttribute")]
 			public static implicit operator System.Runtime.AssemblyTargetedPatchBandAttribute(AssemblyTargetedPatchBandAttribute assemblyTargetedPatchBandAttribute)
 			{
 				if (assemblyTargetedPatchBandAttribute != null)
@@ -76,7 +63,7 @@ namespace VallaRel
 			/// <summary>
 			/// Throws InvalidCastException if the ClrObject holds another attribute type.
 			/// </summary>
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.AssemblyTargetedPatchBandAttribute), MarshalCookie = "AssemblyTargetedPatchBandAttribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.AssemblyTargetedPatchBandAttribute), MarshalCookie = "AssemblyTargetedPatchBandAttribute")]
 			public static implicit operator AssemblyTargetedPatchBandAttribute(ClrObject rObject)
 			{
 				if (rObject != null)
@@ -84,7 +71,7 @@ namespace VallaRel
 				return null;
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 			public static implicit operator ClrObject(AssemblyTargetedPatchBandAttribute assemblyTargetedPatchBandAttribute)
 			{
 				if (assemblyTargetedPatchBandAttribute != null)
@@ -122,7 +109,7 @@ namespace VallaRel
 			/// The argument is unwrapped so Attribute equality compares framework instances.
 			/// </summary>
 			[DispId(3)]
-			public override bool Equals([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
+			public override bool Equals([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
 			{
 				return this._AssemblyTargetedPatchBandAttribute.Equals(ClrUtils.UnwrapObject(obj));
 			}
@@ -168,7 +155,7 @@ namespace VallaRel
 			}
 			
 			[DispId(10)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Attribute), MarshalCookie = "System.Attribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Attribute), MarshalCookie = "System.Attribute")]
 			public Attribute AsAttribute()
 			{
 				return ClrUtils.Wrap<Attribute>(this._AssemblyTargetedPatchBandAttribute);
@@ -178,14 +165,14 @@ namespace VallaRel
 			/// Wraps the same instance as the _Attribute COM interface view.
 			/// </summary>
 			[DispId(11)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.InteropServices._Attribute), MarshalCookie = "_Attribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.InteropServices._Attribute), MarshalCookie = "_Attribute")]
 			public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
 			{
 				return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(this._AssemblyTargetedPatchBandAttribute);
 			}
 			
 			[DispId(12)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 			public Type GetType()
 			{
 				return this._AssemblyTargetedPatchBandAttribute.GetType();
@@ -195,7 +182,7 @@ namespace VallaRel
 			/// base.GetType() returns the wrapper class, in contrast to the hidden GetType above.
 			/// </summary>
 			[DispId(13)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 			public Type GetWrappedType()
 			{
 				return base.GetType();
@@ -214,7 +201,7 @@ namespace VallaRel
 			}
 			
 			[DispId(16)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 			public ClrObject AsClrObject()
 			{
 				return ClrUtils.AsClrObject(this._AssemblyTargetedPatchBandAttribute);

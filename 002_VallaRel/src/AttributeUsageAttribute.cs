@@ -81,7 +81,7 @@ public class AttributeUsageAttribute : IClrObject {
 	/// same value as TypeId.
 	/// </summary>
 	[System.Runtime.InteropServices.DispId(0x4)]
-	public VallaRel.Common.ClrObject TypeId_ {
+	public VallaRel.ClrObject TypeId_ {
 		get { return ClrUtils.AsClrObject(_AttributeUsageAttribute.TypeId); }
 	}
 
@@ -92,7 +92,7 @@ public class AttributeUsageAttribute : IClrObject {
 		return _AttributeUsageAttribute.Equals(ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(0x6)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject obj) {
+	public System.Boolean Equals(VallaRel.ClrObject obj) {
 		return _AttributeUsageAttribute.Equals(ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(0x7)]
@@ -105,7 +105,7 @@ public class AttributeUsageAttribute : IClrObject {
 		return _AttributeUsageAttribute.Match(ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(0x9)]
-	public System.Boolean Match(VallaRel.Common.ClrObject obj) {
+	public System.Boolean Match(VallaRel.ClrObject obj) {
 		return _AttributeUsageAttribute.Match(ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(0xA)]
@@ -127,11 +127,11 @@ public class AttributeUsageAttribute : IClrObject {
 		return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_AttributeUsageAttribute);
 	}
 	[System.Runtime.InteropServices.DispId(0xE)]
-	public new VallaRel.Reflection.Type GetType() {
+	public new VallaRel.Type GetType() {
 		return _AttributeUsageAttribute.GetType();
 	}
 	[System.Runtime.InteropServices.DispId(0xF)]
-	public VallaRel.Reflection.Type GetWrappedType() {
+	public VallaRel.Type GetWrappedType() {
 		return base.GetType();
 	}
 	[System.Runtime.InteropServices.DispId(0x10)]
@@ -139,11 +139,11 @@ public class AttributeUsageAttribute : IClrObject {
 		return _AttributeUsageAttribute;
 	}
 	[System.Runtime.InteropServices.DispId(0x11)]
-	public System.IntPtr AsPointer() {
+	public VallaRel.IntPtr AsPointer() {
 		return ClrUtils.AsPointer(_AttributeUsageAttribute);
 	}
 	[System.Runtime.InteropServices.DispId(0x12)]
-	public VallaRel.Common.ClrObject AsClrObject() {
+	public VallaRel.ClrObject AsClrObject() {
 		return ClrUtils.AsClrObject(_AttributeUsageAttribute);
 	}
 	

@@ -159,7 +159,7 @@ public class BadImageFormatException : IClrObject {
 		return _BadImageFormatException.Equals(ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(0xE)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject obj) {
+	public System.Boolean Equals(VallaRel.ClrObject obj) {
 		return _BadImageFormatException.Equals(ClrUtils.UnwrapObject(obj));
 	}
 	/// <summary>
@@ -185,11 +185,11 @@ public class BadImageFormatException : IClrObject {
 		return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Exception>(_BadImageFormatException);
 	}
 	[System.Runtime.InteropServices.DispId(0x13)]
-	public new VallaRel.Reflection.Type GetType() {
+	public new VallaRel.Type GetType() {
 		return _BadImageFormatException.GetType();
 	}
 	[System.Runtime.InteropServices.DispId(0x14)]
-	public VallaRel.Reflection.Type GetWrappedType() {
+	public VallaRel.Type GetWrappedType() {
 		// Returns the wrapper's own class, unlike GetType, which reports the wrapped exception's
 		// type.
 		return base.GetType();
@@ -199,11 +199,11 @@ public class BadImageFormatException : IClrObject {
 		return _BadImageFormatException;
 	}
 	[System.Runtime.InteropServices.DispId(0x16)]
-	public System.IntPtr AsPointer() {
+	public VallaRel.IntPtr AsPointer() {
 		return ClrUtils.AsPointer(_BadImageFormatException);
 	}
 	[System.Runtime.InteropServices.DispId(0x17)]
-	public VallaRel.Common.ClrObject AsClrObject() {
+	public VallaRel.ClrObject AsClrObject() {
 		return ClrUtils.AsClrObject(_BadImageFormatException);
 	}
 	

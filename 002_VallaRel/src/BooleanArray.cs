@@ -15,7 +15,7 @@ namespace VallaRel
     [Guid("DD83C407-FAA9-4BFE-9938-C3339A581BF7")]
     [ComVisible(true)]
     [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true, StripAfterObfuscation = false)]
-    public class BooleanArray : VallaRel.Common.IClrObject
+    public class BooleanArray : VallaRel.IClrObject
     {
         private bool[] _array;
 

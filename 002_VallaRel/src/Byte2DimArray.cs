@@ -536,7 +536,7 @@ namespace VallaRel
         }
 
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the byte[][] object and not to any row's bytes.
             return this._array.AsPointer();

@@ -4,7 +4,6 @@ using System.Linq;
 
 using VallaRel.Collections;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 
 
 namespace VallaRel

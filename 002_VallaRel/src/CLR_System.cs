@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
-using VallaRel.AppContext;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
@@ -19,7 +18,7 @@ namespace VallaRel
 	/// wrapped instance, so a wrapper built with a null exception fails on first member access
 	/// rather than at construction.
 	/// </summary>
-	[Guid("630F9350-3B3F-421F-AB82-F26CC65141E1"), ClassInterface(ClassInterfaceType.None), ComVisible(true)]
+	[global::System.Runtime.InteropServices.Guid("630F9350-3B3F-421F-AB82-F26CC65141E1"), global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None), global::System.Runtime.InteropServices.ComVisible(true)]
 	public class DllNotFoundException : IClrObject
 	{
 		private System.DllNotFoundException _DllNotFoundException;
@@ -293,7 +292,7 @@ namespace VallaRel
 	/// COM-visible wrapper around a System.TypeLoadException, following the same forwarding and
 	/// null-conversion rules as the DllNotFoundException wrapper.
 	/// </summary>
-	[Guid("62C73154-0CA2-4878-B263-C534F20442A3"), ClassInterface(ClassInterfaceType.None), ComVisible(true)]
+	[global::System.Runtime.InteropServices.Guid("62C73154-0CA2-4878-B263-C534F20442A3"), global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None), global::System.Runtime.InteropServices.ComVisible(true)]
 	public class TypeLoadException : IClrObject
 	{
 		private System.TypeLoadException _TypeLoadException;

@@ -216,7 +216,7 @@ namespace VallaRel
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._CannotUnloadAppDomainException.AsPointer();
         }

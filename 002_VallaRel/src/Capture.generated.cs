@@ -129,7 +129,7 @@ namespace VallaRel {
 					return this._Capture;
 				}
 				[global::System.Runtime.InteropServices.DispId(10)]
-				public global::System.IntPtr AsPointer() {
+				public VallaRel.IntPtr AsPointer() {
 					return global::VallaRel.Common.ClrUtils.AsPointer(this._Capture);
 				}
 				[global::System.Runtime.InteropServices.DispId(11)]

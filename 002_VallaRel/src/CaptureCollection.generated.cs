@@ -185,7 +185,7 @@ namespace VallaRel {
 					return this._CaptureCollection;
 				}
 				[global::System.Runtime.InteropServices.DispId(17)]
-				public global::System.IntPtr AsPointer() {
+				public VallaRel.IntPtr AsPointer() {
 					// The pointer refers to the native collection, taken through ClrUtils.
 					return global::VallaRel.Common.ClrUtils.AsPointer(this._CaptureCollection);
 				}

@@ -632,3 +632,197 @@ namespace VallaRel.VisualBasic.ApplicationServices
     /// </summary>
     public delegate void    UnhandledExceptionEventHandler(Object sender, UnhandledExceptionEventArgs e);
 }
+
+namespace VallaRel.VisualBasic.Devices
+{
+    public delegate void NetworkAvailableEventHandler(object sender, global::Microsoft.VisualBasic.Devices.NetworkAvailableEventArgs e);
+}
+
+namespace VallaRel.Web
+{
+    public delegate global::System.IAsyncResult BeginEventHandler(object sender, global::VallaRel.EventArgs e, global::System.AsyncCallback cb, object extraData);
+    public delegate void EndEventHandler(global::System.IAsyncResult ar);
+    public delegate void HttpCacheValidateHandler(global::VallaRel.Web.HttpContext context, object data, ref global::System.Web.HttpValidationStatus validationStatus);
+    public delegate string HttpResponseSubstitutionCallback(global::VallaRel.Web.HttpContext context);
+}
+
+namespace VallaRel.Web.Caching
+{
+    public delegate void CacheItemRemovedCallback(string key, object value, global::System.Web.Caching.CacheItemRemovedReason reason);
+    public delegate void CacheItemUpdateCallback(string key, global::System.Web.Caching.CacheItemUpdateReason reason, out object expensiveObject, out global::VallaRel.Web.Caching.CacheDependency dependency, out global::System.DateTime absoluteExpiration, out global::VallaRel.TimeSpan slidingExpiration);
+}
+
+namespace VallaRel.Web.Security
+{
+    public delegate void MembershipValidatePasswordEventHandler(object sender, global::VallaRel.Web.Security.ValidatePasswordEventArgs e);
+}
+
+namespace VallaRel.Web.UI.Design
+{
+    public delegate void ViewEventHandler(object sender, global::VallaRel.Web.UI.Design.ViewEventArgs e);
+}
+
+namespace VallaRel.Web.UI.WebControls
+{
+    public delegate void CallingDataMethodsEventHandler(object sender, global::VallaRel.Web.UI.WebControls.CallingDataMethodsEventArgs e);
+    public delegate bool DataSourceViewOperationCallback(int affectedRecords, global::VallaRel.Exception ex);
+    public delegate void DataSourceViewSelectCallback(global::System.Collections.IEnumerable data);
+    public delegate void SiteMapNodeItemEventHandler(object sender, global::VallaRel.Web.UI.WebControls.SiteMapNodeItemEventArgs e);
+    public delegate void WizardNavigationEventHandler(object sender, global::VallaRel.Web.UI.WebControls.WizardNavigationEventArgs e);
+}
+
+namespace VallaRel.Windows
+{
+    public delegate object CoerceValueCallback(global::VallaRel.Windows.DependencyObject d, object baseValue);
+    public delegate void DependencyPropertyChangedEventHandler(object sender, global::VallaRel.Windows.DependencyPropertyChangedEventArgs e);
+    public delegate void DragEventHandler(object sender, global::VallaRel.Windows.DragEventArgs e);
+    public delegate void GiveFeedbackEventHandler(object sender, global::VallaRel.Windows.GiveFeedbackEventArgs e);
+    public delegate void PropertyChangedCallback(global::VallaRel.Windows.DependencyObject d, global::VallaRel.Windows.DependencyPropertyChangedEventArgs e);
+    public delegate void QueryContinueDragEventHandler(object sender, global::VallaRel.Windows.QueryContinueDragEventArgs e);
+    public delegate void RequestBringIntoViewEventHandler(object sender, global::VallaRel.Windows.RequestBringIntoViewEventArgs e);
+    public delegate void RoutedEventHandler(object sender, global::VallaRel.Windows.RoutedEventArgs e);
+    public delegate void SizeChangedEventHandler(object sender, global::VallaRel.Windows.SizeChangedEventArgs e);
+    public delegate void SourceChangedEventHandler(object sender, global::VallaRel.Windows.SourceChangedEventArgs e);
+    public delegate bool ValidateValueCallback(object value);
+}
+
+namespace VallaRel.Windows.Controls
+{
+    public delegate void ContextMenuEventHandler(object sender, global::VallaRel.Windows.Controls.ContextMenuEventArgs e);
+    public delegate void ToolTipEventHandler(object sender, global::VallaRel.Windows.Controls.ToolTipEventArgs e);
+}
+
+namespace VallaRel.Windows.Controls.Primitives
+{
+    public delegate global::System.Windows.Controls.Primitives.CustomPopupPlacement[] CustomPopupPlacementCallback(global::VallaRel.Windows.Size popupSize, global::VallaRel.Windows.Size targetSize, global::VallaRel.Windows.Point offset);
+    public delegate void ItemsChangedEventHandler(object sender, global::VallaRel.Windows.Controls.Primitives.ItemsChangedEventArgs e);
+}
+
+namespace VallaRel.Windows.Data
+{
+    public delegate object UpdateSourceExceptionFilterCallback(object bindExpression, global::VallaRel.Exception exception);
+}
+
+namespace VallaRel.Windows.Forms
+{
+    public delegate void BindingCompleteEventHandler(object sender, global::VallaRel.Windows.Forms.BindingCompleteEventArgs e);
+    public delegate void BindingManagerDataErrorEventHandler(object sender, global::VallaRel.Windows.Forms.BindingManagerDataErrorEventArgs e);
+    public delegate void ContentsResizedEventHandler(object sender, global::VallaRel.Windows.Forms.ContentsResizedEventArgs e);
+    public delegate void ControlEventHandler(object sender, global::VallaRel.Windows.Forms.ControlEventArgs e);
+    public delegate void ConvertEventHandler(object sender, global::VallaRel.Windows.Forms.ConvertEventArgs e);
+    public delegate void DataGridViewAutoSizeColumnsModeEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewAutoSizeColumnsModeEventArgs e);
+    public delegate void DataGridViewAutoSizeModeEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewAutoSizeModeEventArgs e);
+    public delegate void DataGridViewCellEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellEventArgs e);
+    public delegate void DataGridViewCellStyleContentChangedEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellStyleContentChangedEventArgs e);
+    public delegate void DataGridViewCellToolTipTextNeededEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellToolTipTextNeededEventArgs e);
+    public delegate void DataGridViewCellValidatingEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellValidatingEventArgs e);
+    public delegate void DataGridViewCellValueEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellValueEventArgs e);
+    public delegate void DataGridViewColumnDividerDoubleClickEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewColumnDividerDoubleClickEventArgs e);
+    public delegate void DataGridViewColumnEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewColumnEventArgs e);
+    public delegate void DateRangeEventHandler(object sender, global::VallaRel.Windows.Forms.DateRangeEventArgs e);
+    public delegate void DragEventHandler_Forms(object sender, global::System.Windows.Forms.DragEventArgs e);
+    public delegate void DrawToolTipEventHandler(object sender, global::VallaRel.Windows.Forms.DrawToolTipEventArgs e);
+    public delegate void DrawTreeNodeEventHandler(object sender, global::VallaRel.Windows.Forms.DrawTreeNodeEventArgs e);
+    public delegate void FormClosedEventHandler(object sender, global::VallaRel.Windows.Forms.FormClosedEventArgs e);
+    public delegate void FormClosingEventHandler(object sender, global::VallaRel.Windows.Forms.FormClosingEventArgs e);
+    public delegate void GiveFeedbackEventHandler_Forms(object sender, global::System.Windows.Forms.GiveFeedbackEventArgs e);
+    public delegate void HelpEventHandler(object sender, global::VallaRel.Windows.Forms.HelpEventArgs hlpevent);
+    public delegate void HtmlElementErrorEventHandler(object sender, global::VallaRel.Windows.Forms.HtmlElementErrorEventArgs e);
+    public delegate void HtmlElementEventHandler(object sender, global::VallaRel.Windows.Forms.HtmlElementEventArgs e);
+    public delegate void InputLanguageChangedEventHandler(object sender, global::VallaRel.Windows.Forms.InputLanguageChangedEventArgs e);
+    public delegate void InputLanguageChangingEventHandler(object sender, global::VallaRel.Windows.Forms.InputLanguageChangingEventArgs e);
+    public delegate void InvalidateEventHandler(object sender, global::VallaRel.Windows.Forms.InvalidateEventArgs e);
+    public delegate void ItemChangedEventHandler(object sender, global::VallaRel.Windows.Forms.ItemChangedEventArgs e);
+    public delegate void ItemCheckEventHandler(object sender, global::VallaRel.Windows.Forms.ItemCheckEventArgs e);
+    public delegate void ItemDragEventHandler(object sender, global::VallaRel.Windows.Forms.ItemDragEventArgs e);
+    public delegate void KeyEventHandler(object sender, global::VallaRel.Windows.Forms.KeyEventArgs e);
+    public delegate void KeyPressEventHandler(object sender, global::VallaRel.Windows.Forms.KeyPressEventArgs e);
+    public delegate void LayoutEventHandler(object sender, global::VallaRel.Windows.Forms.LayoutEventArgs e);
+    public delegate void LinkClickedEventHandler(object sender, global::VallaRel.Windows.Forms.LinkClickedEventArgs e);
+    public delegate void ListControlConvertEventHandler(object sender, global::VallaRel.Windows.Forms.ListControlConvertEventArgs e);
+    public delegate void MeasureItemEventHandler(object sender, global::VallaRel.Windows.Forms.MeasureItemEventArgs e);
+    public delegate void MouseEventHandler(object sender, global::VallaRel.Windows.Forms.MouseEventArgs e);
+    public delegate void NodeLabelEditEventHandler(object sender, global::VallaRel.Windows.Forms.NodeLabelEditEventArgs e);
+    public delegate void PaintEventHandler(object sender, global::VallaRel.Windows.Forms.PaintEventArgs e);
+    public delegate void PopupEventHandler(object sender, global::VallaRel.Windows.Forms.PopupEventArgs e);
+    public delegate void PreviewKeyDownEventHandler(object sender, global::VallaRel.Windows.Forms.PreviewKeyDownEventArgs e);
+    public delegate void PropertyTabChangedEventHandler(object s, global::VallaRel.Windows.Forms.PropertyTabChangedEventArgs e);
+    public delegate void PropertyValueChangedEventHandler(object s, global::VallaRel.Windows.Forms.PropertyValueChangedEventArgs e);
+    public delegate void QueryAccessibilityHelpEventHandler(object sender, global::VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs e);
+    public delegate void QueryContinueDragEventHandler_Forms(object sender, global::System.Windows.Forms.QueryContinueDragEventArgs e);
+    public delegate void ScrollEventHandler(object sender, global::VallaRel.Windows.Forms.ScrollEventArgs e);
+    public delegate void TableLayoutCellPaintEventHandler(object sender, global::VallaRel.Windows.Forms.TableLayoutCellPaintEventArgs e);
+    public delegate void ToolBarButtonClickEventHandler(object sender, global::VallaRel.Windows.Forms.ToolBarButtonClickEventArgs e);
+    public delegate void ToolStripArrowRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripArrowRenderEventArgs e);
+    public delegate void ToolStripContentPanelRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripContentPanelRenderEventArgs e);
+    public delegate void ToolStripGripRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripGripRenderEventArgs e);
+    public delegate void ToolStripItemClickedEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripItemClickedEventArgs e);
+    public delegate void ToolStripItemEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripItemEventArgs e);
+    public delegate void ToolStripItemImageRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripItemImageRenderEventArgs e);
+    public delegate void ToolStripItemRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripItemRenderEventArgs e);
+    public delegate void ToolStripItemTextRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripItemTextRenderEventArgs e);
+    public delegate void ToolStripPanelRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripPanelRenderEventArgs e);
+    public delegate void ToolStripRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripRenderEventArgs e);
+    public delegate void ToolStripSeparatorRenderEventHandler(object sender, global::VallaRel.Windows.Forms.ToolStripSeparatorRenderEventArgs e);
+    public delegate void TreeNodeMouseClickEventHandler(object sender, global::VallaRel.Windows.Forms.TreeNodeMouseClickEventArgs e);
+    public delegate void TreeNodeMouseHoverEventHandler(object sender, global::VallaRel.Windows.Forms.TreeNodeMouseHoverEventArgs e);
+    public delegate void TreeViewCancelEventHandler(object sender, global::VallaRel.Windows.Forms.TreeViewCancelEventArgs e);
+    public delegate void TreeViewEventHandler(object sender, global::VallaRel.Windows.Forms.TreeViewEventArgs e);
+    public delegate void UICuesEventHandler(object sender, global::VallaRel.Windows.Forms.UICuesEventArgs e);
+}
+
+namespace VallaRel.Windows.Forms.Design.Behavior
+{
+    public delegate void BehaviorDragDropEventHandler(object sender, global::VallaRel.Windows.Forms.Design.Behavior.BehaviorDragDropEventArgs e);
+}
+
+namespace VallaRel.Windows.Input
+{
+    public delegate void CanExecuteRoutedEventHandler(object sender, global::VallaRel.Windows.Input.CanExecuteRoutedEventArgs e);
+    public delegate void ExecutedRoutedEventHandler(object sender, global::VallaRel.Windows.Input.ExecutedRoutedEventArgs e);
+    public delegate void KeyboardFocusChangedEventHandler(object sender, global::VallaRel.Windows.Input.KeyboardFocusChangedEventArgs e);
+    public delegate void KeyEventHandler(object sender, global::System.Windows.Input.KeyEventArgs e);
+    public delegate void KeyEventHandler_Input(object sender, global::System.Windows.Input.KeyEventArgs e);
+    public delegate void MouseButtonEventHandler(object sender, global::VallaRel.Windows.Input.MouseButtonEventArgs e);
+    public delegate void MouseEventHandler_Input(object sender, global::System.Windows.Input.MouseEventArgs e);
+    public delegate void MouseWheelEventHandler(object sender, global::VallaRel.Windows.Input.MouseWheelEventArgs e);
+    public delegate void NotifyInputEventHandler(object sender, global::VallaRel.Windows.Input.NotifyInputEventArgs e);
+    public delegate void PreProcessInputEventHandler(object sender, global::VallaRel.Windows.Input.PreProcessInputEventArgs e);
+    public delegate void ProcessInputEventHandler(object sender, global::VallaRel.Windows.Input.ProcessInputEventArgs e);
+    public delegate void QueryCursorEventHandler(object sender, global::VallaRel.Windows.Input.QueryCursorEventArgs e);
+    public delegate void StylusButtonEventHandler(object sender, global::VallaRel.Windows.Input.StylusButtonEventArgs e);
+    public delegate void StylusDownEventHandler(object sender, global::VallaRel.Windows.Input.StylusDownEventArgs e);
+    public delegate void StylusEventHandler(object sender, global::VallaRel.Windows.Input.StylusEventArgs e);
+    public delegate void StylusSystemGestureEventHandler(object sender, global::VallaRel.Windows.Input.StylusSystemGestureEventArgs e);
+    public delegate void TextCompositionEventHandler(object sender, global::VallaRel.Windows.Input.TextCompositionEventArgs e);
+}
+
+namespace VallaRel.Windows.Threading
+{
+    public delegate void DispatcherHookEventHandler(object sender, global::VallaRel.Windows.Threading.DispatcherHookEventArgs e);
+    public delegate void DispatcherUnhandledExceptionEventHandler(object sender, global::VallaRel.Windows.Threading.DispatcherUnhandledExceptionEventArgs e);
+    public delegate void DispatcherUnhandledExceptionFilterEventHandler(object sender, global::VallaRel.Windows.Threading.DispatcherUnhandledExceptionFilterEventArgs e);
+}
+
+namespace VallaRel.Xml
+{
+    public delegate void XmlNodeChangedEventHandler(object sender, global::VallaRel.Xml.XmlNodeChangedEventArgs e);
+}
+
+namespace VallaRel.Xml.Schema
+{
+    public delegate void ValidationEventHandler(object sender, global::VallaRel.Xml.Schema.ValidationEventArgs e);
+}
+
+namespace VallaRel.Xml.Serialization
+{
+    public delegate void UnreferencedObjectEventHandler(object sender, global::VallaRel.Xml.Serialization.UnreferencedObjectEventArgs e);
+    public delegate void XmlAttributeEventHandler(object sender, global::VallaRel.Xml.Serialization.XmlAttributeEventArgs e);
+    public delegate void XmlElementEventHandler(object sender, global::VallaRel.Xml.Serialization.XmlElementEventArgs e);
+    public delegate void XmlNodeEventHandler(object sender, global::VallaRel.Xml.Serialization.XmlNodeEventArgs e);
+}
+
+namespace VallaRel.Xml.Xsl
+{
+    public delegate void XsltMessageEncounteredEventHandler(object sender, global::VallaRel.Xml.Xsl.XsltMessageEncounteredEventArgs e);
+}

@@ -13,7 +13,7 @@ namespace VallaRel
 	/// MarshalByRefObject lets the proxy be called across application domain boundaries by
 	/// reference.
 	/// </summary>
-	[Serializable]
+	[global::System.Serializable]
 	internal sealed class ClrEventProxy : MarshalByRefObject
 	{
 		private ClrEventHander m_handler;

@@ -12,7 +12,7 @@ using VallaRel.Common;
 
 namespace VallaRel
 {
-    [Serializable()]
+    [global::System.Serializable()]
     [ComVisible(true)]
     public class ClrObject : MarshalByRefObject, IClrObject
     {

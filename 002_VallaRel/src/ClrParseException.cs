@@ -170,7 +170,7 @@ namespace VallaRel
             }
 
             [DispId(16)]
-            public VallaRel.Common.ClrObject AsClrObject()
+            public VallaRel.ClrObject AsClrObject()
             {
                 return VallaRel.Common.ClrUtils.AsClrObject(_ParseException);
             }

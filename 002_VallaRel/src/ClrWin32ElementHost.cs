@@ -593,7 +593,7 @@ namespace VallaRel
 
 		/// <summary>Returns the Clr object (mostly IClrObject is not available)</summary>
 		[DispId(36)]
-		public Common.ClrObject
+		public VallaRel.ClrObject
 			AsClrObject()
 		{
 			return new ClrObject( this, false );

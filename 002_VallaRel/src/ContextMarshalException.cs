@@ -4,7 +4,6 @@ using VallaRel.Reflection;
 using VallaRel.Net;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Interfaces.Runtime.InteropServices;
 
     
 namespace VallaRel

@@ -25,7 +25,7 @@ namespace VallaRel
         /// the ClrObject overloads below and have it unwrapped to the identical singleton.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public Common.ClrObject DBNull_ { get { return Common.ClrUtils.AsClrObject(System.Convert.DBNull); } }
+        public VallaRel.ClrObject DBNull_ { get { return Common.ClrUtils.AsClrObject(System.Convert.DBNull); } }
 
         [System.Runtime.InteropServices.DispId(2)]
         public System.TypeCode GetTypeCode(object value)
@@ -36,7 +36,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(3)]
-        public System.TypeCode GetTypeCode(Common.ClrObject value)
+        public System.TypeCode GetTypeCode(VallaRel.ClrObject value)
         {
             return System.Convert.GetTypeCode(Common.ClrUtils.UnwrapObject(value));
         }
@@ -51,7 +51,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool IsDBNull(Common.ClrObject value)
+        public bool IsDBNull(VallaRel.ClrObject value)
         {
             return System.Convert.IsDBNull(Common.ClrUtils.UnwrapObject(value));
         }
@@ -66,7 +66,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public Common.ClrObject ChangeType(Common.ClrObject value, System.TypeCode typeCode)
+        public VallaRel.ClrObject ChangeType(VallaRel.ClrObject value, System.TypeCode typeCode)
         {
             // Wrapping the converted value keeps its exact .NET type (for example UInt64 or
             // Decimal) across the COM boundary, where a variant might narrow or reinterpret it.
@@ -84,7 +84,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public Common.ClrObject ChangeType(Common.ClrObject value, System.TypeCode typeCode, System.IFormatProvider provider)
+        public VallaRel.ClrObject ChangeType(VallaRel.ClrObject value, System.TypeCode typeCode, System.IFormatProvider provider)
         {
             return Common.ClrUtils.AsClrObject(System.Convert.ChangeType(Common.ClrUtils.UnwrapObject(value), typeCode, Common.ClrUtils.UnWrap<System.IFormatProvider>(provider)));
         }
@@ -133,7 +133,7 @@ namespace VallaRel
         //          value represents a number that is out of the range of the conversionType parameter.
 
         [System.Runtime.InteropServices.DispId(11)]
-        public Common.ClrObject ChangeType(Common.ClrObject value, System.Type conversionType)
+        public VallaRel.ClrObject ChangeType(VallaRel.ClrObject value, System.Type conversionType)
         {
             // Same rules as the object overload above; a null result is passed to AsClrObject as
             // it is.
@@ -147,7 +147,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public Common.ClrObject ChangeType(Common.ClrObject value, System.Type conversionType, System.IFormatProvider provider)
+        public VallaRel.ClrObject ChangeType(VallaRel.ClrObject value, System.Type conversionType, System.IFormatProvider provider)
         {
             return Common.ClrUtils.AsClrObject(System.Convert.ChangeType(Common.ClrUtils.UnwrapObject(value), conversionType, Common.ClrUtils.UnWrap<System.IFormatProvider>(provider)));
         }
@@ -167,7 +167,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public bool ToBoolean(Common.ClrObject value)
+        public bool ToBoolean(VallaRel.ClrObject value)
         {
             return System.Convert.ToBoolean(Common.ClrUtils.UnwrapObject(value));
         }
@@ -180,7 +180,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public bool ToBoolean(Common.ClrObject value, System.IFormatProvider provider)
+        public bool ToBoolean(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToBoolean(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -308,7 +308,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(35)]
-        public Char ToChar(Common.ClrObject value)
+        public Char ToChar(VallaRel.ClrObject value)
         {
             return (Char)System.Convert.ToChar(Common.ClrUtils.UnwrapObject(value));
         }
@@ -321,7 +321,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(37)]
-        public Char ToChar(Common.ClrObject value, System.IFormatProvider provider)
+        public Char ToChar(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return (Char)System.Convert.ToChar(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -446,7 +446,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(55)]
-        public sbyte ToSByte(Common.ClrObject value)
+        public sbyte ToSByte(VallaRel.ClrObject value)
         {
             return System.Convert.ToSByte(Common.ClrUtils.UnwrapObject(value));
         }
@@ -459,7 +459,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(57)]
-        public sbyte ToSByte(Common.ClrObject value, System.IFormatProvider provider)
+        public sbyte ToSByte(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToSByte(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -581,7 +581,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(75)]
-        public byte ToByte(Common.ClrObject value)
+        public byte ToByte(VallaRel.ClrObject value)
         {
             return System.Convert.ToByte(Common.ClrUtils.UnwrapObject(value));
         }
@@ -594,7 +594,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(77)]
-        public byte ToByte(Common.ClrObject value, System.IFormatProvider provider)
+        public byte ToByte(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToByte(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -715,7 +715,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(95)]
-        public Int16 ToInt16(Common.ClrObject value)
+        public Int16 ToInt16(VallaRel.ClrObject value)
         {
             return System.Convert.ToInt16(Common.ClrUtils.UnwrapObject(value));
         }
@@ -728,7 +728,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(97)]
-        public Int16 ToInt16(Common.ClrObject value, System.IFormatProvider provider)
+        public Int16 ToInt16(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToInt16(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -845,7 +845,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(115)]
-        public UInt16 ToUInt16(Common.ClrObject value)
+        public UInt16 ToUInt16(VallaRel.ClrObject value)
         {
             return System.Convert.ToUInt16(Common.ClrUtils.UnwrapObject(value));
         }
@@ -857,7 +857,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(117)]
-        public UInt16 ToUInt16(Common.ClrObject value, System.IFormatProvider provider)
+        public UInt16 ToUInt16(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToUInt16(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -972,7 +972,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(135)]
-        public Int32 ToInt32(Common.ClrObject value)
+        public Int32 ToInt32(VallaRel.ClrObject value)
         {
             return System.Convert.ToInt32(Common.ClrUtils.UnwrapObject(value));
         }
@@ -985,7 +985,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(137)]
-        public Int32 ToInt32(Common.ClrObject value, System.IFormatProvider provider)
+        public Int32 ToInt32(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToInt32(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -1103,7 +1103,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(155)]
-        public UInt32 ToUInt32(Common.ClrObject value)
+        public UInt32 ToUInt32(VallaRel.ClrObject value)
         {
             return System.Convert.ToUInt32(Common.ClrUtils.UnwrapObject(value));
         }
@@ -1116,7 +1116,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(157)]
-        public UInt32 ToUInt32(Common.ClrObject value, System.IFormatProvider provider)
+        public UInt32 ToUInt32(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToUInt32(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -1234,7 +1234,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(175)]
-        public Int64 ToInt64(Common.ClrObject value)
+        public Int64 ToInt64(VallaRel.ClrObject value)
         {
             return System.Convert.ToInt64(Common.ClrUtils.UnwrapObject(value));
         }
@@ -1247,7 +1247,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(177)]
-        public Int64 ToInt64(Common.ClrObject value, System.IFormatProvider provider)
+        public Int64 ToInt64(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToInt64(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -1363,7 +1363,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(195)]
-        public UInt64 ToUInt64(Common.ClrObject value)
+        public UInt64 ToUInt64(VallaRel.ClrObject value)
         {
             return System.Convert.ToUInt64(Common.ClrUtils.UnwrapObject(value));
         }
@@ -1376,7 +1376,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(197)]
-        public UInt64 ToUInt64(Common.ClrObject value, System.IFormatProvider provider)
+        public UInt64 ToUInt64(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToUInt64(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -1494,7 +1494,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(215)]
-        public Single ToSingle(Common.ClrObject value)
+        public Single ToSingle(VallaRel.ClrObject value)
         {
             return System.Convert.ToSingle(Common.ClrUtils.UnwrapObject(value));
         }
@@ -1507,7 +1507,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(217)]
-        public Single ToSingle(Common.ClrObject value, System.IFormatProvider provider)
+        public Single ToSingle(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToSingle(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -1627,7 +1627,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(235)]
-        public Double ToDouble(Common.ClrObject value)
+        public Double ToDouble(VallaRel.ClrObject value)
         {
             return System.Convert.ToDouble(Common.ClrUtils.UnwrapObject(value));
         }
@@ -1640,7 +1640,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(237)]
-        public Double ToDouble(Common.ClrObject value, System.IFormatProvider provider)
+        public Double ToDouble(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToDouble(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -1761,7 +1761,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(255)]
-        public Decimal ToDecimal(Common.ClrObject value)
+        public Decimal ToDecimal(VallaRel.ClrObject value)
         {
             return System.Convert.ToDecimal(Common.ClrUtils.UnwrapObject(value));
         }
@@ -1774,7 +1774,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(257)]
-        public Decimal ToDecimal(Common.ClrObject value, System.IFormatProvider provider)
+        public Decimal ToDecimal(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToDecimal(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -1904,7 +1904,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(276)]
-        public System.DateTime ToDateTime(Common.ClrObject value)
+        public System.DateTime ToDateTime(VallaRel.ClrObject value)
         {
             return System.Convert.ToDateTime(Common.ClrUtils.UnwrapObject(value));
         }
@@ -1917,7 +1917,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(278)]
-        public System.DateTime ToDateTime(Common.ClrObject value, System.IFormatProvider provider)
+        public System.DateTime ToDateTime(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToDateTime(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -2034,7 +2034,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(295)]
-        public String ToString(Common.ClrObject value)
+        public String ToString(VallaRel.ClrObject value)
         {
             // Unwrapped first so the text is the held value's text, not the wrapper's type name.
             return System.Convert.ToString(Common.ClrUtils.UnwrapObject(value));
@@ -2048,7 +2048,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(297)]
-        public String ToString(Common.ClrObject value, System.IFormatProvider provider)
+        public String ToString(VallaRel.ClrObject value, System.IFormatProvider provider)
         {
             return System.Convert.ToString(Common.ClrUtils.UnwrapObject(value), Common.ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
@@ -2360,7 +2360,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(340)]
-        public string ToBase64String(Common.ByteArray inArray)
+        public string ToBase64String(VallaRel.ByteArray inArray)
         {
             // The ByteArray wrapper is turned into byte[] by its conversion operator before
             // encoding. Output is padded with "=" to a multiple of 4 characters: 3 bytes give 4
@@ -2370,7 +2370,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(341)]
-        public string ToBase64String(Common.ByteArray inArray, System.Base64FormattingOptions options)
+        public string ToBase64String(VallaRel.ByteArray inArray, System.Base64FormattingOptions options)
         {
             // InsertLineBreaks puts a line break after every 76 output characters; None gives one
             // unbroken line.
@@ -2379,7 +2379,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(342)]
-        public string ToBase64String(Common.ByteArray inArray, int offset, int length)
+        public string ToBase64String(VallaRel.ByteArray inArray, int offset, int length)
         {
             // Encodes bytes offset through offset+length-1 only; negative values or a range past
             // the end of the array throw ArgumentOutOfRangeException.
@@ -2388,7 +2388,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(343)]
-        public string ToBase64String(Common.ByteArray inArray, int offset, int length, System.Base64FormattingOptions options)
+        public string ToBase64String(VallaRel.ByteArray inArray, int offset, int length, System.Base64FormattingOptions options)
         {
             // Combines the range limits above with the line-break option.
             return System.Convert.ToBase64String((byte[])inArray, offset, length, options);
@@ -2396,7 +2396,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(344)]
-        public int ToBase64CharArray(Common.ByteArray inArray, int offsetIn, int length, Common.CharArray outArray, int offsetOut)
+        public int ToBase64CharArray(VallaRel.ByteArray inArray, int offsetIn, int length, VallaRel.CharArray outArray, int offsetOut)
         {
             // Returns the number of characters written. outArray must have room from offsetOut for
             // 4*ceil(length/3) characters: 10 bytes need 16, otherwise
@@ -2406,7 +2406,7 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(345)]
-        public int ToBase64CharArray(Common.ByteArray inArray, int offsetIn, int length, Common.CharArray outArray, int offsetOut, System.Base64FormattingOptions options)
+        public int ToBase64CharArray(VallaRel.ByteArray inArray, int offsetIn, int length, VallaRel.CharArray outArray, int offsetOut, System.Base64FormattingOptions options)
         {
             // With InsertLineBreaks the output is longer than 4*ceil(length/3) because of the
             // added line breaks, so outArray needs room for them too.
@@ -2415,21 +2415,21 @@ namespace VallaRel
 
 
         [System.Runtime.InteropServices.DispId(346)]
-        public Common.ByteArray FromBase64String(string s)
+        public VallaRel.ByteArray FromBase64String(string s)
         {
             // Whitespace in s is ignored; a length that is not a multiple of 4 after that, or a
             // character outside the Base64 alphabet, throws FormatException. The byte[] result is
             // wrapped back into ByteArray for the COM caller.
-            return (Common.ByteArray)System.Convert.FromBase64String(s);
+            return (VallaRel.ByteArray)System.Convert.FromBase64String(s);
         }
 
 
         [System.Runtime.InteropServices.DispId(347)]
-        public Common.ByteArray FromBase64CharArray(Common.CharArray inArray, int offset, int length)
+        public VallaRel.ByteArray FromBase64CharArray(VallaRel.CharArray inArray, int offset, int length)
         {
             // Decodes only chars offset through offset+length-1, with the same padding and
             // alphabet rules as FromBase64String.
-            return (Common.ByteArray)System.Convert.FromBase64CharArray((char[])inArray, offset, length);
+            return (VallaRel.ByteArray)System.Convert.FromBase64CharArray((char[])inArray, offset, length);
         }
 
 

@@ -340,7 +340,7 @@ namespace VallaRel
 		public object Unwrap()
 		{ return this._array; }
 		[System.Runtime.InteropServices.DispIdAttribute(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{ return ClrUtils.AsPointer(this._array); }
 		[System.Runtime.InteropServices.DispIdAttribute(66)]
 		public ClrObject AsClrObject()

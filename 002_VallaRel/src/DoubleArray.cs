@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
-using VallaRel.AppContext;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
@@ -17,7 +16,7 @@ namespace VallaRel
 	/// COM-visible wrapper over a one-dimensional double array. Methods operate on the held array
 	/// in place, so every wrapper sharing that array sees the changes.
 	/// </summary>
-	[Guid("F66766C9-DDB3-48B8-BD65-0DC4607116ED"), ClassInterface(ClassInterfaceType.None), ComVisible(true)]
+	[global::System.Runtime.InteropServices.Guid("F66766C9-DDB3-48B8-BD65-0DC4607116ED"), global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None), global::System.Runtime.InteropServices.ComVisible(true)]
 	public class DoubleArray : IClrObject
 	{
 		private double[] _array;

@@ -505,7 +505,7 @@ namespace VallaRel
     }
 
     [DispId(65)]
-    public iNT AsPointer(){
+    public VallaRel.IntPtr AsPointer(){
       return _array.AsPointer();
     }
 

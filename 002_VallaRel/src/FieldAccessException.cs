@@ -6,7 +6,7 @@ using VallaRel.Runtime.InteropServices;
 using VallaRel.Reflection;
 using VallaRel.Common;
 using VallaRel.Runtime.Serialization;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel
 {
@@ -14,8 +14,8 @@ namespace VallaRel
 	/// The exception that is thrown when there is an invalid attempt to access
 	/// a private or protected field inside a class.
 	/// </summary>
-	[ComVisible(true), Serializable()]
-	[ClassInterface(ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.ComVisible(true), global::System.Serializable()]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 	public class FieldAccessException : IClrObject
 	{
 		/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel
 {

@@ -4,22 +4,9 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using VallaRel.Common;
-using VallaRel.ClrData;
-using VallaRel.Web.HTTP;
-using VallaRel.Web.UTTP;
-using VallaRel.Web.HTTP.Security.Misc;
-using VallaRel.Web.HTTP.Security.PKI.PKIX.Processing;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Security.Cryptography;
-using VallaRel.Security.Cryptography.X509;
-using VallaRel.Security.Cryptography.Asn1;
-using VallaRel.Security.Cryptography.Misc;
 using VallaRel.Security.Principal;
-using VallaRel.Security.Cryptography.X509.Cert;
-using VallaRel.Security.Cryptography.X509.V2;
-using VallaRel.Security.Cryptography.X509.V3;
-using VallaRel.Security.Cryptography.X509.Crl;
-using VallaRel.Security.Cryptography.X509.Ocsp;
 using VallaRel.Security.AccessControl;
 
 namespace VallaRel
@@ -30,9 +17,9 @@ namespace VallaRel
 		/// Stateless, creatable facade over the process-wide static GCSettings. Any instance reads
 		/// and writes the same global values, which affect the whole process.
 		/// </summary>
-		[ComVisible(true)]
-		[Guid("6B0600E2-5687-483E-B22D-D944004921D0")]
-		[ClassInterface(ClassInterfaceType.None)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
+		[global::System.Runtime.InteropServices.Guid("6B0600E2-5687-483E-B22D-D944004921D0")]
+		[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 		public class GCSettings
 		{
 			[DispId(0)]

@@ -4,7 +4,6 @@ namespace VallaRel
     using System;
     using VallaRel.Collections.Generic;
     using System.Dynamic;
-    using VallaRel.EventLog;
     using VallaRel.IO;
     using VallaRel.Runtime.Versioning;
     using System.Reflection;

@@ -71,14 +71,14 @@ namespace VallaRel
         /// A null ClrObject converts to null rather than throwing. A non-null one must pass the
         /// same generic shape check.
         /// </summary>
-        public static implicit operator VallaRel.GenericConverter(Common.ClrObject rObject)
+        public static implicit operator VallaRel.GenericConverter(VallaRel.ClrObject rObject)
         {
             return rObject == null ? null : new GenericConverter(rObject.UnwrapObject(),"CorObject");
         }
         /// <summary>
         /// This returns the inner ClrObject itself and no copy of it.
         /// </summary>
-        public static implicit operator Common.ClrObject(VallaRel.GenericConverter genericObj)
+        public static implicit operator VallaRel.ClrObject(VallaRel.GenericConverter genericObj)
         {
             return genericObj == null ? null : genericObj._instance;
         }
@@ -92,7 +92,7 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(3)]
         public Object Target { get { return _instance.GetPropertyValue<Object>("Target"); } }
         [System.Runtime.InteropServices.DispId(4)]
-        public Common.ClrObject Target_ { get { return _instance.GetPropertyValue<Common.ClrObject>("Target"); } }
+        public VallaRel.ClrObject Target_ { get { return _instance.GetPropertyValue<VallaRel.ClrObject>("Target"); } }
         #endregion
         #region methods
        
@@ -105,11 +105,11 @@ namespace VallaRel
             // arguments the parameterless constructor is tried.
             if (args.Length != 0)
             {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
             }
             else
             {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
             }
             // T1 and T2 are assigned only after construction succeeds, so a failed build leaves no
             // half-set type arguments behind.
@@ -125,9 +125,9 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("Invoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)_t1 }), new Object[] { input });
         }
         [System.Runtime.InteropServices.DispId(6)]
-        public Common.ClrObject Invoke(Common.ClrObject input)
+        public VallaRel.ClrObject Invoke(VallaRel.ClrObject input)
         {
-            return _instance.InvokeMethod<Common.ClrObject>("Invoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)_t1 }), new Object[] { input });
+            return _instance.InvokeMethod<VallaRel.ClrObject>("Invoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)_t1 }), new Object[] { input });
         }
         [System.Runtime.InteropServices.DispId(7)]
         public IAsyncResult BeginInvoke(Object input, AsyncCallback callback, Object object_)
@@ -141,7 +141,7 @@ namespace VallaRel
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(8)]
-        public IAsyncResult BeginInvoke(Common.ClrObject input, AsyncCallback callback, Common.ClrObject object_)
+        public IAsyncResult BeginInvoke(VallaRel.ClrObject input, AsyncCallback callback, VallaRel.ClrObject object_)
         {
             // The state object is declared as Object in the signature lookup, so a ClrObject state
             // still matches the delegate's BeginInvoke.
@@ -157,9 +157,9 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("EndInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }), new Object[]{ result } );
         }
         [System.Runtime.InteropServices.DispId(10)]
-        public Common.ClrObject EndInvoke_(IAsyncResult result)
+        public VallaRel.ClrObject EndInvoke_(IAsyncResult result)
         {
-            return _instance.InvokeMethod<Common.ClrObject>("EndInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }), new Object[] { result });
+            return _instance.InvokeMethod<VallaRel.ClrObject>("EndInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }), new Object[] { result });
         }
        
         [System.Runtime.InteropServices.DispId(11)]
@@ -196,7 +196,7 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("DynamicInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)args.GetType() }), new Object[] { args });
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public ClrObject DynamicInvoke_(VallaRel.Common.ObjectArray args)
+        public ClrObject DynamicInvoke_(VallaRel.ObjectArray args)
         {
             return _instance.InvokeMethod<ClrObject>("DynamicInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)args.GetType() }), new Object[] { args });
         }
@@ -206,9 +206,9 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("Clone");
         }
         [System.Runtime.InteropServices.DispId(19)]
-        public Common.ClrObject Clone_()
+        public VallaRel.ClrObject Clone_()
         {
-            return _instance.InvokeMethod<VallaRel.Common.ClrObject>("Clone");
+            return _instance.InvokeMethod<VallaRel.ClrObject>("Clone");
         }
         [System.Runtime.InteropServices.DispId(20)]
         public override String ToString()

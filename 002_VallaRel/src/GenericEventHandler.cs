@@ -56,7 +56,7 @@ namespace VallaRel
         {
            CreateGenericEventHandler(t, new Object[] { object_.UnwrapObject(), method.UnwrapObject() }); 
         }
-        public GenericEventHandler(Type t, Common.ClrObject object_, IntPtr method)
+        public GenericEventHandler(Type t, VallaRel.ClrObject object_, IntPtr method)
         {
             CreateGenericEventHandler(t, new Object[] { object_.UnwrapObject(), method.UnwrapObject() });
         }
@@ -64,14 +64,14 @@ namespace VallaRel
         /// A null ClrObject maps to null. Any other value must pass the EventHandler&lt;&gt; check
         /// or an exception is thrown.
         /// </summary>
-        public static implicit operator VallaRel.GenericEventHandler(Common.ClrObject rObject)
+        public static implicit operator VallaRel.GenericEventHandler(VallaRel.ClrObject rObject)
         {
             return rObject == null ? null : new GenericEventHandler(rObject.UnwrapObject(),"CorObject");
         }
         /// <summary>
         /// Hands back the inner ClrObject itself and no copy of it.
         /// </summary>
-        public static implicit operator Common.ClrObject(VallaRel.GenericEventHandler genericObj)
+        public static implicit operator VallaRel.ClrObject(VallaRel.GenericEventHandler genericObj)
         {
             return genericObj == null ? null : genericObj._instance;
         }
@@ -83,7 +83,7 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(2)]
         public Object Target { get { return _instance.GetPropertyValue<Object>("Target"); } }
         [System.Runtime.InteropServices.DispId(3)]
-        public Common.ClrObject Target_ { get { return _instance.GetPropertyValue<Common.ClrObject>("Target"); } }
+        public VallaRel.ClrObject Target_ { get { return _instance.GetPropertyValue<VallaRel.ClrObject>("Target"); } }
         #endregion
         #region methods
        
@@ -94,11 +94,11 @@ namespace VallaRel
             System.Type type = typeof(EventHandler<>).MakeGenericType(new System.Type[] { (System.Type)t });
             if (args.Length != 0)
             {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
             }
             else
             {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
             }
             // Set only after the delegate exists, so T never describes a delegate that failed to
             // build.
@@ -112,7 +112,7 @@ namespace VallaRel
             _instance.InvokeMethod("Invoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(Object), (System.Type)_t }), new Object[] { sender, e});
         }
         [System.Runtime.InteropServices.DispId(5)]
-        public void Invoke(Common.ClrObject sender, Common.ClrObject e)
+        public void Invoke(VallaRel.ClrObject sender, VallaRel.ClrObject e)
         {
             _instance.InvokeMethod("Invoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(Object), (System.Type)_t }), new Object[] { sender, e});
         }
@@ -127,7 +127,7 @@ namespace VallaRel
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(7)]
-        public IAsyncResult BeginInvoke(Common.ClrObject sender, Common.ClrObject e, AsyncCallback callback, Common.ClrObject object_)
+        public IAsyncResult BeginInvoke(VallaRel.ClrObject sender, VallaRel.ClrObject e, AsyncCallback callback, VallaRel.ClrObject object_)
         {
             // The state is looked up as Object, so a ClrObject state still resolves to the same
             // BeginInvoke.
@@ -178,7 +178,7 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("DynamicInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)args.GetType() }), new Object[] { args });
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public ClrObject DynamicInvoke_(VallaRel.Common.ObjectArray args)
+        public ClrObject DynamicInvoke_(VallaRel.ObjectArray args)
         {
             return _instance.InvokeMethod<ClrObject>("DynamicInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)args.GetType() }), new Object[] { args });
         }
@@ -188,9 +188,9 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("Clone");
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public Common.ClrObject Clone_()
+        public VallaRel.ClrObject Clone_()
         {
-            return _instance.InvokeMethod<VallaRel.Common.ClrObject>("Clone");
+            return _instance.InvokeMethod<VallaRel.ClrObject>("Clone");
         }
         [System.Runtime.InteropServices.DispId(18)]
         public override String ToString()

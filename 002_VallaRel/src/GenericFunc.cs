@@ -56,7 +56,7 @@ namespace VallaRel
         {
            CreateGenericFunc(t, new Object[] { object_.UnwrapObject(), method.UnwrapObject() }); 
         }
-        public GenericFunc(Type t, Common.ClrObject object_, IntPtr method)
+        public GenericFunc(Type t, VallaRel.ClrObject object_, IntPtr method)
         {
             CreateGenericFunc(t, new Object[] { object_.UnwrapObject(), method.UnwrapObject() });
         }
@@ -64,14 +64,14 @@ namespace VallaRel
         /// Null passes through as null. Any other value must be a Func&lt;&gt; or the constructor
         /// throws.
         /// </summary>
-        public static implicit operator VallaRel.GenericFunc(Common.ClrObject rObject)
+        public static implicit operator VallaRel.GenericFunc(VallaRel.ClrObject rObject)
         {
             return rObject == null ? null : new GenericFunc(rObject.UnwrapObject(),"CorObject");
         }
         /// <summary>
         /// Exposes the inner ClrObject itself and no copy of it.
         /// </summary>
-        public static implicit operator Common.ClrObject(VallaRel.GenericFunc genericObj)
+        public static implicit operator VallaRel.ClrObject(VallaRel.GenericFunc genericObj)
         {
             return genericObj == null ? null : genericObj._instance;
         }
@@ -83,7 +83,7 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(2)]
         public Object Target { get { return _instance.GetPropertyValue<Object>("Target"); } }
         [System.Runtime.InteropServices.DispId(3)]
-        public Common.ClrObject Target_ { get { return _instance.GetPropertyValue<Common.ClrObject>("Target"); } }
+        public VallaRel.ClrObject Target_ { get { return _instance.GetPropertyValue<VallaRel.ClrObject>("Target"); } }
         #endregion
         #region methods
        
@@ -93,11 +93,11 @@ namespace VallaRel
             System.Type type = typeof(Func<>).MakeGenericType(new System.Type[] { (System.Type)t });
             if (args.Length != 0)
             {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
             }
             else
             {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
             }
             // T is recorded only after Activator succeeds.
             _t = t;
@@ -110,9 +110,9 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("Invoke");
         }
         [System.Runtime.InteropServices.DispId(5)]
-        public Common.ClrObject Invoke_()
+        public VallaRel.ClrObject Invoke_()
         {
-            return _instance.InvokeMethod<Common.ClrObject>("Invoke");
+            return _instance.InvokeMethod<VallaRel.ClrObject>("Invoke");
         }
         [System.Runtime.InteropServices.DispId(6)]
         public IAsyncResult BeginInvoke(AsyncCallback callback, Object object_)
@@ -125,7 +125,7 @@ namespace VallaRel
             }), object_ });
         }
         [System.Runtime.InteropServices.DispId(7)]
-        public IAsyncResult BeginInvoke(AsyncCallback callback, Common.ClrObject object_)
+        public IAsyncResult BeginInvoke(AsyncCallback callback, VallaRel.ClrObject object_)
         {
             // The state is matched as Object, so passing a ClrObject still selects the same
             // overload.
@@ -142,9 +142,9 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("EndInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }), new Object[]{ result } );
         }
         [System.Runtime.InteropServices.DispId(9)]
-        public Common.ClrObject EndInvoke_(IAsyncResult result)
+        public VallaRel.ClrObject EndInvoke_(IAsyncResult result)
         {
-            return _instance.InvokeMethod<Common.ClrObject>("EndInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }), new Object[] { result });
+            return _instance.InvokeMethod<VallaRel.ClrObject>("EndInvoke", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }), new Object[] { result });
         }
        
         [System.Runtime.InteropServices.DispId(10)]
@@ -181,7 +181,7 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("DynamicInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)args.GetType() }), new Object[] { args });
         }
         [System.Runtime.InteropServices.DispId(16)]
-        public ClrObject DynamicInvoke_(VallaRel.Common.ObjectArray args)
+        public ClrObject DynamicInvoke_(VallaRel.ObjectArray args)
         {
             return _instance.InvokeMethod<ClrObject>("DynamicInvoke", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)args.GetType() }), new Object[] { args });
         }
@@ -191,9 +191,9 @@ namespace VallaRel
             return _instance.InvokeMethod<Object>("Clone");
         }
         [System.Runtime.InteropServices.DispId(18)]
-        public Common.ClrObject Clone_()
+        public VallaRel.ClrObject Clone_()
         {
-            return _instance.InvokeMethod<VallaRel.Common.ClrObject>("Clone");
+            return _instance.InvokeMethod<VallaRel.ClrObject>("Clone");
         }
         [System.Runtime.InteropServices.DispId(19)]
         public override String ToString()

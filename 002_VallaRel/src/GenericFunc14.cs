@@ -3,7 +3,6 @@
 
 using System;
 using VallaRel.Common;
-using GallaVan15;
 using VallaRel.Reflection;
 using VallaRel.Runtime.Serialization;
 using System.Runtime.InteropServices;

@@ -1,12 +1,10 @@
 namespace VallaRel
 {
-	using VallaRel.CodeReflection;
 	using VallaRel.Collections.Generic;
 	using VallaRel.Common;
 	using VallaRel.Globalization;
 	using VallaRel.IO;
 	using VallaRel.Messaging;
-	using VallaRel.MIME;
 	using VallaRel.Reflection;
 	using VallaRel.Reflection.Emit;
 	using VallaRel.Runtime.InteropServices;
@@ -15,10 +13,7 @@ namespace VallaRel
 	using VallaRel.Security;
 	using VallaRel.Security.Cryptography;
 	using VallaRel.Security.Cryptography.Xml;
-	using VallaRel.ServiceModelEx;
-	using VallaRel.ServiceModelEx.Configuration;
 	using VallaRel.ServiceProcess;
-	using VallaRel.StoreItemCollectionHelper;
 	using VallaRel.Text;
 	using VallaRel.Text.RegularExpressions;
 	using VallaRel.Threading;

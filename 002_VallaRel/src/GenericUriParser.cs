@@ -146,7 +146,7 @@ namespace VallaRel
         }
         [ComVisible(true)]
         [DispId(8)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_GenericUriParser);
         }

@@ -197,7 +197,7 @@ namespace VallaRel
         }
         [ComVisible(true)]
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }

@@ -12,7 +12,7 @@ namespace VallaRel
             /// read, rebuild, reduce and compare it. The field is set once in the constructor and
             /// every member forwards to it.
             /// </summary>
-            public class GotoExpression : VallaRel.Common.IClrObject
+            public class GotoExpression : VallaRel.IClrObject
             {
                 /// <summary>
                 /// Must not be null: every member below dereferences it with no check, so a wrapper
@@ -59,7 +59,7 @@ namespace VallaRel
                 /// The cast after unwrapping throws InvalidCastException when the handle holds
                 /// anything other than a GotoExpression. Only a null handle gives null.
                 /// </summary>
-                static public implicit operator GotoExpression(VallaRel.Common.ClrObject rObject)
+                static public implicit operator GotoExpression(VallaRel.ClrObject rObject)
                 {
                     if (!(rObject == null))
                     {
@@ -70,7 +70,7 @@ namespace VallaRel
                         return null;
                     }
                 }
-                static public implicit operator VallaRel.Common.ClrObject(GotoExpression gotoExpression)
+                static public implicit operator VallaRel.ClrObject(GotoExpression gotoExpression)
                 {
                     if (gotoExpression != null)
                     {
@@ -182,7 +182,7 @@ namespace VallaRel
                     return _GotoExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
                 [System.Runtime.InteropServices.DispId(12)]
-                public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+                public System.Boolean Equals(VallaRel.ClrObject obj)
                 {
                     return _GotoExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
@@ -227,12 +227,12 @@ namespace VallaRel
                 /// or pinned for the pointer's holder.
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(18)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                     return ClrUtils.AsPointer(_GotoExpression);
                 }
                 [System.Runtime.InteropServices.DispId(19)]
-                public VallaRel.Common.ClrObject AsClrObject()
+                public VallaRel.ClrObject AsClrObject()
                 {
                     return ClrUtils.AsClrObject(_GotoExpression);
                 }

@@ -30,7 +30,7 @@ namespace VallaRel
         /// is the compliant alternative.
         /// </summary>
         [ComVisible(false)]
-        [CLSCompliant(false)]
+        [global::System.CLSCompliant(false)]
         public Guid(uint a, ushort b, ushort c, byte d, byte e, byte f, byte g, byte h, byte i, byte j, byte k)
         {
             _Guid = new System.Guid(a, b, c, d, e, f, g, h, i, j, k);
@@ -255,7 +255,7 @@ namespace VallaRel
         }
         [ComVisible(true)]
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _Guid.AsPointer();
         }

@@ -862,7 +862,7 @@ namespace VallaRel
             #region AsPointer() : System.IntPtr
 
             [System.Runtime.InteropServices.DispId(65)]
-            public  System.IntPtr  AsPointer(
+            public  VallaRel.IntPtr  AsPointer(
                 )
             {
                 // Passes the inner request to ClrUtils.AsPointer and returns what it gives.

@@ -6,7 +6,6 @@ using System.Security.Authentication.ExtendedProtection;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using VallaRel.Collections;
-using VallaRel.IO.Serialization;
 using VallaRel.Collections.Specialized;
 using VallaRel.Collections.Generic;
 using VallaRel.Reflection;

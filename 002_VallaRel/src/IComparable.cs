@@ -81,7 +81,7 @@ namespace VallaRel
         }
 
         [DispId(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._IComparable.AsPointer();
         }

@@ -13,7 +13,7 @@ namespace VallaRel
             /// indexed property access. The field is set once in the constructor and every member
             /// forwards to it.
             /// </summary>
-            public class IndexExpression : VallaRel.Common.IClrObject
+            public class IndexExpression : VallaRel.IClrObject
             {
                 /// <summary>
                 /// Must not be null: every member below dereferences it with no check.
@@ -57,7 +57,7 @@ namespace VallaRel
                 /// The cast after unwrapping throws InvalidCastException when the handle holds
                 /// anything other than an IndexExpression.
                 /// </summary>
-                static public implicit operator IndexExpression(VallaRel.Common.ClrObject rObject)
+                static public implicit operator IndexExpression(VallaRel.ClrObject rObject)
                 {
                     if (!(rObject == null))
                     {
@@ -68,7 +68,7 @@ namespace VallaRel
                         return null;
                     }
                 }
-                static public implicit operator VallaRel.Common.ClrObject(IndexExpression indexExpression)
+                static public implicit operator VallaRel.ClrObject(IndexExpression indexExpression)
                 {
                     if (indexExpression != null)
                     {
@@ -181,7 +181,7 @@ namespace VallaRel
                     return _IndexExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
                 [System.Runtime.InteropServices.DispId(12)]
-                public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+                public System.Boolean Equals(VallaRel.ClrObject obj)
                 {
                     return _IndexExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
@@ -222,12 +222,12 @@ namespace VallaRel
                 /// memory.
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(18)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                     return ClrUtils.AsPointer(_IndexExpression);
                 }
                 [System.Runtime.InteropServices.DispId(19)]
-                public VallaRel.Common.ClrObject AsClrObject()
+                public VallaRel.ClrObject AsClrObject()
                 {
                     return ClrUtils.AsClrObject(_IndexExpression);
                 }

@@ -262,7 +262,7 @@ public class IndexOutOfRangeException: IClrObject{
       }
 
       [DispId(20)]
-      public  System.IntPtr AsPointer()
+      public  VallaRel.IntPtr AsPointer()
       {
         return  _IndexOutOfRangeException.AsPointer();
       }

@@ -260,7 +260,7 @@ public class InsufficientExecutionStackException: IClrObject{
       }
 
       [DispId(20)]
-      public  System.IntPtr AsPointer()
+      public  VallaRel.IntPtr AsPointer()
       {
         return  _InsufficientExecutionStackException.AsPointer();
       }

@@ -260,7 +260,7 @@ public class InsufficientMemoryException: IClrObject{
       }
 
       [DispId(20)]
-      public  System.IntPtr AsPointer()
+      public  VallaRel.IntPtr AsPointer()
       {
         return  _InsufficientMemoryException.AsPointer();
       }

@@ -13,7 +13,7 @@ namespace VallaRel
             /// lambda expression with arguments. The field is set once in the constructor and every
             /// member forwards to it.
             /// </summary>
-            public class InvocationExpression : VallaRel.Common.IClrObject
+            public class InvocationExpression : VallaRel.IClrObject
             {
                 /// <summary>
                 /// Must not be null: every member below dereferences it unchecked.
@@ -57,7 +57,7 @@ namespace VallaRel
                 /// The cast after unwrapping throws InvalidCastException when the handle holds
                 /// anything other than an InvocationExpression.
                 /// </summary>
-                static public implicit operator InvocationExpression(VallaRel.Common.ClrObject rObject)
+                static public implicit operator InvocationExpression(VallaRel.ClrObject rObject)
                 {
                     if (!(rObject == null))
                     {
@@ -68,7 +68,7 @@ namespace VallaRel
                         return null;
                     }
                 }
-                static public implicit operator VallaRel.Common.ClrObject(InvocationExpression invocationExpression)
+                static public implicit operator VallaRel.ClrObject(InvocationExpression invocationExpression)
                 {
                     if (invocationExpression != null)
                     {
@@ -173,7 +173,7 @@ namespace VallaRel
                     return _InvocationExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
                 [System.Runtime.InteropServices.DispId(11)]
-                public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+                public System.Boolean Equals(VallaRel.ClrObject obj)
                 {
                     return _InvocationExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
@@ -212,12 +212,12 @@ namespace VallaRel
                 /// Raw pointer to a managed object. Its lifetime is not tied to the pointer.
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(17)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                     return ClrUtils.AsPointer(_InvocationExpression);
                 }
                 [System.Runtime.InteropServices.DispId(18)]
-                public VallaRel.Common.ClrObject AsClrObject()
+                public VallaRel.ClrObject AsClrObject()
                 {
                     return ClrUtils.AsClrObject(_InvocationExpression);
                 }

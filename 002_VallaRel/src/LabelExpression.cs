@@ -12,7 +12,7 @@ namespace VallaRel
             /// Late-bound wrapper around one LabelExpression node, the spot a jump lands on. The
             /// field is set once in the constructor and every member forwards to it.
             /// </summary>
-            public class LabelExpression : VallaRel.Common.IClrObject
+            public class LabelExpression : VallaRel.IClrObject
             {
                 /// <summary>
                 /// Must not be null: every member dereferences it unchecked.
@@ -56,7 +56,7 @@ namespace VallaRel
                 /// The cast after unwrapping throws InvalidCastException when the handle holds
                 /// anything other than a LabelExpression.
                 /// </summary>
-                static public implicit operator LabelExpression(VallaRel.Common.ClrObject rObject)
+                static public implicit operator LabelExpression(VallaRel.ClrObject rObject)
                 {
                     if (!(rObject == null))
                     {
@@ -67,7 +67,7 @@ namespace VallaRel
                         return null;
                     }
                 }
-                static public implicit operator VallaRel.Common.ClrObject(LabelExpression labelExpression)
+                static public implicit operator VallaRel.ClrObject(LabelExpression labelExpression)
                 {
                     if (labelExpression != null)
                     {
@@ -167,7 +167,7 @@ namespace VallaRel
                     return _LabelExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
                 [System.Runtime.InteropServices.DispId(11)]
-                public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+                public System.Boolean Equals(VallaRel.ClrObject obj)
                 {
                     return _LabelExpression.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
@@ -207,12 +207,12 @@ namespace VallaRel
                 /// Raw pointer to a managed object. Nothing here pins it or keeps it alive.
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(17)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                     return ClrUtils.AsPointer(_LabelExpression);
                 }
                 [System.Runtime.InteropServices.DispId(18)]
-                public VallaRel.Common.ClrObject AsClrObject()
+                public VallaRel.ClrObject AsClrObject()
                 {
                     return ClrUtils.AsClrObject(_LabelExpression);
                 }

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Management;
 using System.Collections;
 using VallaRel.Common;
-using VallaRel.Sockets;
 
 namespace VallaRel
 {
@@ -1162,7 +1161,7 @@ namespace Management
 
 
         [System.Runtime.InteropServices.DispId(86)]
-        public System.IntPtr  AsPointer() 
+        public VallaRel.IntPtr  AsPointer() 
         {
             // This returns a native pointer to the inner object, not to this wrapper.
             return ClrUtils.AsPointer(_ManagementObject);
@@ -1535,7 +1534,7 @@ namespace Management
 
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr  AsPointer() 
+        public VallaRel.IntPtr  AsPointer() 
         {
             // This returns a pointer to the inner collection.
             return ClrUtils.AsPointer(_MethodDataCollection);

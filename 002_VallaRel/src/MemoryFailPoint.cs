@@ -4,23 +4,10 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using VallaRel.Common;
-using VallaRel.ClrData;
-using VallaRel.Web.HTTP;
-using VallaRel.Web.UTTP;
-using VallaRel.Web.HTTP.Security.Misc;
-using VallaRel.Web.HTTP.Security.PKI.PKIX.Processing;
 using VallaRel.Runtime.ConstrainedExecution;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Security.Cryptography;
-using VallaRel.Security.Cryptography.X509;
-using VallaRel.Security.Cryptography.Asn1;
-using VallaRel.Security.Cryptography.Misc;
 using VallaRel.Security.Principal;
-using VallaRel.Security.Cryptography.X509.Cert;
-using VallaRel.Security.Cryptography.X509.V2;
-using VallaRel.Security.Cryptography.X509.V3;
-using VallaRel.Security.Cryptography.X509.Crl;
-using VallaRel.Security.Cryptography.X509.Ocsp;
 
 namespace VallaRel
 {
@@ -30,9 +17,9 @@ namespace VallaRel
 		/// COM wrapper for MemoryFailPoint. Constructing it reserves-checks memory, and Dispose
 		/// releases it, so COM callers must call Dispose when done.
 		/// </summary>
-		[ComVisible(true)]
-		[Guid("2BD86443-EB83-49FD-9FD0-607DDC801DC8")]
-		[ClassInterface(ClassInterfaceType.None)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
+		[global::System.Runtime.InteropServices.Guid("2BD86443-EB83-49FD-9FD0-607DDC801DC8")]
+		[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 		public class MemoryFailPoint : IClrObject
 		{
 			private System.Runtime.MemoryFailPoint _MemoryFailPoint;
@@ -59,7 +46,7 @@ namespace VallaRel
 			{
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.MemoryFailPoint), MarshalCookie = "MemoryFailPoint")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.MemoryFailPoint), MarshalCookie = "MemoryFailPoint")]
 			public static implicit operator MemoryFailPoint(System.Runtime.MemoryFailPoint memoryFailPoint)
 			{
 				if (memoryFailPoint != null)
@@ -67,7 +54,7 @@ namespace VallaRel
 				return null;
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.MemoryFailPoint), MarshalCookie = "System.Runtime.MemoryFailPoint")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.MemoryFailPoint), MarshalCookie = "System.Runtime.MemoryFailPoint")]
 			public static implicit operator System.Runtime.MemoryFailPoint(MemoryFailPoint memoryFailPoint)
 			{
 				if (memoryFailPoint != null)
@@ -78,7 +65,7 @@ namespace VallaRel
 			/// <summary>
 			/// The cast throws if the ClrObject holds another type.
 			/// </summary>
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.MemoryFailPoint), MarshalCookie = "MemoryFailPoint")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.MemoryFailPoint), MarshalCookie = "MemoryFailPoint")]
 			public static implicit operator MemoryFailPoint(ClrObject rObject)
 			{
 				if (rObject != null)
@@ -86,7 +73,7 @@ namespace VallaRel
 				return null;
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 			public static implicit operator ClrObject(MemoryFailPoint memoryFailPoint)
 			{
 				if (memoryFailPoint != null)
@@ -111,7 +98,7 @@ namespace VallaRel
 			}
 			
 			[DispId(2)]
-			public override bool Equals([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
+			public override bool Equals([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
 			{
 				return this._MemoryFailPoint.Equals(ClrUtils.UnwrapObject(obj));
 			}
@@ -129,7 +116,7 @@ namespace VallaRel
 			}
 			
 			[DispId(5)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.ConstrainedExecution.CriticalFinalizerObject), MarshalCookie = "CriticalFinalizerObject")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.ConstrainedExecution.CriticalFinalizerObject), MarshalCookie = "CriticalFinalizerObject")]
 			public VallaRel.Runtime.ConstrainedExecution.CriticalFinalizerObject AsCriticalFinalizerObject()
 			{
 				return ClrUtils.Wrap<VallaRel.Runtime.ConstrainedExecution.CriticalFinalizerObject>(this._MemoryFailPoint);
@@ -139,14 +126,14 @@ namespace VallaRel
 			/// Exposes the same instance through IDisposable for callers that dispose generically.
 			/// </summary>
 			[DispId(6)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.IDisposable), MarshalCookie = "System.IDisposable")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.IDisposable), MarshalCookie = "System.IDisposable")]
 			public IDisposable AsIDisposable()
 			{
 				return ClrUtils.Wrap<IDisposable>(this._MemoryFailPoint);
 			}
 			
 			[DispId(7)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 			public Type GetType()
 			{
 				return this._MemoryFailPoint.GetType();
@@ -156,7 +143,7 @@ namespace VallaRel
 			/// Reports the wrapper class; GetType is hidden to report the framework type.
 			/// </summary>
 			[DispId(8)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 			public Type GetWrappedType()
 			{
 				return base.GetType();
@@ -175,7 +162,7 @@ namespace VallaRel
 			}
 			
 			[DispId(11)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 			public ClrObject AsClrObject()
 			{
 				return ClrUtils.AsClrObject(this._MemoryFailPoint);

@@ -20,7 +20,7 @@ namespace VallaRel
         /// under fixed DispIds. The wrapped instance is set once in a constructor and never
         /// reassigned, so every member reads the same exception.
         /// </summary>
-        [Guid("00840011-A61B-3BF7-8538-8EC201FDE721"), ComVisible(true)]
+        [global::System.Runtime.InteropServices.Guid("00840011-A61B-3BF7-8538-8EC201FDE721"), global::System.Runtime.InteropServices.ComVisible(true)]
     public class MethodAccessException : IClrObject
     {
         /// <summary>

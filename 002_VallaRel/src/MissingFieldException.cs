@@ -21,7 +21,7 @@ namespace VallaRel
         /// other exception wrappers, though GetObjectData and GetBaseException take DispIds 8 and 9
         /// here in swapped order. COM clients bind by id, so these ids must stay as they are.
         /// </summary>
-        [Guid("00840013-A61B-3BF7-8538-8EC201FDE721"), ComVisible(true)]
+        [global::System.Runtime.InteropServices.Guid("00840013-A61B-3BF7-8538-8EC201FDE721"), global::System.Runtime.InteropServices.ComVisible(true)]
     public class MissingFieldException : IClrObject
     {
         /// <summary>

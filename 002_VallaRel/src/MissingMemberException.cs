@@ -19,7 +19,7 @@ namespace VallaRel
     /// COM wrapper around System.MissingMemberException. DispIds and the GUID form the COM
     /// contract, so adding members must use new ids rather than shifting existing ones.
     /// </summary>
-    [Guid("00840012-A61B-3BF7-8538-8EC201FDE721"), ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("00840012-A61B-3BF7-8538-8EC201FDE721"), global::System.Runtime.InteropServices.ComVisible(true)]
     public class MissingMemberException : IClrObject
     {
         /// <summary>

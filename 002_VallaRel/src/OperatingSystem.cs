@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Runtime.Serialization;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel
 {
@@ -12,8 +12,8 @@ namespace VallaRel
 	/// Defines a class that encapsulates operating system values that identify an
 	/// operating system platform and version number.
 	/// </summary>
-	[ComVisible(true), Serializable()]
-	[ClassInterface(ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.ComVisible(true), global::System.Serializable()]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 	public class OperatingSystem : IClrObject
 	{
 		/// <summary>

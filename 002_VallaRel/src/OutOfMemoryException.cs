@@ -251,7 +251,7 @@ public class OutOfMemoryException: IClrObject{
       }
 
       [DispId(20)]
-      public  System.IntPtr AsPointer()
+      public  VallaRel.IntPtr AsPointer()
       {
         return  _OutOfMemoryException.AsPointer();
       }

@@ -114,7 +114,7 @@ namespace VallaRel
 		public object Unwrap() => _ParamArrayAttribute;
 
 		[DispId(14)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_ParamArrayAttribute);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_ParamArrayAttribute);
 
 		[DispId(15)]
 		public global::VallaRel.ClrObject AsClrObject() => ClrUtils.AsClrObject(_ParamArrayAttribute);

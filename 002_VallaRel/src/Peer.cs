@@ -142,7 +142,7 @@ namespace VallaRel.
 		{
 			// The host object and raw function pointer are registered against the framework peer
 			// under the event name, so removal must pass the same pointer to find the entry.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", this._Peer, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", this._Peer, DelphiObject, FunctionPointer);
 		} /* discrete event fix up */
 		
 		[System.Runtime.InteropServices.DispId(4)]
@@ -150,7 +150,7 @@ namespace VallaRel.
 		{
 			// Removal is keyed by the function pointer alone, not the host object, for this peer
 			// and event name.
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", this._Peer, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", this._Peer, FunctionPointer);
 		} /* discrete event fix up */
 		
 		[System.Runtime.InteropServices.DispId(5)]
@@ -158,14 +158,14 @@ namespace VallaRel.
 		{
 			// Same registration as the pointer form but keyed by a managed delegate; remove it
 			// through the delegate overload.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", this._Peer, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", this._Peer, DelphiObject, ADelegate);
 		} /* discrete event fix up */
 		
 		[System.Runtime.InteropServices.DispId(6)]
 		public void Remove_InviteCompleted(Delegate ADelegate)
 		{
 			// Must receive the same delegate that was registered, or nothing is removed.
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", this._Peer, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", this._Peer, ADelegate);
 		} /* discrete event fix up */
 
 		/// <summary>
@@ -247,9 +247,7 @@ namespace VallaRel.
 				Collaboration.
 				PeerApplication applicationToInvite,
 			String message,
-			VallaRel.Net.PeerToPeer.
-				Collaboration.
-				ByteArray invitationData)
+			VallaRel.ByteArray invitationData)
 		{
 			// The wrapper arguments convert to framework types first, so a null application or
 			// data array reaches the framework as null.
@@ -294,9 +292,7 @@ namespace VallaRel.
 				Collaboration.
 				PeerApplication applicationToInvite,
 			String message,
-			VallaRel.Net.PeerToPeer.
-				Collaboration.
-				ByteArray invitationData,
+			VallaRel.ByteArray invitationData,
 			Object userToken)
 		{
 			// Completion is reported only through InviteCompleted; handlers run on
@@ -311,9 +307,7 @@ namespace VallaRel.
 				Collaboration.
 				PeerApplication applicationToInvite,
 			String message,
-			VallaRel.Net.PeerToPeer.
-				Collaboration.
-				ByteArray invitationData,
+			VallaRel.ByteArray invitationData,
 			ClrObject userToken)
 		{
 			// ClrObject token form of the full asynchronous invite; both forms unwrap to the same

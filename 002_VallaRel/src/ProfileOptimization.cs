@@ -4,22 +4,9 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using VallaRel.Common;
-using VallaRel.ClrData;
-using VallaRel.Web.HTTP;
-using VallaRel.Web.UTTP;
-using VallaRel.Web.HTTP.Security.Misc;
-using VallaRel.Web.HTTP.Security.PKI.PKIX.Processing;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Security.Cryptography;
-using VallaRel.Security.Cryptography.X509;
-using VallaRel.Security.Cryptography.Asn1;
-using VallaRel.Security.Cryptography.Misc;
 using VallaRel.Security.Principal;
-using VallaRel.Security.Cryptography.X509.Cert;
-using VallaRel.Security.Cryptography.X509.V2;
-using VallaRel.Security.Cryptography.X509.V3;
-using VallaRel.Security.Cryptography.X509.Crl;
-using VallaRel.Security.Cryptography.X509.Ocsp;
 using VallaRel.Security.AccessControl;
 
 namespace VallaRel
@@ -30,9 +17,9 @@ namespace VallaRel
 		/// Facade over static ProfileOptimization. Both calls act process-wide, and instances hold
 		/// no state.
 		/// </summary>
-		[ComVisible(true)]
-		[Guid("C2A30EB9-93C2-406B-A796-44B699D0B960")]
-		[ClassInterface(ClassInterfaceType.None)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
+		[global::System.Runtime.InteropServices.Guid("C2A30EB9-93C2-406B-A796-44B699D0B960")]
+		[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 		public class ProfileOptimization
 		{
 			[DispId(0)]

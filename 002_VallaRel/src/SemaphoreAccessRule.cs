@@ -5,31 +5,9 @@ using System.Runtime.CompilerServices;
 using System.Security.AccessControl;
 
 using VallaRel.Common;
-using VallaRel.ClrData;
-using VallaRel.Map;
-using VallaRel.Network;
-using VallaRel.Network.DNS;
-using VallaRel.Network.WPAN;
-using VallaRel.Network.WMAN;
-using VallaRel.Network.WLAN;
-using VallaRel.Network.WWAN;
-using VallaRel.Network.LAN;
-using VallaRel.Network.WAN;
-using VallaRel.Network.IAN;
-using VallaRel.Network.Download;
 using VallaRel.Media;
-using VallaRel.Video;
-using VallaRel.Audio;
-using VallaRel.Image;
-using VallaRel.V_Str;
 using VallaRel.IO;
 using VallaRel.Management;
-using VallaRel.Text.Fonts;
-using VallaRel.Text.Paths;
-using VallaRel.Text.Paths.Files;
-using VallaRel.Text.Paths.Folders;
-using VallaRel.Text.Paths.Drives;
-using VallaRel.Text.Paths.Paths;
 using VallaRel.Security.AccessControl;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Security.Cryptography;
@@ -45,9 +23,9 @@ namespace VallaRel
 			/// the held rule, so a wrapper built from null throws NullReferenceException on first
 			/// use rather than at construction.
 			/// </summary>
-			[ComVisible(true)]
-			[Guid("C82F433E-7F5F-4E28-82B1-E8FEC57C2233")]
-			[ClassInterface(ClassInterfaceType.None)]
+			[global::System.Runtime.InteropServices.ComVisible(true)]
+			[global::System.Runtime.InteropServices.Guid("C82F433E-7F5F-4E28-82B1-E8FEC57C2233")]
+			[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 			public class SemaphoreAccessRule : IClrObject
 			{
 				/// <summary>
@@ -97,7 +75,7 @@ namespace VallaRel
 				/// Null maps to null so COM callers receive an empty reference instead of a wrapper
 				/// around nothing.
 				/// </summary>
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAccessRule), MarshalCookie = "SemaphoreAccessRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAccessRule), MarshalCookie = "SemaphoreAccessRule")]
 				public static implicit operator SemaphoreAccessRule(System.Security.AccessControl.SemaphoreAccessRule semaphoreAccessRule)
 				{
 					if (semaphoreAccessRule != null)
@@ -109,7 +87,7 @@ namespace VallaRel
 				/// Returns the held instance itself, not a copy, so framework code sees the same
 				/// object the wrapper exposes.
 				/// </summary>
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Security.AccessControl.SemaphoreAccessRule), MarshalCookie = "System.Security.AccessControl.SemaphoreAccessRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Security.AccessControl.SemaphoreAccessRule), MarshalCookie = "System.Security.AccessControl.SemaphoreAccessRule")]
 				public static implicit operator System.Security.AccessControl.SemaphoreAccessRule(SemaphoreAccessRule semaphoreAccessRule)
 				{
 					if (semaphoreAccessRule != null)
@@ -121,7 +99,7 @@ namespace VallaRel
 				/// The hard cast throws InvalidCastException when the ClrObject holds anything
 				/// other than a SemaphoreAccessRule.
 				/// </summary>
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAccessRule), MarshalCookie = "SemaphoreAccessRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAccessRule), MarshalCookie = "SemaphoreAccessRule")]
 				public static implicit operator SemaphoreAccessRule(ClrObject rObject)
 				{
 					if (rObject != null)
@@ -133,7 +111,7 @@ namespace VallaRel
 				/// Converts the underlying rule, not this wrapper, so the ClrObject carries the
 				/// framework object.
 				/// </summary>
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 				public static implicit operator ClrObject(SemaphoreAccessRule semaphoreAccessRule)
 				{
 					if (semaphoreAccessRule != null)
@@ -197,7 +175,7 @@ namespace VallaRel
 				/// the framework rules rather than wrapper references.
 				/// </summary>
 				[DispId(7)]
-				public override bool Equals([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
+				public override bool Equals([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
 				{
 					return this._SemaphoreAccessRule.Equals(ClrUtils.UnwrapObject(obj));
 				}
@@ -222,7 +200,7 @@ namespace VallaRel
 				}
 				
 				[DispId(10)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(AccessRule), MarshalCookie = "System.Security.AccessControl.AccessRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(AccessRule), MarshalCookie = "System.Security.AccessControl.AccessRule")]
 				public AccessRule AsAccessRule()
 				{
 					return ClrUtils.Wrap<AccessRule>(this._SemaphoreAccessRule);
@@ -233,14 +211,14 @@ namespace VallaRel
 				/// for the wrapper's own type.
 				/// </summary>
 				[DispId(11)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 				public Type GetType()
 				{
 					return this._SemaphoreAccessRule.GetType();
 				}
 				
 				[DispId(12)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 				public Type GetWrappedType()
 				{
 					return base.GetType();
@@ -262,7 +240,7 @@ namespace VallaRel
 				}
 				
 				[DispId(15)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 				public ClrObject AsClrObject()
 				{
 					return ClrUtils.AsClrObject(this._SemaphoreAccessRule);
@@ -273,9 +251,9 @@ namespace VallaRel
 			/// COM wrapper for SemaphoreAuditRule. It mirrors the access-rule wrapper, with
 			/// AuditFlags in place of AccessControlType.
 			/// </summary>
-			[ComVisible(true)]
-			[Guid("9C89DCF6-F8EC-4AA9-A1AF-2C1ED8F52888")]
-			[ClassInterface(ClassInterfaceType.None)]
+			[global::System.Runtime.InteropServices.ComVisible(true)]
+			[global::System.Runtime.InteropServices.Guid("9C89DCF6-F8EC-4AA9-A1AF-2C1ED8F52888")]
+			[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 			public class SemaphoreAuditRule : IClrObject
 			{
 				private System.Security.AccessControl.SemaphoreAuditRule _SemaphoreAuditRule;
@@ -302,7 +280,7 @@ namespace VallaRel
 				{
 				}
 				
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAuditRule), MarshalCookie = "SemaphoreAuditRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAuditRule), MarshalCookie = "SemaphoreAuditRule")]
 				public static implicit operator SemaphoreAuditRule(System.Security.AccessControl.SemaphoreAuditRule semaphoreAuditRule)
 				{
 					if (semaphoreAuditRule != null)
@@ -310,7 +288,7 @@ namespace VallaRel
 					return null;
 				}
 				
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Security.AccessControl.SemaphoreAuditRule), MarshalCookie = "System.Security.AccessControl.SemaphoreAuditRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Security.AccessControl.SemaphoreAuditRule), MarshalCookie = "System.Security.AccessControl.SemaphoreAuditRule")]
 				public static implicit operator System.Security.AccessControl.SemaphoreAuditRule(SemaphoreAuditRule semaphoreAuditRule)
 				{
 					if (semaphoreAuditRule != null)
@@ -321,7 +299,7 @@ namespace VallaRel
 				/// <summary>
 				/// A ClrObject that does not hold a SemaphoreAuditRule makes the cast throw.
 				/// </summary>
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAuditRule), MarshalCookie = "SemaphoreAuditRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Security.AccessControl.SemaphoreAuditRule), MarshalCookie = "SemaphoreAuditRule")]
 				public static implicit operator SemaphoreAuditRule(ClrObject rObject)
 				{
 					if (rObject != null)
@@ -329,7 +307,7 @@ namespace VallaRel
 					return null;
 				}
 				
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 				public static implicit operator ClrObject(SemaphoreAuditRule semaphoreAuditRule)
 				{
 					if (semaphoreAuditRule != null)
@@ -385,7 +363,7 @@ namespace VallaRel
 				/// equality.
 				/// </summary>
 				[DispId(7)]
-				public override bool Equals([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
+				public override bool Equals([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
 				{
 					return this._SemaphoreAuditRule.Equals(ClrUtils.UnwrapObject(obj));
 				}
@@ -403,14 +381,14 @@ namespace VallaRel
 				}
 				
 				[DispId(10)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(AuditRule), MarshalCookie = "System.Security.AccessControl.AuditRule")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(AuditRule), MarshalCookie = "System.Security.AccessControl.AuditRule")]
 				public AuditRule AsAuditRule()
 				{
 					return ClrUtils.Wrap<AuditRule>(this._SemaphoreAuditRule);
 				}
 				
 				[DispId(11)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 				public Type GetType()
 				{
 					return this._SemaphoreAuditRule.GetType();
@@ -420,7 +398,7 @@ namespace VallaRel
 				/// Returns this wrapper's type; GetType above is hidden to report the wrapped type.
 				/// </summary>
 				[DispId(12)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 				public Type GetWrappedType()
 				{
 					return base.GetType();
@@ -439,7 +417,7 @@ namespace VallaRel
 				}
 				
 				[DispId(15)]
-				[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+				[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 				public ClrObject AsClrObject()
 				{
 					return ClrUtils.AsClrObject(this._SemaphoreAuditRule);

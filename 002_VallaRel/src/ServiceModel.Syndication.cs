@@ -208,7 +208,7 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 
 		// Gets the generic instance as an System.IntPtr.  With COM visibility this is a type VT_UI8 variant.
 		[DispId(17)]
-		public System.IntPtr AsPointer() { return _instance.AsPointer(); }
+		public VallaRel.IntPtr AsPointer() { return _instance.AsPointer(); }
 
 		// Gets the generic instance as a ClrObject.
 		[DispId(18)]
@@ -396,7 +396,7 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 
 		// Gets the generic instance as an System.IntPtr.  With COM visibility this is a type VT_UI8 variant.
 		[DispId(17)]
-		public System.IntPtr AsPointer() { return _instance.AsPointer(); }
+		public VallaRel.IntPtr AsPointer() { return _instance.AsPointer(); }
 
 		// Gets the generic instance as a ClrObject.
 		[DispId(18)]
@@ -576,7 +576,7 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 
 		// Gets the generic instance as an System.IntPtr.  With COM visibility this is a type VT_UI8 variant.
 		[DispId(15)]
-		public System.IntPtr AsPointer() { return _instance.AsPointer(); }
+		public VallaRel.IntPtr AsPointer() { return _instance.AsPointer(); }
 
 		// Gets the generic instance as a ClrObject.
 		[DispId(16)]
@@ -777,7 +777,7 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 
 		// Gets the generic instance as an System.IntPtr.  With COM visibility this is a type VT_UI8 variant.
 		[DispId(18)]
-		public System.IntPtr AsPointer() { return _instance.AsPointer(); }
+		public VallaRel.IntPtr AsPointer() { return _instance.AsPointer(); }
 
 		// Gets the generic instance as a ClrObject.
 		[DispId(19)]

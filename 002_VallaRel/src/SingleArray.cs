@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Attributes;
 using System.Xml.Serialization;
 
 namespace VallaRel

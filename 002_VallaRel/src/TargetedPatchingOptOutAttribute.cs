@@ -4,22 +4,9 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using VallaRel.Common;
-using VallaRel.ClrData;
-using VallaRel.Web.HTTP;
-using VallaRel.Web.UTTP;
-using VallaRel.Web.HTTP.Security.Misc;
-using VallaRel.Web.HTTP.Security.PKI.PKIX.Processing;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Security.Cryptography;
-using VallaRel.Security.Cryptography.X509;
-using VallaRel.Security.Cryptography.Asn1;
-using VallaRel.Security.Cryptography.Misc;
 using VallaRel.Security.Principal;
-using VallaRel.Security.Cryptography.X509.Cert;
-using VallaRel.Security.Cryptography.X509.V2;
-using VallaRel.Security.Cryptography.X509.V3;
-using VallaRel.Security.Cryptography.X509.Crl;
-using VallaRel.Security.Cryptography.X509.Ocsp;
 
 namespace VallaRel
 {
@@ -28,9 +15,9 @@ namespace VallaRel
 		/// <summary>
 		/// COM wrapper for TargetedPatchingOptOutAttribute. Members forward to the held attribute.
 		/// </summary>
-		[ComVisible(true)]
-		[Guid("4490AC3B-8C22-4231-9266-C8BE185360CF")]
-		[ClassInterface(ClassInterfaceType.None)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
+		[global::System.Runtime.InteropServices.Guid("4490AC3B-8C22-4231-9266-C8BE185360CF")]
+		[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 		public class TargetedPatchingOptOutAttribute : IClrObject
 		{
 			private System.Runtime.TargetedPatchingOptOutAttribute _TargetedPatchingOptOutAttribute;
@@ -56,7 +43,7 @@ namespace VallaRel
 			{
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.TargetedPatchingOptOutAttribute), MarshalCookie = "TargetedPatchingOptOutAttribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.TargetedPatchingOptOutAttribute), MarshalCookie = "TargetedPatchingOptOutAttribute")]
 			public static implicit operator TargetedPatchingOptOutAttribute(System.Runtime.TargetedPatchingOptOutAttribute targetedPatchingOptOutAttribute)
 			{
 				if (targetedPatchingOptOutAttribute != null)
@@ -64,7 +51,7 @@ namespace VallaRel
 				return null;
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.TargetedPatchingOptOutAttribute), MarshalCookie = "System.Runtime.TargetedPatchingOptOutAttribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.TargetedPatchingOptOutAttribute), MarshalCookie = "System.Runtime.TargetedPatchingOptOutAttribute")]
 			public static implicit operator System.Runtime.TargetedPatchingOptOutAttribute(TargetedPatchingOptOutAttribute targetedPatchingOptOutAttribute)
 			{
 				if (targetedPatchingOptOutAttribute != null)
@@ -75,7 +62,7 @@ namespace VallaRel
 			/// <summary>
 			/// Throws InvalidCastException for a ClrObject holding another type.
 			/// </summary>
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.TargetedPatchingOptOutAttribute), MarshalCookie = "TargetedPatchingOptOutAttribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.TargetedPatchingOptOutAttribute), MarshalCookie = "TargetedPatchingOptOutAttribute")]
 			public static implicit operator TargetedPatchingOptOutAttribute(ClrObject rObject)
 			{
 				if (rObject != null)
@@ -83,7 +70,7 @@ namespace VallaRel
 				return null;
 			}
 			
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 			public static implicit operator ClrObject(TargetedPatchingOptOutAttribute targetedPatchingOptOutAttribute)
 			{
 				if (targetedPatchingOptOutAttribute != null)
@@ -115,7 +102,7 @@ namespace VallaRel
 			}
 			
 			[DispId(3)]
-			public override bool Equals([MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
+			public override bool Equals([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Object), MarshalCookie = "System.Object")] object obj)
 			{
 				return this._TargetedPatchingOptOutAttribute.Equals(ClrUtils.UnwrapObject(obj));
 			}
@@ -161,21 +148,21 @@ namespace VallaRel
 			}
 			
 			[DispId(10)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Attribute), MarshalCookie = "System.Attribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Attribute), MarshalCookie = "System.Attribute")]
 			public Attribute AsAttribute()
 			{
 				return ClrUtils.Wrap<Attribute>(this._TargetedPatchingOptOutAttribute);
 			}
 			
 			[DispId(11)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.InteropServices._Attribute), MarshalCookie = "_Attribute")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(VallaRel.Runtime.InteropServices._Attribute), MarshalCookie = "_Attribute")]
 			public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
 			{
 				return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(this._TargetedPatchingOptOutAttribute);
 			}
 			
 			[DispId(12)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 			public Type GetType()
 			{
 				return this._TargetedPatchingOptOutAttribute.GetType();
@@ -185,7 +172,7 @@ namespace VallaRel
 			/// base.GetType() gives the wrapper class, unlike the hidden GetType.
 			/// </summary>
 			[DispId(13)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(Type), MarshalCookie = "System.Type")]
 			public Type GetWrappedType()
 			{
 				return base.GetType();
@@ -204,7 +191,7 @@ namespace VallaRel
 			}
 			
 			[DispId(16)]
-			[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
+			[return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(ClrObject), MarshalCookie = "System.Object")]
 			public ClrObject AsClrObject()
 			{
 				return ClrUtils.AsClrObject(this._TargetedPatchingOptOutAttribute);

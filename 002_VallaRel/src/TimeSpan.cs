@@ -128,7 +128,7 @@ namespace VallaRel
 		}
 
 		[DispId(13)]
-		public System.Int32 CompareTo(VallaRel.Common.ClrObject value)
+		public System.Int32 CompareTo(VallaRel.ClrObject value)
 		{
 			var result = _TimeSpan.CompareTo(VallaRel.Common.ClrUtils.UnwrapObject(value));
 			return result;
@@ -156,7 +156,7 @@ namespace VallaRel
 		}
 
 		[DispId(17)]
-		public bool Equals(VallaRel.Common.ClrObject value)
+		public bool Equals(VallaRel.ClrObject value)
 		{
 			var result = _TimeSpan.Equals(VallaRel.Common.ClrUtils.UnwrapObject(value));
 			return result;
@@ -257,7 +257,7 @@ namespace VallaRel
 			return result;
 		}
 		[DispId(32)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			var result = VallaRel.Common.ClrUtils.AsClrObject(_TimeSpan);
 			return result;

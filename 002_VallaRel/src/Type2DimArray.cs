@@ -17,7 +17,7 @@ namespace VallaRel
 	/// Wraps a jagged array of types (System.Type[][]); each element is a whole row, exchanged with
 	/// callers as a TypeArray.
 	/// </summary>
-	public  class Type2DimArray : VallaRel.Common.IClrObject
+	public  class Type2DimArray : VallaRel.IClrObject
 	{
 		private System.Type[][] _array;
 	
@@ -556,7 +556,7 @@ namespace VallaRel
 		}
 		
 		[DispId(63)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_array.GetType();
 		}

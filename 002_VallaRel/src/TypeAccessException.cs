@@ -251,7 +251,7 @@ namespace VallaRel
 		/// Reports the wrapped exception's runtime type; GetWrappedType gives the wrapper class.
 		/// </summary>
 		[DispId(18)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_TypeAccessException.GetType();
 		}

@@ -234,7 +234,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_TypeInitializationException);
         }

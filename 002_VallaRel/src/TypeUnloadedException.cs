@@ -225,7 +225,7 @@ namespace VallaRel
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_TypeUnloadedException);
         }

@@ -225,7 +225,7 @@ namespace VallaRel {
 			/// 計算指定的字元陣列中可編碼的所有字元，產生之位元組的位元組數。
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(17)]
-			public int GetByteCount(global::VallaRel.Text.CharArray chars, int index, int count) {
+			public int GetByteCount(global::VallaRel.CharArray chars, int index, int count) {
 				// index and count are checked by the native method; out-of-range values throw
 				// there.
 				return this._UTF7Encoding.GetByteCount((char[])chars, index, count);
@@ -251,7 +251,7 @@ namespace VallaRel {
 			/// <returns>產生編碼位元數。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(20)]
-			public int GetBytes(string s, int charIndex, int charCount, global::VallaRel.Text.ByteArray bytes, int byteIndex) {
+			public int GetBytes(string s, int charIndex, int charCount, global::VallaRel.ByteArray bytes, int byteIndex) {
 				// The target array must have room from byteIndex on; the return value is the
 				// number of bytes written.
 				return this._UTF7Encoding.GetBytes(s, charIndex, charCount, (byte[])bytes, byteIndex);
@@ -261,7 +261,7 @@ namespace VallaRel {
 			/// <returns>產生編碼位元數。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(21)]
-			public int GetBytes(global::VallaRel.Text.CharArray chars, int charIndex, int charCount, global::VallaRel.Text.ByteArray bytes, int byteIndex) {
+			public int GetBytes(global::VallaRel.CharArray chars, int charIndex, int charCount, global::VallaRel.ByteArray bytes, int byteIndex) {
 				return this._UTF7Encoding.GetBytes((char[])chars, charIndex, charCount, (byte[])bytes, byteIndex);
 			}
 			/// <summary>
@@ -277,7 +277,7 @@ namespace VallaRel {
 			/// 計算指定的位元組陣列中可編碼的所有位元組，產生之字元的字元計數。
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(23)]
-			public int GetCharCount(global::VallaRel.Text.ByteArray bytes, int index, int count) {
+			public int GetCharCount(global::VallaRel.ByteArray bytes, int index, int count) {
 				return this._UTF7Encoding.GetCharCount((byte[])bytes, index, count);
 			}
 			/// <summary>
@@ -291,7 +291,7 @@ namespace VallaRel {
 			/// 將指定的位元組陣列中的位元組編碼至指定的字元陣列中。
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(25)]
-			public int GetChars(global::VallaRel.Text.ByteArray bytes, int byteIndex, int byteCount, global::VallaRel.Text.CharArray chars, int charIndex) {
+			public int GetChars(global::VallaRel.ByteArray bytes, int byteIndex, int byteCount, global::VallaRel.CharArray chars, int charIndex) {
 				return this._UTF7Encoding.GetChars((byte[])bytes, byteIndex, byteCount, (char[])chars, charIndex);
 			}
 			/// <summary>
@@ -306,7 +306,7 @@ namespace VallaRel {
 			/// 對指定之位元組陣列中的位元組序列 (從指定的位元元位置開始) 進行解碼，再將結果轉譯成一個字串。
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(27)]
-			public string GetString(global::VallaRel.Text.ByteArray bytes, int index, int count) {
+			public string GetString(global::VallaRel.ByteArray bytes, int index, int count) {
 				return this._UTF7Encoding.GetString((byte[])bytes, index, count);
 			}
 			/// <summary>
@@ -353,10 +353,10 @@ namespace VallaRel {
 			/// </returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(32)]
-			public global::VallaRel.Text.ByteArray GetPreamble() {
+			public global::VallaRel.ByteArray GetPreamble() {
 				// The UTF-7 preamble is empty, so this returns a wrapper around a zero-length
 				// array.
-				return (global::VallaRel.Text.ByteArray)this._UTF7Encoding.GetPreamble();
+				return (global::VallaRel.ByteArray)this._UTF7Encoding.GetPreamble();
 			}
 			/// <summary>
 			/// 建立目前 <see cref="VallaRel.Text.UTF7Encoding"/> 的複本。
@@ -380,7 +380,7 @@ namespace VallaRel {
 			/// 計算指定的字元陣列中可編碼的所有字元，產生之位元組的位元組數。
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(35)]
-			public int GetByteCount(global::VallaRel.Text.CharArray chars) {
+			public int GetByteCount(global::VallaRel.CharArray chars) {
 				return this._UTF7Encoding.GetByteCount((char[])chars);
 			}
 			/// <summary>
@@ -388,30 +388,30 @@ namespace VallaRel {
 			/// <returns>包含結果編碼位元組的位元組陣列。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(36)]
-			public global::VallaRel.Text.ByteArray GetBytes(global::VallaRel.Text.CharArray chars) {
-				return (global::VallaRel.Text.ByteArray)this._UTF7Encoding.GetBytes((char[])chars);
+			public global::VallaRel.ByteArray GetBytes(global::VallaRel.CharArray chars) {
+				return (global::VallaRel.ByteArray)this._UTF7Encoding.GetBytes((char[])chars);
 			}
 			/// <summary>
 			/// 將指定的字元陣列中的 Unicode 字元編碼至一個位元組陣列中。
 			/// <returns>包含結果編碼位元組的位元組陣列。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(37)]
-			public global::VallaRel.Text.ByteArray GetBytes(global::VallaRel.Text.CharArray chars, int index, int count) {
-				return (global::VallaRel.Text.ByteArray)this._UTF7Encoding.GetBytes((char[])chars, index, count);
+			public global::VallaRel.ByteArray GetBytes(global::VallaRel.CharArray chars, int index, int count) {
+				return (global::VallaRel.ByteArray)this._UTF7Encoding.GetBytes((char[])chars, index, count);
 			}
 			/// <summary>
 			/// 將指定的字串編碼至位元組陣列中。
 			/// <returns>包含結果編碼位元組的位元組陣列。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(38)]
-			public global::VallaRel.Text.ByteArray GetBytes(string s) {
-				return (global::VallaRel.Text.ByteArray)this._UTF7Encoding.GetBytes(s);
+			public global::VallaRel.ByteArray GetBytes(string s) {
+				return (global::VallaRel.ByteArray)this._UTF7Encoding.GetBytes(s);
 			}
 			/// <summary>
 			/// 計算指定的位元組陣列中可解碼的所有位元組，產生之字元的字元數。
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(39)]
-			public int GetCharCount(global::VallaRel.Text.ByteArray bytes) {
+			public int GetCharCount(global::VallaRel.ByteArray bytes) {
 				return this._UTF7Encoding.GetCharCount((byte[])bytes);
 			}
 			/// <summary>
@@ -419,16 +419,16 @@ namespace VallaRel {
 			/// <returns>包含結果解碼字元的字元陣列。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(40)]
-			public global::VallaRel.Text.CharArray GetChars(global::VallaRel.Text.ByteArray bytes) {
-				return (global::VallaRel.Text.CharArray)this._UTF7Encoding.GetChars((byte[])bytes);
+			public global::VallaRel.CharArray GetChars(global::VallaRel.ByteArray bytes) {
+				return (global::VallaRel.CharArray)this._UTF7Encoding.GetChars((byte[])bytes);
 			}
 			/// <summary>
 			/// 將指定位元組陣列中的位元組解碼為一個字元陣列。
 			/// <returns>包含結果解碼字元的字元陣列。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(41)]
-			public global::VallaRel.Text.CharArray GetChars(global::VallaRel.Text.ByteArray bytes, int index, int count) {
-				return (global::VallaRel.Text.CharArray)this._UTF7Encoding.GetChars((byte[])bytes, index, count);
+			public global::VallaRel.CharArray GetChars(global::VallaRel.ByteArray bytes, int index, int count) {
+				return (global::VallaRel.CharArray)this._UTF7Encoding.GetChars((byte[])bytes, index, count);
 			}
 			/// <summary>
 			/// 傳回指出此編碼是否一律會正規化之值。
@@ -449,7 +449,7 @@ namespace VallaRel {
 			/// <returns>String，該字串包含指定位元組序列的解碼結果。</returns>
 			/// </summary>
 			[global::System.Runtime.InteropServices.DispId(44)]
-			public string GetString(global::VallaRel.Text.ByteArray bytes) {
+			public string GetString(global::VallaRel.ByteArray bytes) {
 				return this._UTF7Encoding.GetString((byte[])bytes);
 			}
 			/// <summary>
@@ -500,7 +500,7 @@ namespace VallaRel {
 				return this._UTF7Encoding;
 			}
 			[global::System.Runtime.InteropServices.DispId(51)]
-			public global::System.IntPtr AsPointer() {
+			public VallaRel.IntPtr AsPointer() {
 				// The pointer comes from ClrUtils and refers to the native object, not to this
 				// wrapper.
 				return global::VallaRel.Common.ClrUtils.AsPointer(this._UTF7Encoding);

@@ -306,7 +306,7 @@ namespace VallaRel
 			return _Uri;
 		}
 		[DispId(34)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_Uri);
 		}
@@ -788,7 +788,7 @@ namespace VallaRel
 			return _array;
 		}
 		[DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_array);
 		}

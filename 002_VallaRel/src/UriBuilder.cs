@@ -209,7 +209,7 @@ namespace VallaRel
 			return _UriBuilder;
 		}
 		[DispId(16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_UriBuilder);
 		}

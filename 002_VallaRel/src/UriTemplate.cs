@@ -18,7 +18,6 @@ using VallaRel.Runtime;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Runtime.Serialization.Formatters.Binary;
-using VallaRel.Runtime.Serialization.Formatters.Org.BouncyCastle.Asn1;
 using VallaRel.Runtime.Serialization.Formatters.Soap;
 using VallaRel.ServiceProcess;
 using VallaRel.Text;

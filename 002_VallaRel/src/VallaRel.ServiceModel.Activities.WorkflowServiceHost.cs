@@ -1,8 +1,6 @@
 using System;
 using System.ServiceModel.Activities;
-using System.ServiceModel.Activities.Descriptions;
 using System.ServiceModel.Activities.Dispatcher;
-using System.ServiceModel.Activities.Hosting;
 using System.ServiceModel.Activities.Presentation;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -16,7 +14,7 @@ namespace VallaRel
         namespace Activities
         {
             ///<member name="T:VallaRel.ServiceModel.Activities.WorkflowServiceHost" />
-            public class WorkflowServiceHost : VallaRel.Common.IClrObject
+            public class WorkflowServiceHost : VallaRel.IClrObject
             {
                 /// <summary>
                 /// The single wrapped host; every member forwards to it, so the wrapper holds no
@@ -42,7 +40,7 @@ namespace VallaRel
                 /// The ClrObject is unwrapped first so the host receives the underlying CLR object
                 /// rather than the wrapper.
                 /// </summary>
-                public WorkflowServiceHost(VallaRel.Common.ClrObject serviceImplementation, UriArray baseAddresses)
+                public WorkflowServiceHost(VallaRel.ClrObject serviceImplementation, UriArray baseAddresses)
                 {
                     _WorkflowServiceHost = new System.ServiceModel.Activities.WorkflowServiceHost(VallaRel.Common.ClrUtils.UnwrapObject(serviceImplementation), (System.Uri[])baseAddresses);
                 }
@@ -80,15 +78,15 @@ namespace VallaRel
                 /// The unwrapped object is cast to WorkflowServiceHost, so a ClrObject holding any
                 /// other type throws an InvalidCastException here.
                 /// </summary>
-                public static implicit operator WorkflowServiceHost(VallaRel.Common.ClrObject rObject)
+                public static implicit operator WorkflowServiceHost(VallaRel.ClrObject rObject)
                 {
-                    return ((rObject != (VallaRel.Common.ClrObject)null) ? new WorkflowServiceHost((System.ServiceModel.Activities.WorkflowServiceHost)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null);
+                    return ((rObject != (VallaRel.ClrObject)null) ? new WorkflowServiceHost((System.ServiceModel.Activities.WorkflowServiceHost)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null);
                 }
                 /// <summary>
                 /// Null maps to null; otherwise the wrapped host is exposed as a generic ClrObject
                 /// for callers that do not know this type.
                 /// </summary>
-                public static implicit operator VallaRel.Common.ClrObject(WorkflowServiceHost workflowServiceHost)
+                public static implicit operator VallaRel.ClrObject(WorkflowServiceHost workflowServiceHost)
                 {
                     return ((workflowServiceHost != null) ? (VallaRel.Common.ClrUtils.AsClrObject(workflowServiceHost._WorkflowServiceHost)) : null);
                 }
@@ -195,7 +193,7 @@ namespace VallaRel
                 {
                     // Callback registration is keyed by event name plus host instance, so the name
                     // string must match the host's event name exactly.
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, DelphiObject, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, DelphiObject, FunctionPointer);
                 }
                 #endregion // Event UnknownMessageReceived
 
@@ -206,7 +204,7 @@ namespace VallaRel
                 {
                     // Removal is keyed by the same event name and host instance that
                     // Add_UnknownMessageReceived used, plus the same function pointer.
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, FunctionPointer);
                 }
                 #endregion // Event UnknownMessageReceived
 
@@ -217,7 +215,7 @@ namespace VallaRel
                 {
                     // Delegate variant of the registration; removal must go through the delegate
                     // overload with the same delegate.
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, DelphiObject, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, DelphiObject, ADelegate);
                 }
                 #endregion // Event UnknownMessageReceived
 
@@ -228,7 +226,7 @@ namespace VallaRel
                 {
                     // Matches by delegate, so the same delegate passed to
                     // Add_UnknownMessageReceived must be supplied.
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnknownMessageReceived", _WorkflowServiceHost, ADelegate);
                 }
                 #endregion // Event UnknownMessageReceived
 
@@ -263,7 +261,7 @@ namespace VallaRel
                 {
                     // Native callback for Closed, keyed by event name and host; undo with
                     // Remove_Closed using the same function pointer.
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WorkflowServiceHost, DelphiObject, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WorkflowServiceHost, DelphiObject, FunctionPointer);
                 }
                 #endregion // Event Closed
 
@@ -272,7 +270,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Closed" />
                 public void Remove_Closed(System.IntPtr FunctionPointer)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WorkflowServiceHost, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WorkflowServiceHost, FunctionPointer);
                 }
                 #endregion // Event Closed
 
@@ -281,7 +279,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Closed" />
                 public void Add_Closed(System.IntPtr DelphiObject, System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WorkflowServiceHost, DelphiObject, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WorkflowServiceHost, DelphiObject, ADelegate);
                 }
                 #endregion // Event Closed
 
@@ -290,7 +288,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Closed" />
                 public void Remove_Closed(System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WorkflowServiceHost, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WorkflowServiceHost, ADelegate);
                 }
                 #endregion // Event Closed
 
@@ -322,7 +320,7 @@ namespace VallaRel
                 public void Add_Closing(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
                 {
                     // Native callback for Closing, keyed by event name and host.
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WorkflowServiceHost, DelphiObject, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WorkflowServiceHost, DelphiObject, FunctionPointer);
                 }
                 #endregion // Event Closing
 
@@ -331,7 +329,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Closing" />
                 public void Remove_Closing(System.IntPtr FunctionPointer)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WorkflowServiceHost, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WorkflowServiceHost, FunctionPointer);
                 }
                 #endregion // Event Closing
 
@@ -340,7 +338,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Closing" />
                 public void Add_Closing(System.IntPtr DelphiObject, System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WorkflowServiceHost, DelphiObject, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WorkflowServiceHost, DelphiObject, ADelegate);
                 }
                 #endregion // Event Closing
 
@@ -349,7 +347,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Closing" />
                 public void Remove_Closing(System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WorkflowServiceHost, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WorkflowServiceHost, ADelegate);
                 }
                 #endregion // Event Closing
 
@@ -380,7 +378,7 @@ namespace VallaRel
                 public void Add_Faulted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
                 {
                     // Native callback for Faulted, keyed by event name and host.
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WorkflowServiceHost, DelphiObject, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WorkflowServiceHost, DelphiObject, FunctionPointer);
                 }
                 #endregion // Event Faulted
 
@@ -389,7 +387,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Faulted" />
                 public void Remove_Faulted(System.IntPtr FunctionPointer)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WorkflowServiceHost, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WorkflowServiceHost, FunctionPointer);
                 }
                 #endregion // Event Faulted
 
@@ -398,7 +396,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Faulted" />
                 public void Add_Faulted(System.IntPtr DelphiObject, System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WorkflowServiceHost, DelphiObject, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WorkflowServiceHost, DelphiObject, ADelegate);
                 }
                 #endregion // Event Faulted
 
@@ -407,7 +405,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Faulted" />
                 public void Remove_Faulted(System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WorkflowServiceHost, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WorkflowServiceHost, ADelegate);
                 }
                 #endregion // Event Faulted
 
@@ -438,7 +436,7 @@ namespace VallaRel
                 public void Add_Opened(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
                 {
                     // Native callback for Opened, keyed by event name and host.
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WorkflowServiceHost, DelphiObject, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WorkflowServiceHost, DelphiObject, FunctionPointer);
                 }
                 #endregion // Event Opened
 
@@ -447,7 +445,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Opened" />
                 public void Remove_Opened(System.IntPtr FunctionPointer)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WorkflowServiceHost, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WorkflowServiceHost, FunctionPointer);
                 }
                 #endregion // Event Opened
 
@@ -456,7 +454,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Opened" />
                 public void Add_Opened(System.IntPtr DelphiObject, System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WorkflowServiceHost, DelphiObject, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WorkflowServiceHost, DelphiObject, ADelegate);
                 }
                 #endregion // Event Opened
 
@@ -465,7 +463,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Opened" />
                 public void Remove_Opened(System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WorkflowServiceHost, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WorkflowServiceHost, ADelegate);
                 }
                 #endregion // Event Opened
 
@@ -496,7 +494,7 @@ namespace VallaRel
                 public void Add_Opening(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
                 {
                     // Native callback for Opening, keyed by event name and host.
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WorkflowServiceHost, DelphiObject, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WorkflowServiceHost, DelphiObject, FunctionPointer);
                 }
                 #endregion // Event Opening
 
@@ -505,7 +503,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Opening" />
                 public void Remove_Opening(System.IntPtr FunctionPointer)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WorkflowServiceHost, FunctionPointer);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WorkflowServiceHost, FunctionPointer);
                 }
                 #endregion // Event Opening
 
@@ -514,7 +512,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Opening" />
                 public void Add_Opening(System.IntPtr DelphiObject, System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WorkflowServiceHost, DelphiObject, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WorkflowServiceHost, DelphiObject, ADelegate);
                 }
                 #endregion // Event Opening
 
@@ -523,7 +521,7 @@ namespace VallaRel
                 ///<member name="E:System.ServiceModel.Channels.CommunicationObject.Opening" />
                 public void Remove_Opening(System.Delegate ADelegate)
                 {
-                    VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WorkflowServiceHost, ADelegate);
+                    VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WorkflowServiceHost, ADelegate);
                 }
                 #endregion // Event Opening
 
@@ -649,7 +647,7 @@ namespace VallaRel
                 #region Method BeginClose
                 [System.Runtime.InteropServices.DispId(59)]
                 ///<member name="M:System.ServiceModel.Channels.CommunicationObject.BeginClose(System.AsyncCallback,System.Object)" />
-                public VallaRel.IAsyncResult BeginClose(AsyncCallback callback, VallaRel.Common.ClrObject state)
+                public VallaRel.IAsyncResult BeginClose(AsyncCallback callback, VallaRel.ClrObject state)
                 {
                     // Same as the object-state overload; ClrObject state is unwrapped first so the
                     // host sees the underlying CLR object in AsyncState.
@@ -671,7 +669,7 @@ namespace VallaRel
                 #region Method BeginClose
                 [System.Runtime.InteropServices.DispId(61)]
                 ///<member name="M:System.ServiceModel.Channels.CommunicationObject.BeginClose(System.TimeSpan,System.AsyncCallback,System.Object)" />
-                public VallaRel.IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, VallaRel.Common.ClrObject state)
+                public VallaRel.IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
                 {
                     // Timed variant for ClrObject state; the unwrapped state and the rewrapped
                     // IAsyncResult follow the same rules as the untimed overloads.
@@ -693,7 +691,7 @@ namespace VallaRel
                 #region Method BeginOpen
                 [System.Runtime.InteropServices.DispId(63)]
                 ///<member name="M:System.ServiceModel.Channels.CommunicationObject.BeginOpen(System.AsyncCallback,System.Object)" />
-                public VallaRel.IAsyncResult BeginOpen(AsyncCallback callback, VallaRel.Common.ClrObject state)
+                public VallaRel.IAsyncResult BeginOpen(AsyncCallback callback, VallaRel.ClrObject state)
                 {
                     // ClrObject state is unwrapped before it is handed to the host, so AsyncState
                     // holds the CLR object rather than the wrapper.
@@ -714,7 +712,7 @@ namespace VallaRel
                 #region Method BeginOpen
                 [System.Runtime.InteropServices.DispId(65)]
                 ///<member name="M:System.ServiceModel.Channels.CommunicationObject.BeginOpen(System.TimeSpan,System.AsyncCallback,System.Object)" />
-                public VallaRel.IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, VallaRel.Common.ClrObject state)
+                public VallaRel.IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
                 {
                     // Timed open with ClrObject state, same wrapping rules as the other BeginOpen
                     // overloads.
@@ -808,7 +806,7 @@ namespace VallaRel
                 #region Method Equals
                 [System.Runtime.InteropServices.DispId(74)]
                 ///<member name="M:System.Object.Equals(System.Object)" />
-                public bool Equals(VallaRel.Common.ClrObject obj)
+                public bool Equals(VallaRel.ClrObject obj)
                 {
                     // ClrObject overload, unwrapped before comparison like the object overload.
                     return (((object)_WorkflowServiceHost).Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)));
@@ -859,7 +857,7 @@ namespace VallaRel
                 #region Method GetType
                 [System.Runtime.InteropServices.DispId(79)]
                 ///<member name="M:VallaRel.ServiceModel.Activities.WorkflowServiceHost.GetType" />
-                public new System.Type GetType()
+                public new VallaRel.Type GetType()
                 {
                     // Hides object.GetType so callers see the host's runtime type rather than the
                     // wrapper's.
@@ -889,7 +887,7 @@ namespace VallaRel
                 #region Method AsPointer
                 [System.Runtime.InteropServices.DispId(82)]
                 ///<member name="M:VallaRel.ServiceModel.Activities.WorkflowServiceHost.AsPointer" />
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                     // Pointer handle for the wrapped host, for use by native callers.
                     return (VallaRel.Common.ClrUtils.AsPointer(_WorkflowServiceHost));
@@ -899,7 +897,7 @@ namespace VallaRel
                 #region Method AsClrObject
                 [System.Runtime.InteropServices.DispId(83)]
                 ///<member name="M:VallaRel.ServiceModel.Activities.WorkflowServiceHost.AsClrObject" />
-                public VallaRel.Common.ClrObject AsClrObject()
+                public VallaRel.ClrObject AsClrObject()
                 {
                     // Same result as the implicit conversion to ClrObject on a non-null wrapper.
                     return (VallaRel.Common.ClrUtils.AsClrObject(_WorkflowServiceHost));

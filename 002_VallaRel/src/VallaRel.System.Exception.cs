@@ -193,7 +193,7 @@ namespace VallaRel {
         }
 
         [DispId(19)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
           return ClrUtils.AsPointer(_Exception);
         }
 

@@ -223,7 +223,7 @@ namespace VallaRel {
         }
 
         [DispId(22)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
           return ClrUtils.AsPointer(_Version);
         }
 

@@ -1,5 +1,3 @@
-using VallaRel.Windows.Forms.Data;
-using CNDelegateAssemblyBroker;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;

@@ -105,7 +105,7 @@ namespace VallaRel
         }
 
         [DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._ValueType.AsPointer();
         }

@@ -12,7 +12,7 @@ namespace VallaRel
 					/// <para>Provides designer support for the <see cref="T:System.Web.UI.WebControls.View" /> class, which is a template view for a <see cref="T:System.Web.UI.WebControls.MultiView" /> control. </para>
 					/// </summary>
 					public class ViewDesigner :
-						VallaRel.Common.IClrObject
+						VallaRel.IClrObject
 					{
 						/// <summary>
 						/// The wrapped designer. Every member forwards to it, so a null here makes
@@ -82,7 +82,7 @@ namespace VallaRel
 						/// </summary>
 						/// <param name="rObject">A <see cref="VallaRel.Common.ClrObject" />.</param>
 						/// <returns>The wrapper for the given object.</returns>
-						public static implicit operator VallaRel.Web.UI.Design.WebControls.ViewDesigner(VallaRel.Common.ClrObject rObject)
+						public static implicit operator VallaRel.Web.UI.Design.WebControls.ViewDesigner(VallaRel.ClrObject rObject)
 						{
 							// Uses the == defined for ClrObject. The cast below throws
 							// InvalidCastException when the unwrapped object is not a
@@ -97,7 +97,7 @@ namespace VallaRel
 						/// </summary>
 						/// <param name="viewDesigner">A <see cref="VallaRel.Web.UI.Design.WebControls.ViewDesigner" />.</param>
 						/// <returns>Unwraps the given instance if it's not <see langword="null" />.</returns>
-						public static implicit operator VallaRel.Common.ClrObject(VallaRel.Web.UI.Design.WebControls.ViewDesigner viewDesigner)
+						public static implicit operator VallaRel.ClrObject(VallaRel.Web.UI.Design.WebControls.ViewDesigner viewDesigner)
 						{
 							// Null maps to null. Otherwise the result describes the wrapped
 							// designer, not this wrapper, so round-tripping through ClrObject
@@ -244,24 +244,24 @@ namespace VallaRel
 						/// <para>Gets the data bindings for the control being designed.</para>
 						/// </summary>
 						[global::System.Runtime.InteropServices.DispId(9)]
-						public VallaRel.Web.UI.Design.DataBindingCollection DataBindings
+						public VallaRel.Web.UI.DataBindingCollection DataBindings
 						{
 							get
 							{
 								// The data bindings and expressions come from HtmlControlDesigner,
 								// a further base in the same chain.
-								return (VallaRel.Web.UI.Design.DataBindingCollection)((global::System.Web.UI.Design.HtmlControlDesigner)_ViewDesigner).DataBindings;
+								return (VallaRel.Web.UI.DataBindingCollection)((global::System.Web.UI.Design.HtmlControlDesigner)_ViewDesigner).DataBindings;
 							}
 						}
 						/// <summary>
 						/// <para>Gets the expression bindings associated with the design-time control. </para>
 						/// </summary>
 						[global::System.Runtime.InteropServices.DispId(10)]
-						public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions
+						public VallaRel.Web.UI.ExpressionBindingCollection Expressions
 						{
 							get
 							{
-								return (VallaRel.Web.UI.Design.ExpressionBindingCollection)((global::System.Web.UI.Design.HtmlControlDesigner)_ViewDesigner).Expressions;
+								return (VallaRel.Web.UI.ExpressionBindingCollection)((global::System.Web.UI.Design.HtmlControlDesigner)_ViewDesigner).Expressions;
 							}
 						}
 						/// <summary>
@@ -449,7 +449,7 @@ namespace VallaRel
 						/// <param name="sender">The source of the event.</param>
 						/// <param name="ce">A <see cref="T:System.ComponentModel.Design.ComponentChangedEventArgs" /> that contain event data.</param>
 						[global::System.Runtime.InteropServices.DispId(28)]
-						public void OnComponentChanged(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
+						public void OnComponentChanged(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
 						{
 							((global::System.Web.UI.Design.ControlDesigner)_ViewDesigner).OnComponentChanged(VallaRel.Common.ClrUtils.UnwrapObject(sender), (global::System.ComponentModel.Design.ComponentChangedEventArgs)ce);
 						}
@@ -469,7 +469,7 @@ namespace VallaRel
 						/// <param name="sender">The source of the event.</param>
 						/// <param name="ce">A <see cref="T:System.ComponentModel.Design.ComponentChangingEventArgs" /> that contains event data.</param>
 						[global::System.Runtime.InteropServices.DispId(30)]
-						public void OnComponentChanging(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
+						public void OnComponentChanging(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
 						{
 							((global::System.Web.UI.Design.ControlDesigner)_ViewDesigner).OnComponentChanging(VallaRel.Common.ClrUtils.UnwrapObject(sender), (global::System.ComponentModel.Design.ComponentChangingEventArgs)ce);
 						}
@@ -489,7 +489,7 @@ namespace VallaRel
 						/// <param name="original">A reference to the control.</param>
 						/// <param name="clone">A reference to the proxy.</param>
 						[global::System.Runtime.InteropServices.DispId(32)]
-						public void RegisterClone(VallaRel.Common.ClrObject original, VallaRel.Common.ClrObject clone)
+						public void RegisterClone(VallaRel.ClrObject original, VallaRel.ClrObject clone)
 						{
 							((global::System.Web.UI.Design.ControlDesigner)_ViewDesigner).RegisterClone(VallaRel.Common.ClrUtils.UnwrapObject(original), VallaRel.Common.ClrUtils.UnwrapObject(clone));
 						}
@@ -569,7 +569,7 @@ namespace VallaRel
 						/// </summary>
 						/// <returns><see langword="true" /> if the objects are equal; otherwise, <see langword="false" />.</returns>
 						[global::System.Runtime.InteropServices.DispId(41)]
-						public bool Equals(VallaRel.Common.ClrObject obj)
+						public bool Equals(VallaRel.ClrObject obj)
 						{
 							return _ViewDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 						}
@@ -641,7 +641,7 @@ namespace VallaRel
 						/// </summary>
 						/// <returns>The exact runtime type of the current instance.</returns>
 						[global::System.Runtime.InteropServices.DispId(49)]
-						public global::System.Type GetType()
+						public VallaRel.Type GetType()
 						{
 							// Hides object.GetType and reports the wrapped designer's type. Code
 							// holding this wrapper as object still gets the wrapper type from
@@ -672,7 +672,7 @@ namespace VallaRel
 						/// <para>Gets a pointer in the unmanaged space to a runtime-callable wrapper for this wrapper, optionally performing a <see langword="QueryInterface" /> for a specified IID. This can be used by unmanaged caller.</para>
 						/// </summary>
 						[global::System.Runtime.InteropServices.DispId(52)]
-						public System.IntPtr AsPointer()
+						public VallaRel.IntPtr AsPointer()
 						{
 							// The pointer refers to the wrapped designer, not to this wrapper.
 							return VallaRel.Common.ClrUtils.AsPointer(_ViewDesigner);
@@ -681,7 +681,7 @@ namespace VallaRel
 						/// <para>Converts the <see cref="VallaRel.Common.IClrObject"/> to <see cref="VallaRel.Common.ClrObject"/> class.</para>
 						/// </summary>
 						[global::System.Runtime.InteropServices.DispId(53)]
-						public VallaRel.Common.ClrObject AsClrObject()
+						public VallaRel.ClrObject AsClrObject()
 						{
 							// Built from the wrapped designer, matching the implicit conversion to
 							// ClrObject.

@@ -12,7 +12,7 @@ namespace VallaRel
 					/// <para>Represents an editable region of a <see cref="T:System.Web.UI.WebControls.WizardStepBase" /> instance in the Microsoft Visual Studio designer.</para>
 					/// </summary>
 					public class WizardStepEditableRegion :
-						VallaRel.Common.IClrObject
+						VallaRel.IClrObject
 					{
 						/// <summary>
 						/// The wrapped region. All members forward to it, and a null here fails on
@@ -79,7 +79,7 @@ namespace VallaRel
 						/// </summary>
 						/// <param name="rObject">A <see cref="VallaRel.Common.ClrObject" />.</param>
 						/// <returns>The wrapper for the given object.</returns>
-						public static implicit operator VallaRel.Web.UI.Design.WebControls.WizardStepEditableRegion(VallaRel.Common.ClrObject rObject)
+						public static implicit operator VallaRel.Web.UI.Design.WebControls.WizardStepEditableRegion(VallaRel.ClrObject rObject)
 						{
 							// The cast throws InvalidCastException unless the ClrObject holds a
 							// WizardStepEditableRegion.
@@ -93,7 +93,7 @@ namespace VallaRel
 						/// </summary>
 						/// <param name="wizardStepEditableRegion">A <see cref="VallaRel.Web.UI.Design.WebControls.WizardStepEditableRegion" />.</param>
 						/// <returns>Unwraps the given instance if it's not <see langword="null" />.</returns>
-						public static implicit operator VallaRel.Common.ClrObject(VallaRel.Web.UI.Design.WebControls.WizardStepEditableRegion wizardStepEditableRegion)
+						public static implicit operator VallaRel.ClrObject(VallaRel.Web.UI.Design.WebControls.WizardStepEditableRegion wizardStepEditableRegion)
 						{
 							// Describes the wrapped region, so converting back yields a new
 							// wrapper.
@@ -278,7 +278,7 @@ namespace VallaRel
 						/// <para>Gets or sets a value that is stored with the <see cref="T:System.Web.UI.Design.DesignerRegion" />.</para>
 						/// </summary>
 						[global::System.Runtime.InteropServices.DispId(11)]
-						public VallaRel.Common.ClrObject UserData_
+						public VallaRel.ClrObject UserData_
 						{
 							get
 							{
@@ -377,7 +377,7 @@ namespace VallaRel
 						/// </summary>
 						/// <returns><see langword="true" /> if the objects are equal; otherwise, <see langword="false" />.</returns>
 						[global::System.Runtime.InteropServices.DispId(19)]
-						public bool Equals(VallaRel.Common.ClrObject obj)
+						public bool Equals(VallaRel.ClrObject obj)
 						{
 							return _WizardStepEditableRegion.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 						}
@@ -414,7 +414,7 @@ namespace VallaRel
 						/// </summary>
 						/// <returns>The exact runtime type of the current instance.</returns>
 						[global::System.Runtime.InteropServices.DispId(23)]
-						public global::System.Type GetType()
+						public VallaRel.Type GetType()
 						{
 							// Hides object.GetType and reports the wrapped region's type, while
 							// base.GetType below reports this wrapper class.
@@ -442,7 +442,7 @@ namespace VallaRel
 						/// <para>Gets a pointer in the unmanaged space to a runtime-callable wrapper for this wrapper, optionally performing a <see langword="QueryInterface" /> for a specified IID. This can be used by unmanaged caller.</para>
 						/// </summary>
 						[global::System.Runtime.InteropServices.DispId(26)]
-						public System.IntPtr AsPointer()
+						public VallaRel.IntPtr AsPointer()
 						{
 							// The unmanaged pointer refers to the wrapped region, not to this
 							// wrapper.
@@ -452,7 +452,7 @@ namespace VallaRel
 						/// <para>Converts the <see cref="VallaRel.Common.IClrObject"/> to <see cref="VallaRel.Common.ClrObject"/> class.</para>
 						/// </summary>
 						[global::System.Runtime.InteropServices.DispId(27)]
-						public VallaRel.Common.ClrObject AsClrObject()
+						public VallaRel.ClrObject AsClrObject()
 						{
 							return VallaRel.Common.ClrUtils.AsClrObject(_WizardStepEditableRegion);
 						}

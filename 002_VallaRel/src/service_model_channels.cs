@@ -240,7 +240,7 @@ namespace VallaRel
 				}
 				
 				[global::System.Runtime.InteropServices.DispId(14)]
-				public global::System.IntPtr AsPointer()
+				public VallaRel.IntPtr AsPointer()
 				{
 					return global::VallaRel.Common.ClrUtils.AsPointer(_WebSocketTransportSettings);
 				}
@@ -895,7 +895,7 @@ namespace VallaRel
 			}
 			
 			[global::System.Runtime.InteropServices.DispId(57)]
-			public global::System.IntPtr AsPointer()
+			public VallaRel.IntPtr AsPointer()
 			{
 				return global::VallaRel.Common.ClrUtils.AsPointer(_NetHttpsBinding);
 			}

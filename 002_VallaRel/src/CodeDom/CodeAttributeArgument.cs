@@ -2,7 +2,7 @@ using System;
 using System.Security.Permissions;
 using VallaRel.Common;
 using System.Runtime.InteropServices;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 
 namespace VallaRel.CodeDom
 {

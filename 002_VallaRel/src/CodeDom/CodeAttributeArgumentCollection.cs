@@ -267,7 +267,7 @@ namespace VallaRel.CodeDom
     	}
     	
     	[DispId(22)]
-    	public new System.Type GetType()
+    	public new VallaRel.Type GetType()
     	{
     		return (System.Type)this._CodeAttributeArgumentCollection.GetType();
     	}

@@ -157,7 +157,7 @@ namespace VallaRel.CodeDom
     	}
     	
     	[DispId(7)]
-    	public new System.Type GetType()
+    	public new VallaRel.Type GetType()
     	{
     		return (System.Type)this._CodeAttributeDeclaration.GetType();
     	}

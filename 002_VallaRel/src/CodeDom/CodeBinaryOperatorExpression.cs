@@ -158,7 +158,7 @@ namespace VallaRel.CodeDom
         /// comes from GetWrappedType.
         /// </summary>
         [DispId(9)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type) _CodeBinaryOperatorExpression.GetType();
         }

@@ -154,7 +154,7 @@ namespace VallaRel.CodeDom
         /// callers of this class.
         /// </summary>
         [DispId(8)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type) _CodeCastExpression.GetType();
         }

@@ -137,7 +137,7 @@ namespace VallaRel.CodeDom
         /// Hides object.GetType so that COM callers see the type of the framework clause.
         /// </summary>
         [DispId(7)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type) _CodeCatchClause.GetType();
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using ClrUtils = VallaRel.Common.ClrUtils;
 namespace VallaRel.CodeDom
 {

@@ -254,7 +254,7 @@ namespace VallaRel.CodeDom
         }
 
         [global::System.Runtime.InteropServices.DispId(25)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CodeCommentStatementCollection);
         }

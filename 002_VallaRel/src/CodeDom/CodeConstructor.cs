@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom;
 using VallaRel.Common;
-using VallaRel.Patterns.Inheritance;
 using VallaRel.Collections;
 using System.Runtime.InteropServices;
 using System.Collections;

@@ -161,7 +161,7 @@ namespace VallaRel.CodeDom
         /// gives the wrapper's own type.
         /// </summary>
         [DispId(8)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _CodeDirectionExpression.GetType() as System.Type;
         }
@@ -179,7 +179,7 @@ namespace VallaRel.CodeDom
         }
 
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CodeDirectionExpression);
         }

@@ -466,7 +466,7 @@ namespace VallaRel.CodeDom
             System.Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
         }
         [DispId(63)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _array.GetType() as System.Type;
         }
@@ -476,7 +476,7 @@ namespace VallaRel.CodeDom
             return _array;
         }
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_array);
         }

@@ -1,18 +1,11 @@
 namespace VallaRel.CodeDom
 {
 	using System;
-	using BranoMex.CN;
-	using BranoMex.CN.Delphi;
 	using VallaRel.Common;
-	using VallaRel.Wrappers;
-	using VallaRel.Delegates;
 	using VallaRel.Collections;
-	using VallaRel.EventArguments;
-	using VallaRel.CodeDom.Collections;
 	using System.Collections;
 	using VallaRel.Security.Permissions;
 	using System.Runtime.InteropServices;
-	using FastDelphi.Reflection;
 
 	/// <summary>
 	/// Wraps a System.CodeDom.CodeEntryPointMethod for the native host; every member forwards to
@@ -413,7 +406,7 @@ namespace VallaRel.CodeDom
 		/// Hides object.GetType and reports the wrapped CodeDom type; GetWrappedType gives this
 		/// wrapper's own type.
 		/// </summary>
-		[DispId(38)] public Type GetType()
+		[DispId(38)] public VallaRel.Type GetType()
 		{
 			return _CodeEntryPointMethod.GetType();
 		}
@@ -428,7 +421,7 @@ namespace VallaRel.CodeDom
 			return _CodeEntryPointMethod;
 		}
 
-		[DispId(41)] public IntPtr AsPointer()
+		[DispId(41)] public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeEntryPointMethod);
 		}

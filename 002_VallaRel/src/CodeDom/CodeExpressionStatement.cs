@@ -1,18 +1,11 @@
 namespace VallaRel.CodeDom
 {
 	using System;
-	using BranoMex.CN;
-	using BranoMex.CN.Delphi;
 	using VallaRel.Common;
-	using VallaRel.Wrappers;
-	using VallaRel.Delegates;
 	using VallaRel.Collections;
-	using VallaRel.EventArguments;
-	using VallaRel.CodeDom.Collections;
 	using System.Collections;
 	using VallaRel.Security.Permissions;
 	using System.Runtime.InteropServices;
-	using FastDelphi.Reflection;
 
 	/// <summary>
 	/// Wraps a System.CodeDom.CodeExpressionStatement for the native host; all state lives in the
@@ -183,7 +176,7 @@ namespace VallaRel.CodeDom
 			return _CodeExpressionStatement.Wrap<CodeStatement>();
 		}
 
-		[DispId(10)] public Type GetType()
+		[DispId(10)] public VallaRel.Type GetType()
 		{
 			return _CodeExpressionStatement.GetType();
 		}
@@ -198,7 +191,7 @@ namespace VallaRel.CodeDom
 			return _CodeExpressionStatement;
 		}
 
-		[DispId(13)] public IntPtr AsPointer()
+		[DispId(13)] public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeExpressionStatement);
 		}

@@ -1,18 +1,11 @@
 namespace VallaRel.CodeDom
 {
 	using System;
-	using BranoMex.CN;
-	using BranoMex.CN.Delphi;
 	using VallaRel.Common;
-	using VallaRel.Wrappers;
-	using VallaRel.Delegates;
 	using VallaRel.Collections;
-	using VallaRel.EventArguments;
-	using VallaRel.CodeDom.Collections;
 	using System.Collections;
 	using VallaRel.Security.Permissions;
 	using System.Runtime.InteropServices;
-	using FastDelphi.Reflection;
 
 	/// <summary>
 	/// Wraps a System.CodeDom.CodeFieldReferenceExpression for the native host; properties read and
@@ -165,7 +158,7 @@ namespace VallaRel.CodeDom
 			return _CodeFieldReferenceExpression.Wrap<CodeExpression>();
 		}
 
-		[DispId(8)] public Type GetType()
+		[DispId(8)] public VallaRel.Type GetType()
 		{
 			return _CodeFieldReferenceExpression.GetType();
 		}
@@ -180,7 +173,7 @@ namespace VallaRel.CodeDom
 			return _CodeFieldReferenceExpression;
 		}
 
-		[DispId(11)] public IntPtr AsPointer()
+		[DispId(11)] public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeFieldReferenceExpression);
 		}

@@ -1,18 +1,11 @@
 namespace VallaRel.CodeDom
 {
 	using System;
-	using BranoMex.CN;
-	using BranoMex.CN.Delphi;
 	using VallaRel.Common;
-	using VallaRel.Wrappers;
-	using VallaRel.Delegates;
 	using VallaRel.Collections;
-	using VallaRel.EventArguments;
-	using VallaRel.CodeDom.Collections;
 	using System.Collections;
 	using VallaRel.Security.Permissions;
 	using System.Runtime.InteropServices;
-	using FastDelphi.Reflection;
 
 	public class CodeGotoStatement : IClrObject
 	{
@@ -177,7 +170,7 @@ namespace VallaRel.CodeDom
 			return _CodeGotoStatement.Wrap<CodeStatement>();
 		}
 
-		[DispId(10)] public Type GetType()
+		[DispId(10)] public VallaRel.Type GetType()
 		{
 			return _CodeGotoStatement.GetType();
 		}
@@ -192,7 +185,7 @@ namespace VallaRel.CodeDom
 			return _CodeGotoStatement;
 		}
 
-		[DispId(13)] public IntPtr AsPointer()
+		[DispId(13)] public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeGotoStatement);
 		}

@@ -11,9 +11,6 @@ using System.Web.Security;
 using VallaRel.Common;
 using VallaRel.Collections;
 using System.Threading.Tasks;
-using VallaRel.Windows.Controls.Actions;
-using VallaRel.Web.Controls;
-using VallaRel.Windows.Controls.Actions.Contextual;
 using VallaRel.Collections.Generic;
 using VallaRel.Xml;
 
@@ -567,7 +564,7 @@ namespace VallaRel.CodeDom
 		}
 
 		[DispId(63)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Hides object.GetType and reports the wrapped array's type, CodeTypeDeclaration[],
 			// not this class.
@@ -582,7 +579,7 @@ namespace VallaRel.CodeDom
 		}
 
 		[DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return _array.AsPointer();
 		}

@@ -22,7 +22,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Security.Policy;
 using VallaRel.Common;
-using VallaRel.Exceptions;
 using VallaRel.CodeDom;
 using VallaRel.Collections;
 

@@ -199,7 +199,7 @@ namespace VallaRel.CodeDom
 		/// type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(12)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type) _CodeVariableDeclarationStatement.GetType();
 		}
@@ -221,7 +221,7 @@ namespace VallaRel.CodeDom
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeVariableDeclarationStatement);
 		}

@@ -104,7 +104,7 @@ namespace VallaRel.CodeDom
 		/// wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(7)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type) _CodeVariableReferenceExpression.GetType();
 		}
@@ -122,7 +122,7 @@ namespace VallaRel.CodeDom
 		}
 
 		[System.Runtime.InteropServices.DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeVariableReferenceExpression);
 		}

@@ -464,9 +464,9 @@ namespace VallaRel.Collections
         }
 
         [DispId(63)]
-        public VallaRel.Collections.ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
-            return _ArrayList.Wrap<VallaRel.Collections.ICloneable>();
+            return _ArrayList.Wrap<VallaRel.ICloneable>();
         }
 
         //function GetType Type

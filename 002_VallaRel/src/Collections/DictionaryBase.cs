@@ -158,7 +158,7 @@ namespace VallaRel.Collections
         }
 
         [DispId(14)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_DictionaryBase);
         }

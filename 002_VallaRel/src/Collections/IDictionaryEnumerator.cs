@@ -109,7 +109,7 @@ namespace VallaRel.Collections
         }
         
         [DispId(6)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return this._IDictionaryEnumerator.GetType();
         }
@@ -127,7 +127,7 @@ namespace VallaRel.Collections
         }
         
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _IDictionaryEnumerator.AsPointer();
         }

@@ -254,7 +254,7 @@ namespace VallaRel.Collections
 		/// Hides object.GetType so that scripting clients see the wrapped framework type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute( 25 )]
-		public System.Type GetType() {
+		public VallaRel.Type GetType() {
 			return _Stack.GetType();
 		}
 
@@ -272,7 +272,7 @@ namespace VallaRel.Collections
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute( 28 )]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_Stack);
 		}
 

@@ -10,7 +10,7 @@ namespace VallaRel.Common
     /// <summary>
     /// Proxy class for handling .NET event callbacks.
     /// </summary>
-    [Serializable]
+    [global::System.Serializable]
     internal sealed class ClrEventProxy : MarshalByRefObject
     {
         /// <summary>

@@ -687,7 +687,7 @@ namespace VallaRel.ComponentModel
 
         /// <exclude/>
         [DispId(64)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _BaseNumberConverter.AsPointer();
         }

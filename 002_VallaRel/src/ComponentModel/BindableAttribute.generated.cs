@@ -266,18 +266,18 @@ namespace VallaRel.ComponentModel
             /// want the wrapper's own type use GetWrappedType.
             /// </summary>
             [DispId(13)]
-            public new VallaRel.Reflection.Type GetType()
+            public new VallaRel.Type GetType()
             {
                 // Relies on a conversion from System.Type to the library's Type wrapper.
-                return (VallaRel.Reflection.Type)this._BindableAttribute.GetType();
+                return (VallaRel.Type)this._BindableAttribute.GetType();
             }
             
             [DispId(14)]
-            public VallaRel.Reflection.Type GetWrappedType()
+            public VallaRel.Type GetWrappedType()
             {
                 // base.GetType() gives the runtime type of this wrapper class, not the type of the
                 // wrapped attribute.
-                return (VallaRel.Reflection.Type)base.GetType();
+                return (VallaRel.Type)base.GetType();
             }
 
 	        /// <summary>
@@ -291,7 +291,7 @@ namespace VallaRel.ComponentModel
 	        }
 	
 	        [DispId(16)]
-	        public IntPtr AsPointer()
+	        public VallaRel.IntPtr AsPointer()
 	        {
 		        return VallaRel.Common.ClrUtils.AsPointer(this._BindableAttribute);
 	        }

@@ -101,7 +101,7 @@ namespace VallaRel.ComponentModel
             ///FullName: System.ComponentModel.BooleanConverter.CanConvertFrom
             ///</summary>
             [DispId(0)]
-            public bool CanConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Reflection.Type sourceType)
+            public bool CanConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Type sourceType)
             {
                 // The client's context wrapper is unwrapped to the .NET interface, and the type
                 // wrapper is cast to System.Type, before the inner call.
@@ -167,20 +167,20 @@ namespace VallaRel.ComponentModel
             }
             
             [DispId(6)]
-            public bool CanConvertFrom(VallaRel.Reflection.Type sourceType)
+            public bool CanConvertFrom(VallaRel.Type sourceType)
             {
                 // This overload has no context. The inner converter answers for a null context.
                 return this._BooleanConverter.CanConvertFrom((System.Type)sourceType);
             }
             
             [DispId(7)]
-            public bool CanConvertTo(VallaRel.Reflection.Type destinationType)
+            public bool CanConvertTo(VallaRel.Type destinationType)
             {
                 return this._BooleanConverter.CanConvertTo((System.Type)destinationType);
             }
             
             [DispId(8)]
-            public bool CanConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Reflection.Type destinationType)
+            public bool CanConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Type destinationType)
             {
                 return this._BooleanConverter.CanConvertTo(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Type)destinationType);
             }
@@ -266,20 +266,20 @@ namespace VallaRel.ComponentModel
             }
             
             [DispId(21)]
-            public object ConvertTo(object value, VallaRel.Reflection.Type destinationType)
+            public object ConvertTo(object value, VallaRel.Type destinationType)
             {
                 // Throws when the converter cannot produce destinationType from the value.
                 return this._BooleanConverter.ConvertTo(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType);
             }
             [DispId(22)]
-            public VallaRel.ClrObject ConvertTo(VallaRel.ClrObject value, VallaRel.Reflection.Type destinationType)
+            public VallaRel.ClrObject ConvertTo(VallaRel.ClrObject value, VallaRel.Type destinationType)
             {
                 return Common.ClrUtils.AsClrObject(this._BooleanConverter.ConvertTo(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType));
             }
 
             [DispId(23)]
             public object ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, 
-                    VallaRel.Globalization.CultureInfo culture, object value, VallaRel.Reflection.Type destinationType)
+                    VallaRel.Globalization.CultureInfo culture, object value, VallaRel.Type destinationType)
             {
                 return this._BooleanConverter.ConvertTo(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, 
                         VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType);
@@ -287,7 +287,7 @@ namespace VallaRel.ComponentModel
 
             [DispId(24)]
             public VallaRel.ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, 
-                    VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value, VallaRel.Reflection.Type destinationType)
+                    VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value, VallaRel.Type destinationType)
             {
                 return Common.ClrUtils.AsClrObject(this._BooleanConverter.ConvertTo(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, 
                         VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType));
@@ -532,16 +532,16 @@ namespace VallaRel.ComponentModel
 		    /// Hides object.GetType and reports the .NET type of the wrapped converter.
 		    /// </summary>
 		    [DispId(61)]
-		    public new VallaRel.Reflection.Type GetType()
+		    public new VallaRel.Type GetType()
 		    {
-			    return (VallaRel.Reflection.Type)this._BooleanConverter.GetType();
+			    return (VallaRel.Type)this._BooleanConverter.GetType();
 		    }
 		
 		    [DispId(62)]
-		    public VallaRel.Reflection.Type GetWrappedType()
+		    public VallaRel.Type GetWrappedType()
 		    {
 			    // Reports the type of this wrapper class itself.
-			    return (VallaRel.Reflection.Type)base.GetType();
+			    return (VallaRel.Type)base.GetType();
 		    }
 		
 		    [DispId(63)]
@@ -552,7 +552,7 @@ namespace VallaRel.ComponentModel
 		    }
 		
 		    [DispId(64)]
-		    public IntPtr AsPointer()
+		    public VallaRel.IntPtr AsPointer()
 		    {
 			    return VallaRel.Common.ClrUtils.AsPointer(this._BooleanConverter);
 		    }

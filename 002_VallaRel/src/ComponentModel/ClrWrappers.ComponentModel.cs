@@ -1,6 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Apartments;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Net;
 using VallaRel.IO.Ports;
 using VallaRel.Security.Permissions;
@@ -346,7 +344,7 @@ namespace VallaRel.ComponentModel
             return _TypeConverter.GetHashCode();
             }
         [DispId(60)]
-        public new VallaRel.SystemType.Type GetType(){
+        public new VallaRel.Type GetType(){
             return (VallaRel.SystemType.Type) _TypeConverter.GetType();
             }
         [DispId(61)]
@@ -479,7 +477,7 @@ namespace VallaRel.ComponentModel
         // CustomMethod will be manually maintained
 
         [DispId(7)]
-        public new VallaRel.SystemType.Type GetType(){
+        public new VallaRel.Type GetType(){
             return (VallaRel.SystemType.Type) _ITypeDescriptorContext.GetType();
         }
 

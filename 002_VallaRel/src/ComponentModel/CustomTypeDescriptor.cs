@@ -4,7 +4,7 @@ namespace VallaRel.ComponentModel
 	/// Wraps a System.ComponentModel.CustomTypeDescriptor so COM-visible scripts can call it; every
 	/// member forwards to the wrapped instance and converts results to VallaRel wrapper types.
 	/// </summary>
-	public class CustomTypeDescriptor : VallaRel.Common.IClrObject
+	public class CustomTypeDescriptor : VallaRel.IClrObject
 	{
 		#region Ctor (s)
 
@@ -69,7 +69,7 @@ namespace VallaRel.ComponentModel
 		/// the cast throws InvalidCastException if the unwrapped value is not a
 		/// CustomTypeDescriptor.
 		/// </summary>
-		public static implicit operator VallaRel.ComponentModel.CustomTypeDescriptor(Common.ClrObject rObject)
+		public static implicit operator VallaRel.ComponentModel.CustomTypeDescriptor(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -82,7 +82,7 @@ namespace VallaRel.ComponentModel
 		/// Converts via the wrapped object, not this wrapper, so the ClrObject refers to the native
 		/// descriptor.
 		/// </summary>
-		public static implicit operator Common.ClrObject(VallaRel.ComponentModel.CustomTypeDescriptor customTypeDescriptor)
+		public static implicit operator VallaRel.ClrObject(VallaRel.ComponentModel.CustomTypeDescriptor customTypeDescriptor)
 		{
 			if (customTypeDescriptor != null)
 			{
@@ -183,7 +183,7 @@ namespace VallaRel.ComponentModel
 		/// this object, or null if the editor cannot be found.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(7)]
-		public VallaRel.Common.ClrObject GetEditor_(VallaRel.Type editorBaseType)
+		public VallaRel.ClrObject GetEditor_(VallaRel.Type editorBaseType)
 		{
 			// The trailing underscore marks the ClrObject-returning twin of GetEditor, since C#
 			// cannot overload on return type alone.
@@ -207,7 +207,7 @@ namespace VallaRel.ComponentModel
 		/// <param name="attributes">An array of type System.Attribute that is used as a filter.</param>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(9)]
-		public VallaRel.ComponentModel.EventDescriptorCollection GetEvents(VallaRel.ComponentModel.AttributeArray attributes)
+		public VallaRel.ComponentModel.EventDescriptorCollection GetEvents(VallaRel.AttributeArray attributes)
 		{
 			// The wrapper array is converted to a native Attribute array by its implicit operator
 			// before the call.
@@ -230,7 +230,7 @@ namespace VallaRel.ComponentModel
 		/// <param name="attributes">An array of type System.Attribute that is used as a filter.</param>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(11)]
-		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.AttributeArray attributes)
+		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.AttributeArray attributes)
 		{
 			return _CustomTypeDescriptor.GetProperties(attributes);
 		}
@@ -256,7 +256,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>A VallaRel.Common.ClrObject that represents the owner of the specified property.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(13)]
-		public Common.ClrObject GetPropertyOwner_(VallaRel.ComponentModel.PropertyDescriptor pd)
+		public VallaRel.ClrObject GetPropertyOwner_(VallaRel.ComponentModel.PropertyDescriptor pd)
 		{
 			// ClrObject-returning twin of GetPropertyOwner, named with a trailing underscore
 			// because the parameters match.
@@ -307,7 +307,7 @@ namespace VallaRel.ComponentModel
 		/// object; otherwise, false.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(16)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _CustomTypeDescriptor.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -386,7 +386,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>The underlying object pointer.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(22)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Common.ClrUtils.AsPointer(_CustomTypeDescriptor);
 		}
@@ -397,7 +397,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_CustomTypeDescriptor);
 		}

@@ -3,7 +3,7 @@ namespace VallaRel.ComponentModel
 	/// <summary>
 	/// Wraps System.ComponentModel.DataErrorsChangedEventArgs for COM-visible scripts.
 	/// </summary>
-	public class DataErrorsChangedEventArgs : VallaRel.Common.IClrObject
+	public class DataErrorsChangedEventArgs : VallaRel.IClrObject
 	{
 		#region Ctor (s)
 
@@ -85,7 +85,7 @@ namespace VallaRel.ComponentModel
 			return null;
 		}
 
-		public static implicit operator VallaRel.ComponentModel.DataErrorsChangedEventArgs(Common.ClrObject rObject)
+		public static implicit operator VallaRel.ComponentModel.DataErrorsChangedEventArgs(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -96,7 +96,7 @@ namespace VallaRel.ComponentModel
 			return null;
 		}
 
-		public static implicit operator Common.ClrObject(VallaRel.ComponentModel.DataErrorsChangedEventArgs dataErrorsChangedEventArgs)
+		public static implicit operator VallaRel.ClrObject(VallaRel.ComponentModel.DataErrorsChangedEventArgs dataErrorsChangedEventArgs)
 		{
 			if (dataErrorsChangedEventArgs != null)
 			{
@@ -172,7 +172,7 @@ namespace VallaRel.ComponentModel
 		/// object; otherwise, false.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(3)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _DataErrorsChangedEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -248,7 +248,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>The underlying object pointer.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Common.ClrUtils.AsPointer(_DataErrorsChangedEventArgs);
 		}
@@ -259,7 +259,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(10)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_DataErrorsChangedEventArgs);
 		}

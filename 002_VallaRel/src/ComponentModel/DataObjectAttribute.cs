@@ -3,7 +3,7 @@ namespace VallaRel.ComponentModel
 	/// <summary>
 	/// Wraps System.ComponentModel.DataObjectAttribute for COM-visible scripts.
 	/// </summary>
-	public class DataObjectAttribute : VallaRel.Common.IClrObject
+	public class DataObjectAttribute : VallaRel.IClrObject
 	{
 		#region Ctor (s)
 
@@ -55,7 +55,7 @@ namespace VallaRel.ComponentModel
 		/// class.
 		/// </summary>
 		/// <remarks>Auto generated.</remarks>
-		public DataObjectAttribute(VallaRel.ComponentModel.Attribute attribute)
+		public DataObjectAttribute(VallaRel.Attribute attribute)
 			: this(Common.ClrUtils.UnWrap<System.ComponentModel.DataObjectAttribute>(attribute))
 		{; }
 
@@ -96,7 +96,7 @@ namespace VallaRel.ComponentModel
 			return null;
 		}
 
-		public static implicit operator VallaRel.ComponentModel.DataObjectAttribute(Common.ClrObject rObject)
+		public static implicit operator VallaRel.ComponentModel.DataObjectAttribute(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -107,7 +107,7 @@ namespace VallaRel.ComponentModel
 			return null;
 		}
 
-		public static implicit operator Common.ClrObject(VallaRel.ComponentModel.DataObjectAttribute dataObjectAttribute)
+		public static implicit operator VallaRel.ClrObject(VallaRel.ComponentModel.DataObjectAttribute dataObjectAttribute)
 		{
 			if (dataObjectAttribute != null)
 			{
@@ -156,7 +156,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>A unique ID for this attribute type.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(2)]
-		public VallaRel.Common.ClrObject TypeId_
+		public VallaRel.ClrObject TypeId_
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace VallaRel.ComponentModel
 		/// object; otherwise, false.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(4)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _DataObjectAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -254,7 +254,7 @@ namespace VallaRel.ComponentModel
 		/// false.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(8)]
-		public bool Match(VallaRel.Common.ClrObject obj)
+		public bool Match(VallaRel.ClrObject obj)
 		{
 			return _DataObjectAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -281,7 +281,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(10)]
-		public VallaRel.ComponentModel.Attribute AsAttribute()
+		public VallaRel.Attribute AsAttribute()
 		{
 			// The same native attribute seen through the general Attribute wrapper.
 			return Common.ClrUtils.Wrap<Attribute>(_DataObjectAttribute);
@@ -342,7 +342,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>The underlying object pointer.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Common.ClrUtils.AsPointer(_DataObjectAttribute);
 		}
@@ -353,7 +353,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(16)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_DataObjectAttribute);
 		}

@@ -374,7 +374,7 @@ namespace VallaRel.ComponentModel {
         }
 
         [System.Runtime.InteropServices.DispId(42)]
-        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, VallaRel.Collections.AttributeArray attributes)
+        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, object value, VallaRel.AttributeArray attributes)
         {
             // The attributes array is passed through without unwrapping, unlike the context and
             // the value.
@@ -382,7 +382,7 @@ namespace VallaRel.ComponentModel {
         }
 
         [System.Runtime.InteropServices.DispId(43)]
-        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, ClrObject value, VallaRel.Collections.AttributeArray attributes)
+        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, ClrObject value, VallaRel.AttributeArray attributes)
         {
             return (PropertyDescriptorCollection) _DateTimeConverter.GetProperties(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value), attributes);
         }
@@ -528,7 +528,7 @@ namespace VallaRel.ComponentModel {
         }
         // Return a pointer to the wrapped object.
         [System.Runtime.InteropServices.DispId(64)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the inner converter, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(_DateTimeConverter);

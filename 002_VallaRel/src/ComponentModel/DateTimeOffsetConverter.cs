@@ -2,12 +2,10 @@ using System;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Globalization;
-using LORVORIX.BaseClasses;
 using System.ComponentModel;
-using LORVORIX.Tracing;
 
 namespace VallaRel.ComponentModel {
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 /// <summary>
 /// Wrapper over the framework date-and-offset converter. Every member unwraps its wrapper

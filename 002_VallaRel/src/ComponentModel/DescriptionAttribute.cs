@@ -180,7 +180,7 @@ namespace VallaRel.ComponentModel {
 		/// </summary>
 		/// <returns>The "pointer" of the Delphi object, or the address of the <see cref="DescriptionAttribute"/>.</returns>
         [System.Runtime.InteropServices.DispId(15)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_DescriptionAttribute);
 		}
 
@@ -237,7 +237,7 @@ namespace VallaRel.ComponentModel {
 		/// The cast throws InvalidCastException if the handle does not hold a DescriptionAttribute.
 		/// A null handle gives null.
 		/// </summary>
-		public static implicit operator DescriptionAttribute(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator DescriptionAttribute(VallaRel.ClrObject rObject) {
 
 			if (rObject != null)
 				return new DescriptionAttribute((System.ComponentModel.DescriptionAttribute)ClrUtils.UnwrapObject(rObject));
@@ -246,7 +246,7 @@ namespace VallaRel.ComponentModel {
 
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(DescriptionAttribute descriptionAttribute) {
+		public static implicit operator VallaRel.ClrObject(DescriptionAttribute descriptionAttribute) {
 
 			if (descriptionAttribute != null)
 				return ClrUtils.AsClrObject(descriptionAttribute._DescriptionAttribute);

@@ -1163,7 +1163,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <returns>The unmanaged pointer of the wrapped object.</returns>
 		[System.Runtime.InteropServices.DispId(64)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer refers to the inner framework converter, not to this wrapper.
 			return VallaRel.Common.ClrUtils.AsPointer(_DoubleConverter);

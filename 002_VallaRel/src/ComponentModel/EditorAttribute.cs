@@ -378,7 +378,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <returns>The unmanaged pointer of the wrapped object.</returns>
 		[System.Runtime.InteropServices.DispId(16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer refers to the inner framework attribute.
 			return VallaRel.Common.ClrUtils.AsPointer(_EditorAttribute);

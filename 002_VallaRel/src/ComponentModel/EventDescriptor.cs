@@ -4,7 +4,7 @@ namespace VallaRel.ComponentModel
 	/// Wraps a System.ComponentModel.EventDescriptor for COM-visible scripts, forwarding every
 	/// member to the wrapped descriptor.
 	/// </summary>
-	public class EventDescriptor : VallaRel.Common.IClrObject
+	public class EventDescriptor : VallaRel.IClrObject
 	{
 		#region Ctor (s)
 
@@ -76,7 +76,7 @@ namespace VallaRel.ComponentModel
 		/// <summary>
 		/// Cast throws InvalidCastException when the ClrObject does not hold an EventDescriptor.
 		/// </summary>
-		public static implicit operator VallaRel.ComponentModel.EventDescriptor(Common.ClrObject rObject)
+		public static implicit operator VallaRel.ComponentModel.EventDescriptor(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -89,7 +89,7 @@ namespace VallaRel.ComponentModel
 		/// Goes through the wrapped descriptor so the ClrObject refers to the native object, not
 		/// this wrapper.
 		/// </summary>
-		public static implicit operator Common.ClrObject(VallaRel.ComponentModel.EventDescriptor eventDescriptor)
+		public static implicit operator VallaRel.ClrObject(VallaRel.ComponentModel.EventDescriptor eventDescriptor)
 		{
 			if (eventDescriptor != null)
 			{
@@ -279,7 +279,7 @@ namespace VallaRel.ComponentModel
 		/// delegate to invoke when the event is raised.</param>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(11)]
-		public void AddEventHandler(VallaRel.Common.ClrObject component, VallaRel.Delegate value)
+		public void AddEventHandler(VallaRel.ClrObject component, VallaRel.Delegate value)
 		{
 			// Same as the object overload, for callers that hold the component as a ClrObject;
 			// both overloads need their own DispId for COM.
@@ -309,7 +309,7 @@ namespace VallaRel.ComponentModel
 		/// <param name="value">A <see cref="T:VallaRel.Delegate"/> that represents the delegate to invoke when the event is raised.</param>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(13)]
-		public void RemoveEventHandler(VallaRel.Common.ClrObject component, VallaRel.Delegate value)
+		public void RemoveEventHandler(VallaRel.ClrObject component, VallaRel.Delegate value)
 		{
 			_EventDescriptor.RemoveEventHandler(Common.ClrUtils.UnwrapObject(component), value);
 		}
@@ -347,7 +347,7 @@ namespace VallaRel.ComponentModel
 		/// object; otherwise, false.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(15)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _EventDescriptor.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -437,7 +437,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>The underlying object pointer.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(22)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Common.ClrUtils.AsPointer(_EventDescriptor);
 		}
@@ -448,7 +448,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_EventDescriptor);
 		}

@@ -17,8 +17,8 @@ namespace VallaRel.ComponentModel
     /// COM-visible wrapper over EventDescriptor[]; the wrapper owns a reference to the array, not a
     /// copy, so changes through either side show on both.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    [ProgId("VallaRel.ComponentModel.EventDescriptorArray")]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.ProgId("VallaRel.ComponentModel.EventDescriptorArray")]
     public class EventDescriptorArray : IClrObject
     {
         private System.ComponentModel.EventDescriptor[] _array;
@@ -514,7 +514,7 @@ namespace VallaRel.ComponentModel
             return this._array;
         }
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._array.AsPointer();
         }

@@ -6,7 +6,7 @@ namespace VallaRel.ComponentModel
 	/// Wraps a System.ComponentModel.EventDescriptorCollection for COM-visible scripts; members
 	/// forward to the native collection and wrap returned descriptors.
 	/// </summary>
-	public class EventDescriptorCollection : VallaRel.Common.IClrObject
+	public class EventDescriptorCollection : VallaRel.IClrObject
 	{
 		#region Ctor (s)
 
@@ -90,7 +90,7 @@ namespace VallaRel.ComponentModel
 			return null;
 		}
 
-		public static implicit operator VallaRel.ComponentModel.EventDescriptorCollection(Common.ClrObject rObject)
+		public static implicit operator VallaRel.ComponentModel.EventDescriptorCollection(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -101,7 +101,7 @@ namespace VallaRel.ComponentModel
 			return null;
 		}
 
-		public static implicit operator Common.ClrObject(VallaRel.ComponentModel.EventDescriptorCollection eventDescriptorCollection)
+		public static implicit operator VallaRel.ClrObject(VallaRel.ComponentModel.EventDescriptorCollection eventDescriptorCollection)
 		{
 			if (eventDescriptorCollection != null)
 			{
@@ -310,7 +310,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>The new sorted collection.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(13)]
-		public VallaRel.ComponentModel.EventDescriptorCollection Sort(VallaRel.ComponentModel.StringArray names)
+		public VallaRel.ComponentModel.EventDescriptorCollection Sort(VallaRel.StringArray names)
 		{
 			// The string array is converted to a native string array before being passed as the
 			// sort order.
@@ -325,7 +325,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>The new sorted collection.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(14)]
-		public VallaRel.ComponentModel.EventDescriptorCollection Sort(VallaRel.ComponentModel.StringArray names, VallaRel.Collections.IComparer comparer)
+		public VallaRel.ComponentModel.EventDescriptorCollection Sort(VallaRel.StringArray names, VallaRel.Collections.IComparer comparer)
 		{
 			// The script-side comparer is unwrapped to a native IComparer before the native sort
 			// uses it.
@@ -391,7 +391,7 @@ namespace VallaRel.ComponentModel
 		/// object; otherwise, false.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(18)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _EventDescriptorCollection.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -494,7 +494,7 @@ namespace VallaRel.ComponentModel
 		/// <returns>The underlying object pointer.</returns>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(26)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Common.ClrUtils.AsPointer(_EventDescriptorCollection);
 		}
@@ -505,7 +505,7 @@ namespace VallaRel.ComponentModel
 		/// </summary>
 		/// <remarks>Auto generated.</remarks>
 		[System.Runtime.InteropServices.DispId(27)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_EventDescriptorCollection);
 		}

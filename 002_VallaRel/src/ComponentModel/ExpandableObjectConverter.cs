@@ -7,7 +7,7 @@ namespace VallaRel.ComponentModel
     /// Wraps one framework ExpandableObjectConverter so a host can reach it through the
     /// wrapped-object interface; every member forwards to that single instance.
     /// </summary>
-    public class ExpandableObjectConverter : VallaRel.Common.IClrObject
+    public class ExpandableObjectConverter : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped instance; the constructors only assign it, so any of them can leave it null

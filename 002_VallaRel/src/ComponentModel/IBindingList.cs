@@ -28,7 +28,7 @@ namespace VallaRel.ComponentModel
         /// A null host object maps to null. A non-null object whose unwrapped value is not a
         /// System.ComponentModel.IBindingList makes the cast throw InvalidCastException.
         /// </summary>
-        public static implicit operator IBindingList(VallaRel.Common.ClrObject rObject)
+        public static implicit operator IBindingList(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new IBindingList((System.ComponentModel.IBindingList)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -40,7 +40,7 @@ namespace VallaRel.ComponentModel
         /// Builds the ClrObject from the wrapped list, not from this wrapper, so the host gets the
         /// same .NET list back.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(IBindingList iBindingList)
+        public static implicit operator VallaRel.ClrObject(IBindingList iBindingList)
         {
             if (iBindingList !=null)
             return VallaRel.Common.ClrUtils.AsClrObject(iBindingList._IBindingList);

@@ -99,7 +99,7 @@ namespace VallaRel.ComponentModel
 	}
 
 	[DispId(5)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return ClrUtils.AsPointer(_IChangeTracking);
 	}

@@ -385,7 +385,7 @@ namespace VallaRel.ComponentModel
 	}
 
 	[DispId(42)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return ClrUtils.AsPointer(_ICollectionView);
 	}

@@ -54,7 +54,7 @@ namespace VallaRel.ComponentModel
 
     #region PROPERTIES
 
-    [Description("Gets a value that indicates whether sorting by using the SortDescriptions collection can " +
+    [global::System.ComponentModel.Description("Gets a value that indicates whether sorting by using the SortDescriptions collection can " +
       "take place when items are added, removed, or changed.")]
     [DispId(0)]
     public bool CanChangeLiveSorting
@@ -62,7 +62,7 @@ namespace VallaRel.ComponentModel
       get { return _ICollectionViewLiveShaping.CanChangeLiveSorting; }
     }
 
-    [Description("Gets a value that indicates whether filtering by using the Filter property can take place " +
+    [global::System.ComponentModel.Description("Gets a value that indicates whether filtering by using the Filter property can take place " +
       "when items are added, removed, or changed.")]
     [DispId(1)]
     public bool CanChangeLiveFiltering
@@ -70,7 +70,7 @@ namespace VallaRel.ComponentModel
       get { return _ICollectionViewLiveShaping.CanChangeLiveFiltering; }
     }
 
-    [Description("Gets a value that indicates whether grouping by using the GroupDescriptions collection can take place when " +
+    [global::System.ComponentModel.Description("Gets a value that indicates whether grouping by using the GroupDescriptions collection can take place when " +
       "items are added, removed, or changed.")]
     [DispId(2)]
     public bool CanChangeLiveGrouping
@@ -78,7 +78,7 @@ namespace VallaRel.ComponentModel
       get { return _ICollectionViewLiveShaping.CanChangeLiveGrouping; }
     }
 
-    [Description("Gets or sets a value that indicates whether the collection view is sorted dynamically.")]
+    [global::System.ComponentModel.Description("Gets or sets a value that indicates whether the collection view is sorted dynamically.")]
     [DispId(3)]
     public GenericNullable IsLiveSorting
     {
@@ -86,7 +86,7 @@ namespace VallaRel.ComponentModel
       set { _ICollectionViewLiveShaping.IsLiveSorting = ClrUtils.UnWrap<Boolean?>(value); }
     }
 
-    [Description("Gets or sets a value that indicates whether the collection view is filtered dynamically.")]
+    [global::System.ComponentModel.Description("Gets or sets a value that indicates whether the collection view is filtered dynamically.")]
     [DispId(4)]
     public GenericNullable IsLiveFiltering
     {
@@ -97,7 +97,7 @@ namespace VallaRel.ComponentModel
       set { _ICollectionViewLiveShaping.IsLiveFiltering = ClrUtils.UnWrap<Boolean?>(value); }
     }
     
-    [Description("Gets or sets a value that indicates whether the collection view is grouped dynamically.")]
+    [global::System.ComponentModel.Description("Gets or sets a value that indicates whether the collection view is grouped dynamically.")]
     [DispId(5)]
     public GenericNullable IsLiveGrouping
     {
@@ -105,21 +105,21 @@ namespace VallaRel.ComponentModel
       set { _ICollectionViewLiveShaping.IsLiveGrouping = ClrUtils.UnWrap<Boolean?>(value); }
     }
 
-    [Description("Gets the list of live-sorting properties in effect on a collection view.")]
+    [global::System.ComponentModel.Description("Gets the list of live-sorting properties in effect on a collection view.")]
     [DispId(6)]
     public GenericObservableCollection LiveSortingProperties
     {
       get { return ClrUtils.Wrap<GenericObservableCollection>(_ICollectionViewLiveShaping.LiveSortingProperties); }
     }
 
-    [Description("Gets the list of live-filtering properties in effect on a collection view.")]
+    [global::System.ComponentModel.Description("Gets the list of live-filtering properties in effect on a collection view.")]
     [DispId(7)]
     public GenericObservableCollection LiveFilteringProperties
     {
       get { return ClrUtils.Wrap<GenericObservableCollection>(_ICollectionViewLiveShaping.LiveFilteringProperties); }
     }
 
-    [Description("Gets the list of live-grouping properties in effect on a collection view.")]
+    [global::System.ComponentModel.Description("Gets the list of live-grouping properties in effect on a collection view.")]
     [DispId(8)]
     public GenericObservableCollection LiveGroupingProperties
     {
@@ -132,7 +132,7 @@ namespace VallaRel.ComponentModel
 
     #region IMPLEMENTS: ICorBase
 
-    [Description("Returns a System.Type object that describes the native type.")]
+    [global::System.ComponentModel.Description("Returns a System.Type object that describes the native type.")]
     [ComVisible(true)]
     [DispId(9)]
     public new Type GetType()

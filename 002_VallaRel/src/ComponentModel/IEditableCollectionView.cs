@@ -57,7 +57,7 @@ namespace VallaRel.ComponentModel
     /// <summary>
     /// Specifies where the new-item placeholder appears in the view.
     /// </summary>
-    [Description("Specifies where the new-item placeholder appears in the view.")]
+    [global::System.ComponentModel.Description("Specifies where the new-item placeholder appears in the view.")]
     [DispId(0)]
     public System.ComponentModel.NewItemPlaceholderPosition NewItemPlaceholderPosition
     {
@@ -65,21 +65,21 @@ namespace VallaRel.ComponentModel
       set { _IEditableCollectionView.NewItemPlaceholderPosition = value; }
     }
 
-    [Description("Gets a value that indicates whether a new item can be added to the collection.")]
+    [global::System.ComponentModel.Description("Gets a value that indicates whether a new item can be added to the collection.")]
     [DispId(1)]
     public bool CanAddNew
     {
       get { return _IEditableCollectionView.CanAddNew; }
     }
 
-    [Description("Gets a value that indicates whether an add transaction or AddNew is in progress.")]
+    [global::System.ComponentModel.Description("Gets a value that indicates whether an add transaction or AddNew is in progress.")]
     [DispId(2)]
     public bool IsAddingNew
     {
       get { return _IEditableCollectionView.IsAddingNew; }
     }
 
-    [Description("Gets the item that is being added during the current add transaction.")]
+    [global::System.ComponentModel.Description("Gets the item that is being added during the current add transaction.")]
     [DispId(3)]
     public Object CurrentAddItem
     {
@@ -87,35 +87,35 @@ namespace VallaRel.ComponentModel
     }
 
     [ComVisible(false)]
-    [Description("Gets the item that is being added during the current add transaction.")]
+    [global::System.ComponentModel.Description("Gets the item that is being added during the current add transaction.")]
     [DispId(4)]
     public ClrObject CurrentAddItem_
     {
       get { return ClrUtils.AsClrObject(_IEditableCollectionView.CurrentAddItem); }
     }
 
-    [Description("Gets a value that indicates whether an item can be removed from the collection.")]
+    [global::System.ComponentModel.Description("Gets a value that indicates whether an item can be removed from the collection.")]
     [DispId(5)]
     public bool CanRemove
     {
       get { return _IEditableCollectionView.CanRemove; }
     }
 
-    [Description("Gets a value that indicates whether the pending changes (edits and add transactions) to the current item can be canceled.")]
+    [global::System.ComponentModel.Description("Gets a value that indicates whether the pending changes (edits and add transactions) to the current item can be canceled.")]
     [DispId(6)]
     public bool CanCancelEdit
     {
       get { return _IEditableCollectionView.CanCancelEdit; }
     }
 
-    [Description("Gets a value that indicates whether an edit transaction is in progress.")]
+    [global::System.ComponentModel.Description("Gets a value that indicates whether an edit transaction is in progress.")]
     [DispId(7)]
     public bool IsEditingItem
     {
       get { return _IEditableCollectionView.IsEditingItem; }
     }
 
-    [Description("Gets the item in edit mode.")]
+    [global::System.ComponentModel.Description("Gets the item in edit mode.")]
     [DispId(8)]
     public Object CurrentEditItem
     {
@@ -123,7 +123,7 @@ namespace VallaRel.ComponentModel
     }
 
     [ComVisible(false)]
-    [Description("Gets the item in edit mode.")]
+    [global::System.ComponentModel.Description("Gets the item in edit mode.")]
     [DispId(9)]
     public ClrObject CurrentEditItem_
     {
@@ -133,7 +133,7 @@ namespace VallaRel.ComponentModel
       }
     }
 
-    [Description("Adds a new item to the collection.")]
+    [global::System.ComponentModel.Description("Adds a new item to the collection.")]
     [DispId(10)]
     public Object AddNew()
     {
@@ -141,35 +141,35 @@ namespace VallaRel.ComponentModel
     }
 
     [ComVisible(false)]
-    [Description("Adds a new item to the collection.")]
+    [global::System.ComponentModel.Description("Adds a new item to the collection.")]
     [DispId(11)]
     public ClrObject AddNew_()
     {
       return ClrUtils.AsClrObject(_IEditableCollectionView.AddNew());
     }
 
-    [Description("Ends the add transaction and saves the pending new item.")]
+    [global::System.ComponentModel.Description("Ends the add transaction and saves the pending new item.")]
     [DispId(12)]
     public void CommitNew()
     {
       _IEditableCollectionView.CommitNew();
     }
 
-    [Description("Ends the add transaction and discards the pending new item.")]
+    [global::System.ComponentModel.Description("Ends the add transaction and discards the pending new item.")]
     [DispId(13)]
     public void CancelNew()
     {
       _IEditableCollectionView.CancelNew();
     }
 
-    [Description("Removes the item at the specified position in the collection.")]
+    [global::System.ComponentModel.Description("Removes the item at the specified position in the collection.")]
     [DispId(14)]
     public void RemoveAt(Int32 index)
     {
       _IEditableCollectionView.RemoveAt(index);
     }
 
-    [Description("Removes the specified item from the collection.")]
+    [global::System.ComponentModel.Description("Removes the specified item from the collection.")]
     [DispId(15)]
     public void Remove(Object item)
     {
@@ -177,14 +177,14 @@ namespace VallaRel.ComponentModel
     }
 
     [ComVisible(false)]
-    [Description("Removes the specified item from the collection.")]
+    [global::System.ComponentModel.Description("Removes the specified item from the collection.")]
     [DispId(16)]
     public void Remove(ClrObject item)
     {
       _IEditableCollectionView.Remove(ClrUtils.UnwrapObject(item));
     }
 
-    [Description("Begins an edit transaction of the specified item.")]
+    [global::System.ComponentModel.Description("Begins an edit transaction of the specified item.")]
     [DispId(17)]
     public void EditItem(Object item)
     {
@@ -192,21 +192,21 @@ namespace VallaRel.ComponentModel
     }
 
     [ComVisible(false)]
-    [Description("Begins an edit transaction of the specified item.")]
+    [global::System.ComponentModel.Description("Begins an edit transaction of the specified item.")]
     [DispId(18)]
     public void EditItem(ClrObject item)
     {
       _IEditableCollectionView.EditItem(ClrUtils.UnwrapObject(item));
     }
 
-    [Description("Saves changes to the current edit item.")]
+    [global::System.ComponentModel.Description("Saves changes to the current edit item.")]
     [DispId(19)]
     public void CommitEdit()
     {
       _IEditableCollectionView.CommitEdit();
     }
 
-    [Description("Rejects changes to the current edit item.")]
+    [global::System.ComponentModel.Description("Rejects changes to the current edit item.")]
     [DispId(20)]
     public void CancelEdit()
     {
@@ -219,7 +219,7 @@ namespace VallaRel.ComponentModel
 
     #region IMPLEMENTS: ICorBase
 
-    [Description("Returns a System.Type object that describes the native type.")]
+    [global::System.ComponentModel.Description("Returns a System.Type object that describes the native type.")]
     [ComVisible(true)]
     [DispId(21)]
     public new Type GetType()

@@ -52,7 +52,7 @@ namespace VallaRel.ComponentModel
 
     #region PROPERTIES
 
-    [Description("Gets a value that indicates whether the collection view can add items to the underlying collection.")]
+    [global::System.ComponentModel.Description("Gets a value that indicates whether the collection view can add items to the underlying collection.")]
     [DispId(0)]
     public bool CanAddNewItem
     {
@@ -63,7 +63,7 @@ namespace VallaRel.ComponentModel
 
     #region METHODS
 
-    [Description("Adds the specified item to the underlying collection.")]
+    [global::System.ComponentModel.Description("Adds the specified item to the underlying collection.")]
     [DispId(1)]
     public Object AddNewItem(Object newItem)
     {
@@ -71,7 +71,7 @@ namespace VallaRel.ComponentModel
     }
 
     [ComVisible(false)]
-    [Description("Adds the specified item to the underlying collection.")]
+    [global::System.ComponentModel.Description("Adds the specified item to the underlying collection.")]
     [DispId(2)]
     public ClrObject AddNewItem(ClrObject newItem)
     {
@@ -90,7 +90,7 @@ namespace VallaRel.ComponentModel
 
     #region IMPLEMENTS: ICorBase
 
-    [Description("Returns a System.Type object that describes the native type.")]
+    [global::System.ComponentModel.Description("Returns a System.Type object that describes the native type.")]
     [ComVisible(true)]
     [DispId(4)]
     public new Type GetType()

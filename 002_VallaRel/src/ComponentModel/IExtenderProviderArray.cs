@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using System.Security.Permissions;
 
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 using VallaRel.Common;
 
@@ -277,7 +277,7 @@ namespace VallaRel.ComponentModel
         [DispId(64)]
         public object Unwrap() { return _array;}
         [DispId(65)]
-        public System.IntPtr AsPointer() { return _array.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _array.AsPointer(); }
         [DispId(66)]
         public ClrObject AsClrObject() { return _array.AsClrObject(); }
         

@@ -55,7 +55,7 @@ namespace VallaRel.ComponentModel
         [DispId(4)]
         public object Unwrap() { return _IIntellisenseBuilder;}
         [DispId(5)]
-        public System.IntPtr AsPointer() { return _IIntellisenseBuilder.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _IIntellisenseBuilder.AsPointer(); }
         [DispId(6)]
         public ClrObject AsClrObject() { return _IIntellisenseBuilder.AsClrObject(); }
         #endregion

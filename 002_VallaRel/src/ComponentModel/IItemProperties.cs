@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 using VallaRel.Common;
 
@@ -48,7 +48,7 @@ namespace VallaRel.ComponentModel
         [DispId(3)]
         public object Unwrap() { return _IItemProperties;}
         [DispId(4)]
-        public System.IntPtr AsPointer() { return _IItemProperties.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _IItemProperties.AsPointer(); }
         [DispId(5)]
         public ClrObject AsClrObject() { return _IItemProperties.AsClrObject(); }
         #endregion

@@ -82,18 +82,18 @@ namespace VallaRel.ComponentModel
     /// Hides object.GetType, so callers get the type of the wrapped object, not of this wrapper.
     /// </summary>
     [DispId(0x00000003)]
-    public VallaRel.System.Type GetType()
+    public VallaRel.Type GetType()
     {
-      return ((VallaRel.System.Type)(_INestedContainer.GetType()));
+      return ((VallaRel.Type)(_INestedContainer.GetType()));
     }
     
     /// <summary>
     /// Reports this wrapper's own type, the counterpart to GetType above.
     /// </summary>
     [DispId(0x00000004)]
-    public VallaRel.System.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
-      return ((VallaRel.System.Type)(base.GetType()));
+      return ((VallaRel.Type)(base.GetType()));
     }
     
     [DispId(0x00000005)]
@@ -103,7 +103,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x00000006)]
-    public global::System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_INestedContainer);
     }

@@ -79,15 +79,15 @@ namespace VallaRel.ComponentModel
     /// own type.
     /// </summary>
     [DispId(0x00000003)]
-    public VallaRel.System.Type GetType()
+    public VallaRel.Type GetType()
     {
-      return ((VallaRel.System.Type)(_INestedSite.GetType()));
+      return ((VallaRel.Type)(_INestedSite.GetType()));
     }
     
     [DispId(0x00000004)]
-    public VallaRel.System.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
-      return ((VallaRel.System.Type)(base.GetType()));
+      return ((VallaRel.Type)(base.GetType()));
     }
     
     [DispId(0x00000005)]
@@ -97,7 +97,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x00000006)]
-    public global::System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_INestedSite);
     }

@@ -112,15 +112,15 @@ namespace VallaRel.ComponentModel
     /// Hides object.GetType to report the wrapped object's type.
     /// </summary>
     [DispId(0x00000006)]
-    public VallaRel.System.Type GetType()
+    public VallaRel.Type GetType()
     {
-      return ((VallaRel.System.Type)(_INotifyDataErrorInfo.GetType()));
+      return ((VallaRel.Type)(_INotifyDataErrorInfo.GetType()));
     }
     
     [DispId(0x00000007)]
-    public VallaRel.System.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
-      return ((VallaRel.System.Type)(base.GetType()));
+      return ((VallaRel.Type)(base.GetType()));
     }
     
     [DispId(0x00000008)]
@@ -130,7 +130,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x00000009)]
-    public global::System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_INotifyDataErrorInfo);
     }

@@ -85,7 +85,7 @@ namespace VallaRel.ComponentModel {
 		/// </summary>
 		/// <returns>The "pointer" of the Delphi object, or the address of the <see cref="ISupportInitialize"/>.</returns>
         [System.Runtime.InteropServices.DispId(5)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_ISupportInitialize);
 		}
 
@@ -109,7 +109,7 @@ namespace VallaRel.ComponentModel {
 		/// The cast throws InvalidCastException if the object held by the handle does not implement
 		/// ISupportInitialize. A null handle gives null.
 		/// </summary>
-		public static implicit operator ISupportInitialize(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator ISupportInitialize(VallaRel.ClrObject rObject) {
 
 			if (rObject != null)
 				return new ISupportInitialize((System.ComponentModel.ISupportInitialize)ClrUtils.UnwrapObject(rObject));
@@ -118,7 +118,7 @@ namespace VallaRel.ComponentModel {
 
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(ISupportInitialize iSupportInitialize) {
+		public static implicit operator VallaRel.ClrObject(ISupportInitialize iSupportInitialize) {
 
 			if (iSupportInitialize != null)
 				return ClrUtils.AsClrObject(iSupportInitialize._ISupportInitialize);

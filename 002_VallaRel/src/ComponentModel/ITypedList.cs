@@ -23,7 +23,7 @@ namespace VallaRel.ComponentModel
         /// A null host object maps to null. A non-null object whose unwrapped value is not a
         /// System.ComponentModel.ITypedList makes the cast throw InvalidCastException.
         /// </summary>
-        public static implicit operator ITypedList(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ITypedList(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new ITypedList((System.ComponentModel.ITypedList)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -31,7 +31,7 @@ namespace VallaRel.ComponentModel
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(ITypedList iTypedList)
+        public static implicit operator VallaRel.ClrObject(ITypedList iTypedList)
         {
             if (iTypedList !=null)
             return VallaRel.Common.ClrUtils.AsClrObject(iTypedList._ITypedList);
@@ -97,7 +97,7 @@ namespace VallaRel.ComponentModel
         }
 
         [DispId(6)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_ITypedList);
         }

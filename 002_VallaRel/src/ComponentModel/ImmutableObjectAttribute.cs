@@ -97,7 +97,7 @@ namespace VallaRel.ComponentModel
         [DispId(14)]
         public object Unwrap() { return _ImmutableObjectAttribute;}
         [DispId(15)]
-        public System.IntPtr AsPointer() { return _ImmutableObjectAttribute.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _ImmutableObjectAttribute.AsPointer(); }
         [DispId(16)]
         public ClrObject AsClrObject() { return _ImmutableObjectAttribute.AsClrObject(); }
         #endregion

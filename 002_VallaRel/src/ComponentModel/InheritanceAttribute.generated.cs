@@ -3,7 +3,6 @@ namespace VallaRel.ComponentModel
   using VallaRel.Collections.Generic;
   using VallaRel.Runtime.Remoting;
   using VallaRel.Common;
-  using VallaRel.System;
   using global::System.Globalization;
   using global::System.Runtime.InteropServices;
   
@@ -34,7 +33,7 @@ namespace VallaRel.ComponentModel
     /// Accepts a generic attribute wrapper and unwraps it to the concrete attribute type before
     /// delegating to the adopting constructor.
     /// </summary>
-    public InheritanceAttribute(VallaRel.System.Attribute attribute) : 
+    public InheritanceAttribute(VallaRel.Attribute attribute) : 
         this(ClrUtils.UnWrap<global::System.ComponentModel.InheritanceAttribute>(attribute))
     {
     }
@@ -166,7 +165,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x0000000A)]
-    public VallaRel.System.Attribute AsAttribute()
+    public VallaRel.Attribute AsAttribute()
     {
       return ((Attribute)(ClrUtils.Wrap<Attribute>(_InheritanceAttribute)));
     }
@@ -182,13 +181,13 @@ namespace VallaRel.ComponentModel
     /// wrapper's type.
     /// </summary>
     [DispId(0x0000000C)]
-    public VallaRel.System.Type GetType()
+    public VallaRel.Type GetType()
     {
       return ((Type)(_InheritanceAttribute.GetType()));
     }
     
     [DispId(0x0000000D)]
-    public VallaRel.System.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return ((Type)(base.GetType()));
     }
@@ -200,7 +199,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x0000000F)]
-    public global::System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_InheritanceAttribute);
     }

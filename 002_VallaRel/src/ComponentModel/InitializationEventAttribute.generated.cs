@@ -3,7 +3,6 @@ namespace VallaRel.ComponentModel
   using VallaRel.Collections.Generic;
   using VallaRel.Runtime.Remoting;
   using VallaRel.Common;
-  using VallaRel.System;
   using global::System.Globalization;
   using global::System.Runtime.InteropServices;
   
@@ -32,7 +31,7 @@ namespace VallaRel.ComponentModel
     /// <summary>
     /// Unwraps a generic attribute wrapper to the concrete type, then adopts it.
     /// </summary>
-    public InitializationEventAttribute(VallaRel.System.Attribute attribute) : 
+    public InitializationEventAttribute(VallaRel.Attribute attribute) : 
         this(ClrUtils.UnWrap<global::System.ComponentModel.InitializationEventAttribute>(attribute))
     {
     }
@@ -162,7 +161,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x0000000A)]
-    public VallaRel.System.Attribute AsAttribute()
+    public VallaRel.Attribute AsAttribute()
     {
       return ((Attribute)(ClrUtils.Wrap<Attribute>(_InitializationEventAttribute)));
     }
@@ -177,13 +176,13 @@ namespace VallaRel.ComponentModel
     /// Hides object.GetType; returns the wrapped attribute's type rather than the wrapper's.
     /// </summary>
     [DispId(0x0000000C)]
-    public VallaRel.System.Type GetType()
+    public VallaRel.Type GetType()
     {
       return ((Type)(_InitializationEventAttribute.GetType()));
     }
     
     [DispId(0x0000000D)]
-    public VallaRel.System.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return ((Type)(base.GetType()));
     }
@@ -195,7 +194,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x0000000F)]
-    public global::System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_InitializationEventAttribute);
     }

@@ -3,7 +3,6 @@ namespace VallaRel.ComponentModel
   using VallaRel.Collections.Generic;
   using VallaRel.Runtime.Remoting;
   using VallaRel.Common;
-  using VallaRel.System;
   using global::System.Globalization;
   using global::System.Runtime.InteropServices;
   
@@ -22,7 +21,7 @@ namespace VallaRel.ComponentModel
     /// <summary>
     /// Casts the wrapper Type to a framework Type before building the attribute.
     /// </summary>
-    public InstallerTypeAttribute(VallaRel.System.Type installerType)
+    public InstallerTypeAttribute(VallaRel.Type installerType)
     {
       _InstallerTypeAttribute = new global::System.ComponentModel.InstallerTypeAttribute(((global::System.Type)(installerType)));
     }
@@ -38,7 +37,7 @@ namespace VallaRel.ComponentModel
     /// <summary>
     /// Unwraps a generic attribute wrapper to the concrete type and adopts it.
     /// </summary>
-    public InstallerTypeAttribute(VallaRel.System.Attribute attribute) : 
+    public InstallerTypeAttribute(VallaRel.Attribute attribute) : 
         this(ClrUtils.UnWrap<global::System.ComponentModel.InstallerTypeAttribute>(attribute))
     {
     }
@@ -90,7 +89,7 @@ namespace VallaRel.ComponentModel
     /// Converts the framework Type to the wrapper Type on every read.
     /// </summary>
     [DispId(0x00000000)]
-    public VallaRel.System.Type InstallerType
+    public VallaRel.Type InstallerType
     {
       get
       {
@@ -165,7 +164,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x0000000A)]
-    public VallaRel.System.Attribute AsAttribute()
+    public VallaRel.Attribute AsAttribute()
     {
       return ((Attribute)(ClrUtils.Wrap<Attribute>(_InstallerTypeAttribute)));
     }
@@ -181,13 +180,13 @@ namespace VallaRel.ComponentModel
     /// wrapper's.
     /// </summary>
     [DispId(0x0000000C)]
-    public VallaRel.System.Type GetType()
+    public VallaRel.Type GetType()
     {
       return ((Type)(_InstallerTypeAttribute.GetType()));
     }
     
     [DispId(0x0000000D)]
-    public VallaRel.System.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return ((Type)(base.GetType()));
     }
@@ -199,7 +198,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x0000000F)]
-    public global::System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_InstallerTypeAttribute);
     }

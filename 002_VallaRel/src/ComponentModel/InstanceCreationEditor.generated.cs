@@ -3,7 +3,6 @@ namespace VallaRel.ComponentModel
   using VallaRel.Collections.Generic;
   using VallaRel.Runtime.Remoting;
   using VallaRel.Common;
-  using VallaRel.System;
   using global::System.Globalization;
   using global::System.Runtime.InteropServices;
   
@@ -76,7 +75,7 @@ namespace VallaRel.ComponentModel
     /// created instance is returned raw.
     /// </summary>
     [DispId(0x00000001)]
-    public object CreateInstance(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.System.Type instanceType)
+    public object CreateInstance(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Type instanceType)
     {
       return _InstanceCreationEditor.CreateInstance(ClrUtils.UnWrap<global::System.ComponentModel.ITypeDescriptorContext>(context), ((global::System.Type)(instanceType)));
     }
@@ -85,7 +84,7 @@ namespace VallaRel.ComponentModel
     /// Same creation as above, but the result comes back as a ClrObject handle.
     /// </summary>
     [DispId(0x00000002)]
-    public ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.System.Type instanceType)
+    public ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Type instanceType)
     {
       return ClrUtils.AsClrObject(_InstanceCreationEditor.CreateInstance(ClrUtils.UnWrap<global::System.ComponentModel.ITypeDescriptorContext>(context), ((global::System.Type)(instanceType))));
     }
@@ -121,13 +120,13 @@ namespace VallaRel.ComponentModel
     /// Hides object.GetType to report the editor's type, not the wrapper's.
     /// </summary>
     [DispId(0x00000007)]
-    public VallaRel.System.Type GetType()
+    public VallaRel.Type GetType()
     {
       return ((Type)(_InstanceCreationEditor.GetType()));
     }
     
     [DispId(0x00000008)]
-    public VallaRel.System.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return ((Type)(base.GetType()));
     }
@@ -139,7 +138,7 @@ namespace VallaRel.ComponentModel
     }
     
     [DispId(0x0000000A)]
-    public global::System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_InstanceCreationEditor);
     }

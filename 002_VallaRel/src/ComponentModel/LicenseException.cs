@@ -16,10 +16,10 @@ namespace VallaRel.ComponentModel
 	/// COM-visible wrapper around a System.ComponentModel.LicenseException; every member forwards
 	/// to the wrapped instance, so a null-wrapped instance makes each member throw.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None)]
-	[ComSourceInterfaces("VallaRel.ComponentModel.ILicenseException\0")]
-	[ComDefaultInterfaceAttribute(typeof(ILicenseException))]
-	[ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.ComSourceInterfaces("VallaRel.ComponentModel.ILicenseException\0")]
+	[global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(ILicenseException))]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
 	public class LicenseException
 		: IClrObject
 	{

@@ -11,10 +11,10 @@ namespace VallaRel.ComponentModel
     /// COM-visible wrapper around System.ComponentModel.LicenseProviderAttribute, forwarding every
     /// member to the held attribute.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces("VallaRel.ComponentModel.ILicenseProviderAttribute\0")]
-    [ComDefaultInterfaceAttribute(typeof(ILicenseProviderAttribute))]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComSourceInterfaces("VallaRel.ComponentModel.ILicenseProviderAttribute\0")]
+    [global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(ILicenseProviderAttribute))]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class LicenseProviderAttribute
         : IClrObject
     {

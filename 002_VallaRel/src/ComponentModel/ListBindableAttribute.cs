@@ -11,10 +11,10 @@ namespace VallaRel.ComponentModel
     /// COM-visible wrapper around System.ComponentModel.ListBindableAttribute, forwarding each
     /// member to the held attribute.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComSourceInterfaces("VallaRel.ComponentModel.IListBindableAttribute\0")]
-    [ComDefaultInterfaceAttribute(typeof(IListBindableAttribute))]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComSourceInterfaces("VallaRel.ComponentModel.IListBindableAttribute\0")]
+    [global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IListBindableAttribute))]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class ListBindableAttribute
         : IClrObject
     {

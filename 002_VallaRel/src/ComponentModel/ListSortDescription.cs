@@ -120,7 +120,7 @@ namespace VallaRel.ComponentModel
 		/// reports the wrapper's own type.
 		/// </summary>
 		[DispId(6)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_ListSortDescription.GetType();
 		}
@@ -623,7 +623,7 @@ namespace VallaRel.ComponentModel
 
         #region "IClrObject Members"
         [DispId(63)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_array.GetType();
         }

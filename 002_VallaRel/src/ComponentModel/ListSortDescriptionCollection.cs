@@ -232,7 +232,7 @@ namespace VallaRel.ComponentModel
 	/// The pointer refers to the inner .NET object, not to this wrapper.
 	/// </summary>
 	[DispId(17)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return ClrUtils.AsPointer(_ListSortDescriptionCollection);
 	}

@@ -132,7 +132,7 @@ namespace VallaRel.ComponentModel
 		/// wrapper's own type.
 		/// </summary>
 		[DispId(12)]
-		new public System.Type GetType()
+		new public VallaRel.Type GetType()
 		{
 			return (System.Type)_LocalizableAttribute.GetType();
 		}

@@ -38,12 +38,12 @@ namespace VallaRel.ComponentModel
             return marshalByValueComponent?._MarshalByValueComponent;
         }
 
-        public static implicit operator MarshalByValueComponent(Common.ClrObject rObject)
+        public static implicit operator MarshalByValueComponent(VallaRel.ClrObject rObject)
         {
             return rObject != null ? new MarshalByValueComponent((System.ComponentModel.MarshalByValueComponent)Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
 
-        public static implicit operator Common.ClrObject(MarshalByValueComponent marshalByValueComponent)
+        public static implicit operator VallaRel.ClrObject(MarshalByValueComponent marshalByValueComponent)
         {
             return marshalByValueComponent != null ? Common.ClrUtils.AsClrObject(marshalByValueComponent._MarshalByValueComponent) : null;
         }
@@ -91,13 +91,13 @@ namespace VallaRel.ComponentModel
         {
             // Host callbacks are keyed by the event name and the wrapped component. Removal must
             // use the same component and the same function pointer.
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MarshalByValueComponent, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MarshalByValueComponent, DelphiObject, FunctionPointer);
         }
 
         [DispId(6)]
         public void Remove_Disposed(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MarshalByValueComponent, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MarshalByValueComponent, FunctionPointer);
         }
 
         [DispId(7)]
@@ -105,13 +105,13 @@ namespace VallaRel.ComponentModel
         {
             // Uses the same registry and key as the pointer overload, but the callback is a
             // managed delegate.
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MarshalByValueComponent, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MarshalByValueComponent, DelphiObject, ADelegate);
         }
 
         [DispId(8)]
         public void Remove_Disposed(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MarshalByValueComponent, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MarshalByValueComponent, ADelegate);
         }
 
         [DispId(9)]
@@ -129,7 +129,7 @@ namespace VallaRel.ComponentModel
             return this._MarshalByValueComponent.GetService(service);
         }
         [DispId(11)]
-        public Common.ClrObject GetService_(Type service)
+        public VallaRel.ClrObject GetService_(Type service)
         {
             return Common.ClrUtils.AsClrObject(this._MarshalByValueComponent.GetService(service));
         }
@@ -146,7 +146,7 @@ namespace VallaRel.ComponentModel
             return this._MarshalByValueComponent.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [DispId(14)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._MarshalByValueComponent.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -201,7 +201,7 @@ namespace VallaRel.ComponentModel
         }
 
         [DispId(23)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(this._MarshalByValueComponent);
         }

@@ -4,11 +4,8 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using VallaRel.Forecasting;
-using VallaRel.ViewModel;
 using VallaRel.Collections;
 using VallaRel.Globalization;
-using VallaRel.SimpleProtocols;
 
 namespace VallaRel.ComponentModel
 {

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Component;
 using VallaRel.Data.Common;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Runtime.InteropServices.ComTypes;

@@ -92,7 +92,7 @@ namespace VallaRel.ComponentModel
             => _PropertyChangingEventArgs.Wrap<EventArgs>();
 
         [DispId(6)]
-        public Type GetType()
+        public VallaRel.Type GetType()
             => (Type)_PropertyChangingEventArgs.GetType();
 
         [DispId(7)]
@@ -107,7 +107,7 @@ namespace VallaRel.ComponentModel
             => _PropertyChangingEventArgs;
 
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => _PropertyChangingEventArgs.AsPointer();
 
         [DispId(10)]

@@ -18,7 +18,7 @@ namespace VallaRel.ComponentModel
     /// that are objects come back raw or as ClrObject, depending on the overload.
     /// </summary>
     [ClassInterface(ClassInterfaceType.AutoDispatch)]
-    [VallaRel.Common.ComClassAttribute("VallaRel.PropertyDescriptor")]
+    [global::Microsoft.VisualBasic.ComClassAttribute("VallaRel.PropertyDescriptor")]
     public class PropertyDescriptor : IClrObject
     {
         /// <summary>

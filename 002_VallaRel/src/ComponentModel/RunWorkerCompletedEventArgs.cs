@@ -237,7 +237,7 @@ namespace VallaRel.ComponentModel
 
         /// <exclude/>
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _RunWorkerCompletedEventArgs.AsPointer();
         }

@@ -359,7 +359,7 @@ namespace VallaRel.ComponentModel {
             return (object)_SByteConverter;
         }
         [System.Runtime.InteropServices.DispId(64)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return _SByteConverter.AsPointer();
         }
         [System.Runtime.InteropServices.DispId(65)]

@@ -125,7 +125,7 @@ namespace VallaRel.ComponentModel {
             return (object)_SettingsBindableAttribute;
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return _SettingsBindableAttribute.AsPointer();
         }
         [System.Runtime.InteropServices.DispId(16)]

@@ -80,9 +80,9 @@ namespace VallaRel.ComponentModel
 		/// The unwrapped object is cast directly to the framework converter type. Any other payload
 		/// throws an invalid-cast exception instead of producing a null.
 		/// </summary>
-		public static implicit operator SingleConverter(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SingleConverter(VallaRel.ClrObject rObject)
 		{
-			if (!(rObject == (VallaRel.Common.ClrObject)null))
+			if (!(rObject == (VallaRel.ClrObject)null))
 				return new SingleConverter((System.ComponentModel.SingleConverter)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			else
 				return null;
@@ -92,7 +92,7 @@ namespace VallaRel.ComponentModel
 		/// A null wrapper becomes a null ClrObject, so scripting hosts see nothing rather than an
 		/// empty handle.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(SingleConverter singleConverter)
+		public static implicit operator VallaRel.ClrObject(SingleConverter singleConverter)
 		{
 			if ((Object)(singleConverter) != null)
 				return VallaRel.Common.ClrUtils.AsClrObject(singleConverter._SingleConverter);
@@ -121,7 +121,7 @@ namespace VallaRel.ComponentModel
         /// Overloads in this class come in such pairs so hosts can keep results wrapped instead of
         /// having them marshalled.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(1)]		public VallaRel.Common.ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(1)]		public VallaRel.ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertFrom(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value))); }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(3)]		public System.Object ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, System.Object value, System.Type destinationType)
         { return _SingleConverter.ConvertTo(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType); }
 
-        [System.Runtime.InteropServices.DispId(4)]		public VallaRel.Common.ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value, System.Type destinationType)
+        [System.Runtime.InteropServices.DispId(4)]		public VallaRel.ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value, System.Type destinationType)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertTo(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType)); }
 
         [System.Runtime.InteropServices.DispId(5)]		public System.Boolean CanConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, System.Type t)
@@ -160,7 +160,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(8)]		public System.Object ConvertFrom(System.Object value)
         { return _SingleConverter.ConvertFrom(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(9)]		public VallaRel.Common.ClrObject ConvertFrom(VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(9)]		public VallaRel.ClrObject ConvertFrom(VallaRel.ClrObject value)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertFrom(VallaRel.Common.ClrUtils.UnwrapObject(value))); }
 
         /// <summary>
@@ -175,13 +175,13 @@ namespace VallaRel.ComponentModel
         /// The trailing underscore is needed because C# cannot overload on return type alone. This
         /// variant differs from the one above only in returning ClrObject.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(11)]		public VallaRel.Common.ClrObject ConvertFromInvariantString_(System.String text)
+        [System.Runtime.InteropServices.DispId(11)]		public VallaRel.ClrObject ConvertFromInvariantString_(System.String text)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertFromInvariantString(text)); }
 
         [System.Runtime.InteropServices.DispId(12)]		public System.Object ConvertFromInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, System.String text)
         { return _SingleConverter.ConvertFromInvariantString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text); }
 
-        [System.Runtime.InteropServices.DispId(13)]		public VallaRel.Common.ClrObject ConvertFromInvariantString_(VallaRel.ComponentModel.ITypeDescriptorContext context, System.String text)
+        [System.Runtime.InteropServices.DispId(13)]		public VallaRel.ClrObject ConvertFromInvariantString_(VallaRel.ComponentModel.ITypeDescriptorContext context, System.String text)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertFromInvariantString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text)); }
 
         /// <summary>
@@ -191,13 +191,13 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(14)]		public System.Object ConvertFromString(System.String text)
         { return _SingleConverter.ConvertFromString(text); }
 
-        [System.Runtime.InteropServices.DispId(15)]		public VallaRel.Common.ClrObject ConvertFromString_(System.String text)
+        [System.Runtime.InteropServices.DispId(15)]		public VallaRel.ClrObject ConvertFromString_(System.String text)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertFromString(text)); }
 
         [System.Runtime.InteropServices.DispId(16)]		public System.Object ConvertFromString(VallaRel.ComponentModel.ITypeDescriptorContext context, System.String text)
         { return _SingleConverter.ConvertFromString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text); }
 
-        [System.Runtime.InteropServices.DispId(17)]		public VallaRel.Common.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, System.String text)
+        [System.Runtime.InteropServices.DispId(17)]		public VallaRel.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, System.String text)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertFromString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text)); }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(18)]		public System.Object ConvertFromString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, System.String text)
         { return _SingleConverter.ConvertFromString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, text); }
 
-        [System.Runtime.InteropServices.DispId(19)]		public VallaRel.Common.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, System.String text)
+        [System.Runtime.InteropServices.DispId(19)]		public VallaRel.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, System.String text)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertFromString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, text)); }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(20)]		public System.Object ConvertTo(System.Object value, System.Type destinationType)
         { return _SingleConverter.ConvertTo(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType); }
 
-        [System.Runtime.InteropServices.DispId(21)]		public VallaRel.Common.ClrObject ConvertTo(VallaRel.Common.ClrObject value, System.Type destinationType)
+        [System.Runtime.InteropServices.DispId(21)]		public VallaRel.ClrObject ConvertTo(VallaRel.ClrObject value, System.Type destinationType)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.ConvertTo(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType)); }
 
         /// <summary>
@@ -226,13 +226,13 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(22)]		public System.String ConvertToInvariantString(System.Object value)
         { return _SingleConverter.ConvertToInvariantString(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(23)]		public System.String ConvertToInvariantString(VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(23)]		public System.String ConvertToInvariantString(VallaRel.ClrObject value)
         { return _SingleConverter.ConvertToInvariantString(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         [System.Runtime.InteropServices.DispId(24)]		public System.String ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, System.Object value)
         { return _SingleConverter.ConvertToInvariantString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(25)]		public System.String ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(25)]		public System.String ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         { return _SingleConverter.ConvertToInvariantString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         /// <summary>
@@ -241,19 +241,19 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(26)]		public System.String ConvertToString(System.Object value)
         { return _SingleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(27)]		public System.String ConvertToString(VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(27)]		public System.String ConvertToString(VallaRel.ClrObject value)
         { return _SingleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         [System.Runtime.InteropServices.DispId(28)]		public System.String ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, System.Object value)
         { return _SingleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(29)]		public System.String ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(29)]		public System.String ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         { return _SingleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         [System.Runtime.InteropServices.DispId(30)]		public System.String ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, System.Object value)
         { return _SingleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(31)]		public System.String ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(31)]		public System.String ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value)
         { return _SingleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         /// <summary>
@@ -262,13 +262,13 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(32)]		public System.Object CreateInstance(VallaRel.Collections.IDictionary propertyValues)
         { return _SingleConverter.CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues)); }
 
-        [System.Runtime.InteropServices.DispId(33)]		public VallaRel.Common.ClrObject CreateInstance_(VallaRel.Collections.IDictionary propertyValues)
+        [System.Runtime.InteropServices.DispId(33)]		public VallaRel.ClrObject CreateInstance_(VallaRel.Collections.IDictionary propertyValues)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues))); }
 
         [System.Runtime.InteropServices.DispId(34)]		public System.Object CreateInstance(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Collections.IDictionary propertyValues)
         { return _SingleConverter.CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues)); }
 
-        [System.Runtime.InteropServices.DispId(35)]		public VallaRel.Common.ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Collections.IDictionary propertyValues)
+        [System.Runtime.InteropServices.DispId(35)]		public VallaRel.ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Collections.IDictionary propertyValues)
         { return VallaRel.Common.ClrUtils.AsClrObject( _SingleConverter.CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues))); }
 
         [System.Runtime.InteropServices.DispId(36)]		public System.Boolean GetCreateInstanceSupported()
@@ -284,23 +284,23 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(38)]		public PropertyDescriptorCollection GetProperties(System.Object value)
         { return (PropertyDescriptorCollection)_SingleConverter.GetProperties(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(39)]		public PropertyDescriptorCollection GetProperties(VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(39)]		public PropertyDescriptorCollection GetProperties(VallaRel.ClrObject value)
         { return (PropertyDescriptorCollection)_SingleConverter.GetProperties(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         [System.Runtime.InteropServices.DispId(40)]		public PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, System.Object value)
         { return (PropertyDescriptorCollection)_SingleConverter.GetProperties(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(41)]		public PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(41)]		public PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         { return (PropertyDescriptorCollection)_SingleConverter.GetProperties(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         /// <summary>
         /// The attribute array is converted to a framework Attribute[] through the cast on
         /// AttributeArray.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(42)]		public PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, System.Object value, VallaRel.Common.AttributeArray attributes)
+        [System.Runtime.InteropServices.DispId(42)]		public PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, System.Object value, VallaRel.AttributeArray attributes)
         { return (PropertyDescriptorCollection)_SingleConverter.GetProperties(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Attribute[])attributes); }
 
-        [System.Runtime.InteropServices.DispId(43)]		public PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value, VallaRel.Common.AttributeArray attributes)
+        [System.Runtime.InteropServices.DispId(43)]		public PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value, VallaRel.AttributeArray attributes)
         { return (PropertyDescriptorCollection)_SingleConverter.GetProperties(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Attribute[])attributes); }
 
         [System.Runtime.InteropServices.DispId(44)]		public System.Boolean GetPropertiesSupported()
@@ -338,13 +338,13 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(52)]		public System.Boolean IsValid(System.Object value)
         { return _SingleConverter.IsValid(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(53)]		public System.Boolean IsValid(VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(53)]		public System.Boolean IsValid(VallaRel.ClrObject value)
         { return _SingleConverter.IsValid(VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         [System.Runtime.InteropServices.DispId(54)]		public System.Boolean IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, System.Object value)
         { return _SingleConverter.IsValid(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
-        [System.Runtime.InteropServices.DispId(55)]		public System.Boolean IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        [System.Runtime.InteropServices.DispId(55)]		public System.Boolean IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         { return _SingleConverter.IsValid(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value)); }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(57)]		public override System.Boolean Equals(System.Object obj)
         { return _SingleConverter.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
-        [System.Runtime.InteropServices.DispId(58)]		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+        [System.Runtime.InteropServices.DispId(58)]		public System.Boolean Equals(VallaRel.ClrObject obj)
         { return _SingleConverter.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(59)]		public override System.Int32 GetHashCode()
@@ -378,7 +378,7 @@ namespace VallaRel.ComponentModel
         /// This hides object.GetType and reports the wrapped converter's type. Hosts calling
         /// GetType therefore see the framework type.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(61)]		public System.Type GetType()
+        [System.Runtime.InteropServices.DispId(61)]		public VallaRel.Type GetType()
         { return (System.Type)_SingleConverter.GetType(); }
 
         /// <summary>
@@ -396,10 +396,10 @@ namespace VallaRel.ComponentModel
         /// <summary>
         /// The pointer comes from ClrUtils for the wrapped converter, not for this wrapper.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(64)]		public System.IntPtr AsPointer()
+        [System.Runtime.InteropServices.DispId(64)]		public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_SingleConverter); }
 
-        [System.Runtime.InteropServices.DispId(65)]		public VallaRel.Common.ClrObject AsClrObject()
+        [System.Runtime.InteropServices.DispId(65)]		public VallaRel.ClrObject AsClrObject()
         { return VallaRel.Common.ClrUtils.AsClrObject(_SingleConverter); }
 
 		#endregion

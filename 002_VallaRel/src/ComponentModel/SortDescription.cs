@@ -60,15 +60,15 @@ namespace VallaRel.ComponentModel
 		/// <summary>
 		/// An unwrapped payload that is not a SortDescription throws on this unboxing cast.
 		/// </summary>
-		public static implicit operator SortDescription(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SortDescription(VallaRel.ClrObject rObject)
 		{
-			if (!(rObject == (VallaRel.Common.ClrObject)null))
+			if (!(rObject == (VallaRel.ClrObject)null))
 				return new SortDescription((System.ComponentModel.SortDescription)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			else
 				return null;
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(SortDescription sortDescription)
+		public static implicit operator VallaRel.ClrObject(SortDescription sortDescription)
 		{
 			if ((Object)(sortDescription) != null)
 				return VallaRel.Common.ClrUtils.AsClrObject(sortDescription._SortDescription);
@@ -109,7 +109,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(3)]		public override System.Boolean Equals(System.Object obj)
         { return _SortDescription.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
-        [System.Runtime.InteropServices.DispId(4)]		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+        [System.Runtime.InteropServices.DispId(4)]		public System.Boolean Equals(VallaRel.ClrObject obj)
         { return _SortDescription.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(5)]		public override System.Int32 GetHashCode()
@@ -125,7 +125,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(7)]		public System.ValueType AsValueType()
         { return VallaRel.Common.ClrUtils.Wrap<System.ValueType>(_SortDescription); }
 
-        [System.Runtime.InteropServices.DispId(8)]		public System.Type GetType()
+        [System.Runtime.InteropServices.DispId(8)]		public VallaRel.Type GetType()
         { return (System.Type)_SortDescription.GetType(); }
 
         [System.Runtime.InteropServices.DispId(9)]		public System.Type GetWrappedType()
@@ -137,10 +137,10 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(10)]		public System.Object Unwrap()
         { return _SortDescription; }
 
-        [System.Runtime.InteropServices.DispId(11)]		public System.IntPtr AsPointer()
+        [System.Runtime.InteropServices.DispId(11)]		public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_SortDescription); }
 
-        [System.Runtime.InteropServices.DispId(12)]		public VallaRel.Common.ClrObject AsClrObject()
+        [System.Runtime.InteropServices.DispId(12)]		public VallaRel.ClrObject AsClrObject()
         { return VallaRel.Common.ClrUtils.AsClrObject(_SortDescription); }
 
 		#endregion

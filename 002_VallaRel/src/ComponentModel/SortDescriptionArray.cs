@@ -316,13 +316,13 @@ namespace VallaRel.ComponentModel {
 
 		}
 		[DispId( 32 )]
-		public SortDescription GetValue ( VallaRel.Collections.Int32Array indices ) {
+		public SortDescription GetValue ( VallaRel.Int32Array indices ) {
 
 			return (SortDescription)(System.ComponentModel.SortDescription) _array.GetValue((int[])indices);
 
 		}
 		[DispId( 33 )]
-		public SortDescription GetValue ( VallaRel.Collections.Int64Array indices ) {
+		public SortDescription GetValue ( VallaRel.Int64Array indices ) {
 
 			return (SortDescription)(System.ComponentModel.SortDescription) _array.GetValue((long[])indices);
 
@@ -426,13 +426,13 @@ namespace VallaRel.ComponentModel {
 			
 		}
 		[DispId( 49 )]
-		public void  SetValue ( SortDescription value, VallaRel.Collections.Int32Array indices ) {
+		public void  SetValue ( SortDescription value, VallaRel.Int32Array indices ) {
 
 			_array.SetValue((object)(System.ComponentModel.SortDescription)value, (int[])indices);
 			
 		}
 		[DispId( 50 )]
-		public void  SetValue ( SortDescription value, VallaRel.Collections.Int64Array indices ) {
+		public void  SetValue ( SortDescription value, VallaRel.Int64Array indices ) {
 
 			_array.SetValue((object)(System.ComponentModel.SortDescription)value, (long[])indices);
 			

@@ -276,7 +276,7 @@ namespace VallaRel.ComponentModel
 	/// The pointer refers to the inner .NET collection.
 	/// </summary>
 	[DispId(23)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return ClrUtils.AsPointer(_SortDescriptionCollection);
 	}

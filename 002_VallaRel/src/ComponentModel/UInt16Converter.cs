@@ -527,7 +527,7 @@ namespace VallaRel.ComponentModel
         }
 
         [System.Runtime.InteropServices.DispId(61)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_UInt16Converter.GetType();
         }
@@ -551,7 +551,7 @@ namespace VallaRel.ComponentModel
         /// The pointer comes from ClrUtils for the held converter, not for this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(64)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_UInt16Converter);
         }

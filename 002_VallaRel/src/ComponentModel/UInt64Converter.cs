@@ -549,7 +549,7 @@ namespace VallaRel.ComponentModel
         /// </summary>
         /// <returns>Pointer to the wrapped _UInt64Converter.</returns>
         [System.Runtime.InteropServices.DispId(64)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_UInt64Converter);
         }

@@ -306,7 +306,7 @@ namespace VallaRel.ComponentModel
         /// </summary>
         /// <returns>Pointer to the wrapped _WarningException.</returns>
         [System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_WarningException);
         }

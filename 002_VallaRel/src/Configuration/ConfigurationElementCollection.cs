@@ -12,7 +12,6 @@ using VallaRel.Diagnostics;
 using VallaRel.Drawing;
 using VallaRel.Net;
 using VallaRel.Security.Cryptography;
-using VallaRel.Security.Cryptography.X509;
 using VallaRel.Security;
 using VallaRel.Reflection;
 using VallaRel.Text;

@@ -4,7 +4,6 @@ using VallaRel.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Web.Services.Provider;
 using VallaRel.Reflection;
 using VallaRel.Xml;
 

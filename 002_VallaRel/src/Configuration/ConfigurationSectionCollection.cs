@@ -197,7 +197,7 @@ namespace VallaRel.Configuration {
         }
 
         [System.Runtime.InteropServices.DispId(28)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_ConfigurationSectionCollection);
         }
 

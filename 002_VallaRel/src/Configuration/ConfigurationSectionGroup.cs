@@ -125,7 +125,7 @@ namespace VallaRel.Configuration {
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_ConfigurationSectionGroup);
         }
 

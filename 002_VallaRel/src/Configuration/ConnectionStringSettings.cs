@@ -199,7 +199,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(20)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _ConnectionStringSettings.AsClrObject();
         }

@@ -170,7 +170,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(18)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _DefaultSection.AsClrObject();
         }

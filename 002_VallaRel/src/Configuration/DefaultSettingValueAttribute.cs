@@ -68,7 +68,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(2)]
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             // Same value as TypeId but converted to a handle, for clients that cannot use a bare
             // CLR object.
@@ -159,7 +159,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(16)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _DefaultSettingValueAttribute.AsClrObject();
         }

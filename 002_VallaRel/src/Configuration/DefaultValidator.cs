@@ -128,7 +128,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(12)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _DefaultValidator.AsClrObject();
         }

@@ -53,7 +53,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(1)]
-        public VallaRel.Common.ClrObject Create(ClrObject parent, ClrObject context, VallaRel.Xml.XmlNode section)
+        public VallaRel.ClrObject Create(ClrObject parent, ClrObject context, VallaRel.Xml.XmlNode section)
         {
             // Same call as above, but the result is turned into a handle for clients that need
             // one.
@@ -117,7 +117,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(11)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _DictionarySectionHandler.AsClrObject();
         }

@@ -151,7 +151,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(15)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _DpapiProtectedConfigurationProvider.AsClrObject();
         }

@@ -87,7 +87,7 @@ namespace VallaRel.Configuration
 		/// late-bound clients keep a handle to the framework object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId((int)1)]
-		public ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, VallaRel.Common.ClrObject data)
+		public ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, VallaRel.ClrObject data)
 		{
 			return ClrUtils.AsClrObject(_GenericEnumConverter.ConvertFrom(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(ctx), ci, ClrUtils.UnwrapObject(data)));
 		}
@@ -99,7 +99,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)3)]
-		public ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, VallaRel.Common.ClrObject value, Type type)
+		public ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, VallaRel.ClrObject value, Type type)
 		{
 			return ClrUtils.AsClrObject(_GenericEnumConverter.ConvertTo(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(ctx), ci, ClrUtils.UnwrapObject(value), type));
 		}
@@ -135,7 +135,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)9)]
-		public ClrObject ConvertFrom(VallaRel.Common.ClrObject value)
+		public ClrObject ConvertFrom(VallaRel.ClrObject value)
 		{
 			return ClrUtils.AsClrObject(_GenericEnumConverter.ConvertFrom(ClrUtils.UnwrapObject(value)));
 		}
@@ -211,7 +211,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)21)]
-		public ClrObject ConvertTo(VallaRel.Common.ClrObject value, Type destinationType)
+		public ClrObject ConvertTo(VallaRel.ClrObject value, Type destinationType)
 		{
 			return ClrUtils.AsClrObject(_GenericEnumConverter.ConvertTo(ClrUtils.UnwrapObject(value), destinationType));
 		}
@@ -223,7 +223,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)23)]
-		public string ConvertToInvariantString(VallaRel.Common.ClrObject value)
+		public string ConvertToInvariantString(VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.ConvertToInvariantString(ClrUtils.UnwrapObject(value));
 		}
@@ -235,7 +235,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)25)]
-		public string ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public string ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.ConvertToInvariantString(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(value));
 		}
@@ -247,7 +247,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)27)]
-		public string ConvertToString(VallaRel.Common.ClrObject value)
+		public string ConvertToString(VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.ConvertToString(ClrUtils.UnwrapObject(value));
 		}
@@ -259,7 +259,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)29)]
-		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.ConvertToString(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(value));
 		}
@@ -271,7 +271,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)31)]
-		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value)
+		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.ConvertToString(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), culture, ClrUtils.UnwrapObject(value));
 		}
@@ -323,7 +323,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)39)]
-		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.Common.ClrObject value)
+		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.GetProperties(ClrUtils.UnwrapObject(value));
 		}
@@ -335,7 +335,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)41)]
-		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.GetProperties(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(value));
 		}
@@ -347,7 +347,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)43)]
-		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value, AttributeArray attributes)
+		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value, AttributeArray attributes)
 		{
 			return _GenericEnumConverter.GetProperties(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(value), attributes);
 		}
@@ -409,7 +409,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)53)]
-		public bool IsValid(VallaRel.Common.ClrObject value)
+		public bool IsValid(VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.IsValid(ClrUtils.UnwrapObject(value));
 		}
@@ -421,7 +421,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)55)]
-		public bool IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public bool IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return _GenericEnumConverter.IsValid(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(value));
 		}
@@ -441,7 +441,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)58)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _GenericEnumConverter.Equals(ClrUtils.UnwrapObject(obj));
 		}
@@ -484,7 +484,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)64)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_GenericEnumConverter);
 		}

@@ -79,7 +79,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)6)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IApplicationSettingsProvider);
 		}

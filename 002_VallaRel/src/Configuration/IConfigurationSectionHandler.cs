@@ -67,7 +67,7 @@ namespace VallaRel.Configuration
             => _IConfigurationSectionHandler;
 
         [DispId(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => ClrUtils.AsPointer(_IConfigurationSectionHandler);
 
         [DispId(6)]

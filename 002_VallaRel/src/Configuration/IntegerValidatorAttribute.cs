@@ -247,7 +247,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId(20)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_IntegerValidatorAttribute);
 		}

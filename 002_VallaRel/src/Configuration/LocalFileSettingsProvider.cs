@@ -245,7 +245,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (System.IntPtr)ClrUtils.AsPointer(this._LocalFileSettingsProvider);
         }

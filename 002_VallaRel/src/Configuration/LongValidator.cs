@@ -165,7 +165,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (System.IntPtr)ClrUtils.AsPointer(this._LongValidator);
         }

@@ -256,7 +256,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(19)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (System.IntPtr)ClrUtils.AsPointer(this._LongValidatorAttribute);
         }

@@ -394,7 +394,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(32)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (System.IntPtr)ClrUtils.AsPointer(this._NameValueConfigurationCollection);
         }

@@ -474,7 +474,7 @@ namespace VallaRel.Configuration
             Array.Sort((System.Array)keys, (System.Array)items, index, length, comparer == null ? default(System.Collections.IComparer) : comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispIdAttribute(63)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_array.GetType();
         }
@@ -484,7 +484,7 @@ namespace VallaRel.Configuration
             return _array;
         }
         [System.Runtime.InteropServices.DispIdAttribute(65)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _array.AsPointer();
         }

@@ -174,7 +174,7 @@ namespace VallaRel.Configuration
             return _ProtectedConfigurationProviderCollection.Wrap<VallaRel.Collections.ICollection>();
         }
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_ProtectedConfigurationProviderCollection.GetType();
         }
@@ -189,7 +189,7 @@ namespace VallaRel.Configuration
             return _ProtectedConfigurationProviderCollection;
         }
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _ProtectedConfigurationProviderCollection.AsPointer();
         }

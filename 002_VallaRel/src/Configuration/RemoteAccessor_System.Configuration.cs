@@ -30,7 +30,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Cast from Clr Object
 		/// </summary>
-		public static implicit operator VallaRel.Configuration.IPersistComponentSettings(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Configuration.IPersistComponentSettings(VallaRel.ClrObject rObject)
 		{
 			// A handle whose object does not implement the interface throws InvalidCastException
 			// from this cast.
@@ -43,7 +43,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Cast to Clr Object
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Configuration.IPersistComponentSettings iPersistComponentSettings)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Configuration.IPersistComponentSettings iPersistComponentSettings)
 		{
 			if(iPersistComponentSettings != null)
 				return VallaRel.Common.ClrUtils.AsClrObject(iPersistComponentSettings._IPersistComponentSettings);
@@ -168,7 +168,7 @@ namespace VallaRel.Configuration
 		/// AsClrObject ...
     /// </summary>
     [System.Runtime.InteropServices.DispId(9)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
 			return VallaRel.Common.ClrUtils.AsClrObject(_IPersistComponentSettings);
     }
@@ -386,7 +386,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId(18)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_IriParsingElement);
 		}
@@ -415,7 +415,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Cast from Clr Object
 		/// </summary>
-		public static implicit operator VallaRel.Configuration.ISettingsProviderService(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Configuration.ISettingsProviderService(VallaRel.ClrObject rObject)
 		{
 			if(rObject != null)
 				return new VallaRel.Configuration.ISettingsProviderService(
@@ -426,7 +426,7 @@ namespace VallaRel.Configuration
 		/// <summary>
 		/// Cast to Clr Object
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Configuration.ISettingsProviderService iSettingsProviderService)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Configuration.ISettingsProviderService iSettingsProviderService)
 		{
 			if(iSettingsProviderService != null)
 				return VallaRel.Common.ClrUtils.AsClrObject(iSettingsProviderService._ISettingsProviderService);
@@ -485,7 +485,7 @@ namespace VallaRel.Configuration
 		/// AsClrObject ...
     /// </summary>
     [System.Runtime.InteropServices.DispId(5)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
 			return VallaRel.Common.ClrUtils.AsClrObject(_ISettingsProviderService);
     }
@@ -665,7 +665,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_SettingsProvider);
 		}
@@ -897,7 +897,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId(19)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_KeyValueConfigurationElement);
 		}

@@ -202,7 +202,7 @@ namespace VallaRel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId((int)16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SettingsPropertyValue);
 		}

@@ -13,7 +13,7 @@ namespace VallaRel.Configuration {
 	/// Wraps a System.Configuration.SettingsPropertyWrongTypeException so scripting clients reach
 	/// it through IClrObject; every member forwards to the wrapped instance.
 	/// </summary>
-	public class SettingsPropertyWrongTypeException : VallaRel.Common.IClrObject
+	public class SettingsPropertyWrongTypeException : VallaRel.IClrObject
 	{
 		#region Public Fields
 		/// <summary>
@@ -82,13 +82,13 @@ namespace VallaRel.Configuration {
 		/// The cast throws when the ClrObject holds anything other than a
 		/// SettingsPropertyWrongTypeException.
 		/// </summary>
-		public static implicit operator SettingsPropertyWrongTypeException(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SettingsPropertyWrongTypeException(VallaRel.ClrObject rObject)
 		{
 			if( rObject == null ) return null;
 			else return new SettingsPropertyWrongTypeException(((System.Configuration.SettingsPropertyWrongTypeException)(ClrUtils.UnwrapObject(rObject))));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(SettingsPropertyWrongTypeException settingsPropertyWrongTypeException)
+		public static implicit operator VallaRel.ClrObject(SettingsPropertyWrongTypeException settingsPropertyWrongTypeException)
 		{
 			if( settingsPropertyWrongTypeException == null ) return null;
 			else return ClrUtils.AsClrObject(settingsPropertyWrongTypeException._SettingsPropertyWrongTypeException);
@@ -212,7 +212,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(12)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _SettingsPropertyWrongTypeException.Equals(ClrUtils.UnwrapObject(obj));
 		}
@@ -265,13 +265,13 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SettingsPropertyWrongTypeException);
 		}
 
 		[DispId(21)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_SettingsPropertyWrongTypeException);
 		}

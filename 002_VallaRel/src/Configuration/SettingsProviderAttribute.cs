@@ -10,7 +10,7 @@ namespace VallaRel.Configuration {
 	/// Wraps a System.Configuration.SettingsProviderAttribute for scripting clients; members
 	/// forward to the held attribute.
 	/// </summary>
-	public class SettingsProviderAttribute : VallaRel.Common.IClrObject
+	public class SettingsProviderAttribute : VallaRel.IClrObject
 	{
 		#region Public Fields
 		private System.Configuration.SettingsProviderAttribute _SettingsProviderAttribute;
@@ -63,14 +63,14 @@ namespace VallaRel.Configuration {
 			else return settingsProviderAttribute._SettingsProviderAttribute;
 		}
 
-		public static implicit operator SettingsProviderAttribute(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SettingsProviderAttribute(VallaRel.ClrObject rObject)
 		{
 			// The cast throws if the ClrObject does not hold a SettingsProviderAttribute.
 			if( rObject == null ) return null;
 			else return new SettingsProviderAttribute(((System.Configuration.SettingsProviderAttribute)(ClrUtils.UnwrapObject(rObject))));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(SettingsProviderAttribute settingsProviderAttribute)
+		public static implicit operator VallaRel.ClrObject(SettingsProviderAttribute settingsProviderAttribute)
 		{
 			if( settingsProviderAttribute == null ) return null;
 			else return ClrUtils.AsClrObject(settingsProviderAttribute._SettingsProviderAttribute);
@@ -98,7 +98,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(2)]
-		public VallaRel.Common.ClrObject TypeId_
+		public VallaRel.ClrObject TypeId_
 		{
 			get
 			{
@@ -118,7 +118,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(4)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _SettingsProviderAttribute.Equals(ClrUtils.UnwrapObject(obj));
 		}
@@ -137,7 +137,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(7)]
-		public System.Boolean Match(VallaRel.Common.ClrObject obj)
+		public System.Boolean Match(VallaRel.ClrObject obj)
 		{
 			return _SettingsProviderAttribute.Match(ClrUtils.UnwrapObject(obj));
 		}
@@ -187,13 +187,13 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SettingsProviderAttribute);
 		}
 
 		[DispId(16)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_SettingsProviderAttribute);
 		}

@@ -10,7 +10,7 @@ namespace VallaRel.Configuration {
 	/// Wraps a System.Configuration.SettingsSerializeAsAttribute for scripting clients; members
 	/// forward to the held attribute.
 	/// </summary>
-	public class SettingsSerializeAsAttribute : VallaRel.Common.IClrObject
+	public class SettingsSerializeAsAttribute : VallaRel.IClrObject
 	{
 		#region Public Fields
 		private System.Configuration.SettingsSerializeAsAttribute _SettingsSerializeAsAttribute;
@@ -57,14 +57,14 @@ namespace VallaRel.Configuration {
 			else return settingsSerializeAsAttribute._SettingsSerializeAsAttribute;
 		}
 
-		public static implicit operator SettingsSerializeAsAttribute(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SettingsSerializeAsAttribute(VallaRel.ClrObject rObject)
 		{
 			// The cast throws if the ClrObject does not hold a SettingsSerializeAsAttribute.
 			if( rObject == null ) return null;
 			else return new SettingsSerializeAsAttribute(((System.Configuration.SettingsSerializeAsAttribute)(ClrUtils.UnwrapObject(rObject))));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(SettingsSerializeAsAttribute settingsSerializeAsAttribute)
+		public static implicit operator VallaRel.ClrObject(SettingsSerializeAsAttribute settingsSerializeAsAttribute)
 		{
 			if( settingsSerializeAsAttribute == null ) return null;
 			else return ClrUtils.AsClrObject(settingsSerializeAsAttribute._SettingsSerializeAsAttribute);
@@ -92,7 +92,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(2)]
-		public VallaRel.Common.ClrObject TypeId_
+		public VallaRel.ClrObject TypeId_
 		{
 			get
 			{
@@ -112,7 +112,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(4)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _SettingsSerializeAsAttribute.Equals(ClrUtils.UnwrapObject(obj));
 		}
@@ -131,7 +131,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(7)]
-		public System.Boolean Match(VallaRel.Common.ClrObject obj)
+		public System.Boolean Match(VallaRel.ClrObject obj)
 		{
 			return _SettingsSerializeAsAttribute.Match(ClrUtils.UnwrapObject(obj));
 		}
@@ -181,13 +181,13 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SettingsSerializeAsAttribute);
 		}
 
 		[DispId(16)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_SettingsSerializeAsAttribute);
 		}

@@ -9,7 +9,7 @@ namespace VallaRel.Configuration {
 	/// Wraps a System.Configuration.SingleTagSectionHandler for scripting clients; members forward
 	/// to the held handler.
 	/// </summary>
-	public class SingleTagSectionHandler : VallaRel.Common.IClrObject
+	public class SingleTagSectionHandler : VallaRel.IClrObject
 	{
 		#region Public Fields
 		private System.Configuration.SingleTagSectionHandler _SingleTagSectionHandler;
@@ -47,14 +47,14 @@ namespace VallaRel.Configuration {
 			else return singleTagSectionHandler._SingleTagSectionHandler;
 		}
 
-		public static implicit operator SingleTagSectionHandler(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SingleTagSectionHandler(VallaRel.ClrObject rObject)
 		{
 			// The cast throws if the ClrObject does not hold a SingleTagSectionHandler.
 			if( rObject == null ) return null;
 			else return new SingleTagSectionHandler(((System.Configuration.SingleTagSectionHandler)(ClrUtils.UnwrapObject(rObject))));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(SingleTagSectionHandler singleTagSectionHandler)
+		public static implicit operator VallaRel.ClrObject(SingleTagSectionHandler singleTagSectionHandler)
 		{
 			if( singleTagSectionHandler == null ) return null;
 			else return ClrUtils.AsClrObject(singleTagSectionHandler._SingleTagSectionHandler);
@@ -72,7 +72,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(1)]
-		public VallaRel.Common.ClrObject Create(VallaRel.Common.ClrObject parent, VallaRel.Common.ClrObject context, VallaRel.Xml.XmlNode section)
+		public VallaRel.ClrObject Create(VallaRel.ClrObject parent, VallaRel.ClrObject context, VallaRel.Xml.XmlNode section)
 		{
 			// Same call as the overload above, but the result is wrapped as a ClrObject for
 			// clients that need the uniform interface.
@@ -92,7 +92,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(4)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _SingleTagSectionHandler.Equals(ClrUtils.UnwrapObject(obj));
 		}
@@ -130,13 +130,13 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SingleTagSectionHandler);
 		}
 
 		[DispId(11)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_SingleTagSectionHandler);
 		}

@@ -10,7 +10,7 @@ namespace VallaRel.Configuration {
 	/// Wraps a System.Configuration.SpecialSettingAttribute for scripting clients; members forward
 	/// to the held attribute.
 	/// </summary>
-	public class SpecialSettingAttribute : VallaRel.Common.IClrObject
+	public class SpecialSettingAttribute : VallaRel.IClrObject
 	{
 		#region Public Fields
 		private System.Configuration.SpecialSettingAttribute _SpecialSettingAttribute;
@@ -57,14 +57,14 @@ namespace VallaRel.Configuration {
 			else return specialSettingAttribute._SpecialSettingAttribute;
 		}
 
-		public static implicit operator SpecialSettingAttribute(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SpecialSettingAttribute(VallaRel.ClrObject rObject)
 		{
 			// The cast throws if the ClrObject does not hold a SpecialSettingAttribute.
 			if( rObject == null ) return null;
 			else return new SpecialSettingAttribute(((System.Configuration.SpecialSettingAttribute)(ClrUtils.UnwrapObject(rObject))));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(SpecialSettingAttribute specialSettingAttribute)
+		public static implicit operator VallaRel.ClrObject(SpecialSettingAttribute specialSettingAttribute)
 		{
 			if( specialSettingAttribute == null ) return null;
 			else return ClrUtils.AsClrObject(specialSettingAttribute._SpecialSettingAttribute);
@@ -92,7 +92,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(2)]
-		public VallaRel.Common.ClrObject TypeId_
+		public VallaRel.ClrObject TypeId_
 		{
 			get
 			{
@@ -112,7 +112,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(4)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _SpecialSettingAttribute.Equals(ClrUtils.UnwrapObject(obj));
 		}
@@ -131,7 +131,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(7)]
-		public System.Boolean Match(VallaRel.Common.ClrObject obj)
+		public System.Boolean Match(VallaRel.ClrObject obj)
 		{
 			return _SpecialSettingAttribute.Match(ClrUtils.UnwrapObject(obj));
 		}
@@ -181,13 +181,13 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SpecialSettingAttribute);
 		}
 
 		[DispId(16)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_SpecialSettingAttribute);
 		}

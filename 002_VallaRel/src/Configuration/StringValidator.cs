@@ -8,7 +8,7 @@ namespace VallaRel.Configuration {
 	/// Wraps a System.Configuration.StringValidator for scripting clients; members forward to the
 	/// held validator.
 	/// </summary>
-	public class StringValidator : VallaRel.Common.IClrObject
+	public class StringValidator : VallaRel.IClrObject
 	{
 		#region Public Fields
 		private System.Configuration.StringValidator _StringValidator;
@@ -70,14 +70,14 @@ namespace VallaRel.Configuration {
 			else return stringValidator._StringValidator;
 		}
 
-		public static implicit operator StringValidator(VallaRel.Common.ClrObject rObject)
+		public static implicit operator StringValidator(VallaRel.ClrObject rObject)
 		{
 			// The cast throws if the ClrObject does not hold a StringValidator.
 			if( rObject == null ) return null;
 			else return new StringValidator(((System.Configuration.StringValidator)(ClrUtils.UnwrapObject(rObject))));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(StringValidator stringValidator)
+		public static implicit operator VallaRel.ClrObject(StringValidator stringValidator)
 		{
 			if( stringValidator == null ) return null;
 			else return ClrUtils.AsClrObject(stringValidator._StringValidator);
@@ -101,7 +101,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(2)]
-		public void Validate(VallaRel.Common.ClrObject value)
+		public void Validate(VallaRel.ClrObject value)
 		{
 			_StringValidator.Validate(ClrUtils.UnwrapObject(value));
 		}
@@ -119,7 +119,7 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(5)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _StringValidator.Equals(ClrUtils.UnwrapObject(obj));
 		}
@@ -157,13 +157,13 @@ namespace VallaRel.Configuration {
 		}
 
 		[DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_StringValidator);
 		}
 
 		[DispId(12)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_StringValidator);
 		}

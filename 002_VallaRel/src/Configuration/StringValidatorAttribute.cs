@@ -247,7 +247,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(19)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_StringValidatorAttribute);
         }

@@ -205,7 +205,7 @@ namespace VallaRel.Configuration
         }
 
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SubclassTypeValidatorAttribute);
         }

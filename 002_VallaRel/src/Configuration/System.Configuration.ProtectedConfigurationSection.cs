@@ -59,21 +59,21 @@ namespace VallaRel.Configuration
 			// Returns the same underlying instance this wrapper holds, not a new section.
 			return protectedConfigurationSection._ProtectedConfigurationSection;
 		}
-		public static implicit operator ProtectedConfigurationSection(VallaRel.Common.ClrObject rObject)
+		public static implicit operator ProtectedConfigurationSection(VallaRel.ClrObject rObject)
 		{
 			// A null ClrObject maps to a null wrapper. Anything else must unwrap to a
 			// ProtectedConfigurationSection, or the cast throws InvalidCastException.
-			if(!(rObject == (VallaRel.Common.ClrObject)null))                                                                           
+			if(!(rObject == (VallaRel.ClrObject)null))                                                                           
 			{
 			    return new VallaRel.Configuration.ProtectedConfigurationSection((global::System.Configuration.ProtectedConfigurationSection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			}
 			return default(ProtectedConfigurationSection);
 		}
-		public static implicit operator VallaRel.Common.ClrObject(ProtectedConfigurationSection protectedConfigurationSection)
+		public static implicit operator VallaRel.ClrObject(ProtectedConfigurationSection protectedConfigurationSection)
 		{
 			if(System.Object.ReferenceEquals(protectedConfigurationSection, default(VallaRel.Configuration.ProtectedConfigurationSection)))
 			{
-			    return default(VallaRel.Common.ClrObject);
+			    return default(VallaRel.ClrObject);
 			}
 			return VallaRel.Common.ClrUtils.AsClrObject(protectedConfigurationSection._ProtectedConfigurationSection);
 		}
@@ -160,7 +160,7 @@ namespace VallaRel.Configuration
 			return _ProtectedConfigurationSection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
 		[DispId(12)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject compareTo)
+		public System.Boolean Equals(VallaRel.ClrObject compareTo)
 		{
 			return _ProtectedConfigurationSection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
@@ -198,12 +198,12 @@ namespace VallaRel.Configuration
 			return _ProtectedConfigurationSection;
 		}
 		[DispId(19)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ProtectedConfigurationSection);
 		}
 		[DispId(20)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_ProtectedConfigurationSection);
 		}

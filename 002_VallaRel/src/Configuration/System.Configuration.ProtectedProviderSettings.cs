@@ -53,20 +53,20 @@ namespace VallaRel.Configuration
 			}
 			return protectedProviderSettings._ProtectedProviderSettings;
 		}
-		public static implicit operator ProtectedProviderSettings(VallaRel.Common.ClrObject rObject)
+		public static implicit operator ProtectedProviderSettings(VallaRel.ClrObject rObject)
 		{
 			// Non-null input must unwrap to ProtectedProviderSettings, or the cast throws.
-			if(!(rObject == (VallaRel.Common.ClrObject)null))                                                                           
+			if(!(rObject == (VallaRel.ClrObject)null))                                                                           
 			{
 			    return new VallaRel.Configuration.ProtectedProviderSettings((global::System.Configuration.ProtectedProviderSettings)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			}
 			return default(ProtectedProviderSettings);
 		}
-		public static implicit operator VallaRel.Common.ClrObject(ProtectedProviderSettings protectedProviderSettings)
+		public static implicit operator VallaRel.ClrObject(ProtectedProviderSettings protectedProviderSettings)
 		{
 			if(System.Object.ReferenceEquals(protectedProviderSettings, default(VallaRel.Configuration.ProtectedProviderSettings)))
 			{
-			    return default(VallaRel.Common.ClrObject);
+			    return default(VallaRel.ClrObject);
 			}
 			return VallaRel.Common.ClrUtils.AsClrObject(protectedProviderSettings._ProtectedProviderSettings);
 		}
@@ -136,7 +136,7 @@ namespace VallaRel.Configuration
 			return _ProtectedProviderSettings.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
 		[DispId(10)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject compareTo)
+		public System.Boolean Equals(VallaRel.ClrObject compareTo)
 		{
 			return _ProtectedProviderSettings.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
@@ -173,12 +173,12 @@ namespace VallaRel.Configuration
 			return _ProtectedProviderSettings;
 		}
 		[DispId(17)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ProtectedProviderSettings);
 		}
 		[DispId(18)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_ProtectedProviderSettings);
 		}

@@ -63,20 +63,20 @@ namespace VallaRel.Configuration
 			}
 			return providerSettings._ProviderSettings;
 		}
-		public static implicit operator ProviderSettings(VallaRel.Common.ClrObject rObject)
+		public static implicit operator ProviderSettings(VallaRel.ClrObject rObject)
 		{
 			// Non-null input must unwrap to ProviderSettings, or the cast throws.
-			if(!(rObject == (VallaRel.Common.ClrObject)null))                                                                           
+			if(!(rObject == (VallaRel.ClrObject)null))                                                                           
 			{
 			    return new VallaRel.Configuration.ProviderSettings((global::System.Configuration.ProviderSettings)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			}
 			return default(ProviderSettings);
 		}
-		public static implicit operator VallaRel.Common.ClrObject(ProviderSettings providerSettings)
+		public static implicit operator VallaRel.ClrObject(ProviderSettings providerSettings)
 		{
 			if(System.Object.ReferenceEquals(providerSettings, default(VallaRel.Configuration.ProviderSettings)))
 			{
-			    return default(VallaRel.Common.ClrObject);
+			    return default(VallaRel.ClrObject);
 			}
 			return VallaRel.Common.ClrUtils.AsClrObject(providerSettings._ProviderSettings);
 		}
@@ -157,7 +157,7 @@ namespace VallaRel.Configuration
 			return _ProviderSettings.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
 		[DispId(12)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject compareTo)
+		public System.Boolean Equals(VallaRel.ClrObject compareTo)
 		{
 			return _ProviderSettings.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
@@ -193,12 +193,12 @@ namespace VallaRel.Configuration
 			return _ProviderSettings;
 		}
 		[DispId(19)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ProviderSettings);
 		}
 		[DispId(20)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_ProviderSettings);
 		}

@@ -56,20 +56,20 @@ namespace VallaRel.Configuration
 			}
 			return providerSettingsCollection._ProviderSettingsCollection;
 		}
-		public static implicit operator ProviderSettingsCollection(VallaRel.Common.ClrObject rObject)
+		public static implicit operator ProviderSettingsCollection(VallaRel.ClrObject rObject)
 		{
 			// Non-null input must unwrap to a ProviderSettingsCollection, or the cast throws.
-			if(!(rObject == (VallaRel.Common.ClrObject)null))                                                                           
+			if(!(rObject == (VallaRel.ClrObject)null))                                                                           
 			{
 			    return new VallaRel.Configuration.ProviderSettingsCollection((global::System.Configuration.ProviderSettingsCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			}
 			return default(ProviderSettingsCollection);
 		}
-		public static implicit operator VallaRel.Common.ClrObject(ProviderSettingsCollection providerSettingsCollection)
+		public static implicit operator VallaRel.ClrObject(ProviderSettingsCollection providerSettingsCollection)
 		{
 			if(System.Object.ReferenceEquals(providerSettingsCollection, default(VallaRel.Configuration.ProviderSettingsCollection)))
 			{
-			    return default(VallaRel.Common.ClrObject);
+			    return default(VallaRel.ClrObject);
 			}
 			return VallaRel.Common.ClrUtils.AsClrObject(providerSettingsCollection._ProviderSettingsCollection);
 		}
@@ -122,7 +122,7 @@ namespace VallaRel.Configuration
 		/// wrapped values.
 		/// </summary>
 		[DispId(6)]
-		public VallaRel.Common.ClrObject SyncRoot_ { get
+		public VallaRel.ClrObject SyncRoot_ { get
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_ProviderSettingsCollection.SyncRoot);
 		}}
@@ -202,7 +202,7 @@ namespace VallaRel.Configuration
 			return _ProviderSettingsCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
 		[DispId(20)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject compareTo)
+		public System.Boolean Equals(VallaRel.ClrObject compareTo)
 		{
 			return _ProviderSettingsCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
@@ -259,12 +259,12 @@ namespace VallaRel.Configuration
 			return _ProviderSettingsCollection;
 		}
 		[DispId(31)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ProviderSettingsCollection);
 		}
 		[DispId(32)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_ProviderSettingsCollection);
 		}

@@ -56,20 +56,20 @@ namespace VallaRel.Configuration
 			}
 			return regexStringValidator._RegexStringValidator;
 		}
-		public static implicit operator RegexStringValidator(VallaRel.Common.ClrObject rObject)
+		public static implicit operator RegexStringValidator(VallaRel.ClrObject rObject)
 		{
 			// Non-null input must unwrap to a RegexStringValidator, or the cast throws.
-			if(!(rObject == (VallaRel.Common.ClrObject)null))                                                                           
+			if(!(rObject == (VallaRel.ClrObject)null))                                                                           
 			{
 			    return new VallaRel.Configuration.RegexStringValidator((global::System.Configuration.RegexStringValidator)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			}
 			return default(RegexStringValidator);
 		}
-		public static implicit operator VallaRel.Common.ClrObject(RegexStringValidator regexStringValidator)
+		public static implicit operator VallaRel.ClrObject(RegexStringValidator regexStringValidator)
 		{
 			if(System.Object.ReferenceEquals(regexStringValidator, default(VallaRel.Configuration.RegexStringValidator)))
 			{
-			    return default(VallaRel.Common.ClrObject);
+			    return default(VallaRel.ClrObject);
 			}
 			return VallaRel.Common.ClrUtils.AsClrObject(regexStringValidator._RegexStringValidator);
 		}
@@ -86,7 +86,7 @@ namespace VallaRel.Configuration
 			_RegexStringValidator.Validate(VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
 		[DispId(2)]
-		public void Validate(VallaRel.Common.ClrObject value)
+		public void Validate(VallaRel.ClrObject value)
 		{
 			_RegexStringValidator.Validate(VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
@@ -102,7 +102,7 @@ namespace VallaRel.Configuration
 			return _RegexStringValidator.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[DispId(5)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _RegexStringValidator.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -134,12 +134,12 @@ namespace VallaRel.Configuration
 			return _RegexStringValidator;
 		}
 		[DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_RegexStringValidator);
 		}
 		[DispId(12)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_RegexStringValidator);
 		}

@@ -502,7 +502,7 @@ namespace VallaRel.Configuration
         }
 
         [System.Runtime.InteropServices.DispId(64)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Hands the address-style handle of the wrapped instance to native callers. The
             // wrapper must stay reachable while that handle is in use.

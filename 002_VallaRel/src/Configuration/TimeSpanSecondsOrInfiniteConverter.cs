@@ -439,7 +439,7 @@ namespace VallaRel.Configuration {	using System;
 		/// the wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(61)]
-		public Type GetType() {
+		public VallaRel.Type GetType() {
 		     return (Type)_TimeSpanSecondsOrInfiniteConverter.GetType();
 		}
 		
@@ -456,7 +456,7 @@ namespace VallaRel.Configuration {	using System;
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(64)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 		     return Common.ClrUtils.AsPointer(_TimeSpanSecondsOrInfiniteConverter);
 		}
 		

@@ -120,7 +120,7 @@ namespace VallaRel.Configuration {	using System;
 		/// wrapper class.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(8)]
-		public Type GetType() {
+		public VallaRel.Type GetType() {
 		     return (Type)_TimeSpanValidator.GetType();
 		}
 		
@@ -135,7 +135,7 @@ namespace VallaRel.Configuration {	using System;
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(11)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 		     return Common.ClrUtils.AsPointer(_TimeSpanValidator);
 		}
 		

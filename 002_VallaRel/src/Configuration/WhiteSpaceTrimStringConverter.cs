@@ -13,7 +13,7 @@ using VallaRel.Globalization;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.Runtime.Serialization;
 using DateTime = VallaRel.Globalization.DateTime;
-using Guid = VallaRel.Globalization.Guid;
+using Guid = VallaRel.Guid;
 using TypeConverter = VallaRel.ComponentModel.TypeConverter;
 using VallaRel.ComponentModel;
 using VallaRel.Configuration.Provider;
@@ -98,7 +98,7 @@ namespace VallaRel.Configuration
 		/// unwrap the value before the call, so each form runs the same conversion.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0)]
-		public object ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, object value, VallaRel.Reflection.Type type)
+		public object ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, object value, VallaRel.Type type)
 		{
 			// The culture argument is passed on as it stands, with no unwrapping, unlike ctx and
 			// value.
@@ -106,7 +106,7 @@ namespace VallaRel.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(1)]
-		public ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, ClrObject value, VallaRel.Reflection.Type type)
+		public ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Globalization.CultureInfo ci, ClrObject value, VallaRel.Type type)
 		{
 			return ClrUtils.AsClrObject(this._WhiteSpaceTrimStringConverter.ConvertTo(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(ctx), ci, ClrUtils.UnwrapObject(value), type));
 		}
@@ -124,25 +124,25 @@ namespace VallaRel.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(4)]
-		public bool CanConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Reflection.Type type)
+		public bool CanConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Type type)
 		{
 			return this._WhiteSpaceTrimStringConverter.CanConvertTo(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(ctx), type);
 		}
 		
 		[System.Runtime.InteropServices.DispId(5)]
-		public bool CanConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Reflection.Type type)
+		public bool CanConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext ctx, VallaRel.Type type)
 		{
 			return this._WhiteSpaceTrimStringConverter.CanConvertFrom(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(ctx), type);
 		}
 		
 		[System.Runtime.InteropServices.DispId(6)]
-		public bool CanConvertFrom(VallaRel.Reflection.Type sourceType)
+		public bool CanConvertFrom(VallaRel.Type sourceType)
 		{
 			return this._WhiteSpaceTrimStringConverter.CanConvertFrom(sourceType);
 		}
 		
 		[System.Runtime.InteropServices.DispId(7)]
-		public bool CanConvertTo(VallaRel.Reflection.Type destinationType)
+		public bool CanConvertTo(VallaRel.Type destinationType)
 		{
 			return this._WhiteSpaceTrimStringConverter.CanConvertTo(destinationType);
 		}
@@ -220,13 +220,13 @@ namespace VallaRel.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(20)]
-		public object ConvertTo(object value, VallaRel.Reflection.Type destinationType)
+		public object ConvertTo(object value, VallaRel.Type destinationType)
 		{
 			return this._WhiteSpaceTrimStringConverter.ConvertTo(ClrUtils.UnwrapObject(value), destinationType);
 		}
 		
 		[System.Runtime.InteropServices.DispId(21)]
-		public ClrObject ConvertTo(ClrObject value, VallaRel.Reflection.Type destinationType)
+		public ClrObject ConvertTo(ClrObject value, VallaRel.Type destinationType)
 		{
 			return ClrUtils.AsClrObject(this._WhiteSpaceTrimStringConverter.ConvertTo(ClrUtils.UnwrapObject(value), destinationType));
 		}
@@ -483,13 +483,13 @@ namespace VallaRel.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(61)]
-		public VallaRel.Reflection.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return this._WhiteSpaceTrimStringConverter.GetType();
 		}
 		
 		[System.Runtime.InteropServices.DispId(62)]
-		public VallaRel.Reflection.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
 			// base.GetType() here is object.GetType, so this returns the type of the wrapper class
 			// itself, not of the wrapped converter.

@@ -6,26 +6,17 @@ using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using VallaRel;
-using VallaRel.Attributes;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Collections.Generic;
-using VallaRel.Collections.OData;
 using VallaRel.ComponentModel;
 using VallaRel.Common;
-using VallaRel.Converters;
-using VallaRel.Debugging;
 using VallaRel.Diagnostics;
-using VallaRel.Localization;
-using VallaRel.Localization.Resources;
 using VallaRel.Messaging;
 using VallaRel.Net;
-using VallaRel.OpenXml;
-using VallaRel.OpenXml.Validation;
 using VallaRel.Reflection;
 using VallaRel.Security.Cryptography;
 using VallaRel.Security.Cryptography.X509Certificates;
-using VallaRel.Security.Principals;
 using VallaRel.Text;
 using VallaRel.Text.RegularExpressions;
 using VallaRel.Threading;
@@ -34,7 +25,6 @@ using VallaRel.Web;
 using VallaRel.Web.Configuration;
 using VallaRel.Web.UI;
 using VallaRel.Xml;
-using VallaRel.Xml.PropertyGeneration;
 
 namespace VallaRel.Data
 {

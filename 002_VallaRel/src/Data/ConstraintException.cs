@@ -221,7 +221,7 @@ namespace VallaRel.Data
             return _ConstraintException;
         }
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ConstraintException);
         }

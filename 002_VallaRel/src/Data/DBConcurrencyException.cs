@@ -7,7 +7,7 @@ namespace VallaRel.Data
 	/// COM wrapper around System.Data.DBConcurrencyException. It is not itself an exception, so COM
 	/// code reads the details from it instead of catching it.
 	/// </summary>
-	public class DBConcurrencyException : global::VallaRel.Common.IClrObject
+	public class DBConcurrencyException : global::VallaRel.IClrObject
 	{
 		private System.Data.DBConcurrencyException _DBConcurrencyException;
 		public DBConcurrencyException(System.Data.DBConcurrencyException dBConcurrencyException)

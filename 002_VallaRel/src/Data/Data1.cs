@@ -29,14 +29,14 @@ namespace VallaRel.Data
             this._DataColumnChangeEventArgs = new System.Data.DataColumnChangeEventArgs(row, column, value);
         }
 
-        public DataColumnChangeEventArgs(DataRow row, DataColumn column, Common.ClrObject value)
+        public DataColumnChangeEventArgs(DataRow row, DataColumn column, VallaRel.ClrObject value)
         {
             // Unwraps the handle so the arguments hold the underlying value rather than the handle
             // itself.
-            this._DataColumnChangeEventArgs = new System.Data.DataColumnChangeEventArgs(row, column, Common.ClrUtils.UnwrapObject(value));
+            this._DataColumnChangeEventArgs = new System.Data.DataColumnChangeEventArgs(row, column, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
 
-        public DataColumnChangeEventArgs(EventArgs eventargs) : this(Common.ClrUtils.UnWrap<System.Data.DataColumnChangeEventArgs>(eventargs)) { }
+        public DataColumnChangeEventArgs(EventArgs eventargs) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.DataColumnChangeEventArgs>(eventargs)) { }
 
         public static implicit operator DataColumnChangeEventArgs(System.Data.DataColumnChangeEventArgs dataColumnChangeEventArgs)
         {
@@ -48,16 +48,16 @@ namespace VallaRel.Data
             return dataColumnChangeEventArgs?._DataColumnChangeEventArgs;
         }
 
-        public static implicit operator DataColumnChangeEventArgs(Common.ClrObject rObject)
+        public static implicit operator DataColumnChangeEventArgs(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException if the handle wraps another type.
             return rObject != null ? new DataColumnChangeEventArgs(
-                (System.Data.DataColumnChangeEventArgs)Common.ClrUtils.UnwrapObject(rObject)) : null;
+                (System.Data.DataColumnChangeEventArgs)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
 
-        public static implicit operator Common.ClrObject(DataColumnChangeEventArgs dataColumnChangeEventArgs)
+        public static implicit operator VallaRel.ClrObject(DataColumnChangeEventArgs dataColumnChangeEventArgs)
         {
-            return dataColumnChangeEventArgs != null ? Common.ClrUtils.AsClrObject(dataColumnChangeEventArgs._DataColumnChangeEventArgs) : null;
+            return dataColumnChangeEventArgs != null ? VallaRel.Common.ClrUtils.AsClrObject(dataColumnChangeEventArgs._DataColumnChangeEventArgs) : null;
         }
 
         [DispId(0)]
@@ -82,12 +82,12 @@ namespace VallaRel.Data
         }
 
         [DispId(3)]
-        public Common.ClrObject ProposedValue_
+        public VallaRel.ClrObject ProposedValue_
         {
             // Handle-based twin of ProposedValue for hosts that cannot pass raw objects. The
             // setter unwraps the handle before storing.
-            get { return Common.ClrUtils.AsClrObject(this._DataColumnChangeEventArgs.ProposedValue); }
-            set { this._DataColumnChangeEventArgs.ProposedValue = Common.ClrUtils.UnwrapObject(value); }
+            get { return VallaRel.Common.ClrUtils.AsClrObject(this._DataColumnChangeEventArgs.ProposedValue); }
+            set { this._DataColumnChangeEventArgs.ProposedValue = VallaRel.Common.ClrUtils.UnwrapObject(value); }
         }
 
         [DispId(4)]
@@ -100,13 +100,13 @@ namespace VallaRel.Data
         [DispId(5)]
         public override bool Equals(object obj)
         {
-            return this._DataColumnChangeEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return this._DataColumnChangeEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(6)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
-            return this._DataColumnChangeEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return this._DataColumnChangeEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
@@ -120,7 +120,7 @@ namespace VallaRel.Data
         public EventArgs AsEventArgs()
         {
             // Exposes the same arguments through the EventArgs wrapper.
-            return Common.ClrUtils.Wrap<EventArgs>(this._DataColumnChangeEventArgs);
+            return VallaRel.Common.ClrUtils.Wrap<EventArgs>(this._DataColumnChangeEventArgs);
         }
 
         [DispId(9)]
@@ -144,13 +144,13 @@ namespace VallaRel.Data
         [DispId(12)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(this._DataColumnChangeEventArgs);
+            return VallaRel.Common.ClrUtils.AsPointer(this._DataColumnChangeEventArgs);
         }
 
         [DispId(13)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(this._DataColumnChangeEventArgs);
+            return VallaRel.Common.ClrUtils.AsClrObject(this._DataColumnChangeEventArgs);
         }
     }
 
@@ -178,16 +178,16 @@ namespace VallaRel.Data
             return dataRow?._DataRow;
         }
 
-        public static implicit operator DataRow(Common.ClrObject rObject)
+        public static implicit operator DataRow(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the handle holds something other than a
             // DataRow.
-            return rObject != null ? new DataRow((System.Data.DataRow)Common.ClrUtils.UnwrapObject(rObject)) : null;
+            return rObject != null ? new DataRow((System.Data.DataRow)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
 
-        public static implicit operator Common.ClrObject(DataRow dataRow)
+        public static implicit operator VallaRel.ClrObject(DataRow dataRow)
         {
-            return dataRow != null ? Common.ClrUtils.AsClrObject(dataRow._DataRow) : null;
+            return dataRow != null ? VallaRel.Common.ClrUtils.AsClrObject(dataRow._DataRow) : null;
         }
 
         [DispId(0)]
@@ -506,13 +506,13 @@ namespace VallaRel.Data
         public override bool Equals(object obj)
         {
             // Unwraps the argument so that two wrappers around the same row compare equal.
-            return this._DataRow.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return this._DataRow.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(48)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
-            return this._DataRow.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return this._DataRow.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(49)]
@@ -543,13 +543,13 @@ namespace VallaRel.Data
         [DispId(53)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(this._DataRow);
+            return VallaRel.Common.ClrUtils.AsPointer(this._DataRow);
         }
 
         [DispId(54)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(this._DataRow);
+            return VallaRel.Common.ClrUtils.AsClrObject(this._DataRow);
         }
     }
 }

@@ -337,12 +337,12 @@ namespace VallaRel.Data
             return (global::System.Data.DataColumn)_array.GetValue(index);
         }
         [DispId(32)]
-        public global::VallaRel.Data.DataColumn GetValue(VallaRel.Collections.Int32Array indices)
+        public global::VallaRel.Data.DataColumn GetValue(VallaRel.Int32Array indices)
         {
             return (global::System.Data.DataColumn)_array.GetValue((int[])indices);
         }
         [DispId(33)]
-        public global::VallaRel.Data.DataColumn GetValue(VallaRel.Collections.Int64Array indices)
+        public global::VallaRel.Data.DataColumn GetValue(VallaRel.Int64Array indices)
         {
             return (global::System.Data.DataColumn)_array.GetValue((long[])indices);
         }
@@ -424,12 +424,12 @@ namespace VallaRel.Data
             _array.SetValue((global::System.Data.DataColumn)value, index);
         }
         [DispId(49)]
-        public void SetValue(DataColumn value, VallaRel.Collections.Int32Array indices)
+        public void SetValue(DataColumn value, VallaRel.Int32Array indices)
         {
             _array.SetValue((global::System.Data.DataColumn)value, (int[])indices);
         }
         [DispId(50)]
-        public void SetValue(DataColumn value, VallaRel.Collections.Int64Array indices)
+        public void SetValue(DataColumn value, VallaRel.Int64Array indices)
         {
             _array.SetValue((global::System.Data.DataColumn)value, (long[])indices);
         }
@@ -508,7 +508,7 @@ namespace VallaRel.Data
             return _array;
         }
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_array);
         }

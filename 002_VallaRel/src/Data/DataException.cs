@@ -40,7 +40,7 @@ namespace VallaRel.Data
         /// Lets a host that holds the exception as a base-type wrapper get this wrapper over the
         /// same underlying object.
         /// </summary>
-        public DataException(SystemException systemexception) : this(Common.ClrUtils.UnWrap<System.Data.DataException>(systemexception)) { }
+        public DataException(SystemException systemexception) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.DataException>(systemexception)) { }
 
         public static implicit operator DataException(System.Data.DataException dataException)
         {
@@ -56,14 +56,14 @@ namespace VallaRel.Data
         /// The cast throws InvalidCastException when the handle holds something other than a
         /// DataException.
         /// </summary>
-        public static implicit operator DataException(Common.ClrObject rObject)
+        public static implicit operator DataException(VallaRel.ClrObject rObject)
         {
-            return rObject != null ? new DataException((System.Data.DataException)Common.ClrUtils.UnwrapObject(rObject)) : null;
+            return rObject != null ? new DataException((System.Data.DataException)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
 
-        public static implicit operator Common.ClrObject(DataException dataException)
+        public static implicit operator VallaRel.ClrObject(DataException dataException)
         {
-            return dataException != null ? Common.ClrUtils.AsClrObject(dataException._DataException) : null;
+            return dataException != null ? VallaRel.Common.ClrUtils.AsClrObject(dataException._DataException) : null;
         }
 
         [DispId(0)]
@@ -74,7 +74,7 @@ namespace VallaRel.Data
         [DispId(1)]
         public VallaRel.Collections.IDictionary Data
         {
-            get { return Common.ClrUtils.Wrap<Collections.IDictionary>(this._DataException.Data); }
+            get { return VallaRel.Common.ClrUtils.Wrap<Collections.IDictionary>(this._DataException.Data); }
         }
         [DispId(2)]
         public Exception InnerException
@@ -134,12 +134,12 @@ namespace VallaRel.Data
         {
             // The argument is unwrapped first, so two wrappers around the same exception compare
             // equal.
-            return this._DataException.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return this._DataException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [DispId(12)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
-            return this._DataException.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return this._DataException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [DispId(13)]
         // ReSharper disable once RedundantOverridenMember
@@ -152,17 +152,17 @@ namespace VallaRel.Data
         [DispId(14)]
         public SystemException AsSystemException()
         {
-            return Common.ClrUtils.Wrap<SystemException>(this._DataException);
+            return VallaRel.Common.ClrUtils.Wrap<SystemException>(this._DataException);
         }
         [DispId(15)]
         public Runtime.Serialization.ISerializable AsISerializable()
         {
-            return Common.ClrUtils.Wrap<Runtime.Serialization.ISerializable>(this._DataException);
+            return VallaRel.Common.ClrUtils.Wrap<Runtime.Serialization.ISerializable>(this._DataException);
         }
         [DispId(16)]
         public VallaRel.Runtime.InteropServices._Exception AsIException()
         {
-            return Common.ClrUtils.Wrap<Runtime.InteropServices._Exception>(this._DataException);
+            return VallaRel.Common.ClrUtils.Wrap<Runtime.InteropServices._Exception>(this._DataException);
         }
 
         [DispId(17)]
@@ -188,13 +188,13 @@ namespace VallaRel.Data
         [DispId(20)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(this._DataException);
+            return VallaRel.Common.ClrUtils.AsPointer(this._DataException);
         }
 
         [DispId(21)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(this._DataException);
+            return VallaRel.Common.ClrUtils.AsClrObject(this._DataException);
         }
     }
 }

@@ -1,7 +1,6 @@
 using VallaRel.Collections;
 using VallaRel.ComponentModel;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 
 using System;
 using System.Collections.Generic;
@@ -350,7 +349,7 @@ namespace VallaRel.Data
         /// reported by System.Array, not here.
         /// </summary>
         [System.Runtime.InteropServices.DispId(30)]
-        public void CopyTo(VallaRel.Common.Array ar, int index)
+        public void CopyTo(VallaRel.Array ar, int index)
         {
             this._DataRelationCollection.CopyTo((System.Array)ar, index);
         }
@@ -419,15 +418,15 @@ namespace VallaRel.Data
         /// returns the wrapper's own type instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(39)]
-        public new VallaRel.Common.Type GetType()
+        public new VallaRel.Type GetType()
         {
-            return (VallaRel.Common.Type)this._DataRelationCollection.GetType();
+            return (VallaRel.Type)this._DataRelationCollection.GetType();
         }
 
         [System.Runtime.InteropServices.DispId(40)]
-        public VallaRel.Common.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         /// <summary>

@@ -2,14 +2,13 @@ using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.ComponentModel;
-using VallaRel.Interfaces;
 
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 
-using Array = VallaRel.Common.Array;
+using Array = VallaRel.Array;
 
 namespace VallaRel.Data
 {
@@ -584,9 +583,9 @@ namespace VallaRel.Data
         /// the wrapper type instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(63)]
-        public new VallaRel.Common.Type GetType()
+        public new VallaRel.Type GetType()
         {
-            return (VallaRel.Common.Type)_array.GetType();
+            return (VallaRel.Type)_array.GetType();
         }
 
         [System.Runtime.InteropServices.DispId(64)]
@@ -596,7 +595,7 @@ namespace VallaRel.Data
         }
         
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _array.AsPointer();
         }
@@ -624,9 +623,9 @@ namespace VallaRel.Data
         }
         
         [System.Runtime.InteropServices.DispId(69)]
-        public VallaRel.Common.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
         
         /// <summary>

@@ -117,7 +117,7 @@ namespace VallaRel.Data
         /// </summary>
         /// <returns>Pointer to underlying DataRowBuilder object</returns>
         [DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._DataRowBuilder);
         }

@@ -157,7 +157,7 @@ namespace VallaRel.Data
         /// </summary>
         /// <returns>Pointer to underlying DataRowChangeEventArgs object</returns>
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._DataRowChangeEventArgs);
         }

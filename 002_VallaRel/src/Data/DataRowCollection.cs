@@ -321,7 +321,7 @@ namespace VallaRel.Data
         /// </summary>
         /// <returns>Pointer to underlying DataRowCollection object</returns>
         [DispId(32)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._DataRowCollection);
         }

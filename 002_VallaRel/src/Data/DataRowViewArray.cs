@@ -76,7 +76,7 @@ namespace VallaRel.Data
         /// Constructor from clr object. 
         /// </summary>
         /// <param name="array"> value</param>
-        public DataRowViewArray(VallaRel.Common.ClrObject array)
+        public DataRowViewArray(VallaRel.ClrObject array)
         {
             // Three cases are handled in order. An inner DataRowViewArray shares that wrapper's
             // array. Any other array is unwrapped. Anything else becomes a one-element array. A
@@ -162,7 +162,7 @@ namespace VallaRel.Data
         /// Implicit CType operator.
         /// </summary>
         /// <param name="array">clr object being annotated</param>
-        public static implicit operator DataRowViewArray(VallaRel.Common.ClrObject array)
+        public static implicit operator DataRowViewArray(VallaRel.ClrObject array)
         {
             // Null maps to null here. Non-null input follows the three-way rule of the ClrObject
             // constructor.
@@ -190,7 +190,7 @@ namespace VallaRel.Data
             // Wraps this wrapper itself in the ClrObject, unlike AsClrObject, which wraps the
             // inner array. The ClrObject constructor recognises this shape and shares the same
             // array back.
-            return (array == null) ? null : new VallaRel.Common.ClrObject(array);
+            return (array == null) ? null : new VallaRel.ClrObject(array);
         }
         //------------------------------------------ OPERATOR 13 [END]  
 

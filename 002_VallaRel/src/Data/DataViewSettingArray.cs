@@ -8,7 +8,7 @@ namespace VallaRel.Data
 	/// Wraps a DataViewSetting[] for COM clients. The wrapper holds a reference to the array and
 	/// does not copy it, so writes through either side are seen by both.
 	/// </summary>
-	public class DataViewSettingArray : global::VallaRel.Common.IClrObject
+	public class DataViewSettingArray : global::VallaRel.IClrObject
 	{
 		private System.Data.DataViewSetting[] _array;
 		public DataViewSettingArray(System.Array array)

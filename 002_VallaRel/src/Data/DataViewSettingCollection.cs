@@ -42,7 +42,7 @@ namespace VallaRel.Data
         /// A non-null object whose unwrapped value is not a DataViewSettingCollection makes the
         /// cast throw InvalidCastException.
         /// </summary>
-        public static implicit operator DataViewSettingCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator DataViewSettingCollection(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new DataViewSettingCollection((System.Data.DataViewSettingCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -50,7 +50,7 @@ namespace VallaRel.Data
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(DataViewSettingCollection dataViewSettingCollection)
+        public static implicit operator VallaRel.ClrObject(DataViewSettingCollection dataViewSettingCollection)
         {
             if (dataViewSettingCollection !=null)
             return VallaRel.Common.ClrUtils.AsClrObject(dataViewSettingCollection._DataViewSettingCollection);
@@ -293,7 +293,7 @@ namespace VallaRel.Data
         /// A non-null object whose unwrapped value is not a DataViewSetting makes the cast throw
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator DataViewSetting(VallaRel.Common.ClrObject rObject)
+        public static implicit operator DataViewSetting(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new DataViewSetting((System.Data.DataViewSetting)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -301,7 +301,7 @@ namespace VallaRel.Data
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(DataViewSetting dataViewSetting)
+        public static implicit operator VallaRel.ClrObject(DataViewSetting dataViewSetting)
         {
             if (dataViewSetting !=null)
             return VallaRel.Common.ClrUtils.AsClrObject(dataViewSetting._DataViewSetting);

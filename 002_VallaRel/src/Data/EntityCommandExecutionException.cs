@@ -12,9 +12,9 @@ namespace VallaRel.Data
 	/// <summary>
 	/// Wraps a System.Data.EntityCommandExecutionException instance.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-	[Guid("08AF1ABE-E215-6831-974E-910B68BE6BF7")]
-	[ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+	[global::System.Runtime.InteropServices.Guid("08AF1ABE-E215-6831-974E-910B68BE6BF7")]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
 	public class EntityCommandExecutionException : IClrObject
 	{
 		/// <summary>

@@ -13,9 +13,9 @@ namespace VallaRel.Data
 	/// Wraps a System.Data.EntityKey instance.
 	/// Represents a unique identifier that can be used to retrieve an entity.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-	[Guid("08AF1ABE-E215-6832-974E-910B68BE6BF7")]
-	[ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+	[global::System.Runtime.InteropServices.Guid("08AF1ABE-E215-6832-974E-910B68BE6BF7")]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
 	public class EntityKey : IClrObject
 	{
 		/// <summary>

@@ -122,7 +122,7 @@ namespace VallaRel.Data {
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_EntityKeyMember);
         }
 

@@ -22,7 +22,7 @@ using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
 namespace VallaRel.Data
 {
 
-public class EntitySqlException : VallaRel.Common.IClrObject
+public class EntitySqlException : VallaRel.IClrObject
 {
   private System.Data.EntitySqlException _EntitySqlException;
 

@@ -22,7 +22,7 @@ using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
 namespace VallaRel.Data
 {
 
-public class EnumerableRowCollection : VallaRel.Common.IClrObject
+public class EnumerableRowCollection : VallaRel.IClrObject
 {
   private System.Data.EnumerableRowCollection _EnumerableRowCollection;
 

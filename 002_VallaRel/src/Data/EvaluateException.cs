@@ -22,7 +22,7 @@ using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
 namespace VallaRel.Data
 {
 
-public class EvaluateException : VallaRel.Common.IClrObject
+public class EvaluateException : VallaRel.IClrObject
 {
   private System.Data.EvaluateException _EvaluateException;
 

@@ -171,7 +171,7 @@ namespace VallaRel.Data
         {
             // Rewraps the same comparer as a general equality comparer wrapper; the wrapped object
             // is unchanged.
-            return Common.ClrUtils.Wrap<GenericIEqualityComparer>(this.Unwrap());
+            return VallaRel.Common.ClrUtils.Wrap<GenericIEqualityComparer>(this.Unwrap());
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace VallaRel.Data
         /// </summary>
         /// <returns>Pointer to underlying DataRowComparer object</returns>
         [DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._instance.AsPointer();
         }

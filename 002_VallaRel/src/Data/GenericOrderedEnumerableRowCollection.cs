@@ -26,7 +26,7 @@ namespace VallaRel.Data
 /// Can be constructed from any .NET <c>System.Data.OrderedEnumerableRowCollection&lt;TRow&gt;</c> of generic class, packaged as a VallaRel.Common.ClrObject.
 /// </remarks>
 
-public class GenericOrderedEnumerableRowCollection : VallaRel.Common.IClrObject
+public class GenericOrderedEnumerableRowCollection : VallaRel.IClrObject
 {
   private ClrObject _instance;
   private Type _t;

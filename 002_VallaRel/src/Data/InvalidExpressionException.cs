@@ -67,7 +67,7 @@ namespace VallaRel.Data
             return null;
         }
 
-        public static implicit operator InvalidExpressionException(Common.ClrObject rObject)
+        public static implicit operator InvalidExpressionException(VallaRel.ClrObject rObject)
         {
             if(!(rObject == null))
             {
@@ -80,7 +80,7 @@ namespace VallaRel.Data
             }
         }
 
-        public static implicit operator Common.ClrObject(InvalidExpressionException invalidExpressionException)
+        public static implicit operator VallaRel.ClrObject(InvalidExpressionException invalidExpressionException)
         {
             if(invalidExpressionException != null)
                return ClrUtils.AsClrObject(invalidExpressionException._InvalidExpressionException);

@@ -113,7 +113,7 @@ namespace VallaRel.Data {
         /// The pointer refers to the wrapped exception, not to this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(this._OptimisticConcurrencyException); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(this._OptimisticConcurrencyException); }
 
         [System.Runtime.InteropServices.DispIdAttribute(22)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(this._OptimisticConcurrencyException); }

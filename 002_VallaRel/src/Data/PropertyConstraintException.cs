@@ -104,7 +104,7 @@ namespace VallaRel.Data {
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         public object Unwrap() { return _PropertyConstraintException; }
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(this._PropertyConstraintException); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(this._PropertyConstraintException); }
 
         [System.Runtime.InteropServices.DispIdAttribute(22)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(this._PropertyConstraintException); }

@@ -97,7 +97,7 @@ namespace VallaRel.Data {
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         public object Unwrap() { return _ProviderIncompatibleException; }
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(this._ProviderIncompatibleException); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(this._ProviderIncompatibleException); }
 
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(this._ProviderIncompatibleException); }

@@ -103,7 +103,7 @@ namespace VallaRel.Data {
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         public object Unwrap() { return _UpdateException; }
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(this._UpdateException); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(this._UpdateException); }
 
         [System.Runtime.InteropServices.DispIdAttribute(22)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(this._UpdateException); }

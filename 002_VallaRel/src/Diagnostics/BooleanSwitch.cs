@@ -145,7 +145,7 @@ namespace VallaRel.Diagnostics
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return C.ClrUtils.AsPointer(_BooleanSwitch);
         }

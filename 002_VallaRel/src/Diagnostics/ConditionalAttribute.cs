@@ -156,7 +156,7 @@ namespace VallaRel.Diagnostics
         }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return C.ClrUtils.AsPointer(_ConditionalAttribute);
         }

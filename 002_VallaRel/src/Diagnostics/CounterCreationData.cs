@@ -128,7 +128,7 @@ namespace VallaRel.Diagnostics
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute( 7 )]
-		public System.Type GetType() {
+		public VallaRel.Type GetType() {
 			// Hides object.GetType so that COM clients see the framework type.
 			return _CounterCreationData.GetType();
 		}
@@ -146,7 +146,7 @@ namespace VallaRel.Diagnostics
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute( 10 )]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_CounterCreationData);
 		}
 

@@ -8,7 +8,7 @@ namespace VallaRel.Diagnostics
     /// Wraps a System.Diagnostics.EventLog array for scripting clients; Resize replaces the field,
     /// so callers holding the old array from Unwrap no longer see later changes.
     /// </summary>
-    public class EventLogArray : VallaRel.Common.IClrObject
+    public class EventLogArray : VallaRel.IClrObject
     {
         private System.Diagnostics.EventLog[] _array;
 
@@ -31,7 +31,7 @@ namespace VallaRel.Diagnostics
         /// Accepts a wrapper, an array, or a single item: a wrapped EventLogArray shares its
         /// backing array, and a lone EventLog becomes a one-element array.
         /// </summary>
-        public EventLogArray(VallaRel.Common.ClrObject array)
+        public EventLogArray(VallaRel.ClrObject array)
         {
             // Checked before IsArray so an existing wrapper shares its array instead of being
             // unwrapped again.
@@ -71,9 +71,9 @@ namespace VallaRel.Diagnostics
                 return null;
             return array._array;
         }
-        public static implicit operator EventLogArray(VallaRel.Common.ClrObject array)
+        public static implicit operator EventLogArray(VallaRel.ClrObject array)
         {
-            if (array == (VallaRel.Common.ClrObject)null)
+            if (array == (VallaRel.ClrObject)null)
                 return null;
             return new EventLogArray(array);
         }
@@ -81,11 +81,11 @@ namespace VallaRel.Diagnostics
         /// Unlike the collection wrapper, this wraps the wrapper itself, so unwrapping returns an
         /// EventLogArray, which the ClrObject constructor above detects.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(EventLogArray array)
+        public static implicit operator VallaRel.ClrObject(EventLogArray array)
         {
             if (array == null)
                 return null;
-            return new VallaRel.Common.ClrObject(array);
+            return new VallaRel.ClrObject(array);
         }
 
         [System.Runtime.InteropServices.DispId(0)]
@@ -106,7 +106,7 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(6)]
         public object SyncRoot { get { return _array.SyncRoot; } }
         [System.Runtime.InteropServices.DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_ { get { return VallaRel.Common.ClrUtils.AsClrObject(_array.SyncRoot); } }
+        public VallaRel.ClrObject SyncRoot_ { get { return VallaRel.Common.ClrUtils.AsClrObject(_array.SyncRoot); } }
 
         /// <summary>
         /// The indexer goes through GetValue and SetValue, so it uses the same conversions as the
@@ -256,12 +256,12 @@ namespace VallaRel.Diagnostics
         /// their length.
         /// </summary>
         [System.Runtime.InteropServices.DispId(32)]
-        public EventLog GetValue(VallaRel.Common.Int32Array indices)
+        public EventLog GetValue(VallaRel.Int32Array indices)
         {
             return (EventLog)(System.Diagnostics.EventLog)_array.GetValue((int[])indices);
         }
         [System.Runtime.InteropServices.DispId(33)]
-        public EventLog GetValue(VallaRel.Common.Int64Array indices)
+        public EventLog GetValue(VallaRel.Int64Array indices)
         {
             return (EventLog)(System.Diagnostics.EventLog)_array.GetValue((long[])indices);
         }
@@ -345,12 +345,12 @@ namespace VallaRel.Diagnostics
             _array.SetValue((System.Diagnostics.EventLog)value, index);
         }
         [System.Runtime.InteropServices.DispId(49)]
-        public void SetValue(EventLog value, VallaRel.Common.Int32Array indices)
+        public void SetValue(EventLog value, VallaRel.Int32Array indices)
         {
             _array.SetValue((System.Diagnostics.EventLog)value, (int[])indices);
         }
         [System.Runtime.InteropServices.DispId(50)]
-        public void SetValue(EventLog value, VallaRel.Common.Int64Array indices)
+        public void SetValue(EventLog value, VallaRel.Int64Array indices)
         {
             _array.SetValue((System.Diagnostics.EventLog)value, (long[])indices);
         }
@@ -420,7 +420,7 @@ namespace VallaRel.Diagnostics
             Array.Sort((Array)keys, (Array)items, index, length, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
         }
         [System.Runtime.InteropServices.DispId(63)]
-       public System.Type GetType()
+       public VallaRel.Type GetType()
         {
             return _array.GetType();
         }
@@ -430,12 +430,12 @@ namespace VallaRel.Diagnostics
             return _array;
         }
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_array);
         }
         [System.Runtime.InteropServices.DispId(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_array);
         }

@@ -7,7 +7,7 @@ namespace VallaRel.Diagnostics
     /// Wraps a System.Diagnostics.EventLogEntryCollection so scripting clients reach it through
     /// DispIds; every member forwards to the wrapped collection, which must not be null.
     /// </summary>
-    public class EventLogEntryCollection : VallaRel.Common.IClrObject
+    public class EventLogEntryCollection : VallaRel.IClrObject
     {
         private System.Diagnostics.EventLogEntryCollection _EventLogEntryCollection;
 
@@ -39,9 +39,9 @@ namespace VallaRel.Diagnostics
         /// The unwrapped object is cast to EventLogEntryCollection, so a ClrObject holding any
         /// other type throws InvalidCastException here.
         /// </summary>
-        public static implicit operator EventLogEntryCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator EventLogEntryCollection(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new EventLogEntryCollection((System.Diagnostics.EventLogEntryCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
@@ -51,7 +51,7 @@ namespace VallaRel.Diagnostics
         /// Wraps the inner collection, not this wrapper, so the resulting ClrObject unwraps
         /// straight to the framework type.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(EventLogEntryCollection eventLogEntryCollection)
+        public static implicit operator VallaRel.ClrObject(EventLogEntryCollection eventLogEntryCollection)
         {
             if (eventLogEntryCollection != null)
             {
@@ -112,7 +112,7 @@ namespace VallaRel.Diagnostics
             return _EventLogEntryCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(6)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _EventLogEntryCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -153,12 +153,12 @@ namespace VallaRel.Diagnostics
             return _EventLogEntryCollection;
         }
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_EventLogEntryCollection);
         }
         [System.Runtime.InteropServices.DispId(14)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_EventLogEntryCollection);
         }

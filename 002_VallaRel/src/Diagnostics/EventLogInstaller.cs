@@ -796,7 +796,7 @@ namespace VallaRel.Diagnostics
 	    }
 
 	    [System.Runtime.InteropServices.DispId(86)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
 	    {	
 		    return (global::System.Type)_EventLogInstaller.GetType();
 	    }

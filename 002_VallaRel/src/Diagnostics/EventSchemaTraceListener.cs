@@ -242,7 +242,7 @@ namespace VallaRel.Diagnostics {
 		}
 
 		[DispId(17)]
-		public void TraceEvent(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, string format, VallaRel.Collections.ObjectArray args) {
+		public void TraceEvent(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, string format, VallaRel.ObjectArray args) {
 			// The ObjectArray cast yields the platform object array that becomes the format
 			// arguments.
 			_EventSchemaTraceListener.TraceEvent((System.Diagnostics.TraceEventCache)eventCache, source, eventType, id, format, (System.Object[])args);
@@ -268,7 +268,7 @@ namespace VallaRel.Diagnostics {
 		}
 
 		[DispId(21)]
-		public void TraceData(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, VallaRel.Collections.ObjectArray data) {
+		public void TraceData(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, VallaRel.ObjectArray data) {
 			_EventSchemaTraceListener.TraceData((System.Diagnostics.TraceEventCache)eventCache, source, eventType, id, (System.Object[])data);
 		}
 

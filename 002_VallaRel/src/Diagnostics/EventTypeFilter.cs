@@ -69,7 +69,7 @@ namespace VallaRel.Diagnostics {
 		/// platform values only.
 		/// </summary>
 		[DispId(1)]
-		public bool ShouldTrace(VallaRel.Diagnostics.TraceEventCache cache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, string formatOrMessage, VallaRel.Collections.ObjectArray args, object data1, VallaRel.Collections.ObjectArray data) {
+		public bool ShouldTrace(VallaRel.Diagnostics.TraceEventCache cache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, string formatOrMessage, VallaRel.ObjectArray args, object data1, VallaRel.ObjectArray data) {
 			return (bool)_EventTypeFilter.ShouldTrace((System.Diagnostics.TraceEventCache)cache, source, eventType, id, formatOrMessage, (System.Object[])args, ClrUtils.UnwrapObject(data1), (System.Object[])data);
 		}
 
@@ -77,7 +77,7 @@ namespace VallaRel.Diagnostics {
 		/// Same as the overload above, for callers that pass data1 as a ClrObject.
 		/// </summary>
 		[DispId(2)]
-		public bool ShouldTrace(VallaRel.Diagnostics.TraceEventCache cache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, string formatOrMessage, VallaRel.Collections.ObjectArray args, ClrObject data1, VallaRel.Collections.ObjectArray data) {
+		public bool ShouldTrace(VallaRel.Diagnostics.TraceEventCache cache, string source, System.Diagnostics.TraceEventType eventType, System.Int32 id, string formatOrMessage, VallaRel.ObjectArray args, ClrObject data1, VallaRel.ObjectArray data) {
 			return (bool)_EventTypeFilter.ShouldTrace((System.Diagnostics.TraceEventCache)cache, source, eventType, id, formatOrMessage, (System.Object[])args, ClrUtils.UnwrapObject(data1), (System.Object[])data);
 		}
 

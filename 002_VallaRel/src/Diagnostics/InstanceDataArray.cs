@@ -524,7 +524,7 @@ namespace VallaRel.Diagnostics
         }
 
         [DispId(65)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_array);
         }

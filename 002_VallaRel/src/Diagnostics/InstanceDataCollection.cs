@@ -213,7 +213,7 @@ namespace VallaRel.Diagnostics
         }
 
         [DispId(21)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_InstanceDataCollection);
         }

@@ -481,7 +481,7 @@ namespace VallaRel.Diagnostics
             return (Object)_array;
         }
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_array);
         }

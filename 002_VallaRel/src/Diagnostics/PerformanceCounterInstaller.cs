@@ -1,6 +1,5 @@
 using VallaRel.Common;
 using VallaRel.Data;
-using VallaRel.Util;
 using VallaRel.Collections;
 using VallaRel.Configuration.Install;
 using VallaRel.ComponentModel;

@@ -64,7 +64,7 @@ namespace VallaRel.Diagnostics {
 		/// <summary>
 		/// Implicit cast operator from VallaRel.Common.ClrObject to PerformanceCounterPermissionAttribute.
 		/// </summary>
-		public static implicit operator PerformanceCounterPermissionAttribute(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator PerformanceCounterPermissionAttribute(VallaRel.ClrObject rObject) {
 			if (rObject != null) {
 				// The direct cast throws InvalidCastException when the handle holds another type.
 				return new PerformanceCounterPermissionAttribute((System.Diagnostics.PerformanceCounterPermissionAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -76,7 +76,7 @@ namespace VallaRel.Diagnostics {
 		/// <summary>
 		/// Implicit cast operator from VallaRel.Diagnostics.PerformanceCounterPermissionAttribute to VallaRel.Common.ClrObject.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(PerformanceCounterPermissionAttribute performanceCounterPermissionAttribute) {
+		public static implicit operator VallaRel.ClrObject(PerformanceCounterPermissionAttribute performanceCounterPermissionAttribute) {
 			if (performanceCounterPermissionAttribute != null) {
 				// The handle points at the inner attribute, not at this wrapper.
 				return VallaRel.Common.ClrUtils.AsClrObject(performanceCounterPermissionAttribute._PerformanceCounterPermissionAttribute);
@@ -170,7 +170,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionAttribute.TypeId.
 		/// </summary>
 		[DispId(6)]
-		public VallaRel.Common.ClrObject TypeId_ {
+		public VallaRel.ClrObject TypeId_ {
 			get {
 				return VallaRel.Common.ClrUtils.AsClrObject(this._PerformanceCounterPermissionAttribute.TypeId);
 			}
@@ -200,7 +200,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionAttribute.Equals().
 		/// </summary>
 		[DispId(9)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj) {
+		public System.Boolean Equals(VallaRel.ClrObject obj) {
 			return this._PerformanceCounterPermissionAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
@@ -226,7 +226,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionAttribute.Match().
 		/// </summary>
 		[DispId(12)]
-		public System.Boolean Match(VallaRel.Common.ClrObject obj) {
+		public System.Boolean Match(VallaRel.ClrObject obj) {
 			return this._PerformanceCounterPermissionAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
@@ -267,7 +267,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionAttribute.GetType().
 		/// </summary>
 		[DispId(17)]
-		public new Type GetType() {
+		public new VallaRel.Type GetType() {
 			return (Type)this._PerformanceCounterPermissionAttribute.GetType();
 		}
 
@@ -292,7 +292,7 @@ namespace VallaRel.Diagnostics {
 		/// Returns the wrapped Object cast as pointer.
 		/// </summary>
 		[DispId(20)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(this._PerformanceCounterPermissionAttribute);
 		}
 
@@ -300,7 +300,7 @@ namespace VallaRel.Diagnostics {
 		/// Returns the wrapped Object cast as ClrObject.
 		/// </summary>
 		[DispId(21)]
-		public VallaRel.Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return VallaRel.Common.ClrUtils.AsClrObject(this._PerformanceCounterPermissionAttribute);
 		}
 	}

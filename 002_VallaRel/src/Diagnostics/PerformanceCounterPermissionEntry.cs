@@ -59,7 +59,7 @@ namespace VallaRel.Diagnostics {
 		/// <summary>
 		/// Implicit cast operator from VallaRel.Common.ClrObject to PerformanceCounterPermissionEntry.
 		/// </summary>
-		public static implicit operator PerformanceCounterPermissionEntry(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator PerformanceCounterPermissionEntry(VallaRel.ClrObject rObject) {
 			if (rObject != null) {
 				// The cast throws InvalidCastException if the handle holds a different type.
 				return new PerformanceCounterPermissionEntry((System.Diagnostics.PerformanceCounterPermissionEntry)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -71,7 +71,7 @@ namespace VallaRel.Diagnostics {
 		/// <summary>
 		/// Implicit cast operator from VallaRel.Diagnostics.PerformanceCounterPermissionEntry to VallaRel.Common.ClrObject.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(PerformanceCounterPermissionEntry performanceCounterPermissionEntry) {
+		public static implicit operator VallaRel.ClrObject(PerformanceCounterPermissionEntry performanceCounterPermissionEntry) {
 			if (performanceCounterPermissionEntry != null) {
 				// The handle refers to the inner entry, not to this wrapper.
 				return VallaRel.Common.ClrUtils.AsClrObject(performanceCounterPermissionEntry._PerformanceCounterPermissionEntry);
@@ -131,7 +131,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionEntry.Equals().
 		/// </summary>
 		[DispId(5)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj) {
+		public System.Boolean Equals(VallaRel.ClrObject obj) {
 			return this._PerformanceCounterPermissionEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
@@ -147,7 +147,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionEntry.GetType().
 		/// </summary>
 		[DispId(7)]
-		public new Type GetType() {
+		public new VallaRel.Type GetType() {
 			// Hides object.GetType so callers see the framework type.
 			return (Type)this._PerformanceCounterPermissionEntry.GetType();
 		}
@@ -173,7 +173,7 @@ namespace VallaRel.Diagnostics {
 		/// Returns the wrapped Object cast as pointer.
 		/// </summary>
 		[DispId(10)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(this._PerformanceCounterPermissionEntry);
 		}
 
@@ -181,7 +181,7 @@ namespace VallaRel.Diagnostics {
 		/// Returns the wrapped Object cast as ClrObject.
 		/// </summary>
 		[DispId(11)]
-		public VallaRel.Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return VallaRel.Common.ClrUtils.AsClrObject(this._PerformanceCounterPermissionEntry);
 		}
 	}

@@ -60,7 +60,7 @@ namespace VallaRel.Diagnostics {
 		/// <summary>
 		/// Implicit cast operator from VallaRel.Common.ClrObject to PerformanceCounterPermissionEntryCollection.
 		/// </summary>
-		public static implicit operator PerformanceCounterPermissionEntryCollection(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator PerformanceCounterPermissionEntryCollection(VallaRel.ClrObject rObject) {
 			if (rObject != null) {
 				// The direct cast throws InvalidCastException if the handle holds some other type;
 				// it does not return null.
@@ -73,7 +73,7 @@ namespace VallaRel.Diagnostics {
 		/// <summary>
 		/// Implicit cast operator from VallaRel.Diagnostics.PerformanceCounterPermissionEntryCollection to VallaRel.Common.ClrObject.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(PerformanceCounterPermissionEntryCollection performanceCounterPermissionEntryCollection) {
+		public static implicit operator VallaRel.ClrObject(PerformanceCounterPermissionEntryCollection performanceCounterPermissionEntryCollection) {
 			if (performanceCounterPermissionEntryCollection != null) {
 				// The handle is built from the inner collection, not from this wrapper, so code
 				// reading it back gets the framework object.
@@ -249,7 +249,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionEntryCollection.Equals().
 		/// </summary>
 		[DispId(16)]
-		public System.Boolean Equals(VallaRel.Common.ClrObject obj) {
+		public System.Boolean Equals(VallaRel.ClrObject obj) {
 			return this._PerformanceCounterPermissionEntryCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
@@ -299,7 +299,7 @@ namespace VallaRel.Diagnostics {
 		/// Wrapper for PerformanceCounterPermissionEntryCollection.GetType().
 		/// </summary>
 		[DispId(22)]
-		public new Type GetType() {
+		public new VallaRel.Type GetType() {
 			// Hides object.GetType so scripts see the framework type rather than this wrapper
 			// type.
 			return (Type)this._PerformanceCounterPermissionEntryCollection.GetType();
@@ -326,7 +326,7 @@ namespace VallaRel.Diagnostics {
 		/// Returns the wrapped Object cast as pointer.
 		/// </summary>
 		[DispId(25)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(this._PerformanceCounterPermissionEntryCollection);
 		}
 
@@ -334,7 +334,7 @@ namespace VallaRel.Diagnostics {
 		/// Returns the wrapped Object cast as ClrObject.
 		/// </summary>
 		[DispId(26)]
-		public VallaRel.Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return VallaRel.Common.ClrUtils.AsClrObject(this._PerformanceCounterPermissionEntryCollection);
 		}
 	}

@@ -554,7 +554,7 @@ namespace VallaRel.Diagnostics
 		}
 
 		[DispId(65)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(_array);
 		}

@@ -149,7 +149,7 @@ namespace VallaRel.Diagnostics
 		}
 
 		[DispId(11)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(_SourceFilter);
 		}

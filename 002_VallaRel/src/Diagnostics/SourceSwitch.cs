@@ -170,7 +170,7 @@ namespace VallaRel.Diagnostics
 		}
 
 		[DispId(13)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(_SourceSwitch);
 		}

@@ -1,7 +1,6 @@
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Diagnostics.SymbolStore;
 using VallaRel.Globalization;
 using VallaRel.IO;

@@ -80,7 +80,7 @@ namespace VallaRel.Diagnostics {
 		/// <param name="rObject">
 		/// The object to cast.
 		/// </param>
-		public static implicit operator VallaRel.Diagnostics.Stopwatch(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator VallaRel.Diagnostics.Stopwatch(VallaRel.ClrObject rObject) {
 			if ((rObject != null)) {
 				// The explicit cast throws if the unwrapped object is not a
 				// System.Diagnostics.Stopwatch.
@@ -100,7 +100,7 @@ namespace VallaRel.Diagnostics {
 		/// <param name="stopwatch">
 		/// The object to cast.
 		/// </param>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Diagnostics.Stopwatch stopwatch) {
+		public static implicit operator VallaRel.ClrObject(VallaRel.Diagnostics.Stopwatch stopwatch) {
 			if ((stopwatch != null)) {
 				// Converts the inner stopwatch, not this wrapper, so a ClrObject made here never
 				// carries the wrapper type.
@@ -256,7 +256,7 @@ namespace VallaRel.Diagnostics {
 		/// The object to compare with the current object.
 		/// </param>
 		[System.Runtime.InteropServices.DispId(10)]
-		public bool Equals(VallaRel.Common.ClrObject obj) {
+		public bool Equals(VallaRel.ClrObject obj) {
 			return _Stopwatch.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		
@@ -318,7 +318,7 @@ namespace VallaRel.Diagnostics {
 		/// The underlying pointer.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(15)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_Stopwatch);
 		}
 		
@@ -329,7 +329,7 @@ namespace VallaRel.Diagnostics {
 		/// The underlying instance as a ClrObject.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(16)]
-		public VallaRel.Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return VallaRel.Common.ClrUtils.AsClrObject(_Stopwatch);
 		}
 	}

@@ -109,7 +109,7 @@ namespace VallaRel.Diagnostics
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return C.ClrUtils.AsPointer(_Switch);
         }

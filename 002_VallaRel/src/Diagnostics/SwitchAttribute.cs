@@ -82,7 +82,7 @@ namespace VallaRel.Diagnostics {
 		/// <param name="rObject">
 		/// The object to cast.
 		/// </param>
-		public static implicit operator VallaRel.Diagnostics.SwitchAttribute(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator VallaRel.Diagnostics.SwitchAttribute(VallaRel.ClrObject rObject) {
 			if ((rObject != null)) {
 				// The explicit cast throws if the unwrapped object is not a
 				// System.Diagnostics.SwitchAttribute.
@@ -102,7 +102,7 @@ namespace VallaRel.Diagnostics {
 		/// <param name="switchAttribute">
 		/// The object to cast.
 		/// </param>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Diagnostics.SwitchAttribute switchAttribute) {
+		public static implicit operator VallaRel.ClrObject(VallaRel.Diagnostics.SwitchAttribute switchAttribute) {
 			if ((switchAttribute != null)) {
 				// Converts the inner attribute, not this wrapper, so the resulting ClrObject holds
 				// the plain attribute.
@@ -187,7 +187,7 @@ namespace VallaRel.Diagnostics {
 		/// An object that is a unique identifier for the attribute.
 		/// </value>
 		[System.Runtime.InteropServices.DispId(4)]
-		public VallaRel.Common.ClrObject TypeId_ {
+		public VallaRel.ClrObject TypeId_ {
 			get {
 				// The trailing underscore tells this member apart from TypeId, which returns the
 				// same identifier unwrapped.
@@ -222,7 +222,7 @@ namespace VallaRel.Diagnostics {
 		/// The object to compare with the current object.
 		/// </param>
 		[System.Runtime.InteropServices.DispId(6)]
-		public bool Equals(VallaRel.Common.ClrObject obj) {
+		public bool Equals(VallaRel.ClrObject obj) {
 			return _SwitchAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
@@ -268,7 +268,7 @@ namespace VallaRel.Diagnostics {
 		/// An object to compare to this instance.
 		/// </param>
 		[System.Runtime.InteropServices.DispId(9)]
-		public bool Match(VallaRel.Common.ClrObject obj) {
+		public bool Match(VallaRel.ClrObject obj) {
 			return _SwitchAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		
@@ -367,7 +367,7 @@ namespace VallaRel.Diagnostics {
 		/// The underlying pointer.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(17)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_SwitchAttribute);
 		}
 		
@@ -378,7 +378,7 @@ namespace VallaRel.Diagnostics {
 		/// The underlying instance as a ClrObject.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(18)]
-		public VallaRel.Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return VallaRel.Common.ClrUtils.AsClrObject(_SwitchAttribute);
 		}
 	}

@@ -15,7 +15,6 @@ using VallaRel.EnterpriseServices.CompensatingResourceManager;
 using VallaRel.Globalization;
 using VallaRel.IO;
 using VallaRel.IO.IsolatedStorage;
-using VallaRel.IO.Packaging;
 using VallaRel.Net;
 using VallaRel.Net.Configuration;
 using VallaRel.Net.Mime;
@@ -44,9 +43,7 @@ using VallaRel.Web;
 using VallaRel.Windows;
 using VallaRel.Windows.Forms;
 using VallaRel.Windows.Input;
-using VallaRel.Workflow.ComponentModel;
 using VallaRel.Xml;
-using VallaRel.XPath;
 
 using System;
 using System.Diagnostics;
@@ -74,7 +71,7 @@ namespace VallaRel.Diagnostics {
 			// Every slot starts out null. A negative capacity throws OverflowException.
 			_array = new System.Diagnostics.SwitchAttribute[Capacity];
 			}
-			public SwitchAttributeArray(VallaRel.Common.ClrObject array) {
+			public SwitchAttributeArray(VallaRel.ClrObject array) {
 				// A wrapped SwitchAttributeArray shares its inner array with the new wrapper
 				// instead of copying it.
 				if(array.Unwrap() is SwitchAttributeArray) {
@@ -107,14 +104,14 @@ namespace VallaRel.Diagnostics {
 				// This hands out the inner array, not a copy.
 				return array._array;
 			}
-			public static implicit operator SwitchAttributeArray(VallaRel.Common.ClrObject array) {
+			public static implicit operator SwitchAttributeArray(VallaRel.ClrObject array) {
 				// A default ClrObject is treated as null rather than being wrapped.
-				if(array == default(VallaRel.Common.ClrObject)) { return null; }
+				if(array == default(VallaRel.ClrObject)) { return null; }
 				return new SwitchAttributeArray(array);
 			}
-			public static implicit operator VallaRel.Common.ClrObject(SwitchAttributeArray array) {
+			public static implicit operator VallaRel.ClrObject(SwitchAttributeArray array) {
 				if(array==null) { return null; }
-				return new VallaRel.Common.ClrObject((object)array);
+				return new VallaRel.ClrObject((object)array);
 			}
 	
 				[System.Runtime.InteropServices.DispIdAttribute(0)]
@@ -174,7 +171,7 @@ namespace VallaRel.Diagnostics {
 
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(7)]
-			public VallaRel.Common.ClrObject SyncRoot_ {
+			public VallaRel.ClrObject SyncRoot_ {
 
 				get {
 					return VallaRel.Common.ClrUtils.AsClrObject(_array.SyncRoot);
@@ -448,7 +445,7 @@ namespace VallaRel.Diagnostics {
 				return VallaRel.Common.ClrUtils.AsPointer(_array);
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(66)]
-			public VallaRel.Common.ClrObject AsClrObject() {
+			public VallaRel.ClrObject AsClrObject() {
 				return VallaRel.Common.ClrUtils.AsClrObject(_array);
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(67)]

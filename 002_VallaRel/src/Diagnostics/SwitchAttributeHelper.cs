@@ -15,7 +15,6 @@ using VallaRel.EnterpriseServices.CompensatingResourceManager;
 using VallaRel.Globalization;
 using VallaRel.IO;
 using VallaRel.IO.IsolatedStorage;
-using VallaRel.IO.Packaging;
 using VallaRel.Net;
 using VallaRel.Net.Configuration;
 using VallaRel.Net.Mime;
@@ -44,9 +43,7 @@ using VallaRel.Web;
 using VallaRel.Windows;
 using VallaRel.Windows.Forms;
 using VallaRel.Windows.Input;
-using VallaRel.Workflow.ComponentModel;
 using VallaRel.Xml;
-using VallaRel.XPath;
 
 using System.Diagnostics;
 

@@ -15,7 +15,6 @@ using VallaRel.EnterpriseServices.CompensatingResourceManager;
 using VallaRel.Globalization;
 using VallaRel.IO;
 using VallaRel.IO.IsolatedStorage;
-using VallaRel.IO.Packaging;
 using VallaRel.Net;
 using VallaRel.Net.Configuration;
 using VallaRel.Net.Mime;
@@ -44,9 +43,7 @@ using VallaRel.Web;
 using VallaRel.Windows;
 using VallaRel.Windows.Forms;
 using VallaRel.Windows.Input;
-using VallaRel.Workflow.ComponentModel;
 using VallaRel.Xml;
-using VallaRel.XPath;
 
 using System;
 using System.Diagnostics;
@@ -121,7 +118,7 @@ namespace VallaRel.Diagnostics {
 
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(2)]
-			public VallaRel.Common.ClrObject TypeId_ {
+			public VallaRel.ClrObject TypeId_ {
 
 				get {
 					return VallaRel.Common.ClrUtils.AsClrObject(_SwitchLevelAttribute.TypeId);
@@ -135,7 +132,7 @@ namespace VallaRel.Diagnostics {
 				return _SwitchLevelAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(4)]
-			public bool Equals(VallaRel.Common.ClrObject obj) {
+			public bool Equals(VallaRel.ClrObject obj) {
 				return _SwitchLevelAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(5)]
@@ -148,7 +145,7 @@ namespace VallaRel.Diagnostics {
 				return _SwitchLevelAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(7)]
-			public bool Match(VallaRel.Common.ClrObject obj) {
+			public bool Match(VallaRel.ClrObject obj) {
 				return _SwitchLevelAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(8)]
@@ -186,7 +183,7 @@ namespace VallaRel.Diagnostics {
 				return VallaRel.Common.ClrUtils.AsPointer(_SwitchLevelAttribute);
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(16)]
-			public VallaRel.Common.ClrObject AsClrObject() {
+			public VallaRel.ClrObject AsClrObject() {
 				return VallaRel.Common.ClrUtils.AsClrObject(_SwitchLevelAttribute);
 			}
 		}

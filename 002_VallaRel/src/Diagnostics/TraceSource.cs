@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using VallaRel;
 using VallaRel.Common;
-using VallaRel.Attributes;
 using VallaRel.Collections.Specialized;
 using VallaRel.Collections;
 

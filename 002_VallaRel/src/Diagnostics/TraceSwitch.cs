@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using VallaRel;
 using VallaRel.Common;
-using VallaRel.Attributes;
 using VallaRel.Collections.Specialized;
 using System.Diagnostics;
 

@@ -384,7 +384,7 @@ namespace VallaRel.Diagnostics
     // >>>>>>>>>>>>>>>>>>
 
     [DispId(44)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       // Reports the wrapped framework type; GetWrappedType below reports this wrapper's own type.
       // The names read reversed, so keep callers in step if either changes.
@@ -405,7 +405,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(47)]
-    public new IntPtr AsPointer()
+    public new VallaRel.IntPtr AsPointer()
     {
       return _DelimitedListTraceListener.AsPointer();
     }

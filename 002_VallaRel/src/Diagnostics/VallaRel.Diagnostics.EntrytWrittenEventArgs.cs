@@ -113,7 +113,7 @@ namespace VallaRel.Diagnostics
     // >>>>>>>>>>>>>>>>>>
 
     [DispId(06)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       return _EntryWrittenEventArgs.GetType();
     }
@@ -131,7 +131,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(09)]
-    public new IntPtr AsPointer()
+    public new VallaRel.IntPtr AsPointer()
     {
       return _EntryWrittenEventArgs.AsPointer();
     }

@@ -113,7 +113,7 @@ namespace VallaRel.Diagnostics
     // >>>>>>>>>>>>>>>>>>
 
     [DispId(07)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       return _EventInstance.GetType();
     }
@@ -132,7 +132,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(10)]
-    public new IntPtr AsPointer()
+    public new VallaRel.IntPtr AsPointer()
     {
       return _EventInstance.AsPointer();
     }

@@ -297,7 +297,7 @@ namespace VallaRel.Diagnostics
     // >>>>>>>>>>>>>>>>>>
 
     [DispId(36)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       return _EventLogEntry.GetType();
     }
@@ -316,7 +316,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(39)]
-    public new IntPtr AsPointer()
+    public new VallaRel.IntPtr AsPointer()
     {
       return _EventLogEntry.AsPointer();
     }

@@ -319,14 +319,14 @@ namespace VallaRel.DirectoryServices
             _DirectoryEntry.DeleteTree();
         }
         [System.Runtime.InteropServices.DispId(30)]
-        public System.Object Invoke(string methodName, VallaRel.DirectoryServices.ObjectArray args)
+        public System.Object Invoke(string methodName, VallaRel.ObjectArray args)
         {
             // The ObjectArray cast yields the object[] that the framework passes to the ADSI
             // method.
             return _DirectoryEntry.Invoke(methodName, (object[])args);
         }
         [System.Runtime.InteropServices.DispId(31)]
-        public ClrObject Invoke_(string methodName, VallaRel.DirectoryServices.ObjectArray args)
+        public ClrObject Invoke_(string methodName, VallaRel.ObjectArray args)
         {
             return ClrUtils.AsClrObject(_DirectoryEntry.Invoke(methodName, (object[])args));
         }
@@ -341,7 +341,7 @@ namespace VallaRel.DirectoryServices
             return ClrUtils.AsClrObject(_DirectoryEntry.InvokeGet(propertyName));
         }
         [System.Runtime.InteropServices.DispId(34)]
-        public void InvokeSet(string propertyName, VallaRel.DirectoryServices.ObjectArray args)
+        public void InvokeSet(string propertyName, VallaRel.ObjectArray args)
         {
             _DirectoryEntry.InvokeSet(propertyName, (object[])args);
         }
@@ -361,7 +361,7 @@ namespace VallaRel.DirectoryServices
             _DirectoryEntry.RefreshCache();
         }
         [System.Runtime.InteropServices.DispId(38)]
-        public void RefreshCache(VallaRel.DirectoryServices.StringArray propertyNames)
+        public void RefreshCache(VallaRel.StringArray propertyNames)
         {
             _DirectoryEntry.RefreshCache((string[])propertyNames);
         }
@@ -480,7 +480,7 @@ namespace VallaRel.DirectoryServices
             return _DirectoryEntry;
         }
         [System.Runtime.InteropServices.DispId(56)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DirectoryEntry);
         }

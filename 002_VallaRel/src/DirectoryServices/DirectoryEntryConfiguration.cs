@@ -182,7 +182,7 @@ namespace VallaRel.DirectoryServices
             return _DirectoryEntryConfiguration;
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DirectoryEntryConfiguration);
         }

@@ -640,7 +640,7 @@ namespace VallaRel.DirectoryServices
         }
         
         [DispId(47)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _DirectorySearcher.AsPointer();
         }
@@ -799,7 +799,7 @@ namespace VallaRel.DirectoryServices
         }
         
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _SortOption.AsPointer();
         }
@@ -1000,7 +1000,7 @@ namespace VallaRel.DirectoryServices
         }
         
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _DirectorySynchronization.AsPointer();
         }
@@ -1262,7 +1262,7 @@ namespace VallaRel.DirectoryServices
         }
         
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _DirectoryVirtualListView.AsPointer();
         }
@@ -1410,7 +1410,7 @@ namespace VallaRel.DirectoryServices
         }
         
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _SearchResult.AsPointer();
         }

@@ -35,7 +35,7 @@ namespace VallaRel.DirectoryServices
       _array = new System.DirectoryServices.DirectoryServicesPermissionEntry[Capacity];
     }
 
-    public DirectoryServicesPermissionEntryArray(VallaRel.Common.ClrObject array)
+    public DirectoryServicesPermissionEntryArray(VallaRel.ClrObject array)
     {
       // An existing wrapper is checked first so that its array is shared rather than re-wrapped.
       // Without this check, the single-element fallback below would fail its cast.
@@ -67,17 +67,17 @@ namespace VallaRel.DirectoryServices
       return array._array;
     }
 
-    public static implicit operator DirectoryServicesPermissionEntryArray(VallaRel.Common.ClrObject array)
+    public static implicit operator DirectoryServicesPermissionEntryArray(VallaRel.ClrObject array)
     {
       // A null input gives null here, which the constructor itself would not handle.
       if (array == null) return null;
       return new DirectoryServicesPermissionEntryArray(array);
     }
 
-    public static implicit operator VallaRel.Common.ClrObject(DirectoryServicesPermissionEntryArray array)
+    public static implicit operator VallaRel.ClrObject(DirectoryServicesPermissionEntryArray array)
     {
       if (array == null) return null;
-      return new VallaRel.Common.ClrObject(array);
+      return new VallaRel.ClrObject(array);
     }
     [System.Runtime.InteropServices.DispId(0)]
     public bool IsFixedSize
@@ -117,7 +117,7 @@ namespace VallaRel.DirectoryServices
       get { return _array.SyncRoot; }
     }
     [System.Runtime.InteropServices.DispId(7)]
-    public VallaRel.Common.ClrObject SyncRoot_
+    public VallaRel.ClrObject SyncRoot_
     {
       // The same sync root as SyncRoot, wrapped for clients that cannot take a raw object.
       get { return VallaRel.Common.ClrUtils.AsClrObject(_array.SyncRoot); }
@@ -440,7 +440,7 @@ namespace VallaRel.DirectoryServices
       System.Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
     }
     [System.Runtime.InteropServices.DispId(63)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Hides object.GetType and reports the type of the inner array, not this wrapper. Use
       // GetWrappedType for the wrapper's own type.
@@ -453,12 +453,12 @@ namespace VallaRel.DirectoryServices
       return _array;
     }
     [System.Runtime.InteropServices.DispId(65)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_array);
     }
     [System.Runtime.InteropServices.DispId(66)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_array);
     }
@@ -488,7 +488,7 @@ namespace VallaRel.DirectoryServices
       return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(System.Array.AsReadOnly(_array));
     }
     [System.Runtime.InteropServices.DispId(71)]
-    public bool Exists(VallaRel.Collections.GenericPredicate match)
+    public bool Exists(VallaRel.GenericPredicate match)
     {
       // The script predicate is unwrapped again for each element and cast to a Predicate over the
       // System.DirectoryServices entry. If it is some other delegate type, the first element
@@ -496,66 +496,66 @@ namespace VallaRel.DirectoryServices
       return System.Array.Exists(_array, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(72)]
-    public DirectoryServicesPermissionEntry Find(VallaRel.Collections.GenericPredicate match)
+    public DirectoryServicesPermissionEntry Find(VallaRel.GenericPredicate match)
     {
       // When nothing matches, Find returns default, which is null before conversion.
       return (DirectoryServicesPermissionEntry)System.Array.Find(_array, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(73)]
-    public DirectoryServicesPermissionEntryArray FindAll(VallaRel.Collections.GenericPredicate match)
+    public DirectoryServicesPermissionEntryArray FindAll(VallaRel.GenericPredicate match)
     {
       // Returns a new array holding the matches in their original order. It is empty, not null,
       // when nothing matches.
       return (DirectoryServicesPermissionEntryArray)System.Array.FindAll(_array, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(74)]
-    public int FindIndex(VallaRel.Collections.GenericPredicate match)
+    public int FindIndex(VallaRel.GenericPredicate match)
     {
       // Returns -1 when no element matches.
       return System.Array.FindIndex(_array, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(75)]
-    public int FindIndex(int startIndex, VallaRel.Collections.GenericPredicate match)
+    public int FindIndex(int startIndex, VallaRel.GenericPredicate match)
     {
       return System.Array.FindIndex(_array, startIndex, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(76)]
-    public int FindIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match)
+    public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match)
     {
       // Checks count elements starting at startIndex.
       return System.Array.FindIndex(_array, startIndex, count, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(77)]
-    public DirectoryServicesPermissionEntry FindLast(VallaRel.Collections.GenericPredicate match)
+    public DirectoryServicesPermissionEntry FindLast(VallaRel.GenericPredicate match)
     {
       // Scans from the end of the array and returns the last match.
       return (DirectoryServicesPermissionEntry)System.Array.FindLast(_array, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(78)]
-    public int FindLastIndex(VallaRel.Collections.GenericPredicate match)
+    public int FindLastIndex(VallaRel.GenericPredicate match)
     {
       return System.Array.FindLastIndex(_array, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(79)]
-    public int FindLastIndex(int startIndex, VallaRel.Collections.GenericPredicate match)
+    public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match)
     {
       return System.Array.FindLastIndex(_array, startIndex, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(80)]
-    public int FindLastIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match)
+    public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match)
     {
       // Checks count elements ending at startIndex, moving backward.
       return System.Array.FindLastIndex(_array, startIndex, count, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { return ((System.Predicate<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(81)]
-    public void ForEach(VallaRel.Collections.GenericAction action)
+    public void ForEach(VallaRel.GenericAction action)
     {
       // The action must unwrap to an Action over the System.DirectoryServices entry. An exception
       // thrown by the action stops the loop partway through.
       System.Array.ForEach(_array, (System.DirectoryServices.DirectoryServicesPermissionEntry a) => { ((System.Action<System.DirectoryServices.DirectoryServicesPermissionEntry>)VallaRel.Common.ClrUtils.UnwrapObject(action)).Invoke(a); });
     }
     [System.Runtime.InteropServices.DispId(82)]
-    public bool TrueForAll(VallaRel.Collections.GenericPredicate match)
+    public bool TrueForAll(VallaRel.GenericPredicate match)
     {
       // Returns true for an empty array without calling the predicate. It stops at the first
       // element that fails.

@@ -317,7 +317,7 @@ namespace VallaRel.DirectoryServices
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_PropertyAccessRule);
         }

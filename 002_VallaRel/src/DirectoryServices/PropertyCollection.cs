@@ -189,7 +189,7 @@ namespace VallaRel.DirectoryServices
             return _PropertyCollection;
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PropertyCollection);
         }

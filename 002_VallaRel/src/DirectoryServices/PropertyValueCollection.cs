@@ -220,7 +220,7 @@ namespace VallaRel.DirectoryServices
         /// not unwrapped one by one.
         /// </summary>
         [System.Runtime.InteropServices.DispId(8)]
-        public void AddRange(VallaRel.Security.Principal.ObjectArray value)
+        public void AddRange(VallaRel.ObjectArray value)
         {
             _PropertyValueCollection.AddRange((object[]) value);
         }
@@ -258,7 +258,7 @@ namespace VallaRel.DirectoryServices
         /// The ObjectArray is cast to object[]; the index is the start position in that array.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public void CopyTo(VallaRel.Security.Principal.ObjectArray array, int index)
+        public void CopyTo(VallaRel.ObjectArray array, int index)
         {
             _PropertyValueCollection.CopyTo((object[]) array, (int) index);
         }
@@ -423,7 +423,7 @@ namespace VallaRel.DirectoryServices
         }
 
         [System.Runtime.InteropServices.DispId(33)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_PropertyValueCollection);
         }

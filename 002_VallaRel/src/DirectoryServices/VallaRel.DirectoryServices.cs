@@ -318,7 +318,7 @@ namespace VallaRel.DirectoryServices {
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(15)]
-    public new Type GetType() {
+    public new VallaRel.Type GetType() {
       // This hides object.GetType and reports the framework rule type, but only through an
       // ActiveDirectoryAccessRule-typed reference.
       return (Type)this._ActiveDirectoryAccessRule.GetType();
@@ -345,7 +345,7 @@ namespace VallaRel.DirectoryServices {
     /// Gets the System.DirectoryServices.ActiveDirectoryAccessRule pointer.
     /// </summary>
     [DispId(18)]
-    public IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(this._ActiveDirectoryAccessRule);
     }
 
@@ -659,7 +659,7 @@ namespace VallaRel.DirectoryServices {
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(15)]
-    public new Type GetType() {
+    public new VallaRel.Type GetType() {
       // This hides object.GetType and reports the framework rule type through this reference type
       // only.
       return (Type)this._ActiveDirectoryAuditRule.GetType();
@@ -686,7 +686,7 @@ namespace VallaRel.DirectoryServices {
     /// Gets the System.DirectoryServices.ActiveDirectoryAuditRule pointer.
     /// </summary>
     [DispId(18)]
-    public IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(this._ActiveDirectoryAuditRule);
     }
 

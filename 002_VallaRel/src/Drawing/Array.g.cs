@@ -449,7 +449,7 @@ namespace VallaRel.Drawing
 			}
 
 			[DispId(65)]
-			public System.IntPtr AsPointer()
+			public VallaRel.IntPtr AsPointer()
 			{
 				return ClrUtils.AsPointer(_array);
 			}

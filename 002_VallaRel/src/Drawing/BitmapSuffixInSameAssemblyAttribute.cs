@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using VallaRel.Common;
 using VallaRel.Runtime;
-using VallaRel.Runtime.PInvoke;
 using VallaRel.Runtime.InteropServices;
 
 using VallaRel.Drawing.Printing;
@@ -18,8 +17,8 @@ namespace VallaRel.Drawing
     /// <summary>
     /// Attribute that specifies whether bitmaps should use a suffix related to the assembly that defines the class which the attribute is appiled to.
     /// </summary>
-    [Guid("6fd0c01a-2d8d-34f9-a649-3dbb82e91b7b")]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("6fd0c01a-2d8d-34f9-a649-3dbb82e91b7b")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class BitmapSuffixInSameAssemblyAttribute : IClrObject
     {
         #region Fields

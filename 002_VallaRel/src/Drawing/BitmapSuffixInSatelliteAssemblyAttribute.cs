@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using VallaRel.Common;
 using VallaRel.Runtime;
-using VallaRel.Runtime.PInvoke;
 using VallaRel.Runtime.InteropServices;
 
 using VallaRel.Drawing.Printing;
@@ -18,8 +17,8 @@ namespace VallaRel.Drawing
     /// <summary>
     /// Attribute that specifies whether bitmaps should use a suffix related to the satellite assembly of the class which the attribute is appiled to.
     /// </summary>
-    [Guid("a7a84baf-3cfe-3104-94ac-e9c10513f60b")]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("a7a84baf-3cfe-3104-94ac-e9c10513f60b")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class BitmapSuffixInSatelliteAssemblyAttribute : IClrObject
     {
         #region Fields

@@ -35,7 +35,7 @@ namespace VallaRel.Drawing
         [System.Runtime.InteropServices.DispId(5)]
         public new object Unwrap() => (object)_IDeviceContext;
         [System.Runtime.InteropServices.DispId(6)]
-        public new nint AsPointer() => VallaRel.Common.ClrUtils.AsPointer((System.Drawing.IDeviceContext)_IDeviceContext);
+        public new VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer((System.Drawing.IDeviceContext)_IDeviceContext);
         [System.Runtime.InteropServices.DispId(7)]
         public new VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject((System.Drawing.IDeviceContext)_IDeviceContext);
     }

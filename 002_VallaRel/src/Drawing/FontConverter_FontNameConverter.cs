@@ -10,7 +10,7 @@ namespace VallaRel.Drawing
     /// Each public member carries a fixed DispId. Late-bound COM callers bind to these numbers, so
     /// renumbering or reordering them breaks existing scripts even if the names stay the same.
     /// </summary>
-    public class FontConverter_FontNameConverter : VallaRel.Common.IClrObject
+    public class FontConverter_FontNameConverter : VallaRel.IClrObject
     {
         private System.Drawing.FontConverter.FontNameConverter _FontNameConverter = null; 
         /// <summary>
@@ -507,7 +507,7 @@ namespace VallaRel.Drawing
         }
 
 		[System.Runtime.InteropServices.DispId(62)]
-        public  System.Type GetType () 
+        public  VallaRel.Type GetType () 
         {
 			// This hides object.GetType so that scripting callers see the type of the wrapped
 			// converter. Code holding the instance through an object reference still gets the
@@ -532,7 +532,7 @@ namespace VallaRel.Drawing
         }
 
 		[System.Runtime.InteropServices.DispId(65)]
-        public  System.IntPtr AsPointer()
+        public  VallaRel.IntPtr AsPointer()
         {
 			// The pointer refers to the inner converter, not to this wrapper.
 			return VallaRel.Common.ClrUtils.AsPointer(_FontNameConverter);  

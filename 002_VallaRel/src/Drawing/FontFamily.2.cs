@@ -210,7 +210,7 @@ namespace VallaRel.Drawing
         [DispId(64)]
         public object Unwrap() { return (object)_array; }
         [DispId(65)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_array); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_array); }
         [DispId(66)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_array); }
         [DispId(67)]

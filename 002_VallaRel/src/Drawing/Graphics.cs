@@ -1,5 +1,4 @@
 using System;
-using VallaRel.EventHandlers;
 using VallaRel.Common;
 using VallaRel.Drawing.Drawing2D;
 using VallaRel.Drawing.Imaging;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Core;
 
 namespace VallaRel.Drawing
 {

@@ -267,20 +267,20 @@ namespace VallaRel.Drawing
         /// The native array is converted to the library's array wrapper on each read.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public VallaRel.Drawing.GuidArray FrameDimensionsList
+        public VallaRel.GuidArray FrameDimensionsList
         {
              get
              {
-                return (VallaRel.Drawing.GuidArray)_Image.FrameDimensionsList;
+                return (VallaRel.GuidArray)_Image.FrameDimensionsList;
             }
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public VallaRel.Drawing.Int32Array PropertyIdList
+        public VallaRel.Int32Array PropertyIdList
         {
              get
              {
-                return (VallaRel.Drawing.Int32Array)_Image.PropertyIdList;
+                return (VallaRel.Int32Array)_Image.PropertyIdList;
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Drawing2D;
 using VallaRel.Common;
-using VallaRel.Common.ActiveX;
 using VallaRel.Runtime.Remoting;
 
 namespace VallaRel.Drawing {

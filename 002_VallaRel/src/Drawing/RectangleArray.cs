@@ -488,7 +488,7 @@ namespace VallaRel.Drawing
         }
 
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_array);
         }

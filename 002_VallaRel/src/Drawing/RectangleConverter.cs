@@ -373,7 +373,7 @@ namespace VallaRel.Drawing {
             return this._RectangleConverter;
         }
         [DispId(64)]
-        public RSys.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(this._RectangleConverter);
         }
         [DispId(65)]

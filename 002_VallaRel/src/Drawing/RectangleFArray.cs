@@ -334,7 +334,7 @@ namespace VallaRel.Drawing
 		
 		// VallaRel methods
 		
-		[System.Runtime.InteropServices.DispId(65)] public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._array); }
+		[System.Runtime.InteropServices.DispId(65)] public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._array); }
 		
 		/// <summary>
 		/// The wrapped array is passed to the helper, not this wrapper, so unwrapping the result

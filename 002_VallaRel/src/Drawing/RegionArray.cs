@@ -97,7 +97,7 @@ namespace VallaRel.Drawing
         [System.Runtime.InteropServices.DispId(6)]
         public System.Object SyncRoot { get { return _array.SyncRoot;} }
         [System.Runtime.InteropServices.DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_ { get { return ClrUtils.AsClrObject(_array.SyncRoot);} }
+        public VallaRel.ClrObject SyncRoot_ { get { return ClrUtils.AsClrObject(_array.SyncRoot);} }
         /// <summary>
         /// The indexer goes through GetValue and SetValue, so out-of-range indices throw
         /// IndexOutOfRangeException.
@@ -147,43 +147,43 @@ namespace VallaRel.Drawing
             return (RegionArray)this.MemberwiseClone();
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public void ConstrainedCopy(System.Int32 sourceIndex, VallaRel.Common.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
+        public void ConstrainedCopy(System.Int32 sourceIndex, VallaRel.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
         {
             // ConstrainedCopy either completes in full or leaves the destination unchanged;
             // incompatible element types throw instead of being converted.
             System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)(destinationArray), destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(16)]
-        public void Copy(VallaRel.Common.Array destinationArray, System.Int32 length)
+        public void Copy(VallaRel.Array destinationArray, System.Int32 length)
         {
             // Copies the first length elements into the destination, starting at index 0 in both
             // arrays.
             System.Array.Copy(_array, (System.Array)(destinationArray), length);
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public void Copy(VallaRel.Common.Array destinationArray, System.Int64 length)
+        public void Copy(VallaRel.Array destinationArray, System.Int64 length)
         {
             System.Array.Copy(_array, (System.Array)(destinationArray), length);
         }
         [System.Runtime.InteropServices.DispId(18)]
-        public void Copy(System.Int32 sourceIndex, VallaRel.Common.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
+        public void Copy(System.Int32 sourceIndex, VallaRel.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
         {
             System.Array.Copy(_array, sourceIndex, (System.Array)(destinationArray), destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(19)]
-        public void Copy(System.Int64 sourceIndex, VallaRel.Common.Array destinationArray, System.Int64 destinationIndex, System.Int64 length)
+        public void Copy(System.Int64 sourceIndex, VallaRel.Array destinationArray, System.Int64 destinationIndex, System.Int64 length)
         {
             System.Array.Copy(_array, sourceIndex, (System.Array)(destinationArray), destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(20)]
-        public void CopyTo(VallaRel.Common.Array array, System.Int32 index)
+        public void CopyTo(VallaRel.Array array, System.Int32 index)
         {
             // The destination must have room from index onward for every element, or Array.CopyTo
             // throws.
             _array.CopyTo((System.Array)(array), index);
         }
         [System.Runtime.InteropServices.DispId(21)]
-        public void CopyTo(VallaRel.Common.Array array, System.Int64 index)
+        public void CopyTo(VallaRel.Array array, System.Int64 index)
         {
             _array.CopyTo((System.Array)(array), index);
         }
@@ -193,9 +193,9 @@ namespace VallaRel.Drawing
             return ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_array.GetEnumerator());
         }
         [System.Runtime.InteropServices.DispId(23)]
-        public VallaRel.Common.ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
-            return ClrUtils.Wrap<VallaRel.Common.ICloneable>(_array);
+            return ClrUtils.Wrap<VallaRel.ICloneable>(_array);
         }
         [System.Runtime.InteropServices.DispId(24)]
         public VallaRel.Collections.IList AsIList()
@@ -240,13 +240,13 @@ namespace VallaRel.Drawing
             return ret_;
         }
         [System.Runtime.InteropServices.DispId(32)]
-        public VallaRel.Drawing.Region GetValue(VallaRel.Common.Int32Array indices)
+        public VallaRel.Drawing.Region GetValue(VallaRel.Int32Array indices)
         {
             System.Drawing.Region ret_ = ((System.Drawing.Region)(_array.GetValue((System.Int32[])indices)));
             return ret_;
         }
         [System.Runtime.InteropServices.DispId(33)]
-        public VallaRel.Drawing.Region GetValue(VallaRel.Common.Int64Array indices)
+        public VallaRel.Drawing.Region GetValue(VallaRel.Int64Array indices)
         {
             System.Drawing.Region ret_ = ((System.Drawing.Region)(_array.GetValue((System.Int64[])indices)));
             return ret_;
@@ -338,12 +338,12 @@ namespace VallaRel.Drawing
             _array.SetValue((System.Drawing.Region)(value), index);
         }
         [System.Runtime.InteropServices.DispId(49)]
-        public void SetValue(VallaRel.Drawing.Region value, VallaRel.Common.Int32Array indices)
+        public void SetValue(VallaRel.Drawing.Region value, VallaRel.Int32Array indices)
         {
             _array.SetValue((System.Drawing.Region)(value), (System.Int32[])indices);
         }
         [System.Runtime.InteropServices.DispId(50)]
-        public void SetValue(VallaRel.Drawing.Region value, VallaRel.Common.Int64Array indices)
+        public void SetValue(VallaRel.Drawing.Region value, VallaRel.Int64Array indices)
         {
             _array.SetValue((System.Drawing.Region)(value), (System.Int64[])indices);
         }
@@ -375,7 +375,7 @@ namespace VallaRel.Drawing
             System.Array.Sort(_array);
         }
         [System.Runtime.InteropServices.DispId(56)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items)
         {
             // This sorts the two arrays passed in, keys and items together; the wrapped array is
             // not touched.
@@ -387,7 +387,7 @@ namespace VallaRel.Drawing
             System.Array.Sort(_array, comparer==null?null:comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispId(58)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
         {
             // Works like the keys/items sort above, but orders the keys with the given comparer;
             // null means the default comparison.
@@ -399,7 +399,7 @@ namespace VallaRel.Drawing
             System.Array.Sort(_array, index, length);
         }
         [System.Runtime.InteropServices.DispId(60)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, System.Int32 index, System.Int32 length)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, System.Int32 index, System.Int32 length)
         {
             // Sorts only [index, index + length) of the passed arrays, not the wrapped one.
             System.Array.Sort((System.Array)(keys), (System.Array)(items), index, length);
@@ -410,12 +410,12 @@ namespace VallaRel.Drawing
             System.Array.Sort(_array, index, length, comparer==null?null:comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispId(62)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, System.Int32 index, System.Int32 length, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, System.Int32 index, System.Int32 length, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort((System.Array)(keys), (System.Array)(items), index, length, comparer==null?null:comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispId(63)]
-        public new VallaRel.Common.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _array.GetType();
         }
@@ -425,18 +425,18 @@ namespace VallaRel.Drawing
             return _array;
         }
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the current array; after Resize it no longer matches _array.
             return ClrUtils.AsPointer(_array);
         }
         [System.Runtime.InteropServices.DispId(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_array);
         }
         [System.Runtime.InteropServices.DispId(67)]
-        public VallaRel.Common.Array AsArray()
+        public VallaRel.Array AsArray()
         {
             return _array;
         }
@@ -450,7 +450,7 @@ namespace VallaRel.Drawing
             System.Array.Resize<System.Drawing.Region>(ref _array, newSize);
         }
         [System.Runtime.InteropServices.DispId(69)]
-        public VallaRel.Common.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // base.GetType gives the wrapper's own type, the reverse of what GetType above
             // returns.
@@ -464,7 +464,7 @@ namespace VallaRel.Drawing
             return ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(System.Array.AsReadOnly<System.Drawing.Region>(_array));
         }
         [System.Runtime.InteropServices.DispId(71)]
-        public System.Boolean Exists(VallaRel.Common.GenericPredicate match)
+        public System.Boolean Exists(VallaRel.GenericPredicate match)
         {
             // The callback is unwrapped and cast for each element. A callback that is not a
             // Predicate<Region> throws on the first element, and on an empty array it is never
@@ -472,65 +472,65 @@ namespace VallaRel.Drawing
             return System.Array.Exists(_array, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(72)]
-        public VallaRel.Drawing.Region Find(VallaRel.Common.GenericPredicate match)
+        public VallaRel.Drawing.Region Find(VallaRel.GenericPredicate match)
         {
             // Returns null when nothing matches; a null element that matches also returns null, so
             // the two cases look the same.
             return System.Array.Find(_array, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(73)]
-        public VallaRel.Drawing.RegionArray FindAll(VallaRel.Common.GenericPredicate match)
+        public VallaRel.Drawing.RegionArray FindAll(VallaRel.GenericPredicate match)
         {
             // Returns a new array wrapped by the implicit conversion; later changes to it do not
             // touch this one.
             return System.Array.FindAll(_array, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(74)]
-        public System.Int32 FindIndex(VallaRel.Common.GenericPredicate match)
+        public System.Int32 FindIndex(VallaRel.GenericPredicate match)
         {
             // Returns -1 when nothing matches.
             return System.Array.FindIndex(_array, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(75)]
-        public System.Int32 FindIndex(System.Int32 startIndex, VallaRel.Common.GenericPredicate match)
+        public System.Int32 FindIndex(System.Int32 startIndex, VallaRel.GenericPredicate match)
         {
             return System.Array.FindIndex(_array, startIndex, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(76)]
-        public System.Int32 FindIndex(System.Int32 startIndex, System.Int32 count, VallaRel.Common.GenericPredicate match)
+        public System.Int32 FindIndex(System.Int32 startIndex, System.Int32 count, VallaRel.GenericPredicate match)
         {
             return System.Array.FindIndex(_array, startIndex, count, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(77)]
-        public VallaRel.Drawing.Region FindLast(VallaRel.Common.GenericPredicate match)
+        public VallaRel.Drawing.Region FindLast(VallaRel.GenericPredicate match)
         {
             // Scans from the end and returns null when nothing matches.
             return System.Array.FindLast(_array, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(78)]
-        public System.Int32 FindLastIndex(VallaRel.Common.GenericPredicate match)
+        public System.Int32 FindLastIndex(VallaRel.GenericPredicate match)
         {
             return System.Array.FindLastIndex(_array, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(79)]
-        public System.Int32 FindLastIndex(System.Int32 startIndex, VallaRel.Common.GenericPredicate match)
+        public System.Int32 FindLastIndex(System.Int32 startIndex, VallaRel.GenericPredicate match)
         {
             return System.Array.FindLastIndex(_array, startIndex, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(80)]
-        public System.Int32 FindLastIndex(System.Int32 startIndex, System.Int32 count, VallaRel.Common.GenericPredicate match)
+        public System.Int32 FindLastIndex(System.Int32 startIndex, System.Int32 count, VallaRel.GenericPredicate match)
         {
             return System.Array.FindLastIndex(_array, startIndex, count, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(81)]
-        public void ForEach(VallaRel.Common.GenericAction action)
+        public void ForEach(VallaRel.GenericAction action)
         {
             // The action is unwrapped again for every element, and it can throw if it is not an
             // Action<Region>.
             System.Array.ForEach(_array, a => { ((System.Action<System.Drawing.Region>)ClrUtils.UnwrapObject(action)).Invoke(a); return; });
         }
         [System.Runtime.InteropServices.DispId(82)]
-        public System.Boolean TrueForAll(VallaRel.Common.GenericPredicate match)
+        public System.Boolean TrueForAll(VallaRel.GenericPredicate match)
         {
             // An empty array returns true without the predicate ever running.
             return System.Array.TrueForAll(_array, a => ((System.Predicate<System.Drawing.Region>)ClrUtils.UnwrapObject(match)).Invoke(a));

@@ -78,7 +78,7 @@ namespace VallaRel.Drawing
 		/// leaves as one.
 		/// </summary>
 		[DispId(3)]
-		public VallaRel.Common.ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value)
+		public VallaRel.ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.ConvertFrom(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -95,7 +95,7 @@ namespace VallaRel.Drawing
 				destinationType);
 		}
 		[DispId(5)]
-		public VallaRel.Common.ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value, System.Type destinationType)
+		public VallaRel.ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value, System.Type destinationType)
 		{
 			return this._SizeFConverter.ConvertTo(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -115,7 +115,7 @@ namespace VallaRel.Drawing
 		/// both take the same parameters and C# cannot overload on return type alone.
 		/// </summary>
 		[DispId(7)]
-		public VallaRel.Common.ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Collections.IDictionary propertyValues)
+		public VallaRel.ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Collections.IDictionary propertyValues)
 		{
 			return this._SizeFConverter.CreateInstance(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -138,7 +138,7 @@ namespace VallaRel.Drawing
 				(System.Attribute[])attributes);
 		}
 		[DispId(10)]
-		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value, AttributeArray attributes)
+		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value, AttributeArray attributes)
 		{
 			return this._SizeFConverter.GetProperties(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -170,7 +170,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(15)]
-		public VallaRel.Common.ClrObject ConvertFrom(VallaRel.Common.ClrObject value)
+		public VallaRel.ClrObject ConvertFrom(VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.ConvertFrom(
 				ClrUtils.UnwrapObject(value)).AsClrObject();
@@ -186,7 +186,7 @@ namespace VallaRel.Drawing
 		/// name exists because the parameter lists match.
 		/// </summary>
 		[DispId(17)]
-		public VallaRel.Common.ClrObject ConvertFromInvariantString_(string text)
+		public VallaRel.ClrObject ConvertFromInvariantString_(string text)
 		{
 			return this._SizeFConverter.ConvertFromInvariantString(
 				text).AsClrObject();
@@ -199,7 +199,7 @@ namespace VallaRel.Drawing
 				text);
 		}
 		[DispId(19)]
-		public VallaRel.Common.ClrObject ConvertFromInvariantString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
+		public VallaRel.ClrObject ConvertFromInvariantString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
 		{
 			return this._SizeFConverter.ConvertFromInvariantString(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -212,7 +212,7 @@ namespace VallaRel.Drawing
 				text);
 		}
 		[DispId(21)]
-		public VallaRel.Common.ClrObject ConvertFromString_(string text)
+		public VallaRel.ClrObject ConvertFromString_(string text)
 		{
 			return this._SizeFConverter.ConvertFromString(
 				text).AsClrObject();
@@ -225,7 +225,7 @@ namespace VallaRel.Drawing
 				text);
 		}
 		[DispId(23)]
-		public VallaRel.Common.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
+		public VallaRel.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
 		{
 			return this._SizeFConverter.ConvertFromString(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -240,7 +240,7 @@ namespace VallaRel.Drawing
 				text);
 		}
 		[DispId(25)]
-		public VallaRel.Common.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, string text)
+		public VallaRel.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, string text)
 		{
 			return this._SizeFConverter.ConvertFromString(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -255,7 +255,7 @@ namespace VallaRel.Drawing
 				destinationType);
 		}
 		[DispId(27)]
-		public VallaRel.Common.ClrObject ConvertTo(VallaRel.Common.ClrObject value, System.Type destinationType)
+		public VallaRel.ClrObject ConvertTo(VallaRel.ClrObject value, System.Type destinationType)
 		{
 			return this._SizeFConverter.ConvertTo(
 				ClrUtils.UnwrapObject(value),
@@ -268,7 +268,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(29)]
-		public string ConvertToInvariantString(VallaRel.Common.ClrObject value)
+		public string ConvertToInvariantString(VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.ConvertToInvariantString(
 				ClrUtils.UnwrapObject(value));
@@ -281,7 +281,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(31)]
-		public string ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public string ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.ConvertToInvariantString(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -294,7 +294,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(33)]
-		public string ConvertToString(VallaRel.Common.ClrObject value)
+		public string ConvertToString(VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.ConvertToString(
 				ClrUtils.UnwrapObject(value));
@@ -307,7 +307,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(35)]
-		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.ConvertToString(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -322,7 +322,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(37)]
-		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value)
+		public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.ConvertToString(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -336,7 +336,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues));
 		}
 		[DispId(39)]
-		public VallaRel.Common.ClrObject CreateInstance_(VallaRel.Collections.IDictionary propertyValues)
+		public VallaRel.ClrObject CreateInstance_(VallaRel.Collections.IDictionary propertyValues)
 		{
 			return this._SizeFConverter.CreateInstance(
 				ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues)).AsClrObject();
@@ -353,7 +353,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(42)]
-		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.Common.ClrObject value)
+		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.GetProperties(
 				ClrUtils.UnwrapObject(value));
@@ -366,7 +366,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(44)]
-		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.GetProperties(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -422,7 +422,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(53)]
-		public bool IsValid(VallaRel.Common.ClrObject value)
+		public bool IsValid(VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.IsValid(
 				ClrUtils.UnwrapObject(value));
@@ -435,7 +435,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(value));
 		}
 		[DispId(55)]
-		public bool IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+		public bool IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
 		{
 			return this._SizeFConverter.IsValid(
 				ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),
@@ -457,7 +457,7 @@ namespace VallaRel.Drawing
 				ClrUtils.UnwrapObject(obj));
 		}
 		[DispId(58)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._SizeFConverter.Equals(
 				ClrUtils.UnwrapObject(obj));
@@ -479,7 +479,7 @@ namespace VallaRel.Drawing
 		/// Hides object.GetType so clients see the wrapped framework type rather than this wrapper.
 		/// </summary>
 		[DispId(61)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return this._SizeFConverter.GetType();
 		}
@@ -497,12 +497,12 @@ namespace VallaRel.Drawing
 			return this._SizeFConverter;
 		}
 		[DispId(64)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._SizeFConverter);
 		}
 		[DispId(65)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(this._SizeFConverter);
 		}
@@ -533,7 +533,7 @@ namespace VallaRel.Drawing
 		/// The cast throws InvalidCastException if the handle holds something other than a
 		/// SizeFConverter.
 		/// </summary>
-		public static implicit operator SizeFConverter(Common.ClrObject rObject)
+		public static implicit operator SizeFConverter(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -541,7 +541,7 @@ namespace VallaRel.Drawing
 			}
 			return null;
 		}
-		public static implicit operator Common.ClrObject(SizeFConverter sizeFConverter)
+		public static implicit operator VallaRel.ClrObject(SizeFConverter sizeFConverter)
 		{
 			if (sizeFConverter != null)
 			{

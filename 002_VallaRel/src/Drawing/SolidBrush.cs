@@ -182,7 +182,7 @@ namespace VallaRel.Drawing
 		/// <summary>
 		/// Throws InvalidCastException if the handle does not hold a SolidBrush.
 		/// </summary>
-		public static implicit operator SolidBrush(Common.ClrObject rObject)
+		public static implicit operator SolidBrush(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -190,7 +190,7 @@ namespace VallaRel.Drawing
 			}
 			return null;
 		}
-		public static implicit operator Common.ClrObject(SolidBrush solidBrush)
+		public static implicit operator VallaRel.ClrObject(SolidBrush solidBrush)
 		{
 			if (solidBrush != null)
 			{

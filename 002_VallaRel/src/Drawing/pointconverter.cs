@@ -477,7 +477,7 @@ namespace VallaRel.Drawing
 		/// Hides Object.GetType and reports the wrapped converter's type, not this wrapper's type.
 		/// </summary>
 		[DispId(61)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)_PointConverter.GetType();
 		}
@@ -503,7 +503,7 @@ namespace VallaRel.Drawing
 		}
 		
 		[DispId(64)]
-		public new IntPtr AsPointer()
+		public new VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_PointConverter);
 		}

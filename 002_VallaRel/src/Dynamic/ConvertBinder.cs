@@ -81,7 +81,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="rObject">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Dynamic.ConvertBinder"/> object.</returns>
-		public static implicit operator VallaRel.Dynamic.ConvertBinder(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Dynamic.ConvertBinder(VallaRel.ClrObject rObject)
 		{
 			// Uses the ClrObject == operator overload, if any, rather than reference equality,
 			// because the comparison is written as !(x == null).
@@ -99,7 +99,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="convertBinder">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/> object.</returns>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Dynamic.ConvertBinder convertBinder)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Dynamic.ConvertBinder convertBinder)
 		{
 			// Null wrapper yields null, matching the other operators.
 			if (convertBinder != null)
@@ -113,7 +113,7 @@ namespace VallaRel.Dynamic
 		/// Built on first use and reused afterwards; lazy creation is not synchronized, so
 		/// concurrent first calls may each build one, and only the last is kept.
 		/// </summary>
-		internal VallaRel.Common.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
+		internal VallaRel.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
 		/// <summary>
 		/// Gets a <see cref="Type"/> object for the type of the <see cref="System.Dynamic.ConvertBinder"/> object.
 		/// <para>Original signature: <code>Type get_Type();</code></para>
@@ -237,7 +237,7 @@ namespace VallaRel.Dynamic
 		/// </param>
 		/// <returns>An expression tree that represents the DLR binding.</returns>
 		[System.Runtime.InteropServices.DispId(6)]
-		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.Common.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
+		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
 		{
 			// parameters must unwrap to a ReadOnlyCollection of ParameterExpression, or the cast
 			// throws InvalidCastException.
@@ -308,7 +308,7 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="object"/></returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// BindDelegate is generic, so it is called by name through the cached ClrObject with T
 			// as the type argument and the open CallSite<> plus object[] as the parameter
@@ -326,11 +326,11 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="ClrObject"/></returns>
 		[System.Runtime.InteropServices.DispId(11)]
-		public VallaRel.Common.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public VallaRel.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// Same call as BindDelegate, but the result comes back as a ClrObject for hosts that
 			// need the wrapped form.
-			return _instance.InvokeGenericMethod<VallaRel.Common.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
+			return _instance.InvokeGenericMethod<VallaRel.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
 		}
 
 		/// <summary>
@@ -376,7 +376,7 @@ namespace VallaRel.Dynamic
 		/// otherwise, false.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(14)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			// Same unwrapping as the object overload, for callers holding a ClrObject.
 			return _ConvertBinder.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -461,7 +461,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="System.IntPtr"/>.</returns>
 		[System.Runtime.InteropServices.DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// Pointer to the wrapped binder, not to this adapter.
 			return VallaRel.Common.ClrUtils.AsPointer(_ConvertBinder);
@@ -472,7 +472,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/>.</returns>
 		[System.Runtime.InteropServices.DispId(21)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			// Every call builds a new ClrObject; _instance is the cached one.
 			return VallaRel.Common.ClrUtils.AsClrObject(_ConvertBinder);

@@ -80,7 +80,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="rObject">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Dynamic.CreateInstanceBinder"/> object.</returns>
-		public static implicit operator VallaRel.Dynamic.CreateInstanceBinder(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Dynamic.CreateInstanceBinder(VallaRel.ClrObject rObject)
 		{
 			// The comparison goes through ClrObject's == operator overload, if one is defined.
 			if (!(rObject == null))
@@ -97,7 +97,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="createInstanceBinder">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/> object.</returns>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Dynamic.CreateInstanceBinder createInstanceBinder)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Dynamic.CreateInstanceBinder createInstanceBinder)
 		{
 			// Null wrapper gives a null ClrObject.
 			if (createInstanceBinder != null)
@@ -111,7 +111,7 @@ namespace VallaRel.Dynamic
 		/// Created once on first access and kept; unsynchronized, so racing first calls may build
 		/// extra instances.
 		/// </summary>
-		internal VallaRel.Common.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
+		internal VallaRel.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
 		/// <summary>
 		/// Gets the result type of the operation.
 		/// <para>Original signature: <code>Type get_ReturnType();</code></para>
@@ -227,7 +227,7 @@ namespace VallaRel.Dynamic
 		/// </param>
 		/// <returns>An expression tree that represents the DLR binding.</returns>
 		[System.Runtime.InteropServices.DispId(5)]
-		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.Common.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
+		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
 		{
 			// parameters must unwrap to a ReadOnlyCollection of ParameterExpression, otherwise the
 			// cast throws.
@@ -298,7 +298,7 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="object"/></returns>
 		[System.Runtime.InteropServices.DispId(9)]
-		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// The generic BindDelegate is reached by name on the cached ClrObject, with T as type
 			// argument and CallSite<> plus object[] selecting the overload.
@@ -315,10 +315,10 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="ClrObject"/></returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public VallaRel.Common.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public VallaRel.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// Same call as BindDelegate, returning the ClrObject form of the result.
-			return _instance.InvokeGenericMethod<VallaRel.Common.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
+			return _instance.InvokeGenericMethod<VallaRel.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
 		}
 
 		/// <summary>
@@ -365,7 +365,7 @@ namespace VallaRel.Dynamic
 		/// otherwise, false.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(13)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			// ClrObject overload with the same unwrapping.
 			return _CreateInstanceBinder.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -448,7 +448,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="System.IntPtr"/>.</returns>
 		[System.Runtime.InteropServices.DispId(19)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// Pointer refers to the wrapped binder.
 			return VallaRel.Common.ClrUtils.AsPointer(_CreateInstanceBinder);
@@ -459,7 +459,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/>.</returns>
 		[System.Runtime.InteropServices.DispId(20)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			// Builds a fresh ClrObject on each call; _instance caches one.
 			return VallaRel.Common.ClrUtils.AsClrObject(_CreateInstanceBinder);

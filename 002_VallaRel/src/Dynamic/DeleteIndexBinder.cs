@@ -80,7 +80,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="rObject">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Dynamic.DeleteIndexBinder"/> object.</returns>
-		public static implicit operator VallaRel.Dynamic.DeleteIndexBinder(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Dynamic.DeleteIndexBinder(VallaRel.ClrObject rObject)
 		{
 			// Uses ClrObject's == operator overload, if any, not a plain reference test.
 			if (!(rObject == null))
@@ -97,7 +97,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="deleteIndexBinder">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/> object.</returns>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Dynamic.DeleteIndexBinder deleteIndexBinder)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Dynamic.DeleteIndexBinder deleteIndexBinder)
 		{
 			// Null wrapper yields a null ClrObject.
 			if (deleteIndexBinder != null)
@@ -111,7 +111,7 @@ namespace VallaRel.Dynamic
 		/// Built lazily and kept; not thread-synchronized, so concurrent first access can build it
 		/// twice.
 		/// </summary>
-		internal VallaRel.Common.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
+		internal VallaRel.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
 		/// <summary>
 		/// Gets the result type of the indexing operation, if known.
 		/// <para>Original signature: <code>Type get_ReturnType();</code></para>
@@ -234,7 +234,7 @@ namespace VallaRel.Dynamic
 		/// </param>
 		/// <returns>An expression tree that represents the DLR binding.</returns>
 		[System.Runtime.InteropServices.DispId(5)]
-		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.Common.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
+		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
 		{
 			// parameters must unwrap to a ReadOnlyCollection of ParameterExpression or the cast
 			// throws.
@@ -305,7 +305,7 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="object"/></returns>
 		[System.Runtime.InteropServices.DispId(9)]
-		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// Generic BindDelegate is invoked by name on the cached ClrObject; T is the type
 			// argument and CallSite<> with object[] picks the overload.
@@ -322,10 +322,10 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="ClrObject"/></returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public VallaRel.Common.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public VallaRel.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// As BindDelegate, but returns the result wrapped as a ClrObject.
-			return _instance.InvokeGenericMethod<VallaRel.Common.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
+			return _instance.InvokeGenericMethod<VallaRel.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
 		}
 
 		/// <summary>
@@ -372,7 +372,7 @@ namespace VallaRel.Dynamic
 		/// otherwise, false.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(13)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			// ClrObject overload, same unwrapping.
 			return _DeleteIndexBinder.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -455,7 +455,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="System.IntPtr"/>.</returns>
 		[System.Runtime.InteropServices.DispId(19)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// Pointer to the wrapped binder.
 			return VallaRel.Common.ClrUtils.AsPointer(_DeleteIndexBinder);
@@ -466,7 +466,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/>.</returns>
 		[System.Runtime.InteropServices.DispId(20)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			// New ClrObject each call; _instance holds the cached one.
 			return VallaRel.Common.ClrUtils.AsClrObject(_DeleteIndexBinder);

@@ -80,7 +80,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="rObject">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Dynamic.DeleteMemberBinder"/> object.</returns>
-		public static implicit operator VallaRel.Dynamic.DeleteMemberBinder(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Dynamic.DeleteMemberBinder(VallaRel.ClrObject rObject)
 		{
 			// Comparison goes through ClrObject's == operator overload, if one exists.
 			if (!(rObject == null))
@@ -97,7 +97,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <param name="deleteMemberBinder">The object to convert.</param>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/> object.</returns>
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Dynamic.DeleteMemberBinder deleteMemberBinder)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Dynamic.DeleteMemberBinder deleteMemberBinder)
 		{
 			// Null wrapper gives a null ClrObject.
 			if (deleteMemberBinder != null)
@@ -111,7 +111,7 @@ namespace VallaRel.Dynamic
 		/// Created on first access and reused; unsynchronized, so parallel first calls may each
 		/// build one.
 		/// </summary>
-		internal VallaRel.Common.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
+		internal VallaRel.ClrObject _instance { get { if (_Instance == null) _Instance = this.AsClrObject(); return _Instance; } }
 		/// <summary>
 		/// Gets the name of the member to delete.
 		/// <para>Original signature: <code>string get_Name();</code></para>
@@ -241,7 +241,7 @@ namespace VallaRel.Dynamic
 		/// </param>
 		/// <returns>An expression tree that represents the DLR binding.</returns>
 		[System.Runtime.InteropServices.DispId(6)]
-		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.Common.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
+		public VallaRel.Linq.Expressions.Expression Bind(VallaRel.ObjectArray args, VallaRel.Collections.ObjectModel.GenericReadOnlyCollection parameters, VallaRel.Linq.Expressions.LabelTarget returnLabel)
 		{
 			// parameters must unwrap to a ReadOnlyCollection of ParameterExpression, otherwise
 			// InvalidCastException.
@@ -312,7 +312,7 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="object"/></returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public object BindDelegate(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// The generic BindDelegate is called by name on the cached ClrObject, with T as type
 			// argument and CallSite<> plus object[] for overload lookup.
@@ -329,10 +329,10 @@ namespace VallaRel.Dynamic
 		/// <param name="args">The args.</param>
 		/// <returns>An <see cref="ClrObject"/></returns>
 		[System.Runtime.InteropServices.DispId(11)]
-		public VallaRel.Common.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.Common.ObjectArray args)
+		public VallaRel.ClrObject BindDelegate_(Type T, VallaRel.Runtime.CompilerServices.GenericCallSite site, VallaRel.ObjectArray args)
 		{
 			// Same call, with the result returned as a ClrObject.
-			return _instance.InvokeGenericMethod<VallaRel.Common.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
+			return _instance.InvokeGenericMethod<VallaRel.ClrObject>("BindDelegate", VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{(System.Type)T}), VallaRel.Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.Runtime.CompilerServices.CallSite<>), typeof(object[])}), new object[]{site, VallaRel.Common.ClrUtils.UnwrapObject(args)});
 		}
 
 		/// <summary>
@@ -379,7 +379,7 @@ namespace VallaRel.Dynamic
 		/// otherwise, false.
 		/// </returns>
 		[System.Runtime.InteropServices.DispId(14)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			// ClrObject overload with identical unwrapping.
 			return _DeleteMemberBinder.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -462,7 +462,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="System.IntPtr"/>.</returns>
 		[System.Runtime.InteropServices.DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// Pointer refers to the wrapped binder, not this adapter.
 			return VallaRel.Common.ClrUtils.AsPointer(_DeleteMemberBinder);
@@ -473,7 +473,7 @@ namespace VallaRel.Dynamic
 		/// </summary>
 		/// <returns>A <see cref="VallaRel.Common.ClrObject"/>.</returns>
 		[System.Runtime.InteropServices.DispId(21)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			// Builds a new ClrObject per call; use _instance for the cached one.
 			return VallaRel.Common.ClrUtils.AsClrObject(_DeleteMemberBinder);

@@ -17,7 +17,7 @@ namespace VallaRel.DynamicLinq
         ClassInterface(ClassInterfaceType.None),
         Guid("95CCDD18-9C80-44BB-A880-4573FF2AAFFD")
     ]
-    [Serializable]
+    [global::System.Serializable]
     public class ClrDynamicClass : IClrObject
     {
         #region Public method overrides
@@ -74,7 +74,7 @@ namespace VallaRel.DynamicLinq
         }
 
         [DispId(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this);
         }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using VallaRel.Common;
-using VallaRel.Enumerations;
 using VallaRel.Runtime.InteropServices;
 
 namespace VallaRel.EnterpriseServices

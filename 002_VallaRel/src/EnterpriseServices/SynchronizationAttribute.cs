@@ -21,7 +21,6 @@ using VallaRel.Runtime.Serialization.Formatters.Binary;
 using VallaRel.Security;
 using VallaRel.Security.Principal;
 using VallaRel.Xml;
-using VallaRel.Services.Protocols;
 using VallaRel.Transactions;
 
 namespace VallaRel.EnterpriseServices

@@ -468,7 +468,7 @@ namespace VallaRel.Globalization
 		/// wrapper's own type.
 		/// </summary>
 		[DispId(44 /*0x2C*/)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _CompareInfo.GetType();
 		} // GetType
@@ -489,7 +489,7 @@ namespace VallaRel.Globalization
 		/// The pointer refers to the wrapped runtime object, not to this wrapper.
 		/// </summary>
 		[DispId(47 /*0x2F*/)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CompareInfo);
 		} // AsPointer

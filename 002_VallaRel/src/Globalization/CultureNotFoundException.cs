@@ -1,11 +1,8 @@
 using System;
 using VallaRel.Collections;
 using VallaRel.Common;
-using VallaRel.Polyfills;
-using VallaRel.Polyfills.Reflection;
 using VallaRel.Reflection;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Runtime.InteropServices.Attributes;
 using VallaRel.Runtime.Serialization;
 
 namespace VallaRel.Globalization

@@ -1,8 +1,6 @@
 using System;
 using VallaRel.Common;
-using VallaRel.Polyfills.Diagnostics.Eventing.Reader;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Runtime.InteropServices.Attributes;
 
 namespace VallaRel.Globalization
 {

@@ -163,7 +163,7 @@ namespace VallaRel.Globalization
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _DaylightTime.AsPointer();
         }

@@ -112,7 +112,7 @@ namespace VallaRel.Globalization {
         /// The framework array converts implicitly to the Int32Array wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public VallaRel.Globalization.Int32Array Eras {
+        public VallaRel.Int32Array Eras {
             get {
                 return _KoreanLunisolarCalendar.Eras;
             }
@@ -306,7 +306,7 @@ namespace VallaRel.Globalization {
         /// copy wrapped as a ClrObject, and the trailing underscore keeps it distinct from Clone.
         /// </summary>
         [System.Runtime.InteropServices.DispId(27)]
-        public VallaRel.Common.ClrObject Clone_ ()
+        public VallaRel.ClrObject Clone_ ()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_KoreanLunisolarCalendar.Clone());
         }
@@ -452,7 +452,7 @@ namespace VallaRel.Globalization {
         ///     true if the specified object is equal to the current object; otherwise, false.
         /// </returns>
         [System.Runtime.InteropServices.DispId(49)]
-        public bool Equals (VallaRel.Common.ClrObject obj)
+        public bool Equals (VallaRel.ClrObject obj)
         {
             return this._KoreanLunisolarCalendar.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -537,7 +537,7 @@ namespace VallaRel.Globalization {
         ///     Boxes this instance in an IntPtr for sending this instance to another process or App-Domain.
         /// </summary>
         [System.Runtime.InteropServices.DispId(56)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             // Passes the inner calendar, not the wrapper, so the far side receives the framework
             // object.
@@ -549,7 +549,7 @@ namespace VallaRel.Globalization {
         ///     Converts this instance to a CLR-object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(57)]
-        public VallaRel.Common.ClrObject AsClrObject ()
+        public VallaRel.ClrObject AsClrObject ()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_KoreanLunisolarCalendar);
         }

@@ -106,7 +106,7 @@ namespace VallaRel.Globalization {
         }
         
         [System.Runtime.InteropServices.DispId(3)]
-        public VallaRel.Globalization.Int32Array Eras {
+        public VallaRel.Int32Array Eras {
             get {
                 return _PersianCalendar.Eras;
             }
@@ -251,7 +251,7 @@ namespace VallaRel.Globalization {
         /// from Clone.
         /// </summary>
         [System.Runtime.InteropServices.DispId(24)]
-        public VallaRel.Common.ClrObject Clone_ ()
+        public VallaRel.ClrObject Clone_ ()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PersianCalendar.Clone());
         }
@@ -396,7 +396,7 @@ namespace VallaRel.Globalization {
         ///     true if the specified object is equal to the current object; otherwise, false.
         /// </returns>
         [System.Runtime.InteropServices.DispId(46)]
-        public bool Equals (VallaRel.Common.ClrObject obj)
+        public bool Equals (VallaRel.ClrObject obj)
         {
             return this._PersianCalendar.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -477,7 +477,7 @@ namespace VallaRel.Globalization {
         ///     Boxes this instance in an IntPtr for sending this instance to another process or App-Domain.
         /// </summary>
         [System.Runtime.InteropServices.DispId(53)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_PersianCalendar);
         }
@@ -487,7 +487,7 @@ namespace VallaRel.Globalization {
         ///     Converts this instance to a CLR-object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(54)]
-        public VallaRel.Common.ClrObject AsClrObject ()
+        public VallaRel.ClrObject AsClrObject ()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PersianCalendar);
         }

@@ -230,7 +230,7 @@ namespace VallaRel.Globalization {
         ///     true if the specified object is equal to the current object; otherwise, false.
         /// </returns>
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals (VallaRel.Common.ClrObject value)
+        public bool Equals (VallaRel.ClrObject value)
         {
             return this._RegionInfo.Equals(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -299,7 +299,7 @@ namespace VallaRel.Globalization {
         ///     Boxes this instance in an IntPtr for sending this instance to another process or App-Domain.
         /// </summary>
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_RegionInfo);
         }
@@ -309,7 +309,7 @@ namespace VallaRel.Globalization {
         ///     Converts this instance to a CLR-object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(21)]
-        public VallaRel.Common.ClrObject AsClrObject ()
+        public VallaRel.ClrObject AsClrObject ()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_RegionInfo);
         }

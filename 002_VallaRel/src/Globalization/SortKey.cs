@@ -144,7 +144,7 @@ namespace VallaRel.Globalization
 		/// Reports the wrapped runtime type rather than this wrapper's type.
 		/// </summary>
 		[DispId(6 /*0x6*/)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _SortKey.GetType();
 		} // GetType
@@ -162,7 +162,7 @@ namespace VallaRel.Globalization
 		} // Unwrap
 		
 		[DispId(9 /*0x9*/)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SortKey);
 		} // AsPointer

@@ -158,7 +158,7 @@ namespace VallaRel.Globalization
 		/// Reports the wrapped runtime type; the wrapper's type comes from GetWrappedType.
 		/// </summary>
 		[DispId(7 /*0x7*/)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _SortVersion.GetType();
 		} // GetType
@@ -176,7 +176,7 @@ namespace VallaRel.Globalization
 		} // Unwrap
 		
 		[DispId(10 /*0xA*/)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SortVersion);
 		} // AsPointer

@@ -280,7 +280,7 @@ namespace VallaRel.Globalization
 		/// Reports the wrapped runtime type; GetWrappedType gives the wrapper's type.
 		/// </summary>
 		[DispId(22 /*0x16*/)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _TextInfo.GetType();
 		} // GetType
@@ -298,7 +298,7 @@ namespace VallaRel.Globalization
 		} // Unwrap
 		
 		[DispId(25 /*0x19*/)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_TextInfo);
 		} // AsPointer

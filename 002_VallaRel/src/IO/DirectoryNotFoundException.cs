@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.EnterpriseServices;
 using System.Reflection;
-using VallaRel.Configuration.Assemblies;
 using System.Security.Principal;
 using VallaRel.Diagnostics;
 using VallaRel.Common;

@@ -1,7 +1,6 @@
 using System.IO;
 using VallaRel.Common;
 using System;
-using VallaRel.DynamicLink;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.IO
@@ -136,7 +135,7 @@ namespace VallaRel.IO
 		}
 
 		[DispId(17)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_DriveInfo);
 		}

@@ -2,7 +2,6 @@ using System.IO;
 using VallaRel.Common;
 using System;
 using System.Collections.Generic;
-using VallaRel.DynamicLink;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using System.Runtime.InteropServices;
@@ -499,7 +498,7 @@ namespace VallaRel.IO
 		}
 
 		[DispId(65)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_array);
 		}

@@ -8,9 +8,6 @@ namespace VallaRel.IO
     using VallaRel.Common;
     using VallaRel.Collections;
     using VallaRel.Collections.ObjectModel;
-    using VallaRel.Logisitics;
-    using VallaRel.Location;
-    using VallaRel.Numbers;
 
     /// <summary>
     /// Wraps a System.IO.FileInfo[] for late-bound callers. Most members forward to System.Array

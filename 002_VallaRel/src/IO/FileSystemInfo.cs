@@ -5,9 +5,6 @@ namespace VallaRel.IO
     using VallaRel.Common;
     using VallaRel.Collections;
     using VallaRel.Collections.ObjectModel;
-    using VallaRel.Logisitics;
-    using VallaRel.Location;
-    using VallaRel.Numbers;
 
     /// <summary>
     /// Wraps one System.IO.FileSystemInfo for late-bound callers; each DispId member forwards to

@@ -287,7 +287,7 @@ namespace VallaRel.IO
         /// This class supports the .NET Framework infrastructure and is not intended to be used directly from your code.
         /// </summary>
         [DispId(15)]
-        public new System.IntPtr AsPointer()
+        public new VallaRel.IntPtr AsPointer()
         {
             return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(this._IODescriptionAttribute);
         }

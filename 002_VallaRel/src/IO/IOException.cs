@@ -148,7 +148,7 @@ namespace VallaRel.IO
 		}
 
 		[DispId(20)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IOException);
 		}

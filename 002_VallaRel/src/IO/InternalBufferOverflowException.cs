@@ -393,7 +393,7 @@ namespace VallaRel.IO
         /// This class supports the .NET Framework infrastructure and is not intended to be used directly from your code.
         /// </summary>
         [DispId(20)]
-        public new System.IntPtr AsPointer()
+        public new VallaRel.IntPtr AsPointer()
         {
             // The pointer is derived from the wrapped instance, not from the wrapper.
             return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(this._InternalBufferOverflowException);

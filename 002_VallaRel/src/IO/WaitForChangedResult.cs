@@ -240,7 +240,7 @@ namespace VallaRel.IO
         /// This class supports the .NET Framework infrastructure and is not intended to be used directly from your code.
         /// </summary>
         [DispId(12)]
-        public new System.IntPtr AsPointer()
+        public new VallaRel.IntPtr AsPointer()
         {
             // The pointer comes from the struct value held in this wrapper's field.
             return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(this._WaitForChangedResult);

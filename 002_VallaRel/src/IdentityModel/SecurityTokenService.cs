@@ -39,7 +39,6 @@ using VallaRel.ServiceModel;
 using VallaRel.Xml.Serialization;
 using VallaRel.Security.Claims;
 using VallaRel.IdentityModel.Protocols.WSTrust;
-using VallaRel.IdentityModel.Protocols.WSFederation;
 using VallaRel.IdentityModel.Configuration;
 using VallaRel.ServiceModel.Description;
 using VallaRel.Runtime.InteropServices;

@@ -229,7 +229,7 @@ public class SignatureVerificationFailedException : IClrObject {
   }
   /// <summary>Returns a System.IntPtr for the wrapped clr instance</summary>
   [System.Runtime.InteropServices.DispId(20)]
-  public System.IntPtr AsPointer()
+  public VallaRel.IntPtr AsPointer()
   {
     return VallaRel.Common.ClrUtils.AsPointer(_SignatureVerificationFailedException);
   }

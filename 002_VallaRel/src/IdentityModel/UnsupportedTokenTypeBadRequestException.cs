@@ -230,7 +230,7 @@ public class UnsupportedTokenTypeBadRequestException : IClrObject {
   }
   /// <summary>Returns a System.IntPtr for the wrapped clr instance</summary>
   [System.Runtime.InteropServices.DispId(21)]
-  public System.IntPtr AsPointer()
+  public VallaRel.IntPtr AsPointer()
   {
     return VallaRel.Common.ClrUtils.AsPointer(_UnsupportedTokenTypeBadRequestException);
   }

@@ -90,7 +90,7 @@ namespace VallaRel.License
             {
                 companyString = ((AssemblyCompanyAttribute)(attributes[0])).Company;
             }
-            string folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), companyString, "RuntimeLibrary", ProductKey + "Info");
+            string folderPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), companyString, "RuntimeLibrary", ProductKey + "Info");
             if (!Directory.Exists(folderPath))
             {
                  Directory.CreateDirectory(folderPath).Attributes = FileAttributes.Hidden | FileAttributes.Directory;
@@ -109,9 +109,9 @@ namespace VallaRel.License
 
             if (ProductKey == licInfo[2])
             {
-                int licTatalDays = Convert.ToInt32(licInfo[1]);
+                int licTatalDays = System.Convert.ToInt32(licInfo[1]);
                 if(licInfo.Length >= 4)
-                    TrialExtension = Convert.ToInt32(licInfo[3]);
+                    TrialExtension = System.Convert.ToInt32(licInfo[3]);
 
                 if (licTatalDays <= 0)
                 {
@@ -119,11 +119,11 @@ namespace VallaRel.License
                     return 0;
                 }
 
-                DateTime startDate = new DateTime(Convert.ToInt64(licInfo[0]));
+                DateTime startDate = new DateTime(System.Convert.ToInt64(licInfo[0]));
                 long usedDays = Microsoft.VisualBasic.DateAndTime.DateDiff(Microsoft.VisualBasic.DateInterval.Day, startDate.Date, DateTime.Now.Date);
 
-                usedDays = Math.Abs(usedDays);
-                TrialDays = licTatalDays - Convert.ToInt32(usedDays);
+                usedDays = System.Math.Abs(usedDays);
+                TrialDays = licTatalDays - System.Convert.ToInt32(usedDays);
             }
 
             return TrialDays;
@@ -149,13 +149,13 @@ namespace VallaRel.License
 
         private static bool TrialLicenseCreated()
         {
-            string userLicenseFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), binValue);
+            string userLicenseFilePath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), binValue);
             return File.Exists(userLicenseFilePath);
         }
 
         private static void CreateTrialLicense()
         {
-            string userLicenseFolderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), binValue);
+            string userLicenseFolderPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData), binValue);
             try
             {
                 if (!File.Exists(userLicenseFolderPath))
@@ -227,7 +227,7 @@ namespace VallaRel.License
                                     break;
                                 }
 
-                                dataToReturn.Append(Convert.ToChar(cryptKey));
+                                dataToReturn.Append(System.Convert.ToChar(cryptKey));
                             }
                         }
                     }

@@ -34,7 +34,7 @@ namespace VallaRel.License
         /// </summary>
         public bool IsTrialExtended { get; private set; }
 
-        private void btnExtend_Click(object sender, EventArgs e)
+        private void btnExtend_Click(object sender, System.EventArgs e)
         {
             IsTrialExtended = true;
             DialogResult = DialogResult.OK;

@@ -12,20 +12,13 @@ namespace VallaRel.Linq {
     using System.Windows.Forms;
     using System.Windows.Interop;
     using VallaRel.Collections;
-    using VallaRel.Collections.Crosscut_Collections;
     using VallaRel.Collections.Generic;
-    using VallaRel.Collections.Special;
     using VallaRel.Common;
     using VallaRel.Globalization;
     using VallaRel.IO;
     using VallaRel.Linq.Expressions;
-    using VallaRel.Odbc;
-    using VallaRel.Query;
     using VallaRel.Resources;
-    using VallaRel.Stages;
-    using VallaRel.Terminal;
     using VallaRel.Threading;
-    using SqlLinq;
 
 	#region Crosscut - OrderedParallelQuery (System.Linq.OrderedParallelQuery)
 
@@ -151,7 +144,7 @@ namespace VallaRel.Linq {
 		/// Executes the Object.GetType method of wrapped object.
 		/// </summary>
 		[DispId(6)]
-		public new Type GetType() { return this._instance.GetType(); }
+		public new VallaRel.Type GetType() { return this._instance.GetType(); }
 
 		/// <summary>
 		/// Convert implicitly to an encapsulated data structure.
@@ -187,7 +180,7 @@ namespace VallaRel.Linq {
 		/// Returns a pointer passed in method parameter.
 		/// </summary>
 		[DispId(12)]
-		public IntPtr AsPointer() { return this._instance.AsPointer(); }
+		public VallaRel.IntPtr AsPointer() { return this._instance.AsPointer(); }
 
 		/// <summary>
 		/// Returns a ClrObject instance representing the wrapped object.

@@ -10,20 +10,13 @@ namespace VallaRel.Linq {
     using System.Windows.Forms;
     using System.Windows.Interop;
     using VallaRel.Collections;
-    using VallaRel.Collections.Crosscut_Collections;
     using VallaRel.Collections.Generic;
-    using VallaRel.Collections.Special;
     using VallaRel.Common;
     using VallaRel.Globalization;
     using VallaRel.IO;
     using VallaRel.Linq.Expressions;
-    using VallaRel.Odbc;
-    using VallaRel.Query;
     using VallaRel.Resources;
-    using VallaRel.Stages;
-    using VallaRel.Terminal;
     using VallaRel.Threading;
-    using SqlLinq;
 
 	#region Crosscut - IOrderedQueryable (System.Linq.IOrderedQueryable)
 
@@ -106,7 +99,7 @@ namespace VallaRel.Linq {
 		/// </summary>
 		/// <returns>The type of the current instance, returned as an Type object.</returns>
 		[DispId(2)]
-		public new Type GetType() { return (Type)_IOrderedQueryable.GetType(); }
+		public new VallaRel.Type GetType() { return (Type)_IOrderedQueryable.GetType(); }
 
 		/// <summary>
 		/// Gets the type of the wrapper object.
@@ -127,7 +120,7 @@ namespace VallaRel.Linq {
 		/// </summary>
 		/// <returns>IntPtr passed in method parameter.</returns>
 		[DispId(5)]
-		public IntPtr AsPointer() { return ClrUtils.AsPointer(_IOrderedQueryable); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IOrderedQueryable); }
 
 		/// <summary>
 		/// Returns a ClrObject instance representing the wrapped object.

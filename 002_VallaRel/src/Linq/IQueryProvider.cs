@@ -8,20 +8,13 @@ namespace VallaRel.Linq {
     using System.Windows.Forms;
     using System.Windows.Interop;
     using VallaRel.Collections;
-    using VallaRel.Collections.Crosscut_Collections;
     using VallaRel.Collections.Generic;
-    using VallaRel.Collections.Special;
     using VallaRel.Common;
     using VallaRel.Globalization;
     using VallaRel.IO;
     using VallaRel.Linq.Expressions;
-    using VallaRel.Odbc;
-    using VallaRel.Query;
     using VallaRel.Resources;
-    using VallaRel.Stages;
-    using VallaRel.Terminal;
     using VallaRel.Threading;
-    using SqlLinq;
 
 	#region Crosscut - IQueryProvider (System.Linq.IQueryProvider)
 
@@ -181,7 +174,7 @@ namespace VallaRel.Linq {
 		/// </summary>
 		/// <returns>The type of the current instance, returned as an Type object.</returns>
 		[DispId(6)]
-		public new Type GetType() { return (Type)_IQueryProvider.GetType(); }
+		public new VallaRel.Type GetType() { return (Type)_IQueryProvider.GetType(); }
 
 		/// <summary>
 		/// Gets the type of the wrapper object.
@@ -202,7 +195,7 @@ namespace VallaRel.Linq {
 		/// </summary>
 		/// <returns>IntPtr passed in method parameter.</returns>
 		[DispId(9)]
-		public IntPtr AsPointer() { return ClrUtils.AsPointer(_IQueryProvider); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IQueryProvider); }
 
 		/// <summary>
 		/// Returns a ClrObject instance representing the wrapped object.

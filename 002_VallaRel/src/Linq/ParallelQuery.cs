@@ -10,20 +10,13 @@ namespace VallaRel.Linq {
     using System.Windows.Forms;
     using System.Windows.Interop;
     using VallaRel.Collections;
-    using VallaRel.Collections.Crosscut_Collections;
     using VallaRel.Collections.Generic;
-    using VallaRel.Collections.Special;
     using VallaRel.Common;
     using VallaRel.Globalization;
     using VallaRel.IO;
     using VallaRel.Linq.Expressions;
-    using VallaRel.Odbc;
-    using VallaRel.Query;
     using VallaRel.Resources;
-    using VallaRel.Stages;
-    using VallaRel.Terminal;
     using VallaRel.Threading;
-    using SqlLinq;
 
 	#region Crosscut - ParallelQuery (System.Linq.ParallelQuery)
 
@@ -135,7 +128,7 @@ namespace VallaRel.Linq {
 		/// </summary>
 		/// <returns>The type of the current instance, returned as an Type object.</returns>
 		[DispId(5)]
-		public new Type GetType() { return (Type)_ParallelQuery.GetType(); }
+		public new VallaRel.Type GetType() { return (Type)_ParallelQuery.GetType(); }
 
 		/// <summary>
 		/// Gets the type of the wrapper object.
@@ -153,7 +146,7 @@ namespace VallaRel.Linq {
 		/// Returns a pointer passed in method parameter.
 		/// </summary>
 		[DispId(8)]
-		public IntPtr AsPointer() { return ClrUtils.AsPointer(_ParallelQuery); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_ParallelQuery); }
 
 		/// <summary>
 		/// Returns a ClrObject instance representing the wrapped object.

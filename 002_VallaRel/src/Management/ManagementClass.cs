@@ -918,7 +918,7 @@ namespace VallaRel.Management
 
 
         [DispId(112)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ManagementClass);
         }

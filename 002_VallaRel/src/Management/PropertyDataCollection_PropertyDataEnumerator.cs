@@ -101,7 +101,7 @@ namespace VallaRel.Management
         [System.Runtime.InteropServices.DispId(10)]
         public object Unwrap() { return _PropertyDataEnumerator; }
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_PropertyDataEnumerator); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_PropertyDataEnumerator); }
         [System.Runtime.InteropServices.DispId(12)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_PropertyDataEnumerator); }
     }

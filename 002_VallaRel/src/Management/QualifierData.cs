@@ -86,7 +86,7 @@ namespace VallaRel.Management
         [System.Runtime.InteropServices.DispId(14)]
         public object Unwrap() { return _QualifierData; }
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_QualifierData); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_QualifierData); }
         [System.Runtime.InteropServices.DispId(16)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_QualifierData); }
         #endregion

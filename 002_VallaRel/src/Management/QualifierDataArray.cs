@@ -490,7 +490,7 @@ public static implicit operator VallaRel.ClrObject(QualifierDataArray array) {
            (comparer == null) ? null : comparer.AsObject);
   }
   [System.Runtime.InteropServices.DispIdAttribute(63)]
-  public System.Type GetType() {
+  public VallaRel.Type GetType() {
     return (System.Type) (_array.GetType());
   }
   [System.Runtime.InteropServices.DispIdAttribute(64)]

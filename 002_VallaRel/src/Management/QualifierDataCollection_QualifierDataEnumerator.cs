@@ -84,7 +84,7 @@ public static implicit operator VallaRel.ClrObject(QualifierDataCollection_Quali
           VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_QualifierDataEnumerator));
   }
   [System.Runtime.InteropServices.DispIdAttribute(8)]
-  public System.Type GetType() {
+  public VallaRel.Type GetType() {
     // Returns the inner enumerator's type; GetWrappedType returns this wrapper's type.
     return (System.Type) (_QualifierDataEnumerator.GetType());
   }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Collections;
 using System.Messaging;
 using System.Runtime.InteropServices;
-using VallaRel.InteropServices;
 using VallaRel;
 using VallaRel.Collections;
 using VallaRel.Common;
@@ -474,7 +473,7 @@ namespace VallaRel.Messaging
             return this._array;
         }
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._array);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Messaging;
 using System.Runtime.InteropServices;
-using VallaRel.InteropServices;
 using VallaRel;
 using VallaRel.Collections;
 using VallaRel.Common;
@@ -212,7 +211,7 @@ namespace VallaRel.Messaging
             return this._MessageEnumerator;
         }
         [DispId(28)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._MessageEnumerator);
         }

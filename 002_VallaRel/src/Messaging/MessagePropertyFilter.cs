@@ -448,7 +448,7 @@ namespace VallaRel.Messaging
         }
 
         [DispId(57)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MessagePropertyFilter.AsPointer();
         }

@@ -903,7 +903,7 @@ namespace VallaRel.Messaging
         /// Returns a pointer handle to the wrapped installer for native hosts.
         /// </summary>
         [DispId(0x5f)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_MessageQueueInstaller);
         }

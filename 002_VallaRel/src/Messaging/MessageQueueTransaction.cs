@@ -131,7 +131,7 @@ namespace VallaRel.Messaging
         }
 
         [DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MessageQueueTransaction.AsPointer();
         }

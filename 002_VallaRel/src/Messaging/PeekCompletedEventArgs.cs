@@ -103,7 +103,7 @@ namespace VallaRel.Messaging
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _PeekCompletedEventArgs.AsPointer();
         }

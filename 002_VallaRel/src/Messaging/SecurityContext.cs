@@ -1,7 +1,6 @@
 using System;
 using System.Messaging;
 using System.Runtime.InteropServices;
-using VallaRel.InteropServices;
 using VallaRel;
 using VallaRel.Collections;
 using VallaRel.Common;
@@ -105,7 +104,7 @@ namespace VallaRel.Messaging
             return this._SecurityContext;
         }
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._SecurityContext);
         }

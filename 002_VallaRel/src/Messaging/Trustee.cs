@@ -1,5 +1,4 @@
 using VallaRel;
-using VallaRel._internal;
 using VallaRel.Common;
 using System;
 using System.Messaging;

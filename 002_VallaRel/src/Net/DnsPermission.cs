@@ -215,7 +215,7 @@ namespace VallaRel.Net
         /// Hides object.GetType and reports the wrapped framework type, not this class.
         /// </summary>
         [DispId(19)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (global::System.Type)_DnsPermission.GetType();
         }

@@ -193,7 +193,7 @@ namespace VallaRel.Net
         }
 
         [DispId(14)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (global::System.Type)_DnsPermissionAttribute.GetType();
         }

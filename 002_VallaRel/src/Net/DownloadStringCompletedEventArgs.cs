@@ -154,7 +154,7 @@ namespace VallaRel.Net
         }
 
         [DispId(10)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (global::System.Type)_DownloadStringCompletedEventArgs.GetType();
         }

@@ -85,7 +85,7 @@ namespace VallaRel.Net
 		}
 		
 		[System.Runtime.InteropServices.DispId(7)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return this._EndPoint.GetType();
 		}
@@ -103,7 +103,7 @@ namespace VallaRel.Net
 		}
 		
 		[System.Runtime.InteropServices.DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_EndPoint);
 		}

@@ -119,7 +119,7 @@ namespace VallaRel.Net
         }
 
         [DispId(7)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (global::System.Type)_EndpointPermission.GetType();
         }

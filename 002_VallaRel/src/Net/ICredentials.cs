@@ -37,7 +37,7 @@ namespace VallaRel.Net
 			}
 		}
 		[DispId(0)]
-		public VallaRel.Net.NetworkCredential GetCredential(VallaRel.Net.Uri uri, string authType)
+		public VallaRel.Net.NetworkCredential GetCredential(VallaRel.Uri uri, string authType)
 		{
 			// The library's Uri wrapper is converted implicitly, and the result is wrapped as a
 			// NetworkCredential, which may be null when the provider has no credential for that

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using VallaRel.Security;
 using VallaRel.Common;
-using VallaRel.Utilities;
 using System.Security.Principal;
 using System.Runtime.InteropServices;
 

@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using System.Runtime.InteropServices;
 using VallaRel.ComponentModel;
-using VallaRel.MsCorLib;
 using VallaRel.IO;
 using VallaRel.Common;
 

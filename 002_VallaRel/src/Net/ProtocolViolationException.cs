@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Runtime.InteropServices;
 using VallaRel.Collections;
-using VallaRel.MsCorLib;
 using VallaRel.ComponentModel;
 using VallaRel.Reflection;
 using VallaRel.Runtime.InteropServices;

@@ -185,7 +185,7 @@ namespace VallaRel.Net {
 		#region IClrObject support
 
 		[DispId(22)]
-		public new System.Type GetType() { return _SocketPermission.GetType(); }
+		public new VallaRel.Type GetType() { return _SocketPermission.GetType(); }
 		[DispId(23)]
 		public System.Type GetWrappedType() { return base.GetType(); }
 		[DispId(24)]

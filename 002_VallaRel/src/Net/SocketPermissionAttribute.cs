@@ -160,7 +160,7 @@ namespace VallaRel.Net {
 		#region IClrObject support
 
 		[DispId(18)]
-		public new System.Type GetType() { return _SocketPermissionAttribute.GetType(); }
+		public new VallaRel.Type GetType() { return _SocketPermissionAttribute.GetType(); }
 		[DispId(19)]
 		public System.Type GetWrappedType() { return base.GetType(); }
 		[DispId(20)]

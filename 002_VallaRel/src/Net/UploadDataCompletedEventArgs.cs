@@ -115,7 +115,7 @@ namespace VallaRel.Net
 		#region IClrObject support
 
 		[DispId(10)]
-		public new System.Type GetType() { return _UploadDataCompletedEventArgs.GetType(); }
+		public new VallaRel.Type GetType() { return _UploadDataCompletedEventArgs.GetType(); }
 		[DispId(11)]
 		public System.Type GetWrappedType() { return base.GetType(); }
 		[DispId(12)]

@@ -129,7 +129,7 @@ namespace VallaRel.Net
 		#region IClrObject support
 
 		[DispId(12)]
-		public new System.Type GetType() { return _UploadProgressChangedEventArgs.GetType(); }
+		public new VallaRel.Type GetType() { return _UploadProgressChangedEventArgs.GetType(); }
 		[DispId(13)]
 		public System.Type GetWrappedType() { return base.GetType(); }
 		[DispId(14)]

@@ -121,7 +121,7 @@ namespace VallaRel.Net
         }
 
         [DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_UploadStringCompletedEventArgs);
         }

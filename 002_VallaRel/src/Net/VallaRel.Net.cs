@@ -111,7 +111,7 @@ _CookieContainer.SetCookies(uri, cookieHeader);
 /// compare equal and hash alike.
 /// </summary>
 [DispId(12)] public override bool Equals(object obj) { return _CookieContainer.Equals(ClrUtils.UnwrapObject(obj)); }
-[DispId(13)] public bool Equals(VallaRel.Common.ClrObject obj) { return _CookieContainer.Equals(ClrUtils.UnwrapObject(obj)); }
+[DispId(13)] public bool Equals(VallaRel.ClrObject obj) { return _CookieContainer.Equals(ClrUtils.UnwrapObject(obj)); }
 [DispId(14)] public override int GetHashCode() { return _CookieContainer.GetHashCode(); }
 [DispId(15)] public new Type GetType() { return (Type)_CookieContainer.GetType(); }
 /// <summary>
@@ -119,7 +119,7 @@ _CookieContainer.SetCookies(uri, cookieHeader);
 /// </summary>
 [DispId(16)] public Type GetWrappedType() { return base.GetType(); }
 [DispId(17)] public object Unwrap() { return _CookieContainer; }
-[DispId(18)] public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_CookieContainer); }
+[DispId(18)] public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_CookieContainer); }
 [DispId(19)] public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_CookieContainer); }
     }
 }

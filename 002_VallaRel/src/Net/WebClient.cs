@@ -827,16 +827,16 @@ namespace VallaRel.Net
         /// and surface network failures as exceptions, not as return codes.
         /// </summary>
         [System.Runtime.InteropServices.DispId(84)]
-        public VallaRel.Net.ByteArray DownloadData(string address)
+        public VallaRel.ByteArray DownloadData(string address)
         {
             // The response bytes are converted into the bridge's byte array type for the native
             // caller.
-            return (VallaRel.Net.ByteArray)(this._WebClient.DownloadData(address));
+            return (VallaRel.ByteArray)(this._WebClient.DownloadData(address));
         }
         [System.Runtime.InteropServices.DispId(85)]
-        public VallaRel.Net.ByteArray DownloadData(VallaRel.Net.Uri address)
+        public VallaRel.ByteArray DownloadData(VallaRel.Uri address)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.DownloadData((System.Uri)(address)));
+            return (VallaRel.ByteArray)(this._WebClient.DownloadData((System.Uri)(address)));
         }
         /// <summary>
         /// The target file is created, or overwritten if it exists, while the download runs.
@@ -847,7 +847,7 @@ namespace VallaRel.Net
             this._WebClient.DownloadFile(address, fileName);
         }
         [System.Runtime.InteropServices.DispId(87)]
-        public void DownloadFile(VallaRel.Net.Uri address, string fileName)
+        public void DownloadFile(VallaRel.Uri address, string fileName)
         {
             this._WebClient.DownloadFile((System.Uri)(address), fileName);
         }
@@ -861,7 +861,7 @@ namespace VallaRel.Net
             return (VallaRel.IO.Stream)(this._WebClient.OpenRead(address));
         }
         [System.Runtime.InteropServices.DispId(89)]
-        public VallaRel.IO.Stream OpenRead(VallaRel.Net.Uri address)
+        public VallaRel.IO.Stream OpenRead(VallaRel.Uri address)
         {
             return (VallaRel.IO.Stream)(this._WebClient.OpenRead((System.Uri)(address)));
         }
@@ -875,7 +875,7 @@ namespace VallaRel.Net
             return (VallaRel.IO.Stream)(this._WebClient.OpenWrite(address));
         }
         [System.Runtime.InteropServices.DispId(91)]
-        public VallaRel.IO.Stream OpenWrite(VallaRel.Net.Uri address)
+        public VallaRel.IO.Stream OpenWrite(VallaRel.Uri address)
         {
             return (VallaRel.IO.Stream)(this._WebClient.OpenWrite((System.Uri)(address)));
         }
@@ -889,7 +889,7 @@ namespace VallaRel.Net
             return (VallaRel.IO.Stream)(this._WebClient.OpenWrite(address, method));
         }
         [System.Runtime.InteropServices.DispId(93)]
-        public VallaRel.IO.Stream OpenWrite(VallaRel.Net.Uri address, string method)
+        public VallaRel.IO.Stream OpenWrite(VallaRel.Uri address, string method)
         {
             return (VallaRel.IO.Stream)(this._WebClient.OpenWrite((System.Uri)(address), method));
         }
@@ -898,67 +898,67 @@ namespace VallaRel.Net
         /// comes back as bytes.
         /// </summary>
         [System.Runtime.InteropServices.DispId(94)]
-        public VallaRel.Net.ByteArray UploadData(string address, VallaRel.Net.ByteArray data)
+        public VallaRel.ByteArray UploadData(string address, VallaRel.ByteArray data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadData(address, ((byte[])(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadData(address, ((byte[])(data))));
         }
         [System.Runtime.InteropServices.DispId(95)]
-        public VallaRel.Net.ByteArray UploadData(VallaRel.Net.Uri address, VallaRel.Net.ByteArray data)
+        public VallaRel.ByteArray UploadData(VallaRel.Uri address, VallaRel.ByteArray data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadData((System.Uri)(address), ((byte[])(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadData((System.Uri)(address), ((byte[])(data))));
         }
         [System.Runtime.InteropServices.DispId(96)]
-        public VallaRel.Net.ByteArray UploadData(string address, string method, VallaRel.Net.ByteArray data)
+        public VallaRel.ByteArray UploadData(string address, string method, VallaRel.ByteArray data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadData(address, method, ((byte[])(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadData(address, method, ((byte[])(data))));
         }
         [System.Runtime.InteropServices.DispId(97)]
-        public VallaRel.Net.ByteArray UploadData(VallaRel.Net.Uri address, string method, VallaRel.Net.ByteArray data)
+        public VallaRel.ByteArray UploadData(VallaRel.Uri address, string method, VallaRel.ByteArray data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadData((System.Uri)(address), method, ((byte[])(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadData((System.Uri)(address), method, ((byte[])(data))));
         }
         [System.Runtime.InteropServices.DispId(98)]
-        public VallaRel.Net.ByteArray UploadFile(string address, string fileName)
+        public VallaRel.ByteArray UploadFile(string address, string fileName)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadFile(address, fileName));
+            return (VallaRel.ByteArray)(this._WebClient.UploadFile(address, fileName));
         }
         [System.Runtime.InteropServices.DispId(99)]
-        public VallaRel.Net.ByteArray UploadFile(VallaRel.Net.Uri address, string fileName)
+        public VallaRel.ByteArray UploadFile(VallaRel.Uri address, string fileName)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadFile((System.Uri)(address), fileName));
+            return (VallaRel.ByteArray)(this._WebClient.UploadFile((System.Uri)(address), fileName));
         }
         [System.Runtime.InteropServices.DispId(100)]
-        public VallaRel.Net.ByteArray UploadFile(string address, string method, string fileName)
+        public VallaRel.ByteArray UploadFile(string address, string method, string fileName)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadFile(address, method, fileName));
+            return (VallaRel.ByteArray)(this._WebClient.UploadFile(address, method, fileName));
         }
         [System.Runtime.InteropServices.DispId(101)]
-        public VallaRel.Net.ByteArray UploadFile(VallaRel.Net.Uri address, string method, string fileName)
+        public VallaRel.ByteArray UploadFile(VallaRel.Uri address, string method, string fileName)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadFile((System.Uri)(address), method, fileName));
+            return (VallaRel.ByteArray)(this._WebClient.UploadFile((System.Uri)(address), method, fileName));
         }
         /// <summary>
         /// The name and value pairs are sent form-encoded as the request body.
         /// </summary>
         [System.Runtime.InteropServices.DispId(102)]
-        public VallaRel.Net.ByteArray UploadValues(string address, VallaRel.Collections.Specialized.NameValueCollection data)
+        public VallaRel.ByteArray UploadValues(string address, VallaRel.Collections.Specialized.NameValueCollection data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadValues(address, ((System.Collections.Specialized.NameValueCollection)(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadValues(address, ((System.Collections.Specialized.NameValueCollection)(data))));
         }
         [System.Runtime.InteropServices.DispId(103)]
-        public VallaRel.Net.ByteArray UploadValues(VallaRel.Net.Uri address, VallaRel.Collections.Specialized.NameValueCollection data)
+        public VallaRel.ByteArray UploadValues(VallaRel.Uri address, VallaRel.Collections.Specialized.NameValueCollection data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadValues((System.Uri)(address), ((System.Collections.Specialized.NameValueCollection)(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadValues((System.Uri)(address), ((System.Collections.Specialized.NameValueCollection)(data))));
         }
         [System.Runtime.InteropServices.DispId(104)]
-        public VallaRel.Net.ByteArray UploadValues(string address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
+        public VallaRel.ByteArray UploadValues(string address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadValues(address, method, ((System.Collections.Specialized.NameValueCollection)(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadValues(address, method, ((System.Collections.Specialized.NameValueCollection)(data))));
         }
         [System.Runtime.InteropServices.DispId(105)]
-        public VallaRel.Net.ByteArray UploadValues(VallaRel.Net.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
+        public VallaRel.ByteArray UploadValues(VallaRel.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
         {
-            return (VallaRel.Net.ByteArray)(this._WebClient.UploadValues((System.Uri)(address), method, ((System.Collections.Specialized.NameValueCollection)(data))));
+            return (VallaRel.ByteArray)(this._WebClient.UploadValues((System.Uri)(address), method, ((System.Collections.Specialized.NameValueCollection)(data))));
         }
         /// <summary>
         /// The data is encoded with the Encoding property before sending, and the response is
@@ -970,7 +970,7 @@ namespace VallaRel.Net
             return (string)(this._WebClient.UploadString(address, data));
         }
         [System.Runtime.InteropServices.DispId(107)]
-        public string UploadString(VallaRel.Net.Uri address, string data)
+        public string UploadString(VallaRel.Uri address, string data)
         {
             return (string)(this._WebClient.UploadString((System.Uri)(address), data));
         }
@@ -980,7 +980,7 @@ namespace VallaRel.Net
             return (string)(this._WebClient.UploadString(address, method, data));
         }
         [System.Runtime.InteropServices.DispId(109)]
-        public string UploadString(VallaRel.Net.Uri address, string method, string data)
+        public string UploadString(VallaRel.Uri address, string method, string data)
         {
             return (string)(this._WebClient.UploadString((System.Uri)(address), method, data));
         }
@@ -990,7 +990,7 @@ namespace VallaRel.Net
             return (string)(this._WebClient.DownloadString(address));
         }
         [System.Runtime.InteropServices.DispId(111)]
-        public string DownloadString(VallaRel.Net.Uri address)
+        public string DownloadString(VallaRel.Uri address)
         {
             return (string)(this._WebClient.DownloadString((System.Uri)(address)));
         }
@@ -999,12 +999,12 @@ namespace VallaRel.Net
         /// matching Completed event, which must be subscribed before the call to see it.
         /// </summary>
         [System.Runtime.InteropServices.DispId(112)]
-        public void OpenReadAsync(VallaRel.Net.Uri address)
+        public void OpenReadAsync(VallaRel.Uri address)
         {
             this._WebClient.OpenReadAsync((System.Uri)(address));
         }
         [System.Runtime.InteropServices.DispId(113)]
-        public void OpenReadAsync(VallaRel.Net.Uri address, object userToken)
+        public void OpenReadAsync(VallaRel.Uri address, object userToken)
         {
             // The user token is unwrapped before being passed on, so the Completed event args
             // carry the managed object and not its wrapper.
@@ -1015,152 +1015,152 @@ namespace VallaRel.Net
         /// pass a wrapped object and have it unwrapped.
         /// </summary>
         [System.Runtime.InteropServices.DispId(114)]
-        public void OpenReadAsync(VallaRel.Net.Uri address, VallaRel.ClrObject userToken)
+        public void OpenReadAsync(VallaRel.Uri address, VallaRel.ClrObject userToken)
         {
             this._WebClient.OpenReadAsync((System.Uri)(address), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(115)]
-        public void OpenWriteAsync(VallaRel.Net.Uri address)
+        public void OpenWriteAsync(VallaRel.Uri address)
         {
             this._WebClient.OpenWriteAsync((System.Uri)(address));
         }
         [System.Runtime.InteropServices.DispId(116)]
-        public void OpenWriteAsync(VallaRel.Net.Uri address, string method)
+        public void OpenWriteAsync(VallaRel.Uri address, string method)
         {
             this._WebClient.OpenWriteAsync((System.Uri)(address), method);
         }
         [System.Runtime.InteropServices.DispId(117)]
-        public void OpenWriteAsync(VallaRel.Net.Uri address, string method, object userToken)
+        public void OpenWriteAsync(VallaRel.Uri address, string method, object userToken)
         {
             this._WebClient.OpenWriteAsync((System.Uri)(address), method, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(118)]
-        public void OpenWriteAsync(VallaRel.Net.Uri address, string method, VallaRel.ClrObject userToken)
+        public void OpenWriteAsync(VallaRel.Uri address, string method, VallaRel.ClrObject userToken)
         {
             this._WebClient.OpenWriteAsync((System.Uri)(address), method, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(119)]
-        public void DownloadStringAsync(VallaRel.Net.Uri address)
+        public void DownloadStringAsync(VallaRel.Uri address)
         {
             this._WebClient.DownloadStringAsync((System.Uri)(address));
         }
         [System.Runtime.InteropServices.DispId(120)]
-        public void DownloadStringAsync(VallaRel.Net.Uri address, object userToken)
+        public void DownloadStringAsync(VallaRel.Uri address, object userToken)
         {
             this._WebClient.DownloadStringAsync((System.Uri)(address), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(121)]
-        public void DownloadStringAsync(VallaRel.Net.Uri address, VallaRel.ClrObject userToken)
+        public void DownloadStringAsync(VallaRel.Uri address, VallaRel.ClrObject userToken)
         {
             this._WebClient.DownloadStringAsync((System.Uri)(address), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(122)]
-        public void DownloadDataAsync(VallaRel.Net.Uri address)
+        public void DownloadDataAsync(VallaRel.Uri address)
         {
             this._WebClient.DownloadDataAsync((System.Uri)(address));
         }
         [System.Runtime.InteropServices.DispId(123)]
-        public void DownloadDataAsync(VallaRel.Net.Uri address, object userToken)
+        public void DownloadDataAsync(VallaRel.Uri address, object userToken)
         {
             this._WebClient.DownloadDataAsync((System.Uri)(address), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(124)]
-        public void DownloadDataAsync(VallaRel.Net.Uri address, VallaRel.ClrObject userToken)
+        public void DownloadDataAsync(VallaRel.Uri address, VallaRel.ClrObject userToken)
         {
             this._WebClient.DownloadDataAsync((System.Uri)(address), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(125)]
-        public void DownloadFileAsync(VallaRel.Net.Uri address, string fileName)
+        public void DownloadFileAsync(VallaRel.Uri address, string fileName)
         {
             this._WebClient.DownloadFileAsync((System.Uri)(address), fileName);
         }
         [System.Runtime.InteropServices.DispId(126)]
-        public void DownloadFileAsync(VallaRel.Net.Uri address, string fileName, object userToken)
+        public void DownloadFileAsync(VallaRel.Uri address, string fileName, object userToken)
         {
             this._WebClient.DownloadFileAsync((System.Uri)(address), fileName, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(127)]
-        public void DownloadFileAsync(VallaRel.Net.Uri address, string fileName, VallaRel.ClrObject userToken)
+        public void DownloadFileAsync(VallaRel.Uri address, string fileName, VallaRel.ClrObject userToken)
         {
             this._WebClient.DownloadFileAsync((System.Uri)(address), fileName, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(128)]
-        public void UploadStringAsync(VallaRel.Net.Uri address, string data)
+        public void UploadStringAsync(VallaRel.Uri address, string data)
         {
             this._WebClient.UploadStringAsync((System.Uri)(address), data);
         }
         [System.Runtime.InteropServices.DispId(129)]
-        public void UploadStringAsync(VallaRel.Net.Uri address, string method, string data)
+        public void UploadStringAsync(VallaRel.Uri address, string method, string data)
         {
             this._WebClient.UploadStringAsync((System.Uri)(address), method, data);
         }
         [System.Runtime.InteropServices.DispId(130)]
-        public void UploadStringAsync(VallaRel.Net.Uri address, string method, string data, object userToken)
+        public void UploadStringAsync(VallaRel.Uri address, string method, string data, object userToken)
         {
             this._WebClient.UploadStringAsync((System.Uri)(address), method, data, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(131)]
-        public void UploadStringAsync(VallaRel.Net.Uri address, string method, string data, VallaRel.ClrObject userToken)
+        public void UploadStringAsync(VallaRel.Uri address, string method, string data, VallaRel.ClrObject userToken)
         {
             this._WebClient.UploadStringAsync((System.Uri)(address), method, data, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(132)]
-        public void UploadDataAsync(VallaRel.Net.Uri address, VallaRel.Net.ByteArray data)
+        public void UploadDataAsync(VallaRel.Uri address, VallaRel.ByteArray data)
         {
             this._WebClient.UploadDataAsync((System.Uri)(address), ((byte[])(data)));
         }
         [System.Runtime.InteropServices.DispId(133)]
-        public void UploadDataAsync(VallaRel.Net.Uri address, string method, VallaRel.Net.ByteArray data)
+        public void UploadDataAsync(VallaRel.Uri address, string method, VallaRel.ByteArray data)
         {
             this._WebClient.UploadDataAsync((System.Uri)(address), method, ((byte[])(data)));
         }
         [System.Runtime.InteropServices.DispId(134)]
-        public void UploadDataAsync(VallaRel.Net.Uri address, string method, VallaRel.Net.ByteArray data, object userToken)
+        public void UploadDataAsync(VallaRel.Uri address, string method, VallaRel.ByteArray data, object userToken)
         {
             this._WebClient.UploadDataAsync((System.Uri)(address), method, ((byte[])(data)), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(135)]
-        public void UploadDataAsync(VallaRel.Net.Uri address, string method, VallaRel.Net.ByteArray data, VallaRel.ClrObject userToken)
+        public void UploadDataAsync(VallaRel.Uri address, string method, VallaRel.ByteArray data, VallaRel.ClrObject userToken)
         {
             this._WebClient.UploadDataAsync((System.Uri)(address), method, ((byte[])(data)), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(136)]
-        public void UploadFileAsync(VallaRel.Net.Uri address, string fileName)
+        public void UploadFileAsync(VallaRel.Uri address, string fileName)
         {
             this._WebClient.UploadFileAsync((System.Uri)(address), fileName);
         }
         [System.Runtime.InteropServices.DispId(137)]
-        public void UploadFileAsync(VallaRel.Net.Uri address, string method, string fileName)
+        public void UploadFileAsync(VallaRel.Uri address, string method, string fileName)
         {
             this._WebClient.UploadFileAsync((System.Uri)(address), method, fileName);
         }
         [System.Runtime.InteropServices.DispId(138)]
-        public void UploadFileAsync(VallaRel.Net.Uri address, string method, string fileName, object userToken)
+        public void UploadFileAsync(VallaRel.Uri address, string method, string fileName, object userToken)
         {
             this._WebClient.UploadFileAsync((System.Uri)(address), method, fileName, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(139)]
-        public void UploadFileAsync(VallaRel.Net.Uri address, string method, string fileName, VallaRel.ClrObject userToken)
+        public void UploadFileAsync(VallaRel.Uri address, string method, string fileName, VallaRel.ClrObject userToken)
         {
             this._WebClient.UploadFileAsync((System.Uri)(address), method, fileName, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(140)]
-        public void UploadValuesAsync(VallaRel.Net.Uri address, VallaRel.Collections.Specialized.NameValueCollection data)
+        public void UploadValuesAsync(VallaRel.Uri address, VallaRel.Collections.Specialized.NameValueCollection data)
         {
             this._WebClient.UploadValuesAsync((System.Uri)(address), ((System.Collections.Specialized.NameValueCollection)(data)));
         }
         [System.Runtime.InteropServices.DispId(141)]
-        public void UploadValuesAsync(VallaRel.Net.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
+        public void UploadValuesAsync(VallaRel.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
         {
             this._WebClient.UploadValuesAsync((System.Uri)(address), method, ((System.Collections.Specialized.NameValueCollection)(data)));
         }
         [System.Runtime.InteropServices.DispId(142)]
-        public void UploadValuesAsync(VallaRel.Net.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data, object userToken)
+        public void UploadValuesAsync(VallaRel.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data, object userToken)
         {
             this._WebClient.UploadValuesAsync((System.Uri)(address), method, ((System.Collections.Specialized.NameValueCollection)(data)), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         [System.Runtime.InteropServices.DispId(143)]
-        public void UploadValuesAsync(VallaRel.Net.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data, VallaRel.ClrObject userToken)
+        public void UploadValuesAsync(VallaRel.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data, VallaRel.ClrObject userToken)
         {
             this._WebClient.UploadValuesAsync((System.Uri)(address), method, ((System.Collections.Specialized.NameValueCollection)(data)), VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
@@ -1183,7 +1183,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.DownloadStringTaskAsync(address));
         }
         [System.Runtime.InteropServices.DispId(146)]
-        public VallaRel.Threading.Tasks.GenericTask DownloadStringTaskAsync(VallaRel.Net.Uri address)
+        public VallaRel.Threading.Tasks.GenericTask DownloadStringTaskAsync(VallaRel.Uri address)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.DownloadStringTaskAsync((System.Uri)(address)));
         }
@@ -1193,7 +1193,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.OpenReadTaskAsync(address));
         }
         [System.Runtime.InteropServices.DispId(148)]
-        public VallaRel.Threading.Tasks.GenericTask OpenReadTaskAsync(VallaRel.Net.Uri address)
+        public VallaRel.Threading.Tasks.GenericTask OpenReadTaskAsync(VallaRel.Uri address)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.OpenReadTaskAsync((System.Uri)(address)));
         }
@@ -1203,7 +1203,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.OpenWriteTaskAsync(address));
         }
         [System.Runtime.InteropServices.DispId(150)]
-        public VallaRel.Threading.Tasks.GenericTask OpenWriteTaskAsync(VallaRel.Net.Uri address)
+        public VallaRel.Threading.Tasks.GenericTask OpenWriteTaskAsync(VallaRel.Uri address)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.OpenWriteTaskAsync((System.Uri)(address)));
         }
@@ -1213,7 +1213,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.OpenWriteTaskAsync(address, method));
         }
         [System.Runtime.InteropServices.DispId(152)]
-        public VallaRel.Threading.Tasks.GenericTask OpenWriteTaskAsync(VallaRel.Net.Uri address, string method)
+        public VallaRel.Threading.Tasks.GenericTask OpenWriteTaskAsync(VallaRel.Uri address, string method)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.OpenWriteTaskAsync((System.Uri)(address), method));
         }
@@ -1223,7 +1223,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadStringTaskAsync(address, data));
         }
         [System.Runtime.InteropServices.DispId(154)]
-        public VallaRel.Threading.Tasks.GenericTask UploadStringTaskAsync(VallaRel.Net.Uri address, string data)
+        public VallaRel.Threading.Tasks.GenericTask UploadStringTaskAsync(VallaRel.Uri address, string data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadStringTaskAsync((System.Uri)(address), data));
         }
@@ -1233,7 +1233,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadStringTaskAsync(address, method, data));
         }
         [System.Runtime.InteropServices.DispId(156)]
-        public VallaRel.Threading.Tasks.GenericTask UploadStringTaskAsync(VallaRel.Net.Uri address, string method, string data)
+        public VallaRel.Threading.Tasks.GenericTask UploadStringTaskAsync(VallaRel.Uri address, string method, string data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadStringTaskAsync((System.Uri)(address), method, data));
         }
@@ -1243,7 +1243,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.DownloadDataTaskAsync(address));
         }
         [System.Runtime.InteropServices.DispId(158)]
-        public VallaRel.Threading.Tasks.GenericTask DownloadDataTaskAsync(VallaRel.Net.Uri address)
+        public VallaRel.Threading.Tasks.GenericTask DownloadDataTaskAsync(VallaRel.Uri address)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.DownloadDataTaskAsync((System.Uri)(address)));
         }
@@ -1257,27 +1257,27 @@ namespace VallaRel.Net
             return (VallaRel.Threading.Tasks.Task)(this._WebClient.DownloadFileTaskAsync(address, fileName));
         }
         [System.Runtime.InteropServices.DispId(160)]
-        public VallaRel.Threading.Tasks.Task DownloadFileTaskAsync(VallaRel.Net.Uri address, string fileName)
+        public VallaRel.Threading.Tasks.Task DownloadFileTaskAsync(VallaRel.Uri address, string fileName)
         {
             return (VallaRel.Threading.Tasks.Task)(this._WebClient.DownloadFileTaskAsync((System.Uri)(address), fileName));
         }
         [System.Runtime.InteropServices.DispId(161)]
-        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(string address, VallaRel.Net.ByteArray data)
+        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(string address, VallaRel.ByteArray data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadDataTaskAsync(address, ((byte[])(data))));
         }
         [System.Runtime.InteropServices.DispId(162)]
-        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(VallaRel.Net.Uri address, VallaRel.Net.ByteArray data)
+        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(VallaRel.Uri address, VallaRel.ByteArray data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadDataTaskAsync((System.Uri)(address), ((byte[])(data))));
         }
         [System.Runtime.InteropServices.DispId(163)]
-        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(string address, string method, VallaRel.Net.ByteArray data)
+        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(string address, string method, VallaRel.ByteArray data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadDataTaskAsync(address, method, ((byte[])(data))));
         }
         [System.Runtime.InteropServices.DispId(164)]
-        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(VallaRel.Net.Uri address, string method, VallaRel.Net.ByteArray data)
+        public VallaRel.Threading.Tasks.GenericTask UploadDataTaskAsync(VallaRel.Uri address, string method, VallaRel.ByteArray data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadDataTaskAsync((System.Uri)(address), method, ((byte[])(data))));
         }
@@ -1287,7 +1287,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadFileTaskAsync(address, fileName));
         }
         [System.Runtime.InteropServices.DispId(166)]
-        public VallaRel.Threading.Tasks.GenericTask UploadFileTaskAsync(VallaRel.Net.Uri address, string fileName)
+        public VallaRel.Threading.Tasks.GenericTask UploadFileTaskAsync(VallaRel.Uri address, string fileName)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadFileTaskAsync((System.Uri)(address), fileName));
         }
@@ -1297,7 +1297,7 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadFileTaskAsync(address, method, fileName));
         }
         [System.Runtime.InteropServices.DispId(168)]
-        public VallaRel.Threading.Tasks.GenericTask UploadFileTaskAsync(VallaRel.Net.Uri address, string method, string fileName)
+        public VallaRel.Threading.Tasks.GenericTask UploadFileTaskAsync(VallaRel.Uri address, string method, string fileName)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadFileTaskAsync((System.Uri)(address), method, fileName));
         }
@@ -1312,12 +1312,12 @@ namespace VallaRel.Net
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadValuesTaskAsync(address, method, ((System.Collections.Specialized.NameValueCollection)(data))));
         }
         [System.Runtime.InteropServices.DispId(171)]
-        public VallaRel.Threading.Tasks.GenericTask UploadValuesTaskAsync(VallaRel.Net.Uri address, VallaRel.Collections.Specialized.NameValueCollection data)
+        public VallaRel.Threading.Tasks.GenericTask UploadValuesTaskAsync(VallaRel.Uri address, VallaRel.Collections.Specialized.NameValueCollection data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadValuesTaskAsync((System.Uri)(address), ((System.Collections.Specialized.NameValueCollection)(data))));
         }
         [System.Runtime.InteropServices.DispId(172)]
-        public VallaRel.Threading.Tasks.GenericTask UploadValuesTaskAsync(VallaRel.Net.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
+        public VallaRel.Threading.Tasks.GenericTask UploadValuesTaskAsync(VallaRel.Uri address, string method, VallaRel.Collections.Specialized.NameValueCollection data)
         {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Threading.Tasks.GenericTask>(this._WebClient.UploadValuesTaskAsync((System.Uri)(address), method, ((System.Collections.Specialized.NameValueCollection)(data))));
         }
@@ -1438,7 +1438,7 @@ namespace VallaRel.Net
         /// on to native code.
         /// </summary>
         [System.Runtime.InteropServices.DispId(189)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._WebClient);
         }

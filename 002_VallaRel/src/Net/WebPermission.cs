@@ -393,7 +393,7 @@ namespace VallaRel.Net
         /// Method AsPointer.
         /// </summary>
         [DispId(26)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._WebPermission);
         }

@@ -347,7 +347,7 @@ namespace VallaRel.Net
         /// Method AsPointer.
         /// </summary>
         [DispId(21)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._WebPermissionAttribute);
         }

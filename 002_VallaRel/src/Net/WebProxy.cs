@@ -390,7 +390,7 @@ namespace VallaRel.Net
         /// Method AsPointer.
         /// </summary>
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._WebProxy);
         }

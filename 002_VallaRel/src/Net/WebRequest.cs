@@ -136,9 +136,9 @@ namespace VallaRel.Net {
         /// The underscore variants return a ClrObject instead of a raw object for clients that
         /// cannot hold CLR references.
         /// </summary>
-        [DispId(26)] public VallaRel.Common.ClrObject GetLifetimeService_() => ClrUtils.AsClrObject(_WebRequest.GetLifetimeService());
+        [DispId(26)] public VallaRel.ClrObject GetLifetimeService_() => ClrUtils.AsClrObject(_WebRequest.GetLifetimeService());
         [DispId(27)] public object InitializeLifetimeService() => _WebRequest.InitializeLifetimeService();
-        [DispId(28)] public VallaRel.Common.ClrObject InitializeLifetimeService_() => ClrUtils.AsClrObject(_WebRequest.InitializeLifetimeService());
+        [DispId(28)] public VallaRel.ClrObject InitializeLifetimeService_() => ClrUtils.AsClrObject(_WebRequest.InitializeLifetimeService());
         [DispId(29)] public VallaRel.Runtime.Remoting.ObjRef CreateObjRef(Type requestedType) => _WebRequest.CreateObjRef(requestedType);
         [DispId(30)] public override string ToString() => _WebRequest.ToString();
         [DispId(31)] public override bool Equals(object obj) => _WebRequest.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));

@@ -819,7 +819,7 @@ namespace VallaRel.Printing
             return ClrUtils.Wrap<System.IDisposable>(_PrintQueue);
         }
         [DispId(88)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_PrintQueue.GetType();
         }

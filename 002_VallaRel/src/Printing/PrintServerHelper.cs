@@ -8,13 +8,10 @@ using System.Timers;
 using VallaRel.Data.SqlClient;
 using VallaRel.Common;
 using System.Windows.Xps.Packaging;
-using TelriRel.Windows;
-using VallaRel.AppDomains;
 
 using EventArgs = System.EventArgs;
 using VallaRel.Globalization;
 using System.Speech.Synthesis;
-using VallaRel.Telephony;
 using System.ComponentModel.Design.Serialization;
 using System.ComponentModel.Design;
 using VallaRel.IO;

@@ -5,7 +5,6 @@ using System.Windows.Xps.Packaging;
 using VallaRel.Collections;
 using VallaRel.Common;
 using VallaRel.Messaging;
-using TelriRel.Windows;
 using EventArgs = System.EventArgs;
 using VallaRel.Collections.Specialized;
 using VallaRel.Collections.ObjectModel;

@@ -109,7 +109,7 @@ namespace VallaRel.Printing
             return ClrUtils.Wrap<System.IDisposable>(_PrintSystemObject);
         }
         [DispId(11)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_PrintSystemObject.GetType();
         }

@@ -464,7 +464,7 @@ namespace VallaRel.Printing
         /// below reports the type of this wrapper class.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(33)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_PrintTicket.GetType();
         }
@@ -486,7 +486,7 @@ namespace VallaRel.Printing
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(36)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PrintTicket);
         }
@@ -644,7 +644,7 @@ namespace VallaRel.Printing
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_PrintPort.GetType();
         }
@@ -662,7 +662,7 @@ namespace VallaRel.Printing
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PrintPort);
         }
@@ -817,7 +817,7 @@ namespace VallaRel.Printing
         /// wrapper class.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(12)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_PrintProcessor.GetType();
         }
@@ -835,7 +835,7 @@ namespace VallaRel.Printing
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PrintProcessor);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using VallaRel.Common;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Runtime.InteropServices;
 using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
 

@@ -8,7 +8,6 @@ using VallaRel;
 using VallaRel.Globalization;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Common;
 
 

@@ -419,7 +419,7 @@ namespace VallaRel.Reflection
 		/// Reports the wrapped constructor's runtime type, not this wrapper's; GetWrappedType gives
 		/// the wrapper class.
 		/// </summary>
-		[DispId(55)] public new Type GetType()
+		[DispId(55)] public new VallaRel.Type GetType()
 		{ return _ConstructorInfo.GetType(); }
 
 		[DispId(56)]
@@ -435,7 +435,7 @@ namespace VallaRel.Reflection
 		/// native pointer rather than a wrapper.
 		/// </summary>
 		[DispId(58)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{ return _ConstructorInfo.AsPointer(); }
 
 		[DispId(59)]

@@ -95,7 +95,7 @@ namespace VallaRel.Reflection
         public object Unwrap()
         { return this._CustomAttributeData; }
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(this._CustomAttributeData); }
         [System.Runtime.InteropServices.DispId(12)]
         public VallaRel.ClrObject AsClrObject()

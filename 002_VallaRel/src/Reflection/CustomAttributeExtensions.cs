@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using VallaRel;
 using VallaRel.Common;
-using VallaRel.Common.Attributes;
 #pragma warning restore
 
 namespace VallaRel.Reflection

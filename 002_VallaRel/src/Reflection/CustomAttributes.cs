@@ -12,7 +12,6 @@ using System.Windows.Forms;
 
 using VallaRel;
 using VallaRel.Common;
-using VallaRel.Common.Attributes;
 
 
 namespace VallaRel.Reflection

@@ -10,7 +10,7 @@ using CultureInfo = VallaRel.Globalization.CultureInfo;
 namespace VallaRel.Reflection
 {
 	/// <summary>Represents a wrapper around actual System.Reflection.FieldInfo type.</summary>
-	public class FieldInfo : VallaRel.Common.IClrObject
+	public class FieldInfo : VallaRel.IClrObject
 	{
 		/// <summary>
 		/// Every member forwards to this instance; it is null only when the wrapper was built from

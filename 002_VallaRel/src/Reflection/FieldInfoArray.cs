@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using VallaRel;
-using VallaRel.Serialization;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;

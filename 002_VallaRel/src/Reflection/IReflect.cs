@@ -155,7 +155,7 @@ namespace VallaRel.Reflection
 		/// use GetWrappedType for the wrapper's own type.
 		/// </summary>
 		[DispId(13)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_IReflect.GetType();
 		}

@@ -7,7 +7,6 @@ using VallaRel.Collections;
 using VallaRel.Dynamic;
 using VallaRel.IO;
 using VallaRel.Web.Services;
-using VallaRel.Web.Services.Configuration;
 using VallaRel.Reflection;
 using VallaRel.Runtime.Serialization;
 using System.Resources;

@@ -360,7 +360,7 @@ namespace VallaRel.Reflection
         public object Unwrap()
         { return _array; }
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(this._array); }
         [System.Runtime.InteropServices.DispId(66)]
         public VallaRel.ClrObject AsClrObject()

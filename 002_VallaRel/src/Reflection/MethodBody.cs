@@ -108,7 +108,7 @@ namespace VallaRel.Reflection
         public object Unwrap()
         { return this._MethodBody; }
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(this._MethodBody); }
         [System.Runtime.InteropServices.DispId(14)]
         public VallaRel.ClrObject AsClrObject()

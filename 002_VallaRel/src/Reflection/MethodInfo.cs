@@ -403,7 +403,7 @@ namespace VallaRel.Reflection
         }
 
         [System.Runtime.InteropServices.DispId(37)]
-        public VallaRel.Reflection.TypeArray GetGenericArguments()
+        public VallaRel.TypeArray GetGenericArguments()
         {
             return _MethodInfo.GetGenericArguments();
         }

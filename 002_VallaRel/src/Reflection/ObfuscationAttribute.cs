@@ -6,7 +6,6 @@ using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.IO;
 using VallaRel.Web.Services;
-using VallaRel.Web.Services.Configuration;
 using VallaRel.Reflection;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Web.Configuration;

@@ -168,7 +168,7 @@ namespace VallaRel.Reflection
 		[DispId(29)]
 		public global::VallaRel.Runtime.InteropServices._ParameterInfo AsIParameterInfo() => ClrUtils.Wrap<global::VallaRel.Runtime.InteropServices._ParameterInfo>(_ParameterInfo);
 		[DispId(30)]
-		public global::VallaRel.ICustomAttributeProvider AsICustomAttributeProvider() => ClrUtils.Wrap<global::VallaRel.ICustomAttributeProvider>(_ParameterInfo);
+		public global::VallaRel.Reflection.ICustomAttributeProvider AsICustomAttributeProvider() => ClrUtils.Wrap<global::VallaRel.Reflection.ICustomAttributeProvider>(_ParameterInfo);
 		[DispId(31)]
 		public global::VallaRel.Runtime.Serialization.IObjectReference AsIObjectReference() => ClrUtils.Wrap<global::VallaRel.Runtime.Serialization.IObjectReference>(_ParameterInfo);
 
@@ -190,7 +190,7 @@ namespace VallaRel.Reflection
 		public object Unwrap() => _ParameterInfo;
 
 		[DispId(35)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_ParameterInfo);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_ParameterInfo);
 
 		[DispId(36)]
 		public global::VallaRel.ClrObject AsClrObject() => ClrUtils.AsClrObject(_ParameterInfo);

@@ -63,13 +63,13 @@ public class MemberInfo : IClrObject {
 		get { return _MemberInfo.Name; }
 	}
 	[System.Runtime.InteropServices.DispId(0x2)]
-	public VallaRel.Reflection.Type DeclaringType {
+	public VallaRel.Type DeclaringType {
 		// Relies on the implicit conversion to the Type wrapper; a member with no declaring type
 		// yields null.
 		get { return _MemberInfo.DeclaringType; }
 	}
 	[System.Runtime.InteropServices.DispId(0x3)]
-	public VallaRel.Reflection.Type ReflectedType {
+	public VallaRel.Type ReflectedType {
 		get { return _MemberInfo.ReflectedType; }
 	}
 	[System.Runtime.InteropServices.DispId(0x4)]
@@ -92,13 +92,13 @@ public class MemberInfo : IClrObject {
 		return _MemberInfo.GetCustomAttributes(inherit);
 	}
 	[System.Runtime.InteropServices.DispId(0x8)]
-	public VallaRel.ObjectArray GetCustomAttributes(VallaRel.Reflection.Type attributeType, System.Boolean inherit) {
+	public VallaRel.ObjectArray GetCustomAttributes(VallaRel.Type attributeType, System.Boolean inherit) {
 		// The explicit cast unwraps the Type wrapper to System.Type before the call reaches
 		// reflection.
 		return _MemberInfo.GetCustomAttributes((System.Type)(attributeType), inherit);
 	}
 	[System.Runtime.InteropServices.DispId(0x9)]
-	public System.Boolean IsDefined(VallaRel.Reflection.Type attributeType, System.Boolean inherit) {
+	public System.Boolean IsDefined(VallaRel.Type attributeType, System.Boolean inherit) {
 		return _MemberInfo.IsDefined((System.Type)(attributeType), inherit);
 	}
 	[System.Runtime.InteropServices.DispId(0xA)]
@@ -112,7 +112,7 @@ public class MemberInfo : IClrObject {
 		return _MemberInfo.Equals(ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(0xC)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject obj) {
+	public System.Boolean Equals(VallaRel.ClrObject obj) {
 		return _MemberInfo.Equals(ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(0xD)]
@@ -134,11 +134,11 @@ public class MemberInfo : IClrObject {
 		return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._MemberInfo>(_MemberInfo);
 	}
 	[System.Runtime.InteropServices.DispId(0x11)]
-	public new VallaRel.Reflection.Type GetType() {
+	public new VallaRel.Type GetType() {
 		return _MemberInfo.GetType();
 	}
 	[System.Runtime.InteropServices.DispId(0x12)]
-	public VallaRel.Reflection.Type GetWrappedType() {
+	public VallaRel.Type GetWrappedType() {
 		return base.GetType();
 	}
 	[System.Runtime.InteropServices.DispId(0x13)]
@@ -146,11 +146,11 @@ public class MemberInfo : IClrObject {
 		return _MemberInfo;
 	}
 	[System.Runtime.InteropServices.DispId(0x14)]
-	public System.IntPtr AsPointer() {
+	public VallaRel.IntPtr AsPointer() {
 		return ClrUtils.AsPointer(_MemberInfo);
 	}
 	[System.Runtime.InteropServices.DispId(0x15)]
-	public VallaRel.Common.ClrObject AsClrObject() {
+	public VallaRel.ClrObject AsClrObject() {
 		return ClrUtils.AsClrObject(_MemberInfo);
 	}
 	
@@ -223,7 +223,7 @@ public class Module : IClrObject {
 		get { return _Module.Assembly; }
 	}
 	[System.Runtime.InteropServices.DispId(0x8)]
-	public VallaRel.Reflection.ModuleHandle ModuleHandle {
+	public VallaRel.ModuleHandle ModuleHandle {
 		get { return _Module.ModuleHandle; }
 	}
 	
@@ -232,7 +232,7 @@ public class Module : IClrObject {
 		return _Module.Equals(ClrUtils.UnwrapObject(o));
 	}
 	[System.Runtime.InteropServices.DispId(0xA)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject o) {
+	public System.Boolean Equals(VallaRel.ClrObject o) {
 		return _Module.Equals(ClrUtils.UnwrapObject(o));
 	}
 	[System.Runtime.InteropServices.DispId(0xB)]
@@ -249,11 +249,11 @@ public class Module : IClrObject {
 		return _Module.GetCustomAttributes(inherit);
 	}
 	[System.Runtime.InteropServices.DispId(0xE)]
-	public VallaRel.ObjectArray GetCustomAttributes(VallaRel.Reflection.Type attributeType, System.Boolean inherit) {
+	public VallaRel.ObjectArray GetCustomAttributes(VallaRel.Type attributeType, System.Boolean inherit) {
 		return _Module.GetCustomAttributes((System.Type)(attributeType), inherit);
 	}
 	[System.Runtime.InteropServices.DispId(0xF)]
-	public System.Boolean IsDefined(VallaRel.Reflection.Type attributeType, System.Boolean inherit) {
+	public System.Boolean IsDefined(VallaRel.Type attributeType, System.Boolean inherit) {
 		return _Module.IsDefined((System.Type)(attributeType), inherit);
 	}
 	[System.Runtime.InteropServices.DispId(0x10)]
@@ -281,11 +281,11 @@ public class Module : IClrObject {
 		return _Module.ResolveField(metadataToken, (System.Type[])(genericTypeArguments), (System.Type[])(genericMethodArguments));
 	}
 	[System.Runtime.InteropServices.DispId(0x15)]
-	public VallaRel.Reflection.Type ResolveType(System.Int32 metadataToken) {
+	public VallaRel.Type ResolveType(System.Int32 metadataToken) {
 		return _Module.ResolveType(metadataToken);
 	}
 	[System.Runtime.InteropServices.DispId(0x16)]
-	public VallaRel.Reflection.Type ResolveType(System.Int32 metadataToken, VallaRel.TypeArray genericTypeArguments, VallaRel.TypeArray genericMethodArguments) {
+	public VallaRel.Type ResolveType(System.Int32 metadataToken, VallaRel.TypeArray genericTypeArguments, VallaRel.TypeArray genericMethodArguments) {
 		return _Module.ResolveType(metadataToken, (System.Type[])(genericTypeArguments), (System.Type[])(genericMethodArguments));
 	}
 	[System.Runtime.InteropServices.DispId(0x17)]
@@ -333,15 +333,15 @@ public class Module : IClrObject {
 		return;
 	}
 	[System.Runtime.InteropServices.DispId(0x1D)]
-	public VallaRel.Reflection.Type GetType(System.String className, System.Boolean ignoreCase) {
+	public VallaRel.Type GetType(System.String className, System.Boolean ignoreCase) {
 		return _Module.GetType(className, ignoreCase);
 	}
 	[System.Runtime.InteropServices.DispId(0x1E)]
-	public VallaRel.Reflection.Type GetType(System.String className) {
+	public VallaRel.Type GetType(System.String className) {
 		return _Module.GetType(className);
 	}
 	[System.Runtime.InteropServices.DispId(0x1F)]
-	public VallaRel.Reflection.Type GetType(System.String className, System.Boolean throwOnError, System.Boolean ignoreCase) {
+	public VallaRel.Type GetType(System.String className, System.Boolean throwOnError, System.Boolean ignoreCase) {
 		return _Module.GetType(className, throwOnError, ignoreCase);
 	}
 	/// <summary>
@@ -361,7 +361,7 @@ public class Module : IClrObject {
 	/// filtering as the object overload.
 	/// </summary>
 	[System.Runtime.InteropServices.DispId(0x21)]
-	public VallaRel.TypeArray FindTypes(VallaRel.Reflection.TypeFilter filter, VallaRel.Common.ClrObject filterCriteria) {
+	public VallaRel.TypeArray FindTypes(VallaRel.Reflection.TypeFilter filter, VallaRel.ClrObject filterCriteria) {
 		return _Module.FindTypes(new System.Reflection.TypeFilter(( System.Type m,  object filterCriteria_) => {
 				return filter(m, filterCriteria_);
 				}), ClrUtils.UnwrapObject(filterCriteria));
@@ -399,7 +399,7 @@ public class Module : IClrObject {
 		return _Module.GetMethods(bindingFlags);
 	}
 	[System.Runtime.InteropServices.DispId(0x2A)]
-	public VallaRel.Reflection.MethodInfo GetMethod(System.String name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, System.Reflection.CallingConventions callConvention, VallaRel.TypeArray types, VallaRel.ParameterModifierArray modifiers) {
+	public VallaRel.Reflection.MethodInfo GetMethod(System.String name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, System.Reflection.CallingConventions callConvention, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers) {
 		// Each wrapper argument is cast explicitly to its runtime form, including the Binder and
 		// the ParameterModifier array.
 		return _Module.GetMethod(name, bindingAttr, (System.Reflection.Binder)(binder), callConvention, (System.Type[])(types), (System.Reflection.ParameterModifier[])(modifiers));
@@ -429,11 +429,11 @@ public class Module : IClrObject {
 		return ClrUtils.Wrap<VallaRel.Reflection.ICustomAttributeProvider>(_Module);
 	}
 	[System.Runtime.InteropServices.DispId(0x31)]
-	public new VallaRel.Reflection.Type GetType() {
+	public new VallaRel.Type GetType() {
 		return _Module.GetType();
 	}
 	[System.Runtime.InteropServices.DispId(0x32)]
-	public VallaRel.Reflection.Type GetWrappedType() {
+	public VallaRel.Type GetWrappedType() {
 		return base.GetType();
 	}
 	[System.Runtime.InteropServices.DispId(0x33)]
@@ -441,11 +441,11 @@ public class Module : IClrObject {
 		return _Module;
 	}
 	[System.Runtime.InteropServices.DispId(0x34)]
-	public System.IntPtr AsPointer() {
+	public VallaRel.IntPtr AsPointer() {
 		return ClrUtils.AsPointer(_Module);
 	}
 	[System.Runtime.InteropServices.DispId(0x35)]
-	public VallaRel.Common.ClrObject AsClrObject() {
+	public VallaRel.ClrObject AsClrObject() {
 		return ClrUtils.AsClrObject(_Module);
 	}
 	

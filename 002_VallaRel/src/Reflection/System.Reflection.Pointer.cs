@@ -123,7 +123,7 @@ namespace VallaRel.Reflection
         }
 
         [DispId(8)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._Pointer);
         }

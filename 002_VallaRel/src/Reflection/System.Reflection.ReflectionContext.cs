@@ -140,7 +140,7 @@ namespace VallaRel.Reflection
         }
 
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ReflectionContext);
         }

@@ -273,7 +273,7 @@ namespace VallaRel.Reflection
         }
 
         [DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ReflectionTypeLoadException);
         }

@@ -261,7 +261,7 @@ namespace VallaRel.Reflection
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._TargetException);
         }

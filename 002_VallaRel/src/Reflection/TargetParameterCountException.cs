@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 using _TargetParameterCountException = System.Reflection.TargetParameterCountException;
 
 namespace VallaRel.Reflection

@@ -446,7 +446,7 @@ namespace VallaRel.Reflection {
         /// own type comes from GetWrappedType.
         /// </summary>
         [DispId(68)]
-        public VallaRel.Reflection.Type GetType() {
+        public VallaRel.Type GetType() {
           return (Type)(_Assembly.GetType());
         }
 
@@ -461,7 +461,7 @@ namespace VallaRel.Reflection {
         }
 
         [DispId(71)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
           return ClrUtils.AsPointer(_Assembly);
         }
 

@@ -7,7 +7,7 @@ namespace VallaRel.Resources {
     /// Wraps an interface, so it offers neither Equals, GetHashCode nor ToString forwarding and its
     /// dispatch ids are numbered differently from the class wrappers.
     /// </summary>
-    public class IResourceReader : Common.IClrObject {
+    public class IResourceReader : VallaRel.IClrObject {
         private System.Resources.IResourceReader _IResourceReader;
 
         public IResourceReader(System.Resources.IResourceReader iResourceReader) {
@@ -18,12 +18,12 @@ namespace VallaRel.Resources {
         /// Casts the unwrapped handle, so an object that does not implement IResourceReader throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator IResourceReader(Common.ClrObject rObject) {
+        public static implicit operator IResourceReader(VallaRel.ClrObject rObject) {
             return (rObject == null) ? null :
                 new IResourceReader((System.Resources.IResourceReader)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(IResourceReader iResourceReader) {
+        public static implicit operator VallaRel.ClrObject(IResourceReader iResourceReader) {
             return (iResourceReader == null) ? null : Common.ClrUtils.AsClrObject(iResourceReader._IResourceReader);
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace VallaRel.Resources {
             return Common.ClrUtils.AsPointer(_IResourceReader);
         }
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return Common.ClrUtils.AsClrObject(_IResourceReader);
         }
     }

@@ -83,7 +83,7 @@ namespace VallaRel.Security
 		[DispId(0)]
 		public object SyncRoot => _PermissionSet.SyncRoot;
 		[DispId(1)]
-		public VallaRel.Common.ClrObject SyncRoot_ => VallaRel.Common.ClrUtils.AsClrObject(_PermissionSet.SyncRoot);
+		public VallaRel.ClrObject SyncRoot_ => VallaRel.Common.ClrUtils.AsClrObject(_PermissionSet.SyncRoot);
 		[DispId(2)]
 		public bool IsSynchronized => _PermissionSet.IsSynchronized;
 
@@ -168,7 +168,7 @@ namespace VallaRel.Security
 		}
 
 		[DispId(16)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			var result = _PermissionSet.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 			return result;
@@ -300,7 +300,7 @@ namespace VallaRel.Security
 			return result;
 		}
 		[DispId(36)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			var result = VallaRel.Common.ClrUtils.AsClrObject(_PermissionSet);
 			return result;

@@ -302,7 +302,7 @@ namespace VallaRel.Security {
     }
     
     [System.Runtime.InteropServices.DispId(36)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return VallaRel.Common.ClrUtils.AsPointer(_ReadOnlyPermissionSet);
     }
     

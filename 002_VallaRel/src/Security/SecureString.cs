@@ -166,7 +166,7 @@ namespace VallaRel.Security {
     }
     
     [System.Runtime.InteropServices.DispId(18)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return VallaRel.Common.ClrUtils.AsPointer(_SecureString);
     }
     

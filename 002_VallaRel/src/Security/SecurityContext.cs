@@ -101,7 +101,7 @@ namespace VallaRel.Security {
     }
     
     [System.Runtime.InteropServices.DispId(10)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return VallaRel.Common.ClrUtils.AsPointer(_SecurityContext);
     }
     

@@ -147,7 +147,7 @@ namespace VallaRel.Security {
     }
     
     [System.Runtime.InteropServices.DispId(14)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return VallaRel.Common.ClrUtils.AsPointer(_SecurityCriticalAttribute);
     }
     

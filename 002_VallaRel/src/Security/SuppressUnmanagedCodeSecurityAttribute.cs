@@ -238,7 +238,7 @@ namespace VallaRel.Security
 		///  IntPtr AsPointer();
 		/// </summary>
 		[DispId(14)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// ClrUtils produces the pointer from the wrapped instance, not from this wrapper.
 			return ClrUtils.AsPointer(_SuppressUnmanagedCodeSecurityAttribute);

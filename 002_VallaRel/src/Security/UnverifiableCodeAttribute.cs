@@ -216,7 +216,7 @@ namespace VallaRel.Security
 		///  IntPtr AsPointer();
 		/// </summary>
 		[DispId(14)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_UnverifiableCodeAttribute);
 		}

@@ -310,7 +310,7 @@ namespace VallaRel.Security
 		///  IntPtr AsPointer();
 		/// </summary>
 		[DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_VerificationException);
 		}

@@ -9,7 +9,6 @@ using System.Web.Security;
 using VallaRel.Text;
 using VallaRel.Xml;
 using VallaRel.ServiceModel.Channels;
-using VallaRel.ServiceModel.Administration;
 
 namespace VallaRel.ServiceModel
 {

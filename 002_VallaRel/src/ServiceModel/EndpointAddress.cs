@@ -6,7 +6,6 @@ using VallaRel.Security.Cryptography.X509Certificates;
 using VallaRel.ServiceModel;
 using VallaRel.ServiceModel.Activities;
 using VallaRel.ServiceModel.Channels;
-using VallaRel.ServiceModel.Composition;
 using VallaRel.ServiceModel.Description;
 using VallaRel.ServiceModel.Discovery;
 using VallaRel.ServiceModel.Dispatcher;

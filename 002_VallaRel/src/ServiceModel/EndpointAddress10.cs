@@ -107,7 +107,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(6)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_EndpointAddress10.GetType();
         }
@@ -126,7 +126,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _EndpointAddress10.AsPointer();
         }

@@ -111,7 +111,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(6)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_EndpointAddressAugust2004.GetType();
         }
@@ -129,7 +129,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _EndpointAddressAugust2004.AsPointer();
         }

@@ -176,7 +176,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(12)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_EndpointAddressBuilder.GetType();
         }
@@ -195,7 +195,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(15)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _EndpointAddressBuilder.AsPointer();
         }

@@ -186,7 +186,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(11)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_EndpointIdentityExtension.GetType();
         }
@@ -204,7 +204,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(14)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _EndpointIdentityExtension.AsPointer();
         }

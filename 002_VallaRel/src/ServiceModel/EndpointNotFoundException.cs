@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using VallaRel.Common;
-using VallaRel.Native;
 using System.Collections;
 namespace VallaRel.ServiceModel
 {

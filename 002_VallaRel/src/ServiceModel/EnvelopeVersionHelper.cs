@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Native;
 
 namespace VallaRel.ServiceModel
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using VallaRel.Common;
-using VallaRel.Native;
 using System.ComponentModel;
 
 namespace VallaRel.ServiceModel

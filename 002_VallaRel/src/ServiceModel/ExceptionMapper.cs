@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Native;
 
 namespace VallaRel.ServiceModel
 {

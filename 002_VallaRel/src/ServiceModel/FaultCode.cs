@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using VallaRel.Common;
-using VallaRel.Native;
 namespace VallaRel.ServiceModel
 {
     /// <summary>

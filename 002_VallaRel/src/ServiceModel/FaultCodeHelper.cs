@@ -1,6 +1,5 @@
 using VallaRel.Common;
 using System.Runtime.InteropServices;
-using VallaRel.Native;
 
 namespace VallaRel.ServiceModel
 {

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Security;
 using System.Security.Permissions;
 using VallaRel.Common;
-using VallaRel.Native;
 using VallaRel.ServiceModel.Channels;
 using System.ComponentModel;
 using System.Reflection;

@@ -5,10 +5,8 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 
 using VallaRel.Common;
-using VallaRel.Memory;
 
 using VallaRel.ServiceModel.Channels;
-using VallaRel.ServiceModel.Channels.Component;
 
 using VallaRel.ServiceModel.Security.Tokens;
 using VallaRel.ServiceModel.Security;

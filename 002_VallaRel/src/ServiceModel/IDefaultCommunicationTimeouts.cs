@@ -9,7 +9,7 @@ namespace VallaRel.ServiceModel
 /// IDefaultCommunicationTimeouts interface supports WCF runtime implementations, and is not intended for use in an
 /// application. Please see the System.ServiceModel.IDefaultCommunicationTimeouts interface documentation for details
 /// </summary>
-[Serializable, ComVisible(true), Guid("17F95385-5215-3463-BDB3-94F9CAAB1576")]
+[global::System.Serializable, ComVisible(true), Guid("17F95385-5215-3463-BDB3-94F9CAAB1576")]
 public class IDefaultCommunicationTimeouts : IClrObject
 {
     /// <summary>

@@ -3,7 +3,6 @@ namespace VallaRel.ServiceModel
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
     using VallaRel.Common;
-    using VallaRel.Interop;
     using VallaRel.ServiceModel.Security;
     using ServiceModel = VallaRel.ServiceModel;
 
@@ -172,7 +171,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MessageSecurityOverHttp.AsPointer();
         }

@@ -3,7 +3,6 @@ namespace VallaRel.ServiceModel
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
     using VallaRel.Common;
-    using VallaRel.Interop;
     using VallaRel.ServiceModel.Security;
     using ServiceModel = VallaRel.ServiceModel;
 
@@ -134,7 +133,7 @@ namespace VallaRel.ServiceModel
         }
 
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MessageSecurityOverMsmq.AsPointer();
         }

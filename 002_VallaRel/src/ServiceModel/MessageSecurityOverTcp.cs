@@ -101,7 +101,7 @@ namespace VallaRel.ServiceModel {
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_MessageSecurityOverTcp);
 		}
 

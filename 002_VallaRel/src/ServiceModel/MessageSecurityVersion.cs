@@ -117,7 +117,7 @@ namespace VallaRel.ServiceModel {
 		}
 
 		[System.Runtime.InteropServices.DispId(13)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_MessageSecurityVersion);
 		}
 

@@ -2,8 +2,6 @@ namespace VallaRel.ServiceModel {
 	using System;
 	using System.Runtime;
 	using System.ServiceModel;
-	using InterLibrary.Common;
-	using InterLibrary.Runtime.Serialization;
 	using RObject=VallaRel.ClrObject;
 	using VallaRel.ServiceModel.Channels;
 	using RBoolean=VallaRel.ClrObject;
@@ -467,7 +465,7 @@ namespace VallaRel.ServiceModel {
 		/// call made through a variable typed object still gets the wrapper's own type.
 		/// </summary>
 		[DispId(48)]
-		public Type GetType() {
+		public VallaRel.Type GetType() {
 			return _MsmqBindingBase.GetType();
 		}
 
@@ -489,7 +487,7 @@ namespace VallaRel.ServiceModel {
 		}
 
 		[DispId(51)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_MsmqBindingBase);
 		}
 

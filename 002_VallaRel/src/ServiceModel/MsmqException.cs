@@ -4,7 +4,6 @@ namespace VallaRel.ServiceModel {
 	using System.ServiceModel.Configuration;
 	using System.Web.Services.Configuration;
 	using System.ServiceModel;
-	using InterLibrary.Common;
 	using RObject=VallaRel.ClrObject;
 	using VallaRel.Runtime.InteropServices;
 	using VallaRel.Collections;
@@ -180,7 +179,7 @@ namespace VallaRel.ServiceModel {
 		/// the member that returns this wrapper class.
 		/// </summary>
 		[DispId(18)]
-		public Type GetType() {
+		public VallaRel.Type GetType() {
 			return _MsmqException.GetType();
 		}
 
@@ -195,7 +194,7 @@ namespace VallaRel.ServiceModel {
 		}
 
 		[DispId(21)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_MsmqException);
 		}
 

@@ -600,9 +600,9 @@ namespace VallaRel.ServiceModel
         /// needs a distinct name. It calls the same wrapped method as GetProperty.
         /// </summary>
         [DispId(46)]
-        public VallaRel.Common.ClrObject GetProperty_(Type T, BindingParameterCollection parameters)
+        public VallaRel.ClrObject GetProperty_(Type T, BindingParameterCollection parameters)
         {
-            return _instance.InvokeGenericMethod<VallaRel.Common.ClrObject>("GetProperty", ClrUtils.CreateTypeArray((System.Type)T), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), parameters);
+            return _instance.InvokeGenericMethod<VallaRel.ClrObject>("GetProperty", ClrUtils.CreateTypeArray((System.Type)T), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), parameters);
         }
 
         /// <summary>

@@ -45,14 +45,14 @@ namespace VallaRel.ServiceModel
             if (nonDualMessageSecurityOverHttp != null) return nonDualMessageSecurityOverHttp._NonDualMessageSecurityOverHttp;
             else return null;
         }
-        public static implicit operator NonDualMessageSecurityOverHttp(VallaRel.Runtime.Serialization.ClrObject rObject)
+        public static implicit operator NonDualMessageSecurityOverHttp(VallaRel.ClrObject rObject)
         {
             // This is a hard cast, so a ClrObject holding any other type throws
             // InvalidCastException here rather than yielding null.
             if (rObject != null) return new NonDualMessageSecurityOverHttp((System.ServiceModel.NonDualMessageSecurityOverHttp)ClrUtils.UnwrapObject(rObject));
             else return null;
         }
-        public static implicit operator VallaRel.Runtime.Serialization.ClrObject(NonDualMessageSecurityOverHttp nonDualMessageSecurityOverHttp)
+        public static implicit operator VallaRel.ClrObject(NonDualMessageSecurityOverHttp nonDualMessageSecurityOverHttp)
         {
             if (nonDualMessageSecurityOverHttp != null) return ClrUtils.AsClrObject(nonDualMessageSecurityOverHttp._NonDualMessageSecurityOverHttp);
             else return null;
@@ -120,7 +120,7 @@ namespace VallaRel.ServiceModel
             return (((Object)_NonDualMessageSecurityOverHttp)).Equals(ClrUtils.UnwrapObject(obj));
         }
         [DispId(9)]
-        public Boolean Equals(VallaRel.Runtime.Serialization.ClrObject obj)
+        public Boolean Equals(VallaRel.ClrObject obj)
         {
             return (((Object)_NonDualMessageSecurityOverHttp)).Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -160,7 +160,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.AsPointer(_NonDualMessageSecurityOverHttp);
         }
         [DispId(16)]
-        public VallaRel.Runtime.Serialization.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_NonDualMessageSecurityOverHttp);
         }

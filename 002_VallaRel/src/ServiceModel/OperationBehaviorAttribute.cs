@@ -36,14 +36,14 @@ namespace VallaRel.ServiceModel
             if (operationBehaviorAttribute != null) return operationBehaviorAttribute._OperationBehaviorAttribute;
             else return null;
         }
-        public static implicit operator OperationBehaviorAttribute(VallaRel.Runtime.Serialization.ClrObject rObject)
+        public static implicit operator OperationBehaviorAttribute(VallaRel.ClrObject rObject)
         {
             // This is a hard cast. A ClrObject holding a different type throws
             // InvalidCastException here, and null maps to null.
             if (rObject != null) return new OperationBehaviorAttribute((System.ServiceModel.OperationBehaviorAttribute)ClrUtils.UnwrapObject(rObject));
             else return null;
         }
-        public static implicit operator VallaRel.Runtime.Serialization.ClrObject(OperationBehaviorAttribute operationBehaviorAttribute)
+        public static implicit operator VallaRel.ClrObject(OperationBehaviorAttribute operationBehaviorAttribute)
         {
             if (operationBehaviorAttribute != null) return ClrUtils.AsClrObject(operationBehaviorAttribute._OperationBehaviorAttribute);
             else return null;
@@ -96,14 +96,14 @@ namespace VallaRel.ServiceModel
             get { return ClrUtils.AsClrObject(((System.Attribute)_OperationBehaviorAttribute).TypeId); }
         }
         [DispId(7)]
-        public override Boolean Equals([MarshalAs(UnmanagedType.Interface)] Object obj)
+        public override Boolean Equals([global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)] Object obj)
         {
             // Unwraps the argument first, so comparing with another wrapper of an equal attribute
             // returns true. Equality follows System.Attribute, which compares field values.
             return (((Object)_OperationBehaviorAttribute)).Equals(ClrUtils.UnwrapObject(obj));
         }
         [DispId(8)]
-        public Boolean Equals(VallaRel.Runtime.Serialization.ClrObject obj)
+        public Boolean Equals(VallaRel.ClrObject obj)
         {
             return (((Object)_OperationBehaviorAttribute)).Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -121,7 +121,7 @@ namespace VallaRel.ServiceModel
             return ((System.Attribute)_OperationBehaviorAttribute).Match(ClrUtils.UnwrapObject(obj));
         }
         [DispId(11)]
-        public Boolean Match(VallaRel.Runtime.Serialization.ClrObject obj)
+        public Boolean Match(VallaRel.ClrObject obj)
         {
             return ((System.Attribute)_OperationBehaviorAttribute).Match(ClrUtils.UnwrapObject(obj));
         }
@@ -175,7 +175,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.AsPointer(_OperationBehaviorAttribute);
         }
         [DispId(21)]
-        public VallaRel.Runtime.Serialization.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_OperationBehaviorAttribute);
         }

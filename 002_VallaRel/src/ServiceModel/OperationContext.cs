@@ -43,12 +43,12 @@ namespace VallaRel.ServiceModel
             if (operationContext != null) return operationContext._OperationContext;
             else return null;
         }
-        public static implicit operator OperationContext(VallaRel.Runtime.Serialization.ClrObject rObject)
+        public static implicit operator OperationContext(VallaRel.ClrObject rObject)
         {
             if (rObject != null) return new OperationContext((System.ServiceModel.OperationContext)ClrUtils.UnwrapObject(rObject));
             else return null;
         }
-        public static implicit operator VallaRel.Runtime.Serialization.ClrObject(OperationContext operationContext)
+        public static implicit operator VallaRel.ClrObject(OperationContext operationContext)
         {
             if (operationContext != null) return ClrUtils.AsClrObject(operationContext._OperationContext);
             else return null;
@@ -239,7 +239,7 @@ namespace VallaRel.ServiceModel
             return (((Object)_OperationContext)).Equals(ClrUtils.UnwrapObject(obj));
         }
         [DispId(28)]
-        public Boolean Equals(VallaRel.Runtime.Serialization.ClrObject obj)
+        public Boolean Equals(VallaRel.ClrObject obj)
         {
             return (((Object)_OperationContext)).Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -270,7 +270,7 @@ namespace VallaRel.ServiceModel
             return ClrUtils.AsPointer(_OperationContext);
         }
         [DispId(34)]
-        public VallaRel.Runtime.Serialization.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_OperationContext);
         }

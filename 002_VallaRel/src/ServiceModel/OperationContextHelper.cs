@@ -13,7 +13,6 @@ namespace VallaRel.ServiceModel {
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;
 	using VallaRel.Common;
-	using VallaRel.Common.Serialization;
 	using VallaRel.ComponentModel;
 	using VallaRel.Xml;
 	using VallaRel.Xml.Serialization;

@@ -13,7 +13,6 @@ namespace VallaRel.ServiceModel {
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;
 	using VallaRel.Common;
-	using VallaRel.Common.Serialization;
 	using VallaRel.ComponentModel;
 	using VallaRel.Xml;
 	using VallaRel.Xml.Serialization;
@@ -117,7 +116,7 @@ namespace VallaRel.ServiceModel {
 			return _OperationContextScope;
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(9)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(
 				this._OperationContextScope);
 		}

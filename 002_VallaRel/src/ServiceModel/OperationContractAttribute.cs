@@ -14,7 +14,6 @@ namespace VallaRel.ServiceModel {
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;
 	using VallaRel.Common;
-	using VallaRel.Common.Serialization;
 	using VallaRel.ComponentModel;
 	using VallaRel.Xml;
 	using VallaRel.Xml.Serialization;
@@ -281,7 +280,7 @@ namespace VallaRel.ServiceModel {
 			return _OperationContractAttribute;
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(23)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(
 				this._OperationContractAttribute);
 		}

@@ -194,7 +194,7 @@ namespace VallaRel.ServiceModel
         }
 
         [ComVisible(true), DispId(17)]
-        public void LoadFromConfiguration(Configuration.Configuration configuration)
+        public void LoadFromConfiguration(VallaRel.Configuration.Configuration configuration)
         {
             _ServiceConfiguration.LoadFromConfiguration(configuration);
         }

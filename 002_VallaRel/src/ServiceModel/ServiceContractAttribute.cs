@@ -15,7 +15,7 @@ using VallaRel.Runtime.Remoting.Messaging;
 using VallaRel.Text;
 using VallaRel.Xml;
 using VallaRel.Runtime.InteropServices;
-using Attribute = VallaRel.Runtime.InteropServices.Attribute;
+using Attribute = VallaRel.Attribute;
 
 namespace VallaRel.ServiceModel
 {

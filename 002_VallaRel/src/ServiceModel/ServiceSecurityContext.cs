@@ -14,7 +14,6 @@ namespace VallaRel.ServiceModel {
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;
 	using VallaRel.Common;
-	using VallaRel.Common.Serialization;
 	using VallaRel.ComponentModel;
 	using VallaRel.Xml;
 	using VallaRel.Xml.Serialization;
@@ -168,7 +167,7 @@ namespace VallaRel.ServiceModel {
 			return _ServiceSecurityContext;
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(12)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(
 				this._ServiceSecurityContext);
 		}

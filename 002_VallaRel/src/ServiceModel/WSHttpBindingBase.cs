@@ -45,13 +45,13 @@ namespace VallaRel.ServiceModel
 	/// The explicit cast throws InvalidCastException when the ClrObject holds something other than
 	/// a WSHttpBindingBase.
 	/// </summary>
-	public static implicit operator WSHttpBindingBase(Common.ClrObject rObject)
+	public static implicit operator WSHttpBindingBase(VallaRel.ClrObject rObject)
 	{
 		if (rObject != null)
 			return new WSHttpBindingBase((System.ServiceModel.WSHttpBindingBase)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		return null;
 	}
-	public static implicit operator Common.ClrObject(WSHttpBindingBase wSHttpBindingBase)
+	public static implicit operator VallaRel.ClrObject(WSHttpBindingBase wSHttpBindingBase)
 	{
 		if (wSHttpBindingBase != null)
 			return VallaRel.Common.ClrUtils.AsClrObject(wSHttpBindingBase._WSHttpBindingBase);
@@ -63,13 +63,13 @@ namespace VallaRel.ServiceModel
 	/// <summary>
 	/// Cached so each generic call reuses one ClrObject instead of creating a new one per call.
 	/// </summary>
-	private VallaRel.Common.ClrObject _Instance = null;
+	private VallaRel.ClrObject _Instance = null;
 
 	/// <summary>
 	/// Created on first use only; if AsClrObject ever returned null, the next access would try
 	/// again.
 	/// </summary>
-	internal VallaRel.Common.ClrObject _instance
+	internal VallaRel.ClrObject _instance
 	{
 		get
 		{
@@ -355,11 +355,11 @@ namespace VallaRel.ServiceModel
 	}
         
 	[System.Runtime.InteropServices.DispId(39)]
-	public Common.ClrObject GetProperty_(Type T, Channels.BindingParameterCollection parameters)
+	public VallaRel.ClrObject GetProperty_(Type T, Channels.BindingParameterCollection parameters)
 	{
 		// Same call as GetProperty; only the requested result type differs, so the two must stay
 		// in step when one changes.
-		return _instance.InvokeGenericMethod<Common.ClrObject>("GetProperty", VallaRel.Common.ClrUtils.CreateTypeArray((System.Type)T), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new object[] {	parameters });
+		return _instance.InvokeGenericMethod<VallaRel.ClrObject>("GetProperty", VallaRel.Common.ClrUtils.CreateTypeArray((System.Type)T), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new object[] {	parameters });
 	}
         
 	[System.Runtime.InteropServices.DispId(40)]
@@ -390,7 +390,7 @@ namespace VallaRel.ServiceModel
 		return _WSHttpBindingBase.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	}
 	[System.Runtime.InteropServices.DispId(44)]
-	public bool Equals(VallaRel.Common.ClrObject obj)
+	public bool Equals(VallaRel.ClrObject obj)
 	{
 		return _WSHttpBindingBase.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	}
@@ -443,7 +443,7 @@ namespace VallaRel.ServiceModel
 		return VallaRel.Common.ClrUtils.AsPointer(_WSHttpBindingBase);
 	}
 	[System.Runtime.InteropServices.DispId(53)]
-	public VallaRel.Common.ClrObject AsClrObject()
+	public VallaRel.ClrObject AsClrObject()
 	{
 		return VallaRel.Common.ClrUtils.AsClrObject(_WSHttpBindingBase);
 	}

@@ -13,7 +13,7 @@ namespace VallaRel.ServiceProcess
     /// members reachable through fixed DispIds so late-bound callers keep working when members are
     /// added.
     /// </summary>
-    [Serializable()]
+    [global::System.Serializable()]
     [ComVisible(true)]
     public class ServiceControllerPermissionEntryArray : IClrObject
     {

@@ -162,7 +162,7 @@ namespace VallaRel.ServiceProcess
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._SessionChangeDescription);
         }

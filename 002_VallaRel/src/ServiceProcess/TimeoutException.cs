@@ -268,7 +268,7 @@ namespace VallaRel.ServiceProcess
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._TimeoutException);
         }

@@ -566,7 +566,7 @@ namespace VallaRel.Text
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _array.AsPointer();
         }

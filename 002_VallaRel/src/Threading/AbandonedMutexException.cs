@@ -196,7 +196,7 @@ namespace VallaRel.Threading {
 		/// </summary>
 		/// <returns>The "pointer" of the Delphi object, or the address of the <see cref="AbandonedMutexException"/>.</returns>
         [System.Runtime.InteropServices.DispId(22)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_AbandonedMutexException);
 		}
 
@@ -249,7 +249,7 @@ namespace VallaRel.Threading {
 		/// The cast throws InvalidCastException if the handle does not hold an
 		/// AbandonedMutexException.
 		/// </summary>
-		public static implicit operator AbandonedMutexException(VallaRel.Common.ClrObject rObject) {
+		public static implicit operator AbandonedMutexException(VallaRel.ClrObject rObject) {
 
 			if (rObject != null)
 				return new AbandonedMutexException((System.Threading.AbandonedMutexException)ClrUtils.UnwrapObject(rObject));
@@ -258,7 +258,7 @@ namespace VallaRel.Threading {
 
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(AbandonedMutexException abandonedMutexException) {
+		public static implicit operator VallaRel.ClrObject(AbandonedMutexException abandonedMutexException) {
 
 			if (abandonedMutexException != null)
 				return ClrUtils.AsClrObject(abandonedMutexException._AbandonedMutexException);

@@ -17,7 +17,7 @@ namespace VallaRel.Threading
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class CountdownEvent : VallaRel.Common.IClrObject
+    public class CountdownEvent : VallaRel.IClrObject
     {
     #region Fields
         private System.Threading.CountdownEvent _CountdownEvent;

@@ -12,7 +12,7 @@ namespace VallaRel.Threading
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class ExecutionContext : VallaRel.Common.IClrObject
+    public class ExecutionContext : VallaRel.IClrObject
     {
     #region Fields
         private System.Threading.ExecutionContext _ExecutionContext;

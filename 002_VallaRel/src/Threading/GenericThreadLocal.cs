@@ -18,7 +18,7 @@ namespace VallaRel.Threading
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class GenericThreadLocal : VallaRel.Common.IClrObject
+    public class GenericThreadLocal : VallaRel.IClrObject
     {
     #region Fields
         private ClrObject _instance;

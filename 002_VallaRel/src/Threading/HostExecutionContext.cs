@@ -17,7 +17,7 @@ namespace VallaRel.Threading
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class HostExecutionContext : VallaRel.Common.IClrObject
+    public class HostExecutionContext : VallaRel.IClrObject
     {
     #region Fields
         private System.Threading.HostExecutionContext _HostExecutionContext;

@@ -12,7 +12,6 @@ using VallaRel.Common;
 using VallaRel.Globalization;
 using VallaRel.Linq;
 using VallaRel.Linq.Expressions;
-using VallaRel.Linq.Parallel;
 using VallaRel.Reflection;
 using VallaRel.Runtime;
 using VallaRel.Runtime.CompilerServices;
@@ -55,7 +54,7 @@ namespace VallaRel.Threading
 		#region Method_Abstract
 
 		[DispId(0)]
-		public object EnsureInitialized(Type T,[In, Out] ref object target)
+		public object EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref object target)
 		{
 			// Arguments go in an array because the reflective call writes by-ref results back into
 			// the array slots, not into the caller's variables.
@@ -76,7 +75,7 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(1)]
-		public ClrObject EnsureInitialized(Type T,[In, Out] ref ClrObject target)
+		public ClrObject EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref ClrObject target)
 		{
 			object[] arguments = new object[]
 			{
@@ -93,7 +92,7 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(2)]
-		public object EnsureInitialized(Type T,[In, Out] ref object target, GenericFunc valueFactory)
+		public object EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref object target, GenericFunc valueFactory)
 		{
 			object[] arguments = new object[]
 			{
@@ -109,7 +108,7 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(3)]
-		public ClrObject EnsureInitialized(Type T,[In, Out] ref ClrObject target, GenericFunc valueFactory)
+		public ClrObject EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref ClrObject target, GenericFunc valueFactory)
 		{
 			object[] arguments = new object[]
 			{
@@ -125,7 +124,7 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(4)]
-		public object EnsureInitialized(Type T,[In, Out] ref object target, [In, Out] ref Boolean initialized, [In, Out] ref object syncLock)
+		public object EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref object target, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref Boolean initialized, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref object syncLock)
 		{
 			// Slot order must follow the framework signature: target, initialized, syncLock. The
 			// write-backs below read slots 0, 1 and 2 by position.
@@ -150,7 +149,7 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(5)]
-		public ClrObject EnsureInitialized(Type T,[In, Out] ref ClrObject target, [In, Out] ref Boolean initialized, [In, Out] ref ClrObject syncLock)
+		public ClrObject EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref ClrObject target, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref Boolean initialized, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref ClrObject syncLock)
 		{
 			object[] arguments = new object[]
 			{
@@ -169,7 +168,7 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(6)]
-		public object EnsureInitialized(Type T,[In, Out] ref object target, [In, Out] ref Boolean initialized, [In, Out] ref object syncLock, GenericFunc valueFactory)
+		public object EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref object target, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref Boolean initialized, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref object syncLock, GenericFunc valueFactory)
 		{
 			// The factory goes last in slot 3; it is input only and is never copied back.
 			object[] arguments = new object[]
@@ -190,7 +189,7 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(7)]
-		public ClrObject EnsureInitialized(Type T,[In, Out] ref ClrObject target, [In, Out] ref Boolean initialized, [In, Out] ref ClrObject syncLock, GenericFunc valueFactory)
+		public ClrObject EnsureInitialized(Type T,[global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref ClrObject target, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref Boolean initialized, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref ClrObject syncLock, GenericFunc valueFactory)
 		{
 			object[] arguments = new object[]
 			{

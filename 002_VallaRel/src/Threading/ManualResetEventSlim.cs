@@ -12,7 +12,6 @@ using VallaRel.Common;
 using VallaRel.Globalization;
 using VallaRel.Linq;
 using VallaRel.Linq.Expressions;
-using VallaRel.Linq.Parallel;
 using VallaRel.Reflection;
 using VallaRel.Runtime;
 using VallaRel.Runtime.CompilerServices;

@@ -9,7 +9,6 @@ using VallaRel.Collections.Generic;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Diagnostics;
 using VallaRel.IO;
-using VallaRel.Serialization;
 using VallaRel.Threading;
 using VallaRel.Runtime.ConstrainedExecution;
 using VallaRel.Runtime.Versioning;

@@ -34,7 +34,6 @@ using VallaRel.IO.MemoryMappedFiles;
 using VallaRel.Text;
 using VallaRel.Transactions;
 using VallaRel.Messaging;
-using VallaRel.MessagingEnumHelper;
 using System.Speech.Recognition.SrgsGrammar;
 using VallaRel.Speech.Recognition.SrgsGrammar;
 using System.Speech.Synthesis;
@@ -70,7 +69,6 @@ using VallaRel.Runtime.Remoting;
 using System.Dynamic;
 using System.Security.Principal;
 using VallaRel.Security.Principal;
-using VallaRel.System.Principal;
 namespace VallaRel.Threading
 {
 	/// <summary>

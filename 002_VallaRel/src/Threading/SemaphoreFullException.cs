@@ -38,7 +38,6 @@ using VallaRel.IO.MemoryMappedFiles;
 using VallaRel.Text;
 using VallaRel.Transactions;
 using VallaRel.Messaging;
-using VallaRel.MessagingEnumHelper;
 using System.Speech.Recognition.SrgsGrammar;
 using VallaRel.Speech.Recognition.SrgsGrammar;
 using System.Speech.Synthesis;
@@ -74,7 +73,6 @@ using VallaRel.Runtime.Remoting;
 using System.Dynamic;
 using System.Security.Principal;
 using VallaRel.Security.Principal;
-using VallaRel.System.Principal;
 using VallaRel.Runtime.InteropServices;
 namespace VallaRel.Threading
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
-using VallaRel.Object;
 using VallaRel.Common;
 
 namespace VallaRel.Threading

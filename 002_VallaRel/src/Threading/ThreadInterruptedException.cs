@@ -4,7 +4,6 @@ using VallaRel.Collections.Concurrent;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.IO;
-using VallaRel.Registry;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Runtime.Serialization;
 
@@ -218,7 +217,7 @@ namespace VallaRel.Threading
         }
 
         [DispId(17)]
-        public new VallaRel.System_.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Reports the runtime exception type; GetWrappedType gives the wrapper class.
             return (VallaRel.System_.Type)this._ThreadInterruptedException.GetType();

@@ -10,7 +10,6 @@ using VallaRel.Diagnostics;
 using VallaRel.IO;
 using VallaRel.IO.IsolatedStorage;
 using VallaRel.Net.Sockets;
-using VallaRel.Registry;
 using VallaRel.Runtime.Serialization;
 
 namespace VallaRel.Threading

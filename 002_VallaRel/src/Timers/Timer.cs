@@ -482,7 +482,7 @@ namespace VallaRel.Timers
         }
 
         [System.Runtime.InteropServices.DispId(40)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_Timer);
         }
@@ -556,7 +556,7 @@ namespace VallaRel.Timers
         /// The cast throws InvalidCastException if the object held by the handle is not a
         /// System.Timers.Timer.
         /// </summary>
-        public static implicit operator Timer(VallaRel.Common.ClrObject rObject)
+        public static implicit operator Timer(VallaRel.ClrObject rObject)
         {
 
             if (rObject != null)
@@ -567,7 +567,7 @@ namespace VallaRel.Timers
         }
 
 
-        public static implicit operator VallaRel.Common.ClrObject(Timer timer)
+        public static implicit operator VallaRel.ClrObject(Timer timer)
         {
 
             if (timer != null)

@@ -188,7 +188,7 @@ namespace VallaRel.Timers
         /// </summary>
         /// <returns>The "pointer" of the Delphi object, or the address of the <see cref="TimersDescriptionAttribute"/>.</returns>
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_TimersDescriptionAttribute);
         }
@@ -248,7 +248,7 @@ namespace VallaRel.Timers
         /// The cast throws InvalidCastException if the handle does not hold a
         /// TimersDescriptionAttribute.
         /// </summary>
-        public static implicit operator TimersDescriptionAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator TimersDescriptionAttribute(VallaRel.ClrObject rObject)
         {
 
             if (rObject != null)
@@ -258,7 +258,7 @@ namespace VallaRel.Timers
 
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(TimersDescriptionAttribute timersDescriptionAttribute)
+        public static implicit operator VallaRel.ClrObject(TimersDescriptionAttribute timersDescriptionAttribute)
         {
 
             if (timersDescriptionAttribute != null)

@@ -293,7 +293,7 @@ namespace VallaRel.Transactions
 		}
 
 		[DispId(30)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_DependentTransaction);
 		}

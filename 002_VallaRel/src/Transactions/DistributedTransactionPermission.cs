@@ -220,7 +220,7 @@ namespace VallaRel.Transactions
 		}
 
 		[DispId(22)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_DistributedTransactionPermission);
 		}

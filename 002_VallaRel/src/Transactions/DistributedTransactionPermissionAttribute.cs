@@ -235,7 +235,7 @@ namespace VallaRel.Transactions {
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DistributedTransactionPermissionAttribute);
         }
 

@@ -125,7 +125,7 @@ namespace VallaRel.Transactions
 		}
 
 		[DispId(8)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_Enlistment);
 		}

@@ -116,7 +116,7 @@ namespace VallaRel.Transactions {
         }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_IDtcTransaction);
         }
 

@@ -99,7 +99,7 @@ namespace VallaRel.Transactions
 		}
 
 		[DispId(7)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IPromotableSinglePhaseNotification);
 		}

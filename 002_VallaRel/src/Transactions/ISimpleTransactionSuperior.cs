@@ -87,7 +87,7 @@ namespace VallaRel.Transactions {
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_ISimpleTransactionSuperior);
         }
 

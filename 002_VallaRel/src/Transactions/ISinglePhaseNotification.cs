@@ -83,7 +83,7 @@ namespace VallaRel.Transactions
 		}
 
 		[DispId(5)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_ISinglePhaseNotification);
 		}

@@ -81,7 +81,7 @@ namespace VallaRel.Transactions {
         }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_ITransactionPromoter);
         }
 

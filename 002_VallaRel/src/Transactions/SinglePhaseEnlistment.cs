@@ -158,7 +158,7 @@ namespace VallaRel.Transactions {
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_SinglePhaseEnlistment);
         }
 

@@ -276,7 +276,7 @@ namespace VallaRel.Transactions
         }
 
         [DispId(29)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_SubordinateTransaction);
         }

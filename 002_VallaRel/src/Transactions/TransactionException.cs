@@ -243,7 +243,7 @@ namespace VallaRel.Transactions
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_TransactionException);
         }

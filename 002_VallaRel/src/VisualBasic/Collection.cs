@@ -1,7 +1,6 @@
 using System;
 using Microsoft.VisualBasic;
 using VallaRel.Common;
-using VallaRel.ApplicationServices;
 
 namespace VallaRel.VisualBasic
 {

@@ -93,7 +93,7 @@ namespace VallaRel.VisualBasic
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_Globals);
         }

@@ -167,7 +167,7 @@ namespace VallaRel.VisualBasic
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_HideModuleNameAttribute);
         }

@@ -85,7 +85,7 @@ namespace VallaRel.VisualBasic
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_Information);
         }

@@ -84,7 +84,7 @@ namespace VallaRel.VisualBasic
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_Interaction);
         }
@@ -157,14 +157,14 @@ namespace VallaRel.VisualBasic
             return Microsoft.VisualBasic.Interaction.MsgBox(global::VallaRel.Common.ClrUtils.UnwrapObject(Prompt), Buttons, global::VallaRel.Common.ClrUtils.UnwrapObject(Title));
         }
         [System.Runtime.InteropServices.DispId(10)]
-        public object Choose(double Index, VallaRel.VisualBasic.ObjectArray Choice)
+        public object Choose(double Index, VallaRel.ObjectArray Choice)
         {
             // Index is 1-based and truncated toward zero. For example, 2.7 selects the second
             // choice. Out-of-range indexes return Nothing rather than throwing.
             return Microsoft.VisualBasic.Interaction.Choose(Index, (object[])Choice);
         }
         [System.Runtime.InteropServices.DispId(11)]
-        public global::VallaRel.ClrObject Choose_(double Index, VallaRel.VisualBasic.ObjectArray Choice)
+        public global::VallaRel.ClrObject Choose_(double Index, VallaRel.ObjectArray Choice)
         {
             return global::VallaRel.Common.ClrUtils.AsClrObject(Microsoft.VisualBasic.Interaction.Choose(Index, (object[])Choice));
         }
@@ -190,14 +190,14 @@ namespace VallaRel.VisualBasic
             return Microsoft.VisualBasic.Interaction.Partition(Number, Start, Stop, Interval);
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public object Switch(VallaRel.VisualBasic.ObjectArray VarExpr)
+        public object Switch(VallaRel.ObjectArray VarExpr)
         {
             // VarExpr must alternate condition and value, so an odd count throws. If no condition
             // is true, the result is Nothing.
             return Microsoft.VisualBasic.Interaction.Switch((object[])VarExpr);
         }
         [System.Runtime.InteropServices.DispId(16)]
-        public global::VallaRel.ClrObject Switch_(VallaRel.VisualBasic.ObjectArray VarExpr)
+        public global::VallaRel.ClrObject Switch_(VallaRel.ObjectArray VarExpr)
         {
             return global::VallaRel.Common.ClrUtils.AsClrObject(Microsoft.VisualBasic.Interaction.Switch((object[])VarExpr));
         }
@@ -246,14 +246,14 @@ namespace VallaRel.VisualBasic
             return global::VallaRel.Common.ClrUtils.AsClrObject(Microsoft.VisualBasic.Interaction.GetObject(PathName, Class));
         }
         [System.Runtime.InteropServices.DispId(25)]
-        public object CallByName(object ObjectRef, string ProcName, Microsoft.VisualBasic.CallType UseCallType, VallaRel.VisualBasic.ObjectArray Args)
+        public object CallByName(object ObjectRef, string ProcName, Microsoft.VisualBasic.CallType UseCallType, VallaRel.ObjectArray Args)
         {
             // ObjectRef is unwrapped so that the member lookup runs against the held object and
             // not against the wrapper class.
             return Microsoft.VisualBasic.Interaction.CallByName(global::VallaRel.Common.ClrUtils.UnwrapObject(ObjectRef), ProcName, UseCallType, (object[])Args);
         }
         [System.Runtime.InteropServices.DispId(26)]
-        public global::VallaRel.ClrObject CallByName(global::VallaRel.ClrObject ObjectRef, string ProcName, Microsoft.VisualBasic.CallType UseCallType, VallaRel.VisualBasic.ObjectArray Args)
+        public global::VallaRel.ClrObject CallByName(global::VallaRel.ClrObject ObjectRef, string ProcName, Microsoft.VisualBasic.CallType UseCallType, VallaRel.ObjectArray Args)
         {
             return global::VallaRel.Common.ClrUtils.AsClrObject(Microsoft.VisualBasic.Interaction.CallByName(global::VallaRel.Common.ClrUtils.UnwrapObject(ObjectRef), ProcName, UseCallType, (object[])Args));
         }

@@ -683,7 +683,7 @@ namespace VallaRel.VisualBasic
 		/// </summary>
 		/// <returns>IntPtr that points to encapsulated object</returns>
 		[DispId( 44 )]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The returned pointer holds an extra reference that keeps the provider from being
 			// collected. It must be released with DecRef, or the provider is never freed.

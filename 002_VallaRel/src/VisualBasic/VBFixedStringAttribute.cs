@@ -237,7 +237,7 @@ namespace VallaRel.VisualBasic
 		/// </summary>
 		/// <returns>IntPtr that points to encapsulated object</returns>
 		[DispId( 15 )]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer holds an extra reference and must be released with DecRef.
 			return ClrUtils.AsPointer( _VBFixedStringAttribute );

@@ -3,7 +3,6 @@ using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.Specialized;
 using System.Web;
-using VallaRel.Exceptions;
 using VallaRel.Runtime.Serialization;
 using VallaRel.IO;
 

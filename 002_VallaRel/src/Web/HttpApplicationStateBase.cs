@@ -209,7 +209,7 @@ namespace VallaRel.Web
         }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public VallaRel.Common.ClrObject Get_(Int32 index)
+        public VallaRel.ClrObject Get_(Int32 index)
         {
             return _HttpApplicationStateBase.Get((Int32)index).asClrObject();
         }
@@ -221,7 +221,7 @@ namespace VallaRel.Web
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public VallaRel.Common.ClrObject Get_(String name)
+        public VallaRel.ClrObject Get_(String name)
         {
             return _HttpApplicationStateBase.Get((System.String)name).asClrObject();
         }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Collections;
 using VallaRel.Common;
-using VallaRel.Entities.Users;
-using VallaRel.Entities;
 
 using VallaRel.Web.Configuration;
 using VallaRel.IO;

@@ -3,8 +3,6 @@ using System;
 using System.Linq;
 using System.IO;
 using System.Web;
-using VallaRel.Ext.ArrayExt;
-using VallaRel.Ext.EnumerableExt;
 
 namespace VallaRel.Web
 {
@@ -1239,7 +1237,7 @@ namespace VallaRel.Web
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(128)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer is produced from the raw object, not from this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(_HttpBrowserCapabilitiesBase);

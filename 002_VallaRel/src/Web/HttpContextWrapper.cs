@@ -195,7 +195,7 @@ namespace VallaRel.Web
         /// wrapper class is available through GetWrappedType.
         /// </summary>
         [DispId(60)]
-        public new System.Type GetType() { return (System.Type)_HttpContextWrapper.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)_HttpContextWrapper.GetType(); }
         [DispId(61)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
         /// <summary>
@@ -205,7 +205,7 @@ namespace VallaRel.Web
         [DispId(62)]
         public object Unwrap() { return _HttpContextWrapper; }
         [DispId(63)]
-        public System.IntPtr AsPointer() { return _HttpContextWrapper.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _HttpContextWrapper.AsPointer(); }
         [DispId(64)]
         public ClrObject AsClrObject() { return _HttpContextWrapper.AsClrObject(); }
     }

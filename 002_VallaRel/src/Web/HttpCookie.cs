@@ -69,13 +69,13 @@ namespace VallaRel.Web
         /// class.
         /// </summary>
         [DispId(15)]
-        public new System.Type GetType() { return (System.Type)_HttpCookie.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)_HttpCookie.GetType(); }
         [DispId(16)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
         [DispId(17)]
         public object Unwrap() { return _HttpCookie; }
         [DispId(18)]
-        public System.IntPtr AsPointer() { return _HttpCookie.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _HttpCookie.AsPointer(); }
         [DispId(19)]
         public ClrObject AsClrObject() { return _HttpCookie.AsClrObject(); }
     }

@@ -323,7 +323,7 @@ namespace VallaRel.Web
         }
 
         [System.Runtime.InteropServices.DispId(24)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_HttpRequestValidationException);
         }

@@ -721,7 +721,7 @@ namespace VallaRel.Web
         /// The pointer is made from the framework object, not from this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(66)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_HttpRequestWrapper);
         }

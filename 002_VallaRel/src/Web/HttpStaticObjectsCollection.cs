@@ -134,7 +134,7 @@ namespace VallaRel.Web
         /// null.
         /// </summary>
         [System.Runtime.InteropServices.DispId(8)]
-        public VallaRel.Common.ClrObject GetObject_(String name)
+        public VallaRel.ClrObject GetObject_(String name)
         {
             return _HttpStaticObjectsCollection.GetObject(name).asClrObject();
         }

@@ -385,7 +385,7 @@ namespace VallaRel.Web {
 		}
 
 		[DispId ( 22 )]
-		public IntPtr AsPointer ( ) {
+		public VallaRel.IntPtr AsPointer ( ) {
 
 			return _HttpStaticObjectsCollectionWrapper.AsPointer();
 

@@ -211,7 +211,7 @@ namespace VallaRel.Web {
 		}
 
 		[DispId ( 12 )]
-		public IntPtr AsPointer ( ) {
+		public VallaRel.IntPtr AsPointer ( ) {
 
 			return _HttpTaskAsyncHandler.AsPointer();
 

@@ -432,7 +432,7 @@ namespace VallaRel.Web {
 		}
 
 		[DispId ( 24 )]
-		public IntPtr AsPointer ( ) {
+		public VallaRel.IntPtr AsPointer ( ) {
 
 			return _HttpUnhandledException.AsPointer();
 

@@ -170,7 +170,7 @@ namespace VallaRel.Web {
 		}
 
 		[DispId ( 7 )]
-		public IntPtr AsPointer ( ) {
+		public VallaRel.IntPtr AsPointer ( ) {
 
 			return _HttpUtility.AsPointer();
 

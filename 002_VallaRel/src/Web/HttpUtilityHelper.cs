@@ -5,7 +5,6 @@ namespace VallaRel.Web {
 	using System.Runtime.InteropServices;
 	using System.Web;
 	using VallaRel.Collections.Specialized;
-	using VallaRel.Collections.Specialized.Helpers;
 	using VallaRel.Common;
 	using VallaRel.IO;
 	using VallaRel.Text;

@@ -25,7 +25,6 @@ using VallaRel.Runtime.Serialization;
 using VallaRel.ServiceModel;
 using VallaRel.ServiceProcess;
 using VallaRel.Threading;
-using VallaRel.Workflow;
 using VallaRel.Xml;
 using VallaRel.Web.Services;
 

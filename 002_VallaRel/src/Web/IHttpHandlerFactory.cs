@@ -26,7 +26,6 @@ using VallaRel.Runtime.Serialization;
 using VallaRel.ServiceModel;
 using VallaRel.ServiceProcess;
 using VallaRel.Threading;
-using VallaRel.Workflow;
 using VallaRel.Xml;
 using VallaRel.Web.Services;
 

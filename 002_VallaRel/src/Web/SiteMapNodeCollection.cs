@@ -264,7 +264,7 @@ namespace VallaRel.Web {
 		}
 
 		[System.Runtime.InteropServices.DispId(0x00000021)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer( _SiteMapNodeCollection );
 		}
 

@@ -181,7 +181,7 @@ namespace VallaRel.Web {
 		}
 
 		[System.Runtime.InteropServices.DispId(0x00000017)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer( _SiteMapProviderCollection );
 		}
 

@@ -604,7 +604,7 @@ namespace VallaRel.Web
         /// Gets the Type of the contained System.Web.StaticSiteMapProvider.
         /// </summary>
         [DispId(34)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // This hides object.GetType and reports the contained type; GetWrappedType below gives
             // the wrapper's own type.
@@ -635,7 +635,7 @@ namespace VallaRel.Web
         /// Returns a pointer to GCHandle for the current VallaRel.Web.StaticSiteMapProvider.
         /// </summary>
         [DispId(37)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_StaticSiteMapProvider);
         }

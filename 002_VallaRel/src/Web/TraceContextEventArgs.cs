@@ -192,7 +192,7 @@ namespace VallaRel.Web
         /// Gets the Type of the contained System.Web.TraceContextEventArgs.
         /// </summary>
         [DispId(6)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // Hides object.GetType to report the contained type rather than this wrapper's.
             return _TraceContextEventArgs.GetType();
@@ -221,7 +221,7 @@ namespace VallaRel.Web
         /// Returns a pointer to GCHandle for the current VallaRel.Web.TraceContextEventArgs.
         /// </summary>
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_TraceContextEventArgs);
         }

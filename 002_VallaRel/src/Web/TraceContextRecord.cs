@@ -216,7 +216,7 @@ namespace VallaRel.Web
         /// Gets the Type of the contained System.Web.TraceContextRecord.
         /// </summary>
         [DispId(8)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // Hides object.GetType to report the contained record's type.
             return _TraceContextRecord.GetType();
@@ -245,7 +245,7 @@ namespace VallaRel.Web
         /// Returns a pointer to GCHandle for the current VallaRel.Web.TraceContextRecord.
         /// </summary>
         [DispId(11)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_TraceContextRecord);
         }

@@ -309,7 +309,7 @@ namespace VallaRel.Web
         /// Gets the Type of the contained System.Web.UnvalidatedRequestValuesWrapper.
         /// </summary>
         [DispId(15)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // Hides object.GetType to report the contained type.
             return _UnvalidatedRequestValuesWrapper.GetType();
@@ -338,7 +338,7 @@ namespace VallaRel.Web
         /// Returns a pointer to GCHandle for the current VallaRel.Web.UnvalidatedRequestValuesWrapper.
         /// </summary>
         [DispId(18)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_UnvalidatedRequestValuesWrapper);
         }

@@ -273,11 +273,11 @@ namespace VallaRel.Web
 		#region Functions
 
 		[DispId(30)]
-		public VallaRel.ISubscriptionToken AddOnRequestCompleted(VallaRel.GenericAction callback)
+		public VallaRel.Web.ISubscriptionToken AddOnRequestCompleted(VallaRel.GenericAction callback)
 		{
 		// The callback is unwrapped on every invocation, not once at subscription, and must unwrap
 		// to Action<System.Web.HttpContextBase> or the cast throws when the request completes.
-		return VallaRel.Common.ClrUtils.Wrap<VallaRel.ISubscriptionToken>(_HttpContextBase.AddOnRequestCompleted(obj => (((System.Action<System.Web.HttpContextBase>)VallaRel.Common.ClrUtils.UnwrapObject(callback)).Invoke(obj))));
+		return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.ISubscriptionToken>(_HttpContextBase.AddOnRequestCompleted(obj => (((System.Action<System.Web.HttpContextBase>)VallaRel.Common.ClrUtils.UnwrapObject(callback)).Invoke(obj))));
 		}
 
 		[DispId(31)]
@@ -309,9 +309,9 @@ namespace VallaRel.Web
 		}
 
 		[DispId(35)]
-		public VallaRel.ISubscriptionToken DisposeOnPipelineCompleted(VallaRel.IDisposable target)
+		public VallaRel.Web.ISubscriptionToken DisposeOnPipelineCompleted(VallaRel.IDisposable target)
 		{
-		return VallaRel.Common.ClrUtils.Wrap<VallaRel.ISubscriptionToken>(_HttpContextBase.DisposeOnPipelineCompleted(VallaRel.Common.ClrUtils.UnWrap<System.IDisposable>(target)));
+		return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.ISubscriptionToken>(_HttpContextBase.DisposeOnPipelineCompleted(VallaRel.Common.ClrUtils.UnWrap<System.IDisposable>(target)));
 		}
 
 		[DispId(36)]
@@ -490,7 +490,7 @@ namespace VallaRel.Web
 		}
 
 		[DispId(62)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer comes from ClrUtils and refers to the inner context, not to this
 			// wrapper.

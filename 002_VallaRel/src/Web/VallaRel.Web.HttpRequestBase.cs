@@ -486,7 +486,7 @@ namespace VallaRel.Web
 		}
 
 		[DispId(65)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_HttpRequestBase);
 		}

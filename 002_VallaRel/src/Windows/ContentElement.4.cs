@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Xps.Packaging;
 using System.Printing;
 using System.Runtime.InteropServices;
-using AutoClrDotNet;
 using Microsoft.Win32;
 
 namespace VallaRel.Windows

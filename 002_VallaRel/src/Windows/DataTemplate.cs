@@ -221,7 +221,7 @@ namespace VallaRel.Windows
 		/// wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(29)]
-		public  Type GetType() { 
+		public  VallaRel.Type GetType() { 
 			return (Type)_DataTemplate.GetType();
 		}					
 		
@@ -236,7 +236,7 @@ namespace VallaRel.Windows
 		}					
 		
 		[System.Runtime.InteropServices.DispId(32)]
-		public  IntPtr AsPointer() { 
+		public  VallaRel.IntPtr AsPointer() { 
 			return VallaRel.Common.ClrUtils.AsPointer(_DataTemplate);
 		}					
 		

@@ -33,13 +33,13 @@ namespace VallaRel.Windows
             return deferrableContent == null ? null : deferrableContent._DeferrableContent;
         }
 
-        public static implicit operator DeferrableContent(Common.ClrObject rObject)
+        public static implicit operator DeferrableContent(VallaRel.ClrObject rObject)
         {
             // The cast throws when the ClrObject holds anything other than DeferrableContent.
             return rObject == null ? null : new DeferrableContent((System.Windows.DeferrableContent)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(DeferrableContent deferrableContent)
+        public static implicit operator VallaRel.ClrObject(DeferrableContent deferrableContent)
         {
             return deferrableContent == null ? null : Common.ClrUtils.AsClrObject(deferrableContent._DeferrableContent);
         }
@@ -69,7 +69,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(2)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _DeferrableContent.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -99,7 +99,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(8)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_DeferrableContent);
         }

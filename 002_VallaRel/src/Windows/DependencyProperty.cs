@@ -219,7 +219,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x00000019)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DependencyProperty);
         }
 

@@ -1,4 +1,3 @@
-using VallaRel.IE;
 using VallaRel.Windows.Input;
 using System;
 

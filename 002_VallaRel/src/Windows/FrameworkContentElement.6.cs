@@ -18,7 +18,7 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(547)]
         public void Remove_GotTouchCapture(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotTouchCapture", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotTouchCapture", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -29,13 +29,13 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(548)]
 		public void Add_LostTouchCapture(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(549)]
 		public void Remove_LostTouchCapture(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, FunctionPointer);
         }
         
 		/// <summary>
@@ -45,61 +45,61 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(550)]
 		public void Add_LostTouchCapture(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(551)]
 		public void Remove_LostTouchCapture(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostTouchCapture", _FrameworkContentElement, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(552)]
 		public void Add_TouchEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchEnter", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchEnter", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(553)]
 		public void Remove_TouchEnter(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchEnter", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchEnter", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(554)]
 		public void Add_TouchEnter(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchEnter", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchEnter", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(555)]
 		public void Remove_TouchEnter(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchEnter", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchEnter", _FrameworkContentElement, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(556)]
 		public void Add_TouchLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchLeave", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchLeave", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(557)]
 		public void Remove_TouchLeave(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchLeave", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchLeave", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(558)]
 		public void Add_TouchLeave(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchLeave", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TouchLeave", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(559)]
 		public void Remove_TouchLeave(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchLeave", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TouchLeave", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -133,25 +133,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(562)]
 		public void Add_IsMouseDirectlyOverChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(563)]
 		public void Remove_IsMouseDirectlyOverChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(564)]
 		public void Add_IsMouseDirectlyOverChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(565)]
 		public void Remove_IsMouseDirectlyOverChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseDirectlyOverChanged", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -185,25 +185,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(568)]
 		public void Add_IsKeyboardFocusWithinChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(569)]
 		public void Remove_IsKeyboardFocusWithinChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(570)]
 		public void Add_IsKeyboardFocusWithinChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(571)]
 		public void Remove_IsKeyboardFocusWithinChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusWithinChanged", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -237,25 +237,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(574)]
 		public void Add_IsMouseCapturedChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(575)]
 		public void Remove_IsMouseCapturedChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(576)]
 		public void Add_IsMouseCapturedChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(577)]
 		public void Remove_IsMouseCapturedChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCapturedChanged", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -289,25 +289,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(580)]
 		public void Add_IsMouseCaptureWithinChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(581)]
 		public void Remove_IsMouseCaptureWithinChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(582)]
 		public void Add_IsMouseCaptureWithinChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(583)]
 		public void Remove_IsMouseCaptureWithinChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsMouseCaptureWithinChanged", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -341,25 +341,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(586)]
 		public void Add_IsStylusDirectlyOverChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(587)]
 		public void Remove_IsStylusDirectlyOverChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(588)]
 		public void Add_IsStylusDirectlyOverChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(589)]
 		public void Remove_IsStylusDirectlyOverChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusDirectlyOverChanged", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -393,25 +393,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(592)]
 		public void Add_IsStylusCapturedChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(593)]
 		public void Remove_IsStylusCapturedChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(594)]
 		public void Add_IsStylusCapturedChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(595)]
 		public void Remove_IsStylusCapturedChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCapturedChanged", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -445,25 +445,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(598)]
 		public void Add_IsStylusCaptureWithinChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(599)]
 		public void Remove_IsStylusCaptureWithinChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(600)]
 		public void Add_IsStylusCaptureWithinChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(601)]
 		public void Remove_IsStylusCaptureWithinChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsStylusCaptureWithinChanged", _FrameworkContentElement, ADelegate);
         }
         
 		/// <summary>
@@ -497,25 +497,25 @@ namespace VallaRel.Windows
 		[System.Runtime.InteropServices.DispId(604)]
 		public void Add_IsKeyboardFocusedChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(605)]
 		public void Remove_IsKeyboardFocusedChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, FunctionPointer);
         }
         
 		[System.Runtime.InteropServices.DispId(606)]
 		public void Add_IsKeyboardFocusedChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-        	VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+        	VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
         
 		[System.Runtime.InteropServices.DispId(607)]
 		public void Remove_IsKeyboardFocusedChanged(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsKeyboardFocusedChanged", _FrameworkContentElement, ADelegate);
         }
         #endregion 
         #region locally defined commands

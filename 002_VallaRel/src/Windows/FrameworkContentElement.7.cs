@@ -229,7 +229,7 @@ namespace VallaRel.Windows
 		/// this wrapper too.
 		/// </summary>
 		[DispId(684)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_FrameworkContentElement);
 		}

@@ -685,7 +685,7 @@ namespace VallaRel.Windows
         {
             // The name string must be spelled the same in the matching Remove call, or the
             // registration made here is not the one addressed by the removal.
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -696,7 +696,7 @@ namespace VallaRel.Windows
         [DispId(51)]
         public void Remove_TargetUpdated(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _FrameworkContentElement, FunctionPointer);
         }
 
         /// <summary>
@@ -706,13 +706,13 @@ namespace VallaRel.Windows
         [DispId(52)]
         public void Add_TargetUpdated(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(53)]
         public void Remove_TargetUpdated(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -722,25 +722,25 @@ namespace VallaRel.Windows
         [DispId(54)]
         public void Add_SourceUpdated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(55)]
         public void Remove_SourceUpdated(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SourceUpdated", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SourceUpdated", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(56)]
         public void Add_SourceUpdated(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(57)]
         public void Remove_SourceUpdated(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SourceUpdated", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SourceUpdated", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -772,25 +772,25 @@ namespace VallaRel.Windows
         [DispId(60)]
         public void Add_DataContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(61)]
         public void Remove_DataContextChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(62)]
         public void Add_DataContextChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(63)]
         public void Remove_DataContextChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -798,45 +798,45 @@ namespace VallaRel.Windows
         /// true has no effect until a new element is created.
         /// </summary>
         [DispId(64)]
-        public void Add_Initialized(VallaRel.Windows.EventHandler Event)
+        public void Add_Initialized(VallaRel.EventHandler Event)
         {
             if (Event == null)
                 return;
             // The plain EventArgs is converted to the wrapper EventArgs type before the handler is
             // called.
-            _FrameworkContentElement.Initialized += (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.EventArgs)e));
+            _FrameworkContentElement.Initialized += (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(65)]
-        public void Remove_Initialized(VallaRel.Windows.EventHandler Event)
+        public void Remove_Initialized(VallaRel.EventHandler Event)
         {
             if (Event == null)
                 return;
-            _FrameworkContentElement.Initialized -= (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.Windows.EventArgs)e));
+            _FrameworkContentElement.Initialized -= (System.EventHandler)((sender, e) => Event((object)sender, (VallaRel.EventArgs)e));
         }
 
         [DispId(66)]
         public void Add_Initialized(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(67)]
         public void Remove_Initialized(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(68)]
         public void Add_Initialized(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(69)]
         public void Remove_Initialized(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -862,25 +862,25 @@ namespace VallaRel.Windows
         [DispId(72)]
         public void Add_Loaded(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(73)]
         public void Remove_Loaded(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(74)]
         public void Add_Loaded(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(75)]
         public void Remove_Loaded(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -906,25 +906,25 @@ namespace VallaRel.Windows
         [DispId(78)]
         public void Add_Unloaded(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(79)]
         public void Remove_Unloaded(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(80)]
         public void Add_Unloaded(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(81)]
         public void Remove_Unloaded(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -950,25 +950,25 @@ namespace VallaRel.Windows
         [DispId(84)]
         public void Add_ToolTipOpening(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(85)]
         public void Remove_ToolTipOpening(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(86)]
         public void Add_ToolTipOpening(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(87)]
         public void Remove_ToolTipOpening(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -993,25 +993,25 @@ namespace VallaRel.Windows
         [DispId(90)]
         public void Add_ToolTipClosing(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(91)]
         public void Remove_ToolTipClosing(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(92)]
         public void Add_ToolTipClosing(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(93)]
         public void Remove_ToolTipClosing(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -1037,25 +1037,25 @@ namespace VallaRel.Windows
         [DispId(96)]
         public void Add_ContextMenuOpening(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
 
         [DispId(97)]
         public void Remove_ContextMenuOpening(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, FunctionPointer);
         }
 
         [DispId(98)]
         public void Add_ContextMenuOpening(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, DelphiObject, ADelegate);
         }
 
         [DispId(99)]
         public void Remove_ContextMenuOpening(System.Delegate ADelegate)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkContentElement, ADelegate);
         }
 
         /// <summary>
@@ -1085,7 +1085,7 @@ namespace VallaRel.Windows
         [DispId(102)]
         public void Add_ContextMenuClosing(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _FrameworkContentElement, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _FrameworkContentElement, DelphiObject, FunctionPointer);
         }
     }
 }

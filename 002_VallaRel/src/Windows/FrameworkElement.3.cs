@@ -1,5 +1,3 @@
-using VallaRel.DelphiControls;
-using VallaRel.DotNetTypes;
 using System;
 using System.Dynamic;
 using System.Runtime.InteropServices;

@@ -6,12 +6,10 @@ using System.Windows.Media;
 using System.Windows.Media.Effects;
 using VallaRel.Common;
 using VallaRel.Windows;
-using VallaRel.Windows.Automation;
 using VallaRel.Windows.Input;
 using VallaRel.Windows.Media;
 using VallaRel.Windows.Media.Media3D;
 using VallaRel.Windows.Media.Animation;
-using VallaRel.Windows.Media.Imaging;
 using VallaRel.Windows.Data;
 
 namespace VallaRel.Windows

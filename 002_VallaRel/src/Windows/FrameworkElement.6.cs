@@ -121,7 +121,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(793)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_FrameworkElement);
         }

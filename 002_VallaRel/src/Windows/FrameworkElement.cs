@@ -28,7 +28,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the element is laid out, rendered, and ready for interaction.
@@ -38,7 +38,7 @@ namespace VallaRel.Windows
     public void Remove_Loaded(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the element is laid out, rendered, and ready for interaction.
@@ -51,7 +51,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when the element is laid out, rendered, and ready for interaction.
@@ -61,7 +61,7 @@ namespace VallaRel.Windows
     public void Remove_Loaded(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _FrameworkElement, ADelegate);
     }
     #endregion Loaded
     #region Unloaded
@@ -119,7 +119,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when this object is no longer connected to the main object tree.
@@ -129,7 +129,7 @@ namespace VallaRel.Windows
     public void Remove_Unloaded(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when this object is no longer connected to the main object tree.
@@ -142,7 +142,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when this object is no longer connected to the main object tree.
@@ -152,7 +152,7 @@ namespace VallaRel.Windows
     public void Remove_Unloaded(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _FrameworkElement, ADelegate);
     }
     #endregion Unloaded
     #region ToolTipOpening
@@ -208,7 +208,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the tooltip for this element is displayed.
@@ -218,7 +218,7 @@ namespace VallaRel.Windows
     public void Remove_ToolTipOpening(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the tooltip for this element is displayed.
@@ -231,7 +231,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when the tooltip for this element is displayed.
@@ -241,7 +241,7 @@ namespace VallaRel.Windows
     public void Remove_ToolTipOpening(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _FrameworkElement, ADelegate);
     }
     #endregion ToolTipOpening
     #region ToolTipClosing
@@ -297,7 +297,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when a tooltip closes.
@@ -307,7 +307,7 @@ namespace VallaRel.Windows
     public void Remove_ToolTipClosing(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when a tooltip closes.
@@ -320,7 +320,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when a tooltip closes.
@@ -330,7 +330,7 @@ namespace VallaRel.Windows
     public void Remove_ToolTipClosing(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _FrameworkElement, ADelegate);
     }
     #endregion ToolTipClosing
     #region ContextMenuOpening
@@ -387,7 +387,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when context menu for this element is displayed.
@@ -397,7 +397,7 @@ namespace VallaRel.Windows
     public void Remove_ContextMenuOpening(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when context menu for this element is displayed.
@@ -410,7 +410,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when context menu for this element is displayed.
@@ -420,7 +420,7 @@ namespace VallaRel.Windows
     public void Remove_ContextMenuOpening(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _FrameworkElement, ADelegate);
     }
     #endregion ContextMenuOpening
     #region ContextMenuClosing
@@ -477,7 +477,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs just before a context menu is closed for this element.
@@ -487,7 +487,7 @@ namespace VallaRel.Windows
     public void Remove_ContextMenuClosing(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuClosing", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuClosing", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs just before a context menu is closed for this element.
@@ -500,7 +500,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs just before a context menu is closed for this element.
@@ -510,7 +510,7 @@ namespace VallaRel.Windows
     public void Remove_ContextMenuClosing(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuClosing", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuClosing", _FrameworkElement, ADelegate);
     }
     #endregion ContextMenuClosing
     #region PreviewMouseDown
@@ -567,7 +567,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseDown", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseDown", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is pressed while the mouse pointer is over this element.
@@ -577,7 +577,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseDown(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseDown", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseDown", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is pressed while the mouse pointer is over this element.
@@ -590,7 +590,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseDown", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseDown", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when any mouse button is pressed while the mouse pointer is over this element.
@@ -600,7 +600,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseDown(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseDown", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseDown", _FrameworkElement, ADelegate);
     }
     #endregion PreviewMouseDown
     #region MouseDown
@@ -656,7 +656,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is pressed over this element.
@@ -666,7 +666,7 @@ namespace VallaRel.Windows
     public void Remove_MouseDown(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is pressed over this element.
@@ -679,7 +679,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when any mouse button is pressed over this element.
@@ -689,7 +689,7 @@ namespace VallaRel.Windows
     public void Remove_MouseDown(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _FrameworkElement, ADelegate);
     }
     #endregion MouseDown
     #region PreviewMouseUp
@@ -745,7 +745,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseUp", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseUp", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is released while the mouse pointer is over this element.
@@ -755,7 +755,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseUp(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseUp", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseUp", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is released while the mouse pointer is over this element.
@@ -768,7 +768,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseUp", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseUp", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when any mouse button is released while the mouse pointer is over this element.
@@ -778,7 +778,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseUp(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseUp", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseUp", _FrameworkElement, ADelegate);
     }
     #endregion PreviewMouseUp
     #region MouseUp
@@ -834,7 +834,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is released over this element.
@@ -844,7 +844,7 @@ namespace VallaRel.Windows
     public void Remove_MouseUp(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when any mouse button is released over this element.
@@ -857,7 +857,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when any mouse button is released over this element.
@@ -867,7 +867,7 @@ namespace VallaRel.Windows
     public void Remove_MouseUp(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _FrameworkElement, ADelegate);
     }
     #endregion MouseUp
     #region PreviewMouseLeftButtonDown
@@ -924,7 +924,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is pressed while the mouse pointer is over this element.
@@ -934,7 +934,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseLeftButtonDown(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is pressed while the mouse pointer is over this element.
@@ -947,7 +947,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when the left mouse button is pressed while the mouse pointer is over this element.
@@ -957,7 +957,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseLeftButtonDown(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonDown", _FrameworkElement, ADelegate);
     }
     #endregion PreviewMouseLeftButtonDown
     #region MouseLeftButtonDown
@@ -1014,7 +1014,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is pressed over this element.
@@ -1024,7 +1024,7 @@ namespace VallaRel.Windows
     public void Remove_MouseLeftButtonDown(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is pressed over this element.
@@ -1037,7 +1037,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when the left mouse button is pressed over this element.
@@ -1047,7 +1047,7 @@ namespace VallaRel.Windows
     public void Remove_MouseLeftButtonDown(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonDown", _FrameworkElement, ADelegate);
     }
     #endregion MouseLeftButtonDown
     #region PreviewMouseLeftButtonUp
@@ -1104,7 +1104,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is released while the mouse pointer is over this element.
@@ -1114,7 +1114,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseLeftButtonUp(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is released while the mouse pointer is over this element.
@@ -1127,7 +1127,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when the left mouse button is released while the mouse pointer is over this element.
@@ -1137,7 +1137,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseLeftButtonUp(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonUp", _FrameworkElement, ADelegate);
     }
     #endregion PreviewMouseLeftButtonUp
     #region MouseLeftButtonUp
@@ -1194,7 +1194,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is released over this element.
@@ -1204,7 +1204,7 @@ namespace VallaRel.Windows
     public void Remove_MouseLeftButtonUp(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the left mouse button is released over this element.
@@ -1217,7 +1217,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, DelphiObject, ADelegate);
     }
     /// <summary>
     /// Occurs when the left mouse button is released over this element.
@@ -1227,7 +1227,7 @@ namespace VallaRel.Windows
     public void Remove_MouseLeftButtonUp(Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonUp", _FrameworkElement, ADelegate);
     }
     #endregion MouseLeftButtonUp
     #region PreviewMouseRightButtonDown
@@ -1284,7 +1284,7 @@ namespace VallaRel.Windows
       IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _FrameworkElement, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _FrameworkElement, DelphiObject, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the right mouse button is pressed while the mouse pointer is over this element.
@@ -1294,7 +1294,7 @@ namespace VallaRel.Windows
     public void Remove_PreviewMouseRightButtonDown(IntPtr FunctionPointer)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method UnRegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonDown", _FrameworkElement, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonDown", _FrameworkElement, FunctionPointer);
     }
     /// <summary>
     /// Occurs when the right mouse button is pressed while the mouse pointer is over this element.
@@ -1307,7 +1307,7 @@ namespace VallaRel.Windows
       Delegate ADelegate)
     {
       // Call explicitly class VallaRel.Windows.ClrEventCallbacks method RegisterEventCallBack.
-      VallaRel.Windows.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _FrameworkElement, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonDown", _FrameworkElement, DelphiObject, ADelegate);
     }
     #endregion PreviewMouseRightButtonDown
     #endregion Events

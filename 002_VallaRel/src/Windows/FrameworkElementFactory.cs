@@ -154,7 +154,7 @@ namespace VallaRel.Windows
 		}					
 		
 		[System.Runtime.InteropServices.DispId(20)]
-		public  Type GetType() { 
+		public  VallaRel.Type GetType() { 
 			return (Type)_FrameworkElementFactory.GetType();
 		}					
 		
@@ -169,7 +169,7 @@ namespace VallaRel.Windows
 		}					
 		
 		[System.Runtime.InteropServices.DispId(23)]
-		public  IntPtr AsPointer() { 
+		public  VallaRel.IntPtr AsPointer() { 
 			return VallaRel.Common.ClrUtils.AsPointer(_FrameworkElementFactory);
 		}					
 		

@@ -183,7 +183,7 @@ namespace VallaRel.Windows
 		/// GetWrappedType.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(24)]
-		public  Type GetType() { 
+		public  VallaRel.Type GetType() { 
 			return (Type)_FrameworkTemplate.GetType();
 		}					
 		
@@ -198,7 +198,7 @@ namespace VallaRel.Windows
 		}					
 		
 		[System.Runtime.InteropServices.DispId(27)]
-		public  IntPtr AsPointer() { 
+		public  VallaRel.IntPtr AsPointer() { 
 			return VallaRel.Common.ClrUtils.AsPointer(_FrameworkTemplate);
 		}					
 		

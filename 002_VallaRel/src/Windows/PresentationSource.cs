@@ -149,7 +149,7 @@ namespace VallaRel.Windows
         [DispId(19)]
         public object Unwrap() { return _PresentationSource; }
         [DispId(20)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_PresentationSource); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_PresentationSource); }
         [DispId(21)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_PresentationSource); }
 

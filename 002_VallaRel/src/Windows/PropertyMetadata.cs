@@ -114,13 +114,13 @@ namespace VallaRel.Windows
             return propertyMetadata == null ? null : propertyMetadata._PropertyMetadata;
         }
 
-        public static implicit operator PropertyMetadata(Common.ClrObject rObject)
+        public static implicit operator PropertyMetadata(VallaRel.ClrObject rObject)
         {
             // The cast throws unless the ClrObject holds PropertyMetadata or a subclass of it.
             return rObject == null ? null : new PropertyMetadata((System.Windows.PropertyMetadata)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(PropertyMetadata propertyMetadata)
+        public static implicit operator VallaRel.ClrObject(PropertyMetadata propertyMetadata)
         {
             return propertyMetadata == null ? null : Common.ClrUtils.AsClrObject(propertyMetadata._PropertyMetadata);
         }
@@ -143,7 +143,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(1)]
-        public Common.ClrObject DefaultValue_
+        public VallaRel.ClrObject DefaultValue_
         {
             get
             {
@@ -237,7 +237,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _PropertyMetadata.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -273,7 +273,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_PropertyMetadata);
         }
@@ -300,7 +300,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(1)]
-        public Common.ClrObject UnsetValue_
+        public VallaRel.ClrObject UnsetValue_
         {
             get
             {

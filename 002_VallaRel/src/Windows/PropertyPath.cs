@@ -81,7 +81,7 @@ namespace VallaRel.Windows
         [DispId(8)]
         public object Unwrap() { return _PropertyPath; }
         [DispId(9)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_PropertyPath); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_PropertyPath); }
         [DispId(10)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_PropertyPath); }
     }

@@ -228,7 +228,7 @@ namespace VallaRel.Windows
         /// Hides object.GetType so callers see the wrapped WPF type's Type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(15)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type)_SizeChangedEventArgs.GetType();
         }
@@ -250,7 +250,7 @@ namespace VallaRel.Windows
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_SizeChangedEventArgs);
         }

@@ -115,7 +115,7 @@ namespace VallaRel.Windows
         [DispId(17)]
         public object Unwrap() { return _SourceChangedEventArgs; }
         [DispId(18)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_SourceChangedEventArgs); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_SourceChangedEventArgs); }
         [DispId(19)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_SourceChangedEventArgs); }
 

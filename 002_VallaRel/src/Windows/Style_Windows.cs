@@ -212,7 +212,7 @@ namespace VallaRel.Windows
 			return _Style;
 		}
 		[DispId(24)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_Style);
 		}

@@ -143,7 +143,7 @@ namespace VallaRel.Windows
 		}				
 		
 		[System.Runtime.InteropServices.DispId(20)]
-		public  Type GetType() { 
+		public  VallaRel.Type GetType() { 
 			return (Type)_TriggerCollection.GetType();
 		}					
 		
@@ -158,7 +158,7 @@ namespace VallaRel.Windows
 		}					
 		
 		[System.Runtime.InteropServices.DispId(23)]
-		public  IntPtr AsPointer() { 
+		public  VallaRel.IntPtr AsPointer() { 
 			return VallaRel.Common.ClrUtils.AsPointer(_TriggerCollection);
 		}					
 		

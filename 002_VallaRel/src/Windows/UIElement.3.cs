@@ -1,13 +1,9 @@
 using System;
 using System.Windows;
 using System.Runtime.InteropServices;
-using VallaRel.Core;
-using VallaRel.Markup;
 using VallaRel.Windows.Media;
 using VallaRel.Windows.Media.Animation;
 using VallaRel.Windows.Input;
-using VallaRel.Windows.Automation;
-using VallaRel.Windows.Automation.Peers;
 
 namespace VallaRel.Windows
 {

@@ -275,7 +275,7 @@ namespace VallaRel.Windows
           return _UIElement.GetAnimationBaseValue(dp);
         }
         [DispId(596)]
-        public VallaRel.Windows.ClrObject GetAnimationBaseValue_(DependencyProperty dp)
+        public VallaRel.ClrObject GetAnimationBaseValue_(DependencyProperty dp)
         {
           // The underscore variant wraps the base value in a ClrObject for callers that cannot
           // consume a plain object. The value read is the same as in GetAnimationBaseValue.
@@ -593,7 +593,7 @@ namespace VallaRel.Windows
    /// Method description: 'GetValue'
    /// </summary>
     [DispId(635)]
-    public VallaRel.Windows.ClrObject GetValue_(DependencyProperty dp)
+    public VallaRel.ClrObject GetValue_(DependencyProperty dp)
     {
         // ClrObject form of GetValue, for hosts that need a wrapper rather than a raw object.
         return ClrUtils.AsClrObject(_UIElement.GetValue(dp));
@@ -612,7 +612,7 @@ namespace VallaRel.Windows
    /// Method description: 'SetValue'
    /// </summary>
     [DispId(637)]
-    public void SetValue(DependencyProperty dp, VallaRel.Windows.ClrObject value)
+    public void SetValue(DependencyProperty dp, VallaRel.ClrObject value)
     {
         // Same unwrapping as the object overload. A ClrObject wrapper is never stored as the
         // property value.
@@ -633,7 +633,7 @@ namespace VallaRel.Windows
    /// Method description: 'SetCurrentValue'
    /// </summary>
     [DispId(639)]
-    public void SetCurrentValue(DependencyProperty dp, VallaRel.Windows.ClrObject value)
+    public void SetCurrentValue(DependencyProperty dp, VallaRel.ClrObject value)
     {
         _UIElement.SetCurrentValue(dp, ClrUtils.UnwrapObject(value));
     }
@@ -651,7 +651,7 @@ namespace VallaRel.Windows
    /// Method description: 'SetValue'
    /// </summary>
     [DispId(641)]
-    public void SetValue(DependencyPropertyKey key, VallaRel.Windows.ClrObject value)
+    public void SetValue(DependencyPropertyKey key, VallaRel.ClrObject value)
     {
         _UIElement.SetValue(key, ClrUtils.UnwrapObject(value));
     }
@@ -702,7 +702,7 @@ namespace VallaRel.Windows
    /// Method description: 'ReadLocalValue'
    /// </summary>
     [DispId(647)]
-    public VallaRel.Windows.ClrObject ReadLocalValue_(DependencyProperty dp)
+    public VallaRel.ClrObject ReadLocalValue_(DependencyProperty dp)
     {
         // Same read as ReadLocalValue, but the result comes back as a ClrObject so hosts that
         // cannot take a raw object can still inspect it.
@@ -776,7 +776,7 @@ namespace VallaRel.Windows
    /// Method description: 'GetType'
    /// </summary>
     [DispId(655)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
         // This hides object.GetType and reports the type of the wrapped element, so host code sees
         // the framework type rather than this wrapper class.
@@ -816,7 +816,7 @@ namespace VallaRel.Windows
    /// Method description: 'AsClrObject'
    /// </summary>
     [DispId(659)]
-    public VallaRel.Windows.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
         // Wraps the element itself, not this wrapper, in a ClrObject.
         return ClrUtils.AsClrObject(_UIElement);

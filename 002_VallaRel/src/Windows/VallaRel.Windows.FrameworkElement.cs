@@ -2,13 +2,11 @@ namespace VallaRel.Windows
 {
   using VallaRel;
   using VallaRel.Common;
-  using VallaRel.Windows.Collections;
   using VallaRel.Windows.Controls.Primitives;
   using VallaRel.Windows.Input;
   using VallaRel.Windows.Media;
   using VallaRel.Windows.Media.Animation;
   using VallaRel.Windows.Threading;
-  using VallaRel.Windows.Xaml;
   using VallaRel.Collections.Generic;
   using System;
   using System.Runtime.InteropServices;

@@ -706,7 +706,7 @@ namespace VallaRel.Windows {
         /// Gets the object as a pointer to the start of it in the memory
         /// </summary>
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // The pointer refers to the array object at the time of the call.
             return VallaRel.Common.ClrUtils.AsPointer(((System.Object)(this._array)));
         }
@@ -1339,7 +1339,7 @@ namespace VallaRel.Windows {
         /// Gets the object as a pointer to the start of it in the memory
         /// </summary>
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // Each call boxes a fresh copy, so the pointer refers to that box and not to the field
             // of this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(((System.Object)(_Vector)));

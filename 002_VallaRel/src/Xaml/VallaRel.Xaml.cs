@@ -5,7 +5,6 @@ using System.Xaml;
 using System.Windows;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.TypesConverter;
 
 namespace VallaRel.Xaml
 {

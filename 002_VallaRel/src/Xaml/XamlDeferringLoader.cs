@@ -4,7 +4,6 @@ using System.Xaml;
 using VallaRel.Common;
 using VallaRel.ComponentModel;
 using VallaRel.CSharp;
-using VallaRel.Func;
 using VallaRel.IO;
 using VallaRel.Reflection.Emit;
 using VallaRel.ServiceModel;

@@ -2,7 +2,6 @@ using System;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
-using VallaRel.SystemBase.Runtime.InteropServices;
 using System.Runtime.InteropServices;
 using System.Xaml;
 namespace VallaRel.Xaml {

@@ -1,7 +1,6 @@
 using System;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
-using VallaRel.SystemBase.Runtime.InteropServices;
 using System.Xaml;
 namespace VallaRel.Xaml {
     /// <summary>

@@ -302,7 +302,7 @@ namespace VallaRel.Xaml
 
         /// get System.IntPtr of this clr object
         [global::System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(this._XamlObjectWriterException);
         }

@@ -143,7 +143,7 @@ namespace VallaRel.Xaml
 
         /// get System.IntPtr of this clr object
         [global::System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(this._XamlSchemaContextSettings);
         }

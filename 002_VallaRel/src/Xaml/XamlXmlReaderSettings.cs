@@ -32,12 +32,12 @@ namespace VallaRel.Xaml {
         /// The unwrapped object is cast straight to the framework type, so a ClrObject holding
         /// anything else throws InvalidCastException here.
         /// </summary>
-        public static implicit operator XamlXmlReaderSettings(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator XamlXmlReaderSettings(VallaRel.ClrObject rObject) {
             return ! (rObject == null) ?
                 new XamlXmlReaderSettings((System.Xaml.XamlXmlReaderSettings)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) :
                 null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(XamlXmlReaderSettings xamlXmlReaderSettings) {
+        public static implicit operator VallaRel.ClrObject(XamlXmlReaderSettings xamlXmlReaderSettings) {
             return xamlXmlReaderSettings != null ?
                 VallaRel.Common.ClrUtils.AsClrObject(xamlXmlReaderSettings._XamlXmlReaderSettings) :
                 null;
@@ -190,7 +190,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(12)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _XamlXmlReaderSettings.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -234,7 +234,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(19)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(_XamlXmlReaderSettings);
         }
     }

@@ -28,12 +28,12 @@ namespace VallaRel.Xaml {
         /// A ClrObject holding anything other than an XamlXmlWriter fails the cast and throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator XamlXmlWriter(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator XamlXmlWriter(VallaRel.ClrObject rObject) {
             return ! (rObject == null) ?
                 new XamlXmlWriter((System.Xaml.XamlXmlWriter)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) :
                 null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(XamlXmlWriter xamlXmlWriter) {
+        public static implicit operator VallaRel.ClrObject(XamlXmlWriter xamlXmlWriter) {
             return xamlXmlWriter != null ?
                 VallaRel.Common.ClrUtils.AsClrObject(xamlXmlWriter._XamlXmlWriter) :
                 null;
@@ -150,7 +150,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(9)]
-        public void WriteValue(VallaRel.Common.ClrObject value) {
+        public void WriteValue(VallaRel.ClrObject value) {
             _XamlXmlWriter.WriteValue(
                 VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -192,7 +192,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(15)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _XamlXmlWriter.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -242,7 +242,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(23)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(_XamlXmlWriter);
         }
     }

@@ -27,12 +27,12 @@ namespace VallaRel.Xaml {
         /// A ClrObject holding another exception type fails the cast and throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator XamlXmlWriterException(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator XamlXmlWriterException(VallaRel.ClrObject rObject) {
             return ! (rObject == null) ?
                 new XamlXmlWriterException((System.Xaml.XamlXmlWriterException)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) :
                 null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(XamlXmlWriterException xamlXmlWriterException) {
+        public static implicit operator VallaRel.ClrObject(XamlXmlWriterException xamlXmlWriterException) {
             return xamlXmlWriterException != null ?
                 VallaRel.Common.ClrUtils.AsClrObject(xamlXmlWriterException._XamlXmlWriterException) :
                 null;
@@ -175,7 +175,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _XamlXmlWriterException.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -230,7 +230,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(23)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(_XamlXmlWriterException);
         }
     }

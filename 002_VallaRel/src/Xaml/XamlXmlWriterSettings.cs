@@ -23,12 +23,12 @@ namespace VallaRel.Xaml {
                 null;
         }
 
-        public static implicit operator XamlXmlWriterSettings(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator XamlXmlWriterSettings(VallaRel.ClrObject rObject) {
             return ! (rObject == null) ?
                 new XamlXmlWriterSettings((System.Xaml.XamlXmlWriterSettings)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) :
                 null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(XamlXmlWriterSettings xamlXmlWriterSettings) {
+        public static implicit operator VallaRel.ClrObject(XamlXmlWriterSettings xamlXmlWriterSettings) {
             return xamlXmlWriterSettings != null ?
                 VallaRel.Common.ClrUtils.AsClrObject(xamlXmlWriterSettings._XamlXmlWriterSettings) :
                 null;
@@ -92,7 +92,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _XamlXmlWriterSettings.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -129,7 +129,7 @@ namespace VallaRel.Xaml {
         }
         
         [System.Runtime.InteropServices.DispId(12)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(_XamlXmlWriterSettings);
         }
     }

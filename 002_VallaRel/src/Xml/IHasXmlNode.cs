@@ -23,7 +23,7 @@ namespace VallaRel.Xml {
     /// object and converts results to wrapper types. The dispatch ids are fixed, so renumbering or
     /// reordering them breaks late-bound clients that cached them.
     /// </summary>
-    public class IHasXmlNode : VallaRel.Common.IClrObject {
+    public class IHasXmlNode : VallaRel.IClrObject {
 
         private global::System.Xml.IHasXmlNode _IHasXmlNode;
         public IHasXmlNode( global::System.Xml.IHasXmlNode iHasXmlNode) {
@@ -71,15 +71,15 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(1)]
-        public new global::VallaRel.System.Type GetType() {
-            return (global::VallaRel.System.Type)this._IHasXmlNode.GetType();
+        public new global::VallaRel.Type GetType() {
+            return (global::VallaRel.Type)this._IHasXmlNode.GetType();
         }
         
         [DispIdAttribute(2)]
-        public global::VallaRel.System.Type GetWrappedType() {
+        public global::VallaRel.Type GetWrappedType() {
             // base.GetType returns the wrapper's own type, which is the reverse of what the two
             // names suggest; GetType above reports the wrapped object.
-            return (global::VallaRel.System.Type)base.GetType();
+            return (global::VallaRel.Type)base.GetType();
         }
         
         [DispIdAttribute(3)]
@@ -88,13 +88,13 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(4)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return (global::System.IntPtr)ClrUtils.AsPointer(this._IHasXmlNode);
         }
         
         [DispIdAttribute(5)]
-        public VallaRel.Common.ClrObject AsClrObject() {
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(this._IHasXmlNode);
+        public VallaRel.ClrObject AsClrObject() {
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(this._IHasXmlNode);
         }
     }
     
@@ -102,7 +102,7 @@ namespace VallaRel.Xml {
     /// Automation wrapper around System.Xml.XmlNode. Two-way implicit conversions let wrapper and
     /// native nodes be passed interchangeably, with null preserved in both directions.
     /// </summary>
-    public class XmlNode : VallaRel.Common.IClrObject {
+    public class XmlNode : VallaRel.IClrObject {
 
         private global::System.Xml.XmlNode _XmlNode;
         public XmlNode(global::System.Xml.XmlNode xmlNode) {
@@ -458,7 +458,7 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(46)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._XmlNode.Equals((object)ClrUtils.UnwrapObject(obj));
         }
         
@@ -468,10 +468,10 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(48)]
-        public VallaRel.System.ICloneable AsICloneable() {
+        public VallaRel.ICloneable AsICloneable() {
             // These As methods re-wrap the same native node under a different interface wrapper,
             // so clients can reach members that are only dispatched through that interface.
-            return (VallaRel.System.ICloneable)ClrUtils.Wrap<VallaRel.System.ICloneable>(this._XmlNode);
+            return (VallaRel.ICloneable)ClrUtils.Wrap<VallaRel.ICloneable>(this._XmlNode);
         }
         
         [DispIdAttribute(49)]
@@ -485,13 +485,13 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(51)]
-        public new global::VallaRel.System.Type GetType() {
-            return (global::VallaRel.System.Type)this._XmlNode.GetType();
+        public new global::VallaRel.Type GetType() {
+            return (global::VallaRel.Type)this._XmlNode.GetType();
         }
         
         [DispIdAttribute(52)]
-        public global::VallaRel.System.Type GetWrappedType() {
-            return (global::VallaRel.System.Type)base.GetType();
+        public global::VallaRel.Type GetWrappedType() {
+            return (global::VallaRel.Type)base.GetType();
         }
         
         [DispIdAttribute(53)]
@@ -500,13 +500,13 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(54)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return (global::System.IntPtr)ClrUtils.AsPointer(this._XmlNode);
         }
         
         [DispIdAttribute(55)]
-        public VallaRel.Common.ClrObject AsClrObject() {
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(this._XmlNode);
+        public VallaRel.ClrObject AsClrObject() {
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(this._XmlNode);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace VallaRel.Xml {
     /// Automation wrapper around System.Xml.IStreamProvider. The dispatch ids are fixed for
     /// late-bound clients.
     /// </summary>
-    public class IStreamProvider : VallaRel.Common.IClrObject {
+    public class IStreamProvider : VallaRel.IClrObject {
 
         private global::System.Xml.IStreamProvider _IStreamProvider;
         public IStreamProvider( global::System.Xml.IStreamProvider iStreamProvider) {
@@ -59,13 +59,13 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(2)]
-        public new global::VallaRel.System.Type GetType() {
-            return (global::VallaRel.System.Type)this._IStreamProvider.GetType();
+        public new global::VallaRel.Type GetType() {
+            return (global::VallaRel.Type)this._IStreamProvider.GetType();
         }
         
         [DispIdAttribute(3)]
-        public global::VallaRel.System.Type GetWrappedType() {
-            return (global::VallaRel.System.Type)base.GetType();
+        public global::VallaRel.Type GetWrappedType() {
+            return (global::VallaRel.Type)base.GetType();
         }
         
         [DispIdAttribute(4)]
@@ -74,13 +74,13 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(5)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return (global::System.IntPtr)ClrUtils.AsPointer(this._IStreamProvider);
         }
         
         [DispIdAttribute(6)]
-        public VallaRel.Common.ClrObject AsClrObject() {
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(this._IStreamProvider);
+        public VallaRel.ClrObject AsClrObject() {
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(this._IStreamProvider);
         }
     }
 }

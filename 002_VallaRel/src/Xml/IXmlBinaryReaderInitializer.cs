@@ -11,7 +11,7 @@ namespace VallaRel.Xml {
     /// Automation wrapper around System.Xml.IXmlBinaryReaderInitializer, used to reset a binary XML
     /// reader over new input.
     /// </summary>
-    public class IXmlBinaryReaderInitializer : VallaRel.Common.IClrObject {
+    public class IXmlBinaryReaderInitializer : VallaRel.IClrObject {
 
         private global::System.Xml.IXmlBinaryReaderInitializer _IXmlBinaryReaderInitializer;
         public IXmlBinaryReaderInitializer( global::System.Xml.IXmlBinaryReaderInitializer iXmlBinaryReaderInitializer) {
@@ -48,7 +48,7 @@ namespace VallaRel.Xml {
         /// part of the buffer; for example offset 4 and count 10 read bytes 4 through 13.
         /// </summary>
         [DispIdAttribute(0)]
-        public void SetInput(VallaRel.Common.ByteArray buffer, int offset, int count, VallaRel.Xml.IXmlDictionary dictionary, VallaRel.Xml.XmlDictionaryReaderQuotas quotas, VallaRel.Xml.XmlBinaryReaderSession session, VallaRel.Xml.OnXmlDictionaryReaderClose onClose) {
+        public void SetInput(VallaRel.ByteArray buffer, int offset, int count, VallaRel.Xml.IXmlDictionary dictionary, VallaRel.Xml.XmlDictionaryReaderQuotas quotas, VallaRel.Xml.XmlBinaryReaderSession session, VallaRel.Xml.OnXmlDictionaryReaderClose onClose) {
             this._IXmlBinaryReaderInitializer.SetInput(
                     (byte[])buffer
                     ,offset
@@ -76,13 +76,13 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(2)]
-        public new global::VallaRel.System.Type GetType() {
-            return (global::VallaRel.System.Type)this._IXmlBinaryReaderInitializer.GetType();
+        public new global::VallaRel.Type GetType() {
+            return (global::VallaRel.Type)this._IXmlBinaryReaderInitializer.GetType();
         }
         
         [DispIdAttribute(3)]
-        public global::VallaRel.System.Type GetWrappedType() {
-            return (global::VallaRel.System.Type)base.GetType();
+        public global::VallaRel.Type GetWrappedType() {
+            return (global::VallaRel.Type)base.GetType();
         }
         
         [DispIdAttribute(4)]
@@ -91,13 +91,13 @@ namespace VallaRel.Xml {
         }
         
         [DispIdAttribute(5)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return (global::System.IntPtr)ClrUtils.AsPointer(this._IXmlBinaryReaderInitializer);
         }
         
         [DispIdAttribute(6)]
-        public VallaRel.Common.ClrObject AsClrObject() {
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(this._IXmlBinaryReaderInitializer);
+        public VallaRel.ClrObject AsClrObject() {
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(this._IXmlBinaryReaderInitializer);
         }
     }
 }

@@ -56,7 +56,7 @@ namespace VallaRel.Xml
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _IXmlMtomWriterInitializer.AsPointer();
         }

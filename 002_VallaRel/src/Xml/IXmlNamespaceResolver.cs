@@ -67,7 +67,7 @@ namespace VallaRel.Xml
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _IXmlNamespaceResolver.AsPointer();
         }

@@ -62,7 +62,7 @@ namespace VallaRel.Xml
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _IXmlTextReaderInitializer.AsPointer();
         }

@@ -52,7 +52,7 @@ namespace VallaRel.Xml
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _IXmlTextWriterInitializer.AsPointer();
         }

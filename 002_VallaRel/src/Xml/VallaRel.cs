@@ -129,19 +129,19 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(9)]
-        public Windows.Type GetType()
+        public VallaRel.Type GetType()
         {
 			// This hides object.GetType with a non-virtual method of the same name, so a call made
 			// through an object reference still gets the wrapper's CLR type.
-			return (Windows.Type)_NameTable.GetType();
+			return (VallaRel.Type)_NameTable.GetType();
 		}
 
 		[DispId(10)]
-        public Windows.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
 			// This returns the type of this wrapper class, not of the held object. GetType above
 			// reports the held System.Xml.NameTable instead.
-			return (Windows.Type)base.GetType();
+			return (VallaRel.Type)base.GetType();
 		}
 
 		[DispId(11)]
@@ -151,9 +151,9 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(12)]
-        public Windows.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
-			return (Windows.IntPtr)Common.ClrUtils.AsPointer(_NameTable);
+			return (VallaRel.IntPtr)Common.ClrUtils.AsPointer(_NameTable);
 		}
 
 		[DispId(13)]
@@ -257,17 +257,17 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(8)]
-        public Windows.Type GetType()
+        public VallaRel.Type GetType()
         {
-			return (Windows.Type)_XmlNameTable.GetType();
+			return (VallaRel.Type)_XmlNameTable.GetType();
 		}
 
 		[DispId(9)]
-        public Windows.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
 			// base.GetType() gives this wrapper's runtime type. The held object's type comes from
 			// GetType above.
-			return (Windows.Type)base.GetType();
+			return (VallaRel.Type)base.GetType();
 		}
 
 		[DispId(10)]
@@ -277,9 +277,9 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(11)]
-        public Windows.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
-			return (Windows.IntPtr)Common.ClrUtils.AsPointer(_XmlNameTable);
+			return (VallaRel.IntPtr)Common.ClrUtils.AsPointer(_XmlNameTable);
 		}
 
 		[DispId(12)]
@@ -314,7 +314,7 @@ namespace VallaRel.Xml
             _UniqueId = new System.Xml.UniqueId();
         }
         
-        public UniqueId(Windows.Guid guid)
+        public UniqueId(VallaRel.Guid guid)
         {
             _UniqueId = new System.Xml.UniqueId((System.Guid)guid);
         }
@@ -401,18 +401,18 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(4)]
-        public System.Boolean TryGetGuid(out Windows.Guid guid)
+        public System.Boolean TryGetGuid(out VallaRel.Guid guid)
         {
             // An out parameter must be assigned on every path, so guid gets a default before the
             // inner call, which could throw.
-            guid = Common.ClrUtils.GetDefault<Windows.Guid>();
+            guid = Common.ClrUtils.GetDefault<VallaRel.Guid>();
             // This local receives the System.Guid that the library writes. It is converted
             // afterwards because the out parameter has the wrapper's own Guid type.
             System.Guid inner_guid = Common.ClrUtils.GetDefault<System.Guid>();
             // The library sets its own out value on both success and failure, and it is copied
             // back whatever ret is, so callers must check the return value before trusting guid.
             System.Boolean ret = (System.Boolean)_UniqueId.TryGetGuid(out inner_guid);
-            guid = (Windows.Guid)inner_guid;
+            guid = (VallaRel.Guid)inner_guid;
 			return ret;
 		}
 
@@ -443,16 +443,16 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(9)]
-        public Windows.Type GetType()
+        public VallaRel.Type GetType()
         {
-			return (Windows.Type)_UniqueId.GetType();
+			return (VallaRel.Type)_UniqueId.GetType();
 		}
 
 		[DispId(10)]
-        public Windows.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
 			// This returns the wrapper's own type, not the held UniqueId's type.
-			return (Windows.Type)base.GetType();
+			return (VallaRel.Type)base.GetType();
 		}
 
 		[DispId(11)]
@@ -462,9 +462,9 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(12)]
-        public Windows.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
-			return (Windows.IntPtr)Common.ClrUtils.AsPointer(_UniqueId);
+			return (VallaRel.IntPtr)Common.ClrUtils.AsPointer(_UniqueId);
 		}
 
 		[DispId(13)]
@@ -933,9 +933,9 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(51)]
-        public Windows.ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
-			return Common.ClrUtils.Wrap<Windows.ICloneable>(_XmlAttribute);
+			return Common.ClrUtils.Wrap<VallaRel.ICloneable>(_XmlAttribute);
 		}
 
 		[DispId(52)]
@@ -951,17 +951,17 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(54)]
-        public Windows.Type GetType()
+        public VallaRel.Type GetType()
         {
-			return (Windows.Type)_XmlAttribute.GetType();
+			return (VallaRel.Type)_XmlAttribute.GetType();
 		}
 
 		[DispId(55)]
-        public Windows.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
 			// This returns the wrapper's own type. GetType above returns the held attribute's
 			// type.
-			return (Windows.Type)base.GetType();
+			return (VallaRel.Type)base.GetType();
 		}
 
 		[DispId(56)]
@@ -971,9 +971,9 @@ namespace VallaRel.Xml
 		}
 
 		[DispId(57)]
-        public Windows.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
-			return (Windows.IntPtr)Common.ClrUtils.AsPointer(_XmlAttribute);
+			return (VallaRel.IntPtr)Common.ClrUtils.AsPointer(_XmlAttribute);
 		}
 
 		[DispId(58)]

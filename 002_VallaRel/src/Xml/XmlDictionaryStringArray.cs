@@ -412,7 +412,7 @@ namespace VallaRel.Xml {
 			return this._array;
 		}
 		[DispId(65)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(this._array);
 		}
 		[DispId(66)]

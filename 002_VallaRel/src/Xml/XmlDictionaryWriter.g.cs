@@ -1039,7 +1039,7 @@ namespace VallaRel.Xml
         }
 
         [System.Runtime.InteropServices.DispId(139)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_XmlDictionaryWriter);
         }

@@ -1,6 +1,6 @@
 namespace VallaRel.Xml
 {
-    public partial class XmlDocument : VallaRel.Common.IClrObject
+    public partial class XmlDocument : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped document. Every member below forwards to it, so two wrappers over the same
@@ -47,13 +47,13 @@ namespace VallaRel.Xml
         /// The explicit cast throws InvalidCastException when the boxed object is not a
         /// System.Xml.XmlDocument.
         /// </summary>
-        public static implicit operator XmlDocument(VallaRel.Common.ClrObject rObject)
+        public static implicit operator XmlDocument(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new XmlDocument((System.Xml.XmlDocument)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             return null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(XmlDocument xmlDocument)
+        public static implicit operator VallaRel.ClrObject(XmlDocument xmlDocument)
         {
             if (xmlDocument != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(xmlDocument._XmlDocument);

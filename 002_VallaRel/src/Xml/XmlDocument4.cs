@@ -197,22 +197,22 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(32)]
         public void Add_NodeInserting(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserting", _XmlDocument, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserting", _XmlDocument, DelphiObject, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(33)]
         public void Remove_NodeInserting(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserting", _XmlDocument, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserting", _XmlDocument, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(34)]
         public void Add_NodeInserting(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserting", _XmlDocument, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserting", _XmlDocument, DelphiObject, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(35)]
         public void Remove_NodeInserting(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserting", _XmlDocument, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserting", _XmlDocument, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(36)]
         public void Add_NodeInserted(XmlNodeChangedEventHandler Event)
@@ -235,22 +235,22 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(38)]
         public void Add_NodeInserted(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserted", _XmlDocument, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserted", _XmlDocument, DelphiObject, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(39)]
         public void Remove_NodeInserted(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserted", _XmlDocument, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserted", _XmlDocument, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(40)]
         public void Add_NodeInserted(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserted", _XmlDocument, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeInserted", _XmlDocument, DelphiObject, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(41)]
         public void Remove_NodeInserted(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserted", _XmlDocument, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeInserted", _XmlDocument, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(42)]
         public void Add_NodeRemoving(XmlNodeChangedEventHandler Event)
@@ -273,22 +273,22 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(44)]
         public void Add_NodeRemoving(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoving", _XmlDocument, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoving", _XmlDocument, DelphiObject, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(45)]
         public void Remove_NodeRemoving(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoving", _XmlDocument, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoving", _XmlDocument, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(46)]
         public void Add_NodeRemoving(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoving", _XmlDocument, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoving", _XmlDocument, DelphiObject, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(47)]
         public void Remove_NodeRemoving(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoving", _XmlDocument, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoving", _XmlDocument, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(48)]
         public void Add_NodeRemoved(XmlNodeChangedEventHandler Event)
@@ -311,22 +311,22 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(50)]
         public void Add_NodeRemoved(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoved", _XmlDocument, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoved", _XmlDocument, DelphiObject, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(51)]
         public void Remove_NodeRemoved(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoved", _XmlDocument, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoved", _XmlDocument, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(52)]
         public void Add_NodeRemoved(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoved", _XmlDocument, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeRemoved", _XmlDocument, DelphiObject, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(53)]
         public void Remove_NodeRemoved(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoved", _XmlDocument, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeRemoved", _XmlDocument, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(54)]
         public void Add_NodeChanging(XmlNodeChangedEventHandler Event)
@@ -349,22 +349,22 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(56)]
         public void Add_NodeChanging(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanging", _XmlDocument, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanging", _XmlDocument, DelphiObject, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(57)]
         public void Remove_NodeChanging(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanging", _XmlDocument, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanging", _XmlDocument, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(58)]
         public void Add_NodeChanging(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanging", _XmlDocument, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanging", _XmlDocument, DelphiObject, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(59)]
         public void Remove_NodeChanging(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanging", _XmlDocument, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanging", _XmlDocument, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(60)]
         public void Add_NodeChanged(XmlNodeChangedEventHandler Event)
@@ -387,22 +387,22 @@ namespace VallaRel.Xml
         [System.Runtime.InteropServices.DispId(62)]
         public void Add_NodeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanged", _XmlDocument, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanged", _XmlDocument, DelphiObject, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(63)]
         public void Remove_NodeChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanged", _XmlDocument, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanged", _XmlDocument, FunctionPointer);
         }
         [System.Runtime.InteropServices.DispId(64)]
         public void Add_NodeChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanged", _XmlDocument, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NodeChanged", _XmlDocument, DelphiObject, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(65)]
         public void Remove_NodeChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanged", _XmlDocument, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NodeChanged", _XmlDocument, ADelegate);
         }
         [System.Runtime.InteropServices.DispId(66)]
         public XmlNode CloneNode(bool deep)
@@ -738,7 +738,7 @@ namespace VallaRel.Xml
             return _XmlDocument.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(124)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             // This overload applies the same comparison for host-side ClrObject arguments.
             return _XmlDocument.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -790,13 +790,13 @@ namespace VallaRel.Xml
             return _XmlDocument;
         }
         [System.Runtime.InteropServices.DispId(133)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the same wrapped document, not to a copy.
             return VallaRel.Common.ClrUtils.AsPointer(_XmlDocument);
         }
         [System.Runtime.InteropServices.DispId(134)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_XmlDocument);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection.Context.Custom;
 using System.Reflection.Context;
 using System.Xml;
 using System.Xml.Schema;
@@ -483,7 +482,7 @@ namespace VallaRel.Xml
 			return _XmlDocumentFragment.Wrap<VallaRel.Xml.XPath.IXPathNavigable>();;
 		}
 		[System.Runtime.InteropServices.DispId(52)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (System.Type)_XmlDocumentFragment.GetType();
 		}

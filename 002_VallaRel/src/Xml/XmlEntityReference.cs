@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection.Context.Custom;
 using System.Reflection.Context;
 using System.Xml;
 using System.Xml.Schema;
@@ -474,7 +473,7 @@ namespace VallaRel.Xml
 			return _XmlEntityReference.Wrap<VallaRel.Xml.XPath.IXPathNavigable>();;
 		}
 		[System.Runtime.InteropServices.DispId(52)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (System.Type)_XmlEntityReference.GetType();
 		}

@@ -5,21 +5,12 @@ using System.Runtime.InteropServices;
 using System.Web;
 using System.Collections;
 using System.Xml;
-using VallaRel.Apache.FTP;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
-using VallaRel.CommandLine;
 using VallaRel.Common;
-using VallaRel.CSScript;
 using VallaRel.Data.Entity;
-using VallaRel.Data.SchemaClient;
 using VallaRel.Deployment;
-using VallaRel.DynamicClass;
-using VallaRel.Fasterflect;
 using VallaRel.Globalization;
-using VallaRel.Infrastructure;
-using VallaRel.Infrastructure.Common;
-using VallaRel.InterpreterLib;
 using VallaRel.IO;
 using VallaRel.IO.Compression;
 using VallaRel.IO.Log;
@@ -29,21 +20,15 @@ using VallaRel.Management.Instrumentation;
 using VallaRel.Messaging;
 using VallaRel.Net;
 using VallaRel.Net.Http;
-using VallaRel.Net.Http.Formatting;
-using VallaRel.Net.Http.Handlers;
 using VallaRel.Net.Http.Headers;
-using VallaRel.Net.Http.WebRequest;
 using VallaRel.Net.NetworkInformation;
 using VallaRel.Numerics;
-using VallaRel.Polly;
 using VallaRel.ServiceProcess;
 using VallaRel.Text;
 using VallaRel.Data;
 using VallaRel.Data.Design;
-using VallaRel.Data.Formula;
-using VallaRel.Data.SqlProviderModel;
 namespace VallaRel.Xml {
-	public class XmlNodeArray: VallaRel.Common.IClrObject {
+	public class XmlNodeArray: VallaRel.IClrObject {
 		private System.Xml.XmlNode[] _array;
 
 		/// <summary>
@@ -72,7 +57,7 @@ namespace VallaRel.Xml {
 		/// copying it. A wrapped array is unwrapped through ClrUtils. Any other single object
 		/// becomes a one-element array, and it must be a System.Xml.XmlNode or the cast throws.
 		/// </summary>
-		public XmlNodeArray(VallaRel.Common.ClrObject array) {
+		public XmlNodeArray(VallaRel.ClrObject array) {
 			if (array.Unwrap() is XmlNodeArray)
 				_array = ((XmlNodeArray) array.Unwrap())._array;
 			else {
@@ -111,8 +96,8 @@ namespace VallaRel.Xml {
 		/// Comparing against null cast to ClrObject selects the ClrObject comparison, not the
 		/// XmlNodeArray one. A null ClrObject yields null.
 		/// </summary>
-		public static implicit operator XmlNodeArray(VallaRel.Common.ClrObject array) {
-			if (array == (VallaRel.Common.ClrObject) null)
+		public static implicit operator XmlNodeArray(VallaRel.ClrObject array) {
+			if (array == (VallaRel.ClrObject) null)
 				return null;
 			else
 				return new XmlNodeArray(array);
@@ -121,11 +106,11 @@ namespace VallaRel.Xml {
 		/// Each conversion creates a new ClrObject around this wrapper. Converting it back shares
 		/// the same backing array.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(XmlNodeArray array) {
+		public static implicit operator VallaRel.ClrObject(XmlNodeArray array) {
 			if (array == null)
 				return null;
 			else
-				return new VallaRel.Common.ClrObject(array);
+				return new VallaRel.ClrObject(array);
 		}
 		/// <summary>
 		/// Gets a value indicating whether the Array has a fixed size.
@@ -248,7 +233,7 @@ namespace VallaRel.Xml {
 		///
 		/// </returns>
 		[DispId(7)]
-		public VallaRel.Common.ClrObject SyncRoot_ {
+		public VallaRel.ClrObject SyncRoot_ {
 			get {
 				// This returns the same root as SyncRoot, in a ClrObject wrapper for clients that
 				// cannot hold a raw object.

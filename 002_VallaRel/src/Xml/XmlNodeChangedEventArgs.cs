@@ -157,7 +157,7 @@ namespace VallaRel.Xml
         /// Hides object.GetType and reports the wrapped framework type instead of the wrapper's.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type) _XmlNodeChangedEventArgs.GetType();
         }
@@ -174,7 +174,7 @@ namespace VallaRel.Xml
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlNodeChangedEventArgs);
         }

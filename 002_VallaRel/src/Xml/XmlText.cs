@@ -501,7 +501,7 @@ namespace VallaRel.Xml
         }
 
         [DispId(63)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlText);
         }

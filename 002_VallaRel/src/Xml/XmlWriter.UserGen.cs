@@ -476,7 +476,7 @@ namespace VallaRel.Xml
 		/// below reports the wrapper's own type.
 		/// </summary>
 		[DispId(91)]
-		public Type GetType() {
+		public VallaRel.Type GetType() {
 			return (Type)_XmlWriter.GetType();
 		}
 		[DispId(92)]
@@ -491,7 +491,7 @@ namespace VallaRel.Xml
 		/// The pointer refers to the wrapped writer, not to this wrapper.
 		/// </summary>
 		[DispId(94)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_XmlWriter);
 		}
 		[DispId(95)]

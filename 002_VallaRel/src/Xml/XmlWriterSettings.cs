@@ -224,7 +224,7 @@ namespace VallaRel.Xml
         /// System.Xml.XmlWriterSettings rather than the wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(21)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type) _XmlWriterSettings.GetType();
         }
@@ -244,7 +244,7 @@ namespace VallaRel.Xml
         }
 
         [System.Runtime.InteropServices.DispId(24)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlWriterSettings);
         }

@@ -95,7 +95,7 @@ namespace VallaRel.CSharp.RuntimeBinder
         }
 
         [DispId(2)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _CSharpArgumentInfo.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -133,7 +133,7 @@ namespace VallaRel.CSharp.RuntimeBinder
         }
 
         [DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_CSharpArgumentInfo);
         }

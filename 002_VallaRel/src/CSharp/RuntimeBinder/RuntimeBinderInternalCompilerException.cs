@@ -18,12 +18,12 @@ namespace VallaRel.CSharp.RuntimeBinder
     /// it carries the same Guid as that class.
     /// </summary>
     [
-        ComVisible(true),
-        ClassInterface(ClassInterfaceType.None),
-        Guid("A32A4FE6-1B94-43DC-BA12-F8A2884DE042")
+        global::System.Runtime.InteropServices.ComVisible(true),
+        global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None),
+        global::System.Runtime.InteropServices.Guid("A32A4FE6-1B94-43DC-BA12-F8A2884DE042")
     ]
-    [Serializable]
-    [ComDefaultInterface(typeof(VallaRel.Runtime.InteropServices._Exception))]
+    [global::System.Serializable]
+    [global::System.Runtime.InteropServices.ComDefaultInterface(typeof(VallaRel.Runtime.InteropServices._Exception))]
     public class RuntimeBinderInternalCompilerException : IClrObject
     {
         #region Private fields
@@ -224,7 +224,7 @@ namespace VallaRel.CSharp.RuntimeBinder
         }
 
         [DispId(12)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _RuntimeBinderInternalCompilerException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -278,7 +278,7 @@ namespace VallaRel.CSharp.RuntimeBinder
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_RuntimeBinderInternalCompilerException);
         }

@@ -77,7 +77,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(8)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// Reports the concrete framework compiler type, not this wrapper's type.
 			return (System.Type) _CodeCompiler.GetType();
@@ -96,7 +96,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeCompiler);
 		}

@@ -64,7 +64,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(6)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type) _CodeGenerator.GetType();
 		}
@@ -82,7 +82,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeGenerator);
 		}

@@ -138,7 +138,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(10)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type) _CodeGeneratorOptions.GetType();
 		}
@@ -156,7 +156,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(13)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CodeGeneratorOptions);
 		}

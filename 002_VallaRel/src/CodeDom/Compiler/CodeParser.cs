@@ -116,7 +116,7 @@ namespace VallaRel.CodeDom.Compiler
         }
 
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CodeParser);
         }

@@ -551,7 +551,7 @@ namespace VallaRel.CodeDom.Compiler
         }
 
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_array);
         }

@@ -104,7 +104,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(11)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// This is the concrete implementing type behind the interface, not the interface
 			// itself.
@@ -124,7 +124,7 @@ namespace VallaRel.CodeDom.Compiler
 		}
 
 		[System.Runtime.InteropServices.DispId(14)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_ICodeGenerator);
 		}

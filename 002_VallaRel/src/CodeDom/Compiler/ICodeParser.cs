@@ -69,7 +69,7 @@ namespace VallaRel.CodeDom.Compiler
         }
 
         [DispId(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ICodeParser);
         }

@@ -27,7 +27,7 @@ namespace VallaRel.Collections.Generic {
 			}
 		}
 		[DispId(1)]
-		public GenericComparer Create(VallaRel.Collections.Generic.GenericComparison comparison) {
+		public GenericComparer Create(VallaRel.GenericComparison comparison) {
 			// The Comparison<> argument type is built from the delegate's own T, which may differ
 			// from this helper's T; Create then fails to resolve.
 			return _instance.InvokeMethod<GenericComparer>("Create", ClrUtils.CreateTypeArray(new System.Type[] {typeof(System.Comparison<>).MakeGenericType(comparison.T)}), ClrUtils.UnwrapObject(comparison));

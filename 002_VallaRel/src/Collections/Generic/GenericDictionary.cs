@@ -4,7 +4,6 @@ namespace VallaRel.Collections.Generic
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
     using VallaRel.Common;
-    using VallaRel.Interop;
     using Common = VallaRel.Common;
     using Runtime.Serialization;
     using ISerializable = Runtime.Serialization.ISerializable;
@@ -603,7 +602,7 @@ namespace VallaRel.Collections.Generic
         }
 
         [DispId(39)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }

@@ -96,7 +96,7 @@ namespace VallaRel.Collections.Generic
 		}
 
 		[System.Runtime.InteropServices.DispId(6)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return _instance.AsPointer();
 		}

@@ -21,7 +21,6 @@ using VallaRel.IO.Ports;
 using VallaRel.Media;
 using VallaRel.Globalization;
 using VallaRel.Data.Common;
-using VallaRel.Net.SecureSockets;
 using VallaRel.Net.NetworkInformation;
 using VallaRel.Diagnostics;
 using VallaRel.Diagnostics.SymbolStore;
@@ -32,7 +31,6 @@ using VallaRel.Threading;
 using VallaRel.Reflection;
 using VallaRel.Text;
 using VallaRel.Windows;
-using VallaRel.Solution;
 using Microsoft.Win32;
 using System.Speech.Synthesis;
 
@@ -43,9 +41,9 @@ namespace VallaRel.Collections.Generic
     /// by reflection with the element type kept in _t, since COM cannot express the generic
     /// parameter.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    [ComVisible(true)]
-    [Guid("485E07E5-086E-3288-83E9-1C11187DA993")]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("485E07E5-086E-3288-83E9-1C11187DA993")]
     public class GenericIList : IClrObject
     {
         private ClrObject _instance;

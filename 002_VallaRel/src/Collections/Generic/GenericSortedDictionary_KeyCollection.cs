@@ -331,7 +331,7 @@ namespace VallaRel.Collections.Generic
         /// Implementation of IClrObject.AsPointer().
         /// </summary>
 	    [DispId(17)]
-	    public System.IntPtr AsPointer()
+	    public VallaRel.IntPtr AsPointer()
 	    {
 	        return _instance.AsPointer();
 	    }

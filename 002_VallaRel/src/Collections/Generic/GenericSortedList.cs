@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Tokens;
 

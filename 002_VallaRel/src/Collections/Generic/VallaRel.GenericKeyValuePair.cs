@@ -6,8 +6,8 @@ namespace VallaRel.Collections.Generic {
     /// Holds any KeyValuePair instance as a generic handle plus its two type arguments, because the
     /// closed generic type is only known at run time.
     /// </summary>
-    public class GenericKeyValuePair : Common.IClrObject {
-        private Common.ClrObject _instance;
+    public class GenericKeyValuePair : VallaRel.IClrObject {
+        private VallaRel.ClrObject _instance;
         private Type _t1;
         private Type _t2;
 
@@ -52,7 +52,7 @@ namespace VallaRel.Collections.Generic {
                 );
         }
 
-        public GenericKeyValuePair(Type t1, Type t2, Common.ClrObject key, Common.ClrObject value) {
+        public GenericKeyValuePair(Type t1, Type t2, VallaRel.ClrObject key, VallaRel.ClrObject value) {
             CreateGenericKeyValuePair(t1, t2,
                 Common.ClrUtils.UnwrapObject(key),
                 Common.ClrUtils.UnwrapObject(value)
@@ -63,7 +63,7 @@ namespace VallaRel.Collections.Generic {
         /// Goes through the validating constructor, so a handle that is not a KeyValuePair throws
         /// instead of converting.
         /// </summary>
-        public static implicit operator GenericKeyValuePair(Common.ClrObject rObject) {
+        public static implicit operator GenericKeyValuePair(VallaRel.ClrObject rObject) {
             return (rObject == null) ? null :
                 new GenericKeyValuePair(Common.ClrUtils.UnwrapObject(rObject));
         }
@@ -71,7 +71,7 @@ namespace VallaRel.Collections.Generic {
         /// <summary>
         /// Returns the stored handle itself rather than a new one.
         /// </summary>
-        public static implicit operator Common.ClrObject(GenericKeyValuePair genericObj) {
+        public static implicit operator VallaRel.ClrObject(GenericKeyValuePair genericObj) {
             return (genericObj == null) ? null : genericObj._instance;
         }
 
@@ -104,9 +104,9 @@ namespace VallaRel.Collections.Generic {
         /// plain object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        public Common.ClrObject Key_ {
+        public VallaRel.ClrObject Key_ {
             get {
-                return _instance.GetPropertyValue<Common.ClrObject>("Key");
+                return _instance.GetPropertyValue<VallaRel.ClrObject>("Key");
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(4)]
@@ -116,9 +116,9 @@ namespace VallaRel.Collections.Generic {
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        public Common.ClrObject Value_ {
+        public VallaRel.ClrObject Value_ {
             get {
-                return _instance.GetPropertyValue<Common.ClrObject>("Value");
+                return _instance.GetPropertyValue<VallaRel.ClrObject>("Value");
             }
         }
 
@@ -130,9 +130,9 @@ namespace VallaRel.Collections.Generic {
             // MakeGenericType throws if t1 or t2 is null or not a valid type argument.
             System.Type type = typeof(System.Collections.Generic.KeyValuePair<,>).MakeGenericType(new System.Type[] { (System.Type)t1, (System.Type)t2 });
             if (args.Length > 0) {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
             } else {
-                _instance = new Common.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
             }
             _t1 = t1;
             _t2 = t2;
@@ -154,7 +154,7 @@ namespace VallaRel.Collections.Generic {
                 );
         }
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public bool Equals(Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _instance.InvokeMethod<bool>("Equals",
                 Common.ClrUtils.CreateTypeArray(typeof(object)),
                 new object[] { obj }
@@ -191,7 +191,7 @@ namespace VallaRel.Collections.Generic {
             return _instance.AsPointer();
         }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return _instance.AsClrObject();
         }
     }

@@ -1074,9 +1074,9 @@ namespace VallaRel.Xml.Linq
 		/// </summary>
 		/// <returns>An <see cref="VallaRel.Xml.Linq.IXmlLineInfo" /> instance, wrapped.</returns>
 		[DispId(22)]
-		public VallaRel.Xml.Linq.IXmlLineInfo AsIXmlLineInfo()
+		public VallaRel.Xml.IXmlLineInfo AsIXmlLineInfo()
 		{
-			return this._XObject.Wrap<VallaRel.Xml.Linq.IXmlLineInfo>();
+			return this._XObject.Wrap<VallaRel.Xml.IXmlLineInfo>();
 		}
 
 

@@ -252,7 +252,7 @@ namespace VallaRel.Collections.ObjectModel
         }
 
         [System.Runtime.InteropServices.DispId(24)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }

@@ -131,7 +131,7 @@ namespace VallaRel.Collections.ObjectModel
 		/// Converts a <see cref="ClrObject" /> object to a <see cref="GenericReadOnlyDictionary" /> object.
 		/// </summary>
 		/// <param name="rObject"><see cref="ClrObject" /> object.</param>
-		public static implicit operator GenericReadOnlyDictionary(VallaRel.Common.ClrObject rObject)
+		public static implicit operator GenericReadOnlyDictionary(VallaRel.ClrObject rObject)
 		{
 			// The parameter name passed on appears in the exception message if the unwrapped value
 			// is null or of the wrong type.
@@ -143,7 +143,7 @@ namespace VallaRel.Collections.ObjectModel
 		/// Converts a <see cref="GenericReadOnlyDictionary" /> object to a <see cref="VallaRel.Common.ClrObject" /> object.
 		/// </summary>
 		/// <param name="genericObj"><see cref="GenericReadOnlyDictionary" /> object.</param>
-		public static implicit operator VallaRel.Common.ClrObject(GenericReadOnlyDictionary genericObj)
+		public static implicit operator VallaRel.ClrObject(GenericReadOnlyDictionary genericObj)
 		{
 			return (genericObj != null) ? genericObj._instance : default(ClrObject);
 		}

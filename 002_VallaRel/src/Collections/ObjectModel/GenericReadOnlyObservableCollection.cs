@@ -8,7 +8,6 @@ using VallaRel.Common;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections.Specialized;
 using VallaRel.ComponentModel;
-using VallaRel.Design.Serialization;
 
 using DescriptionAttribute = System.ComponentModel.DescriptionAttribute;
 

@@ -184,7 +184,7 @@ namespace VallaRel.ComponentModel.Composition
             }
 
             [System.Runtime.InteropServices.DispId(14)]
-            public System.IntPtr AsPointer()
+            public VallaRel.IntPtr AsPointer()
             {
                 return ClrUtils.AsPointer(_ComposablePart);
             }
@@ -322,7 +322,7 @@ namespace VallaRel.ComponentModel.Composition
             }
 
             [System.Runtime.InteropServices.DispId(11)]
-            public System.IntPtr AsPointer()
+            public VallaRel.IntPtr AsPointer()
             {
                 return ClrUtils.AsPointer(_ComposablePartDefinition);
             }
@@ -410,7 +410,7 @@ namespace VallaRel.ComponentModel.Composition
             }
 
             [System.Runtime.InteropServices.DispId(5)]
-            public System.IntPtr AsPointer()
+            public VallaRel.IntPtr AsPointer()
             {
                 return ClrUtils.AsPointer(_ICompositionElement);
             }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Windows.Services;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.ComponentModel.Composition
@@ -11,8 +10,8 @@ namespace VallaRel.ComponentModel.Composition
     /// COM-visible wrapper around the MEF metadata view implementation attribute. AutoDual exposes
     /// members by the DispIds below, so renumbering them breaks late-bound callers.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual),
-     ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual),
+     global::System.Runtime.InteropServices.ComVisible(true)]
     public class MetadataViewImplementationAttribute : IClrObject
     {
         /// <summary>
@@ -77,7 +76,7 @@ namespace VallaRel.ComponentModel.Composition
         }
 
         //* ClrObject
-        public static implicit operator MetadataViewImplementationAttribute(VallaRel.Runtime.InteropServices.ClrObject rObject)
+        public static implicit operator MetadataViewImplementationAttribute(VallaRel.ClrObject rObject)
         {
             // The handle must hold this exact attribute type. Any other object makes the cast
             // throw InvalidCastException.
@@ -86,7 +85,7 @@ namespace VallaRel.ComponentModel.Composition
             return null;
         }
 
-        public static implicit operator VallaRel.Runtime.InteropServices.ClrObject(MetadataViewImplementationAttribute metadataViewImplementationAttribute)
+        public static implicit operator VallaRel.ClrObject(MetadataViewImplementationAttribute metadataViewImplementationAttribute)
         {
             if (metadataViewImplementationAttribute != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(metadataViewImplementationAttribute._MetadataViewImplementationAttribute);

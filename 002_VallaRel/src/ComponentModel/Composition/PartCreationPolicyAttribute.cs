@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Windows.Services;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.ComponentModel.Composition
@@ -11,8 +10,8 @@ namespace VallaRel.ComponentModel.Composition
     /// COM-visible wrapper around the MEF part creation policy attribute. Callers bind to the
     /// DispIds, so keep their values fixed.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual),
-     ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual),
+     global::System.Runtime.InteropServices.ComVisible(true)]
     public class PartCreationPolicyAttribute : IClrObject
     {
         /// <summary>
@@ -65,7 +64,7 @@ namespace VallaRel.ComponentModel.Composition
         }
 
         //* ClrObject
-        public static implicit operator PartCreationPolicyAttribute(VallaRel.Runtime.InteropServices.ClrObject rObject)
+        public static implicit operator PartCreationPolicyAttribute(VallaRel.ClrObject rObject)
         {
             // Casts the handle's object, so a handle holding another type throws
             // InvalidCastException instead of returning null.
@@ -74,7 +73,7 @@ namespace VallaRel.ComponentModel.Composition
             return null;
         }
 
-        public static implicit operator VallaRel.Runtime.InteropServices.ClrObject(PartCreationPolicyAttribute partCreationPolicyAttribute)
+        public static implicit operator VallaRel.ClrObject(PartCreationPolicyAttribute partCreationPolicyAttribute)
         {
             if (partCreationPolicyAttribute != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(partCreationPolicyAttribute._PartCreationPolicyAttribute);

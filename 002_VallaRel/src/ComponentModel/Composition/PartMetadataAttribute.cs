@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Windows.Services;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.ComponentModel.Composition
@@ -11,8 +10,8 @@ namespace VallaRel.ComponentModel.Composition
     /// COM-visible wrapper around the MEF part metadata attribute. Its DispIds run two higher than
     /// in the sibling wrappers because of the extra Value properties.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual),
-     ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual),
+     global::System.Runtime.InteropServices.ComVisible(true)]
     public class PartMetadataAttribute : IClrObject
     {
         /// <summary>
@@ -100,7 +99,7 @@ namespace VallaRel.ComponentModel.Composition
         }
 
         //* ClrObject
-        public static implicit operator PartMetadataAttribute(VallaRel.Runtime.InteropServices.ClrObject rObject)
+        public static implicit operator PartMetadataAttribute(VallaRel.ClrObject rObject)
         {
             // The handle's object must be a PartMetadataAttribute, or the cast throws.
             if (rObject != null)
@@ -108,7 +107,7 @@ namespace VallaRel.ComponentModel.Composition
             return null;
         }
 
-        public static implicit operator VallaRel.Runtime.InteropServices.ClrObject(PartMetadataAttribute partMetadataAttribute)
+        public static implicit operator VallaRel.ClrObject(PartMetadataAttribute partMetadataAttribute)
         {
             if (partMetadataAttribute != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(partMetadataAttribute._PartMetadataAttribute);

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Windows.Services;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.ComponentModel.Composition
@@ -11,8 +10,8 @@ namespace VallaRel.ComponentModel.Composition
     /// COM-visible wrapper around the MEF part not discoverable attribute. It is a marker
     /// attribute, so it carries no data beyond TypeId.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual),
-     ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual),
+     global::System.Runtime.InteropServices.ComVisible(true)]
     public class PartNotDiscoverableAttribute : IClrObject
     {
         /// <summary>
@@ -62,7 +61,7 @@ namespace VallaRel.ComponentModel.Composition
         }
 
         //* ClrObject
-        public static implicit operator PartNotDiscoverableAttribute(VallaRel.Runtime.InteropServices.ClrObject rObject)
+        public static implicit operator PartNotDiscoverableAttribute(VallaRel.ClrObject rObject)
         {
             // Throws InvalidCastException when the handle holds any other type.
             if (rObject != null)
@@ -70,7 +69,7 @@ namespace VallaRel.ComponentModel.Composition
             return null;
         }
 
-        public static implicit operator VallaRel.Runtime.InteropServices.ClrObject(PartNotDiscoverableAttribute partNotDiscoverableAttribute)
+        public static implicit operator VallaRel.ClrObject(PartNotDiscoverableAttribute partNotDiscoverableAttribute)
         {
             if (partNotDiscoverableAttribute != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(partNotDiscoverableAttribute._PartNotDiscoverableAttribute);

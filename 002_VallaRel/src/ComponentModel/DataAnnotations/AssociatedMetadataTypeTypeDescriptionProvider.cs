@@ -258,7 +258,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
         /// class.
         /// </summary>
         [DispId(25)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_AssociatedMetadataTypeTypeDescriptionProvider.GetType();
         } // GetType
@@ -277,7 +277,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
             return _AssociatedMetadataTypeTypeDescriptionProvider;
         } // Unwrap
         [DispId(28)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_AssociatedMetadataTypeTypeDescriptionProvider);
         } // AsPointer

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Web.UI;
 using VallaRel.Common;
-using ZalteZa;
 
 namespace VallaRel.ComponentModel.DataAnnotations
 {

@@ -4,7 +4,6 @@ using System.Web.UI;
 using VallaRel.Common;
 using System.Windows;
 using System.ComponentModel.DataAnnotations;
-using ZalteZa;
 
 namespace VallaRel.ComponentModel.DataAnnotations
 {

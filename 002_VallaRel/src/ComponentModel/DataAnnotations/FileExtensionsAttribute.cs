@@ -544,7 +544,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
         /// Gets a pointer to the object.
         /// </summary>
         [DispId(32)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_FileExtensionsAttribute);
         }

@@ -325,7 +325,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
         /// Gets a pointer to the object.
         /// </summary>
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_FilterUIHintAttribute);
         }

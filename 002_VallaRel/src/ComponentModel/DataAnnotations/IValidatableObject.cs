@@ -115,7 +115,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
         /// Gets a pointer to the object.
         /// </summary>
         [DispId(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IValidatableObject);
         }

@@ -262,7 +262,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
         /// Gets a pointer to the object.
         /// </summary>
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_KeyAttribute);
         }

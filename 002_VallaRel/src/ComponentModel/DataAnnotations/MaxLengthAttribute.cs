@@ -475,7 +475,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
         /// Gets a pointer to the object.
         /// </summary>
         [DispId(28)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_MaxLengthAttribute);
         }

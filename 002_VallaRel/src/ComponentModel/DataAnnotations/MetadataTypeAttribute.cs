@@ -2,7 +2,6 @@ using System;
 using VallaRel.Runtime.InteropServices;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Extentions;
 using __System = global::System;
 using __DataAnnotations = global::System.ComponentModel.DataAnnotations;
 

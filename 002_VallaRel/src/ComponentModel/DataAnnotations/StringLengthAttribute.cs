@@ -63,7 +63,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         // - implicit VallaRel.Common.ClrObject -> VallaRel.ComponentModel.DataAnnotations.
         // StringLengthAttribute
-        public static implicit operator StringLengthAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator StringLengthAttribute(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -79,7 +79,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         // - implicit
         // VallaRel.ComponentModel.DataAnnotations.StringLengthAttribute -> VallaRel.Common.
         // ClrObject
-        public static implicit operator VallaRel.Common.ClrObject(StringLengthAttribute stringLengthAttribute)
+        public static implicit operator VallaRel.ClrObject(StringLengthAttribute stringLengthAttribute)
         {
             if (stringLengthAttribute != null)
             {
@@ -183,7 +183,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         /// cannot take a raw object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(7)]
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -211,7 +211,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         /// its own DispId so COM can tell them apart.
         /// </summary>
         [System.Runtime.InteropServices.DispId(9)]
-        public bool IsValid(VallaRel.Common.ClrObject value)
+        public bool IsValid(VallaRel.ClrObject value)
         {
             return _StringLengthAttribute.IsValid(
                 VallaRel.Common.ClrUtils.UnwrapObject(value));
@@ -238,7 +238,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         [System.Runtime.InteropServices.DispId(12)]
         public ValidationResult GetValidationResult(
-            VallaRel.Common.ClrObject value,
+            VallaRel.ClrObject value,
             ValidationContext validationContext)
         {
             return (ValidationResult)_StringLengthAttribute.GetValidationResult(
@@ -258,7 +258,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public void Validate(VallaRel.Common.ClrObject value, string name)
+        public void Validate(VallaRel.ClrObject value, string name)
         {
             _StringLengthAttribute.Validate(
                 VallaRel.Common.ClrUtils.UnwrapObject(value), (string)name);
@@ -276,7 +276,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         [System.Runtime.InteropServices.DispId(16)]
         public void Validate(
-            VallaRel.Common.ClrObject value,
+            VallaRel.ClrObject value,
             ValidationContext validationContext)
         {
             _StringLengthAttribute.Validate(
@@ -296,7 +296,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _StringLengthAttribute.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -317,7 +317,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(21)]
-        public bool Match(VallaRel.Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return _StringLengthAttribute.Match(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -352,7 +352,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         /// the type of the wrapper itself.
         /// </summary>
         [System.Runtime.InteropServices.DispId(26)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_StringLengthAttribute.GetType();
         }
@@ -373,13 +373,13 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(29)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_StringLengthAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(30)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_StringLengthAttribute);
         }

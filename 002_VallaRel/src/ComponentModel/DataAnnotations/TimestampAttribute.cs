@@ -59,7 +59,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         // - implicit VallaRel.Common.ClrObject -> VallaRel.ComponentModel.DataAnnotations.
         // TimestampAttribute
-        public static implicit operator TimestampAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator TimestampAttribute(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -74,7 +74,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         // - implicit VallaRel.ComponentModel.DataAnnotations.TimestampAttribute -> VallaRel.
         // Common.ClrObject
-        public static implicit operator VallaRel.Common.ClrObject(TimestampAttribute timestampAttribute)
+        public static implicit operator VallaRel.ClrObject(TimestampAttribute timestampAttribute)
         {
             if (timestampAttribute != null)
             {
@@ -99,7 +99,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(1)]
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -122,7 +122,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(3)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _TimestampAttribute.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -142,7 +142,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public bool Match(VallaRel.Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return _TimestampAttribute.Match(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -177,7 +177,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         /// the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_TimestampAttribute.GetType();
         }
@@ -196,13 +196,13 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_TimestampAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_TimestampAttribute);
         }

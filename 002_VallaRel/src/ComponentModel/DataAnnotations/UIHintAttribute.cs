@@ -75,7 +75,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         // - implicit VallaRel.Common.ClrObject -> VallaRel.ComponentModel.DataAnnotations.
         // UIHintAttribute
-        public static implicit operator UIHintAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator UIHintAttribute(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -90,7 +90,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         // - implicit VallaRel.ComponentModel.DataAnnotations.UIHintAttribute -> VallaRel.
         // Common.ClrObject
-        public static implicit operator VallaRel.Common.ClrObject(UIHintAttribute uIHintAttribute)
+        public static implicit operator VallaRel.ClrObject(UIHintAttribute uIHintAttribute)
         {
             if (uIHintAttribute != null)
             {
@@ -142,7 +142,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -171,7 +171,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _UIHintAttribute.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -185,7 +185,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public bool Match(VallaRel.Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return _UIHintAttribute.Match(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -220,7 +220,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         /// the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_UIHintAttribute.GetType();
         }
@@ -239,13 +239,13 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_UIHintAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_UIHintAttribute);
         }

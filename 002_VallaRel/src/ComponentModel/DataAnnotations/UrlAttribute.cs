@@ -57,7 +57,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         // - implicit VallaRel.Common.ClrObject -> VallaRel.ComponentModel.DataAnnotations.
         // UrlAttribute
-        public static implicit operator UrlAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator UrlAttribute(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -72,7 +72,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         // - implicit VallaRel.ComponentModel.DataAnnotations.UrlAttribute -> VallaRel.Common.
         // ClrObject
-        public static implicit operator VallaRel.Common.ClrObject(UrlAttribute urlAttribute)
+        public static implicit operator VallaRel.ClrObject(UrlAttribute urlAttribute)
         {
             if (urlAttribute != null)
             {
@@ -174,7 +174,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(8)]
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -197,7 +197,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public bool IsValid(VallaRel.Common.ClrObject value)
+        public bool IsValid(VallaRel.ClrObject value)
         {
             return _UrlAttribute.IsValid(
                 VallaRel.Common.ClrUtils.UnwrapObject(value));
@@ -230,7 +230,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         [System.Runtime.InteropServices.DispId(14)]
         public ValidationResult GetValidationResult(
-            VallaRel.Common.ClrObject value,
+            VallaRel.ClrObject value,
             ValidationContext validationContext)
         {
             return (ValidationResult)_UrlAttribute.GetValidationResult(
@@ -249,7 +249,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public void Validate(VallaRel.Common.ClrObject value, string name)
+        public void Validate(VallaRel.ClrObject value, string name)
         {
             _UrlAttribute.Validate(
                 VallaRel.Common.ClrUtils.UnwrapObject(value), (string)name);
@@ -267,7 +267,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
 
         [System.Runtime.InteropServices.DispId(18)]
         public void Validate(
-            VallaRel.Common.ClrObject value,
+            VallaRel.ClrObject value,
             ValidationContext validationContext)
         {
             _UrlAttribute.Validate(
@@ -286,7 +286,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _UrlAttribute.Equals(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -306,7 +306,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(23)]
-        public bool Match(VallaRel.Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return _UrlAttribute.Match(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -345,7 +345,7 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         /// the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(28)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_UrlAttribute.GetType();
         }
@@ -364,13 +364,13 @@ namespace VallaRel.ComponentModel.DataAnnotations {
         }
 
         [System.Runtime.InteropServices.DispId(31)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_UrlAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(32)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_UrlAttribute);
         }

@@ -360,7 +360,7 @@ namespace VallaRel.ComponentModel.DataAnnotations
         }
 
         [DispId(24)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_ValidationException);
         }

@@ -14,7 +14,7 @@ namespace VallaRel.ComponentModel.Design
 	/// hosts. Every member forwards to the wrapped instance, so a wrapper around null throws on
 	/// first use.
 	/// </summary>
-	public class ActiveDesignSurfaceChangedEventArgs : VallaRel.Common.IClrObject
+	public class ActiveDesignSurfaceChangedEventArgs : VallaRel.IClrObject
 	{
 		private System.ComponentModel.Design.ActiveDesignSurfaceChangedEventArgs _ActiveDesignSurfaceChangedEventArgs;
 

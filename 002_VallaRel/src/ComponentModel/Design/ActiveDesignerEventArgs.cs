@@ -14,7 +14,7 @@ namespace VallaRel.ComponentModel.Design
 	/// reach it through fixed dispatch IDs. Every member forwards to the wrapped instance, so a
 	/// wrapper built around null throws on first use.
 	/// </summary>
-	public class ActiveDesignerEventArgs : VallaRel.Common.IClrObject
+	public class ActiveDesignerEventArgs : VallaRel.IClrObject
 	{
 		private System.ComponentModel.Design.ActiveDesignerEventArgs _ActiveDesignerEventArgs;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using VallaRel.Core;
 using VallaRel.Windows.Forms;
 
 namespace VallaRel.ComponentModel.Design

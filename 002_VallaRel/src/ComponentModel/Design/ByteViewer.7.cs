@@ -71,7 +71,7 @@ namespace VallaRel.ComponentModel.Design
         /// reports the wrapper's own type.
         /// </summary>
         [DispId(615)]
-        public Type GetType(){return _ByteViewer.GetType();}
+        public VallaRel.Type GetType(){return _ByteViewer.GetType();}
         [DispId(616)]
         public Type GetWrappedType(){ return base.GetType();}
         /// <summary>
@@ -82,8 +82,8 @@ namespace VallaRel.ComponentModel.Design
         public object Unwrap(){return _ByteViewer;}
 
         [DispId(618)]
-        public System.IntPtr AsPointer(){return VallaRel.Common.ClrUtils.AsPointer(_ByteViewer);}
+        public VallaRel.IntPtr AsPointer(){return VallaRel.Common.ClrUtils.AsPointer(_ByteViewer);}
         [DispId(619)]
-        public VallaRel.Common.ClrObject AsClrObject(){return VallaRel.Common.ClrUtils.AsClrObject(_ByteViewer);}
+        public VallaRel.ClrObject AsClrObject(){return VallaRel.Common.ClrUtils.AsClrObject(_ByteViewer);}
     }
 }

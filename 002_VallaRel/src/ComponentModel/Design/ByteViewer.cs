@@ -10,7 +10,7 @@ namespace VallaRel.ComponentModel.Design
   ///<summary>
   ///Wraps System.ComponentModel.Design.ByteViewer from a .NET DLL.
   ///</summary>
-  public partial class ByteViewer : VallaRel.Common.IClrObject
+  public partial class ByteViewer : VallaRel.IClrObject
   {
     /// <summary>
     /// This is the wrapped framework control. Every property and method below forwards to it, and
@@ -79,7 +79,7 @@ namespace VallaRel.ComponentModel.Design
     ///Implicit conversion operator from VallaRel.Common.ClrObject to VallaRel.ComponentModel.Design.ByteViewer
     /// \note Can convert to and from VallaRel.Common.ClrObject, but ClrObject is not visible to Delphi Visual Studio DLL interface.
     ///</summary>
-    public static implicit operator VallaRel.ComponentModel.Design.ByteViewer(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.ComponentModel.Design.ByteViewer(VallaRel.ClrObject rObject)
     {
       if (rObject == null)
         return null;
@@ -91,7 +91,7 @@ namespace VallaRel.ComponentModel.Design
     ///Implicit conversion operator from VallaRel.ComponentModel.Design.ByteViewer to VallaRel.Common.ClrObject
     /// \note Can convert to and from VallaRel.Common.ClrObject, but ClrObject is not visible to Delphi Visual Studio DLL interface.
     ///</summary>
-    public static implicit operator VallaRel.Common.ClrObject(VallaRel.ComponentModel.Design.ByteViewer byteViewer)
+    public static implicit operator VallaRel.ClrObject(VallaRel.ComponentModel.Design.ByteViewer byteViewer)
     {
       if (byteViewer == null)
         return null;
@@ -1352,7 +1352,7 @@ namespace VallaRel.ComponentModel.Design
     ///Object tag
     ///</summary>
     [System.Runtime.InteropServices.DispId(80)]
-    public VallaRel.Common.ClrObject Tag_
+    public VallaRel.ClrObject Tag_
     {
       get
       {
@@ -1592,7 +1592,7 @@ namespace VallaRel.ComponentModel.Design
       // This pointer-based overload does not touch _CellPaintHandlers. Registration is handled by
       // the shared callback registry, keyed by the event name "CellPaint" and this control, so it
       // must be undone with Remove_CellPaint(IntPtr) and not the handler overload.
-      VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CellPaint", this._ByteViewer, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CellPaint", this._ByteViewer, DelphiObject, FunctionPointer);
     }
 
     ///<summary>
@@ -1605,7 +1605,7 @@ namespace VallaRel.ComponentModel.Design
     {
       // The event name string must match the one used at registration exactly, or the callback
       // stays attached.
-      VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CellPaint", this._ByteViewer, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CellPaint", this._ByteViewer, FunctionPointer);
     }
 
     ///<summary>
@@ -1620,7 +1620,7 @@ namespace VallaRel.ComponentModel.Design
       // The delegate overload also registers through the shared registry, keyed by the same event
       // name and control. It must be undone with Remove_CellPaint(Delegate), passing the same
       // delegate.
-      VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CellPaint", this._ByteViewer, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CellPaint", this._ByteViewer, DelphiObject, ADelegate);
     }
 
     ///<summary>
@@ -1633,7 +1633,7 @@ namespace VallaRel.ComponentModel.Design
     {
       // The delegate passed in must be the one given to Add_CellPaint, because the registry looks
       // it up by that delegate.
-      VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CellPaint", this._ByteViewer, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CellPaint", this._ByteViewer, ADelegate);
     }
   }
 }

@@ -265,7 +265,7 @@ namespace VallaRel.ComponentModel.Design
 		}
 
 		[DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(this._CheckoutException);
 		}

@@ -208,7 +208,7 @@ namespace VallaRel.ComponentModel.Design
 	/// The pointer refers to the wrapped editor, not to this wrapper.
 	/// </summary>
 	[System.Runtime.InteropServices.DispId(20)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 	    return Common.ClrUtils.AsPointer(_CollectionEditor);
 	}

@@ -138,7 +138,7 @@ namespace VallaRel.ComponentModel.Design
 		}
 
 		[DispId(9)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(this._CommandID);
 		}

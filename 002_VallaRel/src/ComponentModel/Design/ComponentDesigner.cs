@@ -156,7 +156,7 @@ namespace VallaRel.ComponentModel.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 11 )]
-		public bool Equals( VallaRel.Common.ClrObject obj )
+		public bool Equals( VallaRel.ClrObject obj )
 		{
 			 return (bool)((object)_ComponentDesigner).Equals( (object)ClrUtils.UnwrapObject( obj ) );
 		}
@@ -198,7 +198,7 @@ namespace VallaRel.ComponentModel.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 18 )]
-		public System.Type GetType(  )
+		public VallaRel.Type GetType(  )
 		{
 			 // Hides the usual GetType to report the wrapped designer's type, while GetWrappedType
 			 // below reports the wrapper class.
@@ -219,13 +219,13 @@ namespace VallaRel.ComponentModel.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 21 )]
-		public System.IntPtr AsPointer(  )
+		public VallaRel.IntPtr AsPointer(  )
 		{
 			 return ClrUtils.AsPointer( _ComponentDesigner );
 		}
 			
 		[System.Runtime.InteropServices.DispId( 22 )]
-		public VallaRel.Common.ClrObject AsClrObject(  )
+		public VallaRel.ClrObject AsClrObject(  )
 		{
 			 return ClrUtils.AsClrObject( _ComponentDesigner );
 		}

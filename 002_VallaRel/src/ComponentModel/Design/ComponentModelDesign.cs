@@ -236,7 +236,7 @@ namespace VallaRel.ComponentModel.Design
 
 
         [DispId(15)]
-        public void ConstrainedCopy(int sourceIndex, VallaRel.Collections.Array destinationArray, int destinationIndex, int length)
+        public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             // ConstrainedCopy either copies every element or leaves the destination unchanged,
             // unlike Copy, which may leave a partial copy when it fails.
@@ -245,42 +245,42 @@ namespace VallaRel.ComponentModel.Design
 
 
         [DispId(16)]
-        public void Copy(VallaRel.Collections.Array destinationArray, int length)
+        public void Copy(VallaRel.Array destinationArray, int length)
         {
             // Copies starting at index 0 of both arrays.
             Array.Copy(_array, destinationArray, length);
         }
 
         [DispId(17)]
-        public void Copy(VallaRel.Collections.Array destinationArray, long length)
+        public void Copy(VallaRel.Array destinationArray, long length)
         {
             Array.Copy(_array, destinationArray, length);
         }
 
 
         [DispId(18)]
-        public void Copy(int sourceIndex, VallaRel.Collections.Array destinationArray, int destinationIndex, int length)
+        public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
 
 
         [DispId(19)]
-        public void Copy(long sourceIndex, VallaRel.Collections.Array destinationArray, long destinationIndex, long length)
+        public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length)
         {
             Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
 
 
         [DispId(20)]
-        public void CopyTo(VallaRel.Collections.Array array, int index)
+        public void CopyTo(VallaRel.Array array, int index)
         {
             _array.CopyTo(array, index);
         }
 
 
         [DispId(21)]
-        public void CopyTo(VallaRel.Collections.Array array, long index)
+        public void CopyTo(VallaRel.Array array, long index)
         {
             _array.CopyTo(array, index);
         }
@@ -525,7 +525,7 @@ namespace VallaRel.ComponentModel.Design
 
 
         [DispId(56)]
-        public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items)
         {
             // Sorts keys and reorders items to match. The wrapper's own array takes no part in
             // this sort.
@@ -541,7 +541,7 @@ namespace VallaRel.ComponentModel.Design
 
 
         [DispId(58)]
-        public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items, IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, IComparer comparer)
         {
             Array.Sort(keys, items,comparer == null ? null : comparer.AsObject);
         }
@@ -555,7 +555,7 @@ namespace VallaRel.ComponentModel.Design
 
 
         [DispId(60)]
-        public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items, int index, int length)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length)
         {
             Array.Sort(keys,items,index,length);
         }
@@ -569,7 +569,7 @@ namespace VallaRel.ComponentModel.Design
 
 
         [DispId(62)]
-        public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items, int index, int length, IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length, IComparer comparer)
         {
             Array.Sort(keys,items,index,length,comparer == null ? null : comparer.AsObject);
         }
@@ -602,7 +602,7 @@ namespace VallaRel.ComponentModel.Design
         }
 
         [DispId(67)]
-        public VallaRel.Collections.Array AsArray()
+        public VallaRel.Array AsArray()
         {
             return _array;
         }

@@ -185,7 +185,7 @@ namespace VallaRel.ComponentModel.Design
 		}
 
 		[DispId(12)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(this._ComponentRenameEventArgs);
 		}

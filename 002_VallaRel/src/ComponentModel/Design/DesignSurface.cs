@@ -19,7 +19,7 @@ namespace VallaRel.ComponentModel.Design
 	/// Disposed uses 6 to 11, Flushed 12 to 17, and the n-th event (counting from 0) starts at 6 +
 	/// 6n. Adding an event anywhere but the end shifts every later ID that hosts have bound to.
 	/// </summary>
-	public class DesignSurface : VallaRel.Common.IClrObject
+	public class DesignSurface : VallaRel.IClrObject
 	{
 		private System.ComponentModel.Design.DesignSurface _DesignSurface;
 
@@ -348,9 +348,9 @@ namespace VallaRel.ComponentModel.Design
 		[DispId(49)]
 		public void BeginLoad(Type rootComponentType) { _DesignSurface.BeginLoad(rootComponentType); }
 		[DispId(50)]
-		public VallaRel.ComponentModel.Design.Serialization.INestedContainer CreateNestedContainer(VallaRel.ComponentModel.IComponent owningComponent) { return ClrUtils.Wrap<VallaRel.ComponentModel.Design.Serialization.INestedContainer>(_DesignSurface.CreateNestedContainer(ClrUtils.UnWrap<System.ComponentModel.IComponent>(owningComponent))); }
+		public VallaRel.ComponentModel.INestedContainer CreateNestedContainer(VallaRel.ComponentModel.IComponent owningComponent) { return ClrUtils.Wrap<VallaRel.ComponentModel.INestedContainer>(_DesignSurface.CreateNestedContainer(ClrUtils.UnWrap<System.ComponentModel.IComponent>(owningComponent))); }
 		[DispId(51)]
-		public VallaRel.ComponentModel.Design.Serialization.INestedContainer CreateNestedContainer(VallaRel.ComponentModel.IComponent owningComponent, string containerName) { return ClrUtils.Wrap<VallaRel.ComponentModel.Design.Serialization.INestedContainer>(_DesignSurface.CreateNestedContainer(ClrUtils.UnWrap<System.ComponentModel.IComponent>(owningComponent), containerName)); }
+		public VallaRel.ComponentModel.INestedContainer CreateNestedContainer(VallaRel.ComponentModel.IComponent owningComponent, string containerName) { return ClrUtils.Wrap<VallaRel.ComponentModel.INestedContainer>(_DesignSurface.CreateNestedContainer(ClrUtils.UnWrap<System.ComponentModel.IComponent>(owningComponent), containerName)); }
 		[DispId(52)]
 		public void Dispose() { _DesignSurface.Dispose(); }
 		[DispId(53)]

@@ -115,14 +115,14 @@ namespace VallaRel.ComponentModel.Design
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_DesignSurfaceCollection);
 		}
 		[System.Runtime.InteropServices.DispId(10)]
-		public new VallaRel.System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
-			return (VallaRel.System.Type)(_DesignSurfaceCollection.GetType());
+			return (VallaRel.Type)(_DesignSurfaceCollection.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(11)]
-		public VallaRel.System.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
-			return (VallaRel.System.Type)(base.GetType());
+			return (VallaRel.Type)(base.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(12)]
 		public object Unwrap()

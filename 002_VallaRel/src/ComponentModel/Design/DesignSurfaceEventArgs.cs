@@ -93,14 +93,14 @@ namespace VallaRel.ComponentModel.Design
 			return VallaRel.Common.ClrUtils.Wrap<EventArgs>(_DesignSurfaceEventArgs);
 		}
 		[System.Runtime.InteropServices.DispId(6)]
-		public new VallaRel.System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
-			return (VallaRel.System.Type)(_DesignSurfaceEventArgs.GetType());
+			return (VallaRel.Type)(_DesignSurfaceEventArgs.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(7)]
-		public VallaRel.System.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
-			return (VallaRel.System.Type)(base.GetType());
+			return (VallaRel.Type)(base.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(8)]
 		public object Unwrap()

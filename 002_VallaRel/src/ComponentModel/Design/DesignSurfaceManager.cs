@@ -256,12 +256,12 @@ namespace VallaRel.ComponentModel.Design
 			_DesignSurfaceManager.Dispose();
 		}
 		[System.Runtime.InteropServices.DispId(29)]
-		public object GetService(VallaRel.System.Type serviceType)
+		public object GetService(VallaRel.Type serviceType)
 		{
 			return (_DesignSurfaceManager.GetService(serviceType));
 		}
 		[System.Runtime.InteropServices.DispId(30)]
-		public ClrObject GetService_(VallaRel.System.Type serviceType)
+		public ClrObject GetService_(VallaRel.Type serviceType)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_DesignSurfaceManager.GetService(serviceType));
 		}
@@ -296,14 +296,14 @@ namespace VallaRel.ComponentModel.Design
 			return VallaRel.Common.ClrUtils.Wrap<IDisposable>(_DesignSurfaceManager);
 		}
 		[System.Runtime.InteropServices.DispId(37)]
-		public new VallaRel.System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
-			return (VallaRel.System.Type)(_DesignSurfaceManager.GetType());
+			return (VallaRel.Type)(_DesignSurfaceManager.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(38)]
-		public VallaRel.System.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
-			return (VallaRel.System.Type)(base.GetType());
+			return (VallaRel.Type)(base.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(39)]
 		public object Unwrap()

@@ -187,7 +187,7 @@ namespace VallaRel.ComponentModel.Design {
         /// Hides Object.GetType so script callers get the wrapped framework type; GetWrappedType
         /// below returns the wrapper's own type.
         /// </summary>
-        [DispId(22)]public new Type GetType() {
+        [DispId(22)]public new VallaRel.Type GetType() {
             return _DesignerActionListCollection.GetType();
         }
 
@@ -199,7 +199,7 @@ namespace VallaRel.ComponentModel.Design {
             return _DesignerActionListCollection;
         }
 
-        [DispId(25)]public IntPtr AsPointer() {
+        [DispId(25)]public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DesignerActionListCollection);
         }
 

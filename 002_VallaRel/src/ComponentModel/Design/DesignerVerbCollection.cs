@@ -190,7 +190,7 @@ namespace VallaRel.ComponentModel.Design {
         /// Hides Object.GetType to report the wrapped type; GetWrappedType returns the wrapper's
         /// own type.
         /// </summary>
-        [DispId(22)]public new Type GetType() {
+        [DispId(22)]public new VallaRel.Type GetType() {
             return _DesignerVerbCollection.GetType();
         }
 
@@ -205,7 +205,7 @@ namespace VallaRel.ComponentModel.Design {
         /// <summary>
         /// Gets a pointer to the wrapped collection, not to this wrapper.
         /// </summary>
-        [DispId(25)]public IntPtr AsPointer() {
+        [DispId(25)]public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DesignerVerbCollection);
         }
 

@@ -66,22 +66,22 @@ namespace VallaRel.ComponentModel.Design
 		#endregion
 		#region Methods
 		[System.Runtime.InteropServices.DispId(1)]
-		public string GetSavedLicenseKey(VallaRel.System.Type type, VallaRel.Reflection.Assembly resourceAssembly)
+		public string GetSavedLicenseKey(VallaRel.Type type, VallaRel.Reflection.Assembly resourceAssembly)
 		{
 			return (_DesigntimeLicenseContext.GetSavedLicenseKey(type, resourceAssembly));
 		}
 		[System.Runtime.InteropServices.DispId(2)]
-		public void SetSavedLicenseKey(VallaRel.System.Type type, string key)
+		public void SetSavedLicenseKey(VallaRel.Type type, string key)
 		{
 			_DesigntimeLicenseContext.SetSavedLicenseKey(type, key);
 		}
 		[System.Runtime.InteropServices.DispId(3)]
-		public object GetService(VallaRel.System.Type type)
+		public object GetService(VallaRel.Type type)
 		{
 			return (_DesigntimeLicenseContext.GetService(type));
 		}
 		[System.Runtime.InteropServices.DispId(4)]
-		public ClrObject GetService_(VallaRel.System.Type type)
+		public ClrObject GetService_(VallaRel.Type type)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_DesigntimeLicenseContext.GetService(type));
 		}
@@ -116,14 +116,14 @@ namespace VallaRel.ComponentModel.Design
 			return VallaRel.Common.ClrUtils.Wrap<IServiceProvider>(_DesigntimeLicenseContext);
 		}
 		[System.Runtime.InteropServices.DispId(11)]
-		public new VallaRel.System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
-			return (VallaRel.System.Type)(_DesigntimeLicenseContext.GetType());
+			return (VallaRel.Type)(_DesigntimeLicenseContext.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(12)]
-		public VallaRel.System.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
-			return (VallaRel.System.Type)(base.GetType());
+			return (VallaRel.Type)(base.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(13)]
 		public object Unwrap()

@@ -68,14 +68,14 @@ namespace VallaRel.ComponentModel.Design
 			return (_DesigntimeLicenseContextSerializer.GetHashCode());
 		}
 		[System.Runtime.InteropServices.DispId(4)]
-		public new VallaRel.System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
-			return (VallaRel.System.Type)(_DesigntimeLicenseContextSerializer.GetType());
+			return (VallaRel.Type)(_DesigntimeLicenseContextSerializer.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(5)]
-		public VallaRel.System.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
-			return (VallaRel.System.Type)(base.GetType());
+			return (VallaRel.Type)(base.GetType());
 		}
 		[System.Runtime.InteropServices.DispId(6)]
 		public object Unwrap()

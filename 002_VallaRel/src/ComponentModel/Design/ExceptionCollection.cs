@@ -114,7 +114,7 @@ namespace VallaRel.ComponentModel.Design
         /// </summary>
         [DispId(12)] public override bool Equals(object obj)
             => this._ExceptionCollection.Equals(obj.UnwrapObject());
-        [DispId(13)] public bool          Equals(VallaRel.Common.ClrObject obj)
+        [DispId(13)] public bool          Equals(VallaRel.ClrObject obj)
             => this._ExceptionCollection.Equals(obj.UnwrapObject());
         [DispId(14)] public override int  GetHashCode()
             =>  this._ExceptionCollection.GetHashCode();

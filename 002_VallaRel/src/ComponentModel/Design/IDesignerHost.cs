@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using BeldaTec;
 using VallaRel;
 using VallaRel.ComponentModel;
 using VallaRel.ComponentModel.Design;

@@ -242,7 +242,7 @@ namespace VallaRel.ComponentModel.Design
       return _MenuCommand;
     }
     [DispId(23)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_MenuCommand);
     }

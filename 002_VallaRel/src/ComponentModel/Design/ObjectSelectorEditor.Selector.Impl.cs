@@ -13,7 +13,7 @@ namespace VallaRel.ComponentModel.Design
     /// around the same selector compare equal.
     /// </summary>
     [System.Runtime.InteropServices.DispId(698)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _Selector.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -104,13 +104,13 @@ namespace VallaRel.ComponentModel.Design
     /// The pointer is taken from the wrapped selector, not from this wrapper.
     /// </summary>
     [System.Runtime.InteropServices.DispId(710)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_Selector);
     }
     
     [System.Runtime.InteropServices.DispId(711)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_Selector);
     }

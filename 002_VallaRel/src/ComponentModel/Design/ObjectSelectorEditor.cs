@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace VallaRel.ComponentModel.Design
 {
-    public class ObjectSelectorEditor : Common.IClrObject
+    public class ObjectSelectorEditor : VallaRel.IClrObject
     {
         /// <summary>
         /// Every member dereferences this field without a null check. A wrapper built around null
@@ -35,14 +35,14 @@ namespace VallaRel.ComponentModel.Design
             return objectSelectorEditor == null ? null : objectSelectorEditor._ObjectSelectorEditor;
         }
 
-        public static implicit operator ObjectSelectorEditor(Common.ClrObject rObject)
+        public static implicit operator ObjectSelectorEditor(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the wrapped object is not an
             // ObjectSelectorEditor.
             return rObject == null ? null : new ObjectSelectorEditor((System.ComponentModel.Design.ObjectSelectorEditor)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(ObjectSelectorEditor objectSelectorEditor)
+        public static implicit operator VallaRel.ClrObject(ObjectSelectorEditor objectSelectorEditor)
         {
             return objectSelectorEditor == null ? null : Common.ClrUtils.AsClrObject(objectSelectorEditor._ObjectSelectorEditor);
         }
@@ -82,7 +82,7 @@ namespace VallaRel.ComponentModel.Design
         /// object overload returns the raw editor result.
         /// </summary>
         [DispId(3)]
-        public Common.ClrObject EditValue(ITypeDescriptorContext context, IServiceProvider provider, Common.ClrObject value)
+        public VallaRel.ClrObject EditValue(ITypeDescriptorContext context, IServiceProvider provider, VallaRel.ClrObject value)
             => Common.ClrUtils.AsClrObject(_ObjectSelectorEditor.EditValue(Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), Common.ClrUtils.UnwrapObject(value)));
 
         [DispId(4)]
@@ -94,7 +94,7 @@ namespace VallaRel.ComponentModel.Design
             => _ObjectSelectorEditor.EqualsToValue(Common.ClrUtils.UnwrapObject(value));
 
         [DispId(6)]
-        public bool EqualsToValue(Common.ClrObject value)
+        public bool EqualsToValue(VallaRel.ClrObject value)
             => _ObjectSelectorEditor.EqualsToValue(Common.ClrUtils.UnwrapObject(value));
 
         [DispId(7)]
@@ -102,7 +102,7 @@ namespace VallaRel.ComponentModel.Design
             => _ObjectSelectorEditor.SetValue(Common.ClrUtils.UnwrapObject(value));
 
         [DispId(8)]
-        public void SetValue(Common.ClrObject value)
+        public void SetValue(VallaRel.ClrObject value)
             => _ObjectSelectorEditor.SetValue(Common.ClrUtils.UnwrapObject(value));
 
         [DispId(9)]
@@ -110,7 +110,7 @@ namespace VallaRel.ComponentModel.Design
             => _ObjectSelectorEditor.EditValue(Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), Common.ClrUtils.UnwrapObject(value));
 
         [DispId(10)]
-        public Common.ClrObject EditValue(IServiceProvider provider, Common.ClrObject value)
+        public VallaRel.ClrObject EditValue(IServiceProvider provider, VallaRel.ClrObject value)
             => Common.ClrUtils.AsClrObject(_ObjectSelectorEditor.EditValue(Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), Common.ClrUtils.UnwrapObject(value)));
 
         [DispId(11)]
@@ -134,7 +134,7 @@ namespace VallaRel.ComponentModel.Design
             => _ObjectSelectorEditor.PaintValue(Common.ClrUtils.UnwrapObject(value), (System.Drawing.Graphics)canvas, (System.Drawing.Rectangle)rectangle);
 
         [DispId(15)]
-        public void PaintValue(Common.ClrObject value, Drawing.Graphics canvas, Drawing.Rectangle rectangle)
+        public void PaintValue(VallaRel.ClrObject value, Drawing.Graphics canvas, Drawing.Rectangle rectangle)
             => _ObjectSelectorEditor.PaintValue(Common.ClrUtils.UnwrapObject(value), (System.Drawing.Graphics)canvas, (System.Drawing.Rectangle)rectangle);
 
         [DispId(16)]
@@ -155,7 +155,7 @@ namespace VallaRel.ComponentModel.Design
             => _ObjectSelectorEditor.Equals(Common.ClrUtils.UnwrapObject(obj));
 
         [DispId(19)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
             => _ObjectSelectorEditor.Equals(Common.ClrUtils.UnwrapObject(obj));
 
         [DispId(20)]
@@ -175,7 +175,7 @@ namespace VallaRel.ComponentModel.Design
         /// wrapper's. Code that needs the wrapper's own type must call GetWrappedType.
         /// </summary>
         [DispId(22)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
             => _ObjectSelectorEditor.GetType();
 
         /// <summary>
@@ -191,11 +191,11 @@ namespace VallaRel.ComponentModel.Design
             => _ObjectSelectorEditor;
 
         [DispId(25)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => Common.ClrUtils.AsPointer(_ObjectSelectorEditor);
 
         [DispId(26)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
             => Common.ClrUtils.AsClrObject(_ObjectSelectorEditor); 
     }
 }

@@ -5,7 +5,6 @@ using VallaRel.ComponentModel;
 using VallaRel.ComponentModel.Design;
 using VallaRel.Common;
 using VallaRel.Drawing;
-using VallaRel.Internal;
 using VallaRel.Windows.Forms;
 using VallaRel.Windows.Forms.Layout;
 namespace VallaRel.ComponentModel.Design {

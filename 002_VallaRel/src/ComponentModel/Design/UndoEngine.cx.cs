@@ -209,7 +209,7 @@ namespace VallaRel.ComponentModel.Design {
 		}
 
 		[System.Runtime.InteropServices.DispId(23)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_UndoEngine);
 		}
 

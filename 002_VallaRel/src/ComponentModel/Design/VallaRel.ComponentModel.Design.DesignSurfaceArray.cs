@@ -56,7 +56,7 @@ namespace VallaRel.ComponentModel.Design
         /// <summary>
         /// Initializes a new instance of the <see cref="VallaRel.ComponentModel.Design.DesignSurfaceArray"/> class.
         /// </summary>
-        public DesignSurfaceArray(global::VallaRel.Common.ClrObject array)
+        public DesignSurfaceArray(global::VallaRel.ClrObject array)
         {
             // When the ClrObject already holds one of these wrappers, the two end up sharing the
             // same underlying array instead of nesting wrappers.
@@ -122,9 +122,9 @@ namespace VallaRel.ComponentModel.Design
             return array._array;
         }
         public static implicit operator global::VallaRel.ComponentModel.Design.DesignSurfaceArray(
-            global::VallaRel.Common.ClrObject array)
+            global::VallaRel.ClrObject array)
         {
-            if (array == (global::VallaRel.Common.ClrObject)null)
+            if (array == (global::VallaRel.ClrObject)null)
             {
                 return null;
             }
@@ -133,14 +133,14 @@ namespace VallaRel.ComponentModel.Design
         /// <summary>
         /// Unlike the other wrappers, this wraps the wrapper itself rather than the inner array.
         /// </summary>
-        public static implicit operator global::VallaRel.Common.ClrObject(
+        public static implicit operator global::VallaRel.ClrObject(
             global::VallaRel.ComponentModel.Design.DesignSurfaceArray array)
         {
             if (array == null)
             {
                 return null;
             }
-            return new global::VallaRel.Common.ClrObject((object)array);
+            return new global::VallaRel.ClrObject((object)array);
         }
 
         #endregion
@@ -232,7 +232,7 @@ namespace VallaRel.ComponentModel.Design
         /// Gets a global::VallaRel.Common.ClrObject wrapper of the SyncRoot.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(7)]
-        public global::VallaRel.Common.ClrObject SyncRoot_
+        public global::VallaRel.ClrObject SyncRoot_
         {
             get
             {
@@ -711,7 +711,7 @@ namespace VallaRel.ComponentModel.Design
         /// The value at the specified position in the multidimensional global::VallaRel.Collections.Array.</returns>
         [global::System.Runtime.InteropServices.DispId(32)]
         public global::VallaRel.ComponentModel.Design.DesignSurface GetValue(
-            global::VallaRel.Collections.Int32Array indices)
+            global::VallaRel.Int32Array indices)
         {
             // Index arrays must hold exactly one entry, because the rank is 1.
             return (global::VallaRel.ComponentModel.Design.DesignSurface)
@@ -731,7 +731,7 @@ namespace VallaRel.ComponentModel.Design
         /// The value at the specified position in the multidimensional global::VallaRel.Collections.Array.</returns>
         [global::System.Runtime.InteropServices.DispId(33)]
         public global::VallaRel.ComponentModel.Design.DesignSurface GetValue(
-            global::VallaRel.Collections.Int64Array indices)
+            global::VallaRel.Int64Array indices)
         {
             return (global::VallaRel.ComponentModel.Design.DesignSurface)
                 (global::System.ComponentModel.Design.DesignSurface)_array.GetValue(
@@ -1095,7 +1095,7 @@ namespace VallaRel.ComponentModel.Design
         [global::System.Runtime.InteropServices.DispId(49)]
         public void SetValue(
             global::VallaRel.ComponentModel.Design.DesignSurface value,
-            global::VallaRel.Collections.Int32Array indices)
+            global::VallaRel.Int32Array indices)
         {
             _array.SetValue(
                 (global::System.ComponentModel.Design.DesignSurface)value,
@@ -1117,7 +1117,7 @@ namespace VallaRel.ComponentModel.Design
         [global::System.Runtime.InteropServices.DispId(50)]
         public void SetValue(
             global::VallaRel.ComponentModel.Design.DesignSurface value,
-            global::VallaRel.Collections.Int64Array indices)
+            global::VallaRel.Int64Array indices)
         {
             _array.SetValue(
                 (global::System.ComponentModel.Design.DesignSurface)value,
@@ -1439,7 +1439,7 @@ namespace VallaRel.ComponentModel.Design
         #region IClrObject Members
 
         [global::System.Runtime.InteropServices.DispId(63)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Gives the inner array's type, not this wrapper's type.
             return (global::System.Type)_array.GetType();
@@ -1452,12 +1452,12 @@ namespace VallaRel.ComponentModel.Design
         }
 
         [global::System.Runtime.InteropServices.DispId(65)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_array);
         }
         [global::System.Runtime.InteropServices.DispId(66)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
             return global::VallaRel.Common.ClrUtils.AsClrObject(_array);
         }

@@ -80,10 +80,10 @@ namespace VallaRel.ComponentModel.Design
         /// the cast throws.
         /// </summary>
         public static implicit operator global::VallaRel.ComponentModel.Design.LoadedEventArgs(
-            global::VallaRel.Common.ClrObject rObject
+            global::VallaRel.ClrObject rObject
             )
         {
-            if (rObject == (global::VallaRel.Common.ClrObject)null)
+            if (rObject == (global::VallaRel.ClrObject)null)
             {
                 return null;
             }
@@ -96,7 +96,7 @@ namespace VallaRel.ComponentModel.Design
         /// <summary>
         /// Produces a fresh ClrObject around the wrapped instance, not around this wrapper.
         /// </summary>
-        public static implicit operator global::VallaRel.Common.ClrObject(
+        public static implicit operator global::VallaRel.ClrObject(
             global::VallaRel.ComponentModel.Design.LoadedEventArgs loadedEventArgs
             )
         {
@@ -160,7 +160,7 @@ namespace VallaRel.ComponentModel.Design
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(4)]
         public bool Equals(
-            global::VallaRel.Common.ClrObject obj
+            global::VallaRel.ClrObject obj
             )
         {
             return ((object)_LoadedEventArgs).Equals(
@@ -201,7 +201,7 @@ namespace VallaRel.ComponentModel.Design
         /// wrapper's type.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(7)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (global::System.Type)((object)_LoadedEventArgs).GetType();
         }
@@ -225,12 +225,12 @@ namespace VallaRel.ComponentModel.Design
         }
 
         [global::System.Runtime.InteropServices.DispId(10)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_LoadedEventArgs);
         }
         [global::System.Runtime.InteropServices.DispId(11)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
             return global::VallaRel.Common.ClrUtils.AsClrObject(_LoadedEventArgs);
         }

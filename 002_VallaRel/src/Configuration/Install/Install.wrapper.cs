@@ -4,7 +4,6 @@ using System.Configuration.Install;
 using VallaRel.Collections;
 using VallaRel.Collections.Specialized;
 using VallaRel.Common;
-using VallaRel.Components;
 
 namespace VallaRel.Configuration.Install
 {

@@ -10,7 +10,7 @@ namespace VallaRel.Configuration.Install
 {
     /// <summary />
     /// <typeparam>VallaRel.Configuration.Install.Installer</typeparam>
-    public class InstallerArray : VallaRel.Common.IClrObject
+    public class InstallerArray : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped array is the only state. Resize swaps it for a new array, so anything
@@ -48,7 +48,7 @@ namespace VallaRel.Configuration.Install
         /// one-element array. A null argument throws on Unwrap, so the implicit conversion below
         /// checks for null first.
         /// </summary>
-        public InstallerArray(VallaRel.Common.ClrObject array)
+        public InstallerArray(VallaRel.ClrObject array)
         {
             _array = array.Unwrap() is InstallerArray ? (array.Unwrap() as InstallerArray)._array : array.IsArray ? (System.Configuration.Install.Installer[])VallaRel.Common.ClrUtils.UnWrapArray(array) : new System.Configuration.Install.Installer[] { (System.Configuration.Install.Installer)array.Unwrap() };
         }
@@ -70,19 +70,19 @@ namespace VallaRel.Configuration.Install
             return array?._array;
         }
 
-        public static implicit operator InstallerArray(VallaRel.Common.ClrObject array)
+        public static implicit operator InstallerArray(VallaRel.ClrObject array)
         {
             // The null check matters here because the ClrObject constructor calls array.Unwrap()
             // unconditionally.
             return array == null ? null : new InstallerArray(array);
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(InstallerArray array)
+        public static implicit operator VallaRel.ClrObject(InstallerArray array)
         {
             // Wraps this wrapper, not the raw array. That ClrObject unwraps to an InstallerArray,
             // which the ClrObject constructor above handles by sharing the array. AsClrObject
             // below wraps the raw array instead.
-            return array == null ? null : new VallaRel.Common.ClrObject(array);
+            return array == null ? null : new VallaRel.ClrObject(array);
         }
 
         /// <summary />
@@ -169,7 +169,7 @@ namespace VallaRel.Configuration.Install
         /// <summary />
         /// <returns>DispId: 7</returns>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        public VallaRel.Common.ClrObject SyncRoot_
+        public VallaRel.ClrObject SyncRoot_
         {
             get
             {
@@ -704,7 +704,7 @@ namespace VallaRel.Configuration.Install
         /// <summary />
         /// <returns>DispId: 66</returns>
         [System.Runtime.InteropServices.DispIdAttribute(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             // Wraps the raw array, unlike the implicit conversion to ClrObject, which wraps this
             // wrapper.

@@ -75,7 +75,7 @@ namespace VallaRel.Configuration.Internal
         }
 
         [DispId(6)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _IConfigErrorInfo.AsClrObject();
         }

@@ -364,12 +364,12 @@ namespace VallaRel.Configuration.Provider
 			_array.SetValue((System.Configuration.Provider.ProviderBase)value, index);
 		}
 		[System.Runtime.InteropServices.DispId(49)]
-		public void SetValue(ProviderBase value, VallaRel.Collections.Int32Array indices)
+		public void SetValue(ProviderBase value, VallaRel.Int32Array indices)
 		 {
 			_array.SetValue((System.Configuration.Provider.ProviderBase)value, (int[])indices);
 		}
 		[System.Runtime.InteropServices.DispId(50)]
-		public void SetValue(ProviderBase value, VallaRel.Collections.Int64Array indices)
+		public void SetValue(ProviderBase value, VallaRel.Int64Array indices)
 		 {
 			_array.SetValue((System.Configuration.Provider.ProviderBase)value, (long[])indices);
 		}

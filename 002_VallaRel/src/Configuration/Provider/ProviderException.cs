@@ -14,7 +14,7 @@ using SoapFormatter = VallaRel.Runtime.Serialization.Formatters.Soap.SoapFormatt
 using StreamingContext = VallaRel.Runtime.Serialization.StreamingContext;
 using SerializationInfo = VallaRel.Runtime.Serialization.SerializationInfo;
 using DateTime = VallaRel.Globalization.DateTime;
-using Guid = VallaRel.Globalization.Guid;
+using Guid = VallaRel.Guid;
 ///<summary>VallaRel.Configuration.Provider.ProviderException: IClrObject</summary>
 namespace VallaRel.Configuration.Provider
 {
@@ -227,13 +227,13 @@ namespace VallaRel.Configuration.Provider
 		}
 		
 		[System.Runtime.InteropServices.DispId(17)]
-		public VallaRel.Reflection.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return this._ProviderException.GetType();
 		}
 		
 		[System.Runtime.InteropServices.DispId(18)]
-		public VallaRel.Reflection.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
 			return base.GetType();
 		}

@@ -294,7 +294,7 @@ namespace VallaRel.Data.Common
 		}
 
 		[DispId(23)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
 			return ClrUtils.AsPointer(_DBDataPermissionAttribute);
 		}

@@ -415,7 +415,7 @@ namespace VallaRel.Data.Common
 			return this._DataAdapter;
 		}
 		[System.Runtime.InteropServices.DispId(46)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._DataAdapter);
 		}

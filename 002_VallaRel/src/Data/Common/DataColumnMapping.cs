@@ -179,7 +179,7 @@ namespace VallaRel.Data.Common
 			return this._DataColumnMapping;
 		}
 		[System.Runtime.InteropServices.DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._DataColumnMapping);
 		}

@@ -27,7 +27,7 @@ namespace VallaRel.Data.Common
         public DataRecordInfo(System.Data.Common.DataRecordInfo dataRecordInfo) { _DataRecordInfo = dataRecordInfo; }
         /// <param name="metadata">VallaRel.Data.Metadata.Edm.TypeUsage</param>
         /// <param name="memberInfo">VallaRel.Collections.Generic.GenericIEnumerable&lt;VallaRel.Data.Metadata.Edm.EdmMember&gt;</param>
-        [CLSCompliant(false)]
+        [global::System.CLSCompliant(false)]
         public DataRecordInfo([In, Out, MarshalAs(UnmanagedType.Interface, MarshalCookie = "VallaRel.Data.Metadata.Edm.TypeUsage")]TypeUsage metadata, [In, Out, MarshalAs(UnmanagedType.Interface, MarshalCookie = "VallaRel.Collections.Generic.GenericIEnumerable")]GenericIEnumerable memberInfo) { _DataRecordInfo = new System.Data.Common.DataRecordInfo(metadata, (System.Collections.Generic.IEnumerable<System.Data.Metadata.Edm.EdmMember>)memberInfo.UnwrapObject()); }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace VallaRel.Data.Common
         [DispId((int)MemberIds.Equals)]
         public override bool Equals([In, Out, MarshalAs(UnmanagedType.IUnknown)]object obj) { return _DataRecordInfo.Equals(obj.UnwrapObject()); }
         [DispId((int)MemberIds.EqualsNET)]
-        [CLSCompliant(false)]
+        [global::System.CLSCompliant(false)]
         public bool Equals([In, Out, MarshalAs(UnmanagedType.Interface)]ClrObject obj) { return _DataRecordInfo.Equals(obj.UnwrapObject()); }
         [DispId((int)MemberIds.GetHashCode)]
         public override int GetHashCode() { return _DataRecordInfo.GetHashCode(); }

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VallaRel.Collections;
 using VallaRel.Common;
-using VallaRel.CustomExceptions;
 using VallaRel.Runtime.Remoting;
 
 namespace VallaRel.Data.Common
@@ -401,7 +400,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(46)]
-        public IClrObject.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_DataTableMappingCollection);
         }

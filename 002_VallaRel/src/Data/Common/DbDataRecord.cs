@@ -127,7 +127,7 @@ namespace VallaRel.Data.Common
         [DispId((int)MemberIds.GetDateTime)]
         public DateTime GetDateTime(int i) { return _DbDataRecord.GetDateTime(i); }
         [DispId((int)MemberIds.GetDecimal)]
-        [CLSCompliant(false)]
+        [global::System.CLSCompliant(false)]
         public decimal GetDecimal(int i) { return _DbDataRecord.GetDecimal(i); }
         [DispId((int)MemberIds.GetDouble)]
         public double GetDouble(int i) { return _DbDataRecord.GetDouble(i); }
@@ -137,7 +137,7 @@ namespace VallaRel.Data.Common
         [DispId((int)MemberIds.GetFloat)]
         public float GetFloat(int i) { return _DbDataRecord.GetFloat(i); }
         [DispId((int)MemberIds.GetGuid)]
-        [CLSCompliant(false)]
+        [global::System.CLSCompliant(false)]
         [return: ComAliasName("UUID")]
         public Guid GetGuid(int i) { return _DbDataRecord.GetGuid(i); }
         [DispId((int)MemberIds.GetInt16)]
@@ -182,7 +182,7 @@ namespace VallaRel.Data.Common
         [DispId((int)MemberIds.Equals)]
         public override bool Equals([In, Out, MarshalAs(UnmanagedType.IUnknown)]object obj) { return _DbDataRecord.Equals(obj.UnwrapObject()); }
         [DispId((int)MemberIds.EqualsNET)]
-        [CLSCompliant(false)]
+        [global::System.CLSCompliant(false)]
         [return: ComAliasName("VARIANT_BOOL")]
         public bool Equals([In, Out, MarshalAs(UnmanagedType.Interface, MarshalCookie = "VallaRel.Data.ClrObject")]ClrObject obj) { return _DbDataRecord.Equals(obj.UnwrapObject()); }
         [DispId((int)MemberIds.GetHashCode)]

@@ -8,9 +8,7 @@ using System.Runtime.Remoting;
 using System.Runtime.Versioning;
 using System.Security;
 using System.Security.Principal;
-using VallaRel.Attributes;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 using VallaRel.Data.Common;
 using O = VallaRel.Data.Common.DbParameter;
 

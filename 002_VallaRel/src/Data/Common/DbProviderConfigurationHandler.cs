@@ -105,7 +105,7 @@ namespace VallaRel.Data.Common
             => _DbProviderConfigurationHandler;
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => ClrUtils.AsPointer(_DbProviderConfigurationHandler);
 
         [DispId(11)]

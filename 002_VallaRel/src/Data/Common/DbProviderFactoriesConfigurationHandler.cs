@@ -110,7 +110,7 @@ namespace VallaRel.Data.Common
             => _DbProviderFactoriesConfigurationHandler;
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => ClrUtils.AsPointer(_DbProviderFactoriesConfigurationHandler);
 
         [DispId(11)]

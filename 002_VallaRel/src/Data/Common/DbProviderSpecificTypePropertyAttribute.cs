@@ -130,7 +130,7 @@ namespace VallaRel.Data.Common
             => _DbProviderSpecificTypePropertyAttribute;
 
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => ClrUtils.AsPointer(_DbProviderSpecificTypePropertyAttribute);
 
         [DispId(16)]

@@ -140,7 +140,7 @@ namespace VallaRel.Data.Design
 		/// rather than this wrapper.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(12)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._TypedDataSetSchemaImporterExtensionFx35);
 		}

@@ -375,7 +375,7 @@ namespace VallaRel.Data.EntityClient {
             return this._EntityCommand;
         }
         [System.Runtime.InteropServices.DispId(52)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._EntityCommand);
         }
         [System.Runtime.InteropServices.DispId(53)]

@@ -151,7 +151,7 @@ namespace VallaRel.Data.EntityClient {
             return this._EntityTransaction;
         }
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._EntityTransaction);
         }
         [System.Runtime.InteropServices.DispId(21)]

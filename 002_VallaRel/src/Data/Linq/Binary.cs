@@ -47,14 +47,14 @@ namespace VallaRel.Data.Linq
                 /// A handle whose underlying object is not a Binary throws InvalidCastException
                 /// here.
                 /// </summary>
-                public static implicit operator VallaRel.Data.Linq.Binary(VallaRel.Common.ClrObject rObject)
+                public static implicit operator VallaRel.Data.Linq.Binary(VallaRel.ClrObject rObject)
                 {
                         if (rObject != null)
                                 return new Binary((System.Data.Linq.Binary)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
                         else
                                 return null;
                 }
-                public static implicit operator VallaRel.Common.ClrObject(VallaRel.Data.Linq.Binary binary)
+                public static implicit operator VallaRel.ClrObject(VallaRel.Data.Linq.Binary binary)
                 {
                         if (binary != null)
                                 return VallaRel.Common.ClrUtils.AsClrObject(binary._Binary);
@@ -89,7 +89,7 @@ namespace VallaRel.Data.Linq
                 }
 
                 [DispId(4)]
-                public bool Equals(VallaRel.Common.ClrObject obj)
+                public bool Equals(VallaRel.ClrObject obj)
                 {
                         return _Binary.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
@@ -110,7 +110,7 @@ namespace VallaRel.Data.Linq
                 /// still reports this wrapper class.
                 /// </summary>
                 [DispId(7)]
-                public System.Type GetType()
+                public VallaRel.Type GetType()
                 {
                         return _Binary.GetType();
                 }
@@ -128,13 +128,13 @@ namespace VallaRel.Data.Linq
                 }
 
                 [DispId(10)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                         return VallaRel.Common.ClrUtils.AsPointer(_Binary);
                 }
 
                 [DispId(11)]
-                public VallaRel.Common.ClrObject AsClrObject()
+                public VallaRel.ClrObject AsClrObject()
                 {
                         return VallaRel.Common.ClrUtils.AsClrObject(_Binary);
                 }

@@ -44,14 +44,14 @@ namespace VallaRel.Data.Linq
                 /// A non-null handle must point at a ChangeConflictCollection, or the cast throws
                 /// InvalidCastException.
                 /// </summary>
-                public static implicit operator VallaRel.Data.Linq.ChangeConflictCollection(VallaRel.Common.ClrObject rObject)
+                public static implicit operator VallaRel.Data.Linq.ChangeConflictCollection(VallaRel.ClrObject rObject)
                 {
                         if (rObject != null)
                                 return new ChangeConflictCollection((System.Data.Linq.ChangeConflictCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
                         else
                                 return null;
                 }
-                public static implicit operator VallaRel.Common.ClrObject(VallaRel.Data.Linq.ChangeConflictCollection changeConflictCollection)
+                public static implicit operator VallaRel.ClrObject(VallaRel.Data.Linq.ChangeConflictCollection changeConflictCollection)
                 {
                         if (changeConflictCollection != null)
                                 return VallaRel.Common.ClrUtils.AsClrObject(changeConflictCollection._ChangeConflictCollection);
@@ -137,7 +137,7 @@ namespace VallaRel.Data.Linq
                 }
 
                 [DispId(11)]
-                public bool Equals(VallaRel.Common.ClrObject obj)
+                public bool Equals(VallaRel.ClrObject obj)
                 {
                         return _ChangeConflictCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
                 }
@@ -163,7 +163,7 @@ namespace VallaRel.Data.Linq
                 }
 
                 [DispId(15)]
-                public System.Type GetType()
+                public VallaRel.Type GetType()
                 {
                         // Hides object.GetType to report the wrapped library type. GetWrappedType
                         // below returns this wrapper's own class.
@@ -185,13 +185,13 @@ namespace VallaRel.Data.Linq
                 }
 
                 [DispId(18)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                         return VallaRel.Common.ClrUtils.AsPointer(_ChangeConflictCollection);
                 }
 
                 [DispId(19)]
-                public VallaRel.Common.ClrObject AsClrObject()
+                public VallaRel.ClrObject AsClrObject()
                 {
                         return VallaRel.Common.ClrUtils.AsClrObject(_ChangeConflictCollection);
                 }

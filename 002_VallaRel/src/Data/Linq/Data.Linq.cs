@@ -476,7 +476,7 @@ namespace VallaRel.Data.Linq
         }
 
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _array.AsPointer();
         }
@@ -777,7 +777,7 @@ namespace VallaRel.Data.Linq
         }
 
         [DispId(25)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _ITable.AsPointer();
         }

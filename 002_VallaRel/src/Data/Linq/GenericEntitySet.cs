@@ -3,9 +3,7 @@ using VallaRel.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.ComponentModel;
-using VallaRel.LinqFunction;
 using VallaRel.Linq;
-using VallaRel.Linq.Function;
 
 
 

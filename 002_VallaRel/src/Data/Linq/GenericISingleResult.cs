@@ -2,7 +2,6 @@ using System;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
-using VallaRel.Linq.Function;
 
 
 namespace VallaRel.Data.Linq

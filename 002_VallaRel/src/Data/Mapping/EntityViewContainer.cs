@@ -93,7 +93,7 @@ namespace VallaRel.Data.Mapping
 		/// wrapper.
 		/// </summary>
 		[DispId(9)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _EntityViewContainer.GetType();
 		}
@@ -120,7 +120,7 @@ namespace VallaRel.Data.Mapping
 
 		
 		[DispId(12)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return _EntityViewContainer.AsPointer();
 		}

@@ -126,7 +126,7 @@ namespace VallaRel.Data.Mapping
 		/// Hides object.GetType so the host sees the wrapped framework attribute type.
 		/// </summary>
 		[DispId(12)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _EntityViewGenerationAttribute.GetType();
 		}
@@ -150,7 +150,7 @@ namespace VallaRel.Data.Mapping
 
 		
 		[DispId(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return _EntityViewGenerationAttribute.AsPointer();
 		}

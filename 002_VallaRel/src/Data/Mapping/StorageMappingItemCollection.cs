@@ -62,14 +62,14 @@ namespace VallaRel.Data.Mapping
         /// A non-null handle is cast to StorageMappingItemCollection. A handle to any other type
         /// throws InvalidCastException instead of producing a wrapper.
         /// </summary>
-        public static implicit operator VallaRel.Data.Mapping.StorageMappingItemCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Data.Mapping.StorageMappingItemCollection(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new StorageMappingItemCollection((System.Data.Mapping.StorageMappingItemCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Data.Mapping.StorageMappingItemCollection storageMappingItemCollection)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Data.Mapping.StorageMappingItemCollection storageMappingItemCollection)
         {
             if (storageMappingItemCollection != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(storageMappingItemCollection._StorageMappingItemCollection);
@@ -82,7 +82,7 @@ namespace VallaRel.Data.Mapping
         /// first generic call pays for AsClrObject, and later calls reuse the same handle. The
         /// wrapped collection is only set in constructors, so the cache never goes stale.
         /// </summary>
-        internal VallaRel.Common.ClrObject _instance
+        internal VallaRel.ClrObject _instance
         {
             get
             {
@@ -115,12 +115,12 @@ namespace VallaRel.Data.Mapping
         }
 
         [DispId(7)]
-        public VallaRel.Common.ClrObject GetItem_(System.Type T, string identity)
+        public VallaRel.ClrObject GetItem_(System.Type T, string identity)
         {
             // Same call as the Object-returning GetItem, but the result comes back as the
             // library's ClrObject handle. The trailing underscore in the name keeps the two
             // overloads apart, because they differ only in return type.
-            return _instance.InvokeGenericMethod<VallaRel.Common.ClrObject>("GetItem", VallaRel.Common.ClrUtils.CreateTypeArray(T), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(string)), identity);
+            return _instance.InvokeGenericMethod<VallaRel.ClrObject>("GetItem", VallaRel.Common.ClrUtils.CreateTypeArray(T), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(string)), identity);
         }
 
         [DispId(8)]
@@ -140,9 +140,9 @@ namespace VallaRel.Data.Mapping
         }
 
         [DispId(9)]
-        public bool TryGetItem(System.Type T, string identity, out VallaRel.Common.ClrObject item)
+        public bool TryGetItem(System.Type T, string identity, out VallaRel.ClrObject item)
         {
-            item = VallaRel.Common.ClrUtils.GetDefault<VallaRel.Common.ClrObject>();
+            item = VallaRel.Common.ClrUtils.GetDefault<VallaRel.ClrObject>();
             object[] parameters = new object[] { identity, VallaRel.Common.ClrUtils.UnwrapObject(item) };
             // Same reflective call as the Object variant. Only the conversion of the out value
             // differs: it becomes a ClrObject handle instead of a wrapped Object.
@@ -164,9 +164,9 @@ namespace VallaRel.Data.Mapping
         }
 
         [DispId(11)]
-        public bool TryGetItem(System.Type T, string identity, bool ignoreCase, out VallaRel.Common.ClrObject item)
+        public bool TryGetItem(System.Type T, string identity, bool ignoreCase, out VallaRel.ClrObject item)
         {
-            item = VallaRel.Common.ClrUtils.GetDefault<VallaRel.Common.ClrObject>();
+            item = VallaRel.Common.ClrUtils.GetDefault<VallaRel.ClrObject>();
             object[] parameters = new object[] { identity, ignoreCase, VallaRel.Common.ClrUtils.UnwrapObject(item) };
             bool result = _instance.InvokeGenericMethod<bool>("TryGetItem", VallaRel.Common.ClrUtils.CreateTypeArray(T), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(string), typeof(bool), T.MakeByRefType()), parameters);
             item = VallaRel.Common.ClrUtils.AsClrObject(parameters[2]);
@@ -180,9 +180,9 @@ namespace VallaRel.Data.Mapping
         }
 
         [DispId(13)]
-        public VallaRel.Common.ClrObject GetItem_(System.Type T, string identity, bool ignoreCase)
+        public VallaRel.ClrObject GetItem_(System.Type T, string identity, bool ignoreCase)
         {
-            return _instance.InvokeGenericMethod<VallaRel.Common.ClrObject>("GetItem", VallaRel.Common.ClrUtils.CreateTypeArray(T), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(string), typeof(bool)), identity, ignoreCase);
+            return _instance.InvokeGenericMethod<VallaRel.ClrObject>("GetItem", VallaRel.Common.ClrUtils.CreateTypeArray(T), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(string), typeof(bool)), identity, ignoreCase);
         }
 
         [DispId(14)]
@@ -335,7 +335,7 @@ namespace VallaRel.Data.Mapping
         }
 
         [DispId(34)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _StorageMappingItemCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -377,7 +377,7 @@ namespace VallaRel.Data.Mapping
         /// expect to inspect.
         /// </summary>
         [DispId(40)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _StorageMappingItemCollection.GetType();
         }
@@ -398,13 +398,13 @@ namespace VallaRel.Data.Mapping
         }
 
         [DispId(43)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_StorageMappingItemCollection);
         }
 
         [DispId(44)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_StorageMappingItemCollection);
         }

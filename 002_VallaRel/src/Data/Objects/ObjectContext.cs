@@ -311,12 +311,12 @@ namespace VallaRel.Data.Objects {
 		}
 
 		[System.Runtime.InteropServices.DispId(36)]
-		public VallaRel.Data.Objects.EntityKey CreateEntityKey(string entitySetName, object entity) {
+		public VallaRel.Data.EntityKey CreateEntityKey(string entitySetName, object entity) {
 			return _ObjectContext.CreateEntityKey(entitySetName, VallaRel.Common.ClrUtils.UnwrapObject(entity));
 		}
 
 		[System.Runtime.InteropServices.DispId(37)]
-		public VallaRel.Data.Objects.EntityKey CreateEntityKey(string entitySetName, VallaRel.ClrObject entity) {
+		public VallaRel.Data.EntityKey CreateEntityKey(string entitySetName, VallaRel.ClrObject entity) {
 			return _ObjectContext.CreateEntityKey(entitySetName, VallaRel.Common.ClrUtils.UnwrapObject(entity));
 		}
 
@@ -365,12 +365,12 @@ namespace VallaRel.Data.Objects {
 		}
 
 		[System.Runtime.InteropServices.DispId(46)]
-		public object GetObjectByKey(VallaRel.Data.Objects.EntityKey key) {
+		public object GetObjectByKey(VallaRel.Data.EntityKey key) {
 			return _ObjectContext.GetObjectByKey(key);
 		}
 
 		[System.Runtime.InteropServices.DispId(47)]
-		public VallaRel.ClrObject GetObjectByKey_(VallaRel.Data.Objects.EntityKey key) {
+		public VallaRel.ClrObject GetObjectByKey_(VallaRel.Data.EntityKey key) {
 			return VallaRel.Common.ClrUtils.AsClrObject(_ObjectContext.GetObjectByKey(key));
 		}
 
@@ -405,12 +405,12 @@ namespace VallaRel.Data.Objects {
 		}
 
 		[System.Runtime.InteropServices.DispId(54)]
-		public bool TryGetObjectByKey(VallaRel.Data.Objects.EntityKey key, out object value) {
+		public bool TryGetObjectByKey(VallaRel.Data.EntityKey key, out object value) {
 			return _ObjectContext.TryGetObjectByKey(key, out value);
 		}
 
 		[System.Runtime.InteropServices.DispId(55)]
-		public bool TryGetObjectByKey(VallaRel.Data.Objects.EntityKey key, out VallaRel.ClrObject value) {
+		public bool TryGetObjectByKey(VallaRel.Data.EntityKey key, out VallaRel.ClrObject value) {
 			object value_impl;
 			// The out value is converted even when the lookup fails. The boolean result, not the
 			// value, tells whether the key was found.
@@ -452,21 +452,21 @@ namespace VallaRel.Data.Objects {
 		}
 
 		[System.Runtime.InteropServices.DispId(62)]
-		public int ExecuteStoreCommand(string commandText, VallaRel.Data.Objects.ObjectArray parameters) {
+		public int ExecuteStoreCommand(string commandText, VallaRel.ObjectArray parameters) {
 			// The parameters wrapper is cast to object[], which the underlying method takes as its
 			// parameter array.
 			return _ObjectContext.ExecuteStoreCommand(commandText, (object[])parameters);
 		}
 
 		[System.Runtime.InteropServices.DispId(63)]
-		public VallaRel.Data.Objects.GenericObjectResult ExecuteStoreQuery(Type TElement, string commandText, VallaRel.Data.Objects.ObjectArray parameters) {
+		public VallaRel.Data.Objects.GenericObjectResult ExecuteStoreQuery(Type TElement, string commandText, VallaRel.ObjectArray parameters) {
 			// The parameter types (string, object[]) select the overload without an entity set
 			// name.
 			return _instance.InvokeGenericMethod<VallaRel.Data.Objects.GenericObjectResult>("ExecuteStoreQuery", VallaRel.Common.ClrUtils.CreateTypeArray((System.Type)TElement), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(string), typeof(object[])), commandText, VallaRel.Common.ClrUtils.UnwrapObject(parameters));
 		}
 
 		[System.Runtime.InteropServices.DispId(64)]
-		public VallaRel.Data.Objects.GenericObjectResult ExecuteStoreQuery(Type TEntity, string commandText, string entitySetName, System.Data.Objects.MergeOption mergeOption, VallaRel.Data.Objects.ObjectArray parameters) {
+		public VallaRel.Data.Objects.GenericObjectResult ExecuteStoreQuery(Type TEntity, string commandText, string entitySetName, System.Data.Objects.MergeOption mergeOption, VallaRel.ObjectArray parameters) {
 			// The order string, string, MergeOption, object[] must match the argument order
 			// commandText, entitySetName, mergeOption, parameters.
 			return _instance.InvokeGenericMethod<VallaRel.Data.Objects.GenericObjectResult>("ExecuteStoreQuery", VallaRel.Common.ClrUtils.CreateTypeArray((System.Type)TEntity), VallaRel.Common.ClrUtils.CreateTypeArray(typeof(string), typeof(string), typeof(System.Data.Objects.MergeOption), typeof(object[])), commandText, entitySetName, mergeOption, VallaRel.Common.ClrUtils.UnwrapObject(parameters));
@@ -545,7 +545,7 @@ namespace VallaRel.Data.Objects {
 		}
 
 		[System.Runtime.InteropServices.DispId(79)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_ObjectContext);
 		}
 

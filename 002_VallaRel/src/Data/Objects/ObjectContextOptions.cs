@@ -104,7 +104,7 @@ namespace VallaRel.Data.Objects
         /// the type of the wrapper itself.
         /// </summary>
         [System.Runtime.InteropServices.DispId((int)(9))]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._ObjectContextOptions.GetType();
         }
@@ -124,7 +124,7 @@ namespace VallaRel.Data.Objects
         }
 
         [System.Runtime.InteropServices.DispId((int)(12))]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ObjectContextOptions);
         }

@@ -111,7 +111,7 @@ namespace VallaRel.Data.Objects
         }
 
         [System.Runtime.InteropServices.DispId((int)(8))]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._ObjectParameter.GetType();
         }
@@ -129,7 +129,7 @@ namespace VallaRel.Data.Objects
         }
 
         [System.Runtime.InteropServices.DispId((int)(11))]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ObjectParameter);
         }

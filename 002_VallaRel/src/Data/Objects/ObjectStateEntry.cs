@@ -204,7 +204,7 @@ namespace VallaRel.Data.Objects
         }
 
         [System.Runtime.InteropServices.DispId((int)(28))]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._ObjectStateEntry.GetType();
         }
@@ -222,7 +222,7 @@ namespace VallaRel.Data.Objects
         }
 
         [System.Runtime.InteropServices.DispId((int)(31))]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ObjectStateEntry);
         }

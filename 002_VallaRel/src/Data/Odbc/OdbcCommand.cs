@@ -538,7 +538,7 @@ namespace VallaRel.Data.Odbc
 		/// wrapper's own type.
 		/// </summary>
 		[DispId(48)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			Type retval;
 			retval = (Type) this._OdbcCommand.GetType();
@@ -562,7 +562,7 @@ namespace VallaRel.Data.Odbc
 		}
 
 		[DispId(51)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._OdbcCommand);
 		}

@@ -522,7 +522,7 @@ namespace VallaRel.Data.Odbc
         }
 
         [global::System.Runtime.InteropServices.DispId(58)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_OdbcConnection);
         }

@@ -5,7 +5,7 @@ using System;
 using VallaRel;
 using VallaRel.Data;
 using VallaRel.Data.Common;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 
 using Type = System.Type;
 

@@ -392,7 +392,7 @@ namespace VallaRel.Data.Odbc {
 			return _OdbcDataAdapter;
 		}
 
-		[System.Runtime.InteropServices.DispIdAttribute(74)]public System.IntPtr AsPointer() {
+		[System.Runtime.InteropServices.DispIdAttribute(74)]public VallaRel.IntPtr AsPointer() {
 			// Forwards to the shared helper to turn the framework adapter into a native pointer.
 			return ClrUtils.AsPointer(_OdbcDataAdapter);
 		}

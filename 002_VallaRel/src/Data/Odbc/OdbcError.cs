@@ -2,7 +2,7 @@ using VallaRel.Common;
 
 
 using System;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 
 using Type = System.Type;
 

@@ -79,7 +79,7 @@ namespace VallaRel.Data.Odbc {
 			return _OdbcInfoMessageEventArgs;
 		}
 
-		[System.Runtime.InteropServices.DispIdAttribute(10)]public System.IntPtr AsPointer() {
+		[System.Runtime.InteropServices.DispIdAttribute(10)]public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_OdbcInfoMessageEventArgs);
 		}
 

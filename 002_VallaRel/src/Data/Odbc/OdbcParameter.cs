@@ -5,7 +5,7 @@ namespace VallaRel.Data.Odbc
 	/// Wraps one System.Data.Odbc.OdbcParameter for COM and script callers; all members forward to
 	/// that instance.
 	/// </summary>
-	public class OdbcParameter : VallaRel.Common.IClrObject
+	public class OdbcParameter : VallaRel.IClrObject
 	{
 		private System.Data.Odbc.OdbcParameter _OdbcParameter;
 
@@ -20,7 +20,7 @@ namespace VallaRel.Data.Odbc
 		/// The ClrObject overload unwraps the value so the parameter stores the underlying CLR
 		/// value.
 		/// </summary>
-		public OdbcParameter(string name, VallaRel.Common.ClrObject value) : this(new System.Data.Odbc.OdbcParameter(name, VallaRel.Common.ClrUtils.UnwrapObject(value))) { }
+		public OdbcParameter(string name, VallaRel.ClrObject value) : this(new System.Data.Odbc.OdbcParameter(name, VallaRel.Common.ClrUtils.UnwrapObject(value))) { }
 		public OdbcParameter(string name, System.Data.Odbc.OdbcType type) : this(new System.Data.Odbc.OdbcParameter(name, type)) { }
 		public OdbcParameter(string name, System.Data.Odbc.OdbcType type, int size) : this(new System.Data.Odbc.OdbcParameter(name, type, size)) { }
 		public OdbcParameter(string name, System.Data.Odbc.OdbcType type, int size, string sourcecolumn) : this (new System.Data.Odbc.OdbcParameter(name, type, size, sourcecolumn)) { }
@@ -29,9 +29,9 @@ namespace VallaRel.Data.Odbc
 		/// sourceColumnNullMapping after sourceVersion, so argument order differs between them.
 		/// </summary>
 		public OdbcParameter(string parameterName, System.Data.Odbc.OdbcType odbcType, int size, System.Data.ParameterDirection parameterDirection, bool isNullable, byte precision, byte scale, string srcColumn, System.Data.DataRowVersion srcVersion, object value) : this(new System.Data.Odbc.OdbcParameter(parameterName, odbcType, size, parameterDirection, isNullable, precision, scale, srcColumn, srcVersion, value)) { }
-		public OdbcParameter(string parameterName, System.Data.Odbc.OdbcType odbcType, int size, System.Data.ParameterDirection parameterDirection, bool isNullable, byte precision, byte scale, string srcColumn, System.Data.DataRowVersion srcVersion, VallaRel.Common.ClrObject value) : this(new System.Data.Odbc.OdbcParameter(parameterName, odbcType, size, parameterDirection, isNullable, precision, scale, srcColumn, srcVersion, VallaRel.Common.ClrUtils.UnwrapObject(value))) { }
+		public OdbcParameter(string parameterName, System.Data.Odbc.OdbcType odbcType, int size, System.Data.ParameterDirection parameterDirection, bool isNullable, byte precision, byte scale, string srcColumn, System.Data.DataRowVersion srcVersion, VallaRel.ClrObject value) : this(new System.Data.Odbc.OdbcParameter(parameterName, odbcType, size, parameterDirection, isNullable, precision, scale, srcColumn, srcVersion, VallaRel.Common.ClrUtils.UnwrapObject(value))) { }
 		public OdbcParameter(string parameterName, System.Data.Odbc.OdbcType odbcType, int size, System.Data.ParameterDirection parameterDirection, byte precision, byte scale, string sourceColumn, System.Data.DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value) : this(new System.Data.Odbc.OdbcParameter(parameterName, odbcType, size, parameterDirection, precision, scale, sourceColumn, sourceVersion, sourceColumnNullMapping, value)) { }
-		public OdbcParameter(string parameterName, System.Data.Odbc.OdbcType odbcType, int size, System.Data.ParameterDirection parameterDirection, byte precision, byte scale, string sourceColumn, System.Data.DataRowVersion sourceVersion, bool sourceColumnNullMapping, VallaRel.Common.ClrObject value) : this(new System.Data.Odbc.OdbcParameter(parameterName, odbcType, size, parameterDirection, precision, scale, sourceColumn, sourceVersion, sourceColumnNullMapping, VallaRel.Common.ClrUtils.UnwrapObject(value))) { }
+		public OdbcParameter(string parameterName, System.Data.Odbc.OdbcType odbcType, int size, System.Data.ParameterDirection parameterDirection, byte precision, byte scale, string sourceColumn, System.Data.DataRowVersion sourceVersion, bool sourceColumnNullMapping, VallaRel.ClrObject value) : this(new System.Data.Odbc.OdbcParameter(parameterName, odbcType, size, parameterDirection, precision, scale, sourceColumn, sourceVersion, sourceColumnNullMapping, VallaRel.Common.ClrUtils.UnwrapObject(value))) { }
 		/// <summary>
 		/// Recovers the ODBC parameter from a DbParameter wrapper such as the one AsDbParameter
 		/// returns.
@@ -49,13 +49,13 @@ namespace VallaRel.Data.Odbc
 			return odbcParameter == null ? null : odbcParameter._OdbcParameter;
 		}
 
-		public static implicit operator OdbcParameter(VallaRel.Common.ClrObject rObject)
+		public static implicit operator OdbcParameter(VallaRel.ClrObject rObject)
 		{
 			// Throws InvalidCastException when the ClrObject does not hold an ODBC parameter.
 			return rObject == null ? null : new OdbcParameter((System.Data.Odbc.OdbcParameter)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(OdbcParameter odbcParameter)
+		public static implicit operator VallaRel.ClrObject(OdbcParameter odbcParameter)
 		{
 			return odbcParameter == null ? null : VallaRel.Common.ClrUtils.AsClrObject(odbcParameter._OdbcParameter);
 		}
@@ -86,7 +86,7 @@ namespace VallaRel.Data.Odbc
 		/// the original CLR object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0000000000000006)]
-		public VallaRel.Common.ClrObject Value_ { get => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter.Value); set => _OdbcParameter.Value = VallaRel.Common.ClrUtils.UnwrapObject(value); }
+		public VallaRel.ClrObject Value_ { get => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter.Value); set => _OdbcParameter.Value = VallaRel.Common.ClrUtils.UnwrapObject(value); }
 
 		[System.Runtime.InteropServices.DispId(00000007)]
 		public System.Data.ParameterDirection Direction { get => _OdbcParameter.Direction; set => _OdbcParameter.Direction = value; }
@@ -114,12 +114,12 @@ namespace VallaRel.Data.Odbc
 		public object GetLifetimeService() => _OdbcParameter.GetLifetimeService();
 
 		[System.Runtime.InteropServices.DispId(0000000000000017)]
-		public VallaRel.Common.ClrObject GetLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter.GetLifetimeService());
+		public VallaRel.ClrObject GetLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter.GetLifetimeService());
 		[System.Runtime.InteropServices.DispId(0000000000000018)]
 		public object InitializeLifetimeService() => _OdbcParameter.InitializeLifetimeService();
 
 		[System.Runtime.InteropServices.DispId(0000000000000019)]
-		public VallaRel.Common.ClrObject InitializeLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter.InitializeLifetimeService());
+		public VallaRel.ClrObject InitializeLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter.InitializeLifetimeService());
 		[System.Runtime.InteropServices.DispId(0000000000000020)]
 		public VallaRel.Runtime.Remoting.ObjRef CreateObjRef(System.Type requestedType) => _OdbcParameter.CreateObjRef(requestedType);
 		/// <summary>
@@ -130,7 +130,7 @@ namespace VallaRel.Data.Odbc
 		public override bool Equals(object obj) => _OdbcParameter.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
 		[System.Runtime.InteropServices.DispId(0000000000000022)]
-		public bool Equals(VallaRel.Common.ClrObject obj) => _OdbcParameter.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
+		public bool Equals(VallaRel.ClrObject obj) => _OdbcParameter.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		/// <summary>
 		/// Delegates to the inner parameter to match Equals.
 		/// </summary>
@@ -157,7 +157,7 @@ namespace VallaRel.Data.Odbc
 		/// wrapper's type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0000000000000028)]
-		public new System.Type GetType() => _OdbcParameter.GetType();
+		public new VallaRel.Type GetType() => _OdbcParameter.GetType();
 		[System.Runtime.InteropServices.DispId(0000000000000029)]
 		public System.Type GetWrappedType() => base.GetType();
 		/// <summary>
@@ -166,9 +166,9 @@ namespace VallaRel.Data.Odbc
 		[System.Runtime.InteropServices.DispId(0000000000000030)]
 		public object Unwrap() => _OdbcParameter;
 		[System.Runtime.InteropServices.DispId(0000000000000031)]
-		public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_OdbcParameter);
+		public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_OdbcParameter);
 		[System.Runtime.InteropServices.DispId(0000000000000032)]
-		public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter);
+		public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameter);
 		#endregion Interface IClrObject implementation
 
 		#endregion Interface implementation

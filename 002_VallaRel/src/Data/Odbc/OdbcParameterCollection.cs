@@ -6,7 +6,7 @@ namespace VallaRel.Data.Odbc
 	/// forwards to that instance, so changes made through the wrapper are visible to anyone holding
 	/// the unwrapped collection.
 	/// </summary>
-	public class OdbcParameterCollection : VallaRel.Common.IClrObject
+	public class OdbcParameterCollection : VallaRel.IClrObject
 	{
 		/// <summary>
 		/// Never reassigned after construction; a null here is not rejected, so members throw only
@@ -36,11 +36,11 @@ namespace VallaRel.Data.Odbc
 		/// The direct cast throws InvalidCastException when the ClrObject holds anything other than
 		/// an ODBC parameter collection.
 		/// </summary>
-		public static implicit operator OdbcParameterCollection(VallaRel.Common.ClrObject rObject)
+		public static implicit operator OdbcParameterCollection(VallaRel.ClrObject rObject)
 		{
 			return rObject == null ? null : new OdbcParameterCollection((System.Data.Odbc.OdbcParameterCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		}
-		public static implicit operator VallaRel.Common.ClrObject(OdbcParameterCollection odbcParameterCollection)
+		public static implicit operator VallaRel.ClrObject(OdbcParameterCollection odbcParameterCollection)
 		{
 			// Returns the generic ClrObject view of the inner collection, not of this wrapper.
 			return odbcParameterCollection == null ? null : VallaRel.Common.ClrUtils.AsClrObject(odbcParameterCollection._OdbcParameterCollection);
@@ -75,7 +75,7 @@ namespace VallaRel.Data.Odbc
 		/// the trailing underscore marks the ClrObject-returning twin of a member.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0000000000000007)]
-		public VallaRel.Common.ClrObject SyncRoot_ => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection.SyncRoot);
+		public VallaRel.ClrObject SyncRoot_ => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection.SyncRoot);
 
 		#endregion
 		#region Method
@@ -95,7 +95,7 @@ namespace VallaRel.Data.Odbc
 		/// after unwrapping.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(00000010)]
-		public OdbcParameter AddWithValue(string parameterName, VallaRel.Common.ClrObject value) => _OdbcParameterCollection.AddWithValue(parameterName, VallaRel.Common.ClrUtils.UnwrapObject(value));
+		public OdbcParameter AddWithValue(string parameterName, VallaRel.ClrObject value) => _OdbcParameterCollection.AddWithValue(parameterName, VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(00000011)]
 		public OdbcParameter Add(string parameterName, System.Data.Odbc.OdbcType odbcType) => _OdbcParameterCollection.Add(parameterName, odbcType);
@@ -135,7 +135,7 @@ namespace VallaRel.Data.Odbc
 		public int Add(object value) => _OdbcParameterCollection.Add(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000022)]
-		public int Add(VallaRel.Common.ClrObject value) => _OdbcParameterCollection.Add(VallaRel.Common.ClrUtils.UnwrapObject(value));
+		public int Add(VallaRel.ClrObject value) => _OdbcParameterCollection.Add(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000023)]
 		public void AddRange(System.Array values) => _OdbcParameterCollection.AddRange(values);
@@ -147,7 +147,7 @@ namespace VallaRel.Data.Odbc
 		public bool Contains(object value) => _OdbcParameterCollection.Contains(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000026)]
-		public bool Contains(VallaRel.Common.ClrObject value) => _OdbcParameterCollection.Contains(VallaRel.Common.ClrUtils.UnwrapObject(value));
+		public bool Contains(VallaRel.ClrObject value) => _OdbcParameterCollection.Contains(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000027)]
 		public void CopyTo(System.Array array, int index) => _OdbcParameterCollection.CopyTo(array, index);
@@ -166,19 +166,19 @@ namespace VallaRel.Data.Odbc
 		public int IndexOf(object value) => _OdbcParameterCollection.IndexOf(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000031)]
-		public int IndexOf(VallaRel.Common.ClrObject value) => _OdbcParameterCollection.IndexOf(VallaRel.Common.ClrUtils.UnwrapObject(value));
+		public int IndexOf(VallaRel.ClrObject value) => _OdbcParameterCollection.IndexOf(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000032)]
 		public void Insert(int index, object value) => _OdbcParameterCollection.Insert(index, VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000033)]
-		public void Insert(int index, VallaRel.Common.ClrObject value) => _OdbcParameterCollection.Insert(index, VallaRel.Common.ClrUtils.UnwrapObject(value));
+		public void Insert(int index, VallaRel.ClrObject value) => _OdbcParameterCollection.Insert(index, VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000034)]
 		public void Remove(object value) => _OdbcParameterCollection.Remove(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000035)]
-		public void Remove(VallaRel.Common.ClrObject value) => _OdbcParameterCollection.Remove(VallaRel.Common.ClrUtils.UnwrapObject(value));
+		public void Remove(VallaRel.ClrObject value) => _OdbcParameterCollection.Remove(VallaRel.Common.ClrUtils.UnwrapObject(value));
 
 		[System.Runtime.InteropServices.DispId(0000000000000036)]
 		public void RemoveAt(int index) => _OdbcParameterCollection.RemoveAt(index);
@@ -190,13 +190,13 @@ namespace VallaRel.Data.Odbc
 		public object GetLifetimeService() => _OdbcParameterCollection.GetLifetimeService();
 
 		[System.Runtime.InteropServices.DispId(0000000000000039)]
-		public VallaRel.Common.ClrObject GetLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection.GetLifetimeService());
+		public VallaRel.ClrObject GetLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection.GetLifetimeService());
 
 		[System.Runtime.InteropServices.DispId(0000000000000040)]
 		public object InitializeLifetimeService() => _OdbcParameterCollection.InitializeLifetimeService();
 
 		[System.Runtime.InteropServices.DispId(0000000000000041)]
-		public VallaRel.Common.ClrObject InitializeLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection.InitializeLifetimeService());
+		public VallaRel.ClrObject InitializeLifetimeService_() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection.InitializeLifetimeService());
 
 		[System.Runtime.InteropServices.DispId(0000000000000042)]
 		public VallaRel.Runtime.Remoting.ObjRef CreateObjRef(System.Type requestedType) => _OdbcParameterCollection.CreateObjRef(requestedType);
@@ -212,7 +212,7 @@ namespace VallaRel.Data.Odbc
 		public override bool Equals(object obj) => _OdbcParameterCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
 		[System.Runtime.InteropServices.DispId(0000000000000045)]
-		public bool Equals(VallaRel.Common.ClrObject obj) => _OdbcParameterCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
+		public bool Equals(VallaRel.ClrObject obj) => _OdbcParameterCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
 		/// <summary>
 		/// Hashes the inner collection to stay consistent with Equals.
@@ -243,7 +243,7 @@ namespace VallaRel.Data.Odbc
 		/// wrapper's own type instead.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0000000000000052)]
-		public new System.Type GetType() => _OdbcParameterCollection.GetType();
+		public new VallaRel.Type GetType() => _OdbcParameterCollection.GetType();
 		[System.Runtime.InteropServices.DispId(0000000000000053)]
 		public System.Type GetWrappedType() => base.GetType();
 		/// <summary>
@@ -253,9 +253,9 @@ namespace VallaRel.Data.Odbc
 		[System.Runtime.InteropServices.DispId(0000000000000054)]
 		public object Unwrap() => _OdbcParameterCollection;
 		[System.Runtime.InteropServices.DispId(0000000000000055)]
-		public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_OdbcParameterCollection);
+		public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_OdbcParameterCollection);
 		[System.Runtime.InteropServices.DispId(0000000000000056)]
-		public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection);
+		public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_OdbcParameterCollection);
 		#endregion Interface IClrObject implementation
 
 		#endregion Interface implementation

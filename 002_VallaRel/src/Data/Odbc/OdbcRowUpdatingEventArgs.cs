@@ -4,7 +4,7 @@ using VallaRel.Common;
 using System;
 using VallaRel.Data;
 using VallaRel.Data.Common;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 
 using Type = System.Type;
 

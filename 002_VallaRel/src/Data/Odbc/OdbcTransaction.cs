@@ -207,7 +207,7 @@ namespace VallaRel.Data.Odbc
         }
 
         [global::System.Runtime.InteropServices.DispId(20)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_OdbcTransaction);
         }

@@ -281,7 +281,7 @@ namespace VallaRel.Data.OleDb
 
         #region Interface VallaRel.Common.IClrObject
         [System.Runtime.InteropServices.DispId(19)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_OleDbException.GetType();
         }
@@ -302,7 +302,7 @@ namespace VallaRel.Data.OleDb
         }
 
         [System.Runtime.InteropServices.DispId(22)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_OleDbException);
         }
@@ -501,7 +501,7 @@ namespace VallaRel.Data.OleDb
 
         #region Interface VallaRel.Common.IClrObject
         [System.Runtime.InteropServices.DispId(14)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_OleDbFactory.GetType();
         }
@@ -521,7 +521,7 @@ namespace VallaRel.Data.OleDb
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_OleDbFactory);
         }

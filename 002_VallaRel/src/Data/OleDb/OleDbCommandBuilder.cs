@@ -462,7 +462,7 @@ namespace VallaRel.Data.OleDb
             return _OleDbCommandBuilder;
         }
         [DispId(43)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the wrapped builder, not to this wrapper.
             return ClrUtils.AsPointer(_OleDbCommandBuilder);

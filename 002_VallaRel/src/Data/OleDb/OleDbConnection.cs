@@ -577,7 +577,7 @@ namespace VallaRel.Data.OleDb
 			}
 			
 			[DispId(60)]
-			public System.IntPtr AsPointer()
+			public VallaRel.IntPtr AsPointer()
 			{
 				return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_OleDbConnection);
 			}

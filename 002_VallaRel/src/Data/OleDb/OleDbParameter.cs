@@ -432,7 +432,7 @@ namespace VallaRel.Data.OleDb
         }
 
         [System.Runtime.InteropServices.DispId(28)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // This returns the runtime type of the wrapped parameter.
             return (Type)_OleDbParameter.GetType();
@@ -452,7 +452,7 @@ namespace VallaRel.Data.OleDb
         }
 
         [System.Runtime.InteropServices.DispId(31)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_OleDbParameter);
         }

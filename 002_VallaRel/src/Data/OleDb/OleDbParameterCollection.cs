@@ -504,7 +504,7 @@ namespace VallaRel.Data.OleDb
         }
 
         [System.Runtime.InteropServices.DispId(52)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // This returns the runtime type of the wrapped collection.
             return (Type)_OleDbParameterCollection.GetType();
@@ -525,7 +525,7 @@ namespace VallaRel.Data.OleDb
         }
 
         [System.Runtime.InteropServices.DispId(55)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_OleDbParameterCollection);
         }

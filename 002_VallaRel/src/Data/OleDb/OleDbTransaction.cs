@@ -263,7 +263,7 @@ namespace VallaRel.Data.OleDb
 			}
 			
 			[DispId(22)]
-			public System.IntPtr AsPointer()
+			public VallaRel.IntPtr AsPointer()
 			{
 				return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_OleDbTransaction);
 			}

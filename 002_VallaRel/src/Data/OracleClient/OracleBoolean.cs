@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using IClrObject = VallaRel.Common.IClrObject;
-using ClrObject = VallaRel.Common.ClrObject;
+using IClrObject = VallaRel.IClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.Data.OracleClient
 {
@@ -165,7 +165,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [DispId(16)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _OracleBoolean.AsClrObject();
         }

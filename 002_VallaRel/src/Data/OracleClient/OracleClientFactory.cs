@@ -179,7 +179,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _OracleClientFactory.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -239,7 +239,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_OracleClientFactory);
         }

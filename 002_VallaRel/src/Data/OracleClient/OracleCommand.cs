@@ -200,13 +200,13 @@ namespace VallaRel.Data.OracleClient
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _OracleCommand, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _OracleCommand, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public void Remove_Disposed(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _OracleCommand, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _OracleCommand, FunctionPointer);
         }
 
         /// <summary>
@@ -215,13 +215,13 @@ namespace VallaRel.Data.OracleClient
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _OracleCommand, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _OracleCommand, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public void Remove_Disposed(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _OracleCommand, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _OracleCommand, ADelegate);
         }
 
         #endregion
@@ -251,7 +251,7 @@ namespace VallaRel.Data.OracleClient
         /// of a plain object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(19)]
-        public VallaRel.Common.ClrObject Clone_()
+        public VallaRel.ClrObject Clone_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_OracleCommand.Clone());
         }
@@ -295,7 +295,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        public VallaRel.Common.ClrObject ExecuteOracleScalar_()
+        public VallaRel.ClrObject ExecuteOracleScalar_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_OracleCommand.ExecuteOracleScalar());
         }
@@ -319,7 +319,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(28)]
-        public VallaRel.Common.ClrObject ExecuteScalar_()
+        public VallaRel.ClrObject ExecuteScalar_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_OracleCommand.ExecuteScalar());
         }
@@ -407,7 +407,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(41)]
-        public VallaRel.Common.ClrObject GetLifetimeService_()
+        public VallaRel.ClrObject GetLifetimeService_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_OracleCommand.GetLifetimeService());
         }
@@ -419,7 +419,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(43)]
-        public VallaRel.Common.ClrObject InitializeLifetimeService_()
+        public VallaRel.ClrObject InitializeLifetimeService_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_OracleCommand.InitializeLifetimeService());
         }
@@ -441,7 +441,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(46)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _OracleCommand.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -518,7 +518,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(57)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_OracleCommand);
         }

@@ -451,7 +451,7 @@ namespace VallaRel.Data.OracleClient
             return _OracleConnection;
         }
         [System.Runtime.InteropServices.DispId(57)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_OracleConnection);
         }

@@ -14,9 +14,9 @@ namespace VallaRel.Data.OracleClient
 	/// can read its parts, compare it and get the original back. The struct is held by value, so
 	/// each wrapper owns its own copy.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("9AAF1E0D-F775-4E35-A34A-CDEF047CFABB")]
-    [ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.Guid("9AAF1E0D-F775-4E35-A34A-CDEF047CFABB")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class OracleDateTime : IClrObject
 	{
         System.Data.OracleClient.OracleDateTime _OracleDateTime;

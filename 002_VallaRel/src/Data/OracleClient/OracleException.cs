@@ -20,9 +20,9 @@ namespace VallaRel.Data.OracleClient
 	/// wrappers it holds a reference, so setting HelpLink or Source changes the shared exception
 	/// object.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("135D5CF4-0B5F-490F-B232-AB37141BF1AB")]
-    [ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.Guid("135D5CF4-0B5F-490F-B232-AB37141BF1AB")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class OracleException : IClrObject
 	{
         System.Data.OracleClient.OracleException _OracleException;

@@ -12,8 +12,8 @@ using VallaRel.Reflection;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Threading;
 using VallaRel.Threading.Tasks;
-using IClrObject = VallaRel.Common.IClrObject;
-using ClrObject = VallaRel.Common.ClrObject;
+using IClrObject = VallaRel.IClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.Data.OracleClient
 {
@@ -549,7 +549,7 @@ namespace VallaRel.Data.OracleClient
         }
 
         [DispId(70)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _OracleLob.AsClrObject();
         }

@@ -11,9 +11,9 @@ namespace VallaRel.Data.OracleClient
 	/// Exposes OracleLob.Null as an instance member, since COM clients cannot reach static .NET
 	/// members.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None)]
-	[Guid("CA248372-5BE3-4758-8BBE-8624A4C64F41")]
-    [ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.Guid("CA248372-5BE3-4758-8BBE-8624A4C64F41")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class OracleLobHelper
 	{
 		[DispId(0)]

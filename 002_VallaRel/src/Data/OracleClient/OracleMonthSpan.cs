@@ -14,9 +14,9 @@ namespace VallaRel.Data.OracleClient
 	/// COM-visible wrapper around System.Data.OracleClient.OracleMonthSpan, a span counted in whole
 	/// months; the struct is copied into each wrapper.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("F8478988-C645-4ECA-968D-25B7FE1B12D4")]
-    [ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.Guid("F8478988-C645-4ECA-968D-25B7FE1B12D4")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class OracleMonthSpan : IClrObject
 	{
         System.Data.OracleClient.OracleMonthSpan _OracleMonthSpan;

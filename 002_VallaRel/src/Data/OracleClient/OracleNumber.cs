@@ -14,9 +14,9 @@ namespace VallaRel.Data.OracleClient
 	/// COM-visible wrapper around System.Data.OracleClient.OracleNumber; the struct is copied into
 	/// each wrapper.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("66C442A8-8505-41BD-AE43-E7F7F54C1AE0")]
-    [ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.Guid("66C442A8-8505-41BD-AE43-E7F7F54C1AE0")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class OracleNumber : IClrObject
 	{
         System.Data.OracleClient.OracleNumber _OracleNumber;

@@ -264,7 +264,7 @@ namespace VallaRel.Data.OracleClient
 		/// Hides object.GetType and reports the wrapped attribute's type, not this wrapper's type.
 		/// </summary>
 		[DispId(20)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _OraclePermissionAttribute.GetType();
 		}
@@ -285,7 +285,7 @@ namespace VallaRel.Data.OracleClient
 		/// The pointer comes from ClrUtils; how long it stays valid depends on that helper.
 		/// </summary>
 		[DispId(23)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_OraclePermissionAttribute);
 		}

@@ -14,9 +14,9 @@ namespace VallaRel.Data.OracleClient
 	/// COM-visible wrapper around System.Data.OracleClient.OracleTimeSpan; the struct is copied
 	/// into each wrapper.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("0DF54BC3-8AFA-415E-999B-EC24785511E7")]
-    [ComVisible(true)]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.Guid("0DF54BC3-8AFA-415E-999B-EC24785511E7")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class OracleTimeSpan : IClrObject
 	{
         System.Data.OracleClient.OracleTimeSpan _OracleTimeSpan;

@@ -738,7 +738,7 @@ namespace VallaRel.Data.OracleClient
 		/// returns this wrapper's own type.
 		/// </summary>
 		[DispId(71)]
-		public new global::System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _OracleDataAdapter.GetType();
 		}
@@ -756,7 +756,7 @@ namespace VallaRel.Data.OracleClient
 		}
 
 		[DispId(74)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_OracleDataAdapter);
 		}

@@ -1333,7 +1333,7 @@ namespace VallaRel.Data.Services
         /// Initializes a new instance of <see cref="IgnorePropertiesAttribute"/>.
         /// </summary>
         /// <param name="propertyNames">List of property names to ignore</param>
-        public IgnorePropertiesAttribute(VallaRel.Common.StringArray propertyNames)
+        public IgnorePropertiesAttribute(VallaRel.StringArray propertyNames)
             : this(new System.Data.Services.IgnorePropertiesAttribute((string[])propertyNames))
         { }
         /// <summary>
@@ -1374,7 +1374,7 @@ namespace VallaRel.Data.Services
         /// Returns companion method to <see cref="TypeId"/> that returns <see cref="VallaRel.Common.ClrObject"/>. Used to workaround limitation in current CLR generator.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             // This gives the same identifier as TypeId, but inside a ClrObject holder.
             get { return ClrUtils.AsClrObject(_IgnorePropertiesAttribute.TypeId); }

@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Collections.Generic;
-using VallaRel.Interop;
 using VallaRel.Runtime.InteropServices;
 
 namespace VallaRel.Data.Services

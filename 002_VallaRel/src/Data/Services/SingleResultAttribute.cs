@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.ComponentModel.Composition;
 using System.Resources;
-using VallaRel.Interop;
 using VallaRel.Reflection;
 using System.Runtime.InteropServices;
 using VallaRel.Common;

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.CustomExceptions;
 
 namespace VallaRel.Data.SqlClient
 {
@@ -110,7 +109,7 @@ namespace VallaRel.Data.SqlClient
 
         [ComVisible(true)]
         [DispId(8)]
-        public IClrObject.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_SQLDebugging);
         }

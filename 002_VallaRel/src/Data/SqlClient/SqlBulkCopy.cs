@@ -286,7 +286,7 @@ namespace VallaRel.Data.SqlClient {
         }
 
         [DispId(30)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             // Reports the wrapped ADO.NET type, not this wrapper's type.
             return (Type) this._SqlBulkCopy.GetType();
         }
@@ -303,7 +303,7 @@ namespace VallaRel.Data.SqlClient {
         }
 
         [DispId(33)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return _SqlBulkCopy.AsPointer();
         }
 

@@ -5,9 +5,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using System.Security;
 using System.Security.Principal;
-using VallaRel.Attributes;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 using VallaRel.Data.SqlClient;
 using O = VallaRel.Data.SqlClient.SqlClientMetaDataCollectionNames;
 

@@ -304,7 +304,7 @@ namespace VallaRel.Data.SqlClient
 		}
 
 		[DispId(23)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
 			return ClrUtils.AsPointer(_SqlClientPermissionAttribute);
 		}

@@ -1049,7 +1049,7 @@ namespace VallaRel.Data.SqlClient
         }
 
         [DispId(58)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides Object.GetType so that COM callers see the type of the wrapped builder,
             // not the type of this wrapper.
@@ -1071,7 +1071,7 @@ namespace VallaRel.Data.SqlClient
         }
 
         [DispId(61)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SqlConnectionStringBuilder);
         }

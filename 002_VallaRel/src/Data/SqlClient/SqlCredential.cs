@@ -114,7 +114,7 @@ namespace VallaRel.Data.SqlClient
         }
 
         [DispId(6)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides Object.GetType so that COM callers see the type of the wrapped
             // credential, not the type of this wrapper.
@@ -136,7 +136,7 @@ namespace VallaRel.Data.SqlClient
         }
 
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SqlCredential);
         }

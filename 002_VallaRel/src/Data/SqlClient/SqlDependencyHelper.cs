@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Runtime.Caching;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.CustomExceptions;
 
 namespace VallaRel.Data.SqlClient
 {

@@ -505,7 +505,7 @@ namespace VallaRel.Data.SqlClient
 			}
 			
 		[DispId(41)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 			{
 			return ClrUtils.AsPointer(_SqlParameter);
 			}

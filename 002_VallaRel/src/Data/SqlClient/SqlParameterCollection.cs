@@ -536,7 +536,7 @@ namespace VallaRel.Data.SqlClient
 			}
 			
 		[DispId(55)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 			{
 			// The pointer refers to the native collection, not this wrapper.
 			return ClrUtils.AsPointer(_SqlParameterCollection);

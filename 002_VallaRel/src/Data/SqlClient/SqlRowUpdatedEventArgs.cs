@@ -250,7 +250,7 @@ namespace VallaRel.Data.SqlClient
         }
 
         [DispId(15)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides Object.GetType so that COM callers see the type of the wrapped event
             // data.
@@ -272,7 +272,7 @@ namespace VallaRel.Data.SqlClient
         }
 
         [DispId(18)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SqlRowUpdatedEventArgs);
         }

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using VallaRel.Common;
-using VallaRel.CustomExceptions;
 using VallaRel.Data.Common;
 
 namespace VallaRel.Data.SqlClient
@@ -175,7 +174,7 @@ namespace VallaRel.Data.SqlClient
 
         [ComVisible(true)]
         [DispId(15)]
-        public IClrObject.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_SqlRowUpdatingEventArgs);
         }

@@ -108,7 +108,7 @@ namespace VallaRel.Data.SqlClient {
         }
 
         [DispId(7)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return (Type) this._SqlRowsCopiedEventArgs.GetType();
         }
 
@@ -123,7 +123,7 @@ namespace VallaRel.Data.SqlClient {
         }
 
         [DispId(10)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return _SqlRowsCopiedEventArgs.AsPointer();
         }
 

@@ -141,7 +141,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 
 		[DispId(12)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _SqlNullValueException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -195,7 +195,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 
 		[DispId(21)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_SqlNullValueException); 
 		}

@@ -139,7 +139,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 
 		[DispId(12)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _SqlTruncateException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -196,7 +196,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 
 		[DispId(21)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_SqlTruncateException); 
 		}

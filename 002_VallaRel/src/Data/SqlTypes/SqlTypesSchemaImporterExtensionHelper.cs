@@ -139,7 +139,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 
 		[DispId(6)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _SqlTypesSchemaImporterExtensionHelper.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -188,7 +188,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 
 		[DispId(13)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_SqlTypesSchemaImporterExtensionHelper); 
 		}

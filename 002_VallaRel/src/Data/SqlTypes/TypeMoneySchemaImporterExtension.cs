@@ -46,7 +46,7 @@ namespace VallaRel.Data.SqlTypes
 			return null;
 		}
 
-		public static implicit operator VallaRel.Data.SqlTypes.TypeMoneySchemaImporterExtension(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Data.SqlTypes.TypeMoneySchemaImporterExtension(VallaRel.ClrObject rObject)
 		{
 			// A null handle gives a null wrapper; a handle to any other type fails at the cast.
 			if (rObject != null)
@@ -54,7 +54,7 @@ namespace VallaRel.Data.SqlTypes
 			else
 				return null;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Data.SqlTypes.TypeMoneySchemaImporterExtension typeMoneySchemaImporterExtension)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Data.SqlTypes.TypeMoneySchemaImporterExtension typeMoneySchemaImporterExtension)
 		{
 			if (typeMoneySchemaImporterExtension != null)
 				return VallaRel.Common.ClrUtils.AsClrObject(typeMoneySchemaImporterExtension._TypeMoneySchemaImporterExtension);
@@ -107,7 +107,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 		
 		[System.Runtime.InteropServices.DispId(6)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _TypeMoneySchemaImporterExtension.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -128,7 +128,7 @@ namespace VallaRel.Data.SqlTypes
 		}
 		
 		[System.Runtime.InteropServices.DispId(9)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Hides object.GetType and reports the wrapped library type, not this wrapper's type.
 			return (System.Type) _TypeMoneySchemaImporterExtension.GetType();
@@ -148,13 +148,13 @@ namespace VallaRel.Data.SqlTypes
 		}
 		
 		[System.Runtime.InteropServices.DispId(12)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_TypeMoneySchemaImporterExtension);
 		}
 		
 		[System.Runtime.InteropServices.DispId(13)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TypeMoneySchemaImporterExtension);
 		}

@@ -166,7 +166,7 @@ namespace VallaRel.Data.SqlTypes
         /// The pointer refers to the inner object, not to this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_TypeNVarCharSchemaImporterExtension);
         }

@@ -159,7 +159,7 @@ namespace VallaRel.Data.SqlTypes
         /// Points at the inner object rather than this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_TypeRealSchemaImporterExtension);
         }

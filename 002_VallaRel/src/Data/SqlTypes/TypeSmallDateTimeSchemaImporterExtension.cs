@@ -161,7 +161,7 @@ namespace VallaRel.Data.SqlTypes
         /// The pointer is to the inner importer, not to this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_TypeSmallDateTimeSchemaImporterExtension);
         }

@@ -132,7 +132,7 @@ public class TypeSmallIntSchemaImporterExtension : IClrObject
         return ClrUtils.Wrap<SqlTypesSchemaImporterExtensionHelper>(_TypeSmallIntSchemaImporterExtension);
     }
     [System.Runtime.InteropServices.DispId(9)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
         // Returns the framework type of the wrapped object, not this wrapper's type. It hides the
         // inherited GetType and so is not called through a plain object reference.
@@ -150,7 +150,7 @@ public class TypeSmallIntSchemaImporterExtension : IClrObject
         return (object)_TypeSmallIntSchemaImporterExtension;
     }
     [System.Runtime.InteropServices.DispId(12)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
         return ClrUtils.AsPointer(_TypeSmallIntSchemaImporterExtension);
     }

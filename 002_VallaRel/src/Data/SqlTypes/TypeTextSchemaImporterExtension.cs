@@ -130,7 +130,7 @@ public class TypeTextSchemaImporterExtension : IClrObject
         return ClrUtils.Wrap<SqlTypesSchemaImporterExtensionHelper>(_TypeTextSchemaImporterExtension);
     }
     [System.Runtime.InteropServices.DispId(9)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
         // Returns the framework type of the wrapped object, not this wrapper's type. It hides the
         // inherited GetType and so is not called through a plain object reference.
@@ -148,7 +148,7 @@ public class TypeTextSchemaImporterExtension : IClrObject
         return (object)_TypeTextSchemaImporterExtension;
     }
     [System.Runtime.InteropServices.DispId(12)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
         return ClrUtils.AsPointer(_TypeTextSchemaImporterExtension);
     }

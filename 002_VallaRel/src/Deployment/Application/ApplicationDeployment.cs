@@ -448,7 +448,7 @@ namespace VallaRel.Deployment.Application {
     }
     
     [DispId(63)]
-    public Type GetType() {
+    public VallaRel.Type GetType() {
       return ((Type)(_ApplicationDeployment.GetType()));
     }
     
@@ -463,7 +463,7 @@ namespace VallaRel.Deployment.Application {
     }
     
     [DispId(66)]
-    public IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(_ApplicationDeployment);
     }
     

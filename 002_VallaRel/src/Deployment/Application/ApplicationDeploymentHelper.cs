@@ -1,6 +1,5 @@
 using VallaRel.Common;
 using VallaRel.Activator;
-using VallaRel.Language;
 
 namespace VallaRel.Deployment.Application
 {

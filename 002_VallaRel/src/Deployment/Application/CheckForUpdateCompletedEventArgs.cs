@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using VallaRel.Common;
 using VallaRel.Activator;
-using VallaRel.Language;
 
 namespace VallaRel.Deployment.Application
 {

@@ -2,7 +2,6 @@ using System;
 
 using VallaRel.Common;
 using VallaRel.Activator;
-using VallaRel.Language;
 
 namespace VallaRel.Deployment.Application
 {

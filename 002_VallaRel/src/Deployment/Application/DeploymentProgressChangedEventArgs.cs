@@ -144,7 +144,7 @@ namespace VallaRel.Deployment.Application {
     }
     
     [DispId(12)]
-    public new Type GetType() {
+    public new VallaRel.Type GetType() {
       return ((Type)(_DeploymentProgressChangedEventArgs.GetType()));
     }
     
@@ -159,7 +159,7 @@ namespace VallaRel.Deployment.Application {
     }
     
     [DispId(15)]
-    public IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(_DeploymentProgressChangedEventArgs);
     }
     

@@ -104,7 +104,7 @@ namespace VallaRel.Deployment.Application{
 			return VallaRel.Common.ClrUtils.Wrap<AsyncCompletedEventArgs>(_DownloadApplicationCompletedEventArgs);
 		}
 		[DispId(11)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 		// Returns the wrapped framework type, hiding object.GetType for COM callers;
 		// GetWrappedType returns this wrapper's own type.
@@ -121,7 +121,7 @@ namespace VallaRel.Deployment.Application{
 		return _DownloadApplicationCompletedEventArgs;
 		}
 		[DispId(14)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		return _DownloadApplicationCompletedEventArgs.AsPointer();
 		}

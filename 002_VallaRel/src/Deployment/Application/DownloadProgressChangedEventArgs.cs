@@ -5,7 +5,6 @@ namespace VallaRel.Deployment.Application{
     using System.Runtime.InteropServices;
     using VallaRel.ComponentModel;
     using VallaRel.Deployment.Application;
-    using VallaRel.System;
     using VallaRel.Common;
     #endregion
 
@@ -104,7 +103,7 @@ namespace VallaRel.Deployment.Application{
 			return VallaRel.Common.ClrUtils.Wrap<ProgressChangedEventArgs>(_DownloadProgressChangedEventArgs);
 		}
 		[DispId(11)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 		return _DownloadProgressChangedEventArgs.GetType();
 		}
@@ -119,7 +118,7 @@ namespace VallaRel.Deployment.Application{
 		return _DownloadProgressChangedEventArgs;
 		}
 		[DispId(14)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		return _DownloadProgressChangedEventArgs.AsPointer();
 		}

@@ -147,7 +147,7 @@ namespace VallaRel.Deployment.Application{
 			return VallaRel.Common.ClrUtils.Wrap<AsyncCompletedEventArgs>(_GetManifestCompletedEventArgs);
 		}
 		[DispId(19)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 		return _GetManifestCompletedEventArgs.GetType();
 		}
@@ -162,7 +162,7 @@ namespace VallaRel.Deployment.Application{
 		return _GetManifestCompletedEventArgs;
 		}
 		[DispId(22)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		return _GetManifestCompletedEventArgs.AsPointer();
 		}

@@ -217,7 +217,7 @@ namespace VallaRel.Deployment.Application{
 			return VallaRel.Common.ClrUtils.Wrap<IDisposable>(_InPlaceHostingManager);
 		}
 		[DispId(24)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 		return _InPlaceHostingManager.GetType();
 		}
@@ -232,7 +232,7 @@ namespace VallaRel.Deployment.Application{
 		return _InPlaceHostingManager;
 		}
 		[DispId(27)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		return _InPlaceHostingManager.AsPointer();
 		}

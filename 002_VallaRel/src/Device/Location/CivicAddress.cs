@@ -286,7 +286,7 @@ namespace VallaRel.Device.Location
         /// </summary>
         /// <returns>Type</returns>
         [System.Runtime.InteropServices.DispId(13)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the underlying address type.
             return (Type)_CivicAddress.GetType();
@@ -318,7 +318,7 @@ namespace VallaRel.Device.Location
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(16)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CivicAddress);
         }

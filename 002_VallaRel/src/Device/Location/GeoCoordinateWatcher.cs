@@ -321,7 +321,7 @@ namespace VallaRel.Device.Location
         public System.Object Unwrap() { return _GeoCoordinateWatcher; }
 
         [DispId(27)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_GeoCoordinateWatcher); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_GeoCoordinateWatcher); }
 
         [DispId(28)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_GeoCoordinateWatcher); }

@@ -141,7 +141,7 @@ namespace VallaRel.Device.Location
         public System.Object Unwrap() { return _GeoPositionStatusChangedEventArgs; }
 
         [DispId(9)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_GeoPositionStatusChangedEventArgs); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_GeoPositionStatusChangedEventArgs); }
 
         [DispId(10)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_GeoPositionStatusChangedEventArgs); }

@@ -181,7 +181,7 @@ namespace VallaRel.Device.Location
         public System.Object Unwrap() { return _ResolveAddressCompletedEventArgs; }
 
         [DispId(13)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_ResolveAddressCompletedEventArgs); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_ResolveAddressCompletedEventArgs); }
 
         [DispId(14)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_ResolveAddressCompletedEventArgs); }

@@ -220,7 +220,7 @@ namespace VallaRel.Diagnostics.CodeAnalysis
         /// </summary>
         /// <returns>Type</returns>
         [System.Runtime.InteropServices.DispId(11)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the underlying attribute's type.
             return (Type)_ExcludeFromCodeCoverageAttribute.GetType();
@@ -252,7 +252,7 @@ namespace VallaRel.Diagnostics.CodeAnalysis
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(14)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ExcludeFromCodeCoverageAttribute);
         }

@@ -300,7 +300,7 @@ namespace VallaRel.Diagnostics.CodeAnalysis
         /// </summary>
         /// <returns>Type</returns>
         [System.Runtime.InteropServices.DispId(17)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the underlying attribute's type.
             return (Type)_SuppressMessageAttribute.GetType();
@@ -332,7 +332,7 @@ namespace VallaRel.Diagnostics.CodeAnalysis
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(20)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SuppressMessageAttribute);
         }

@@ -237,7 +237,7 @@ namespace VallaRel.Diagnostics.Contracts
         /// </summary>
         /// <returns>Type</returns>
         [System.Runtime.InteropServices.DispId(12)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the underlying attribute type. The cast converts
             // the result to this method's return type.
@@ -270,7 +270,7 @@ namespace VallaRel.Diagnostics.Contracts
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(15)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ContractVerificationAttribute);
         }

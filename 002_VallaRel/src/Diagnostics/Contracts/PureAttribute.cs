@@ -207,7 +207,7 @@ namespace VallaRel.Diagnostics.Contracts
         /// </summary>
         /// <returns>Type</returns>
         [System.Runtime.InteropServices.DispId(11)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the wrapped attribute's type, not PureAttribute
             // from this namespace.
@@ -240,7 +240,7 @@ namespace VallaRel.Diagnostics.Contracts
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(14)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PureAttribute);
         }

@@ -57,7 +57,7 @@ namespace VallaRel.Diagnostics.Design
 		/// The cast throws InvalidCastException when the handle holds some other type, and a null
 		/// input gives a null result.
 		/// </summary>
-		public static implicit operator ProcessDesigner(VallaRel.Common.ClrObject rObject) 
+		public static implicit operator ProcessDesigner(VallaRel.ClrObject rObject) 
 		{ 
 			if(rObject != null) 
 			{ 
@@ -66,7 +66,7 @@ namespace VallaRel.Diagnostics.Design
 			return null; 
 		}
 		
-		public static implicit operator VallaRel.Common.ClrObject(ProcessDesigner processDesigner)
+		public static implicit operator VallaRel.ClrObject(ProcessDesigner processDesigner)
 		{ 
 			if(processDesigner != null) 
 			{ 
@@ -166,7 +166,7 @@ namespace VallaRel.Diagnostics.Design
 		}
 		
 		[System.Runtime.InteropServices.DispId(11)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _ProcessDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -253,7 +253,7 @@ namespace VallaRel.Diagnostics.Design
 		}
 	    
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		  return VallaRel.Common.ClrUtils.AsClrObject(_ProcessDesigner);
 		}

@@ -57,7 +57,7 @@ namespace VallaRel.Diagnostics.Design
 		/// A handle to anything other than a ProcessModuleDesigner makes the cast throw
 		/// InvalidCastException. A null handle returns null.
 		/// </summary>
-		public static implicit operator ProcessModuleDesigner(VallaRel.Common.ClrObject rObject) 
+		public static implicit operator ProcessModuleDesigner(VallaRel.ClrObject rObject) 
 		{ 
 			if(rObject != null) 
 			{ 
@@ -66,7 +66,7 @@ namespace VallaRel.Diagnostics.Design
 			return null; 
 		}
 		
-		public static implicit operator VallaRel.Common.ClrObject(ProcessModuleDesigner processModuleDesigner)
+		public static implicit operator VallaRel.ClrObject(ProcessModuleDesigner processModuleDesigner)
 		{ 
 			if(processModuleDesigner != null) 
 			{ 
@@ -166,7 +166,7 @@ namespace VallaRel.Diagnostics.Design
 		}
 		
 		[System.Runtime.InteropServices.DispId(11)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _ProcessModuleDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -253,7 +253,7 @@ namespace VallaRel.Diagnostics.Design
 		}
 	    
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		  return VallaRel.Common.ClrUtils.AsClrObject(_ProcessModuleDesigner);
 		}

@@ -57,7 +57,7 @@ namespace VallaRel.Diagnostics.Design
 		/// InvalidCastException results when the handle wraps another type, and null passes through
 		/// as null.
 		/// </summary>
-		public static implicit operator ProcessThreadDesigner(VallaRel.Common.ClrObject rObject) 
+		public static implicit operator ProcessThreadDesigner(VallaRel.ClrObject rObject) 
 		{ 
 			if(rObject != null) 
 			{ 
@@ -66,7 +66,7 @@ namespace VallaRel.Diagnostics.Design
 			return null; 
 		}
 		
-		public static implicit operator VallaRel.Common.ClrObject(ProcessThreadDesigner processThreadDesigner)
+		public static implicit operator VallaRel.ClrObject(ProcessThreadDesigner processThreadDesigner)
 		{ 
 			if(processThreadDesigner != null) 
 			{ 
@@ -166,7 +166,7 @@ namespace VallaRel.Diagnostics.Design
 		}
 		
 		[System.Runtime.InteropServices.DispId(11)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _ProcessThreadDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -251,7 +251,7 @@ namespace VallaRel.Diagnostics.Design
 		}
 	    
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		  return VallaRel.Common.ClrUtils.AsClrObject(_ProcessThreadDesigner);
 		}

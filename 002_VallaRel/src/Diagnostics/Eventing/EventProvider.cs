@@ -76,7 +76,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public bool WriteEvent(ref VallaRel.Diagnostics.Eventing.EventDescriptor eventDescriptor, VallaRel.Collections.Generic.ObjectArray eventPayload) {
+        public bool WriteEvent(ref VallaRel.Diagnostics.Eventing.EventDescriptor eventDescriptor, VallaRel.ObjectArray eventPayload) {
             // The descriptor is passed by reference, so it is converted to the framework type,
             // written, then converted back so the caller sees any change.
             System.Diagnostics.Eventing.EventDescriptor eventeventDescriptor = (System.Diagnostics.Eventing.EventDescriptor)eventDescriptor;
@@ -96,7 +96,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(8)]
-        public bool WriteTransferEvent(ref VallaRel.Diagnostics.Eventing.EventDescriptor eventDescriptor, Guid relatedActivityId, VallaRel.Collections.Generic.ObjectArray eventPayload) {
+        public bool WriteTransferEvent(ref VallaRel.Diagnostics.Eventing.EventDescriptor eventDescriptor, Guid relatedActivityId, VallaRel.ObjectArray eventPayload) {
             // Same in-out round trip as the other write calls, plus the related activity id
             // converted to a framework guid.
             System.Diagnostics.Eventing.EventDescriptor eventDescriptor1 = (System.Diagnostics.Eventing.EventDescriptor)eventDescriptor;
@@ -118,7 +118,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._EventProvider.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
@@ -154,12 +154,12 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._EventProvider);
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._EventProvider);
         }
     }

@@ -164,14 +164,14 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public void TraceData(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, int id, VallaRel.Common.ClrObject data) {
+        public void TraceData(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, int id, VallaRel.ClrObject data) {
             // Same as the object overload; this one exists so COM callers holding a wrapped object
             // get a distinct dispatch id.
             this._EventProviderTraceListener.TraceData((System.Diagnostics.TraceEventCache)eventCache, source, eventType, id, VallaRel.Common.ClrUtils.UnwrapObject(data));
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public void TraceData(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, int id, VallaRel.Collections.Generic.ObjectArray data) {
+        public void TraceData(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, int id, VallaRel.ObjectArray data) {
             // Converts the payload array to a plain object array; used for trace data with several
             // values.
             this._EventProviderTraceListener.TraceData((System.Diagnostics.TraceEventCache)eventCache, source, eventType, id, (object[])data);
@@ -188,7 +188,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public void TraceEvent(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, int id, string format, VallaRel.Collections.Generic.ObjectArray args) {
+        public void TraceEvent(VallaRel.Diagnostics.TraceEventCache eventCache, string source, System.Diagnostics.TraceEventType eventType, int id, string format, VallaRel.ObjectArray args) {
             // Format arguments are passed as a plain object array after conversion from the
             // library's array type.
             this._EventProviderTraceListener.TraceEvent((System.Diagnostics.TraceEventCache)eventCache, source, eventType, id, format, (object[])args);
@@ -224,7 +224,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(23)]
-        public void Write(VallaRel.Common.ClrObject o) {
+        public void Write(VallaRel.ClrObject o) {
             this._EventProviderTraceListener.Write(VallaRel.Common.ClrUtils.UnwrapObject(o));
         }
 
@@ -239,7 +239,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(26)]
-        public void Write(VallaRel.Common.ClrObject o, string category) {
+        public void Write(VallaRel.ClrObject o, string category) {
             this._EventProviderTraceListener.Write(VallaRel.Common.ClrUtils.UnwrapObject(o), category);
         }
 
@@ -249,7 +249,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(28)]
-        public void WriteLine(VallaRel.Common.ClrObject o) {
+        public void WriteLine(VallaRel.ClrObject o) {
             this._EventProviderTraceListener.WriteLine(VallaRel.Common.ClrUtils.UnwrapObject(o));
         }
 
@@ -264,7 +264,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(31)]
-        public void WriteLine(VallaRel.Common.ClrObject o, string category) {
+        public void WriteLine(VallaRel.ClrObject o, string category) {
             this._EventProviderTraceListener.WriteLine(VallaRel.Common.ClrUtils.UnwrapObject(o), category);
         }
 
@@ -278,7 +278,7 @@ namespace VallaRel.Diagnostics.Eventing {
         /// object rather than a raw one.
         /// </summary>
         [System.Runtime.InteropServices.DispId(33)]
-        public VallaRel.Common.ClrObject GetLifetimeService_() {
+        public VallaRel.ClrObject GetLifetimeService_() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._EventProviderTraceListener.GetLifetimeService());
         }
 
@@ -292,7 +292,7 @@ namespace VallaRel.Diagnostics.Eventing {
         /// pair.
         /// </summary>
         [System.Runtime.InteropServices.DispId(35)]
-        public VallaRel.Common.ClrObject InitializeLifetimeService_() {
+        public VallaRel.ClrObject InitializeLifetimeService_() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._EventProviderTraceListener.InitializeLifetimeService());
         }
 
@@ -315,7 +315,7 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(39)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._EventProviderTraceListener.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
@@ -356,12 +356,12 @@ namespace VallaRel.Diagnostics.Eventing {
         }
 
         [System.Runtime.InteropServices.DispId(46)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._EventProviderTraceListener);
         }
 
         [System.Runtime.InteropServices.DispId(47)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._EventProviderTraceListener);
         }
     }

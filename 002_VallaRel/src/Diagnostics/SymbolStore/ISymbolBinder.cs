@@ -57,7 +57,7 @@ namespace VallaRel.Diagnostics.SymbolStore {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ISymbolBinder);
         }
         

@@ -62,7 +62,7 @@ namespace VallaRel.Diagnostics.SymbolStore {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(4)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ISymbolBinder1);
         }
         

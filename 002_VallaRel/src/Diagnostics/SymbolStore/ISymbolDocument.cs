@@ -127,7 +127,7 @@ namespace VallaRel.Diagnostics.SymbolStore {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(13)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ISymbolDocument);
         }
         

@@ -525,7 +525,7 @@ namespace VallaRel.Diagnostics.SymbolStore
         }
 
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_array);
         }

@@ -133,7 +133,7 @@ namespace VallaRel.Diagnostics.SymbolStore
         }
 
         [DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ISymbolMethod);
         }

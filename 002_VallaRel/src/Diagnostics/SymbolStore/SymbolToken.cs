@@ -123,7 +123,7 @@ namespace VallaRel.Diagnostics.SymbolStore
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SymbolToken);
         }

@@ -228,7 +228,7 @@ namespace VallaRel.Diagnostics.Tracing {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(20)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_EventSourceException);
         }
         

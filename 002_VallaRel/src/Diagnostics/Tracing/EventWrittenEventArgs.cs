@@ -188,7 +188,7 @@ namespace VallaRel.Diagnostics.Tracing {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(19)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_EventWrittenEventArgs);
         }
         

@@ -141,7 +141,7 @@ namespace VallaRel.Diagnostics.Tracing {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_NonEventAttribute);
         }
         

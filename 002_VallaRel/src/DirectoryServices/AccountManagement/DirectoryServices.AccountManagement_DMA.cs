@@ -182,7 +182,7 @@ namespace VallaRel.DirectoryServices.AccountManagement {
         }
 
         [System.Runtime.InteropServices.DispId( 16)]
-        public  System.IntPtr AsPointer () {
+        public  VallaRel.IntPtr AsPointer () {
             return ClrUtils.AsPointer( _DirectoryPropertyAttribute);
         }
 
@@ -326,7 +326,7 @@ namespace VallaRel.DirectoryServices.AccountManagement {
         }
 
         [System.Runtime.InteropServices.DispId( 16)]
-        public  System.IntPtr AsPointer () {
+        public  VallaRel.IntPtr AsPointer () {
             return ClrUtils.AsPointer( _DirectoryRdnPrefixAttribute);
         }
 
@@ -598,7 +598,7 @@ public class PrincipalCollection
     }
 
     [System.Runtime.InteropServices.DispId(32)]
-    public  System.IntPtr AsPointer() {
+    public  VallaRel.IntPtr AsPointer() {
         return ClrUtils.AsPointer(_PrincipalCollection);
     }
 
@@ -823,7 +823,7 @@ public class GroupPrincipalHelper {
     }
 
     [System.Runtime.InteropServices.DispId( 20)]
-    public  System.IntPtr AsPointer () {
+    public  VallaRel.IntPtr AsPointer () {
         return ClrUtils.AsPointer( _MultipleMatchesException);
     }
 

@@ -65,7 +65,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(GroupPrincipal groupPrincipal)
+        public static implicit operator VallaRel.ClrObject(GroupPrincipal groupPrincipal)
         {
             if (groupPrincipal != null)
             {

@@ -192,7 +192,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
         { return _NoMatchingPrincipalException; }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_NoMatchingPrincipalException); }
 
         [System.Runtime.InteropServices.DispId(21)]

@@ -187,7 +187,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
         /// Returns a pointer for the framework error itself, not for this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_PasswordException); }
 
         [System.Runtime.InteropServices.DispId(21)]

@@ -8,9 +8,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using VallaRel.Collections;
 using VallaRel.Data;
-using VallaRel.Collections.Abstraction;
-using VallaRel.Collections.Concrete;
-using VallaRel.Collections.Concrete.Specialized;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Configuration;
 
@@ -218,41 +215,41 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			return (PrincipalArray)MemberwiseClone();
 		}
 		[DispId(15)]
-		public void ConstrainedCopy(Int32 sourceIndex, VallaRel.Data.Array destinationArray, Int32 destinationIndex, Int32 length)
+		public void ConstrainedCopy(Int32 sourceIndex, VallaRel.Array destinationArray, Int32 destinationIndex, Int32 length)
 		{
 			// Unlike Copy, ConstrainedCopy either copies everything or leaves the destination
 			// unchanged, and it needs element types that convert without boxing or downcasting.
 			System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 		}
 		[DispId(16)]
-		public void Copy(VallaRel.Data.Array destinationArray, Int32 length)
+		public void Copy(VallaRel.Array destinationArray, Int32 length)
 		{
 			// Copies from index 0 of both arrays; a length above either array's size throws
 			// ArgumentException.
 			System.Array.Copy(_array, (System.Array)destinationArray, length);
 		}
 		[DispId(17)]
-		public void Copy(VallaRel.Data.Array destinationArray, System.Int64 length)
+		public void Copy(VallaRel.Array destinationArray, System.Int64 length)
 		{
 			System.Array.Copy(_array, (System.Array)destinationArray, length);
 		}
 		[DispId(18)]
-		public void Copy(Int32 sourceIndex, VallaRel.Data.Array destinationArray, Int32 destinationIndex, Int32 length)
+		public void Copy(Int32 sourceIndex, VallaRel.Array destinationArray, Int32 destinationIndex, Int32 length)
 		{
 			System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 		}
 		[DispId(19)]
-		public void Copy(System.Int64 sourceIndex, VallaRel.Data.Array destinationArray, System.Int64 destinationIndex, System.Int64 length)
+		public void Copy(System.Int64 sourceIndex, VallaRel.Array destinationArray, System.Int64 destinationIndex, System.Int64 length)
 		{
 			System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 		}
 		[DispId(20)]
-		public void CopyTo(VallaRel.Data.Array array, Int32 index)
+		public void CopyTo(VallaRel.Array array, Int32 index)
 		{
 			_array.CopyTo((System.Array)array, index);
 		}
 		[DispId(21)]
-		public void CopyTo(VallaRel.Data.Array array, System.Int64 index)
+		public void CopyTo(VallaRel.Array array, System.Int64 index)
 		{
 			_array.CopyTo((System.Array)array, index);
 		}
@@ -435,7 +432,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			System.Array.Sort(_array);
 		}
 		[DispId(56)]
-		public void Sort(VallaRel.Data.Array keys, VallaRel.Data.Array items)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items)
 		{
 			// Sorts the given keys and items arrays, not the wrapped array; this instance's
 			// contents are neither read nor changed.
@@ -447,7 +444,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			System.Array.Sort((System.Array)_array, (comparer == null ? null : comparer.AsObject));
 		}
 		[DispId(58)]
-		public void Sort(VallaRel.Data.Array keys, VallaRel.Data.Array items, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
 		{
 			System.Array.Sort((System.Array)keys, (System.Array)items, (comparer == null ? null : comparer.AsObject));
 		}
@@ -457,7 +454,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			System.Array.Sort(_array, index, length);
 		}
 		[DispId(60)]
-		public void Sort(VallaRel.Data.Array keys, VallaRel.Data.Array items, Int32 index, Int32 length)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, Int32 index, Int32 length)
 		{
 			System.Array.Sort((System.Array)keys, (System.Array)items, index, length);
 		}
@@ -467,7 +464,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			System.Array.Sort((System.Array)_array, index, length, (comparer == null ? null : comparer.AsObject));
 		}
 		[DispId(62)]
-		public void Sort(VallaRel.Data.Array keys, VallaRel.Data.Array items, Int32 index, Int32 length, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, Int32 index, Int32 length, VallaRel.Collections.IComparer comparer)
 		{
 			System.Array.Sort((System.Array)keys, (System.Array)items, index, length, (comparer == null ? null : comparer.AsObject));
 		}
@@ -494,9 +491,9 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			return VallaRel.Common.ClrUtils.AsClrObject(_array);
 		}
 		[DispId(67)]
-		public VallaRel.Data.Array AsArray()
+		public VallaRel.Array AsArray()
 		{
-			return (VallaRel.Data.Array)(System.Array)_array;
+			return (VallaRel.Array)(System.Array)_array;
 		}
 		[DispId(68)]
 		public void Resize(Int32 newSize)
@@ -519,7 +516,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(System.Array.AsReadOnly(_array));
 		}
 		[DispId(71)]
-		public System.Boolean Exists(VallaRel.Collections.GenericPredicate match)
+		public System.Boolean Exists(VallaRel.GenericPredicate match)
 		{
 			// The predicate is unwrapped again on every element visit rather than once, so its
 			// cost repeats per element; the unwrapped object must be a Predicate of principal or
@@ -527,67 +524,67 @@ namespace VallaRel.DirectoryServices.AccountManagement
 			return System.Array.Exists(_array, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(72)]
-		public Principal Find(VallaRel.Collections.GenericPredicate match)
+		public Principal Find(VallaRel.GenericPredicate match)
 		{
 			// Find returns null both when nothing matches and when the matching element is itself
 			// null.
 			return (Principal)System.Array.Find(_array, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(73)]
-		public PrincipalArray FindAll(VallaRel.Collections.GenericPredicate match)
+		public PrincipalArray FindAll(VallaRel.GenericPredicate match)
 		{
 			// FindAll gives a new array, and the implicit conversion wraps it, so the result is
 			// independent of this wrapper. When nothing matches it is an empty array, never null.
 			return System.Array.FindAll(_array, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(74)]
-		public Int32 FindIndex(VallaRel.Collections.GenericPredicate match)
+		public Int32 FindIndex(VallaRel.GenericPredicate match)
 		{
 			// Returns -1 when no element matches.
 			return System.Array.FindIndex(_array, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(75)]
-		public Int32 FindIndex(Int32 startIndex, VallaRel.Collections.GenericPredicate match)
+		public Int32 FindIndex(Int32 startIndex, VallaRel.GenericPredicate match)
 		{
 			// Searches from startIndex to the end; a startIndex equal to Length is allowed and
 			// returns -1.
 			return System.Array.FindIndex(_array, startIndex, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(76)]
-		public Int32 FindIndex(Int32 startIndex, Int32 count, VallaRel.Collections.GenericPredicate match)
+		public Int32 FindIndex(Int32 startIndex, Int32 count, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindIndex(_array, startIndex, count, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(77)]
-		public Principal FindLast(VallaRel.Collections.GenericPredicate match)
+		public Principal FindLast(VallaRel.GenericPredicate match)
 		{
 			return (Principal)System.Array.FindLast(_array, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(78)]
-		public Int32 FindLastIndex(VallaRel.Collections.GenericPredicate match)
+		public Int32 FindLastIndex(VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(_array, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(79)]
-		public Int32 FindLastIndex(Int32 startIndex, VallaRel.Collections.GenericPredicate match)
+		public Int32 FindLastIndex(Int32 startIndex, VallaRel.GenericPredicate match)
 		{
 			// Searches backward from startIndex toward index 0.
 			return System.Array.FindLastIndex(_array, startIndex, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(80)]
-		public Int32 FindLastIndex(Int32 startIndex, Int32 count, VallaRel.Collections.GenericPredicate match)
+		public Int32 FindLastIndex(Int32 startIndex, Int32 count, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(_array, startIndex, count, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
 		}
 		[DispId(81)]
-		public void ForEach(VallaRel.Collections.GenericAction action)
+		public void ForEach(VallaRel.GenericAction action)
 		{
 			// An exception thrown by the action stops the loop, leaving earlier elements already
 			// processed.
 			System.Array.ForEach(_array, (a) => ((System.Action<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(action))(a));
 		}
 		[DispId(82)]
-		public System.Boolean TrueForAll(VallaRel.Collections.GenericPredicate match)
+		public System.Boolean TrueForAll(VallaRel.GenericPredicate match)
 		{
 			// Returns true for an empty array, since no element fails the predicate.
 			return System.Array.TrueForAll(_array, (a) => ((System.Predicate<System.DirectoryServices.AccountManagement.Principal>) VallaRel.Common.ClrUtils.UnwrapObject(match))(a));

@@ -92,7 +92,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(PrincipalContext principalContext)
+        public static implicit operator VallaRel.ClrObject(PrincipalContext principalContext)
         {
             if (principalContext != null)
             {

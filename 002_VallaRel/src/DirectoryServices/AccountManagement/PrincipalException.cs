@@ -172,7 +172,7 @@ namespace VallaRel.DirectoryServices.AccountManagement
         { return _PrincipalException; }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_PrincipalException); }
 
         [System.Runtime.InteropServices.DispId(21)]

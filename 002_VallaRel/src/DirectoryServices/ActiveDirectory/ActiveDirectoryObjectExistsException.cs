@@ -12,10 +12,10 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// COM-visible wrapper for the framework's "object already exists" exception. It is not itself
     /// an Exception, so it cannot be thrown. Use AsException to get a throwable view.
     /// </summary>
-    [ComVisible(true)]
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("")]
-    [ProgId("VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectoryObjectExistsException")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
+    [global::System.Runtime.InteropServices.Guid("")]
+    [global::System.Runtime.InteropServices.ProgId("VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectoryObjectExistsException")]
     public class ActiveDirectoryObjectExistsException : IClrObject
     {
         private System.DirectoryServices.ActiveDirectory.ActiveDirectoryObjectExistsException _ActiveDirectoryObjectExistsException;

@@ -18,7 +18,6 @@ using VallaRel.Net;
 using VallaRel.Net.Configuration;
 using VallaRel.Net.WebSockets;
 using VallaRel.Reflection;
-using VallaRel.Reflection.CustomAttributes;
 using VallaRel.Reflection.Emit;
 using VallaRel.Runtime.CompilerServices;
 using VallaRel.Runtime.ConstrainedExecution;
@@ -34,7 +33,6 @@ using VallaRel.Windows;
 using VallaRel.Windows.Documents;
 using VallaRel.Windows.Documents.Serialization;
 using VallaRel.Windows.Input;
-using VallaRel.Windows.Markup.Primitives;
 using VallaRel.Windows.Media;
 
 using CClrUtils = VallaRel.Common.ClrUtils;

@@ -672,7 +672,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
     /// <summary><see cref="VallaRel.Core.IClrObject"/></summary>
     [System.Runtime.InteropServices.DispId( 0066)]
-    public  VallaRel.Core.ClrObject AsClrObject()
+    public  VallaRel.ClrObject AsClrObject()
       {
       return VallaRel.Common.ClrUtils.AsClrObject( _array);
       }

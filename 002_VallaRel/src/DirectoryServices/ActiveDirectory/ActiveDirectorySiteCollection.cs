@@ -225,7 +225,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         [DispId(25)]
-        public global::System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return ClrUtils.AsPointer (_ActiveDirectorySiteCollection);
         }

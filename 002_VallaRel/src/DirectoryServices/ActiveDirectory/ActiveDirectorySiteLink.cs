@@ -209,7 +209,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         [DispId(21)]
-        public global::System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return ClrUtils.AsPointer (_ActiveDirectorySiteLink);
         }

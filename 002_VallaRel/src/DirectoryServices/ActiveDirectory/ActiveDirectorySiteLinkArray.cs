@@ -653,7 +653,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         
         [DispId(63)]
         // Method: System.Type GetType()
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // This hides object.GetType and returns the type of the wrapped array, not of this
             // wrapper.
@@ -669,7 +669,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
         
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Returns a pointer for the current _array, which becomes stale if Resize later
             // replaces that array.

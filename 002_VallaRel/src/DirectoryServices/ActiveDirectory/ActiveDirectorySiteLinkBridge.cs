@@ -338,7 +338,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// <inheritdoc cref="System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLinkBridge.GetType"/>
         /// </summary>
         [DispId(12)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // This hides object.GetType and reports the inner bridge's runtime type, so callers
             // see the directory type rather than this wrapper.
@@ -383,7 +383,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// System.IntPtr
         /// </returns>
         [DispId(15)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer comes from ClrUtils for the inner bridge. Its lifetime rules are those
             // of ClrUtils.AsPointer, and nothing here pins or releases it.

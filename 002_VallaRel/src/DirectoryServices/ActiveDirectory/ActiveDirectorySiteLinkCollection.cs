@@ -471,7 +471,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// <inheritdoc cref="System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLinkCollection.GetType"/>
         /// </summary>
         [DispId(22)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // This hides object.GetType and reports the inner collection's runtime type.
             return _ActiveDirectorySiteLinkCollection.GetType();
@@ -514,7 +514,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// System.IntPtr
         /// </returns>
         [DispId(25)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer comes from ClrUtils for the inner collection. Nothing here pins or
             // releases it.

@@ -212,7 +212,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Gives a pointer to the underlying collection rather than to this wrapper object.
             return VallaRel.Common.ClrUtils.AsPointer( _AttributeMetadataCollection );

@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using VallaRel.Common.Interfaces;
 using VallaRel.Common;
 
 namespace VallaRel.DirectoryServices.ActiveDirectory

@@ -277,7 +277,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// Hides object.GetType and reports the native collection's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(21)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type) _DirectoryServerCollection.GetType();
         }

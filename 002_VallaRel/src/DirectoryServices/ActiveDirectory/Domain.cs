@@ -60,7 +60,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         // Wrap from ClrObject types.
-        public static implicit operator Domain(VallaRel.Common.ClrObject rObject)
+        public static implicit operator Domain(VallaRel.ClrObject rObject)
         {
             if ((rObject != null))
             {
@@ -409,7 +409,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method Equals.
         [System.Runtime.InteropServices.DispId(38)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             // This overload lets COM callers pass a ClrObject and still get the same result as the
             // object overload.
@@ -443,7 +443,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method GetType.
         [System.Runtime.InteropServices.DispId(42)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides Object.GetType and reports the wrapped library type to callers of this
             // member.
@@ -469,14 +469,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method AsPointer.
         [System.Runtime.InteropServices.DispId(45)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_Domain);
         }
 
         // Access wrapped method AsClrObject.
         [System.Runtime.InteropServices.DispId(46)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_Domain);
         }

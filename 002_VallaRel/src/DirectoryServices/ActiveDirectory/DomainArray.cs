@@ -602,7 +602,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// instance represented by the current wrapper instance.
         /// </summary>
         [DispId(65)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return (System.IntPtr)ClrUtils.AsPointer(_array);
         }
         /// <summary>

@@ -56,7 +56,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         // Wrap from ClrObject types.
-        public static implicit operator DomainControllerCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator DomainControllerCollection(VallaRel.ClrObject rObject)
         {
             if ((rObject != null))
             {
@@ -162,7 +162,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method Equals.
         [System.Runtime.InteropServices.DispId(8)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _DomainControllerCollection.Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -199,7 +199,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method GetType.
         [System.Runtime.InteropServices.DispId(13)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides Object.GetType and reports the wrapped collection's type.
             return (System.Type)_DomainControllerCollection.GetType();
@@ -223,14 +223,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method AsPointer.
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_DomainControllerCollection);
         }
 
         // Access wrapped method AsClrObject.
         [System.Runtime.InteropServices.DispId(17)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_DomainControllerCollection);
         }

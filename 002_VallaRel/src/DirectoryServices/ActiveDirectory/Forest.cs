@@ -52,7 +52,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         // Wrap from ClrObject types.
-        public static implicit operator Forest(VallaRel.Common.ClrObject rObject)
+        public static implicit operator Forest(VallaRel.ClrObject rObject)
         {
             if ((rObject != null))
             {
@@ -395,7 +395,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method Equals.
         [System.Runtime.InteropServices.DispId(38)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _Forest.Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -417,7 +417,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method GetType.
         [System.Runtime.InteropServices.DispId(41)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides Object.GetType and reports the wrapped Forest's type.
             return (System.Type)_Forest.GetType();
@@ -441,14 +441,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 
         // Access wrapped method AsPointer.
         [System.Runtime.InteropServices.DispId(44)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_Forest);
         }
 
         // Access wrapped method AsClrObject.
         [System.Runtime.InteropServices.DispId(45)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_Forest);
         }

@@ -4,12 +4,9 @@ using System.DirectoryServices.ActiveDirectory;
 using System.Linq;
 using System.Runtime.InteropServices;
 using VallaRel.Collections.ObjectModel;
-using VallaRel.Delegates;
 using VallaRel.Collections;
-using VallaRel.Attributes;
 using VallaRel.Common;
 
-using VallaRel.Common.Style;
 
 namespace VallaRel.DirectoryServices.ActiveDirectory
 {

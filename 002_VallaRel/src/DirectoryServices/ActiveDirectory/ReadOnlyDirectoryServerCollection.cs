@@ -201,7 +201,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// Hides object.GetType and reports the wrapped native type instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type) _ReadOnlyDirectoryServerCollection.GetType();
         }

@@ -215,7 +215,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the wrapped collection, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer( _ReadOnlyStringCollection );

@@ -934,7 +934,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// GetWrappedType gives the wrapper type.
         /// </summary>
         [DispId(63)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _array.GetType();
         }

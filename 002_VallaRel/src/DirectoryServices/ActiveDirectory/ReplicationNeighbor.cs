@@ -193,7 +193,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         /// <synopsis>Gets type of the <see cref="System.DirectoryServices.ActiveDirectory.ReplicationNeighbor" />
         /// source server.</synopsis>
         [DispId(16)]
-        public new System.Type GetType() { return _ReplicationNeighbor.GetType(); }
+        public new VallaRel.Type GetType() { return _ReplicationNeighbor.GetType(); }
 
         /// <synopsis>Resolves the type of the wrapper.</synopsis>
         /// <returns>Returns a type.</returns>

@@ -10,7 +10,6 @@ using VallaRel.Data;
 using VallaRel.Reflection;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Configuration.Assemblies;
 
 namespace VallaRel.DirectoryServices.ActiveDirectory
 {

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using VallaRel.Reflection;
 using System.Runtime.CompilerServices;
 using VallaRel.Common;
-using VallaRel.Exceptions;
 
 namespace VallaRel.DirectoryServices.ActiveDirectory
 {

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.DirectoryServices;
-using VallaRel.Interface;
-using VallaRel.Interop;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 namespace VallaRel.DirectoryServices.ActiveDirectory {
@@ -40,7 +38,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// Three cases in order: another wrapper shares its array, an array-like object is
         /// unwrapped, and anything else becomes a one-element array holding that single operation.
         /// </summary>
-        public ReplicationOperationArray(global::VallaRel.Common.ClrObject array) {
+        public ReplicationOperationArray(global::VallaRel.ClrObject array) {
             if (array.Unwrap() is ReplicationOperationArray) {
                 // Shares the other wrapper's array, so later writes and sorts through either
                 // wrapper are seen by both, though Resize in one then leaves the two on different
@@ -80,7 +78,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
             return array._array;
         }
         
-        public static implicit operator ReplicationOperationArray(global::VallaRel.Common.ClrObject array) {
+        public static implicit operator ReplicationOperationArray(global::VallaRel.ClrObject array) {
             if (array == null) return null;
             return new ReplicationOperationArray(array);
         }
@@ -89,9 +87,9 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// Wraps this wrapper itself, not the inner array, so the constructor from ClrObject later
         /// takes its first branch.
         /// </summary>
-        public static implicit operator global::VallaRel.Common.ClrObject(ReplicationOperationArray array) {
+        public static implicit operator global::VallaRel.ClrObject(ReplicationOperationArray array) {
             if (array == null) return null;
-            return new global::VallaRel.Common.ClrObject((object)array);
+            return new global::VallaRel.ClrObject((object)array);
         }
         
         [DispId(0)]
@@ -143,7 +141,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// Same object as SyncRoot, wrapped for callers that can only handle ClrObject.
         /// </summary>
         [DispId(7)]
-        public global::VallaRel.Common.ClrObject SyncRoot_ {
+        public global::VallaRel.ClrObject SyncRoot_ {
             get {
                 return global::VallaRel.Common.ClrUtils.AsClrObject(_array.SyncRoot);
             }
@@ -268,8 +266,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// These views wrap the same array instance, so writes through them reach this wrapper too.
         /// </summary>
         [DispId(23)]
-        public global::VallaRel.Collections.ICloneable AsICloneable() {
-            return _array.Wrap<global::VallaRel.Collections.ICloneable>();
+        public global::VallaRel.ICloneable AsICloneable() {
+            return _array.Wrap<global::VallaRel.ICloneable>();
         }
         
         [DispId(24)]
@@ -518,7 +516,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         
         [DispId(66)]
-        public global::VallaRel.Common.ClrObject AsClrObject() {
+        public global::VallaRel.ClrObject AsClrObject() {
             return global::VallaRel.Common.ClrUtils.AsClrObject(_array);
         }
         
@@ -559,7 +557,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// throws InvalidCastException; the unwrap is repeated for each element.
         /// </summary>
         [DispId(71)]
-        public bool Exists(global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public bool Exists(global::VallaRel.GenericPredicate match) {
             return global::System.Array.Exists(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
@@ -570,7 +568,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// element that matched.
         /// </summary>
         [DispId(72)]
-        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation Find(global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation Find(global::VallaRel.GenericPredicate match) {
             return (ReplicationOperation)global::System.Array.Find(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
@@ -581,14 +579,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// not null.
         /// </summary>
         [DispId(73)]
-        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperationArray FindAll(global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperationArray FindAll(global::VallaRel.GenericPredicate match) {
             return (ReplicationOperationArray)global::System.Array.FindAll(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
         }
         
         [DispId(74)]
-        public int FindIndex(global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public int FindIndex(global::VallaRel.GenericPredicate match) {
             return global::System.Array.FindIndex(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
@@ -598,28 +596,28 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// Searches from startIndex to the end; returns -1 when nothing matches.
         /// </summary>
         [DispId(75)]
-        public int FindIndex(int startIndex, global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public int FindIndex(int startIndex, global::VallaRel.GenericPredicate match) {
             return global::System.Array.FindIndex(_array, startIndex, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
         }
         
         [DispId(76)]
-        public int FindIndex(int startIndex, int count, global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public int FindIndex(int startIndex, int count, global::VallaRel.GenericPredicate match) {
             return global::System.Array.FindIndex(_array, startIndex, count, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
         }
         
         [DispId(77)]
-        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation FindLast(global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation FindLast(global::VallaRel.GenericPredicate match) {
             return (ReplicationOperation)global::System.Array.FindLast(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
         }
         
         [DispId(78)]
-        public int FindLastIndex(global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public int FindLastIndex(global::VallaRel.GenericPredicate match) {
             return global::System.Array.FindLastIndex(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
@@ -629,14 +627,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// Searches backward from startIndex toward index 0.
         /// </summary>
         [DispId(79)]
-        public int FindLastIndex(int startIndex, global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public int FindLastIndex(int startIndex, global::VallaRel.GenericPredicate match) {
             return global::System.Array.FindLastIndex(_array, startIndex, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
         }
         
         [DispId(80)]
-        public int FindLastIndex(int startIndex, int count, global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public int FindLastIndex(int startIndex, int count, global::VallaRel.GenericPredicate match) {
             return global::System.Array.FindLastIndex(_array, startIndex, count, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });
@@ -647,7 +645,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// element in index order.
         /// </summary>
         [DispId(81)]
-        public void ForEach(global::VallaRel.Collections.Generic.GenericAction action) {
+        public void ForEach(global::VallaRel.GenericAction action) {
             global::System.Array.ForEach(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 ((System.Action<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)action.UnwrapObject()).Invoke(a);
                 return;
@@ -658,7 +656,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// An empty array returns true.
         /// </summary>
         [DispId(82)]
-        public bool TrueForAll(global::VallaRel.Collections.Generic.GenericPredicate match) {
+        public bool TrueForAll(global::VallaRel.GenericPredicate match) {
             return global::System.Array.TrueForAll(_array, delegate(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation a) {
                 return (((System.Predicate<global::System.DirectoryServices.ActiveDirectory.ReplicationOperation>)match.UnwrapObject()).Invoke(a));
             });

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.DirectoryServices;
-using VallaRel.Interface;
 namespace VallaRel.DirectoryServices.ActiveDirectory {
     /// <summary>
     /// Wraps the read-only ReplicationOperationCollection for COM callers; it has no members that
@@ -27,12 +26,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
             return replicationOperationCollection == null ? null : replicationOperationCollection._ReplicationOperationCollection;
         }
         
-        public static implicit operator ReplicationOperationCollection(global::VallaRel.Common.ClrObject rObject) {
+        public static implicit operator ReplicationOperationCollection(global::VallaRel.ClrObject rObject) {
             // Unlike the other conversions, a wrong inner type throws InvalidCastException here.
             return rObject == null ? null : new ReplicationOperationCollection((global::System.DirectoryServices.ActiveDirectory.ReplicationOperationCollection)rObject.UnwrapObject());
         }
         
-        public static implicit operator global::VallaRel.Common.ClrObject(ReplicationOperationCollection replicationOperationCollection) {
+        public static implicit operator global::VallaRel.ClrObject(ReplicationOperationCollection replicationOperationCollection) {
             // Converts to a ClrObject around the inner collection, not around this wrapper.
             return replicationOperationCollection == null ? null : global::VallaRel.Common.ClrUtils.AsClrObject(replicationOperationCollection._ReplicationOperationCollection);
         }
@@ -89,7 +88,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         
         [DispId(8)]
-        public bool Equals(global::VallaRel.Common.ClrObject obj) {
+        public bool Equals(global::VallaRel.ClrObject obj) {
             return _ReplicationOperationCollection.Equals(obj.UnwrapObject());
         }
         
@@ -137,7 +136,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         
         [DispId(17)]
-        public global::VallaRel.Common.ClrObject AsClrObject() {
+        public global::VallaRel.ClrObject AsClrObject() {
             return global::VallaRel.Common.ClrUtils.AsClrObject(_ReplicationOperationCollection);
         }
     }

@@ -5,9 +5,7 @@ using System.Linq;
 using System.Collections;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Delegates;
 using VallaRel.Collections;
-using VallaRel.Attributes;
 
 namespace VallaRel.DirectoryServices.ActiveDirectory
 {

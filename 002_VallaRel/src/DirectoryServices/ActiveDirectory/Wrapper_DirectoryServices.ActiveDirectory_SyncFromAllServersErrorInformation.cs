@@ -96,7 +96,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             return (object)this._SyncFromAllServersErrorInformation;
         }
         [global::System.Runtime.InteropServices.DispId(12)]
-        public global::System.IntPtr AsPointer() 
+        public VallaRel.IntPtr AsPointer() 
         {
             return VallaRel.Common.ClrUtils.AsPointer(_SyncFromAllServersErrorInformation);
         }

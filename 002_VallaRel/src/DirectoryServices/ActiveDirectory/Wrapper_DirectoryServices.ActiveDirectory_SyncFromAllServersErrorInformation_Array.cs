@@ -467,7 +467,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             return (object)this._array;
         }
         [global::System.Runtime.InteropServices.DispId(65)]
-        public global::System.IntPtr AsPointer() 
+        public VallaRel.IntPtr AsPointer() 
         {
             return VallaRel.Common.ClrUtils.AsPointer(_array);
         }

@@ -168,7 +168,7 @@ namespace VallaRel.DirectoryServices.Protocols
     }
     
     [DispId(12)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_AddRequest);
     }

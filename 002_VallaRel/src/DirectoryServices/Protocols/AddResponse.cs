@@ -135,7 +135,7 @@ namespace VallaRel.DirectoryServices.Protocols
         public IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_AddResponse); }
         [DispId(15)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         { return VallaRel.Common.ClrUtils.AsClrObject(_AddResponse); }
         #endregion
     }

@@ -8,7 +8,7 @@ namespace VallaRel.DirectoryServices.Protocols
 {
     [Guid("5aa9b7ce-5567-4f42-a9be-a08d7fa65b0c")]
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-    [Serializable]
+    [global::System.Serializable]
     public class DirectoryAttributeArray : IClrObject
     {
         #region Fields

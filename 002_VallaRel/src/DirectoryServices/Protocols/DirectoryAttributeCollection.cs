@@ -190,7 +190,7 @@ namespace VallaRel.DirectoryServices.Protocols
         public IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_DirectoryAttributeCollection); }
         [DispId(26)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         { return VallaRel.Common.ClrUtils.AsClrObject(_DirectoryAttributeCollection); }
         #endregion
     }

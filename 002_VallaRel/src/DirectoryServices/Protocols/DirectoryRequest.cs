@@ -13,7 +13,7 @@ namespace VallaRel.DirectoryServices.Protocols
     /// </summary>
     [Guid("fa71833a-26a1-4de8-a560-65a6336e1c2a")]
     [ComVisible(true), ClassInterface(ClassInterfaceType.None)]
-	[Serializable]
+	[global::System.Serializable]
 	public class DirectoryRequest: IClrObject
     {
         #region Fields

@@ -138,7 +138,7 @@ namespace VallaRel.DirectoryServices.Protocols
         public IntPtr AsPointer()
         { return VallaRel.Common.ClrUtils.AsPointer(_DirectoryResponse); }
         [DispId(15)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         { return VallaRel.Common.ClrUtils.AsClrObject(_DirectoryResponse); }
         #endregion
     }

@@ -84,7 +84,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// <summary>
         /// The cast throws if the ClrObject holds something other than a DsmlSoapHttpConnection.
         /// </summary>
-        public static implicit operator VallaRel.DirectoryServices.Protocols.DsmlSoapHttpConnection(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.DirectoryServices.Protocols.DsmlSoapHttpConnection(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new DsmlSoapHttpConnection((System.DirectoryServices.Protocols.DsmlSoapHttpConnection)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             }
@@ -93,7 +93,7 @@ namespace VallaRel.DirectoryServices.Protocols
             }
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.DirectoryServices.Protocols.DsmlSoapHttpConnection dsmlSoapHttpConnection) {
+        public static implicit operator VallaRel.ClrObject(VallaRel.DirectoryServices.Protocols.DsmlSoapHttpConnection dsmlSoapHttpConnection) {
             if ((dsmlSoapHttpConnection != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(dsmlSoapHttpConnection._DsmlSoapHttpConnection);
             }
@@ -221,7 +221,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// before it reaches the wrapped connection.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0xD)]
-        public VallaRel.IAsyncResult BeginSendRequest(VallaRel.DirectoryServices.Protocols.DsmlRequestDocument request, VallaRel.AsyncCallback callback, VallaRel.Common.ClrObject state) {
+        public VallaRel.IAsyncResult BeginSendRequest(VallaRel.DirectoryServices.Protocols.DsmlRequestDocument request, VallaRel.AsyncCallback callback, VallaRel.ClrObject state) {
             return VallaRel.Common.ClrUtils.Wrap<System.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
                             (System.IAsyncResult ar) =>
                             {
@@ -262,7 +262,7 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x12)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._DsmlSoapHttpConnection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -299,12 +299,12 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x18)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._DsmlSoapHttpConnection);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x19)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._DsmlSoapHttpConnection);
         }
     }

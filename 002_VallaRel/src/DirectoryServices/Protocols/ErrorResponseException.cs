@@ -90,7 +90,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// <summary>
         /// The cast throws when the ClrObject holds another exception type.
         /// </summary>
-        public static implicit operator VallaRel.DirectoryServices.Protocols.ErrorResponseException(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.DirectoryServices.Protocols.ErrorResponseException(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new ErrorResponseException((System.DirectoryServices.Protocols.ErrorResponseException)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             }
@@ -99,7 +99,7 @@ namespace VallaRel.DirectoryServices.Protocols
             }
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.DirectoryServices.Protocols.ErrorResponseException errorResponseException) {
+        public static implicit operator VallaRel.ClrObject(VallaRel.DirectoryServices.Protocols.ErrorResponseException errorResponseException) {
             if ((errorResponseException != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(errorResponseException._ErrorResponseException);
             }
@@ -214,7 +214,7 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0xD)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._ErrorResponseException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -260,12 +260,12 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x15)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ErrorResponseException);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x16)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._ErrorResponseException);
         }
     }

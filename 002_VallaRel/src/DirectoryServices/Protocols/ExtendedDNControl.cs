@@ -66,7 +66,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// <summary>
         /// The cast throws when the ClrObject holds anything other than an ExtendedDNControl.
         /// </summary>
-        public static implicit operator VallaRel.DirectoryServices.Protocols.ExtendedDNControl(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.DirectoryServices.Protocols.ExtendedDNControl(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new ExtendedDNControl((System.DirectoryServices.Protocols.ExtendedDNControl)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             }
@@ -75,7 +75,7 @@ namespace VallaRel.DirectoryServices.Protocols
             }
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.DirectoryServices.Protocols.ExtendedDNControl extendedDNControl) {
+        public static implicit operator VallaRel.ClrObject(VallaRel.DirectoryServices.Protocols.ExtendedDNControl extendedDNControl) {
             if ((extendedDNControl != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(extendedDNControl._ExtendedDNControl);
             }
@@ -132,7 +132,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// setting Flag.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x4)]
-        public VallaRel.Data.ByteArray GetValue() {
+        public VallaRel.ByteArray GetValue() {
             return this._ExtendedDNControl.GetValue();
         }
         
@@ -150,7 +150,7 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x7)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._ExtendedDNControl.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -183,12 +183,12 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0xD)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ExtendedDNControl);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0xE)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._ExtendedDNControl);
         }
     }

@@ -35,7 +35,7 @@ namespace VallaRel.DirectoryServices.Protocols
             this._ExtendedRequest = new System.DirectoryServices.Protocols.ExtendedRequest(requestName);
         }
         
-        public ExtendedRequest(string requestName, VallaRel.Data.ByteArray requestValue) {
+        public ExtendedRequest(string requestName, VallaRel.ByteArray requestValue) {
             this._ExtendedRequest = new System.DirectoryServices.Protocols.ExtendedRequest(requestName, requestValue);
         }
         
@@ -71,7 +71,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// <summary>
         /// The cast throws on a ClrObject that holds another request type.
         /// </summary>
-        public static implicit operator VallaRel.DirectoryServices.Protocols.ExtendedRequest(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.DirectoryServices.Protocols.ExtendedRequest(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new ExtendedRequest((System.DirectoryServices.Protocols.ExtendedRequest)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             }
@@ -80,7 +80,7 @@ namespace VallaRel.DirectoryServices.Protocols
             }
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.DirectoryServices.Protocols.ExtendedRequest extendedRequest) {
+        public static implicit operator VallaRel.ClrObject(VallaRel.DirectoryServices.Protocols.ExtendedRequest extendedRequest) {
             if ((extendedRequest != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(extendedRequest._ExtendedRequest);
             }
@@ -103,7 +103,7 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x1)]
-        public VallaRel.Data.ByteArray RequestValue {
+        public VallaRel.ByteArray RequestValue {
             get {
                 return this._ExtendedRequest.RequestValue;
             }
@@ -147,7 +147,7 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._ExtendedRequest.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -183,12 +183,12 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0xC)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ExtendedRequest);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0xD)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._ExtendedRequest);
         }
     }

@@ -59,7 +59,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// <summary>
         /// The cast throws if the ClrObject holds another response type.
         /// </summary>
-        public static implicit operator VallaRel.DirectoryServices.Protocols.ExtendedResponse(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.DirectoryServices.Protocols.ExtendedResponse(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new ExtendedResponse((System.DirectoryServices.Protocols.ExtendedResponse)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             }
@@ -68,7 +68,7 @@ namespace VallaRel.DirectoryServices.Protocols
             }
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.DirectoryServices.Protocols.ExtendedResponse extendedResponse) {
+        public static implicit operator VallaRel.ClrObject(VallaRel.DirectoryServices.Protocols.ExtendedResponse extendedResponse) {
             if ((extendedResponse != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(extendedResponse._ExtendedResponse);
             }
@@ -89,7 +89,7 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x1)]
-        public VallaRel.Data.ByteArray ResponseValue {
+        public VallaRel.ByteArray ResponseValue {
             get {
                 return this._ExtendedResponse.ResponseValue;
             }
@@ -158,7 +158,7 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0xA)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._ExtendedResponse.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -191,12 +191,12 @@ namespace VallaRel.DirectoryServices.Protocols
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x10)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ExtendedResponse);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0x11)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._ExtendedResponse);
         }
     }

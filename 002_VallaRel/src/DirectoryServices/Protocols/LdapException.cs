@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
-using LORVORIX.CnLib.Common;
 using System.Diagnostics.Contracts;
 using System.DirectoryServices.Protocols;
-using DA_Lib.Script;
-using CNLib.Common.Collections.Generic;
 using System.Collections;
 using System.Web.Services.Protocols;
-using FluentAssert.DirectoryServices.Protocols;
 using VallaRel.Common;
 
 using System.Runtime.InteropServices;
 
-using CoreCodeLibrary.Utils;
 
 namespace VallaRel.DirectoryServices.Protocols
 {

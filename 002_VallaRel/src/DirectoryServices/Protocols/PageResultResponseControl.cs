@@ -83,13 +83,13 @@ namespace VallaRel.DirectoryServices.Protocols
 		///<para>Value of the page response control</para>
 		///</summary>
         [DispId(0)]
-        public VallaRel.Runtime.ByteArray Cookie
+        public VallaRel.ByteArray Cookie
         {
             get
             {
 				// The cookie is the value a client sends back on its next paged request to
 				// continue from where this page ended.
-				return (VallaRel.Runtime.ByteArray) this._PageResultResponseControl.Cookie;
+				return (VallaRel.ByteArray) this._PageResultResponseControl.Cookie;
             }
         }
            
@@ -157,9 +157,9 @@ namespace VallaRel.DirectoryServices.Protocols
         ///<para>byte array containing tehe "value" portion of the control</para> 
         ///</returns>  
 		[DispId(5)]
-        public VallaRel.Runtime.ByteArray GetValue()
+        public VallaRel.ByteArray GetValue()
         {
-            return (VallaRel.Runtime.ByteArray) this._PageResultResponseControl.GetValue();
+            return (VallaRel.ByteArray) this._PageResultResponseControl.GetValue();
         }
 
 		///<summary>

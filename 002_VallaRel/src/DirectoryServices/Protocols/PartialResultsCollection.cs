@@ -179,7 +179,7 @@ namespace VallaRel.DirectoryServices.Protocols
     }
     
     [DispId(18)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_PartialResultsCollection);
     }

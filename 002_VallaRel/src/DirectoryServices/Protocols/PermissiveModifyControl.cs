@@ -134,9 +134,9 @@ namespace VallaRel.DirectoryServices.Protocols
         ///<para> byte array containing the "value" portion of the control</para> 
         ///</returns>
 		[DispId(3)]
-        public VallaRel.Runtime.ByteArray GetValue()
+        public VallaRel.ByteArray GetValue()
         {
-            return (VallaRel.Runtime.ByteArray) this._PermissiveModifyControl.GetValue();
+            return (VallaRel.ByteArray) this._PermissiveModifyControl.GetValue();
         }
 
 		///<summary>

@@ -162,9 +162,9 @@ namespace VallaRel.DirectoryServices.Protocols
         ///<para> byte array containing tehe "value" portion of the control</para> 
         ///</returns>   
 		[DispId(4)]
-        public VallaRel.Runtime.ByteArray GetValue()
+        public VallaRel.ByteArray GetValue()
         {
-            return (VallaRel.Runtime.ByteArray) this._QuotaControl.GetValue();
+            return (VallaRel.ByteArray) this._QuotaControl.GetValue();
         }
 		
 		///<summary>

@@ -160,9 +160,9 @@ namespace VallaRel.DirectoryServices.Protocols
         ///<para>byte array containing the "value" portion of the control</para>
         ///</returns>
 		[DispId(4)]
-        public VallaRel.Runtime.ByteArray GetValue()
+        public VallaRel.ByteArray GetValue()
         {
-            return (VallaRel.Runtime.ByteArray) this._SearchOptionsControl.GetValue();
+            return (VallaRel.ByteArray) this._SearchOptionsControl.GetValue();
         }
 
 		///<summary>

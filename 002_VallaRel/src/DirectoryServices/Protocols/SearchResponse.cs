@@ -134,13 +134,13 @@ namespace VallaRel.DirectoryServices.Protocols
 		/// </para>
 		/// </remarks>
         [DispId(4)]
-        public VallaRel.DirectoryServices.Protocols.UriArray Referral
+        public VallaRel.UriArray Referral
         {
             get
             {
 				// The referral URIs are returned for the caller to follow; nothing here connects
 				// to them.
-				return (VallaRel.DirectoryServices.Protocols.UriArray) this._SearchResponse.Referral;
+				return (VallaRel.UriArray) this._SearchResponse.Referral;
             }
         }
 

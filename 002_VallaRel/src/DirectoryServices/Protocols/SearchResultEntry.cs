@@ -130,7 +130,7 @@ namespace VallaRel.DirectoryServices.Protocols
     }
     
     [DispId(10)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_SearchResultEntry);
     }

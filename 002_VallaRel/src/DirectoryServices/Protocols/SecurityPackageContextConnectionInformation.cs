@@ -1,16 +1,11 @@
 using System;
-using LORVORIX.CnLib.Common;
 using System.Diagnostics.Contracts;
 using System.DirectoryServices.Protocols;
-using DA_Lib.Script;
-using CNLib.Common.Collections.Generic;
 using System.Web.Services.Protocols;
-using FluentAssert.DirectoryServices.Protocols;
 using VallaRel.Common;
 
 using System.Runtime.InteropServices;
 
-using CoreCodeLibrary.Utils;
 
 namespace VallaRel.DirectoryServices.Protocols
 {

@@ -291,7 +291,7 @@ namespace VallaRel.DirectoryServices.Protocols
 		/// </summary>
 		/// <returns></returns>
 		[System.Runtime.InteropServices.DispId(13)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
             return _AsqRequestControl.AsPointer();
 		}

@@ -1251,7 +1251,7 @@ namespace VallaRel.DirectoryServices.Protocols
 		/// </summary>
 		/// <returns></returns>
 		[System.Runtime.InteropServices.DispId(65)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
             return _array.AsPointer();
 		}

@@ -182,7 +182,7 @@ namespace VallaRel.Drawing.Configuration
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return C.ClrUtils.AsPointer(_SystemDrawingSection);
         }

@@ -1,4 +1,3 @@
-using RAPTOR;
 using System;
 using VallaRel.Runtime.Remoting;
 using VallaRel.Common;
@@ -234,7 +233,7 @@ namespace VallaRel.Drawing.Design
 		}
 
 		[System.Runtime.InteropServices.DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_BitmapEditor);
 		}

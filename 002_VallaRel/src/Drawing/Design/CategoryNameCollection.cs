@@ -1,4 +1,3 @@
-using RAPTOR;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -221,7 +220,7 @@ namespace VallaRel.Drawing.Design
 		}
 
 		[System.Runtime.InteropServices.DispId(16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CategoryNameCollection);
 		}

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using SelvoFen;
 using VallaRel.Common;
-using VallaRel.Domain;
-using VallaRel.Domain.Game.Entities;
-using VallaRel.Domain.Flags;
-using VallaRel.GameLogic.GameManager;
 using VallaRel.IO;
 #nullable enable
 namespace VallaRel.Drawing.Design

@@ -95,7 +95,7 @@ namespace VallaRel.Drawing.Design
         /// Unwrap AsPointer
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public System.IntPtr AsPointer() {return ClrUtils.AsPointer(_IToolboxItemProvider); }
+        public VallaRel.IntPtr AsPointer() {return ClrUtils.AsPointer(_IToolboxItemProvider); }
         /// <summary>
         /// Unwrap AsClrObject
         /// </summary>

@@ -230,7 +230,7 @@ namespace VallaRel.Drawing.Design
         /// Unwrap AsPointer
         /// </summary>
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer() {return ClrUtils.AsPointer(_ToolboxItemCollection); }
+        public VallaRel.IntPtr AsPointer() {return ClrUtils.AsPointer(_ToolboxItemCollection); }
         /// <summary>
         /// Unwrap AsClrObject
         /// </summary>

@@ -141,7 +141,7 @@ namespace VallaRel.Drawing.Design
         /// Unwraps and retrieves the source object as an IntPtr.
         /// </summary>
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return C.ClrUtils.AsPointer(_ToolboxItemCreator);
         }

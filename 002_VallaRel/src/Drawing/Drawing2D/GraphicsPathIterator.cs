@@ -257,7 +257,7 @@ namespace VallaRel.Drawing.Drawing2D
 			}
 
 		[DispId(26)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 			{
 			return ClrUtils.AsPointer(_GraphicsPathIterator);
 			}

@@ -211,7 +211,7 @@ namespace VallaRel.Drawing.Drawing2D
 			}
 
 		[DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 			{
 			return ClrUtils.AsPointer(_HatchBrush);
 			}

@@ -413,7 +413,7 @@ namespace VallaRel.Drawing.Drawing2D
 			}
 
 		[DispId(38)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 			{
 			return ClrUtils.AsPointer(_LinearGradientBrush);
 			}

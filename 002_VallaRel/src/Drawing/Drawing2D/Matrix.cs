@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using VallaRel.Common;
-using VallaRel.Common.ActiveX;
 using VallaRel.Runtime.Remoting;
 
 namespace VallaRel.Drawing.Drawing2D {

@@ -1,4 +1,3 @@
-using RAPTOR;
 using System;
 using VallaRel.Runtime.Remoting;
 using VallaRel.Common;
@@ -458,7 +457,7 @@ namespace VallaRel.Drawing.Drawing2D
 		/// alive.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(40)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_PathGradientBrush);
 		}

@@ -94,7 +94,7 @@ namespace VallaRel.Drawing.Drawing2D {
             return this._RegionData;
         }
         [DispId(8)]
-        public RSys.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(this._RegionData);
         }
         [DispId(9)]

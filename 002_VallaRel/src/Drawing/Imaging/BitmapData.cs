@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using VallaRel.Common;
 using VallaRel.Runtime;
-using VallaRel.Runtime.PInvoke;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Reflection;
 using VallaRel.Security;
@@ -13,14 +12,12 @@ using VallaRel.Security.Cryptography;
 using VallaRel.Security.Cryptography.X509Certificates;
 using VallaRel.Drawing;
 using VallaRel.Printing;
-using VallaRel.Printing.PrintController;
 using VallaRel.Drawing.Printing;
 using VallaRel.Diagnostics;
 using VallaRel.IO;
 using VallaRel.Threading.Tasks;
 using VallaRel.Windows.Documents;
 using VallaRel.Web.Configuration;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Collections.Specialized;
 using VallaRel.Collections.Generic;
 using VallaRel.Net;
@@ -33,8 +30,8 @@ namespace VallaRel.Drawing.Imaging
     /// <summary>
     /// Specifies the attributes of a bitmap image. The <see cref="P:System.Drawing.Imaging.BitmapData.Scan0" /> property is the address of the first pixel data in the bitmap.
     /// </summary>
-    [Guid("51f7db38-aa57-37e5-8e53-1314a66145c6")]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("51f7db38-aa57-37e5-8e53-1314a66145c6")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class BitmapData : IClrObject
     {
         #region Fields

@@ -99,7 +99,7 @@ namespace VallaRel.Drawing.Imaging
 		  return _ColorMap.GetHashCode();
 		 }
 		 [System.Runtime.InteropServices.DispId(6)]
-		 public new System.Type GetType()
+		 public new VallaRel.Type GetType()
 		 {
 		  return _ColorMap.GetType();
 		 }

@@ -1,6 +1,5 @@
 using System;
 using VallaRel.Collections;
-using VallaRel.Collections.Generic.Expanded;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.Drawing.Imaging;

@@ -349,7 +349,7 @@ namespace VallaRel.Drawing.Imaging
         [System.Runtime.InteropServices.DispId(52)]
         public object Unwrap() => (object)_Metafile;
         [System.Runtime.InteropServices.DispId(53)]
-        public nint AsPointer() => VallaRel.Common.ClrUtils.AsPointer((System.Drawing.Imaging.Metafile)_Metafile);
+        public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer((System.Drawing.Imaging.Metafile)_Metafile);
         [System.Runtime.InteropServices.DispId(54)]
         public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject((System.Drawing.Imaging.Metafile)_Metafile);
     }

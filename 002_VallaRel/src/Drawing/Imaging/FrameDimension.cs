@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using VallaRel.Common;
 using VallaRel.Runtime;
-using VallaRel.Runtime.PInvoke;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Reflection;
 using VallaRel.Security;
@@ -13,14 +12,12 @@ using VallaRel.Security.Cryptography;
 using VallaRel.Security.Cryptography.X509Certificates;
 using VallaRel.Drawing;
 using VallaRel.Printing;
-using VallaRel.Printing.PrintController;
 using VallaRel.Drawing.Printing;
 using VallaRel.Diagnostics;
 using VallaRel.IO;
 using VallaRel.Threading.Tasks;
 using VallaRel.Windows.Documents;
 using VallaRel.Web.Configuration;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Collections.Specialized;
 using VallaRel.Collections.Generic;
 using VallaRel.Net;
@@ -33,8 +30,8 @@ namespace VallaRel.Drawing.Imaging
     /// <summary>
     /// Provides a constructor for a <see cref="T:System.Drawing.Imaging.FrameDimension" /> object.
     /// </summary>
-    [Guid("9f8787c3-b238-3530-b364-61d7173091a2")]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("9f8787c3-b238-3530-b364-61d7173091a2")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class FrameDimension : IClrObject
     {
         #region Fields

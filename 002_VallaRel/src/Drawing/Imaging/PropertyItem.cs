@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using VallaRel.Common;
 using VallaRel.Runtime;
-using VallaRel.Runtime.PInvoke;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Reflection;
 using VallaRel.Security;
@@ -13,14 +12,12 @@ using VallaRel.Security.Cryptography;
 using VallaRel.Security.Cryptography.X509Certificates;
 using VallaRel.Drawing;
 using VallaRel.Printing;
-using VallaRel.Printing.PrintController;
 using VallaRel.Drawing.Printing;
 using VallaRel.Diagnostics;
 using VallaRel.IO;
 using VallaRel.Threading.Tasks;
 using VallaRel.Windows.Documents;
 using VallaRel.Web.Configuration;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Collections.Specialized;
 using VallaRel.Collections.Generic;
 using VallaRel.Net;
@@ -33,8 +30,8 @@ namespace VallaRel.Drawing.Imaging
     /// <summary>
     /// Encapsulates a metadata property to be included in an image file. This class cannot be inherited.
     /// </summary>
-    [Guid("64e05093-c829-309f-9f85-e35067b5d504")]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.Guid("64e05093-c829-309f-9f85-e35067b5d504")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class PropertyItem : IClrObject
     {
         #region Fields

@@ -763,7 +763,7 @@ namespace VallaRel.Drawing.Printing
 		/// Gets the System.Type of the current instance.
 		///<summary>
 		[System.Runtime.InteropServices.DispId(63)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// This returns the type of the wrapped array, PaperSize[], not the type of this
 			// wrapper. GetWrappedType returns the wrapper's type.
@@ -783,7 +783,7 @@ namespace VallaRel.Drawing.Printing
 		/// System.Array : Public functions [AsPointer]
 		///<summary>
 		[System.Runtime.InteropServices.DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (System.IntPtr)ClrUtils.AsPointer(_array);
 		}

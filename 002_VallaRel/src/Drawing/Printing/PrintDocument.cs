@@ -580,7 +580,7 @@ namespace VallaRel.Drawing.Printing
 		}
 				
 		[DispId(54)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_PrintDocument);
 		}

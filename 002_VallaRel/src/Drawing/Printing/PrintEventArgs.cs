@@ -161,7 +161,7 @@ namespace VallaRel.Drawing.Printing
 		}
 				
 		[DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_PrintEventArgs);
 		}

@@ -213,7 +213,7 @@ namespace VallaRel.Drawing.Printing
 		}
 				
 		[DispId(14)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_PrintPageEventArgs);
 		}

@@ -153,7 +153,7 @@ namespace VallaRel.Drawing.Printing
 		  return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_PrintingPermissionAttribute);
 		 }
 		 [System.Runtime.InteropServices.DispId(15)]
-		 public new System.Type GetType()
+		 public new VallaRel.Type GetType()
 		 {
 		  // Hides object.GetType so a host asking for the type sees the wrapped .NET attribute,
 		  // not the adapter.
@@ -291,7 +291,7 @@ namespace VallaRel.Drawing.Printing
 		  return ClrUtils.Wrap<PrintController>(_StandardPrintController);
 		 }
 		 [System.Runtime.InteropServices.DispId(10)]
-		 public new System.Type GetType()
+		 public new VallaRel.Type GetType()
 		 {
 		  return _StandardPrintController.GetType();
 		 }

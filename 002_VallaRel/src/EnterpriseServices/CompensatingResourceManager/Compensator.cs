@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Security.Principal;
 using VallaRel.Common;
-using VallaRel.Enterprise_Services;
 using VallaRel.Runtime.Remoting;
 
 namespace VallaRel.EnterpriseServices.CompensatingResourceManager

@@ -5,8 +5,7 @@ namespace VallaRel.EnterpriseServices.Internal
 {
     using VallaRel;
 	using VallaRel.Common;
-	using VallaRel.System;
-    using VallaRel.System.Reflection;
+    using VallaRel.Reflection;
     
 	
 	
@@ -63,7 +62,7 @@ namespace VallaRel.EnterpriseServices.Internal
         }
         	
         [DispId(0x00000001)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {            
             // The new modifier hides object.GetType for callers of this class, so scripts see the
             // wrapped instance's runtime type.

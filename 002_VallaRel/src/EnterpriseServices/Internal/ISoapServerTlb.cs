@@ -5,8 +5,7 @@ namespace VallaRel.EnterpriseServices.Internal
 {
     using VallaRel;
 	using VallaRel.Common;
-	using VallaRel.System;
-    using VallaRel.System.Reflection;
+    using VallaRel.Reflection;
     
 	
 	/// <summary>
@@ -66,7 +65,7 @@ namespace VallaRel.EnterpriseServices.Internal
         }
         	
         [DispId(0x00000002)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {            
             // Hides object.GetType so a caller sees the wrapped instance's runtime type rather
             // than this wrapper's.

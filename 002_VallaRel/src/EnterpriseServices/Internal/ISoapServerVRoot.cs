@@ -5,8 +5,7 @@ namespace VallaRel.EnterpriseServices.Internal
 {
     using VallaRel;
 	using VallaRel.Common;
-	using VallaRel.System;
-    using VallaRel.System.Reflection;
+    using VallaRel.Reflection;
     
 	
 	/// <summary>
@@ -74,7 +73,7 @@ namespace VallaRel.EnterpriseServices.Internal
         }
         	
         [DispId(0x00000003)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {            
             // Hides object.GetType so callers see the wrapped instance's runtime type.
             return (Type)((object)_ISoapServerVRoot).GetType();

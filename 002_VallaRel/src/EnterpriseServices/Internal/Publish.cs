@@ -5,8 +5,7 @@ namespace VallaRel.EnterpriseServices.Internal
 {
     using VallaRel;
 	using VallaRel.Common;
-	using VallaRel.System;
-    using VallaRel.System.Reflection;
+    using VallaRel.Reflection;
     
 	
 	/// <summary>
@@ -185,7 +184,7 @@ namespace VallaRel.EnterpriseServices.Internal
         }
         	
         [DispId(0x00000011)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {            
             // Hides object.GetType so callers see the wrapped Publish type.
             return (Type)_Publish.GetType();

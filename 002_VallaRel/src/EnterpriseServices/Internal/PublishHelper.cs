@@ -4,8 +4,7 @@ namespace VallaRel.EnterpriseServices.Internal
 {
     using VallaRel;
 	using VallaRel.Common;
-	using VallaRel.System;
-    using VallaRel.System.Reflection;
+    using VallaRel.Reflection;
     
 	
 	/// <summary>

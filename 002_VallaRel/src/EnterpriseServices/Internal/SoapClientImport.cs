@@ -5,8 +5,7 @@ namespace VallaRel.EnterpriseServices.Internal
 {
     using VallaRel;
 	using VallaRel.Common;
-	using VallaRel.System;
-    using VallaRel.System.Reflection;
+    using VallaRel.Reflection;
     
 	
 	/// <summary>
@@ -115,7 +114,7 @@ namespace VallaRel.EnterpriseServices.Internal
         }
         	
         [DispId(0x00000006)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {            
             // Hides object.GetType to report the wrapped instance's type.
             return (Type)_SoapClientImport.GetType();

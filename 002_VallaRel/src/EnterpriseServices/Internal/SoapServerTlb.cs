@@ -5,8 +5,7 @@ namespace VallaRel.EnterpriseServices.Internal
 {
     using VallaRel;
 	using VallaRel.Common;
-	using VallaRel.System;
-    using VallaRel.System.Reflection;
+    using VallaRel.Reflection;
     
 	
 	/// <summary>
@@ -121,7 +120,7 @@ namespace VallaRel.EnterpriseServices.Internal
         }
         	
         [DispId(0x00000007)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {            
             // Hides object.GetType to report the wrapped instance's type.
             return (Type)_SoapServerTlb.GetType();

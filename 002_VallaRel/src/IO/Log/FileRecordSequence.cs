@@ -467,7 +467,7 @@ namespace VallaRel.IO.Log
       return ClrUtils.Wrap<IDisposable>( _FileRecordSequence);
     }
     [DispId( 57 )]
-    public new System.Type GetType()
+    public new VallaRel.Type GetType()
     {
       // This hides object.GetType and reports the type of the wrapped log sequence, not the type
       // of this wrapper. Callers that need the wrapper's own type must use GetWrappedType.
@@ -487,7 +487,7 @@ namespace VallaRel.IO.Log
       return _FileRecordSequence;
     }
     [DispId( 60 )]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_FileRecordSequence);
     }

@@ -1,7 +1,6 @@
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.IO.Log;
-using VallaRel.WindowsEvents;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

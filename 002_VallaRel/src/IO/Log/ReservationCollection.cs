@@ -8,7 +8,7 @@ namespace VallaRel.IO.Log
     using VallaRel.Common;
     using VallaRel.Collections;
     using VallaRel.Collections.Generic;
-    using ClrObject = VallaRel.Common.ClrObject;
+    using ClrObject = VallaRel.ClrObject;
 
     /// <summary>
     /// COM-visible wrapper over a log's reservation collection; each size is a long byte count held
@@ -128,7 +128,7 @@ namespace VallaRel.IO.Log
         #region IClrObject Members
 
         [DispId(13)]
-        public new Type GetType() => _ReservationCollection.GetType();
+        public new VallaRel.Type GetType() => _ReservationCollection.GetType();
 
         /// <summary>
         /// Returns the wrapper's own type, unlike GetType, which returns the wrapped collection's
@@ -141,7 +141,7 @@ namespace VallaRel.IO.Log
         public new object Unwrap() => _ReservationCollection;
 
         [DispId(16)]
-        public new IntPtr AsPointer() => ClrUtils.AsPointer(_ReservationCollection);
+        public new VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_ReservationCollection);
 
         [DispId(17)]
         public new ClrObject AsClrObject() => ClrUtils.AsClrObject(_ReservationCollection);

@@ -6,7 +6,7 @@ namespace VallaRel.IO.Log
     using System.Runtime.InteropServices;
     using System.Text;
     using VallaRel.Common;
-    using ClrObject = VallaRel.Common.ClrObject;
+    using ClrObject = VallaRel.ClrObject;
 
     /// <summary>
     /// COM-visible wrapper around a System.IO.Log.SequenceNumber; exposed only through explicit
@@ -103,7 +103,7 @@ namespace VallaRel.IO.Log
         public ValueType AsValueType() => ClrUtils.Wrap<ValueType>(_SequenceNumber);
 
         [DispId(8)]
-        public new Type GetType() => _SequenceNumber.GetType();
+        public new VallaRel.Type GetType() => _SequenceNumber.GetType();
 
         /// <summary>
         /// base.GetType() reports this wrapper class, while GetType above reports the wrapped log
@@ -116,7 +116,7 @@ namespace VallaRel.IO.Log
         public new object Unwrap() => _SequenceNumber;
 
         [DispId(11)]
-        public new IntPtr AsPointer() => ClrUtils.AsPointer(_SequenceNumber);
+        public new VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_SequenceNumber);
 
         [DispId(12)]
         public new ClrObject AsClrObject() => ClrUtils.AsClrObject(_SequenceNumber);

@@ -3,7 +3,6 @@ namespace VallaRel.IO.MemoryMappedFiles
 	using System.IO.MemoryMappedFiles;
 	using System.Runtime.InteropServices;
 	using System.Security.AccessControl;
-	using VallaRel.IO.Files;
 
 	/// <summary>
 	/// A stateless COM entry point for the static MemoryMappedFile factories, since COM clients

@@ -3,7 +3,6 @@ using System.Security.AccessControl;
 using System.Runtime.InteropServices;
 using System.IO.MemoryMappedFiles;
 using VallaRel.Common;
-using VallaRel.IO.Files;
 using VallaRel.Security.AccessControl;
 using VallaRel.Security.Principal;
 

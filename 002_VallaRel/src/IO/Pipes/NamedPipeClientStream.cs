@@ -495,7 +495,7 @@ namespace VallaRel.IO.Pipes {
         }
 
         [DispId(62)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_NamedPipeClientStream);
         }
 

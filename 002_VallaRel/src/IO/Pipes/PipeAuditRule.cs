@@ -1,7 +1,6 @@
 using VallaRel.Common;
 using VallaRel.IO.Pipes;
 using VallaRel.Win32.SafeHandles;
-using VallaRel.Security.FileSystem;
 using VallaRel.Security.Principal;
 using VallaRel.Security.AccessControl;
 using System;
@@ -9,7 +8,7 @@ using System.ComponentModel.Design;
 using System.Windows.Input;
 using CnDoubleClickCommand=VallaRel.DoubleClickCommand;
 using CnCanExecuteChangedEventHandler=VallaRel.CanExecuteChangedEventHandler;
-using CnICommand=VallaRel.ICommand;
+using CnICommand=VallaRel.Windows.Input.ICommand;
 using CnRelayCommand=VallaRel.RelayCommand;
 using System.Reflection.Emit;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using CylaRix;
 using VallaRel.Security.AccessControl;
 using VallaRel.Win32.SafeHandles;
 using VallaRel.Common;

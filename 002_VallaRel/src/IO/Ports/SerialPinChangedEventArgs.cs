@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Combinatorics;
 using IO = System.IO;
 using Ports = System.IO.Ports;
 

@@ -595,7 +595,7 @@ namespace VallaRel.IdentityModel.Claims
 }
 
 		[DispId(65)]
-		public System.IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 {
 	return ClrUtils.AsPointer(this._array);
 }

@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Interop;
 
 namespace VallaRel.IdentityModel.Claims
 {

@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Interop;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;

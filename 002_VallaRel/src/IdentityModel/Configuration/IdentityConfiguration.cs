@@ -20,7 +20,7 @@ namespace VallaRel.IdentityModel.Configuration
     //     Windows Identity Foundation (WIF) classes that are used in the Windows Communication
     //     Foundation (WCF) stack when validating security tokens.
     public class IdentityConfiguration :
-        Common.IClrObject
+        VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped WIF configuration. All token-validation settings below read and write it
@@ -126,9 +126,9 @@ namespace VallaRel.IdentityModel.Configuration
         /// The handle must hold a WIF IdentityConfiguration, or the cast throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator IdentityConfiguration(Common.ClrObject rObject)
+        public static implicit operator IdentityConfiguration(VallaRel.ClrObject rObject)
         {
-            if (rObject != (Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new IdentityConfiguration((System.IdentityModel.Configuration.IdentityConfiguration)Common.ClrUtils.UnwrapObject(rObject));
             }
@@ -139,7 +139,7 @@ namespace VallaRel.IdentityModel.Configuration
         }
 
 
-        public static implicit operator Common.ClrObject(IdentityConfiguration identityConfiguration)
+        public static implicit operator VallaRel.ClrObject(IdentityConfiguration identityConfiguration)
         {
             if (identityConfiguration != null)
             {
@@ -594,7 +594,7 @@ namespace VallaRel.IdentityModel.Configuration
 
 
         [System.Runtime.InteropServices.DispIdAttribute(23)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._IdentityConfiguration.Equals(obj.UnwrapObject());
         }
@@ -637,7 +637,7 @@ namespace VallaRel.IdentityModel.Configuration
 
 
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(this._IdentityConfiguration);
         }

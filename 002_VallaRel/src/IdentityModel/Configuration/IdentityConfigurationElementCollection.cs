@@ -181,7 +181,7 @@ namespace VallaRel.IdentityModel.Configuration
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_IdentityConfigurationElementCollection);
 		}
 		[System.Runtime.InteropServices.DispId(24)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// Hides object.GetType to report the wrapped collection's type; GetWrappedType gives
 			// the wrapper's own type.
@@ -198,7 +198,7 @@ namespace VallaRel.IdentityModel.Configuration
 			return _IdentityConfigurationElementCollection;
 		}
 		[System.Runtime.InteropServices.DispId(27)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_IdentityConfigurationElementCollection);
 		}

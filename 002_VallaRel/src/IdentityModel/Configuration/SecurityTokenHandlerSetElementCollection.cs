@@ -181,7 +181,7 @@ namespace VallaRel.IdentityModel.Configuration
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_SecurityTokenHandlerSetElementCollection);
 		}
 		[System.Runtime.InteropServices.DispId(24)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type) _SecurityTokenHandlerSetElementCollection.GetType();
 		}
@@ -196,7 +196,7 @@ namespace VallaRel.IdentityModel.Configuration
 			return _SecurityTokenHandlerSetElementCollection;
 		}
 		[System.Runtime.InteropServices.DispId(27)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_SecurityTokenHandlerSetElementCollection);
 		}

@@ -140,7 +140,7 @@ namespace VallaRel.IdentityModel.Configuration
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Configuration.ConfigurationElement>(_TokenReplayDetectionElement);
 		}
 		[System.Runtime.InteropServices.DispId(15)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// Reports the wrapped element's type, hiding object.GetType; GetWrappedType below
 			// gives this wrapper's own type.
@@ -157,7 +157,7 @@ namespace VallaRel.IdentityModel.Configuration
 			return _TokenReplayDetectionElement;
 		}
 		[System.Runtime.InteropServices.DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_TokenReplayDetectionElement);
 		}

@@ -269,7 +269,7 @@ public class SecurityTokenHandlerConfigurationElement : IClrObject{
 		}
 
 		[DispId(23)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_SecurityTokenHandlerConfigurationElement.GetType();
 		}
@@ -530,7 +530,7 @@ public class SecurityTokenHandlerElementCollection : IClrObject{
 		}
 
 		[DispId(25)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_SecurityTokenHandlerElementCollection.GetType();
 		}
@@ -710,7 +710,7 @@ public class SystemIdentityModelSection : IClrObject{
 		}
 
 		[DispId(15)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_SystemIdentityModelSection.GetType();
 		}

@@ -245,7 +245,7 @@ namespace VallaRel.IdentityModel.Metadata
 		}
 
 		[DispId(13)]
-		 public System.IntPtr AsPointer()
+		 public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr retVal = (System.IntPtr)ClrUtils.AsPointer(_DisplayClaim);
 			return (System.IntPtr)retVal;

@@ -158,7 +158,7 @@ namespace VallaRel.IdentityModel.Metadata
 		}
 
 		[DispId(8)]
-		 public System.IntPtr AsPointer()
+		 public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr retVal = (System.IntPtr)ClrUtils.AsPointer(_EncryptionMethod);
 			return (System.IntPtr)retVal;

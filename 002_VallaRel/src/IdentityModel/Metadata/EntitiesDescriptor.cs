@@ -223,7 +223,7 @@ namespace VallaRel.IdentityModel.Metadata
 		}
 
 		[DispId(12)]
-		 public System.IntPtr AsPointer()
+		 public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr retVal = (System.IntPtr)ClrUtils.AsPointer(_EntitiesDescriptor);
 			return (System.IntPtr)retVal;

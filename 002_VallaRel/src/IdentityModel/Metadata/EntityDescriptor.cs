@@ -237,7 +237,7 @@ namespace VallaRel.IdentityModel.Metadata
 		}
 
 		[DispId(14)]
-		 public System.IntPtr AsPointer()
+		 public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr retVal = (System.IntPtr)ClrUtils.AsPointer(_EntityDescriptor);
 			return (System.IntPtr)retVal;

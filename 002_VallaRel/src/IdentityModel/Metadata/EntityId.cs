@@ -157,7 +157,7 @@ namespace VallaRel.IdentityModel.Metadata
 		}
 
 		[DispId(8)]
-		 public System.IntPtr AsPointer()
+		 public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr retVal = (System.IntPtr)ClrUtils.AsPointer(_EntityId);
 			return (System.IntPtr)retVal;

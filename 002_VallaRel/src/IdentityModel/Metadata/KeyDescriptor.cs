@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Tokens;
 

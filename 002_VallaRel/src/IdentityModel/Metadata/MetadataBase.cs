@@ -155,7 +155,7 @@ namespace VallaRel.IdentityModel.Metadata
 		}
 
 		[DispId(8)]
-		 public System.IntPtr AsPointer()
+		 public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr retVal = (System.IntPtr)ClrUtils.AsPointer(_MetadataBase);
 			return (System.IntPtr)retVal;

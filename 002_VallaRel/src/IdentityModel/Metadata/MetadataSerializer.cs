@@ -172,7 +172,7 @@ namespace VallaRel.IdentityModel.Metadata
         }
 
         [DispId(19)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_MetadataSerializer);
         }

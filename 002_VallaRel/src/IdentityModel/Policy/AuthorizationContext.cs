@@ -119,7 +119,7 @@ namespace VallaRel.IdentityModel.Policy
         
         /// <summary>Returns a (Object) pointer to this <see cref="AuthorizationContext"/> instance.</summary>
         /// <returns>Pointer to this instance of <see cref="AuthorizationContext"/>.</returns>
-       [DispId(12)] public IntPtr AsPointer() { return _AuthorizationContext.AsPointer(); }
+       [DispId(12)] public VallaRel.IntPtr AsPointer() { return _AuthorizationContext.AsPointer(); }
         
         /// <summary>Wraps this instance of <see cref="AuthorizationContext"/> as a <see cref="ClrObject"/>.</summary>
         /// <returns>Returns this instance of <see cref="AuthorizationContext"/> wrapped as a <see cref="ClrObject"/>.</returns>

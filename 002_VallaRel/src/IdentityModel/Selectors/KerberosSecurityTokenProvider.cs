@@ -5,7 +5,7 @@ using VallaRel.IdentityModel.Tokens;
 using VallaRel.Net;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Security.Principal;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.IdentityModel.Selectors
 {

@@ -3,7 +3,7 @@ using VallaRel.Collections;
 using VallaRel.Reflection;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Runtime.Serialization;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.IdentityModel.Selectors
 {

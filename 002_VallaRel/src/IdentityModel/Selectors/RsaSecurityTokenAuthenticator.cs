@@ -3,7 +3,7 @@ using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Tokens;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.IdentityModel.Selectors
 {

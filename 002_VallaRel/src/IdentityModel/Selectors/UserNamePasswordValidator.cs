@@ -67,7 +67,7 @@ namespace VallaRel.IdentityModel.Selectors
         public object Unwrap() => _UserNamePasswordValidator;
 
         [System.Runtime.InteropServices.DispId(8)]
-        public System.IntPtr AsPointer() => _UserNamePasswordValidator.AsPointer();
+        public VallaRel.IntPtr AsPointer() => _UserNamePasswordValidator.AsPointer();
 
         [System.Runtime.InteropServices.DispId(9)]
         public ClrObject AsClrObject() => _UserNamePasswordValidator.AsClrObject();

@@ -11,7 +11,7 @@ namespace VallaRel.IdentityModel.Services
 	/// COM-visible wrapper around the framework CookieHandler base class; all members forward to
 	/// the wrapped instance.
 	/// </summary>
-	[CLSCompliant(false)]
+	[global::System.CLSCompliant(false)]
 	[Guid("ff2cd24d-927d-4aa7-a431-0c39a56734e8")]
 	[ComVisible(true)]
 	public class CookieHandler : IClrObject

@@ -17,7 +17,7 @@ namespace VallaRel.IdentityModel.Services
     /// state of its own, so two wrappers around the same instance see the same message, data and
     /// settings.
     /// </summary>
-    public class FederatedAuthenticationSessionEndingException : VallaRel.Common.IClrObject
+    public class FederatedAuthenticationSessionEndingException : VallaRel.IClrObject
     {
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace VallaRel.IdentityModel.Services
         /// The wrapped (proxied) type as an System.IntPtr.
         /// </returns>
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_FederatedAuthenticationSessionEndingException);
         }

@@ -332,7 +332,7 @@ namespace VallaRel.IdentityModel.Services
       return _CookieHandlerElement;
     }
     [System.Runtime.InteropServices.DispId(26)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_CookieHandlerElement);
     }
@@ -593,7 +593,7 @@ namespace VallaRel.IdentityModel.Configuration
       return _CustomTypeElement;
     }
     [System.Runtime.InteropServices.DispId(20)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_CustomTypeElement);
     }
@@ -758,7 +758,7 @@ namespace VallaRel.IdentityModel.Services
       return _ErrorEventArgs;
     }
     [System.Runtime.InteropServices.DispId(10)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_ErrorEventArgs);
     }

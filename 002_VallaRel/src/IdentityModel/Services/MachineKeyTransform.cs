@@ -126,7 +126,7 @@ namespace VallaRel.IdentityModel.Services
         }
 
         [DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_MachineKeyTransform);
         }

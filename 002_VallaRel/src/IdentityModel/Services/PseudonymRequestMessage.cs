@@ -192,7 +192,7 @@ namespace VallaRel.IdentityModel.Services
         }
 
         [DispId(25)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PseudonymRequestMessage);
         }

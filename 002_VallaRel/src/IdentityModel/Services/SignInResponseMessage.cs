@@ -11,7 +11,7 @@ namespace VallaRel.IdentityModel.Services
     /// This class wraps a WsFederation SignInResponseMessage that indicates the result of the sign-in process that
     /// the requester (client) should process.
     /// </summary>
-    public class SignInResponseMessage : VallaRel.Common.IClrObject
+    public class SignInResponseMessage : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped message, shared by reference. Every property and method here reads and
@@ -458,7 +458,7 @@ namespace VallaRel.IdentityModel.Services
         /// The wrapped (proxied) type as an System.IntPtr.
         /// </returns>
         [DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_SignInResponseMessage);
         }

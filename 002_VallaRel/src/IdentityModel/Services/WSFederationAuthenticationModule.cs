@@ -810,7 +810,7 @@ namespace VallaRel.IdentityModel.Services
 		/// wrapper. GetWrappedType below does the reverse despite its name.
 		/// </summary>
 		[DispId(88)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _WSFederationAuthenticationModule.GetType();
 		}

@@ -9,7 +9,7 @@ namespace VallaRel.IdentityModel.Services
     /// <summary>
     /// Wraps a serializer that reads and writes WS-Trust content as WS-Federation protocol content.
     /// </summary>
-    public class WSFederationSerializer : VallaRel.Common.IClrObject
+    public class WSFederationSerializer : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped serializer, stored by reference and never null-checked. A wrapper built
@@ -341,7 +341,7 @@ namespace VallaRel.IdentityModel.Services
         /// The wrapped (proxied) type as an System.IntPtr.
         /// </returns>
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_WSFederationSerializer);
         }

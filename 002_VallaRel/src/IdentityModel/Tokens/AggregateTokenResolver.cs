@@ -216,7 +216,7 @@ public class AggregateTokenResolver : IClrObject {
   }
   /// <summary>Returns a System.IntPtr for the wrapped clr instance</summary>
   [System.Runtime.InteropServices.DispId(17)]
-  public System.IntPtr AsPointer()
+  public VallaRel.IntPtr AsPointer()
   {
     return VallaRel.Common.ClrUtils.AsPointer(_AggregateTokenResolver);
   }

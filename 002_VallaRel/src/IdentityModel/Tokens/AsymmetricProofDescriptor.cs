@@ -141,7 +141,7 @@ namespace VallaRel.IdentityModel.Tokens
 		}
 
 		[DispId(10)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AsymmetricProofDescriptor);
 		}

@@ -176,7 +176,7 @@ namespace VallaRel.IdentityModel.Tokens
 		}
 
 		[DispId(19)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AsymmetricSecurityKey);
 		}

@@ -120,7 +120,7 @@ namespace VallaRel.IdentityModel.Tokens
 		}
 
 		[DispId(9)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AudienceRestriction);
 		}

@@ -206,7 +206,7 @@ namespace VallaRel.IdentityModel.Tokens
 		}
 
 		[DispId(20)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AudienceUriValidationFailedException);
 		}

@@ -66,7 +66,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(0)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(0)]
         public VallaRel.Collections.ObjectModel.GenericCollection Authorities
         {
             // The context's own Authorities collection is handed to ClrUtils.Wrap, not a copy.
@@ -74,7 +74,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(1)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(1)]
         public string ContextClass
         {
             get { return _AuthenticationContext.ContextClass; }
@@ -82,7 +82,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(2)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(2)]
         public string ContextDeclaration
         {
             get { return _AuthenticationContext.ContextDeclaration; }
@@ -90,14 +90,14 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(3)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(3)]
         public override string ToString()
         {
             return _AuthenticationContext.ToString();
         }
 
 
-        [ComVisible(true), DispId(4)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(4)]
         public override bool Equals(object obj)
         {
             // Equality is decided by the wrapped context's Equals against the unwrapped argument;
@@ -106,20 +106,20 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(5)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(5)]
         public bool Equals(ClrObject obj)
         {
             return _AuthenticationContext.Equals(ClrUtils.UnwrapObject(obj));
         }
 
 
-        [ComVisible(true), DispId(6)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(6)]
         public override int GetHashCode()
         {
             return _AuthenticationContext.GetHashCode();
         }
 
-        [ComVisible(true), DispId(7)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(7)]
         public Type GetType()
         {
             // Hides object.GetType and reports the wrapped context's type; GetWrappedType reports
@@ -127,25 +127,25 @@ namespace VallaRel.IdentityModel.Tokens
             return (Type)_AuthenticationContext.GetType();
         }
 
-        [ComVisible(true), DispId(8)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(8)]
         public Type GetWrappedType()
         {
             return (Type)base.GetType();
         }
 
-        [ComVisible(true), DispId(9)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(9)]
         public object Unwrap()
         {
             return _AuthenticationContext;
         }
 
-        [ComVisible(true), DispId(10)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(10)]
         public IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_AuthenticationContext);
         }
 
-        [ComVisible(true), DispId(11)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(11)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_AuthenticationContext);

@@ -83,35 +83,35 @@ namespace VallaRel.IdentityModel.Tokens
         /// Which of these four getters returns data depends on the constructor used; the others
         /// come back null.
         /// </summary>
-        [ComVisible(true), DispId(0)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(0)]
         public ByteArray TokenBytes
         {
             get { return (ByteArray)_BootstrapContext.TokenBytes; }
         }
 
 
-        [ComVisible(true), DispId(1)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(1)]
         public string Token
         {
             get { return _BootstrapContext.Token; }
         }
 
 
-        [ComVisible(true), DispId(2)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(2)]
         public VallaRel.IdentityModel.Tokens.SecurityToken SecurityToken
         {
             get { return (VallaRel.IdentityModel.Tokens.SecurityToken)_BootstrapContext.SecurityToken; }
         }
 
 
-        [ComVisible(true), DispId(3)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(3)]
         public VallaRel.IdentityModel.Tokens.SecurityTokenHandler SecurityTokenHandler
         {
             get { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandler)_BootstrapContext.SecurityTokenHandler; }
         }
 
 
-        [ComVisible(true), DispId(4)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(4)]
         public void GetObjectData(VallaRel.Runtime.Serialization.SerializationInfo info, VallaRel.Runtime.Serialization.StreamingContext context)
         {
             // Both wrapper arguments are converted to System types; the context writes whichever
@@ -120,14 +120,14 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(5)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(5)]
         public override string ToString()
         {
             return _BootstrapContext.ToString();
         }
 
 
-        [ComVisible(true), DispId(6)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(6)]
         public override bool Equals(object obj)
         {
             // Equality is the wrapped context's Equals on the unwrapped argument; GetHashCode
@@ -136,51 +136,51 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(7)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(7)]
         public bool Equals(ClrObject obj)
         {
             return _BootstrapContext.Equals(ClrUtils.UnwrapObject(obj));
         }
 
 
-        [ComVisible(true), DispId(8)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(8)]
         public override int GetHashCode()
         {
             return _BootstrapContext.GetHashCode();
         }
 
 
-        [ComVisible(true), DispId(9)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(9)]
         public VallaRel.Runtime.Serialization.ISerializable AsISerializable()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.Serialization.ISerializable>(_BootstrapContext);
         }
 
-        [ComVisible(true), DispId(10)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(10)]
         public Type GetType()
         {
             return (Type)_BootstrapContext.GetType();
         }
 
-        [ComVisible(true), DispId(11)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(11)]
         public Type GetWrappedType()
         {
             return (Type)base.GetType();
         }
 
-        [ComVisible(true), DispId(12)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(12)]
         public object Unwrap()
         {
             return _BootstrapContext;
         }
 
-        [ComVisible(true), DispId(13)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(13)]
         public IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_BootstrapContext);
         }
 
-        [ComVisible(true), DispId(14)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(14)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_BootstrapContext);

@@ -6,7 +6,7 @@ namespace VallaRel.IdentityModel.Tokens
 {
     public class ComputedKeyAlgorithms
     {
-        [ComVisible(true), DispId(0)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(0)]
         public string Psha1
         {
             // Constant identifier string, the same on every call; no wrapped object is involved.

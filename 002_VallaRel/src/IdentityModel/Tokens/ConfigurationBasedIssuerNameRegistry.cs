@@ -183,7 +183,7 @@ namespace VallaRel.IdentityModel.Tokens
         /// wrapper's own type.
         /// </summary>
         [DispId(12)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _ConfigurationBasedIssuerNameRegistry.GetType();
         }
@@ -202,7 +202,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
         
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ConfigurationBasedIssuerNameRegistry);
         }

@@ -202,7 +202,7 @@ namespace VallaRel.IdentityModel.Tokens
         /// Shadows object.GetType to give the wrapped type.
         /// </summary>
         [DispId(14)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _EmptySecurityKeyIdentifierClause.GetType();
         }
@@ -220,7 +220,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
         
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_EmptySecurityKeyIdentifierClause);
         }

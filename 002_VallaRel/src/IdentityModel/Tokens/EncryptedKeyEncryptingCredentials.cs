@@ -170,7 +170,7 @@ namespace VallaRel.IdentityModel.Tokens
         /// Shadows object.GetType to report the wrapped type.
         /// </summary>
         [DispId(9)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _EncryptedKeyEncryptingCredentials.GetType();
         }
@@ -188,7 +188,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
         
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_EncryptedKeyEncryptingCredentials);
         }

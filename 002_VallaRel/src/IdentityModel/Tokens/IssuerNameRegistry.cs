@@ -148,7 +148,7 @@ namespace VallaRel.IdentityModel.Tokens
         /// wrapper's.
         /// </summary>
         [DispId(9)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _IssuerNameRegistry.GetType();
         }
@@ -166,7 +166,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IssuerNameRegistry);
         }

@@ -4,7 +4,6 @@ using VallaRel.IdentityModel.Selectors;
 using VallaRel.Xml;
 using VallaRel.Common;
 using VallaRel.IdentityModel.Configuration;
-using VallaRel.InteropHelpers;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.InteropServices;
 namespace VallaRel.IdentityModel.Tokens

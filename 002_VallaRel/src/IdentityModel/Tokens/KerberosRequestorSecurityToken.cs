@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
 
-using VallaRel.Attributes;
 using VallaRel.Common;
 using VallaRel.Collections.ObjectModel;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using VallaRel.Attributes;
 
 using VallaRel.Common;
 using VallaRel.Collections.ObjectModel;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 
-using VallaRel.Attributes;
 
 using VallaRel.Common;
 

@@ -105,7 +105,7 @@ namespace VallaRel.IdentityModel.Tokens
 		}
 
 		[DispId(9)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_ProofDescriptor);
 		}

@@ -224,7 +224,7 @@ namespace VallaRel.IdentityModel.Tokens {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_RsaKeyIdentifierClause);
         }
         

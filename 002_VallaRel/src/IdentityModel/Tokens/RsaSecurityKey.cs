@@ -193,7 +193,7 @@ namespace VallaRel.IdentityModel.Tokens {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(19)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_RsaSecurityKey);
         }
         

@@ -227,7 +227,7 @@ namespace VallaRel.IdentityModel.Tokens {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_RsaSecurityToken);
         }
         

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.IdentityModel.Tokens;
-using ArgumentNullException = VallaRel.System.ArgumentNullException;
+using ArgumentNullException = VallaRel.ArgumentNullException;
 
 namespace VallaRel.IdentityModel.Tokens
 {

@@ -8,9 +8,9 @@ using System.IdentityModel.Tokens;
 using GenericDictionary = VallaRel.Collections.Generic.GenericDictionary<string, object>;
 using GenericIDictionary = VallaRel.Collections.Generic.GenericIDictionary;
 using GenericIEqualityComparer = VallaRel.Collections.Generic.GenericIEqualityComparer;
-using ObjectDisposedException = VallaRel.System.ObjectDisposedException;
-using ArgumentNullException = VallaRel.System.ArgumentNullException;
-using InvalidOperationException = VallaRel.System.InvalidOperationException;
+using ObjectDisposedException = VallaRel.ObjectDisposedException;
+using ArgumentNullException = VallaRel.ArgumentNullException;
+using InvalidOperationException = VallaRel.InvalidOperationException;
 
 namespace VallaRel.IdentityModel.Tokens
 {

@@ -346,7 +346,7 @@ namespace VallaRel.IdentityModel.Tokens
         #endregion
         #region AsPointer()
         [DispId(0x00000017)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._SamlAssertion);
         }

@@ -273,7 +273,7 @@ namespace VallaRel.IdentityModel.Tokens
         #endregion
         #region AsPointer()
         [DispId(0x00000011)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._SamlAssertionKeyIdentifierClause);
         }

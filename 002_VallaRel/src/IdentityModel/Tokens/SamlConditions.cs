@@ -227,7 +227,7 @@ namespace VallaRel.IdentityModel.Tokens
         #endregion
         #region AsPointer()
         [DispId(0x0000000E)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._SamlConditions);
         }

@@ -8,7 +8,6 @@ using VallaRel.IdentityModel.Claims;
 using VallaRel.IdentityModel.Policy;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Configuration;
-using VallaRel.IdentityModel.Identity;
 using VallaRel.Collections.ObjectModel;
 
 namespace VallaRel.IdentityModel.Tokens

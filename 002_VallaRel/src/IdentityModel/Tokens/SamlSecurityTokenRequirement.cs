@@ -10,7 +10,6 @@ using System.Security.Cryptography.X509Certificates;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
-using VallaRel.Coding;
 using VallaRel.Reflection;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.Xml;

@@ -491,7 +491,7 @@ namespace VallaRel.IdentityModel.Tokens {
 		/// wrapper's own type.
 		/// </summary>
 		[DispId(63)]
-		public Type GetType() { 
+		public VallaRel.Type GetType() { 
 			return ((Type) _array.GetType());
 		}
 		
@@ -503,7 +503,7 @@ namespace VallaRel.IdentityModel.Tokens {
 
 
 		[DispId(65)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_array);
 		}
 

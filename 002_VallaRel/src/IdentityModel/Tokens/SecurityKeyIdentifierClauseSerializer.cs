@@ -101,7 +101,7 @@ namespace VallaRel.IdentityModel.Tokens {
 		/// this wrapper's own type.
 		/// </summary>
 		[DispId(8)]
-		public Type GetType() { 
+		public VallaRel.Type GetType() { 
 			return ((Type) _SecurityKeyIdentifierClauseSerializer.GetType());
 		}
 		
@@ -119,7 +119,7 @@ namespace VallaRel.IdentityModel.Tokens {
 
 
 		[DispId(11)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_SecurityKeyIdentifierClauseSerializer);
 		}
 

@@ -218,7 +218,7 @@ public class SecurityTokenException : IClrObject {
   }
   /// <summary>Returns a System.IntPtr for the wrapped clr instance</summary>
   [System.Runtime.InteropServices.DispId(20)]
-  public System.IntPtr AsPointer()
+  public VallaRel.IntPtr AsPointer()
   {
     return VallaRel.Common.ClrUtils.AsPointer(_SecurityTokenException);
   }

@@ -70,21 +70,21 @@ namespace VallaRel.IdentityModel.Tokens
         /// CanValidateToken and CanWriteToken say whether the concrete handler supports
         /// ValidateToken and the WriteToken overloads; test them first.
         /// </summary>
-        [ComVisible(true), DispId(0)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(0)]
         public bool CanValidateToken
         {
             get { return _SecurityTokenHandler.CanValidateToken; }
         }
 
 
-        [ComVisible(true), DispId(1)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(1)]
         public bool CanWriteToken
         {
             get { return _SecurityTokenHandler.CanWriteToken; }
         }
 
 
-        [ComVisible(true), DispId(2)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(2)]
         public VallaRel.IdentityModel.Tokens.SecurityTokenHandlerConfiguration Configuration
         {
             get { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandlerConfiguration)_SecurityTokenHandler.Configuration; }
@@ -94,7 +94,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(3)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(3)]
         public VallaRel.IdentityModel.Tokens.SecurityTokenHandlerCollection ContainingCollection
         {
             // Null until the handler is placed in a SecurityTokenHandlerCollection, which sets it;
@@ -103,21 +103,21 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(4)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(4)]
         public Type TokenType
         {
             get { return (Type)_SecurityTokenHandler.TokenType; }
         }
 
 
-        [ComVisible(true), DispId(5)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(5)]
         public bool CanReadToken(VallaRel.Xml.XmlReader reader)
         {
             return _SecurityTokenHandler.CanReadToken((System.Xml.XmlReader) reader);
         }
 
 
-        [ComVisible(true), DispId(6)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(6)]
         public bool CanReadToken(string tokenString)
         {
             return _SecurityTokenHandler.CanReadToken(tokenString);
@@ -128,14 +128,14 @@ namespace VallaRel.IdentityModel.Tokens
         /// Test with CanReadToken on the same reader or string before the matching ReadToken;
         /// ReadToken expects input this handler recognises.
         /// </summary>
-        [ComVisible(true), DispId(7)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(7)]
         public VallaRel.IdentityModel.Tokens.SecurityToken ReadToken(VallaRel.Xml.XmlReader reader)
         {
             return (VallaRel.IdentityModel.Tokens.SecurityToken)_SecurityTokenHandler.ReadToken((System.Xml.XmlReader)reader);
         }
 
 
-        [ComVisible(true), DispId(8)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(8)]
         public VallaRel.IdentityModel.Tokens.SecurityToken ReadToken(VallaRel.Xml.XmlReader reader, VallaRel.IdentityModel.Selectors.SecurityTokenResolver tokenResolver)
         {
             // The resolver lets the handler find keys or tokens referenced from inside the token
@@ -144,14 +144,14 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(9)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(9)]
         public VallaRel.IdentityModel.Tokens.SecurityToken ReadToken(string tokenString)
         {
             return (VallaRel.IdentityModel.Tokens.SecurityToken)_SecurityTokenHandler.ReadToken(tokenString);
         }
 
 
-        [ComVisible(true), DispId(10)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(10)]
         public void WriteToken(VallaRel.Xml.XmlWriter writer, VallaRel.IdentityModel.Tokens.SecurityToken token)
         {
             // This overload writes into a caller's XML document; the one below returns the token
@@ -160,49 +160,49 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(11)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(11)]
         public string WriteToken(VallaRel.IdentityModel.Tokens.SecurityToken token)
         {
             return _SecurityTokenHandler.WriteToken((System.IdentityModel.Tokens.SecurityToken)token);
         }
 
 
-        [ComVisible(true), DispId(12)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(12)]
         public bool CanReadKeyIdentifierClause(VallaRel.Xml.XmlReader reader)
         {
             return _SecurityTokenHandler.CanReadKeyIdentifierClause((System.Xml.XmlReader) reader);
         }
 
 
-        [ComVisible(true), DispId(13)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(13)]
         public VallaRel.IdentityModel.Tokens.SecurityKeyIdentifierClause ReadKeyIdentifierClause(VallaRel.Xml.XmlReader reader)
         {
             return (VallaRel.IdentityModel.Tokens.SecurityKeyIdentifierClause)_SecurityTokenHandler.ReadKeyIdentifierClause((System.Xml.XmlReader)reader);
         }
 
 
-        [ComVisible(true), DispId(14)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(14)]
         public bool CanWriteKeyIdentifierClause(VallaRel.IdentityModel.Tokens.SecurityKeyIdentifierClause securityKeyIdentifierClause)
         {
             return _SecurityTokenHandler.CanWriteKeyIdentifierClause((System.IdentityModel.Tokens.SecurityKeyIdentifierClause)securityKeyIdentifierClause);
         }
 
 
-        [ComVisible(true), DispId(15)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(15)]
         public void WriteKeyIdentifierClause(VallaRel.Xml.XmlWriter writer, VallaRel.IdentityModel.Tokens.SecurityKeyIdentifierClause securityKeyIdentifierClause)
         {
             _SecurityTokenHandler.WriteKeyIdentifierClause((System.Xml.XmlWriter) writer, (System.IdentityModel.Tokens.SecurityKeyIdentifierClause)securityKeyIdentifierClause);
         }
 
 
-        [ComVisible(true), DispId(16)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(16)]
         public VallaRel.IdentityModel.Tokens.SecurityToken CreateToken(VallaRel.IdentityModel.Tokens.SecurityTokenDescriptor tokenDescriptor)
         {
             return (VallaRel.IdentityModel.Tokens.SecurityToken)_SecurityTokenHandler.CreateToken((System.IdentityModel.Tokens.SecurityTokenDescriptor)tokenDescriptor);
         }
 
 
-        [ComVisible(true), DispId(17)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(17)]
         public VallaRel.IdentityModel.Tokens.SecurityKeyIdentifierClause CreateSecurityTokenReference(VallaRel.IdentityModel.Tokens.SecurityToken token, bool attached)
         {
             // attached true gives a reference for a token carried in the same message, false one
@@ -211,7 +211,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(18)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(18)]
         public StringArray GetTokenTypeIdentifiers()
         {
             // Token type identifiers this handler claims; a handler collection can use them to
@@ -220,7 +220,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(19)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(19)]
         public VallaRel.Collections.ObjectModel.GenericReadOnlyCollection ValidateToken(VallaRel.IdentityModel.Tokens.SecurityToken token)
         {
             // On success returns the identities taken from the token as a read-only collection; an
@@ -230,7 +230,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(20)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(20)]
         public void LoadCustomConfiguration(VallaRel.Xml.XmlNodeList nodelist)
         {
             // The nodes are the child elements of this handler's configuration element, handed
@@ -239,14 +239,14 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(21)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(21)]
         public override string ToString()
         {
             return _SecurityTokenHandler.ToString();
         }
 
 
-        [ComVisible(true), DispId(22)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(22)]
         public override bool Equals(object obj)
         {
             // Equality and hash code follow the wrapped handler, with the argument unwrapped
@@ -255,28 +255,28 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(23)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(23)]
         public bool Equals(ClrObject obj)
         {
             return _SecurityTokenHandler.Equals(ClrUtils.UnwrapObject(obj));
         }
 
 
-        [ComVisible(true), DispId(24)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(24)]
         public override int GetHashCode()
         {
             return _SecurityTokenHandler.GetHashCode();
         }
 
 
-        [ComVisible(true), DispId(25)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(25)]
         public VallaRel.IdentityModel.Configuration.ICustomIdentityConfiguration AsICustomIdentityConfiguration()
         {
             // Same handler instance, viewed through its configuration interface.
             return ClrUtils.Wrap<VallaRel.IdentityModel.Configuration.ICustomIdentityConfiguration>(_SecurityTokenHandler);
         }
 
-        [ComVisible(true), DispId(26)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(26)]
         public Type GetType()
         {
             // Hides object.GetType and reports the concrete handler type; GetWrappedType reports
@@ -284,25 +284,25 @@ namespace VallaRel.IdentityModel.Tokens
             return (Type)_SecurityTokenHandler.GetType();
         }
 
-        [ComVisible(true), DispId(27)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(27)]
         public Type GetWrappedType()
         {
             return (Type)base.GetType();
         }
 
-        [ComVisible(true), DispId(28)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(28)]
         public object Unwrap()
         {
             return _SecurityTokenHandler;
         }
 
-        [ComVisible(true), DispId(29)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(29)]
         public IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SecurityTokenHandler);
         }
 
-        [ComVisible(true), DispId(30)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(30)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_SecurityTokenHandler);

@@ -15,15 +15,11 @@ using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.Threading.Tasks;
-using LORVORIX.Tools.CLR;
 using VallaRel.Collections;
 using VallaRel.Common;
 using VallaRel.Messaging;
 using VallaRel.Net;
 using VallaRel.Printing;
-using VallaRel.Printing.Design;
-using VallaRel.Workflow.Services;
-using VallaRel.Workflow.Services.Design;
 
 namespace VallaRel.IdentityModel.Tokens
 {
@@ -534,55 +530,55 @@ namespace VallaRel.IdentityModel.Tokens
 		/// SecurityTokenHandler, or every call throws InvalidCastException.
 		/// </summary>
 		[DispId(71)]
-		public bool Exists(VallaRel.Collections.GenericPredicate match) { return System.Array.Exists(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public bool Exists(VallaRel.GenericPredicate match) { return System.Array.Exists(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		[DispId(72)]
-		public VallaRel.IdentityModel.Tokens.SecurityTokenHandler Find(VallaRel.Collections.GenericPredicate match) { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandler)System.Array.Find(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public VallaRel.IdentityModel.Tokens.SecurityTokenHandler Find(VallaRel.GenericPredicate match) { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandler)System.Array.Find(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		/// <summary>
 		/// The filtered result is a new array, wrapped here by the implicit conversion. It is not a
 		/// view onto this one.
 		/// </summary>
 		[DispId(73)]
-		public VallaRel.IdentityModel.Tokens.SecurityTokenHandlerArray FindAll(VallaRel.Collections.GenericPredicate match) { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandlerArray)System.Array.FindAll(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public VallaRel.IdentityModel.Tokens.SecurityTokenHandlerArray FindAll(VallaRel.GenericPredicate match) { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandlerArray)System.Array.FindAll(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		[DispId(74)]
-		public int FindIndex(VallaRel.Collections.GenericPredicate match) { return System.Array.FindIndex(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public int FindIndex(VallaRel.GenericPredicate match) { return System.Array.FindIndex(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		[DispId(75)]
-		public int FindIndex(int startIndex, VallaRel.Collections.GenericPredicate match) { return System.Array.FindIndex(_array, startIndex, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public int FindIndex(int startIndex, VallaRel.GenericPredicate match) { return System.Array.FindIndex(_array, startIndex, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		/// <summary>
 		/// The search covers startIndex through startIndex + count - 1, and -1 means no match. For
 		/// example, startIndex 2 and count 3 checks indexes 2, 3 and 4.
 		/// </summary>
 		[DispId(76)]
-		public int FindIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match) { return System.Array.FindIndex(_array, startIndex, count, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match) { return System.Array.FindIndex(_array, startIndex, count, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		[DispId(77)]
-		public VallaRel.IdentityModel.Tokens.SecurityTokenHandler FindLast(VallaRel.Collections.GenericPredicate match) { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandler)System.Array.FindLast(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public VallaRel.IdentityModel.Tokens.SecurityTokenHandler FindLast(VallaRel.GenericPredicate match) { return (VallaRel.IdentityModel.Tokens.SecurityTokenHandler)System.Array.FindLast(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		[DispId(78)]
-		public int FindLastIndex(VallaRel.Collections.GenericPredicate match) { return System.Array.FindLastIndex(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public int FindLastIndex(VallaRel.GenericPredicate match) { return System.Array.FindLastIndex(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		[DispId(79)]
-		public int FindLastIndex(int startIndex, VallaRel.Collections.GenericPredicate match) { return System.Array.FindLastIndex(_array, startIndex, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match) { return System.Array.FindLastIndex(_array, startIndex, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		/// <summary>
 		/// FindLastIndex searches backwards, so count runs down from startIndex. For example,
 		/// startIndex 4 and count 2 checks indexes 4 and 3.
 		/// </summary>
 		[DispId(80)]
-		public int FindLastIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match) { return System.Array.FindLastIndex(_array, startIndex, count, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match) { return System.Array.FindLastIndex(_array, startIndex, count, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		[DispId(81)]
-		public void ForEach(VallaRel.Collections.GenericAction action) { System.Array.ForEach(_array, a => { ((Action<System.IdentityModel.Tokens.SecurityTokenHandler>)action.UnwrapObject()).Invoke(a); }); }
+		public void ForEach(VallaRel.GenericAction action) { System.Array.ForEach(_array, a => { ((Action<System.IdentityModel.Tokens.SecurityTokenHandler>)action.UnwrapObject()).Invoke(a); }); }
 
 		/// <summary>
 		/// TrueForAll returns true on an empty array without calling the predicate.
 		/// </summary>
 		[DispId(82)]
-		public bool TrueForAll(VallaRel.Collections.GenericPredicate match) { return System.Array.TrueForAll(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
+		public bool TrueForAll(VallaRel.GenericPredicate match) { return System.Array.TrueForAll(_array, a => ((Predicate<System.IdentityModel.Tokens.SecurityTokenHandler>)match.UnwrapObject()).Invoke(a)); }
 
 		#endregion GenericArray extension methods
 

@@ -10,15 +10,11 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
-using LORVORIX.Tools.CLR;
 using VallaRel.Collections;
 using VallaRel.Common;
 using VallaRel.Messaging;
 using VallaRel.Net;
 using VallaRel.Printing;
-using VallaRel.Printing.Design;
-using VallaRel.Workflow.Services;
-using VallaRel.Workflow.Services.Design;
 
 namespace VallaRel.IdentityModel.Tokens
 {

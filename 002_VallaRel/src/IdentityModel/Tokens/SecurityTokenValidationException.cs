@@ -93,28 +93,28 @@ namespace VallaRel.IdentityModel.Tokens
         /// COM clients bind by these DispIds, so renumbering or reusing one changes which member an
         /// existing late-bound caller reaches.
         /// </summary>
-        [ComVisible(true), DispId(0)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(0)]
         public string Message
         {
             get { return _SecurityTokenValidationException.Message; }
         }
 
 
-        [ComVisible(true), DispId(1)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(1)]
         public VallaRel.Collections.IDictionary Data
         {
             get { return ClrUtils.Wrap<VallaRel.Collections.IDictionary>(_SecurityTokenValidationException.Data); }
         }
 
 
-        [ComVisible(true), DispId(2)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(2)]
         public Exception InnerException
         {
             get { return (Exception)_SecurityTokenValidationException.InnerException; }
         }
 
 
-        [ComVisible(true), DispId(3)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(3)]
         public VallaRel.Reflection.MethodBase TargetSite
         {
             // A cast from a System type to a library wrapper type compiles only through a
@@ -123,14 +123,14 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(4)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(4)]
         public string StackTrace
         {
             get { return _SecurityTokenValidationException.StackTrace; }
         }
 
 
-        [ComVisible(true), DispId(5)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(5)]
         public string HelpLink
         {
             get { return _SecurityTokenValidationException.HelpLink; }
@@ -138,7 +138,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(6)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(6)]
         public string Source
         {
             get { return _SecurityTokenValidationException.Source; }
@@ -146,14 +146,14 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(7)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(7)]
         public int HResult
         {
             get { return _SecurityTokenValidationException.HResult; }
         }
 
 
-        [ComVisible(true), DispId(8)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(8)]
         public Exception GetBaseException()
         {
             // Gives the innermost exception of the chain; with no InnerException that is the
@@ -162,14 +162,14 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(9)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(9)]
         public override string ToString()
         {
             return _SecurityTokenValidationException.ToString();
         }
 
 
-        [ComVisible(true), DispId(10)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(10)]
         public void GetObjectData(VallaRel.Runtime.Serialization.SerializationInfo info, VallaRel.Runtime.Serialization.StreamingContext context)
         {
             // Both arguments are converted to their System types first; the wrapped exception
@@ -178,7 +178,7 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(11)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(11)]
         public override bool Equals(object obj)
         {
             // The argument goes through ClrUtils.UnwrapObject, and the result is the wrapped
@@ -188,21 +188,21 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(12)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(12)]
         public bool Equals(ClrObject obj)
         {
             return _SecurityTokenValidationException.Equals(ClrUtils.UnwrapObject(obj));
         }
 
 
-        [ComVisible(true), DispId(13)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(13)]
         public override int GetHashCode()
         {
             return _SecurityTokenValidationException.GetHashCode();
         }
 
 
-        [ComVisible(true), DispId(14)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(14)]
         public SecurityTokenException AsSecurityTokenException()
         {
             // Passes the same underlying exception under a base-type wrapper, so members reached
@@ -211,20 +211,20 @@ namespace VallaRel.IdentityModel.Tokens
         }
 
 
-        [ComVisible(true), DispId(15)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(15)]
         public VallaRel.Runtime.Serialization.ISerializable AsISerializable()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.Serialization.ISerializable>(_SecurityTokenValidationException);
         }
 
 
-        [ComVisible(true), DispId(16)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(16)]
         public VallaRel.Runtime.InteropServices._Exception AsIException()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Exception>(_SecurityTokenValidationException);
         }
 
-        [ComVisible(true), DispId(17)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(17)]
         public Type GetType()
         {
             // Hides object.GetType: callers get the wrapped exception's runtime type, while
@@ -232,25 +232,25 @@ namespace VallaRel.IdentityModel.Tokens
             return (Type)_SecurityTokenValidationException.GetType();
         }
 
-        [ComVisible(true), DispId(18)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(18)]
         public Type GetWrappedType()
         {
             return (Type)base.GetType();
         }
 
-        [ComVisible(true), DispId(19)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(19)]
         public object Unwrap()
         {
             return _SecurityTokenValidationException;
         }
 
-        [ComVisible(true), DispId(20)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(20)]
         public IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SecurityTokenValidationException);
         }
 
-        [ComVisible(true), DispId(21)]
+        [global::System.Runtime.InteropServices.ComVisible(true), DispId(21)]
         public ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_SecurityTokenValidationException);

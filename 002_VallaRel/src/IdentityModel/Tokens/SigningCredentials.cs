@@ -185,7 +185,7 @@ namespace VallaRel.IdentityModel.Tokens
         /// <summary>Gets the type of the wrapped instance.</summary>
         /// <returns>The exact runtime type of the wrapped instance.</returns>
         [System.Runtime.InteropServices.DispId(8)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _SigningCredentials.GetType();
         }
@@ -210,7 +210,7 @@ namespace VallaRel.IdentityModel.Tokens
         /// <summary>Return the address of the object that is being shared</summary>
         /// <returns>System.IntPtr</returns>
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SigningCredentials);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Security.Principal;
-using VallaRel.Xml.DigitalSignatures;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.IdentityModel.Selectors;

@@ -7,8 +7,6 @@ using VallaRel.Common;
 using VallaRel.Security;
 using VallaRel.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.X509Certificates;
-using FenneNex;
-using FenneNex.Common;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.IdentityModel.Tokens {
@@ -225,7 +223,7 @@ namespace VallaRel.IdentityModel.Tokens {
 		/// Hides object.GetType and reports the wrapped handler's type, not this wrapper's type.
 		/// </summary>
 		[DispId(28)]
-		public System.Type GetType () {
+		public VallaRel.Type GetType () {
 			return _WindowsUserNameSecurityTokenHandler.GetType();
 		}
 		/// <summary>

@@ -4,7 +4,6 @@ using VallaRel.Security.Cryptography.X509Certificates;
 using VallaRel.IdentityModel.Tokens;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using FenneNex;
 
 namespace VallaRel.IdentityModel.Tokens {
 	/// <summary>
@@ -135,7 +134,7 @@ namespace VallaRel.IdentityModel.Tokens {
 		/// Reports the inner key's type; GetWrappedType returns this wrapper's own type.
 		/// </summary>
 		[DispId(16)]
-		public System.Type GetType () {
+		public VallaRel.Type GetType () {
 			return _X509AsymmetricSecurityKey.GetType();
 		}
 		[DispId(17)]

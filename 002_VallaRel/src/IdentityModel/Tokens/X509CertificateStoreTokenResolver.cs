@@ -6,7 +6,6 @@ using VallaRel.Security.Cryptography.X509Certificates;
 using VallaRel.IdentityModel.Tokens;
 using VallaRel.IdentityModel.Configuration;
 using VallaRel.Common;
-using FenneNex;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.IdentityModel.Tokens {
@@ -165,7 +164,7 @@ namespace VallaRel.IdentityModel.Tokens {
 		/// Reports the inner resolver's type; GetWrappedType returns this wrapper's own type.
 		/// </summary>
 		[DispId(15)]
-		public System.Type GetType () {
+		public VallaRel.Type GetType () {
 			return _X509CertificateStoreTokenResolver.GetType();
 		}
 		[DispId(16)]

@@ -6,7 +6,7 @@ namespace VallaRel.IdentityModel.Tokens
     /// Wraps a System.IdentityModel X509DataSecurityKeyIdentifierClauseSerializer so a COM host can
     /// hold it and convert it back to the native object on demand.
     /// </summary>
-    public class X509DataSecurityKeyIdentifierClauseSerializer : Common.IClrObject
+    public class X509DataSecurityKeyIdentifierClauseSerializer : VallaRel.IClrObject
     {
         System.IdentityModel.Tokens.X509DataSecurityKeyIdentifierClauseSerializer _X509DataSecurityKeyIdentifierClauseSerializer;
 
@@ -38,7 +38,7 @@ public X509DataSecurityKeyIdentifierClauseSerializer(System.IdentityModel.Tokens
         /// Both ClrObject conversions keep null as null; the incoming cast fails if the unwrapped
         /// object is not this serializer type.
         /// </summary>
-        public static implicit operator X509DataSecurityKeyIdentifierClauseSerializer(Common.ClrObject rObject) => rObject == null ? null : new X509DataSecurityKeyIdentifierClauseSerializer((System.IdentityModel.Tokens.X509DataSecurityKeyIdentifierClauseSerializer)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator Common.ClrObject(X509DataSecurityKeyIdentifierClauseSerializer x509DataSecurityKeyIdentifierClauseSerializer) => x509DataSecurityKeyIdentifierClauseSerializer == null ? null : Common.ClrUtils.AsClrObject(x509DataSecurityKeyIdentifierClauseSerializer._X509DataSecurityKeyIdentifierClauseSerializer);
+        public static implicit operator X509DataSecurityKeyIdentifierClauseSerializer(VallaRel.ClrObject rObject) => rObject == null ? null : new X509DataSecurityKeyIdentifierClauseSerializer((System.IdentityModel.Tokens.X509DataSecurityKeyIdentifierClauseSerializer)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator VallaRel.ClrObject(X509DataSecurityKeyIdentifierClauseSerializer x509DataSecurityKeyIdentifierClauseSerializer) => x509DataSecurityKeyIdentifierClauseSerializer == null ? null : Common.ClrUtils.AsClrObject(x509DataSecurityKeyIdentifierClauseSerializer._X509DataSecurityKeyIdentifierClauseSerializer);
 
 		[System.Runtime.InteropServices.DispId(0)]
 		public bool CanReadKeyIdentifierClause(Xml.XmlReader reader)
@@ -74,7 +74,7 @@ public X509DataSecurityKeyIdentifierClauseSerializer(System.IdentityModel.Tokens
 			return _X509DataSecurityKeyIdentifierClauseSerializer.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(6)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _X509DataSecurityKeyIdentifierClauseSerializer.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -117,7 +117,7 @@ public X509DataSecurityKeyIdentifierClauseSerializer(System.IdentityModel.Tokens
             return Common.ClrUtils.AsPointer(_X509DataSecurityKeyIdentifierClauseSerializer);
 		}
 		[System.Runtime.InteropServices.DispId(13)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
             return Common.ClrUtils.AsClrObject(_X509DataSecurityKeyIdentifierClauseSerializer);
 		}		

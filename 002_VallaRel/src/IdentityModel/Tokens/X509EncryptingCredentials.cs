@@ -6,7 +6,7 @@ namespace VallaRel.IdentityModel.Tokens
     /// Wraps System.IdentityModel X509EncryptingCredentials; every property reads and writes the
     /// single native instance.
     /// </summary>
-    public class X509EncryptingCredentials : Common.IClrObject
+    public class X509EncryptingCredentials : VallaRel.IClrObject
     {
         System.IdentityModel.Tokens.X509EncryptingCredentials _X509EncryptingCredentials;
 
@@ -48,7 +48,7 @@ public X509EncryptingCredentials(System.IdentityModel.Tokens.X509EncryptingCrede
         /// Both conversions keep null as null; the cast from ClrObject fails for any other native
         /// type.
         /// </summary>
-        public static implicit operator X509EncryptingCredentials(Common.ClrObject rObject) => rObject == null ? null : new X509EncryptingCredentials((System.IdentityModel.Tokens.X509EncryptingCredentials)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator Common.ClrObject(X509EncryptingCredentials x509EncryptingCredentials) => x509EncryptingCredentials == null ? null : Common.ClrUtils.AsClrObject(x509EncryptingCredentials._X509EncryptingCredentials);
+        public static implicit operator X509EncryptingCredentials(VallaRel.ClrObject rObject) => rObject == null ? null : new X509EncryptingCredentials((System.IdentityModel.Tokens.X509EncryptingCredentials)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator VallaRel.ClrObject(X509EncryptingCredentials x509EncryptingCredentials) => x509EncryptingCredentials == null ? null : Common.ClrUtils.AsClrObject(x509EncryptingCredentials._X509EncryptingCredentials);
 
 		[System.Runtime.InteropServices.DispId(0)]
 		public Security.Cryptography.X509Certificates.X509Certificate2 Certificate
@@ -89,7 +89,7 @@ public X509EncryptingCredentials(System.IdentityModel.Tokens.X509EncryptingCrede
 			return _X509EncryptingCredentials.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(6)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _X509EncryptingCredentials.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -128,7 +128,7 @@ public X509EncryptingCredentials(System.IdentityModel.Tokens.X509EncryptingCrede
             return Common.ClrUtils.AsPointer(_X509EncryptingCredentials);
 		}
 		[System.Runtime.InteropServices.DispId(13)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
             return Common.ClrUtils.AsClrObject(_X509EncryptingCredentials);
 		}		

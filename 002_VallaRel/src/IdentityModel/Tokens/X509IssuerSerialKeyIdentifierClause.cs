@@ -6,7 +6,7 @@ namespace VallaRel.IdentityModel.Tokens
     /// Wraps System.IdentityModel X509IssuerSerialKeyIdentifierClause, which identifies a
     /// certificate by issuer name and serial number.
     /// </summary>
-    public class X509IssuerSerialKeyIdentifierClause : Common.IClrObject
+    public class X509IssuerSerialKeyIdentifierClause : VallaRel.IClrObject
     {
         System.IdentityModel.Tokens.X509IssuerSerialKeyIdentifierClause _X509IssuerSerialKeyIdentifierClause;
 
@@ -41,7 +41,7 @@ public X509IssuerSerialKeyIdentifierClause(System.IdentityModel.Tokens.X509Issue
         /// Both ClrObject conversions return null for null input; the cast fails if the unwrapped
         /// object is some other type.
         /// </summary>
-        public static implicit operator X509IssuerSerialKeyIdentifierClause(Common.ClrObject rObject) => rObject == null ? null : new X509IssuerSerialKeyIdentifierClause((System.IdentityModel.Tokens.X509IssuerSerialKeyIdentifierClause)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator Common.ClrObject(X509IssuerSerialKeyIdentifierClause x509IssuerSerialKeyIdentifierClause) => x509IssuerSerialKeyIdentifierClause == null ? null : Common.ClrUtils.AsClrObject(x509IssuerSerialKeyIdentifierClause._X509IssuerSerialKeyIdentifierClause);
+        public static implicit operator X509IssuerSerialKeyIdentifierClause(VallaRel.ClrObject rObject) => rObject == null ? null : new X509IssuerSerialKeyIdentifierClause((System.IdentityModel.Tokens.X509IssuerSerialKeyIdentifierClause)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator VallaRel.ClrObject(X509IssuerSerialKeyIdentifierClause x509IssuerSerialKeyIdentifierClause) => x509IssuerSerialKeyIdentifierClause == null ? null : Common.ClrUtils.AsClrObject(x509IssuerSerialKeyIdentifierClause._X509IssuerSerialKeyIdentifierClause);
 
 		[System.Runtime.InteropServices.DispId(0)]
 		public string IssuerName
@@ -120,7 +120,7 @@ public X509IssuerSerialKeyIdentifierClause(System.IdentityModel.Tokens.X509Issue
 			return _X509IssuerSerialKeyIdentifierClause.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(13)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _X509IssuerSerialKeyIdentifierClause.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -161,7 +161,7 @@ public X509IssuerSerialKeyIdentifierClause(System.IdentityModel.Tokens.X509Issue
             return Common.ClrUtils.AsPointer(_X509IssuerSerialKeyIdentifierClause);
 		}
 		[System.Runtime.InteropServices.DispId(20)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
             return Common.ClrUtils.AsClrObject(_X509IssuerSerialKeyIdentifierClause);
 		}		

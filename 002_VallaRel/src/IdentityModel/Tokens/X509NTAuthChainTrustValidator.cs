@@ -6,7 +6,7 @@ namespace VallaRel.IdentityModel.Tokens
     /// Wraps System.IdentityModel X509NTAuthChainTrustValidator for use as a certificate validator
     /// from a COM host.
     /// </summary>
-    public class X509NTAuthChainTrustValidator : Common.IClrObject
+    public class X509NTAuthChainTrustValidator : VallaRel.IClrObject
     {
         System.IdentityModel.Tokens.X509NTAuthChainTrustValidator _X509NTAuthChainTrustValidator;
 
@@ -41,7 +41,7 @@ public X509NTAuthChainTrustValidator(System.IdentityModel.Tokens.X509NTAuthChain
         /// Null stays null in both directions; the incoming cast fails for a native object of any
         /// other type.
         /// </summary>
-        public static implicit operator X509NTAuthChainTrustValidator(Common.ClrObject rObject) => rObject == null ? null : new X509NTAuthChainTrustValidator((System.IdentityModel.Tokens.X509NTAuthChainTrustValidator)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator Common.ClrObject(X509NTAuthChainTrustValidator x509NTAuthChainTrustValidator) => x509NTAuthChainTrustValidator == null ? null : Common.ClrUtils.AsClrObject(x509NTAuthChainTrustValidator._X509NTAuthChainTrustValidator);
+        public static implicit operator X509NTAuthChainTrustValidator(VallaRel.ClrObject rObject) => rObject == null ? null : new X509NTAuthChainTrustValidator((System.IdentityModel.Tokens.X509NTAuthChainTrustValidator)Common.ClrUtils.UnwrapObject(rObject));public static implicit operator VallaRel.ClrObject(X509NTAuthChainTrustValidator x509NTAuthChainTrustValidator) => x509NTAuthChainTrustValidator == null ? null : Common.ClrUtils.AsClrObject(x509NTAuthChainTrustValidator._X509NTAuthChainTrustValidator);
 
 		[System.Runtime.InteropServices.DispId(0)]
 		public void Validate(Security.Cryptography.X509Certificates.X509Certificate2 certificate)
@@ -69,7 +69,7 @@ public X509NTAuthChainTrustValidator(System.IdentityModel.Tokens.X509NTAuthChain
 			return _X509NTAuthChainTrustValidator.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(4)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _X509NTAuthChainTrustValidator.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -114,7 +114,7 @@ public X509NTAuthChainTrustValidator(System.IdentityModel.Tokens.X509NTAuthChain
             return Common.ClrUtils.AsPointer(_X509NTAuthChainTrustValidator);
 		}
 		[System.Runtime.InteropServices.DispId(12)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
             return Common.ClrUtils.AsClrObject(_X509NTAuthChainTrustValidator);
 		}	        

@@ -263,7 +263,7 @@ namespace VallaRel.Linq.Expressions
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DebugInfoExpression);
         }

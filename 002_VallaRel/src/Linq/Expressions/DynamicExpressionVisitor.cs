@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.Linq.Expressions
 {
@@ -239,7 +239,7 @@ namespace VallaRel.Linq.Expressions
         /// Returns the DynamicExpressionVisitor as a Common.ClrObject.
         /// </summary>
         [DispId(14)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _DynamicExpressionVisitor.AsClrObject();
         }

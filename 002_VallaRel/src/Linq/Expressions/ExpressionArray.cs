@@ -6,7 +6,7 @@ using System.Reflection;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Collections;
 using System.Runtime.InteropServices;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using Assembly = VallaRel.Reflection.Assembly;
 
 namespace VallaRel.Linq.Expressions
@@ -1080,7 +1080,7 @@ namespace VallaRel.Linq.Expressions
         /// as a Common.ClrObject
         /// </summary>
         [DispId(66)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _array.AsClrObject();
         }

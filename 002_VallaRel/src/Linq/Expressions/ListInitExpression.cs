@@ -205,7 +205,7 @@ namespace VallaRel.Linq.Expressions
 
 
 		[System.Runtime.InteropServices.DispId(17)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return _ListInitExpression.AsPointer();
 		}

@@ -36,7 +36,7 @@ namespace VallaRel.Linq.Expressions
         }
 
 
-        public static implicit operator VallaRel.Linq.Expressions.LoopExpression(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Linq.Expressions.LoopExpression(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds another kind of
             // object.
@@ -44,7 +44,7 @@ namespace VallaRel.Linq.Expressions
             else { return null; }
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Linq.Expressions.LoopExpression loopExpression)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Linq.Expressions.LoopExpression loopExpression)
         {
             if (loopExpression != null) { return ClrUtils.AsClrObject(loopExpression._LoopExpression); }
             else { return null; }
@@ -145,6 +145,6 @@ namespace VallaRel.Linq.Expressions
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_LoopExpression); }
 
         [DispId(19)]
-        public VallaRel.Common.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_LoopExpression); }
+        public VallaRel.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_LoopExpression); }
     }
 }

@@ -34,7 +34,7 @@ namespace VallaRel.Linq.Expressions
             else { return null; }
         }
 
-        public static implicit operator VallaRel.Linq.Expressions.MemberAssignment(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Linq.Expressions.MemberAssignment(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds another kind of
             // binding or object.
@@ -42,7 +42,7 @@ namespace VallaRel.Linq.Expressions
             else { return null; }
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Linq.Expressions.MemberAssignment memberAssignment)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Linq.Expressions.MemberAssignment memberAssignment)
         {
             if (memberAssignment != null) { return ClrUtils.AsClrObject(memberAssignment._MemberAssignment); }
             else { return null; }
@@ -115,6 +115,6 @@ namespace VallaRel.Linq.Expressions
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_MemberAssignment); }
 
         [DispId(13)]
-        public VallaRel.Common.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_MemberAssignment); }
+        public VallaRel.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_MemberAssignment); }
     }
 }

@@ -5,7 +5,6 @@ using VallaRel.Reflection;
 using System.Linq.Expressions;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Num;
 
 namespace VallaRel.Linq.Expressions
 {
@@ -487,7 +486,7 @@ namespace VallaRel.Linq.Expressions
 		}
 
 		[DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_array);
 		}

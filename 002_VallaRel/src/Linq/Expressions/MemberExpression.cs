@@ -36,7 +36,7 @@ namespace VallaRel.Linq.Expressions
         }
 
 
-        public static implicit operator VallaRel.Linq.Expressions.MemberExpression(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Linq.Expressions.MemberExpression(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds another kind of
             // object.
@@ -44,7 +44,7 @@ namespace VallaRel.Linq.Expressions
             else { return null; }
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Linq.Expressions.MemberExpression memberExpression)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Linq.Expressions.MemberExpression memberExpression)
         {
             if (memberExpression != null) { return ClrUtils.AsClrObject(memberExpression._MemberExpression); }
             else { return null; }
@@ -138,6 +138,6 @@ namespace VallaRel.Linq.Expressions
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_MemberExpression); }
 
         [DispId(18)]
-        public VallaRel.Common.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_MemberExpression); }
+        public VallaRel.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_MemberExpression); }
     }
 }

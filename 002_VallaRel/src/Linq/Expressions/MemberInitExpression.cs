@@ -36,7 +36,7 @@ namespace VallaRel.Linq.Expressions
             else { return null; }
         }
 
-        public static implicit operator VallaRel.Linq.Expressions.MemberInitExpression(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Linq.Expressions.MemberInitExpression(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds another kind of
             // object.
@@ -44,7 +44,7 @@ namespace VallaRel.Linq.Expressions
             else { return null; }
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Linq.Expressions.MemberInitExpression memberInitExpression)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Linq.Expressions.MemberInitExpression memberInitExpression)
         {
             if (memberInitExpression != null) { return ClrUtils.AsClrObject(memberInitExpression._MemberInitExpression); }
             else { return null; }
@@ -147,6 +147,6 @@ namespace VallaRel.Linq.Expressions
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_MemberInitExpression); }
 
         [DispId(18)]
-        public VallaRel.Common.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_MemberInitExpression); }
+        public VallaRel.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_MemberInitExpression); }
     }
 }

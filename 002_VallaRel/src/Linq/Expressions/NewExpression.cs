@@ -39,7 +39,7 @@ namespace VallaRel.Linq.Expressions
         }
 
 
-        public static implicit operator VallaRel.Linq.Expressions.NewExpression(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Linq.Expressions.NewExpression(VallaRel.ClrObject rObject)
         {
             // The direct cast throws InvalidCastException when the ClrObject holds anything other
             // than a NewExpression.
@@ -47,7 +47,7 @@ namespace VallaRel.Linq.Expressions
             else { return null; }
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Linq.Expressions.NewExpression newExpression)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Linq.Expressions.NewExpression newExpression)
         {
             if (newExpression != null) { return ClrUtils.AsClrObject(newExpression._NewExpression); }
             else { return null; }
@@ -153,6 +153,6 @@ namespace VallaRel.Linq.Expressions
         public IntPtr AsPointer() { return ClrUtils.AsPointer(_NewExpression); }
 
         [DispId(19)]
-        public VallaRel.Common.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_NewExpression); }
+        public VallaRel.ClrObject AsClrObject() { return ClrUtils.AsClrObject(_NewExpression); }
     }
 }

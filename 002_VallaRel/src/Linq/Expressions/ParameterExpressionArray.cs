@@ -588,7 +588,7 @@ namespace VallaRel.Linq.Expressions
 		}
 
 		[System.Runtime.InteropServices.DispId(0x00000041)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_array);
 		}

@@ -1,5 +1,4 @@
 using System;
-using QuabeZo.Attributes;
 
 namespace VallaRel.Management.Instrumentation
 {

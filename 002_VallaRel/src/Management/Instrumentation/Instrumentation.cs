@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
 using VallaRel.Common;
-using VallaRel.Attributes;
-using VallaRel.AppDomains;
 using VallaRel.Configuration.Install;
 using VallaRel.Collections;
 using VallaRel.ComponentModel;

@@ -4,7 +4,7 @@ namespace VallaRel.Management.Instrumentation
     /// Wraps one System.Management.Instrumentation.InstrumentationClassAttribute so a COM client
     /// can reach it through fixed DispIds; every member forwards to the wrapped instance.
     /// </summary>
-    public class InstrumentationClassAttribute : global::VallaRel.Common.IClrObject
+    public class InstrumentationClassAttribute : global::VallaRel.IClrObject
     {
         private global::System.Management.Instrumentation.InstrumentationClassAttribute _InstrumentationClassAttribute;
         /// <summary>
@@ -184,7 +184,7 @@ namespace VallaRel.Management.Instrumentation
             return _InstrumentationClassAttribute;
         }
         [global::System.Runtime.InteropServices.DispId(16)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_InstrumentationClassAttribute);
         }

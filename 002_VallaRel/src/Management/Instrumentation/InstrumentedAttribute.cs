@@ -4,7 +4,7 @@ namespace VallaRel.Management.Instrumentation
     /// Wraps one InstrumentedAttribute for COM clients, following the same forwarding pattern as
     /// the other attribute wrappers.
     /// </summary>
-    public class InstrumentedAttribute : global::VallaRel.Common.IClrObject
+    public class InstrumentedAttribute : global::VallaRel.IClrObject
     {
         private global::System.Management.Instrumentation.InstrumentedAttribute _InstrumentedAttribute;
         /// <summary>
@@ -177,7 +177,7 @@ namespace VallaRel.Management.Instrumentation
             return _InstrumentedAttribute;
         }
         [global::System.Runtime.InteropServices.DispId(16)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_InstrumentedAttribute);
         }

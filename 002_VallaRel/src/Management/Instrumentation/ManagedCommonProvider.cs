@@ -4,7 +4,7 @@ namespace VallaRel.Management.Instrumentation
     /// Wraps a ManagedCommonProvider. It exposes only the object members plus unwrapping helpers,
     /// so its DispIds start with ToString rather than with properties.
     /// </summary>
-    public class ManagedCommonProvider : global::VallaRel.Common.IClrObject
+    public class ManagedCommonProvider : global::VallaRel.IClrObject
     {
         private global::System.Management.Instrumentation.ManagedCommonProvider _ManagedCommonProvider;
         /// <summary>
@@ -98,7 +98,7 @@ namespace VallaRel.Management.Instrumentation
             return _ManagedCommonProvider;
         }
         [global::System.Runtime.InteropServices.DispId(7)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ManagedCommonProvider);
         }

@@ -4,7 +4,7 @@ namespace VallaRel.Management.Instrumentation
     /// Wraps one ManagedNameAttribute for COM clients; every member forwards to the wrapped
     /// instance.
     /// </summary>
-    public class ManagedNameAttribute : global::VallaRel.Common.IClrObject
+    public class ManagedNameAttribute : global::VallaRel.IClrObject
     {
         private global::System.Management.Instrumentation.ManagedNameAttribute _ManagedNameAttribute;
         /// <summary>
@@ -158,7 +158,7 @@ namespace VallaRel.Management.Instrumentation
             return _ManagedNameAttribute;
         }
         [global::System.Runtime.InteropServices.DispId(15)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ManagedNameAttribute);
         }

@@ -4,7 +4,7 @@ namespace VallaRel.Management.Instrumentation
     /// Wraps one ManagementBindAttribute. Unlike the other attribute wrappers, its properties can
     /// be set, and writes go straight to the shared underlying instance.
     /// </summary>
-    public class ManagementBindAttribute : global::VallaRel.Common.IClrObject
+    public class ManagementBindAttribute : global::VallaRel.IClrObject
     {
         private global::System.Management.Instrumentation.ManagementBindAttribute _ManagementBindAttribute;
         public ManagementBindAttribute(global::System.Management.Instrumentation.ManagementBindAttribute managementBindAttribute)
@@ -180,7 +180,7 @@ namespace VallaRel.Management.Instrumentation
             return _ManagementBindAttribute;
         }
         [global::System.Runtime.InteropServices.DispId(16)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ManagementBindAttribute);
         }

@@ -176,7 +176,7 @@ namespace VallaRel.Net.Configuration
 		/// Hides object.GetType and returns the type of the wrapped framework element.
 		/// </summary>
 		[DispId(14)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _AuthenticationModuleElement.GetType();
 		}

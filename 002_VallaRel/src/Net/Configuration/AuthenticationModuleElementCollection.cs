@@ -287,7 +287,7 @@ namespace VallaRel.Net.Configuration
 		}
 
 		[DispId(31)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _AuthenticationModuleElementCollection.GetType();
 		}

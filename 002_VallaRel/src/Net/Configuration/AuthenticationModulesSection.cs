@@ -165,7 +165,7 @@ namespace VallaRel.Net.Configuration
 		}
 
 		[DispId(15)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _AuthenticationModulesSection.GetType();
 		}

@@ -158,7 +158,7 @@ namespace VallaRel.Net.Configuration
 		}
 
 		[DispId(14)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _BypassElement.GetType();
 		}

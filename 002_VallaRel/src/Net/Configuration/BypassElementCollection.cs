@@ -252,7 +252,7 @@ namespace VallaRel.Net.Configuration
             return _BypassElementCollection;
         }
         [System.Runtime.InteropServices.DispId(34)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_BypassElementCollection);
         }

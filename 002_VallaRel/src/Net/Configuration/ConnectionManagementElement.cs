@@ -166,7 +166,7 @@ namespace VallaRel.Net.Configuration
             return _ConnectionManagementElement;
         }
         [System.Runtime.InteropServices.DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ConnectionManagementElement);
         }

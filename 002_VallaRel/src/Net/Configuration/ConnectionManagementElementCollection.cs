@@ -247,7 +247,7 @@ namespace VallaRel.Net.Configuration
             return _ConnectionManagementElementCollection;
         }
         [System.Runtime.InteropServices.DispId(34)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ConnectionManagementElementCollection);
         }

@@ -159,7 +159,7 @@ namespace VallaRel.Net.Configuration
             return _ConnectionManagementSection;
         }
         [System.Runtime.InteropServices.DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ConnectionManagementSection);
         }

@@ -1,9 +1,6 @@
 using System;
-using VallaRel.BouncerSvc.ServiceModel.Primitives;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using VallaRel.DataAccess.Objects;
-using VallaRel.DataAccess.Objects.CustomObjects;
 
 namespace VallaRel.Net.Configuration
 {
@@ -237,7 +234,7 @@ namespace VallaRel.Net.Configuration
 		/// Hides object.GetType and reports the wrapped System.Net type, not this wrapper's type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(15)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			System.Type temp = (System.Type)_HttpListenerElement.GetType();
 			return (System.Type)temp;
@@ -262,14 +259,14 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr temp = ClrUtils.AsPointer(_HttpListenerElement);
 			return (System.IntPtr)temp;
 		}
 		
 		[System.Runtime.InteropServices.DispId(19)]
-		public VallaRel.DataAccess.Objects.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_HttpListenerElement);
 			return (VallaRel.DataAccess.Objects.ClrObject)temp;

@@ -1,9 +1,6 @@
 using System;
-using VallaRel.BouncerSvc.ServiceModel.Primitives;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using VallaRel.DataAccess.Objects;
-using VallaRel.DataAccess.Objects.CustomObjects;
 
 namespace VallaRel.Net.Configuration
 {
@@ -273,7 +270,7 @@ namespace VallaRel.Net.Configuration
 		/// Hides object.GetType and returns the wrapped System.Net type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(19)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			System.Type temp = (System.Type)_HttpListenerTimeoutsElement.GetType();
 			return (System.Type)temp;
@@ -298,14 +295,14 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(22)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr temp = ClrUtils.AsPointer(_HttpListenerTimeoutsElement);
 			return (System.IntPtr)temp;
 		}
 		
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.DataAccess.Objects.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_HttpListenerTimeoutsElement);
 			return (VallaRel.DataAccess.Objects.ClrObject)temp;

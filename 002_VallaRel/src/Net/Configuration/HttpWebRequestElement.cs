@@ -1,9 +1,6 @@
 using System;
-using VallaRel.BouncerSvc.ServiceModel.Primitives;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using VallaRel.DataAccess.Objects;
-using VallaRel.DataAccess.Objects.CustomObjects;
 
 namespace VallaRel.Net.Configuration
 {
@@ -260,7 +257,7 @@ namespace VallaRel.Net.Configuration
 		/// Hides object.GetType and returns the wrapped System.Net type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(17)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			System.Type temp = (System.Type)_HttpWebRequestElement.GetType();
 			return (System.Type)temp;
@@ -285,14 +282,14 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr temp = ClrUtils.AsPointer(_HttpWebRequestElement);
 			return (System.IntPtr)temp;
 		}
 		
 		[System.Runtime.InteropServices.DispId(21)]
-		public VallaRel.DataAccess.Objects.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_HttpWebRequestElement);
 			return (VallaRel.DataAccess.Objects.ClrObject)temp;

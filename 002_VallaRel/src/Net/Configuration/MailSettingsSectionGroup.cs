@@ -1,9 +1,6 @@
 using System;
-using VallaRel.BouncerSvc.ServiceModel.Primitives;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using VallaRel.DataAccess.Objects;
-using VallaRel.DataAccess.Objects.CustomObjects;
 
 namespace VallaRel.Net.Configuration
 {
@@ -224,7 +221,7 @@ namespace VallaRel.Net.Configuration
 		/// Hides object.GetType and returns the wrapped System.Net type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(15)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			System.Type temp = (System.Type)_MailSettingsSectionGroup.GetType();
 			return (System.Type)temp;
@@ -249,14 +246,14 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr temp = ClrUtils.AsPointer(_MailSettingsSectionGroup);
 			return (System.IntPtr)temp;
 		}
 		
 		[System.Runtime.InteropServices.DispId(19)]
-		public VallaRel.DataAccess.Objects.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_MailSettingsSectionGroup);
 			return (VallaRel.DataAccess.Objects.ClrObject)temp;

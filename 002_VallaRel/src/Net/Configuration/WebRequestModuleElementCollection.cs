@@ -1,5 +1,4 @@
 using VallaRel;
-using VallaRel._internal;
 using VallaRel.Collections;
 using VallaRel.Common;
 using VallaRel.Configuration;

@@ -45,12 +45,12 @@ public class DelegatingHandler : IClrObject
 		return delegatingHandler == null? null: delegatingHandler.__DelegatingHandler;
 	}
 
-	public static implicit operator DelegatingHandler(VallaRel.Common.ClrObject rObject)
+	public static implicit operator DelegatingHandler(VallaRel.ClrObject rObject)
 	{
 		return rObject == null? null: new DelegatingHandler((System.Net.Http.DelegatingHandler)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 	}
 
-	public static implicit operator VallaRel.Common.ClrObject(DelegatingHandler delegatingHandler)
+	public static implicit operator VallaRel.ClrObject(DelegatingHandler delegatingHandler)
 	{
 		return delegatingHandler == null? null: VallaRel.Common.ClrUtils.AsClrObject(delegatingHandler.__DelegatingHandler);
 	}
@@ -92,7 +92,7 @@ public class DelegatingHandler : IClrObject
 	}
 
 	[DispId(4)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+	public System.Boolean Equals(VallaRel.ClrObject obj)
 	{
 		return __DelegatingHandler.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	}
@@ -136,13 +136,13 @@ public class DelegatingHandler : IClrObject
 	}
 
 	[DispId(11)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return VallaRel.Common.ClrUtils.AsPointer(__DelegatingHandler);
 	}
 
 	[DispId(12)]
-	public VallaRel.Common.ClrObject AsClrObject()
+	public VallaRel.ClrObject AsClrObject()
 	{
 		return VallaRel.Common.ClrUtils.AsClrObject(__DelegatingHandler);
 	}

@@ -54,14 +54,14 @@ public class FormUrlEncodedContent : IClrObject
 		return formUrlEncodedContent == null? null: formUrlEncodedContent.__FormUrlEncodedContent;
 	}
 
-	public static implicit operator FormUrlEncodedContent(VallaRel.Common.ClrObject rObject)
+	public static implicit operator FormUrlEncodedContent(VallaRel.ClrObject rObject)
 	{
 		// Throws InvalidCastException when the ClrObject holds other content, instead of returning
 		// null.
 		return rObject == null? null: new FormUrlEncodedContent((System.Net.Http.FormUrlEncodedContent)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 	}
 
-	public static implicit operator VallaRel.Common.ClrObject(FormUrlEncodedContent formUrlEncodedContent)
+	public static implicit operator VallaRel.ClrObject(FormUrlEncodedContent formUrlEncodedContent)
 	{
 		return formUrlEncodedContent == null? null: VallaRel.Common.ClrUtils.AsClrObject(formUrlEncodedContent.__FormUrlEncodedContent);
 	}
@@ -139,7 +139,7 @@ public class FormUrlEncodedContent : IClrObject
 	}
 
 	[DispId(11)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+	public System.Boolean Equals(VallaRel.ClrObject obj)
 	{
 		return __FormUrlEncodedContent.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	}
@@ -183,13 +183,13 @@ public class FormUrlEncodedContent : IClrObject
 	}
 
 	[DispId(18)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return VallaRel.Common.ClrUtils.AsPointer(__FormUrlEncodedContent);
 	}
 
 	[DispId(19)]
-	public VallaRel.Common.ClrObject AsClrObject()
+	public VallaRel.ClrObject AsClrObject()
 	{
 		return VallaRel.Common.ClrUtils.AsClrObject(__FormUrlEncodedContent);
 	}

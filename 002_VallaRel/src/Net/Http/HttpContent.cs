@@ -39,14 +39,14 @@ public class HttpContent : IClrObject
 		return httpContent == null? null: httpContent.__HttpContent;
 	}
 
-	public static implicit operator HttpContent(VallaRel.Common.ClrObject rObject)
+	public static implicit operator HttpContent(VallaRel.ClrObject rObject)
 	{
 		// The cast throws InvalidCastException if the ClrObject holds something other than
 		// HttpContent, rather than returning null.
 		return rObject == null? null: new HttpContent((System.Net.Http.HttpContent)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 	}
 
-	public static implicit operator VallaRel.Common.ClrObject(HttpContent httpContent)
+	public static implicit operator VallaRel.ClrObject(HttpContent httpContent)
 	{
 		return httpContent == null? null: VallaRel.Common.ClrUtils.AsClrObject(httpContent.__HttpContent);
 	}
@@ -129,7 +129,7 @@ public class HttpContent : IClrObject
 	}
 
 	[DispId(11)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+	public System.Boolean Equals(VallaRel.ClrObject obj)
 	{
 		return __HttpContent.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	}
@@ -169,13 +169,13 @@ public class HttpContent : IClrObject
 	}
 
 	[DispId(17)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return VallaRel.Common.ClrUtils.AsPointer(__HttpContent);
 	}
 
 	[DispId(18)]
-	public VallaRel.Common.ClrObject AsClrObject()
+	public VallaRel.ClrObject AsClrObject()
 	{
 		return VallaRel.Common.ClrUtils.AsClrObject(__HttpContent);
 	}

@@ -2,7 +2,6 @@ using VallaRel.Common;
 using VallaRel.IO;
 using VallaRel.Net.Mime;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Services;
 using VallaRel.Text;
 using VallaRel.Web.UI;
 using System;

@@ -4,7 +4,6 @@ using System.Linq;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
-using VallaRel.Interfaces;
 
 namespace VallaRel.Net.Mail {
     /// <summary>

@@ -186,7 +186,7 @@ namespace VallaRel.Net.Mail
         }
 
         [System.Runtime.InteropServices.DispId(0x00000008)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return (System.Type)_MailAddress.GetType();
         }
 
@@ -202,7 +202,7 @@ namespace VallaRel.Net.Mail
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_MailAddress);
         }
 

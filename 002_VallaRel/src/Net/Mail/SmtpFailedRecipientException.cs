@@ -4,7 +4,7 @@ using VallaRel.Runtime.InteropServices;
 using System.Net.Mail;
 using SmtpStatusCode = System.Net.Mail.SmtpStatusCode;
 using VallaRel.Common;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using VallaRel.Reflection;
 using VallaRel.Runtime.Serialization;
 using IDictionary = VallaRel.Collections.IDictionary;

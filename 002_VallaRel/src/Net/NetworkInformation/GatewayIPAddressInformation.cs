@@ -46,12 +46,12 @@ namespace VallaRel.Net.NetworkInformation
     /// <summary>
     /// Hides object.GetType so the wrapped .NET type is reported to COM callers.
     /// </summary>
-    [DispId(5)] public new System.Type GetType() => _GatewayIPAddressInformation.GetType();
+    [DispId(5)] public new VallaRel.Type GetType() => _GatewayIPAddressInformation.GetType();
 
     [DispId(6)] public System.Type GetWrappedType() => base.GetType();
     [DispId(7)] public object Unwrap() => _GatewayIPAddressInformation;
 
-    [DispId(8)] public IntPtr AsPointer() => ClrUtils.AsPointer(_GatewayIPAddressInformation);
+    [DispId(8)] public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_GatewayIPAddressInformation);
     [DispId(9)] public ClrObject AsClrObject() => ClrUtils.AsClrObject(_GatewayIPAddressInformation);
   }
 }

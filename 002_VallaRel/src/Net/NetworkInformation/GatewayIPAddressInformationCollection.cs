@@ -9,7 +9,7 @@ using VallaRel.Net;
 using VallaRel.Net.NetworkInformation;
 
 namespace VallaRel.Net.NetworkInformation {
-  [Serializable()]
+  [global::System.Serializable()]
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
   [System.Runtime.InteropServices.ComDefaultInterface(typeof(IClrObject))]
   [System.Runtime.InteropServices.ComVisible(true)]

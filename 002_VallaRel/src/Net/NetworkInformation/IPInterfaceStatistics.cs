@@ -260,7 +260,7 @@ namespace VallaRel.Net.NetworkInformation
         ///  DispId=16</summary>
         /// <returns>The exact runtime type of the wrapped object.</returns>
         [DispId(16)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Hides object.GetType; only calls made through this class type get the framework
 			// type.
@@ -286,7 +286,7 @@ namespace VallaRel.Net.NetworkInformation
 		
         /// <summary>DispId=19 </summary>
         [DispId(19)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IPInterfaceStatistics);
 		}

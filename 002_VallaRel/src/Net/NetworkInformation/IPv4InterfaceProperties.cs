@@ -215,7 +215,7 @@ namespace VallaRel.Net.NetworkInformation
         ///  DispId=11</summary>
         /// <returns>The exact runtime type of the wrapped object.</returns>
         [DispId(11)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Hides object.GetType, so callers through this class get the framework type; a call
 			// through an object reference still reaches the wrapper's type.
@@ -243,7 +243,7 @@ namespace VallaRel.Net.NetworkInformation
 		
         /// <summary>DispId=14 </summary>
         [DispId(14)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IPv4InterfaceProperties);
 		}

@@ -167,7 +167,7 @@ namespace VallaRel.Net.NetworkInformation
         ///  DispId=7</summary>
         /// <returns>The exact runtime type of the wrapped object.</returns>
         [DispId(7)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Hides object.GetType; only calls made through this class type get the framework
 			// type.
@@ -193,7 +193,7 @@ namespace VallaRel.Net.NetworkInformation
 		
         /// <summary>DispId=10 </summary>
         [DispId(10)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IPv6InterfaceProperties);
 		}

@@ -248,7 +248,7 @@ namespace VallaRel.Net.NetworkInformation
         ///  DispId=14</summary>
         /// <returns>The exact runtime type of the wrapped object.</returns>
         [DispId(14)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Hides object.GetType; only calls made through this class type get the framework
 			// type.
@@ -274,7 +274,7 @@ namespace VallaRel.Net.NetworkInformation
 		
         /// <summary>DispId=17 </summary>
         [DispId(17)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_MulticastIPAddressInformation);
 		}

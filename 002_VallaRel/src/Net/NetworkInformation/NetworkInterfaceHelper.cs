@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using VallaRel;
 using VallaRel.Net;
 using VallaRel.IO;
-using VallaRel.IO.Streams;
 using VallaRel.Collections;
 using VallaRel.Data;
 using VallaRel.Collections.Generic;

@@ -128,11 +128,11 @@ namespace VallaRel.Net.NetworkInformation {
 		/// EventArgs wrapper.
 		/// </summary>
 		[DispId(8)]
-		public void Add_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.Common.EventArgs)e); }); }
+		public void Add_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); }); }
 
 
 		[DispId(9)]
-		public void Remove_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.Common.EventArgs)e); }); }
+		public void Remove_Disposed(EventHandler Event) { if (Event != null) _Ping.Disposed -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, (VallaRel.EventArgs)e); }); }
 
 
 		[DispId(10)]
@@ -386,7 +386,7 @@ namespace VallaRel.Net.NetworkInformation {
 		/// Reports the wrapped framework type. GetWrappedType reports this wrapper's own type.
 		/// </summary>
 		[DispId(60)]
-		public System.Type GetType() { return (System.Type)_Ping.GetType(); }
+		public VallaRel.Type GetType() { return (System.Type)_Ping.GetType(); }
 
 
 		[DispId(61)]

@@ -113,7 +113,7 @@ namespace VallaRel.Net.NetworkInformation {
 		#region Object specific
 
 		[DispId(10)]
-		public System.Type GetType() { return (System.Type)_PingCompletedEventArgs.GetType(); }
+		public VallaRel.Type GetType() { return (System.Type)_PingCompletedEventArgs.GetType(); }
 
 
 		[DispId(11)]

@@ -93,7 +93,7 @@ namespace VallaRel.Net.NetworkInformation {
 		#region Object specific
 
 		[DispId(6)]
-		public System.Type GetType() { return (System.Type)_PingOptions.GetType(); }
+		public VallaRel.Type GetType() { return (System.Type)_PingOptions.GetType(); }
 
 
 		[DispId(7)]

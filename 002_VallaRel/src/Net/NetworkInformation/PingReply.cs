@@ -99,7 +99,7 @@ namespace VallaRel.Net.NetworkInformation {
 		#region Object specific
 
 		[DispId(9)]
-		public System.Type GetType() { return (System.Type)_PingReply.GetType(); }
+		public VallaRel.Type GetType() { return (System.Type)_PingReply.GetType(); }
 
 
 		[DispId(10)]

@@ -23,7 +23,6 @@ using System.Xml.Schema;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
-using VallaRel.Extensibility;
 using VallaRel.Net.NetworkInformation;
 namespace VallaRel.Net.NetworkInformation
 {

@@ -14,7 +14,6 @@ using System.Text;           // StringBuilder
 using System.Timers;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using VallaRel.Extensibility;
 using VallaRel.Net.NetworkInformation;
 namespace VallaRel.Net.NetworkInformation
 {

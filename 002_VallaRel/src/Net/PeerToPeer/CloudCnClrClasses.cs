@@ -231,7 +231,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(15)]
-		public void ConstrainedCopy(System.Int32 sourceIndex, VallaRel.Collections.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
+		public void ConstrainedCopy(System.Int32 sourceIndex, VallaRel.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
 		{
 			// Either every element is copied or, on failure, the destination is left unchanged.
 			// The destination's element type must accept Cloud without conversion.
@@ -239,7 +239,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(16)]
-		public void Copy(VallaRel.Collections.Array destinationArray, System.Int32 length)
+		public void Copy(VallaRel.Array destinationArray, System.Int32 length)
 		{
 			// Copying starts at index 0 of both arrays. A length greater than either array's
 			// length throws ArgumentException.
@@ -247,25 +247,25 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(17)]
-		public void Copy(VallaRel.Collections.Array destinationArray, System.Int64 length)
+		public void Copy(VallaRel.Array destinationArray, System.Int64 length)
 		{
 			System.Array.Copy(_array, (System.Array)destinationArray, length);
 		}
 		
 		[System.Runtime.InteropServices.DispId(18)]
-		public void Copy(System.Int32 sourceIndex, VallaRel.Collections.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
+		public void Copy(System.Int32 sourceIndex, VallaRel.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
 		{
 			System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 		}
 		
 		[System.Runtime.InteropServices.DispId(19)]
-		public void Copy(System.Int64 sourceIndex, VallaRel.Collections.Array destinationArray, System.Int64 destinationIndex, System.Int64 length)
+		public void Copy(System.Int64 sourceIndex, VallaRel.Array destinationArray, System.Int64 destinationIndex, System.Int64 length)
 		{
 			System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 		}
 		
 		[System.Runtime.InteropServices.DispId(20)]
-		public void CopyTo(VallaRel.Collections.Array array, System.Int32 index)
+		public void CopyTo(VallaRel.Array array, System.Int32 index)
 		{
 			// The destination needs room for all Length elements starting at index, or the call
 			// throws ArgumentException.
@@ -273,7 +273,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(21)]
-		public void CopyTo(VallaRel.Collections.Array array, System.Int64 index)
+		public void CopyTo(VallaRel.Array array, System.Int64 index)
 		{
 			_array.CopyTo((System.Array)array,index);
 		}
@@ -285,9 +285,9 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Collections.ICloneable AsICloneable()
+		public VallaRel.ICloneable AsICloneable()
 		{
-			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ICloneable>(_array);
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.ICloneable>(_array);
 		}
 
 		[System.Runtime.InteropServices.DispId(24)]
@@ -498,7 +498,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(56)]
-		public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items)
 		{
 			 // This sorts only the keys and items passed in, reordering items to follow keys. This
 			 // wrapper's own array is untouched unless it is passed as one of them.
@@ -514,7 +514,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(58)]
-		public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
 		{
 			 System.Array.Sort((System.Array)keys,(System.Array)items, comparer==null?null:comparer.AsObject);
 		}
@@ -526,7 +526,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(60)]
-		public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items, System.Int32 index, System.Int32 length)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, System.Int32 index, System.Int32 length)
 		{
 			 System.Array.Sort((System.Array)keys,(System.Array)items,  index, length);
 		}
@@ -538,7 +538,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(62)]
-		public void Sort(VallaRel.Collections.Array keys, VallaRel.Collections.Array items, System.Int32 index, System.Int32 length, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, System.Int32 index, System.Int32 length, VallaRel.Collections.IComparer comparer)
 		{
 			 System.Array.Sort((System.Array)keys,(System.Array)items, index, length, comparer==null?null:comparer.AsObject);
 		}		
@@ -564,7 +564,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		[System.Runtime.InteropServices.DispId(67)]
-		public VallaRel.Collections.Array AsArray() {return (VallaRel.Collections.Array)(System.Array)(System.Net.PeerToPeer.Cloud[])_array;}
+		public VallaRel.Array AsArray() {return (VallaRel.Array)(System.Array)(System.Net.PeerToPeer.Cloud[])_array;}
 		
 		[System.Runtime.InteropServices.DispId(68)]
 		public void Resize(System.Int32 newSize)
@@ -587,7 +587,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[System.Runtime.InteropServices.DispId(71)]
-		public System.Boolean Exists(VallaRel.Collections.GenericPredicate match)
+		public System.Boolean Exists(VallaRel.GenericPredicate match)
 		{
 			// The COM predicate is unwrapped and cast to Predicate<Cloud> on every element. A
 			// delegate of another type throws InvalidCastException at the first element. On an
@@ -596,7 +596,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[System.Runtime.InteropServices.DispId(72)]
-		public VallaRel.Net.PeerToPeer.Cloud Find(VallaRel.Collections.GenericPredicate match)
+		public VallaRel.Net.PeerToPeer.Cloud Find(VallaRel.GenericPredicate match)
 		{
 			// When nothing matches, Find yields null, and the implicit operator hands the COM
 			// caller null rather than a wrapper around null.
@@ -604,7 +604,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[System.Runtime.InteropServices.DispId(73)]
-		public VallaRel.Net.PeerToPeer.CloudArray FindAll(VallaRel.Collections.GenericPredicate match)
+		public VallaRel.Net.PeerToPeer.CloudArray FindAll(VallaRel.GenericPredicate match)
 		{
 			// The resulting Cloud[] is a new array, wrapped through the implicit operator. It is
 			// empty, not null, when nothing matches.
@@ -612,50 +612,50 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[System.Runtime.InteropServices.DispId(74)]
-		public System.Int32 FindIndex(VallaRel.Collections.GenericPredicate match)
+		public System.Int32 FindIndex(VallaRel.GenericPredicate match)
 		{
 			// The result is -1 when no element matches.
 			return System.Array.FindIndex(_array, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );
 		}
 
 		[System.Runtime.InteropServices.DispId(75)]
-		public System.Int32 FindIndex(int startIndex, VallaRel.Collections.GenericPredicate match)
+		public System.Int32 FindIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindIndex(_array, startIndex, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );
 		}
 
 		[System.Runtime.InteropServices.DispId(76)]
-		public System.Int32 FindIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match)
+		public System.Int32 FindIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindIndex(_array, startIndex, count, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );
 		}
 
 		[System.Runtime.InteropServices.DispId(77)]
-		public VallaRel.Net.PeerToPeer.Cloud FindLast(VallaRel.Collections.GenericPredicate match)
+		public VallaRel.Net.PeerToPeer.Cloud FindLast(VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLast(_array, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );
 		}
 
 		[System.Runtime.InteropServices.DispId(78)]
-		public System.Int32 FindLastIndex(VallaRel.Collections.GenericPredicate match)
+		public System.Int32 FindLastIndex(VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(_array, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );
 		}
 
 		[System.Runtime.InteropServices.DispId(79)]
-		public System.Int32 FindLastIndex(int startIndex, VallaRel.Collections.GenericPredicate match)
+		public System.Int32 FindLastIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(_array, startIndex, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );
 		}
 
 		[System.Runtime.InteropServices.DispId(80)]
-		public System.Int32 FindLastIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match)
+		public System.Int32 FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(_array, startIndex, count, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );
 		}
 
 		[System.Runtime.InteropServices.DispId(81)]
-		public void ForEach(VallaRel.Collections.GenericAction action)
+		public void ForEach(VallaRel.GenericAction action)
 		{
 			 // The action is called once per element in index order and is unwrapped as
 			 // Action<Cloud>. A delegate of another type throws InvalidCastException.
@@ -663,7 +663,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[System.Runtime.InteropServices.DispId(82)]
-		public System.Boolean TrueForAll(VallaRel.Collections.GenericPredicate match)
+		public System.Boolean TrueForAll(VallaRel.GenericPredicate match)
 		{
 			// On an empty array this returns true without calling the predicate.
 			return System.Array.TrueForAll(_array, (delegate(System.Net.PeerToPeer.Cloud a){  return ((System.Predicate<System.Net.PeerToPeer.Cloud>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a);  }) );

@@ -238,7 +238,7 @@ namespace VallaRel.Net.PeerToPeer
 		/// this wrapper's own type; the names read the other way round, so keep the two apart.
 		/// </summary>
 		[DispId(18)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type) this._PeerNameRegistration.GetType();
 		}
@@ -259,7 +259,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[DispId(21)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._PeerNameRegistration);
 		}

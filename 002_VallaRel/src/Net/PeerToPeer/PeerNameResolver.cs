@@ -239,7 +239,7 @@ namespace VallaRel.Net.PeerToPeer
 		/// wrapper's type.
 		/// </summary>
 		[DispId(26)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type) this._PeerNameResolver.GetType();
 		}
@@ -257,7 +257,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[DispId(29)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._PeerNameResolver);
 		}

@@ -220,7 +220,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[DispId(17)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type) this._PeerToPeerException.GetType();
 		}
@@ -238,7 +238,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[DispId(20)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._PeerToPeerException);
 		}

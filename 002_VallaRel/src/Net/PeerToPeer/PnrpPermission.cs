@@ -191,7 +191,7 @@ namespace VallaRel.Net.PeerToPeer
 		/// Reports the wrapped permission's type; GetWrappedType returns this wrapper's own type.
 		/// </summary>
 		[DispId(19)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type) this._PnrpPermission.GetType();
 		}
@@ -209,7 +209,7 @@ namespace VallaRel.Net.PeerToPeer
 		}
 
 		[DispId(22)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._PnrpPermission);
 		}

@@ -233,7 +233,7 @@ namespace VallaRel.Net.Security
         /// wrapped objects still pass the underlying value as state.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public IAsyncResult BeginAuthenticateAsClient(VallaRel.AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsClient(VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -245,7 +245,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, VallaRel.AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -257,7 +257,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, VallaRel.AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -269,7 +269,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(28)]
-        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -281,7 +281,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(30)]
-        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsClient(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ChannelBinding binding, String targetName, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel allowedImpersonationLevel, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsClient(credential, binding, targetName, requiredProtectionLevel, allowedImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -328,7 +328,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(37)]
-        public IAsyncResult BeginAuthenticateAsServer(AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsServer(AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -340,7 +340,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        public IAsyncResult BeginAuthenticateAsServer(VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsServer(VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(policy, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -352,7 +352,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(41)]
-        public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -364,7 +364,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(43)]
-        public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginAuthenticateAsServer(VallaRel.Net.NetworkCredential credential, VallaRel.Security.Authentication.ExtendedProtection.ExtendedProtectionPolicy policy, System.Net.Security.ProtectionLevel requiredProtectionLevel, System.Security.Principal.TokenImpersonationLevel requiredImpersonationLevel, AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginAuthenticateAsServer(credential, policy, requiredProtectionLevel, requiredImpersonationLevel, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }        
@@ -477,7 +477,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(60)]
-        public IAsyncResult BeginRead(ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginRead(ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginRead((Byte[])buffer, offset, count, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }
@@ -497,7 +497,7 @@ namespace VallaRel.Net.Security
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(63)]
-        public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback asyncCallback, Common.ClrObject asyncState)
+        public IAsyncResult BeginWrite(ByteArray buffer, Int32 offset, Int32 count, VallaRel.AsyncCallback asyncCallback, VallaRel.ClrObject asyncState)
         {
             return ClrUtils.Wrap<IAsyncResult>(this._NegotiateStream.BeginWrite((Byte[])buffer, offset, count, ar => { asyncCallback(ClrUtils.Wrap<IAsyncResult>(ar)); }, ClrUtils.UnwrapObject(asyncState)));
         }

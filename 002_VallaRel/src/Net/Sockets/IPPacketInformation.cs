@@ -10,7 +10,7 @@ namespace VallaRel.Net.Sockets
     /// Wraps IPPacketInformation, which is a struct, so this wrapper holds a copy, and a default
     /// value instead of null, whenever nothing is supplied.
     /// </summary>
-    [ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("0A4552F9-1876-420E-A11C-F653B1C2D09E")]
     public class IPPacketInformation : IClrObject
     {
@@ -101,7 +101,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(7)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _IPPacketInformation.GetType();
         }
@@ -119,7 +119,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IPPacketInformation);
         }

@@ -103,7 +103,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(6)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _IPv6MulticastOption.GetType();
         }
@@ -121,7 +121,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IPv6MulticastOption);
         }

@@ -11,7 +11,7 @@ namespace VallaRel.Net.Sockets
     /// COM-visible wrapper around a LingerOption; its setters change the wrapped object, which may
     /// already be attached to a socket setting.
     /// </summary>
-    [ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("DA278B17-239C-4984-ACA0-4CE963169026")]
     public class LingerOption : IClrObject
     {
@@ -101,7 +101,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(6)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _LingerOption.GetType();
         }
@@ -119,7 +119,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_LingerOption);
         }

@@ -9,7 +9,7 @@ namespace VallaRel.Net.Sockets
     /// COM-visible wrapper around an IPv4 MulticastOption; the group can be paired with a local
     /// address or with an interface index.
     /// </summary>
-    [ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("1C9F8A9A-1BE5-4502-97CE-921BDC542CFB")]
     public class MulticastOption : IClrObject
     {
@@ -113,7 +113,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(7)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _MulticastOption.GetType();
         }
@@ -131,7 +131,7 @@ namespace VallaRel.Net.Sockets
         }
 	
         [DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_MulticastOption);
         }

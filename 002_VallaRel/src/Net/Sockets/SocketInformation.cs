@@ -94,7 +94,7 @@ namespace VallaRel.Net.Sockets
             return _SocketInformation;
         }
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _SocketInformation.AsPointer();
         }

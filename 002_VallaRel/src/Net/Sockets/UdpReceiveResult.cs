@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime;
 using System.Runtime.Caching;
-using System.Runtime.Configuration;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.DurableInstancing;
 using System.Runtime.Hosting;

@@ -104,7 +104,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispId(032)] public VallaRel.Type GetType() { return (VallaRel.Type)_SocketAsyncEventArgs.GetType(); }
         [System.Runtime.InteropServices.DispId(033)] public VallaRel.Type GetWrappedType() { return (VallaRel.Type)base.GetType(); }
         [System.Runtime.InteropServices.DispId(034)] public object Unwrap() { return _SocketAsyncEventArgs; }
-        [System.Runtime.InteropServices.DispId(035)] public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_SocketAsyncEventArgs); }
+        [System.Runtime.InteropServices.DispId(035)] public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_SocketAsyncEventArgs); }
         [System.Runtime.InteropServices.DispId(036)] public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_SocketAsyncEventArgs); }
     }
 }

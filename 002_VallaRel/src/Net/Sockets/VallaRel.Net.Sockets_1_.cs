@@ -105,7 +105,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispId(031)] public VallaRel.Type GetType() { return (VallaRel.Type)_TcpClient.GetType(); }
         [System.Runtime.InteropServices.DispId(032)] public VallaRel.Type GetWrappedType() { return (VallaRel.Type)base.GetType(); }
         [System.Runtime.InteropServices.DispId(033)] public object Unwrap() { return _TcpClient; }
-        [System.Runtime.InteropServices.DispId(034)] public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TcpClient); }
+        [System.Runtime.InteropServices.DispId(034)] public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TcpClient); }
         [System.Runtime.InteropServices.DispId(035)] public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_TcpClient); }
     }
 }

@@ -69,7 +69,7 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispId(020)] public VallaRel.Type GetType() { return (VallaRel.Type)_SocketException.GetType(); }
         [System.Runtime.InteropServices.DispId(021)] public VallaRel.Type GetWrappedType() { return (VallaRel.Type)base.GetType(); }
         [System.Runtime.InteropServices.DispId(022)] public object Unwrap() { return _SocketException; }
-        [System.Runtime.InteropServices.DispId(023)] public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_SocketException); }
+        [System.Runtime.InteropServices.DispId(023)] public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_SocketException); }
         [System.Runtime.InteropServices.DispId(024)] public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_SocketException); }
     }
 }

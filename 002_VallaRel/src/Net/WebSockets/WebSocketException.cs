@@ -14,7 +14,7 @@ namespace VallaRel.Net.WebSockets
     /// COM-visible IDispatch wrapper around a System.Net.WebSockets.WebSocketException; every
     /// member forwards to the wrapped instance held in _WebSocketException.
     /// </summary>
-    [ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E2332E92-093E-4F89-B66E-B79EC2795588")]
     public class WebSocketException : IClrObject
     {
@@ -264,7 +264,7 @@ namespace VallaRel.Net.WebSockets
         /// returns the wrapper's own type.
         /// </summary>
         [DispId(20)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _WebSocketException.GetType();
         }
@@ -286,7 +286,7 @@ namespace VallaRel.Net.WebSockets
         }
 	
         [DispId(23)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_WebSocketException);
         }

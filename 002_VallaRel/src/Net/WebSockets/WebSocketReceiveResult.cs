@@ -10,7 +10,7 @@ namespace VallaRel.Net.WebSockets
     /// COM-visible wrapper around a WebSocketReceiveResult; all members read through to the wrapped
     /// result.
     /// </summary>
-    [ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("6F5F8731-D0B0-4A49-BFEE-A7F75322BF26")]
     public class WebSocketReceiveResult : IClrObject
     {
@@ -129,7 +129,7 @@ namespace VallaRel.Net.WebSockets
         /// Reports the wrapped result's type; GetWrappedType returns this wrapper's type instead.
         /// </summary>
         [DispId(9)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _WebSocketReceiveResult.GetType();
         }
@@ -147,7 +147,7 @@ namespace VallaRel.Net.WebSockets
         }
 	
         [DispId(12)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_WebSocketReceiveResult);
         }

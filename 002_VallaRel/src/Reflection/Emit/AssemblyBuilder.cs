@@ -974,7 +974,7 @@ namespace VallaRel.Reflection.Emit
         /// VallaRel.IClrObject.AsPointer
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(92)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the wrapped builder, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(_AssemblyBuilder);

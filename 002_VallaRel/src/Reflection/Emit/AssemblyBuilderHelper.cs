@@ -13,7 +13,6 @@ using VallaRel.Runtime.Hosting;
 using VallaRel.Runtime.Remoting;
 using VallaRel.Runtime.Remoting.Lifetime;
 using VallaRel.Runtime.Versioning;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Diagnostics;
 using VallaRel.Diagnostics.SymbolStore;
 

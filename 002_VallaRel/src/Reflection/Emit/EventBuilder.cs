@@ -169,7 +169,7 @@ namespace VallaRel.Reflection.Emit
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr ret;
 			ret = ClrUtils.AsPointer(this._EventBuilder);

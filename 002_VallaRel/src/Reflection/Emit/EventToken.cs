@@ -139,7 +139,7 @@ namespace VallaRel.Reflection.Emit
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr ret;
 			ret = ClrUtils.AsPointer(this._EventToken);

@@ -607,7 +607,7 @@ namespace VallaRel.Reflection.Emit
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(57)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			System.IntPtr ret;
 			ret = ClrUtils.AsPointer(this._FieldBuilder);

@@ -11,10 +11,10 @@ namespace VallaRel.Reflection.Emit
     /// COM-visible wrapper around a single branch label. Label is a value type, so the wrapper
     /// holds its own copy and is never null inside.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual), Serializable]
-    [Guid("8b5da4d8-f183-38e1-8fc7-a733fe91a238")]
-    [ComVisible(true)]
-    [StructLayout(LayoutKind.Sequential)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual), global::System.Serializable]
+    [global::System.Runtime.InteropServices.Guid("8b5da4d8-f183-38e1-8fc7-a733fe91a238")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.StructLayout(LayoutKind.Sequential)]
     public class Label : IClrObject
     {
         private System.Reflection.Emit.Label _Label;

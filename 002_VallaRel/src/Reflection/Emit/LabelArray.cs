@@ -13,7 +13,7 @@ namespace VallaRel.Reflection.Emit
     /// System.Array, so bounds and argument exceptions come from there. Conversions share the
     /// underlying array instead of copying it.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual), Serializable, ComVisible(true)]
+    [ClassInterface(ClassInterfaceType.AutoDual), global::System.Serializable, ComVisible(true)]
     [ProgId("LabelArray")]
     public class LabelArray : IClrObject
     {

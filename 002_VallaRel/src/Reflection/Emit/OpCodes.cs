@@ -3,7 +3,6 @@ using System.Diagnostics.SymbolStore;
 using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Enums;
 using VallaRel.Reflection.Emit;
 using VallaRel.Runtime.InteropServices;
 

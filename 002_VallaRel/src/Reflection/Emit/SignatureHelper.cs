@@ -11,9 +11,9 @@ namespace VallaRel.Reflection.Emit
     /// COM-visible wrapper around a framework signature builder; every member passes straight
     /// through to the wrapped instance, so its rules and exceptions reach the caller unchanged.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual), Serializable]
-    [Guid("e76a21f2-f469-3adb-9ecb-83d0b5139d3d")]
-    [ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual), global::System.Serializable]
+    [global::System.Runtime.InteropServices.Guid("e76a21f2-f469-3adb-9ecb-83d0b5139d3d")]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
     public class SignatureHelper : IClrObject
     {
         private System.Reflection.Emit.SignatureHelper _SignatureHelper;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Enums;
-using VallaRel.Utilities;
 
 namespace VallaRel.Reflection.Emit
 {

@@ -46,7 +46,7 @@ namespace VallaRel.Runtime.Caching
 		/// The cast after unwrapping throws InvalidCastException when the ClrObject holds anything
 		/// other than a FileChangeMonitor.
 		/// </summary>
-		public static implicit operator FileChangeMonitor(Common.ClrObject rObject)
+		public static implicit operator FileChangeMonitor(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -54,7 +54,7 @@ namespace VallaRel.Runtime.Caching
 			}
 			return null;
 		}
-		public static implicit operator Common.ClrObject(FileChangeMonitor fileChangeMonitor)
+		public static implicit operator VallaRel.ClrObject(FileChangeMonitor fileChangeMonitor)
 		{
 			if (fileChangeMonitor != null)
 			{
@@ -161,7 +161,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public override bool Equals(object obj);
 		#region public bool Equals(ClrObject obj);
 		[System.Runtime.InteropServices.DispId(9)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
             return this._FileChangeMonitor.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -225,7 +225,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public IntPtr AsPointer()
 		#region public ClrObject AsClrObject()
 		[System.Runtime.InteropServices.DispId(17)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_FileChangeMonitor);
 		}

@@ -52,7 +52,7 @@ namespace VallaRel.Runtime.Caching
 		/// The cast throws InvalidCastException when the ClrObject holds anything other than a
 		/// HostFileChangeMonitor.
 		/// </summary>
-		public static implicit operator HostFileChangeMonitor(Common.ClrObject rObject)
+		public static implicit operator HostFileChangeMonitor(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -60,7 +60,7 @@ namespace VallaRel.Runtime.Caching
 			}
 			return null;
 		}
-		public static implicit operator Common.ClrObject(HostFileChangeMonitor hostFileChangeMonitor)
+		public static implicit operator VallaRel.ClrObject(HostFileChangeMonitor hostFileChangeMonitor)
 		{
 			if (hostFileChangeMonitor != null)
 			{
@@ -164,7 +164,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public override bool Equals(object obj);
 		#region public bool Equals(ClrObject obj);
 		[System.Runtime.InteropServices.DispId(9)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._HostFileChangeMonitor.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -227,7 +227,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public IntPtr AsPointer()
 		#region public ClrObject AsClrObject()
 		[System.Runtime.InteropServices.DispId(17)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(this._HostFileChangeMonitor);
 		}

@@ -57,7 +57,7 @@ namespace VallaRel.Runtime.Caching
 		/// The cast throws InvalidCastException when the ClrObject holds anything other than a
 		/// MemoryCache.
 		/// </summary>
-		public static implicit operator MemoryCache(Common.ClrObject rObject)
+		public static implicit operator MemoryCache(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -65,7 +65,7 @@ namespace VallaRel.Runtime.Caching
 			}
 			return null;
 		}
-		public static implicit operator Common.ClrObject(MemoryCache memoryCache)
+		public static implicit operator VallaRel.ClrObject(MemoryCache memoryCache)
 		{
 			if (memoryCache != null)
 			{
@@ -222,7 +222,7 @@ namespace VallaRel.Runtime.Caching
 		/// callers that cannot consume a raw CLR object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(12)]
-		public Common.ClrObject AddOrGetExisting(string key, Common.ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
+		public VallaRel.ClrObject AddOrGetExisting(string key, VallaRel.ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
 		{
 			return Common.ClrUtils.AsClrObject(_MemoryCache.AddOrGetExisting(key, Common.ClrUtils.UnwrapObject(value), (System.DateTimeOffset)absoluteExpiration, regionName));
 		}
@@ -246,7 +246,7 @@ namespace VallaRel.Runtime.Caching
 
 		#region public override ClrObject AddOrGetExisting(string key, ClrObject value, CacheItemPolicy policy, string regionName)
 		[System.Runtime.InteropServices.DispId(15)]
-		public Common.ClrObject AddOrGetExisting(string key, Common.ClrObject value, CacheItemPolicy policy, string regionName)
+		public VallaRel.ClrObject AddOrGetExisting(string key, VallaRel.ClrObject value, CacheItemPolicy policy, string regionName)
 		{
 			return Common.ClrUtils.AsClrObject(_MemoryCache.AddOrGetExisting(key, Common.ClrUtils.UnwrapObject(value), (System.Runtime.Caching.CacheItemPolicy)policy, regionName));
 		}
@@ -270,7 +270,7 @@ namespace VallaRel.Runtime.Caching
 		/// cannot overload on return type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(17)]
-		public Common.ClrObject Get_(string key, string regionName)
+		public VallaRel.ClrObject Get_(string key, string regionName)
 		{
 			return Common.ClrUtils.AsClrObject(_MemoryCache.Get(key, regionName));
 		}
@@ -297,7 +297,7 @@ namespace VallaRel.Runtime.Caching
 
 		#region public override void Set(string key, ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
 		[System.Runtime.InteropServices.DispId(20)]
-		public void Set(string key, Common.ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
+		public void Set(string key, VallaRel.ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
 		{
 			_MemoryCache.Set(key, Common.ClrUtils.UnwrapObject(value), (System.DateTimeOffset)absoluteExpiration, regionName);
 		}
@@ -321,7 +321,7 @@ namespace VallaRel.Runtime.Caching
 
 		#region public override void Set(string key, ClrObject value, CacheItemPolicy policy, string regionName)
 		[System.Runtime.InteropServices.DispId(23)]
-		public void Set(string key, Common.ClrObject value, CacheItemPolicy policy, string regionName)
+		public void Set(string key, VallaRel.ClrObject value, CacheItemPolicy policy, string regionName)
 		{
 			_MemoryCache.Set(key, Common.ClrUtils.UnwrapObject(value), (System.Runtime.Caching.CacheItemPolicy)policy, regionName);
 		}
@@ -341,7 +341,7 @@ namespace VallaRel.Runtime.Caching
 		/// wrapped.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(25)]
-		public Common.ClrObject Remove_(string key, string regionName)
+		public VallaRel.ClrObject Remove_(string key, string regionName)
 		{
 			return Common.ClrUtils.AsClrObject(_MemoryCache.Remove(key, regionName));
 		}
@@ -377,7 +377,7 @@ namespace VallaRel.Runtime.Caching
 
 		#region public override bool Add(string key, ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
 		[System.Runtime.InteropServices.DispId(29)]
-		public bool Add(string key, Common.ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
+		public bool Add(string key, VallaRel.ClrObject value, DateTimeOffset absoluteExpiration, string regionName)
 		{
 			return _MemoryCache.Add(key, Common.ClrUtils.UnwrapObject(value), (System.DateTimeOffset)absoluteExpiration, regionName);
 		}
@@ -393,7 +393,7 @@ namespace VallaRel.Runtime.Caching
 
 		#region public override bool Add(string key, ClrObject value, CacheItemPolicy policy, string regionName)
 		[System.Runtime.InteropServices.DispId(31)]
-		public bool Add(string key, Common.ClrObject value, CacheItemPolicy policy, string regionName)
+		public bool Add(string key, VallaRel.ClrObject value, CacheItemPolicy policy, string regionName)
 		{
 			return _MemoryCache.Add(key, Common.ClrUtils.UnwrapObject(value), (System.Runtime.Caching.CacheItemPolicy)policy, regionName);
 		}
@@ -428,7 +428,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public override bool Equals(object obj);
 		#region public bool Equals(ClrObject obj);
 		[System.Runtime.InteropServices.DispId(35)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _MemoryCache.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -502,7 +502,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public IntPtr AsPointer()
 		#region public ClrObject AsClrObject()
 		[System.Runtime.InteropServices.DispId(44)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_MemoryCache);
 		}

@@ -56,7 +56,7 @@ namespace VallaRel.Runtime.Caching
 		/// The cast throws InvalidCastException when the ClrObject holds anything other than a
 		/// SqlChangeMonitor.
 		/// </summary>
-		public static implicit operator SqlChangeMonitor(Common.ClrObject rObject)
+		public static implicit operator SqlChangeMonitor(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -64,7 +64,7 @@ namespace VallaRel.Runtime.Caching
 			}
 			return null;
 		}
-		public static implicit operator Common.ClrObject(SqlChangeMonitor sqlChangeMonitor)
+		public static implicit operator VallaRel.ClrObject(SqlChangeMonitor sqlChangeMonitor)
 		{
 			if (sqlChangeMonitor != null)
 			{
@@ -148,7 +148,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public override bool Equals(object obj);
 		#region public bool Equals(ClrObject obj);
 		[System.Runtime.InteropServices.DispId(7)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._SqlChangeMonitor.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -208,7 +208,7 @@ namespace VallaRel.Runtime.Caching
 		#endregion public IntPtr AsPointer()
 		#region public ClrObject AsClrObject()
 		[System.Runtime.InteropServices.DispId(15)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_SqlChangeMonitor);
 		}

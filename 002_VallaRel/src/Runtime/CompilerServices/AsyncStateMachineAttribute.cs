@@ -199,7 +199,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
         
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {    
             return _AsyncStateMachineAttribute.AsPointer();
         }

@@ -183,7 +183,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ConfiguredTaskAwaiter);
         }

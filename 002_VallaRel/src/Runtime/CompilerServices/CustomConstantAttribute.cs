@@ -214,7 +214,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CustomConstantAttribute);
         }

@@ -17,7 +17,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         private System.Runtime.CompilerServices.DecimalConstantAttribute _DecimalConstantAttribute;
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DecimalConstantAttribute(System.Runtime.CompilerServices.DecimalConstantAttribute decimalConstantAttribute)
         {
             _DecimalConstantAttribute = decimalConstantAttribute;
@@ -27,19 +27,19 @@ namespace VallaRel.Runtime.CompilerServices
         /// Two constructor overloads mirror the attribute's uint and int part forms. Scale and sign
         /// pass through unchanged.
         /// </summary>
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DecimalConstantAttribute(byte scale, byte sign, uint hi, uint mid, uint low)
         {
             _DecimalConstantAttribute = new System.Runtime.CompilerServices.DecimalConstantAttribute(scale, sign, hi, mid, low);
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DecimalConstantAttribute(byte scale, byte sign, int hi, int mid, int low)
         {
             _DecimalConstantAttribute = new System.Runtime.CompilerServices.DecimalConstantAttribute(scale, sign, hi, mid, low);
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DecimalConstantAttribute(VallaRel.Attribute attribute) : this(ClrUtils.UnWrap<System.Runtime.CompilerServices.DecimalConstantAttribute>(attribute))
         {
         }
@@ -47,7 +47,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <summary>
         /// A null input gives a null wrapper instead of a wrapper around null.
         /// </summary>
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DecimalConstantAttribute(System.Runtime.CompilerServices.DecimalConstantAttribute decimalConstantAttribute)
         {
             if (decimalConstantAttribute != null)
@@ -56,7 +56,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator System.Runtime.CompilerServices.DecimalConstantAttribute(DecimalConstantAttribute decimalConstantAttribute)
         {
             if (decimalConstantAttribute != null)
@@ -65,7 +65,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DecimalConstantAttribute(ClrObject rObject)
         {
             // The cast throws when the ClrObject holds something other than this attribute type.
@@ -75,7 +75,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator ClrObject(DecimalConstantAttribute decimalConstantAttribute)
         {
             if (decimalConstantAttribute != null)
@@ -87,7 +87,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(0)]
         public decimal Value
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DecimalConstantAttribute.Value;
@@ -97,7 +97,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(1)]
         public object TypeId
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DecimalConstantAttribute.TypeId;
@@ -110,7 +110,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(2)]
         public ClrObject TypeId_
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return ClrUtils.AsClrObject(_DecimalConstantAttribute.TypeId);
@@ -118,7 +118,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(3)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override bool Equals(object obj)
         {
             // Both sides are compared unwrapped, so equality follows the raw attribute's rules.
@@ -126,14 +126,14 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(4)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Equals(ClrObject obj)
         {
             return _DecimalConstantAttribute.Equals(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override int GetHashCode()
         {
             return _DecimalConstantAttribute.GetHashCode();
@@ -143,42 +143,42 @@ namespace VallaRel.Runtime.CompilerServices
         /// Match forwards the unwrapped argument, so wrappers and raw objects are treated alike.
         /// </summary>
         [DispId(6)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(object obj)
         {
             return _DecimalConstantAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(ClrObject obj)
         {
             return _DecimalConstantAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool IsDefaultAttribute()
         {
             return _DecimalConstantAttribute.IsDefaultAttribute();
         }
 
         [DispId(9)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override string ToString()
         {
             return _DecimalConstantAttribute.ToString();
         }
 
         [DispId(10)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Attribute AsAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Attribute>(this._DecimalConstantAttribute);
         }
 
         [DispId(11)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(this._DecimalConstantAttribute);
@@ -209,7 +209,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DecimalConstantAttribute);
         }

@@ -15,13 +15,13 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         private System.Runtime.CompilerServices.DefaultDependencyAttribute _DefaultDependencyAttribute;
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DefaultDependencyAttribute(System.Runtime.CompilerServices.DefaultDependencyAttribute defaultDependencyAttribute)
         {
             _DefaultDependencyAttribute = defaultDependencyAttribute;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DefaultDependencyAttribute(System.Runtime.CompilerServices.LoadHint loadHintArgument)
         {
             _DefaultDependencyAttribute = new System.Runtime.CompilerServices.DefaultDependencyAttribute(loadHintArgument);
@@ -30,12 +30,12 @@ namespace VallaRel.Runtime.CompilerServices
         /// <summary>
         /// Unwraps the general Attribute wrapper to this concrete attribute type.
         /// </summary>
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DefaultDependencyAttribute(VallaRel.Attribute attribute) : this(ClrUtils.UnWrap<System.Runtime.CompilerServices.DefaultDependencyAttribute>(attribute))
         {
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DefaultDependencyAttribute(System.Runtime.CompilerServices.DefaultDependencyAttribute defaultDependencyAttribute)
         {
             // A null input yields a null wrapper, so no wrapper holds a null inner attribute from
@@ -46,7 +46,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator System.Runtime.CompilerServices.DefaultDependencyAttribute(DefaultDependencyAttribute defaultDependencyAttribute)
         {
             if (defaultDependencyAttribute != null)
@@ -55,7 +55,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DefaultDependencyAttribute(ClrObject rObject)
         {
             // The cast throws when the wrapped object is of some other type.
@@ -65,7 +65,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator ClrObject(DefaultDependencyAttribute defaultDependencyAttribute)
         {
             if (defaultDependencyAttribute != null)
@@ -80,7 +80,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(0)]
         public System.Runtime.CompilerServices.LoadHint LoadHint
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DefaultDependencyAttribute.LoadHint;
@@ -90,7 +90,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(1)]
         public object TypeId
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DefaultDependencyAttribute.TypeId;
@@ -103,7 +103,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(2)]
         public ClrObject TypeId_
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return ClrUtils.AsClrObject(_DefaultDependencyAttribute.TypeId);
@@ -111,7 +111,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(3)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override bool Equals(object obj)
         {
             // The argument is unwrapped first, so a wrapper equals its raw counterpart under the
@@ -120,56 +120,56 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(4)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Equals(ClrObject obj)
         {
             return _DefaultDependencyAttribute.Equals(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override int GetHashCode()
         {
             return _DefaultDependencyAttribute.GetHashCode();
         }
 
         [DispId(6)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(object obj)
         {
             return _DefaultDependencyAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(ClrObject obj)
         {
             return _DefaultDependencyAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool IsDefaultAttribute()
         {
             return _DefaultDependencyAttribute.IsDefaultAttribute();
         }
 
         [DispId(9)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override string ToString()
         {
             return _DefaultDependencyAttribute.ToString();
         }
 
         [DispId(10)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Attribute AsAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Attribute>(this._DefaultDependencyAttribute);
         }
 
         [DispId(11)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(this._DefaultDependencyAttribute);
@@ -199,7 +199,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DefaultDependencyAttribute);
         }

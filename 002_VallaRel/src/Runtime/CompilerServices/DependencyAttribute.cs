@@ -16,7 +16,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         private System.Runtime.CompilerServices.DependencyAttribute _DependencyAttribute;
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DependencyAttribute(System.Runtime.CompilerServices.DependencyAttribute dependencyAttribute)
         {
             _DependencyAttribute = dependencyAttribute;
@@ -26,18 +26,18 @@ namespace VallaRel.Runtime.CompilerServices
         /// The dependent assembly name and load hint pass straight to the raw attribute
         /// constructor.
         /// </summary>
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DependencyAttribute(string dependentAssemblyArgument, System.Runtime.CompilerServices.LoadHint loadHintArgument)
         {
             _DependencyAttribute = new System.Runtime.CompilerServices.DependencyAttribute(dependentAssemblyArgument, loadHintArgument);
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DependencyAttribute(VallaRel.Attribute attribute) : this(ClrUtils.UnWrap<System.Runtime.CompilerServices.DependencyAttribute>(attribute))
         {
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DependencyAttribute(System.Runtime.CompilerServices.DependencyAttribute dependencyAttribute)
         {
             // Null in gives null out, so conversions keep null and never produce a wrapper around
@@ -48,7 +48,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator System.Runtime.CompilerServices.DependencyAttribute(DependencyAttribute dependencyAttribute)
         {
             if (dependencyAttribute != null)
@@ -57,7 +57,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DependencyAttribute(ClrObject rObject)
         {
             // The cast throws when the ClrObject holds a different type.
@@ -67,7 +67,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator ClrObject(DependencyAttribute dependencyAttribute)
         {
             if (dependencyAttribute != null)
@@ -79,7 +79,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(0)]
         public string DependentAssembly
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DependencyAttribute.DependentAssembly;
@@ -89,7 +89,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(1)]
         public System.Runtime.CompilerServices.LoadHint LoadHint
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DependencyAttribute.LoadHint;
@@ -99,7 +99,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(2)]
         public object TypeId
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DependencyAttribute.TypeId;
@@ -112,7 +112,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(3)]
         public ClrObject TypeId_
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return ClrUtils.AsClrObject(_DependencyAttribute.TypeId);
@@ -120,7 +120,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(4)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override bool Equals(object obj)
         {
             // Comparison unwraps the argument so raw and wrapped forms compare alike.
@@ -128,56 +128,56 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(5)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Equals(ClrObject obj)
         {
             return _DependencyAttribute.Equals(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(6)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override int GetHashCode()
         {
             return _DependencyAttribute.GetHashCode();
         }
 
         [DispId(7)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(object obj)
         {
             return _DependencyAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(ClrObject obj)
         {
             return _DependencyAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(9)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool IsDefaultAttribute()
         {
             return _DependencyAttribute.IsDefaultAttribute();
         }
 
         [DispId(10)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override string ToString()
         {
             return _DependencyAttribute.ToString();
         }
 
         [DispId(11)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Attribute AsAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Attribute>(this._DependencyAttribute);
         }
 
         [DispId(12)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(this._DependencyAttribute);
@@ -206,7 +206,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DependencyAttribute);
         }

@@ -16,7 +16,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         private System.Runtime.CompilerServices.DiscardableAttribute _DiscardableAttribute;
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DiscardableAttribute(System.Runtime.CompilerServices.DiscardableAttribute discardableAttribute)
         {
             _DiscardableAttribute = discardableAttribute;
@@ -25,18 +25,18 @@ namespace VallaRel.Runtime.CompilerServices
         /// <summary>
         /// Creates a new raw attribute instead of wrapping an existing one.
         /// </summary>
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DiscardableAttribute()
         {
             _DiscardableAttribute = new System.Runtime.CompilerServices.DiscardableAttribute();
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DiscardableAttribute(VallaRel.Attribute attribute) : this(ClrUtils.UnWrap<System.Runtime.CompilerServices.DiscardableAttribute>(attribute))
         {
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DiscardableAttribute(System.Runtime.CompilerServices.DiscardableAttribute discardableAttribute)
         {
             // Null maps to null, not to an empty wrapper.
@@ -46,7 +46,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator System.Runtime.CompilerServices.DiscardableAttribute(DiscardableAttribute discardableAttribute)
         {
             if (discardableAttribute != null)
@@ -55,7 +55,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DiscardableAttribute(ClrObject rObject)
         {
             // The cast throws when the wrapped object is not a DiscardableAttribute.
@@ -65,7 +65,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator ClrObject(DiscardableAttribute discardableAttribute)
         {
             if (discardableAttribute != null)
@@ -77,7 +77,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(0)]
         public object TypeId
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DiscardableAttribute.TypeId;
@@ -90,7 +90,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(1)]
         public ClrObject TypeId_
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return ClrUtils.AsClrObject(_DiscardableAttribute.TypeId);
@@ -98,7 +98,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(2)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override bool Equals(object obj)
         {
             // The argument is unwrapped so equality follows the raw attribute.
@@ -106,56 +106,56 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(3)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Equals(ClrObject obj)
         {
             return _DiscardableAttribute.Equals(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(4)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override int GetHashCode()
         {
             return _DiscardableAttribute.GetHashCode();
         }
 
         [DispId(5)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(object obj)
         {
             return _DiscardableAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(6)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(ClrObject obj)
         {
             return _DiscardableAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool IsDefaultAttribute()
         {
             return _DiscardableAttribute.IsDefaultAttribute();
         }
 
         [DispId(8)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override string ToString()
         {
             return _DiscardableAttribute.ToString();
         }
 
         [DispId(9)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Attribute AsAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Attribute>(this._DiscardableAttribute);
         }
 
         [DispId(10)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(this._DiscardableAttribute);
@@ -185,7 +185,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DiscardableAttribute);
         }

@@ -16,13 +16,13 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         private System.Runtime.CompilerServices.DynamicAttribute _DynamicAttribute;
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DynamicAttribute(System.Runtime.CompilerServices.DynamicAttribute dynamicAttribute)
         {
             _DynamicAttribute = dynamicAttribute;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DynamicAttribute()
         {
             _DynamicAttribute = new System.Runtime.CompilerServices.DynamicAttribute();
@@ -32,18 +32,18 @@ namespace VallaRel.Runtime.CompilerServices
         /// BooleanArray is handed to a constructor that takes bool[], so it relies on an implicit
         /// conversion from that type.
         /// </summary>
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DynamicAttribute(BooleanArray transformFlags)
         {
             _DynamicAttribute = new System.Runtime.CompilerServices.DynamicAttribute(transformFlags);
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public DynamicAttribute(VallaRel.Attribute attribute) : this(ClrUtils.UnWrap<System.Runtime.CompilerServices.DynamicAttribute>(attribute))
         {
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DynamicAttribute(System.Runtime.CompilerServices.DynamicAttribute dynamicAttribute)
         {
             // A null input gives a null wrapper.
@@ -53,7 +53,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator System.Runtime.CompilerServices.DynamicAttribute(DynamicAttribute dynamicAttribute)
         {
             if (dynamicAttribute != null)
@@ -62,7 +62,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator DynamicAttribute(ClrObject rObject)
         {
             // The cast throws when the ClrObject holds another type.
@@ -72,7 +72,7 @@ namespace VallaRel.Runtime.CompilerServices
                 return null;
         }
 
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static implicit operator ClrObject(DynamicAttribute dynamicAttribute)
         {
             if (dynamicAttribute != null)
@@ -84,7 +84,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(0)]
         public VallaRel.Collections.Generic.GenericIList TransformFlags
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 // The raw list of flags is rewrapped as a generic list wrapper on each read, so
@@ -96,7 +96,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(1)]
         public object TypeId
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return _DynamicAttribute.TypeId;
@@ -109,7 +109,7 @@ namespace VallaRel.Runtime.CompilerServices
         [DispId(2)]
         public ClrObject TypeId_
         {
-            [MethodImpl(MethodImplOptions.AggressiveInlining)]
+            [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
             get
             {
                 return ClrUtils.AsClrObject(_DynamicAttribute.TypeId);
@@ -117,7 +117,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(3)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override bool Equals(object obj)
         {
             // The argument is unwrapped before comparing, so raw and wrapped forms compare alike.
@@ -125,56 +125,56 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(4)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Equals(ClrObject obj)
         {
             return _DynamicAttribute.Equals(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override int GetHashCode()
         {
             return _DynamicAttribute.GetHashCode();
         }
 
         [DispId(6)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(object obj)
         {
             return _DynamicAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Match(ClrObject obj)
         {
             return _DynamicAttribute.Match(ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool IsDefaultAttribute()
         {
             return _DynamicAttribute.IsDefaultAttribute();
         }
 
         [DispId(9)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override string ToString()
         {
             return _DynamicAttribute.ToString();
         }
 
         [DispId(10)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Attribute AsAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Attribute>(this._DynamicAttribute);
         }
 
         [DispId(11)]
-        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.AggressiveInlining)]
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
             return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(this._DynamicAttribute);
@@ -203,7 +203,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DynamicAttribute);
         }

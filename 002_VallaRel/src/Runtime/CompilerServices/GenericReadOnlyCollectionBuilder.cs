@@ -222,7 +222,7 @@ namespace VallaRel.Runtime.CompilerServices
 			}
 
 		[DispId(14)]
-		public void CopyTo(VallaRel.Runtime.CompilerServices.GenericArray array, int arrayIndex)
+		public void CopyTo(VallaRel.GenericArray array, int arrayIndex)
 			{
 			// The lookup signature is (T[], int), so the array passed in must match the element
 			// type.
@@ -261,9 +261,9 @@ namespace VallaRel.Runtime.CompilerServices
 			}
 
 		[DispId(20)]
-		public VallaRel.Runtime.CompilerServices.GenericArray ToArray()
+		public VallaRel.GenericArray ToArray()
 			{
-			return this._instance.InvokeMethod<VallaRel.Runtime.CompilerServices.GenericArray>("ToArray");
+			return this._instance.InvokeMethod<VallaRel.GenericArray>("ToArray");
 			}
 
 		[DispId(21)]

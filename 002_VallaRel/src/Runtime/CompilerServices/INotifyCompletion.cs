@@ -88,7 +88,7 @@ namespace VallaRel.Runtime.CompilerServices
         }
 
         [DispId(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_INotifyCompletion);
         }

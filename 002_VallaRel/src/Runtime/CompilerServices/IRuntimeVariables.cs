@@ -4,7 +4,6 @@ namespace VallaRel.Runtime.CompilerServices
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using VallaRel.Common;
-    using VallaRel.Compatibility;
     using Type = VallaRel.Type;
 
     /// <summary>
@@ -91,7 +90,7 @@ namespace VallaRel.Runtime.CompilerServices
 		}
 		
 		[DispId(5)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IRuntimeVariables);
 		}

@@ -4,7 +4,6 @@ namespace VallaRel.Runtime.CompilerServices
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using VallaRel.Common;
-    using VallaRel.Compatibility;
     using Type = VallaRel.Type;
 
     /// <summary>
@@ -177,7 +176,7 @@ namespace VallaRel.Runtime.CompilerServices
 		}
 		
 		[DispId(16)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IUnknownConstantAttribute);
 		}

@@ -4,7 +4,6 @@ namespace VallaRel.Runtime.CompilerServices
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using VallaRel.Common;
-    using VallaRel.Compatibility;
     using Attribute = VallaRel.Attribute;
     using Type = VallaRel.Type;
 
@@ -155,7 +154,7 @@ namespace VallaRel.Runtime.CompilerServices
 		}
 		
 		[DispId(14)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IndexerNameAttribute);
 		}

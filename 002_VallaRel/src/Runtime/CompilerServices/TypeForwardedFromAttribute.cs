@@ -90,7 +90,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <param name="rObject">The wrapper class to convert.</param>
         /// <returns>An instance of this class or null if the provided wrapper class is null.</returns>
-        public static implicit operator TypeForwardedFromAttribute(Common.ClrObject rObject)
+        public static implicit operator TypeForwardedFromAttribute(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds anything other than a
             // TypeForwardedFromAttribute; only a null ClrObject is mapped to null.
@@ -104,7 +104,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="typeForwardedFromAttribute">The value to convert.</param>
         /// <returns>A reflection wrapper class of the wrapped 
         /// object in the provided instance or null.</returns>
-        public static implicit operator Common.ClrObject(TypeForwardedFromAttribute typeForwardedFromAttribute)
+        public static implicit operator VallaRel.ClrObject(TypeForwardedFromAttribute typeForwardedFromAttribute)
         {
             // The ClrObject is built from the inner attribute, not from this wrapper, so
             // unwrapping it later gives back the framework attribute.
@@ -146,7 +146,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// When implemented in a derived class, gets a unique identifier for this Attribute.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -182,7 +182,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="obj">An System.Object to compare with this instance.</param>
         /// <returns>true if obj equals the type and value of this instance; otherwise, false.</returns>
         [System.Runtime.InteropServices.DispId(4)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             // This overload covers clients that pass a ClrObject; it unwraps the same way as the
             // object overload, so both give the same answer.
@@ -219,7 +219,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="obj">An System.Object to compare with this instance of System.Attribute.</param>
         /// <returns>true if this instance equals obj; otherwise, false.</returns>
         [System.Runtime.InteropServices.DispId(7)]
-        public bool Match(Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return this._TypeForwardedFromAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -319,7 +319,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <returns>This instance wrapped as a value type.</returns>
         [System.Runtime.InteropServices.DispId(16)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_TypeForwardedFromAttribute);
         }

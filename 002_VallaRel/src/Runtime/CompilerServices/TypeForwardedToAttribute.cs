@@ -99,7 +99,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <param name="rObject">The wrapper class to convert.</param>
         /// <returns>An instance of this class or null if the provided wrapper class is null.</returns>
-        public static implicit operator TypeForwardedToAttribute(Common.ClrObject rObject)
+        public static implicit operator TypeForwardedToAttribute(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds anything other than a
             // TypeForwardedToAttribute; only a null ClrObject is mapped to null.
@@ -113,7 +113,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="typeForwardedToAttribute">The value to convert.</param>
         /// <returns>A reflection wrapper class of the wrapped 
         /// object in the provided instance or null.</returns>
-        public static implicit operator Common.ClrObject(TypeForwardedToAttribute typeForwardedToAttribute)
+        public static implicit operator VallaRel.ClrObject(TypeForwardedToAttribute typeForwardedToAttribute)
         {
             // The ClrObject is built from the inner attribute, not from this wrapper, so
             // unwrapping it later gives back the framework attribute.
@@ -159,7 +159,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// When implemented in a derived class, gets a unique identifier for this Attribute.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -195,7 +195,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="obj">An System.Object to compare with this instance.</param>
         /// <returns>true if obj equals the type and value of this instance; otherwise, false.</returns>
         [System.Runtime.InteropServices.DispId(4)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             // This overload unwraps the same way as the object overload, so both give the same
             // answer for the same argument.
@@ -231,7 +231,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="obj">An System.Object to compare with this instance of System.Attribute.</param>
         /// <returns>true if this instance equals obj; otherwise, false.</returns>
         [System.Runtime.InteropServices.DispId(7)]
-        public bool Match(Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return this._TypeForwardedToAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -328,7 +328,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <returns>This instance wrapped as a value type.</returns>
         [System.Runtime.InteropServices.DispId(16)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_TypeForwardedToAttribute);
         }

@@ -88,7 +88,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <param name="rObject">The wrapper class to convert.</param>
         /// <returns>An instance of this class or null if the provided wrapper class is null.</returns>
-        public static implicit operator UnsafeValueTypeAttribute(Common.ClrObject rObject)
+        public static implicit operator UnsafeValueTypeAttribute(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds anything other than an
             // UnsafeValueTypeAttribute; only a null ClrObject is mapped to null.
@@ -102,7 +102,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="unsafeValueTypeAttribute">The value to convert.</param>
         /// <returns>A reflection wrapper class of the wrapped 
         /// object in the provided instance or null.</returns>
-        public static implicit operator Common.ClrObject(UnsafeValueTypeAttribute unsafeValueTypeAttribute)
+        public static implicit operator VallaRel.ClrObject(UnsafeValueTypeAttribute unsafeValueTypeAttribute)
         {
             // The ClrObject is built from the inner attribute, not from this wrapper.
             return unsafeValueTypeAttribute != null ? Common.ClrUtils.AsClrObject(unsafeValueTypeAttribute._UnsafeValueTypeAttribute) : null;
@@ -129,7 +129,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// When implemented in a derived class, gets a unique identifier for this Attribute.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -164,7 +164,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="obj">An System.Object to compare with this instance.</param>
         /// <returns>true if obj equals the type and value of this instance; otherwise, false.</returns>
         [System.Runtime.InteropServices.DispId(3)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._UnsafeValueTypeAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -195,7 +195,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="obj">An System.Object to compare with this instance of System.Attribute.</param>
         /// <returns>true if this instance equals obj; otherwise, false.</returns>
         [System.Runtime.InteropServices.DispId(6)]
-        public bool Match(Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return this._UnsafeValueTypeAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -281,7 +281,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <returns>This instance wrapped as a value type.</returns>
         [System.Runtime.InteropServices.DispId(15)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_UnsafeValueTypeAttribute);
         }

@@ -73,7 +73,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <param name="rObject">The wrapper class to convert.</param>
         /// <returns>An instance of this class or null if the provided wrapper class is null.</returns>
-        public static implicit operator YieldAwaitable_YieldAwaiter(Common.ClrObject rObject)
+        public static implicit operator YieldAwaitable_YieldAwaiter(VallaRel.ClrObject rObject)
         {
             // Unboxing throws NullReferenceException if the ClrObject holds null, and
             // InvalidCastException if it holds any other type.
@@ -87,7 +87,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="yieldAwaitable_YieldAwaiter">The value to convert.</param>
         /// <returns>A reflection wrapper class of the wrapped 
         /// object in the provided instance or null.</returns>
-        public static implicit operator Common.ClrObject(YieldAwaitable_YieldAwaiter yieldAwaitable_YieldAwaiter)
+        public static implicit operator VallaRel.ClrObject(YieldAwaitable_YieldAwaiter yieldAwaitable_YieldAwaiter)
         {
             // AsClrObject receives a boxed copy of the struct, so the ClrObject does not share
             // state with this field.
@@ -169,7 +169,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// <param name="obj">An System.Object to compare with this instance.</param>
         /// <returns>true if obj equals the type and value of this instance; otherwise, false.</returns>
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._YieldAwaiter.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -276,7 +276,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <returns>This instance wrapped as an clr object.</returns>
         [System.Runtime.InteropServices.DispId(15)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_YieldAwaiter);
         }

@@ -192,7 +192,7 @@ namespace VallaRel.Runtime.ConstrainedExecution
         }
         
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {    
             return _PrePrepareMethodAttribute.AsPointer();
         }

@@ -210,7 +210,7 @@ namespace VallaRel.Runtime.ConstrainedExecution
         }
         
         [DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {    
             return _ReliabilityContractAttribute.AsPointer();
         }

@@ -169,7 +169,7 @@ namespace VallaRel.Runtime.DesignerServices
         }
         
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {    
             return _WindowsRuntimeDesignerContext.AsPointer();
         }

@@ -69,7 +69,7 @@ namespace VallaRel.Runtime.DurableInstancing
         {
         }
 
-        public static implicit operator GenericInstancePersistenceEvent(VallaRel.Common.ClrObject rObject)
+        public static implicit operator GenericInstancePersistenceEvent(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -83,7 +83,7 @@ namespace VallaRel.Runtime.DurableInstancing
         /// <summary>
         /// Returns the stored handle itself rather than a new one.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(GenericInstancePersistenceEvent genericObj)
+        public static implicit operator VallaRel.ClrObject(GenericInstancePersistenceEvent genericObj)
         {
             if (genericObj != null)
             {
@@ -129,7 +129,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             // The handle is passed as-is and dispatched to Equals(object), without the unwrapping
             // the other wrappers do.
@@ -182,13 +182,13 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _instance.AsClrObject();
         }

@@ -98,7 +98,7 @@ namespace VallaRel.Runtime.DurableInstancing
         /// The unwrapped handle is cast directly, so a handle holding another exception type throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator InstanceCollisionException(VallaRel.Common.ClrObject rObject)
+        public static implicit operator InstanceCollisionException(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -107,7 +107,7 @@ namespace VallaRel.Runtime.DurableInstancing
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(InstanceCollisionException instanceCollisionException)
+        public static implicit operator VallaRel.ClrObject(InstanceCollisionException instanceCollisionException)
         {
             if (instanceCollisionException != null)
             {
@@ -271,7 +271,7 @@ namespace VallaRel.Runtime.DurableInstancing
 
 
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return ((object)this._InstanceCollisionException).Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -326,13 +326,13 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._InstanceCollisionException);
         }
 
         [System.Runtime.InteropServices.DispId(23)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_InstanceCollisionException);
         }

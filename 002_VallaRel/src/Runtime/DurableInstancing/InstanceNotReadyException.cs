@@ -16,9 +16,9 @@ namespace VallaRel.Runtime.DurableInstancing
 	/// ClassInterfaceType.None means COM clients see only the interfaces implemented, so each
 	/// member's DispId must stay fixed once published or late-bound callers break.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None)]
-	[ComVisible(true)]
-	[Guid("2b51db0c-cbf2-4dd7-9e8e-eee83c2f1e83")]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
+	[global::System.Runtime.InteropServices.Guid("2b51db0c-cbf2-4dd7-9e8e-eee83c2f1e83")]
 	public class InstanceNotReadyException : IClrObject
 	{
 		#region Variables

@@ -15,9 +15,9 @@ namespace VallaRel.Runtime.DurableInstancing
 	/// COM-visible wrapper around a System.Runtime.DurableInstancing.InstanceOwnerException;
 	/// DispIds are part of the COM contract and must not be renumbered.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None)]
-	[ComVisible(true)]
-	[Guid("143416c2-45b6-4aba-ba50-ecf76b1feec1")]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
+	[global::System.Runtime.InteropServices.Guid("143416c2-45b6-4aba-ba50-ecf76b1feec1")]
 	public class InstanceOwnerException : IClrObject
 	{
 		#region Variables

@@ -51,7 +51,7 @@ namespace VallaRel.Runtime.DurableInstancing
         /// The unwrapped handle is cast directly, so a handle holding another type throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator InstancePersistenceEvent(VallaRel.Common.ClrObject rObject)
+        public static implicit operator InstancePersistenceEvent(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -60,7 +60,7 @@ namespace VallaRel.Runtime.DurableInstancing
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(InstancePersistenceEvent instancePersistenceEvent)
+        public static implicit operator VallaRel.ClrObject(InstancePersistenceEvent instancePersistenceEvent)
         {
             if (instancePersistenceEvent != null)
             {
@@ -95,7 +95,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(3)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return ((object)this._InstancePersistenceEvent).Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -135,13 +135,13 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._InstancePersistenceEvent);
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_InstancePersistenceEvent);
         }

@@ -16,9 +16,9 @@ namespace VallaRel.Runtime.DurableInstancing
 	/// the base of the other persistence exception wrappers. DispIds are fixed for late-bound COM
 	/// callers.
 	/// </summary>
-	[ClassInterface(ClassInterfaceType.None)]
-	[ComVisible(true)]
-	[Guid("310c021d-6fdf-49fd-84cf-527e927ba2d5")]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
+	[global::System.Runtime.InteropServices.Guid("310c021d-6fdf-49fd-84cf-527e927ba2d5")]
 	public class InstancePersistenceException : IClrObject
 	{
 		#region Variables

@@ -187,7 +187,7 @@ namespace VallaRel.Runtime.DurableInstancing
 			return _InstanceStore;
 		}
 
-		[DispId(20)] public System.IntPtr AsPointer()
+		[DispId(20)] public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_InstanceStore);
 		}

@@ -189,7 +189,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
         
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {    
             return _InstanceValue.AsPointer();
         }

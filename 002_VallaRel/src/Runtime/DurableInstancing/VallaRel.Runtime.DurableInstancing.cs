@@ -168,7 +168,7 @@ namespace VallaRel.Runtime.DurableInstancing
         /// type rather than the wrapper's.
         /// </summary>
         [System.Runtime.InteropServices.DispId(8)]
-        new public System.Type GetType() 
+        new public VallaRel.Type GetType() 
         {
             return (System.Type) ((object) _InstanceKeyView).GetType();
         }
@@ -201,7 +201,7 @@ namespace VallaRel.Runtime.DurableInstancing
         /// Exposes the wrapped instance, not the wrapper, as a native pointer.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_InstanceKeyView);
         }
@@ -533,7 +533,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
         
         [System.Runtime.InteropServices.DispId(21)]
-        new public System.Type GetType() 
+        new public VallaRel.Type GetType() 
         {
             // Reports the wrapped exception's concrete type, never the wrapper's.
             return (System.Type) ((System.Exception)_InstanceLockedException).GetType();
@@ -559,7 +559,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(24)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_InstanceLockedException);
         }
@@ -832,7 +832,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
         
         [System.Runtime.InteropServices.DispId(19)]
-        new public System.Type GetType() 
+        new public VallaRel.Type GetType() 
         {
             // Reports the wrapped exception's concrete type.
             return (System.Type) ((System.Exception)_InstanceLockLostException).GetType();
@@ -856,7 +856,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_InstanceLockLostException);
         }
@@ -997,7 +997,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
         
         [System.Runtime.InteropServices.DispId(6)]
-        new public System.Type GetType() 
+        new public VallaRel.Type GetType() 
         {
             // Reports the wrapped result's concrete type, which may be a derived query result.
             return (System.Type) ((object) _InstanceLockQueryResult).GetType();
@@ -1021,7 +1021,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_InstanceLockQueryResult);
         }
@@ -1113,7 +1113,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
         
         [System.Runtime.InteropServices.DispId(4)]
-        new public System.Type GetType() 
+        new public VallaRel.Type GetType() 
         {
             // May report a derived type, because the wrapped result can be a subclass.
             return (System.Type) ((object) _InstanceStoreQueryResult).GetType();
@@ -1137,7 +1137,7 @@ namespace VallaRel.Runtime.DurableInstancing
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Exposes the wrapped result, not the wrapper, as a native pointer.
             return VallaRel.Common.ClrUtils.AsPointer(_InstanceStoreQueryResult);

@@ -59,7 +59,7 @@ namespace VallaRel.Runtime.ExceptionServices
         /// The unwrapped handle is cast directly, so a handle holding any other type throws
         /// InvalidCastException here.
         /// </summary>
-        public static implicit operator FirstChanceExceptionEventArgs(VallaRel.Common.ClrObject rObject)
+        public static implicit operator FirstChanceExceptionEventArgs(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -68,7 +68,7 @@ namespace VallaRel.Runtime.ExceptionServices
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(FirstChanceExceptionEventArgs firstChanceExceptionEventArgs)
+        public static implicit operator VallaRel.ClrObject(FirstChanceExceptionEventArgs firstChanceExceptionEventArgs)
         {
             if (firstChanceExceptionEventArgs != null)
             {
@@ -103,7 +103,7 @@ namespace VallaRel.Runtime.ExceptionServices
         }
 
         [System.Runtime.InteropServices.DispId(3)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._FirstChanceExceptionEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -144,13 +144,13 @@ namespace VallaRel.Runtime.ExceptionServices
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._FirstChanceExceptionEventArgs);
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_FirstChanceExceptionEventArgs);
         }

@@ -59,7 +59,7 @@ namespace VallaRel.Runtime.ExceptionServices
         /// The unwrapped handle is cast directly, so a handle holding another attribute type throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator HandleProcessCorruptedStateExceptionsAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator HandleProcessCorruptedStateExceptionsAttribute(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
             {
@@ -68,7 +68,7 @@ namespace VallaRel.Runtime.ExceptionServices
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(HandleProcessCorruptedStateExceptionsAttribute handleProcessCorruptedStateExceptionsAttribute)
+        public static implicit operator VallaRel.ClrObject(HandleProcessCorruptedStateExceptionsAttribute handleProcessCorruptedStateExceptionsAttribute)
         {
             if (handleProcessCorruptedStateExceptionsAttribute != null)
             {
@@ -92,7 +92,7 @@ namespace VallaRel.Runtime.ExceptionServices
 
 
         [System.Runtime.InteropServices.DispId(1)]
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
             get
             {
@@ -109,7 +109,7 @@ namespace VallaRel.Runtime.ExceptionServices
         }
 
         [System.Runtime.InteropServices.DispId(3)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._HandleProcessCorruptedStateExceptionsAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -130,7 +130,7 @@ namespace VallaRel.Runtime.ExceptionServices
         }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public bool Match(VallaRel.Common.ClrObject obj)
+        public bool Match(VallaRel.ClrObject obj)
         {
             return this._HandleProcessCorruptedStateExceptionsAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -186,13 +186,13 @@ namespace VallaRel.Runtime.ExceptionServices
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._HandleProcessCorruptedStateExceptionsAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_HandleProcessCorruptedStateExceptionsAttribute);
         }

@@ -176,7 +176,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType and reports the wrapped type, not this wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             System.Type type  = _AllowReversePInvokeCallsAttribute.GetType();
             if (type == null)

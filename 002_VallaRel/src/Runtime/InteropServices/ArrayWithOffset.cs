@@ -148,7 +148,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Reports the struct's type, not this wrapper's type; GetWrappedType gives the wrapper's.
         /// </summary>
         [System.Runtime.InteropServices.DispId(9)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             System.Type type  = _ArrayWithOffset.GetType();
             if (type == null)

@@ -183,7 +183,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType and reports the wrapped attribute's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             System.Type type  = _AutomationProxyAttribute.GetType();
             if (type == null)

@@ -132,7 +132,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType and reports the wrapped type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(5)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             System.Type type  = _BStrWrapper.GetType();
             if (type == null)

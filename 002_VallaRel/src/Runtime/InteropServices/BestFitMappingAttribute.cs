@@ -206,7 +206,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType and reports the wrapped type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             System.Type type  = _BestFitMappingAttribute.GetType();
             if (type == null)

@@ -4,7 +4,6 @@ using VallaRel.Runtime.Serialization;
 using System.Runtime.InteropServices;
 using VallaRel.Collections;
 using VallaRel.Reflection;
-using VallaRel.Dynamic.Utils;
 
 namespace VallaRel.Runtime.InteropServices
 { 
@@ -230,13 +229,13 @@ namespace VallaRel.Runtime.InteropServices
         [DispId(18)]
         public Type GetType()
         {
-            return (VallaRel.Reflection.Type)this._COMException.GetType();
+            return (VallaRel.Type)this._COMException.GetType();
         }
         
         [DispId(19)]
         public Type GetWrappedType()
         {
-            return (VallaRel.Reflection.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
         
         /// <summary>

@@ -195,7 +195,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType and reports the wrapped type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             System.Type type  = _ClassInterfaceAttribute.GetType();
             if (type == null)

@@ -18,8 +18,6 @@ using VallaRel.Security.Cryptography;
 using VallaRel.Security.Policy;
 using VallaRel.Security.Principal;
 using VallaRel.Threading.Tasks;
-using VallaRel.UI;
-using VallaRel.UI.Xaml.Controls.Primitives;
 
 namespace VallaRel.Runtime.InteropServices
 {

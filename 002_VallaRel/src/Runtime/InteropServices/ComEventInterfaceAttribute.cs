@@ -13,39 +13,26 @@ using VallaRel.Runtime.Versioning;
 using VallaRel.Text;
 using VallaRel.Security.Policy;
 using VallaRel.Reflection.Emit;
-using VallaRel.Tables;
 using VallaRel.Collections.Generic;
 using VallaRel.Windows;
-using VallaRel.Annotations;
 using VallaRel.Media;
 using VallaRel.Configuration;
 using VallaRel.Xml;
-using VallaRel.Globalization.Cultures;
 using VallaRel.Security.Cryptography;
 using VallaRel.Security.Permissions;
 using VallaRel.Runtime.CompilerServices;
-using VallaRel.Threading.Collections;
 using VallaRel.Runtime;
 using VallaRel.Runtime.ConstrainedExecution;
 using VallaRel.Runtime.Remoting;
 using VallaRel.Text.RegularExpressions;
 using VallaRel.Security;
 using VallaRel.Runtime.Remoting.Channels;
-using VallaRel.Runtime.General;
 using VallaRel.Net;
 using VallaRel.Common;
-using VallaRel.Text.Encodings;
 using VallaRel.Linq;
 using VallaRel.Linq.Expressions;
 using VallaRel.Runtime.Serialization;
-using VallaRel.Tables.Serialization;
-using VallaRel.Runtime.Versioning.Serialization;
 using VallaRel.Runtime.Serialization.Formatters;
-using VallaRel.Tables.Relationships;
-using VallaRel.Threading.Tasks.Schedulers;
-using VallaRel.Context.Infrastructure;
-using VallaRel.Design.Serialization;
-using VallaRel.Windows.Ink;
 using VallaRel.Security.Principal;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.Drawing.Drawing2D;
@@ -55,19 +42,11 @@ using VallaRel.IdentityModel.Services;
 using VallaRel.Xml.XPath;
 using VallaRel.Net.Sockets;
 using VallaRel.Reflection.Context;
-using VallaRel.AddIn.Contract.Piepline;
 using VallaRel.Diagnostics.Eventing.Reader;
-using VallaRel.Linq.Mapping;
 using VallaRel.Diagnostics.Tracing;
 using VallaRel.Collections.Specialized;
 using VallaRel.ComponentModel;
-using VallaRel.Tables.Metadata.Edm;
-using VallaRel.AddIn.Hosting;
-using VallaRel.Tables.Objects.DataClasses;
 using VallaRel.Diagnostics.CodeAnalysis;
-using VallaRel.Threading.Tasks.Delegation;
-using VallaRel.Threading.Tasks.Dataflow;
-using VallaRel.Dynamic.Utils;
 using VallaRel.Xml.Serialization;
 using System.Runtime.InteropServices;
 
@@ -157,13 +136,13 @@ namespace VallaRel.Runtime.InteropServices
         public Type SourceInterface
         {
             // Returned as the reflection Type wrapper so COM callers can dispatch on it.
-            get { return (VallaRel.Reflection.Type)this._ComEventInterfaceAttribute.SourceInterface; }
+            get { return (VallaRel.Type)this._ComEventInterfaceAttribute.SourceInterface; }
         }
         
         [DispId(1)]
         public Type EventProvider
         {
-            get { return (VallaRel.Reflection.Type)this._ComEventInterfaceAttribute.EventProvider; }
+            get { return (VallaRel.Type)this._ComEventInterfaceAttribute.EventProvider; }
         }
         
         [DispId(2)]
@@ -241,13 +220,13 @@ namespace VallaRel.Runtime.InteropServices
         [DispId(13)]
         public Type GetType()
         {
-            return (VallaRel.Reflection.Type)this._ComEventInterfaceAttribute.GetType();
+            return (VallaRel.Type)this._ComEventInterfaceAttribute.GetType();
         }
         
         [DispId(14)]
         public Type GetWrappedType()
         {
-            return (VallaRel.Reflection.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
         
         /// <summary>

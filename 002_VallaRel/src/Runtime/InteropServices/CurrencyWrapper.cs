@@ -98,7 +98,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(5)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (global::System.Type)this._CurrencyWrapper.GetType();
         }
@@ -116,7 +116,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(8)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_CurrencyWrapper);
         }

@@ -143,7 +143,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(12)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (global::System.Type)this._DefaultDllImportSearchPathsAttribute.GetType();
         }
@@ -161,7 +161,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_DefaultDllImportSearchPathsAttribute);
         }

@@ -158,7 +158,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(13)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (global::System.Type)this._DefaultParameterValueAttribute.GetType();
         }
@@ -176,7 +176,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_DefaultParameterValueAttribute);
         }

@@ -98,7 +98,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(6)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (global::System.Type)this._DispatchWrapper.GetType();
         }
@@ -116,7 +116,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [global::System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_DispatchWrapper);
         }

@@ -253,7 +253,7 @@ namespace VallaRel.Runtime.InteropServices
      /// <returns>The underlying type.</returns>
      [System.Runtime.InteropServices.DispId(20)]
      [MethodImpl(MethodImplOptions.NoInlining)]
-     public new Type GetType()
+     public new VallaRel.Type GetType()
      {
         // This hides object.GetType so COM clients get the native attribute type; use
         // GetWrappedType for the wrapper class.
@@ -287,7 +287,7 @@ namespace VallaRel.Runtime.InteropServices
      /// </summary>
      /// <returns></returns>
      [System.Runtime.InteropServices.DispId(23)]
-     public IntPtr AsPointer()
+     public VallaRel.IntPtr AsPointer()
      {
        return ClrUtils.AsPointer(_DllImportAttribute);
      }

@@ -89,7 +89,7 @@ namespace VallaRel.Runtime.InteropServices
      /// <returns>The underlying type.</returns>
      [System.Runtime.InteropServices.DispId(5)]
      [MethodImpl(MethodImplOptions.NoInlining)]
-     public new Type GetType()
+     public new VallaRel.Type GetType()
      {
         // This hides object.GetType and reports the native type, not this wrapper class.
         return _ErrorWrapper.GetType() as Type;
@@ -122,7 +122,7 @@ namespace VallaRel.Runtime.InteropServices
      /// </summary>
      /// <returns></returns>
      [System.Runtime.InteropServices.DispId(8)]
-     public IntPtr AsPointer()
+     public VallaRel.IntPtr AsPointer()
      {
        return ClrUtils.AsPointer(_ErrorWrapper);
      }

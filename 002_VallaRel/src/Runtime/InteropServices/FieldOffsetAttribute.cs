@@ -169,7 +169,7 @@ namespace VallaRel.Runtime.InteropServices
      /// <returns>The underlying type.</returns>
      [System.Runtime.InteropServices.DispId(12)]
      [MethodImpl(MethodImplOptions.NoInlining)]
-     public new Type GetType()
+     public new VallaRel.Type GetType()
      {
         // This hides object.GetType and reports the native attribute type.
         return _FieldOffsetAttribute.GetType() as Type;
@@ -202,7 +202,7 @@ namespace VallaRel.Runtime.InteropServices
      /// </summary>
      /// <returns></returns>
      [System.Runtime.InteropServices.DispId(15)]
-     public IntPtr AsPointer()
+     public VallaRel.IntPtr AsPointer()
      {
        return ClrUtils.AsPointer(_FieldOffsetAttribute);
      }

@@ -133,7 +133,7 @@ namespace VallaRel.Runtime.InteropServices
      /// <returns>The underlying type.</returns>
      [System.Runtime.InteropServices.DispId(10)]
      [MethodImpl(MethodImplOptions.NoInlining)]
-     public new Type GetType()
+     public new VallaRel.Type GetType()
      {
         // This reports the native GCHandle type, not this wrapper class.
         return _GCHandle.GetType() as Type;
@@ -166,7 +166,7 @@ namespace VallaRel.Runtime.InteropServices
      /// </summary>
      /// <returns></returns>
      [System.Runtime.InteropServices.DispId(13)]
-     public IntPtr AsPointer()
+     public VallaRel.IntPtr AsPointer()
      {
        // The struct is boxed before it is turned into a pointer, so the pointer refers to a copy
        // of the handle.

@@ -165,7 +165,7 @@ namespace VallaRel.Runtime.InteropServices
      /// <returns>The underlying type.</returns>
      [System.Runtime.InteropServices.DispId(12)]
      [MethodImpl(MethodImplOptions.NoInlining)]
-     public new Type GetType()
+     public new VallaRel.Type GetType()
      {
         // This hides object.GetType and reports the native type.
         return _GuidAttribute.GetType() as Type;
@@ -198,7 +198,7 @@ namespace VallaRel.Runtime.InteropServices
      /// </summary>
      /// <returns></returns>
      [System.Runtime.InteropServices.DispId(15)]
-     public IntPtr AsPointer()
+     public VallaRel.IntPtr AsPointer()
      {
        return ClrUtils.AsPointer(_GuidAttribute);
      }

@@ -113,7 +113,7 @@ namespace VallaRel.Runtime.InteropServices
      /// <returns>The underlying type.</returns>
      [System.Runtime.InteropServices.DispId(10)]
      [MethodImpl(MethodImplOptions.NoInlining)]
-     public new Type GetType()
+     public new VallaRel.Type GetType()
      {
         // This reports the native type, not this wrapper class.
         return _HandleCollector.GetType() as Type;
@@ -146,7 +146,7 @@ namespace VallaRel.Runtime.InteropServices
      /// </summary>
      /// <returns></returns>
      [System.Runtime.InteropServices.DispId(13)]
-     public IntPtr AsPointer()
+     public VallaRel.IntPtr AsPointer()
      {
        return ClrUtils.AsPointer(_HandleCollector);
      }

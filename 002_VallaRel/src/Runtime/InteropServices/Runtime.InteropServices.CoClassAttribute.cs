@@ -13,7 +13,7 @@ using RuntimeAttribute = System.Runtime.InteropServices.CoClassAttribute;
 
 namespace VallaRel.Runtime.InteropServices
 {
-    public partial class CoClassAttribute : VallaRel.Common.IClrObject
+    public partial class CoClassAttribute : VallaRel.IClrObject
     {
         /// <summary>
         /// Holds the framework attribute that every member forwards to. The wrapping constructor
@@ -68,7 +68,7 @@ namespace VallaRel.Runtime.InteropServices
         /// The unwrapped object is cast straight to CoClassAttribute, so a ClrObject that holds any
         /// other type throws InvalidCastException here.
         /// </summary>
-        public static implicit operator CoClassAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator CoClassAttribute(VallaRel.ClrObject rObject)
         {
             if(!(rObject == null))
             {
@@ -80,7 +80,7 @@ namespace VallaRel.Runtime.InteropServices
         /// <summary>
         /// Null maps to null, so a missing attribute stays null when it reaches the ClrObject side.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(CoClassAttribute coClassAttribute)
+        public static implicit operator VallaRel.ClrObject(CoClassAttribute coClassAttribute)
         {
             if(!(coClassAttribute == null))
             {
@@ -116,9 +116,9 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet property get_TypeId_
         // When implemented in a derived class, gets a unique identifier for this Attribute.
         // VallaRel.Common.ClrObject get_TypeId ()
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
-            get { return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_CoClassAttribute.TypeId); }
+            get { return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_CoClassAttribute.TypeId); }
         }
         [DispId(3)]
         // dotnet method	Equals	
@@ -135,7 +135,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	Equals	
         // When implemented in a derived class, returns a value indicating whether this instance is equal to a specified object.
         // Boolean Equals (VallaRel.Common.ClrObject)
-        public 		 global::System.Boolean Equals (global::VallaRel.Common.ClrObject 		obj				)
+        public 		 global::System.Boolean Equals (global::VallaRel.ClrObject 		obj				)
         {
 		    // This overload is for dispatch clients that pass a ClrObject. It unwraps and compares
 		    // the same way as the object overload.
@@ -167,7 +167,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	Match	
         // When implemented in a derived class, returns a value indicating whether this instance equals a specified object.
         // System.Boolean Match (VallaRel.Common.ClrObject)
-        public 		 global::System.Boolean Match (global::VallaRel.Common.ClrObject 		obj				)
+        public 		 global::System.Boolean Match (global::VallaRel.ClrObject 		obj				)
         {
 		    return (global::System.Boolean		)this._CoClassAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	    }
@@ -253,9 +253,9 @@ namespace VallaRel.Runtime.InteropServices
         // manual
         //VallaRel.IClrObject
         // VallaRel.Common.ClrObject AsClrObject ()
-        public VallaRel.Common.ClrObject AsClrObject ()
+        public VallaRel.ClrObject AsClrObject ()
         {
-		    return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._CoClassAttribute);
+		    return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._CoClassAttribute);
 	    }
 
 

@@ -14,7 +14,7 @@ using RuntimeAttribute = System.Runtime.InteropServices.ComAliasNameAttribute;
 
 namespace VallaRel.Runtime.InteropServices
 {
-    public partial class ComAliasNameAttribute : VallaRel.Common.IClrObject
+    public partial class ComAliasNameAttribute : VallaRel.IClrObject
     {
         /// <summary>
         /// Holds the framework alias attribute that every member forwards to. The wrapping
@@ -67,7 +67,7 @@ namespace VallaRel.Runtime.InteropServices
         /// The unwrapped object is cast straight to ComAliasNameAttribute, so a ClrObject that
         /// holds any other type throws InvalidCastException.
         /// </summary>
-        public static implicit operator ComAliasNameAttribute(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ComAliasNameAttribute(VallaRel.ClrObject rObject)
         {
             if(!(rObject == null))
             {
@@ -79,7 +79,7 @@ namespace VallaRel.Runtime.InteropServices
         /// <summary>
         /// Null maps to null, so a missing attribute stays null on the ClrObject side.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(ComAliasNameAttribute comAliasNameAttribute)
+        public static implicit operator VallaRel.ClrObject(ComAliasNameAttribute comAliasNameAttribute)
         {
             if(!(comAliasNameAttribute == null))
             {
@@ -114,9 +114,9 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet property get_TypeId_
         // When implemented in a derived class, gets a unique identifier for this Attribute.
         // VallaRel.Common.ClrObject get_TypeId ()
-        public VallaRel.Common.ClrObject TypeId_
+        public VallaRel.ClrObject TypeId_
         {
-            get { return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ComAliasNameAttribute.TypeId); }
+            get { return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ComAliasNameAttribute.TypeId); }
         }
         [DispId(3)]
         // dotnet method	Equals	
@@ -131,7 +131,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	Equals	
         // When implemented in a derived class, returns a value indicating whether this instance is equal to a specified object.
         // Boolean Equals (VallaRel.Common.ClrObject)
-        public 		 global::System.Boolean Equals (global::VallaRel.Common.ClrObject 		obj				)
+        public 		 global::System.Boolean Equals (global::VallaRel.ClrObject 		obj				)
         {
 		    // This overload takes a ClrObject from dispatch clients and unwraps it the same way
 		    // before comparing.
@@ -163,7 +163,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	Match	
         // When implemented in a derived class, returns a value indicating whether this instance equals a specified object.
         // System.Boolean Match (VallaRel.Common.ClrObject)
-        public 		 global::System.Boolean Match (global::VallaRel.Common.ClrObject 		obj				)
+        public 		 global::System.Boolean Match (global::VallaRel.ClrObject 		obj				)
         {
 		    return (global::System.Boolean		)this._ComAliasNameAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	    }
@@ -244,9 +244,9 @@ namespace VallaRel.Runtime.InteropServices
         // manual
         //VallaRel.IClrObject
         // VallaRel.Common.ClrObject AsClrObject ()
-        public VallaRel.Common.ClrObject AsClrObject ()
+        public VallaRel.ClrObject AsClrObject ()
         {
-		    return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._ComAliasNameAttribute);
+		    return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._ComAliasNameAttribute);
 	    }
 
 

@@ -11,7 +11,6 @@ using WinTypeArray = System.Type[];
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Reflection;
-using DispId = System.Runtime.InteropServices.DispIdAttribute;
 using WinAttribute = System.Attribute;
 using WinICustomAttributeProvider = global::System.Reflection.ICustomAttributeProvider;
 using WinMemberInfo = global::System.Reflection.MemberInfo;
@@ -35,7 +34,7 @@ using System.Runtime.InteropServices;
 //dotnet class ComAwareEventInfo
 namespace VallaRel.Runtime.InteropServices
 {
-    public partial class ComAwareEventInfo : VallaRel.Common.IClrObject
+    public partial class ComAwareEventInfo : VallaRel.IClrObject
     {
         /// <summary>
         /// Holds the framework ComAwareEventInfo that every member forwards to. The wrapping
@@ -89,7 +88,7 @@ namespace VallaRel.Runtime.InteropServices
         /// The unwrapped object is cast straight to ComAwareEventInfo. A ClrObject that holds a
         /// plain EventInfo or any other type throws InvalidCastException.
         /// </summary>
-        public static implicit operator ComAwareEventInfo(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ComAwareEventInfo(VallaRel.ClrObject rObject)
         {
             if(!(rObject == null))
             {
@@ -101,7 +100,7 @@ namespace VallaRel.Runtime.InteropServices
         /// <summary>
         /// Null maps to null when converting to ClrObject.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(ComAwareEventInfo comAwareEventInfo)
+        public static implicit operator VallaRel.ClrObject(ComAwareEventInfo comAwareEventInfo)
         {
             if(!(comAwareEventInfo == null))
             {
@@ -251,7 +250,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	AddEventHandler	
         // Adds an event handler to an event source.
         // Void AddEventHandler (VallaRel.Common.ClrObject, System.Delegate)
-        public 		 void AddEventHandler (VallaRel.Common.ClrObject 		target				, ClrDelegate 		handler				)
+        public 		 void AddEventHandler (VallaRel.ClrObject 		target				, ClrDelegate 		handler				)
         {
 		            // This overload is for clients that pass the target as a ClrObject. It unwraps
 		            // and adds the handler in the same way.
@@ -273,7 +272,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	RemoveEventHandler	
         // When overridden in a derived class, removes an event handler from an event source.
         // Void RemoveEventHandler (VallaRel.Common.ClrObject, System.Delegate)
-        public 		 void RemoveEventHandler (VallaRel.Common.ClrObject 		target				, ClrDelegate 		handler				)
+        public 		 void RemoveEventHandler (VallaRel.ClrObject 		target				, ClrDelegate 		handler				)
         {
 		            // This is the ClrObject form of the removal. The target is unwrapped in the
 		            // same way.
@@ -359,7 +358,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	Equals	
         // (Overrides System.Object.Equals(System.Object).)
         // Boolean Equals (VallaRel.Common.ClrObject)
-        public 		 global::System.Boolean Equals (global::VallaRel.Common.ClrObject 		obj				)
+        public 		 global::System.Boolean Equals (global::VallaRel.ClrObject 		obj				)
         {
 		    // This is the ClrObject overload of the comparison. It unwraps the argument the same
 		    // way.
@@ -520,7 +519,7 @@ namespace VallaRel.Runtime.InteropServices
         // manual
         //VallaRel.IClrObject
         // VallaRel.Common.ClrObject AsClrObject ()
-        public VallaRel.Common.ClrObject AsClrObject ()
+        public VallaRel.ClrObject AsClrObject ()
         {
 		    return VallaRel.Common.ClrUtils.AsClrObject(this._ComAwareEventInfo);
 	    }

@@ -14,7 +14,6 @@ using ReturnAttribute = System.AttributeUsageAttribute;
 using WinType = System.Type;
 using WinObject = System.Object;
 using WinDelegate = System.Delegate;
-using DispId = System.Runtime.InteropServices.DispIdAttribute;
 using WinAttribute = System.Attribute;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections;
@@ -24,7 +23,7 @@ using VallaRel.Runtime.InteropServices;
 
 namespace VallaRel.Runtime.InteropServices
 {
-    public partial class _EventInfo : VallaRel.Common.IClrObject
+    public partial class _EventInfo : VallaRel.IClrObject
 	{
         /// <summary>
         /// Holds the _EventInfo interface reference that every member forwards to. It is stored as
@@ -42,7 +41,7 @@ namespace VallaRel.Runtime.InteropServices
             __EventInfo = _EventInfo;
         }
         
-        public static implicit operator _EventInfo(VallaRel.Common.ClrObject rObject)
+        public static implicit operator _EventInfo(VallaRel.ClrObject rObject)
         {
 		    // The unwrapped object is cast to the _EventInfo interface, so any object that
 		    // implements it is accepted and any other throws InvalidCastException.
@@ -56,7 +55,7 @@ namespace VallaRel.Runtime.InteropServices
         /// <summary>
         /// Null maps to null when converting to ClrObject.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(_EventInfo _EventInfo)
+        public static implicit operator VallaRel.ClrObject(_EventInfo _EventInfo)
         {
             if(!(_EventInfo == null))
             {
@@ -234,7 +233,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	Equals	
         // Determines whether the specified object is equal to the current object. 
         // Boolean Equals (VallaRel.Common.ClrObject)
-        public 		 global::System.Boolean Equals (global::VallaRel.Common.ClrObject 		other			)
+        public 		 global::System.Boolean Equals (global::VallaRel.ClrObject 		other			)
         {
 		    // This is the ClrObject overload of the comparison. It unwraps the argument the same
 		    // way.
@@ -347,7 +346,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	AddEventHandler	
         // Adds an event handler to an event source.
         // Void AddEventHandler (VallaRel.Common.ClrObject, System.Delegate)
-        public 		 void AddEventHandler (VallaRel.Common.ClrObject 		target				, ClrDelegate 		handler				)
+        public 		 void AddEventHandler (VallaRel.ClrObject 		target				, ClrDelegate 		handler				)
         {
 		            // This is the ClrObject form of adding a handler. It unwraps the target the
 		            // same way.
@@ -369,7 +368,7 @@ namespace VallaRel.Runtime.InteropServices
         // dotnet method	RemoveEventHandler	
         // When overridden in a derived class, removes an event handler from an event source.
         // Void RemoveEventHandler (VallaRel.Common.ClrObject, System.Delegate)
-        public 		 void RemoveEventHandler (VallaRel.Common.ClrObject 		target				, ClrDelegate 		handler				)
+        public 		 void RemoveEventHandler (VallaRel.ClrObject 		target				, ClrDelegate 		handler				)
         {
 		            this.__EventInfo.RemoveEventHandler(VallaRel.Common.ClrUtils.UnwrapObject(target)		, (WinDelegate)handler					);
 		}
@@ -414,9 +413,9 @@ namespace VallaRel.Runtime.InteropServices
         // manual
         //VallaRel.IClrObject
         // VallaRel.Common.ClrObject AsClrObject ()
-        public VallaRel.Common.ClrObject AsClrObject ()
+        public VallaRel.ClrObject AsClrObject ()
         {
-		    return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this.__EventInfo);
+		    return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this.__EventInfo);
 	    }
 
     }

@@ -10,7 +10,6 @@ using VallaRel.IO;
 using VallaRel.IO.Compression;
 using VallaRel.IO.IsolatedStorage;
 using VallaRel.Net.Sockets;
-using VallaRel.Registry;
 
 namespace VallaRel.Runtime.InteropServices
 {
@@ -170,7 +169,7 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [DispId(14)]
-        public new VallaRel.System_.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (VallaRel.System_.Type)this._SafeHandle.GetType();
         }

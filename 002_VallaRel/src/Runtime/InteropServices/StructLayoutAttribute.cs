@@ -201,7 +201,7 @@ namespace VallaRel.Runtime.InteropServices
 		/// Hides object.GetType so COM callers see the wrapped attribute's type; GetWrappedType
 		/// returns this wrapper's own type.
 		/// </summary>
-		[DispId(15)] public new Type GetType()
+		[DispId(15)] public new VallaRel.Type GetType()
 		{ return _StructLayoutAttribute.GetType(); }
 
 		[DispId(16)]
@@ -213,7 +213,7 @@ namespace VallaRel.Runtime.InteropServices
 		{ return _StructLayoutAttribute; }
 
 		[DispId(18)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{ return _StructLayoutAttribute.AsPointer(); }
 
 		[DispId(19)]

@@ -113,7 +113,7 @@ namespace VallaRel.Runtime.InteropServices
         /// gives the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public new System.Type GetType() { return (System.Type)_TypeLibVarAttribute.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)_TypeLibVarAttribute.GetType(); }
 
         [System.Runtime.InteropServices.DispId(13)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
@@ -122,7 +122,7 @@ namespace VallaRel.Runtime.InteropServices
         public System.Object Unwrap() { return _TypeLibVarAttribute; }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TypeLibVarAttribute); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TypeLibVarAttribute); }
 
         [System.Runtime.InteropServices.DispId(16)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_TypeLibVarAttribute); }

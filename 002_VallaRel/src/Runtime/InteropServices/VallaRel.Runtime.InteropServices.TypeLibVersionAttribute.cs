@@ -103,7 +103,7 @@ namespace VallaRel.Runtime.InteropServices
         /// class itself.
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
-        public new System.Type GetType() { return (System.Type)_TypeLibVersionAttribute.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)_TypeLibVersionAttribute.GetType(); }
 
         [System.Runtime.InteropServices.DispId(14)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
@@ -112,7 +112,7 @@ namespace VallaRel.Runtime.InteropServices
         public System.Object Unwrap() { return _TypeLibVersionAttribute; }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TypeLibVersionAttribute); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TypeLibVersionAttribute); }
 
         [System.Runtime.InteropServices.DispId(17)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_TypeLibVersionAttribute); }

@@ -79,7 +79,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType to report the wrapped type; GetWrappedType gives this class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(6)]
-        public new System.Type GetType() { return (System.Type)_UnknownWrapper.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)_UnknownWrapper.GetType(); }
 
         [System.Runtime.InteropServices.DispId(7)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
@@ -91,7 +91,7 @@ namespace VallaRel.Runtime.InteropServices
         public System.Object Unwrap() { return _UnknownWrapper; }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_UnknownWrapper); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_UnknownWrapper); }
 
         [System.Runtime.InteropServices.DispId(10)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_UnknownWrapper); }

@@ -135,7 +135,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType to report the wrapped type; GetWrappedType gives this class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(16)]
-        public new System.Type GetType() { return (System.Type)_UnmanagedFunctionPointerAttribute.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)_UnmanagedFunctionPointerAttribute.GetType(); }
 
         [System.Runtime.InteropServices.DispId(17)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
@@ -147,7 +147,7 @@ namespace VallaRel.Runtime.InteropServices
         /// The pointer comes from the underlying attribute, not this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(19)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_UnmanagedFunctionPointerAttribute); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_UnmanagedFunctionPointerAttribute); }
 
         [System.Runtime.InteropServices.DispId(20)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_UnmanagedFunctionPointerAttribute); }

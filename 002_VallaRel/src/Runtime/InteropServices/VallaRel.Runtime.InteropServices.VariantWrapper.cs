@@ -80,7 +80,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Hides object.GetType to report the wrapped type; GetWrappedType gives this class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(6)]
-        public new System.Type GetType() { return (System.Type)_VariantWrapper.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)_VariantWrapper.GetType(); }
 
         [System.Runtime.InteropServices.DispId(7)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
@@ -92,7 +92,7 @@ namespace VallaRel.Runtime.InteropServices
         public System.Object Unwrap() { return _VariantWrapper; }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_VariantWrapper); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_VariantWrapper); }
 
         [System.Runtime.InteropServices.DispId(10)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_VariantWrapper); }

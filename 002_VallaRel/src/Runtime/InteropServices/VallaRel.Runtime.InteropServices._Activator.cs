@@ -54,7 +54,7 @@ namespace VallaRel.Runtime.InteropServices
         public void Invoke(System.UInt32 dispIdMember, ref Guid riid, System.UInt32 lcid, System.Int16 wFlags, System.IntPtr pDispParams, System.IntPtr pVarResult, System.IntPtr pExcepInfo, System.IntPtr puArgErr) { System.Guid riidValue = (System.Guid)riid; __Activator.Invoke(dispIdMember, ref riidValue, lcid, wFlags, pDispParams, pVarResult, pExcepInfo, puArgErr); riid = (Guid)riidValue; }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public new System.Type GetType() { return (System.Type)__Activator.GetType(); }
+        public new VallaRel.Type GetType() { return (System.Type)__Activator.GetType(); }
 
         [System.Runtime.InteropServices.DispId(5)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
@@ -63,7 +63,7 @@ namespace VallaRel.Runtime.InteropServices
         public System.Object Unwrap() { return __Activator; }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(__Activator); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(__Activator); }
 
         [System.Runtime.InteropServices.DispId(8)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(__Activator); }

@@ -78,16 +78,16 @@ namespace VallaRel.Runtime.InteropServices
         /// every member that returns Type, Module, Assembly or ConstructorInfo.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public VallaRel.Runtime.InteropServices.Type DeclaringType {
+        public VallaRel.Type DeclaringType {
             get {
-                return (VallaRel.Runtime.InteropServices.Type) __Type.DeclaringType;
+                return (VallaRel.Type) __Type.DeclaringType;
             }
         }
         
         [System.Runtime.InteropServices.DispId(3)]
-        public VallaRel.Runtime.InteropServices.Type ReflectedType {
+        public VallaRel.Type ReflectedType {
             get {
-                return (VallaRel.Runtime.InteropServices.Type) __Type.ReflectedType;
+                return (VallaRel.Type) __Type.ReflectedType;
             }
         }
         
@@ -141,16 +141,16 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(11)]
-        public VallaRel.Runtime.InteropServices.Type BaseType {
+        public VallaRel.Type BaseType {
             get {
-                return (VallaRel.Runtime.InteropServices.Type) __Type.BaseType;
+                return (VallaRel.Type) __Type.BaseType;
             }
         }
         
         [System.Runtime.InteropServices.DispId(12)]
-        public VallaRel.Runtime.InteropServices.Type UnderlyingSystemType {
+        public VallaRel.Type UnderlyingSystemType {
             get {
-                return (VallaRel.Runtime.InteropServices.Type) __Type.UnderlyingSystemType;
+                return (VallaRel.Type) __Type.UnderlyingSystemType;
             }
         }
         
@@ -460,7 +460,7 @@ namespace VallaRel.Runtime.InteropServices
         /// It unwraps the argument the same way as the object overload.
         /// </summary>
         [System.Runtime.InteropServices.DispId(52)]
-        public bool Equals(VallaRel.Runtime.InteropServices.ClrObject other)
+        public bool Equals(VallaRel.ClrObject other)
         {
           return __Type.Equals(VallaRel.Common.ClrUtils.UnwrapObject(other));
         }
@@ -480,19 +480,19 @@ namespace VallaRel.Runtime.InteropServices
         /// array is converted back to the wrapper array.
         /// </summary>
         [System.Runtime.InteropServices.DispId(54)]
-        public VallaRel.Runtime.InteropServices.ObjectArray GetCustomAttributes(VallaRel.Runtime.InteropServices.Type attributeType, bool inherit)
+        public VallaRel.ObjectArray GetCustomAttributes(VallaRel.Type attributeType, bool inherit)
         {
-          return (VallaRel.Runtime.InteropServices.ObjectArray) __Type.GetCustomAttributes((System.Type) attributeType, inherit);
+          return (VallaRel.ObjectArray) __Type.GetCustomAttributes((System.Type) attributeType, inherit);
         }
         
         [System.Runtime.InteropServices.DispId(55)]
-        public VallaRel.Runtime.InteropServices.ObjectArray GetCustomAttributes(bool inherit)
+        public VallaRel.ObjectArray GetCustomAttributes(bool inherit)
         {
-          return (VallaRel.Runtime.InteropServices.ObjectArray) __Type.GetCustomAttributes(inherit);
+          return (VallaRel.ObjectArray) __Type.GetCustomAttributes(inherit);
         }
         
         [System.Runtime.InteropServices.DispId(56)]
-        public bool IsDefined(VallaRel.Runtime.InteropServices.Type attributeType, bool inherit)
+        public bool IsDefined(VallaRel.Type attributeType, bool inherit)
         {
           return __Type.IsDefined((System.Type) attributeType, inherit);
         }
@@ -510,15 +510,15 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(59)]
-        public VallaRel.Runtime.InteropServices.Type GetInterface(string name, bool ignoreCase)
+        public VallaRel.Type GetInterface(string name, bool ignoreCase)
         {
-          return (VallaRel.Runtime.InteropServices.Type) __Type.GetInterface(name, ignoreCase);
+          return (VallaRel.Type) __Type.GetInterface(name, ignoreCase);
         }
         
         [System.Runtime.InteropServices.DispId(60)]
-        public VallaRel.Runtime.InteropServices.TypeArray GetInterfaces()
+        public VallaRel.TypeArray GetInterfaces()
         {
-          return (VallaRel.Runtime.InteropServices.TypeArray) __Type.GetInterfaces();
+          return (VallaRel.TypeArray) __Type.GetInterfaces();
         }
         
         /// <summary>
@@ -528,9 +528,9 @@ namespace VallaRel.Runtime.InteropServices
         /// the raw criteria, not the wrapper the caller passed in.
         /// </summary>
         [System.Runtime.InteropServices.DispId(61)]
-        public VallaRel.Runtime.InteropServices.TypeArray FindInterfaces(VallaRel.Reflection.TypeFilter filter, object filterCriteria)
+        public VallaRel.TypeArray FindInterfaces(VallaRel.Reflection.TypeFilter filter, object filterCriteria)
         {
-          return (VallaRel.Runtime.InteropServices.TypeArray) __Type.FindInterfaces(new System.Reflection.TypeFilter((m, filterCriteria_) => {return filter((VallaRel.Runtime.InteropServices.Type) m, filterCriteria_);}), VallaRel.Common.ClrUtils.UnwrapObject(filterCriteria));
+          return (VallaRel.TypeArray) __Type.FindInterfaces(new System.Reflection.TypeFilter((m, filterCriteria_) => {return filter((VallaRel.Type) m, filterCriteria_);}), VallaRel.Common.ClrUtils.UnwrapObject(filterCriteria));
         }
         
         /// <summary>
@@ -538,9 +538,9 @@ namespace VallaRel.Runtime.InteropServices
         /// binds to a typed parameter.
         /// </summary>
         [System.Runtime.InteropServices.DispId(62)]
-        public VallaRel.Runtime.InteropServices.TypeArray FindInterfaces(VallaRel.Reflection.TypeFilter filter, VallaRel.Runtime.InteropServices.ClrObject filterCriteria)
+        public VallaRel.TypeArray FindInterfaces(VallaRel.Reflection.TypeFilter filter, VallaRel.ClrObject filterCriteria)
         {
-          return (VallaRel.Runtime.InteropServices.TypeArray) __Type.FindInterfaces(new System.Reflection.TypeFilter((m, filterCriteria_) => {return filter((VallaRel.Runtime.InteropServices.Type) m, filterCriteria_);}), VallaRel.Common.ClrUtils.UnwrapObject(filterCriteria));
+          return (VallaRel.TypeArray) __Type.FindInterfaces(new System.Reflection.TypeFilter((m, filterCriteria_) => {return filter((VallaRel.Type) m, filterCriteria_);}), VallaRel.Common.ClrUtils.UnwrapObject(filterCriteria));
         }
         
         [System.Runtime.InteropServices.DispId(63)]
@@ -562,15 +562,15 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(66)]
-        public VallaRel.Runtime.InteropServices.TypeArray GetNestedTypes(System.Reflection.BindingFlags bindingAttr)
+        public VallaRel.TypeArray GetNestedTypes(System.Reflection.BindingFlags bindingAttr)
         {
-          return (VallaRel.Runtime.InteropServices.TypeArray) __Type.GetNestedTypes(bindingAttr);
+          return (VallaRel.TypeArray) __Type.GetNestedTypes(bindingAttr);
         }
         
         [System.Runtime.InteropServices.DispId(67)]
-        public VallaRel.Runtime.InteropServices.Type GetNestedType(string name, System.Reflection.BindingFlags bindingAttr)
+        public VallaRel.Type GetNestedType(string name, System.Reflection.BindingFlags bindingAttr)
         {
-          return (VallaRel.Runtime.InteropServices.Type) __Type.GetNestedType(name, bindingAttr);
+          return (VallaRel.Type) __Type.GetNestedType(name, bindingAttr);
         }
         
         [System.Runtime.InteropServices.DispId(68)]
@@ -599,19 +599,19 @@ namespace VallaRel.Runtime.InteropServices
         /// This is the ClrObject overload of FindMembers. The unwrap and adapt steps are identical.
         /// </summary>
         [System.Runtime.InteropServices.DispId(71)]
-        public VallaRel.Reflection.MemberInfoArray FindMembers(System.Reflection.MemberTypes memberType, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.MemberFilter filter, VallaRel.Runtime.InteropServices.ClrObject filterCriteria)
+        public VallaRel.Reflection.MemberInfoArray FindMembers(System.Reflection.MemberTypes memberType, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.MemberFilter filter, VallaRel.ClrObject filterCriteria)
         {
           return (VallaRel.Reflection.MemberInfoArray) __Type.FindMembers(memberType, bindingAttr, new System.Reflection.MemberFilter((m, filterCriteria_) => {return filter((VallaRel.Reflection.MemberInfo) m, filterCriteria_);}), VallaRel.Common.ClrUtils.UnwrapObject(filterCriteria));
         }
         
         [System.Runtime.InteropServices.DispId(72)]
-        public VallaRel.Runtime.InteropServices.Type GetElementType()
+        public VallaRel.Type GetElementType()
         {
-          return (VallaRel.Runtime.InteropServices.Type) __Type.GetElementType();
+          return (VallaRel.Type) __Type.GetElementType();
         }
         
         [System.Runtime.InteropServices.DispId(73)]
-        public bool IsSubclassOf(VallaRel.Runtime.InteropServices.Type c)
+        public bool IsSubclassOf(VallaRel.Type c)
         {
           return __Type.IsSubclassOf((System.Type) c);
         }
@@ -630,19 +630,19 @@ namespace VallaRel.Runtime.InteropServices
         /// This is the ClrObject overload of IsInstanceOfType, with the same unwrapping.
         /// </summary>
         [System.Runtime.InteropServices.DispId(75)]
-        public bool IsInstanceOfType(VallaRel.Runtime.InteropServices.ClrObject o)
+        public bool IsInstanceOfType(VallaRel.ClrObject o)
         {
           return __Type.IsInstanceOfType(VallaRel.Common.ClrUtils.UnwrapObject(o));
         }
         
         [System.Runtime.InteropServices.DispId(76)]
-        public bool IsAssignableFrom(VallaRel.Runtime.InteropServices.Type c)
+        public bool IsAssignableFrom(VallaRel.Type c)
         {
           return __Type.IsAssignableFrom((System.Type) c);
         }
         
         [System.Runtime.InteropServices.DispId(77)]
-        public VallaRel.Reflection.InterfaceMapping GetInterfaceMap(VallaRel.Runtime.InteropServices.Type interfaceType)
+        public VallaRel.Reflection.InterfaceMapping GetInterfaceMap(VallaRel.Type interfaceType)
         {
           return (VallaRel.Reflection.InterfaceMapping) __Type.GetInterfaceMap((System.Type) interfaceType);
         }
@@ -653,7 +653,7 @@ namespace VallaRel.Runtime.InteropServices
         /// GetMethod, GetProperty and GetConstructor overload that takes types or modifiers.
         /// </summary>
         [System.Runtime.InteropServices.DispId(78)]
-        public VallaRel.Reflection.MethodInfo GetMethod(string name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, VallaRel.Runtime.InteropServices.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
+        public VallaRel.Reflection.MethodInfo GetMethod(string name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
         {
           return (VallaRel.Reflection.MethodInfo) __Type.GetMethod(name, bindingAttr, (System.Reflection.Binder) binder, (System.Type[]) types, (System.Reflection.ParameterModifier[]) modifiers);
         }
@@ -689,7 +689,7 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(84)]
-        public VallaRel.Reflection.PropertyInfo GetProperty(string name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, VallaRel.Runtime.InteropServices.Type returnType, VallaRel.Runtime.InteropServices.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
+        public VallaRel.Reflection.PropertyInfo GetProperty(string name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, VallaRel.Type returnType, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
         {
           return (VallaRel.Reflection.PropertyInfo) __Type.GetProperty(name, bindingAttr, (System.Reflection.Binder) binder, (System.Type) returnType, (System.Type[]) types, (System.Reflection.ParameterModifier[]) modifiers);
         }
@@ -718,7 +718,7 @@ namespace VallaRel.Runtime.InteropServices
         /// wrapped result.
         /// </summary>
         [System.Runtime.InteropServices.DispId(88)]
-        public object InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, object target, VallaRel.Runtime.InteropServices.ObjectArray args, VallaRel.Reflection.ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, VallaRel.Runtime.InteropServices.StringArray namedParameters)
+        public object InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, object target, VallaRel.ObjectArray args, VallaRel.Reflection.ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, VallaRel.StringArray namedParameters)
         {
           // args are converted to a plain object array. Exceptions thrown by the invoked member
           // propagate out of this call without being caught here.
@@ -730,7 +730,7 @@ namespace VallaRel.Runtime.InteropServices
         /// overload therefore decides whether a script sees the raw or the wrapped result.
         /// </summary>
         [System.Runtime.InteropServices.DispId(89)]
-        public VallaRel.Runtime.InteropServices.ClrObject InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, VallaRel.Runtime.InteropServices.ClrObject target, VallaRel.Runtime.InteropServices.ObjectArray args, VallaRel.Reflection.ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, VallaRel.Runtime.InteropServices.StringArray namedParameters)
+        public VallaRel.ClrObject InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, VallaRel.ClrObject target, VallaRel.ObjectArray args, VallaRel.Reflection.ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, VallaRel.StringArray namedParameters)
         {
           return VallaRel.Common.ClrUtils.AsClrObject(__Type.InvokeMember(name, invokeAttr, (System.Reflection.Binder) binder, VallaRel.Common.ClrUtils.UnwrapObject(target), (object[]) args, (System.Reflection.ParameterModifier[]) modifiers, (System.Globalization.CultureInfo) culture, (string[]) namedParameters));
         }
@@ -740,7 +740,7 @@ namespace VallaRel.Runtime.InteropServices
         /// omitted and left to reflection's shorter overload.
         /// </summary>
         [System.Runtime.InteropServices.DispId(90)]
-        public object InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, object target, VallaRel.Runtime.InteropServices.ObjectArray args, VallaRel.Globalization.CultureInfo culture)
+        public object InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, object target, VallaRel.ObjectArray args, VallaRel.Globalization.CultureInfo culture)
         {
           return __Type.InvokeMember(name, invokeAttr, (System.Reflection.Binder) binder, VallaRel.Common.ClrUtils.UnwrapObject(target), (object[]) args, (System.Globalization.CultureInfo) culture);
         }
@@ -749,7 +749,7 @@ namespace VallaRel.Runtime.InteropServices
         /// This is the wrapped-result form of the culture overload.
         /// </summary>
         [System.Runtime.InteropServices.DispId(91)]
-        public VallaRel.Runtime.InteropServices.ClrObject InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, VallaRel.Runtime.InteropServices.ClrObject target, VallaRel.Runtime.InteropServices.ObjectArray args, VallaRel.Globalization.CultureInfo culture)
+        public VallaRel.ClrObject InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, VallaRel.ClrObject target, VallaRel.ObjectArray args, VallaRel.Globalization.CultureInfo culture)
         {
           return VallaRel.Common.ClrUtils.AsClrObject(__Type.InvokeMember(name, invokeAttr, (System.Reflection.Binder) binder, VallaRel.Common.ClrUtils.UnwrapObject(target), (object[]) args, (System.Globalization.CultureInfo) culture));
         }
@@ -758,7 +758,7 @@ namespace VallaRel.Runtime.InteropServices
         /// This is the shortest raw-result form. It passes no culture, modifiers or names.
         /// </summary>
         [System.Runtime.InteropServices.DispId(92)]
-        public object InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, object target, VallaRel.Runtime.InteropServices.ObjectArray args)
+        public object InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, object target, VallaRel.ObjectArray args)
         {
           return __Type.InvokeMember(name, invokeAttr, (System.Reflection.Binder) binder, VallaRel.Common.ClrUtils.UnwrapObject(target), (object[]) args);
         }
@@ -767,25 +767,25 @@ namespace VallaRel.Runtime.InteropServices
         /// This is the wrapped-result form of the shortest overload.
         /// </summary>
         [System.Runtime.InteropServices.DispId(93)]
-        public VallaRel.Runtime.InteropServices.ClrObject InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, VallaRel.Runtime.InteropServices.ClrObject target, VallaRel.Runtime.InteropServices.ObjectArray args)
+        public VallaRel.ClrObject InvokeMember(string name, System.Reflection.BindingFlags invokeAttr, VallaRel.Reflection.Binder binder, VallaRel.ClrObject target, VallaRel.ObjectArray args)
         {
           return VallaRel.Common.ClrUtils.AsClrObject(__Type.InvokeMember(name, invokeAttr, (System.Reflection.Binder) binder, VallaRel.Common.ClrUtils.UnwrapObject(target), (object[]) args));
         }
         
         [System.Runtime.InteropServices.DispId(94)]
-        public VallaRel.Reflection.ConstructorInfo GetConstructor(System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, System.Reflection.CallingConventions callConvention, VallaRel.Runtime.InteropServices.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
+        public VallaRel.Reflection.ConstructorInfo GetConstructor(System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, System.Reflection.CallingConventions callConvention, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
         {
           return (VallaRel.Reflection.ConstructorInfo) __Type.GetConstructor(bindingAttr, (System.Reflection.Binder) binder, callConvention, (System.Type[]) types, (System.Reflection.ParameterModifier[]) modifiers);
         }
         
         [System.Runtime.InteropServices.DispId(95)]
-        public VallaRel.Reflection.ConstructorInfo GetConstructor(System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, VallaRel.Runtime.InteropServices.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
+        public VallaRel.Reflection.ConstructorInfo GetConstructor(System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
         {
           return (VallaRel.Reflection.ConstructorInfo) __Type.GetConstructor(bindingAttr, (System.Reflection.Binder) binder, (System.Type[]) types, (System.Reflection.ParameterModifier[]) modifiers);
         }
         
         [System.Runtime.InteropServices.DispId(96)]
-        public VallaRel.Reflection.ConstructorInfo GetConstructor(VallaRel.Runtime.InteropServices.TypeArray types)
+        public VallaRel.Reflection.ConstructorInfo GetConstructor(VallaRel.TypeArray types)
         {
           return (VallaRel.Reflection.ConstructorInfo) __Type.GetConstructor((System.Type[]) types);
         }
@@ -797,19 +797,19 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(98)]
-        public VallaRel.Reflection.MethodInfo GetMethod(string name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, System.Reflection.CallingConventions callConvention, VallaRel.Runtime.InteropServices.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
+        public VallaRel.Reflection.MethodInfo GetMethod(string name, System.Reflection.BindingFlags bindingAttr, VallaRel.Reflection.Binder binder, System.Reflection.CallingConventions callConvention, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
         {
           return (VallaRel.Reflection.MethodInfo) __Type.GetMethod(name, bindingAttr, (System.Reflection.Binder) binder, callConvention, (System.Type[]) types, (System.Reflection.ParameterModifier[]) modifiers);
         }
         
         [System.Runtime.InteropServices.DispId(99)]
-        public VallaRel.Reflection.MethodInfo GetMethod(string name, VallaRel.Runtime.InteropServices.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
+        public VallaRel.Reflection.MethodInfo GetMethod(string name, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
         {
           return (VallaRel.Reflection.MethodInfo) __Type.GetMethod(name, (System.Type[]) types, (System.Reflection.ParameterModifier[]) modifiers);
         }
         
         [System.Runtime.InteropServices.DispId(100)]
-        public VallaRel.Reflection.MethodInfo GetMethod(string name, VallaRel.Runtime.InteropServices.TypeArray types)
+        public VallaRel.Reflection.MethodInfo GetMethod(string name, VallaRel.TypeArray types)
         {
           return (VallaRel.Reflection.MethodInfo) __Type.GetMethod(name, (System.Type[]) types);
         }
@@ -839,9 +839,9 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(105)]
-        public VallaRel.Runtime.InteropServices.Type GetInterface(string name)
+        public VallaRel.Type GetInterface(string name)
         {
-          return (VallaRel.Runtime.InteropServices.Type) __Type.GetInterface(name);
+          return (VallaRel.Type) __Type.GetInterface(name);
         }
         
         [System.Runtime.InteropServices.DispId(106)]
@@ -851,25 +851,25 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(107)]
-        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.Runtime.InteropServices.Type returnType, VallaRel.Runtime.InteropServices.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
+        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.Type returnType, VallaRel.TypeArray types, VallaRel.Reflection.ParameterModifierArray modifiers)
         {
           return (VallaRel.Reflection.PropertyInfo) __Type.GetProperty(name, (System.Type) returnType, (System.Type[]) types, (System.Reflection.ParameterModifier[]) modifiers);
         }
 
         [System.Runtime.InteropServices.DispId(108)]
-        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.Runtime.InteropServices.Type returnType, VallaRel.Runtime.InteropServices.TypeArray types)
+        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.Type returnType, VallaRel.TypeArray types)
         {
           return (VallaRel.Reflection.PropertyInfo) __Type.GetProperty(name, (System.Type) returnType, (System.Type[]) types);
         }
 
         [System.Runtime.InteropServices.DispId(109)]
-        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.Runtime.InteropServices.TypeArray types)
+        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.TypeArray types)
         {
           return (VallaRel.Reflection.PropertyInfo) __Type.GetProperty(name, (System.Type[]) types);
         }
 
         [System.Runtime.InteropServices.DispId(110)]
-        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.Runtime.InteropServices.Type returnType)
+        public VallaRel.Reflection.PropertyInfo GetProperty(string name, VallaRel.Type returnType)
         {
           return (VallaRel.Reflection.PropertyInfo) __Type.GetProperty(name, (System.Type) returnType);
         }
@@ -887,15 +887,15 @@ namespace VallaRel.Runtime.InteropServices
         }
         
         [System.Runtime.InteropServices.DispId(113)]
-        public VallaRel.Runtime.InteropServices.TypeArray GetNestedTypes()
+        public VallaRel.TypeArray GetNestedTypes()
         {
-          return (VallaRel.Runtime.InteropServices.TypeArray) __Type.GetNestedTypes();
+          return (VallaRel.TypeArray) __Type.GetNestedTypes();
         }
         
         [System.Runtime.InteropServices.DispId(114)]
-        public VallaRel.Runtime.InteropServices.Type GetNestedType(string name)
+        public VallaRel.Type GetNestedType(string name)
         {
-          return (VallaRel.Runtime.InteropServices.Type) __Type.GetNestedType(name);
+          return (VallaRel.Type) __Type.GetNestedType(name);
         }
         
         [System.Runtime.InteropServices.DispId(115)]
@@ -915,7 +915,7 @@ namespace VallaRel.Runtime.InteropServices
         /// objects, not wrapper against raw.
         /// </summary>
         [System.Runtime.InteropServices.DispId(117)]
-        public bool Equals(VallaRel.Runtime.InteropServices.Type o)
+        public bool Equals(VallaRel.Type o)
         {
           return __Type.Equals((System.Type) o);
         }
@@ -927,9 +927,9 @@ namespace VallaRel.Runtime.InteropServices
         /// the wrapper's class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(118)]
-        public new VallaRel.Runtime.InteropServices.Type GetType()
+        public new VallaRel.Type GetType()
         {
-          return (VallaRel.Runtime.InteropServices.Type) __Type.GetType();
+          return (VallaRel.Type) __Type.GetType();
         }
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Gets the underlying object as a pointer
         /// </summary>
         [System.Runtime.InteropServices.DispId(121)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer is produced by a helper from the wrapped object, not from this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(__Type);
@@ -969,7 +969,7 @@ namespace VallaRel.Runtime.InteropServices
         /// Gets the underlying object as a ClrObject
         /// </summary>
         [System.Runtime.InteropServices.DispId(122)]
-        public VallaRel.Runtime.InteropServices.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             // This builds a new ClrObject around the raw reference, matching the implicit
             // conversion to ClrObject.

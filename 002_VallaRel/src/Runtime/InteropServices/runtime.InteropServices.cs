@@ -6,7 +6,6 @@ using System.Runtime.Versioning;
 using System.Security;
 using System.Security.Permissions;
 using VallaRel.Common;
-using VallaRel.Common.Collections;
 using VallaRel.Globalization;
 using VallaRel.Reflection;
 

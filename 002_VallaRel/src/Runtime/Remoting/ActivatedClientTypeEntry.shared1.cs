@@ -62,7 +62,7 @@ namespace VallaRel.Runtime.Remoting
 			}
 			return null;
 		}
-		public static implicit operator ActivatedClientTypeEntry(VallaRel.Common.ClrObject rObject)
+		public static implicit operator ActivatedClientTypeEntry(VallaRel.ClrObject rObject)
 		{
 			if ((rObject != (ClrObject)null))
 			{
@@ -146,7 +146,7 @@ namespace VallaRel.Runtime.Remoting
 			return _ActivatedClientTypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[DispId((int)7)]
-		public Boolean Equals(VallaRel.Common.ClrObject obj)
+		public Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _ActivatedClientTypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -187,7 +187,7 @@ namespace VallaRel.Runtime.Remoting
 			return VallaRel.Common.ClrUtils.AsPointer(_ActivatedClientTypeEntry);
 		}
 		[DispId((int)14)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_ActivatedClientTypeEntry);
 		}

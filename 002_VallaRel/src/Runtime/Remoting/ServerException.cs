@@ -126,7 +126,7 @@ namespace VallaRel.Runtime.Remoting
         [System.Runtime.InteropServices.DispId(19)]
         public new object Unwrap() { return _ServerException; }
         [System.Runtime.InteropServices.DispId(20)]
-        public new System.IntPtr AsPointer() { return ClrUtils.AsPointer(_ServerException); }
+        public new VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_ServerException); }
 
         [System.Runtime.InteropServices.DispId(21)]
         public new ClrObject AsClrObject() { return ClrUtils.AsClrObject(_ServerException); }

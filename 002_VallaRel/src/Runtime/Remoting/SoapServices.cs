@@ -55,7 +55,7 @@ namespace VallaRel.Runtime.Remoting
         [System.Runtime.InteropServices.DispId(6)]
         public new object Unwrap() { return _SoapServices; }
         [System.Runtime.InteropServices.DispId(7)]
-        public new System.IntPtr AsPointer() { return ClrUtils.AsPointer(_SoapServices); }
+        public new VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_SoapServices); }
 
         [System.Runtime.InteropServices.DispId(8)]
         public new ClrObject AsClrObject() { return ClrUtils.AsClrObject(_SoapServices); }

@@ -39,7 +39,7 @@ namespace VallaRel.Runtime.Remoting
 			}
 			return null;
 		}
-		public static implicit operator TypeEntry(VallaRel.Common.ClrObject rObject)
+		public static implicit operator TypeEntry(VallaRel.ClrObject rObject)
 		{
 			if ((rObject != (ClrObject)null))
 			{
@@ -92,7 +92,7 @@ namespace VallaRel.Runtime.Remoting
 			return _TypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[DispId((int)4)]
-		public Boolean Equals(VallaRel.Common.ClrObject obj)
+		public Boolean Equals(VallaRel.ClrObject obj)
 		{
 			return _TypeEntry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -122,7 +122,7 @@ namespace VallaRel.Runtime.Remoting
 			return VallaRel.Common.ClrUtils.AsPointer(_TypeEntry);
 		}
 		[DispId((int)10)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TypeEntry);
 		}

@@ -6,7 +6,6 @@ namespace VallaRel.Runtime.Serialization
     using VallaRel.ComponentModel;
     using VallaRel.Data;
     using VallaRel.Data.Common;
-    using VallaRel.Design.Serialization;
     using VallaRel.Diagnostics;
     using VallaRel.Diagnostics.CodeAnalysis;
     using VallaRel.Drawing.Printing;
@@ -239,7 +238,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._IgnoreDataMemberAttribute);
         }
@@ -493,7 +492,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ImportOptions);
         }
@@ -782,7 +781,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._InvalidDataContractException);
         }
@@ -886,7 +885,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._IObjectReference);
         }
@@ -979,7 +978,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ISafeSerializationData);
         }
@@ -1214,7 +1213,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._KnownTypeAttribute);
         }

@@ -111,7 +111,7 @@ namespace VallaRel.Runtime.Serialization
         #region Equality members
 
         [DispId(7)]
-        public new VallaRel.Runtime.Type GetType()
+        public new VallaRel.Type GetType()
 		{
 		    // Returns the type of the wrapped framework object; GetWrappedType returns the
 		    // wrapper's own type.
@@ -122,7 +122,7 @@ namespace VallaRel.Runtime.Serialization
         #region ClrObject members
 
         [DispId(8)]
-        public VallaRel.Runtime.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // base.GetType() skips the hiding GetType above and gives this wrapper class.
             return base.GetType();
@@ -135,7 +135,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DateTimeFormat);
         }

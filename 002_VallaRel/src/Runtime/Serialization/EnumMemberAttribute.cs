@@ -145,7 +145,7 @@ namespace VallaRel.Runtime.Serialization
         #region Equality members
 
         [DispId(12)]
-        public new VallaRel.Runtime.Type GetType()
+        public new VallaRel.Type GetType()
 		{
 		    return _EnumMemberAttribute.GetType();
 		}
@@ -154,7 +154,7 @@ namespace VallaRel.Runtime.Serialization
         #region ClrObject members
 
         [DispId(13)]
-        public VallaRel.Runtime.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // Gives the wrapper class; the GetType above gives the wrapped attribute's type.
             return base.GetType();
@@ -167,7 +167,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_EnumMemberAttribute);
         }

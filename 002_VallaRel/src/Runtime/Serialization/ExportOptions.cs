@@ -47,11 +47,11 @@ namespace VallaRel.Runtime.Serialization
         }		
 
         [DispId(0)]
-        public VallaRel.IDataContractSurrogate DataContractSurrogate
+        public VallaRel.Runtime.Serialization.IDataContractSurrogate DataContractSurrogate
 		{
 		    // The surrogate is wrapped on each read, so repeated reads give distinct wrapper
 		    // objects over the same surrogate.
-		    get { return ClrUtils.Wrap<VallaRel.IDataContractSurrogate>(_ExportOptions.DataContractSurrogate); }
+		    get { return ClrUtils.Wrap<VallaRel.Runtime.Serialization.IDataContractSurrogate>(_ExportOptions.DataContractSurrogate); }
             // The surrogate is unwrapped so that the framework receives its own interface type and
             // not the COM wrapper.
             set { _ExportOptions.DataContractSurrogate = ClrUtils.UnWrap<System.Runtime.Serialization.IDataContractSurrogate>(value); }
@@ -100,7 +100,7 @@ namespace VallaRel.Runtime.Serialization
         #region Equality members
 
         [DispId(6)]
-        public new VallaRel.Runtime.Type GetType()
+        public new VallaRel.Type GetType()
 		{
 		    return _ExportOptions.GetType();
 		}
@@ -109,7 +109,7 @@ namespace VallaRel.Runtime.Serialization
         #region ClrObject members
 
         [DispId(7)]
-        public VallaRel.Runtime.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // Returns the wrapper class, in contrast to GetType, which reports the wrapped
             // ExportOptions type.
@@ -123,7 +123,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ExportOptions);
         }

@@ -139,7 +139,7 @@ namespace VallaRel.Runtime.Serialization
         #region Equality members
 
         [DispId(12)]
-        public new VallaRel.Runtime.Type GetType()
+        public new VallaRel.Type GetType()
 		{
 		    return _Formatter.GetType();
 		}
@@ -148,7 +148,7 @@ namespace VallaRel.Runtime.Serialization
         #region ClrObject members
 
         [DispId(13)]
-        public VallaRel.Runtime.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // Gives the wrapper class, not the concrete formatter type.
             return base.GetType();
@@ -161,7 +161,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_Formatter);
         }

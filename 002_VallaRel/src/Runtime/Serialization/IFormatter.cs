@@ -100,7 +100,7 @@ namespace VallaRel.Runtime.Serialization
         #region Equality members
 
         [DispId(7)]
-        public new VallaRel.Runtime.Type GetType()
+        public new VallaRel.Type GetType()
 		{
 		    return _IFormatter.GetType();
 		}
@@ -109,7 +109,7 @@ namespace VallaRel.Runtime.Serialization
         #region ClrObject members
 
         [DispId(8)]
-        public VallaRel.Runtime.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             return base.GetType();
         }
@@ -121,7 +121,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IFormatter);
         }

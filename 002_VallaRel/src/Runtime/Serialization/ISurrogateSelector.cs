@@ -46,7 +46,7 @@ namespace VallaRel.Runtime.Serialization
 		}
 
         [DispId(1)]
-        public VallaRel.Runtime.Serialization.ISerializationSurrogate GetSurrogate(VallaRel.Runtime.Type type, VallaRel.Runtime.Serialization.StreamingContext context, out VallaRel.Runtime.Serialization.ISurrogateSelector selector)
+        public VallaRel.Runtime.Serialization.ISerializationSurrogate GetSurrogate(VallaRel.Type type, VallaRel.Runtime.Serialization.StreamingContext context, out VallaRel.Runtime.Serialization.ISurrogateSelector selector)
 		{
 		    // An out parameter must be assigned before the method can return, so it gets a default
 		    // value up front even though it is overwritten below.
@@ -72,7 +72,7 @@ namespace VallaRel.Runtime.Serialization
         #region Equality members
 
         [DispId(3)]
-        public new VallaRel.Runtime.Type GetType()
+        public new VallaRel.Type GetType()
 		{
 		    return _ISurrogateSelector.GetType();
 		}
@@ -81,7 +81,7 @@ namespace VallaRel.Runtime.Serialization
         #region ClrObject members
 
         [DispId(4)]
-        public VallaRel.Runtime.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             return base.GetType();
         }
@@ -93,7 +93,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [DispId(6)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ISurrogateSelector);
         }

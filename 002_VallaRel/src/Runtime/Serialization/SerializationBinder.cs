@@ -46,7 +46,7 @@ namespace VallaRel.Runtime.Serialization
 
 
         [DispId(0)]
-        public void BindToName(VallaRel.Runtime.Type serializedType, out System.String assemblyName, out System.String typeName)
+        public void BindToName(VallaRel.Type serializedType, out System.String assemblyName, out System.String typeName)
 		{
 		    // The out strings are filled in by the wrapped binder. The base framework binder
 		    // leaves both null, which means the default names are used.
@@ -54,7 +54,7 @@ namespace VallaRel.Runtime.Serialization
 		}
 
         [DispId(1)]
-        public VallaRel.Runtime.Type BindToType(System.String assemblyName, System.String typeName)
+        public VallaRel.Type BindToType(System.String assemblyName, System.String typeName)
 		{
 		    // The returned System.Type is turned into the library's Type wrapper by conversion,
 		    // and a binder that returns null yields no type.
@@ -90,7 +90,7 @@ namespace VallaRel.Runtime.Serialization
         #region Equality members
 
         [DispId(6)]
-        public new VallaRel.Runtime.Type GetType()
+        public new VallaRel.Type GetType()
 		{
 		    return _SerializationBinder.GetType();
 		}
@@ -99,7 +99,7 @@ namespace VallaRel.Runtime.Serialization
         #region ClrObject members
 
         [DispId(7)]
-        public VallaRel.Runtime.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // Returns the wrapper class; GetType returns the concrete binder type.
             return base.GetType();
@@ -112,7 +112,7 @@ namespace VallaRel.Runtime.Serialization
         }
 
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SerializationBinder);
         }

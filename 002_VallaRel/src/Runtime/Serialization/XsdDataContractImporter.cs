@@ -205,7 +205,7 @@ namespace VallaRel.Runtime.Serialization
 		}
 
 		[DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_XsdDataContractImporter);
 		}

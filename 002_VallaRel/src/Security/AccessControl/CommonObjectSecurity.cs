@@ -2,7 +2,7 @@
 using System;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using ByteArray = VallaRel.Primitive.ByteArray;
 using AccessControlSections = System.Security.AccessControl.AccessControlSections;
 using AccessControlType = System.Security.AccessControl.AccessControlType;
@@ -14,8 +14,6 @@ using IdentityReference = VallaRel.Security.Principal.IdentityReference;
 using SecurityIdentifier = VallaRel.Security.Principal.SecurityIdentifier;
 using VallaRel.Security.Principal;
 using System.Runtime.InteropServices;
-using VallaRel.Primitive;
-using VallaRel.Generic;
 using VallaRel.Reflection;
 using VallaRel.Resources;
 using VallaRel.Runtime.Serialization;

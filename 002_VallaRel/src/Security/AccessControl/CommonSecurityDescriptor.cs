@@ -2,7 +2,7 @@
 using System;
 using System.Security.AccessControl;
 using System.Security.Principal;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using ByteArray = VallaRel.Primitive.ByteArray;
 using AccessControlSections = System.Security.AccessControl.AccessControlSections;
 using AccessControlType = System.Security.AccessControl.AccessControlType;
@@ -19,8 +19,6 @@ using SecurityIdentifierArray = VallaRel.Primitive.SecurityIdentifierArray;
 using AdvancedByteArray = VallaRel.Primitive.AdvancedByteArray;
 using VallaRel.Security.Principal;
 using System.Runtime.InteropServices;
-using VallaRel.Primitive;
-using VallaRel.Generic;
 using VallaRel.Reflection;
 using VallaRel.Resources;
 using VallaRel.Runtime.Serialization;

@@ -426,7 +426,7 @@ namespace VallaRel.Security.AccessControl
 		}
 
 		[DispId(46)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_CryptoKeySecurity);
 		}

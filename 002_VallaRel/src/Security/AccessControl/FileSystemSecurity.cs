@@ -384,7 +384,7 @@ namespace VallaRel.Security.AccessControl
         }
 
         [DispId(46)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_FileSystemSecurity);
         }

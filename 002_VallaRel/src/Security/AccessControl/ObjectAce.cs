@@ -41,7 +41,7 @@ namespace VallaRel.Security.AccessControl
 		/// Initializes a new instance of the System.Security.AccessControl.ObjectAce class.
 		/// </summary>
 		/// </constructor>
-		public ObjectAce(System.Security.AccessControl.AceFlags aceFlags, System.Security.AccessControl.AceQualifier qualifier, System.Int32 accessMask, VallaRel.Security.Principal.SecurityIdentifier sid, System.Security.AccessControl.ObjectAceFlags flags, Guid type, Guid inheritedType, System.Boolean isCallback, VallaRel.Common.ByteArray opaque)
+		public ObjectAce(System.Security.AccessControl.AceFlags aceFlags, System.Security.AccessControl.AceQualifier qualifier, System.Int32 accessMask, VallaRel.Security.Principal.SecurityIdentifier sid, System.Security.AccessControl.ObjectAceFlags flags, Guid type, Guid inheritedType, System.Boolean isCallback, VallaRel.ByteArray opaque)
 		{
 			// Each wrapper argument is cast to its framework type before the call. The framework
 			// validates the opaque length against MaxOpaqueLength for the given isCallback flag
@@ -367,7 +367,7 @@ namespace VallaRel.Security.AccessControl
 		/// The offset from which to start to copy.
 		/// </param>
 		[DispId(15)]
-		public void GetBinaryForm(VallaRel.Common.ByteArray binaryForm, System.Int32 offset)
+		public void GetBinaryForm(VallaRel.ByteArray binaryForm, System.Int32 offset)
 		{
             // The array must hold at least offset plus BinaryLength bytes; the framework throws
             // otherwise. The cast lets the framework write into the caller's buffer, subject to
@@ -382,10 +382,10 @@ namespace VallaRel.Security.AccessControl
 		/// A byte array that contains application data associated with this ACE.
 		/// </returns>
 		[DispId(16)]
-		public VallaRel.Common.ByteArray GetOpaque()
+		public VallaRel.ByteArray GetOpaque()
 		{
 			// Returns null when the ACE carries no application data.
-			return (VallaRel.Common.ByteArray)_ObjectAce.GetOpaque();
+			return (VallaRel.ByteArray)_ObjectAce.GetOpaque();
 		}
 
 		/// <summary>
@@ -395,7 +395,7 @@ namespace VallaRel.Security.AccessControl
 		/// The array of bytes to be copied to the AceContainer array.
 		/// </param>
 		[DispId(17)]
-		public void SetOpaque(VallaRel.Common.ByteArray opaque)
+		public void SetOpaque(VallaRel.ByteArray opaque)
 		{
             // Length is checked against MaxOpaqueLength for this ACE's callback form; too long a
             // buffer throws and leaves the ACE unchanged.

@@ -8,8 +8,6 @@ namespace VallaRel.Security.AccessControl
    using System.Windows;
    using System.Windows.Forms;
    using VallaRel.Common;
-   using VallaRel.Exceptions;
-   using Preconditions;
    using ByteArray = VallaRel.ByteArray;
 
    /// <summary>
@@ -117,10 +115,10 @@ namespace VallaRel.Security.AccessControl
       /// GetType hides object.GetType and reports the framework type; GetWrappedType reports the
       /// wrapper's own type.
       /// </summary>
-      [DispId(15)] public Type GetType() {return (Type)_RawSecurityDescriptor.GetType();}      
+      [DispId(15)] public VallaRel.Type GetType() {return (Type)_RawSecurityDescriptor.GetType();}      
       [DispId(16)] public Type GetWrappedType() {return (Type)base.GetType();}      
       [DispId(17)] public object Unwrap() {return (object)_RawSecurityDescriptor;}      
-      [DispId(18)] public IntPtr AsPointer() {return VallaRel.Common.ClrUtils.AsPointer(_RawSecurityDescriptor);}      
+      [DispId(18)] public VallaRel.IntPtr AsPointer() {return VallaRel.Common.ClrUtils.AsPointer(_RawSecurityDescriptor);}      
       [DispId(19)] public ClrObject AsClrObject() {return VallaRel.Common.ClrUtils.AsClrObject(_RawSecurityDescriptor);}      
    }
 }

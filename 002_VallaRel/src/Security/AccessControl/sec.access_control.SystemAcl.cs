@@ -9,8 +9,6 @@ namespace VallaRel.Security.AccessControl
    using System.Windows;
    using System.Windows.Forms;
    using VallaRel.Common;
-   using VallaRel.Exceptions;
-   using Preconditions;
    using ByteArray = VallaRel.ByteArray;
 
    /// <summary>
@@ -156,13 +154,13 @@ namespace VallaRel.Security.AccessControl
       /// GetType hides object.GetType and reports the framework type; GetWrappedType reports the
       /// wrapper's own type.
       /// </summary>
-      [DispId(30)] public Type GetType() {return (Type)_SystemAcl.GetType();}      
+      [DispId(30)] public VallaRel.Type GetType() {return (Type)_SystemAcl.GetType();}      
       [DispId(31)] public Type GetWrappedType() {return (Type)base.GetType();}      
       /// <summary>
       /// Returns the live wrapped instance, not a copy.
       /// </summary>
       [DispId(32)] public object Unwrap() {return (object)_SystemAcl;}      
-      [DispId(33)] public IntPtr AsPointer() {return VallaRel.Common.ClrUtils.AsPointer(_SystemAcl);}      
+      [DispId(33)] public VallaRel.IntPtr AsPointer() {return VallaRel.Common.ClrUtils.AsPointer(_SystemAcl);}      
       [DispId(34)] public ClrObject AsClrObject() {return VallaRel.Common.ClrUtils.AsClrObject(_SystemAcl);}      
    }
 }

@@ -14,7 +14,6 @@ namespace VallaRel.Security.Claims {
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;
 	using VallaRel.Common;
-	using VallaRel.Common.Serialization;
 	using VallaRel.ComponentModel;
 	using VallaRel.Xml;
 	using VallaRel.Xml.Serialization;
@@ -246,7 +245,7 @@ namespace VallaRel.Security.Claims {
 			return _ClaimsPrincipal;
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(20)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(
 				this._ClaimsPrincipal);
 		}

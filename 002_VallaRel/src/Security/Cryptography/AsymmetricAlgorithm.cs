@@ -166,7 +166,7 @@ namespace VallaRel.Security.Cryptography
             return _AsymmetricAlgorithm;
         }
         [DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_AsymmetricAlgorithm);
         }

@@ -139,7 +139,7 @@ namespace VallaRel.Security.Cryptography
             return _AsymmetricKeyExchangeDeformatter;
         }
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_AsymmetricKeyExchangeDeformatter);
         }

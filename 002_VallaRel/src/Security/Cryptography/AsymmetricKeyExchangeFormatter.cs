@@ -147,7 +147,7 @@ namespace VallaRel.Security.Cryptography
             return _AsymmetricKeyExchangeFormatter;
         }
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_AsymmetricKeyExchangeFormatter);
         }

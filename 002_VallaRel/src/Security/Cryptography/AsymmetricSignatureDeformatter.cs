@@ -137,7 +137,7 @@ namespace VallaRel.Security.Cryptography
             return _AsymmetricSignatureDeformatter;
         }
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_AsymmetricSignatureDeformatter);
         }

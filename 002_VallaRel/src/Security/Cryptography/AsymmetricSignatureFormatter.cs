@@ -138,7 +138,7 @@ namespace VallaRel.Security.Cryptography
             return _AsymmetricSignatureFormatter;
         }
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_AsymmetricSignatureFormatter);
         }

@@ -127,7 +127,7 @@ namespace VallaRel.Security.Cryptography
             return _CngAlgorithm;
         }
         [DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CngAlgorithm);
         }

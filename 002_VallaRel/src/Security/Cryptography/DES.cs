@@ -315,7 +315,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispId(27)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_DES);
 		}

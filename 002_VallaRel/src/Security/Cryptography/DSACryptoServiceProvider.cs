@@ -366,7 +366,7 @@ namespace VallaRel.Security.Cryptography
         }
 
         [DispId(33)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DSACryptoServiceProvider);
         }

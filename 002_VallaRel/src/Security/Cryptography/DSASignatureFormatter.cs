@@ -154,7 +154,7 @@ namespace VallaRel.Security.Cryptography
         }
 
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DSASignatureFormatter);
         }

@@ -150,7 +150,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_DataProtector);
 		}

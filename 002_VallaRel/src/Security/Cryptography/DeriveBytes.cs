@@ -143,7 +143,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_DeriveBytes);
 		}

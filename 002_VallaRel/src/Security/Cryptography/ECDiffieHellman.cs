@@ -208,7 +208,7 @@ namespace VallaRel.Security.Cryptography
         }
 
         [DispId(19)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ECDiffieHellman);
         }

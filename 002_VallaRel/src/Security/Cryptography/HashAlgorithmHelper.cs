@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Delegates;
 
 namespace VallaRel.Security.Cryptography
 {

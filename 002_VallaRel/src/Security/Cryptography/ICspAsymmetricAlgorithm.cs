@@ -84,7 +84,7 @@ namespace VallaRel.Security.Cryptography
         }
 
         [DispId(6)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ICspAsymmetricAlgorithm);
         }

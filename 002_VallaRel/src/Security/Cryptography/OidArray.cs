@@ -13,7 +13,7 @@ namespace VallaRel.Security.Cryptography
     /// <summary>
     /// Oid 数组
     /// </summary>
-    public class OidArray : VallaRel.Common.IClrObject
+    public class OidArray : VallaRel.IClrObject
     {
         #region INTERNAL FIELD
         /// <summary>
@@ -58,7 +58,7 @@ namespace VallaRel.Security.Cryptography
         /// 构造函数
         /// </summary>
         /// <param name="array">目标数组</param>
-        public OidArray (VallaRel.Common.ClrObject array)
+        public OidArray (VallaRel.ClrObject array)
         {
             // Unwrap is called twice, once for the test and once for the cast, so it should have
             // no side effects and return the same object both times.
@@ -150,7 +150,7 @@ namespace VallaRel.Security.Cryptography
             }
             // This wraps the OidArray wrapper itself, not the inner array; the constructor that
             // takes a ClrObject recognises it again through its first branch.
-            return new VallaRel.Common.ClrObject ((object) array);
+            return new VallaRel.ClrObject ((object) array);
         }
         #endregion
         #region PROPERTIES
@@ -972,7 +972,7 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         /// <param name="match">用于搜索元素的谓词</param>
         [System.Runtime.InteropServices.DispId (71)]
-        public bool Exists (VallaRel.Collections.Generic.GenericPredicate match)
+        public bool Exists (VallaRel.GenericPredicate match)
         {
             return System.Array.Exists (_array, a =>
                     {
@@ -990,7 +990,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (72)]
-        public new Oid Find (VallaRel.Collections.Generic.GenericPredicate match)
+        public new Oid Find (VallaRel.GenericPredicate match)
         {
             // When nothing matches, Find yields null, and the conversion to Oid then receives
             // null.
@@ -1006,7 +1006,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词。</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (73)]
-        public OidArray FindAll (VallaRel.Collections.Generic.GenericPredicate match)
+        public OidArray FindAll (VallaRel.GenericPredicate match)
         {
             // The result is a new array, turned into an OidArray by the implicit conversion, so it
             // does not share storage with this one.
@@ -1022,7 +1022,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词。</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (74)]
-        public int FindIndex (VallaRel.Collections.Generic.GenericPredicate match)
+        public int FindIndex (VallaRel.GenericPredicate match)
         {
             return System.Array.FindIndex (_array, a =>
             {
@@ -1037,7 +1037,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (75)]
-        public int FindIndex (int startIndex, VallaRel.Collections.Generic.GenericPredicate match)
+        public int FindIndex (int startIndex, VallaRel.GenericPredicate match)
         {
             // The search runs from startIndex to the end of the array; startIndex equal to Length
             // is allowed and finds nothing, returning -1.
@@ -1055,7 +1055,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (76)]
-        public int FindIndex (int startIndex, int count, VallaRel.Collections.Generic.GenericPredicate match)
+        public int FindIndex (int startIndex, int count, VallaRel.GenericPredicate match)
         {
             return System.Array.FindIndex (_array, startIndex, count, a => 
                                       {
@@ -1069,7 +1069,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (77)]
-        public Oid FindLast (VallaRel.Collections.Generic.GenericPredicate match)
+        public Oid FindLast (VallaRel.GenericPredicate match)
         {
             return (Oid) System.Array.FindLast (_array, a =>
             {
@@ -1083,7 +1083,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词</param>
         /// <returns>Int32 类型处理结果</returns>
         [System.Runtime.InteropServices.DispId (78)]
-        public int FindLastIndex (VallaRel.Collections.Generic.GenericPredicate match)
+        public int FindLastIndex (VallaRel.GenericPredicate match)
         {
             return System.Array.FindLastIndex (_array, a =>
             {
@@ -1098,7 +1098,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (79)]
-        public int FindLastIndex (int startIndex, VallaRel.Collections.Generic.GenericPredicate match)
+        public int FindLastIndex (int startIndex, VallaRel.GenericPredicate match)
         {
             // This searches backward from startIndex toward index 0.
             return System.Array.FindLastIndex (_array, startIndex, a =>
@@ -1115,7 +1115,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于搜索元素的谓词</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (80)]
-        public int FindLastIndex (int startIndex, int count, VallaRel.Collections.Generic.GenericPredicate match)
+        public int FindLastIndex (int startIndex, int count, VallaRel.GenericPredicate match)
         {
             // The range is the count elements that end at startIndex. For example, startIndex 5
             // and count 3 search slots 5, 4 and 3.
@@ -1130,7 +1130,7 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         /// <param name="action">对 array 的每个元素执行的 GenericAction</param>
         [System.Runtime.InteropServices.DispId (81)]
-        public void ForEach (VallaRel.Collections.Generic.GenericAction action)
+        public void ForEach (VallaRel.GenericAction action)
         {
             // The action must unwrap to an Action of the framework Oid type, and it is applied in
             // index order.
@@ -1146,7 +1146,7 @@ namespace VallaRel.Security.Cryptography
         /// <param name="match">用于检查每个元素的谓词</param>
         /// <returns>处理结果</returns>
         [System.Runtime.InteropServices.DispId (82)]
-        public bool TrueForAll (VallaRel.Collections.Generic.GenericPredicate match)
+        public bool TrueForAll (VallaRel.GenericPredicate match)
         {
             // On an empty array this returns true without calling the predicate.
             return System.Array.TrueForAll (_array, a =>

@@ -14,7 +14,7 @@ namespace VallaRel.Security.Cryptography
     /// <remarks>
     /// 数据集合
     /// </remarks>
-        public class OidCollection : VallaRel.Common.IClrObject
+        public class OidCollection : VallaRel.IClrObject
     {
         #region CTOR
         /// <summary>
@@ -319,7 +319,7 @@ public ClrObject SyncRoot_
         /// <returns>bool</returns>
         [System.Runtime.InteropServices.DispId(11)]
         public bool Equals(
-                                VallaRel.Common.ClrObject obj
+                                VallaRel.ClrObject obj
             )
         {
             var __rVal = _OidCollection.Equals(

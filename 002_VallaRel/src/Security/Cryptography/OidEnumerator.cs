@@ -14,7 +14,7 @@ namespace VallaRel.Security.Cryptography
     /// <remarks>
     /// 数据枚举器
     /// </remarks>
-        public class OidEnumerator : VallaRel.Common.IClrObject
+        public class OidEnumerator : VallaRel.IClrObject
     {
         #region CTOR
         /// <summary>
@@ -189,7 +189,7 @@ namespace VallaRel.Security.Cryptography
         /// <returns>bool</returns>
         [System.Runtime.InteropServices.DispId(5)]
         public bool Equals(
-                                VallaRel.Common.ClrObject obj
+                                VallaRel.ClrObject obj
             )
         {
             // The ClrObject is unwrapped first, so two wrappers around the same enumerator compare

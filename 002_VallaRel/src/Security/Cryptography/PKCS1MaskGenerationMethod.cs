@@ -50,7 +50,7 @@ namespace VallaRel.Security.Cryptography
 		/// rounds to build a 32-byte mask, and the extra bytes are cut off.
 		/// </summary>
 		[DispIdAttribute(1)]
-		public VallaRel.Security.ByteArray GenerateMask(VallaRel.Security.ByteArray rgbSeed, System.Int32 cbReturn)
+		public VallaRel.ByteArray GenerateMask(VallaRel.ByteArray rgbSeed, System.Int32 cbReturn)
 		{
 			return (byte[])_PKCS1MaskGenerationMethod.GenerateMask((byte[])rgbSeed, cbReturn); 
 		}
@@ -71,7 +71,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(4)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _PKCS1MaskGenerationMethod.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -110,13 +110,13 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_PKCS1MaskGenerationMethod);
 		}
 
 		[DispIdAttribute(11)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_PKCS1MaskGenerationMethod);
 		}
@@ -139,13 +139,13 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// The cast throws if the object held is not a PKCS1MaskGenerationMethod.
 		/// </summary>
-		public static implicit operator VallaRel.Security.Cryptography.PKCS1MaskGenerationMethod(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Security.Cryptography.PKCS1MaskGenerationMethod(VallaRel.ClrObject rObject)
 		{
 			return rObject == null ? null
 				: new VallaRel.Security.Cryptography.PKCS1MaskGenerationMethod((System.Security.Cryptography.PKCS1MaskGenerationMethod)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Security.Cryptography.PKCS1MaskGenerationMethod pKCS1MaskGenerationMethod)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Security.Cryptography.PKCS1MaskGenerationMethod pKCS1MaskGenerationMethod)
 		{
 			return pKCS1MaskGenerationMethod == null ? null
 				: VallaRel.Common.ClrUtils.AsClrObject(pKCS1MaskGenerationMethod._PKCS1MaskGenerationMethod);

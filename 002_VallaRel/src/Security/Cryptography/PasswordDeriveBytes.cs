@@ -22,12 +22,12 @@ namespace VallaRel.Security.Cryptography
 			_PasswordDeriveBytes = passwordDeriveBytes;
 		}
 
-		public PasswordDeriveBytes(System.String strPassword, VallaRel.Security.ByteArray rgbSalt)
+		public PasswordDeriveBytes(System.String strPassword, VallaRel.ByteArray rgbSalt)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes(strPassword, (byte[])rgbSalt);
 		}
 
-		public PasswordDeriveBytes(VallaRel.Security.ByteArray password, VallaRel.Security.ByteArray salt)
+		public PasswordDeriveBytes(VallaRel.ByteArray password, VallaRel.ByteArray salt)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes((byte[])password,(byte[])salt);
 		}
@@ -36,32 +36,32 @@ namespace VallaRel.Security.Cryptography
 		/// The hash name and iteration count are passed through unchecked. The platform validates
 		/// them when it constructs the object.
 		/// </summary>
-		public PasswordDeriveBytes(System.String strPassword, VallaRel.Security.ByteArray rgbSalt, System.String strHashName, System.Int32 iterations)
+		public PasswordDeriveBytes(System.String strPassword, VallaRel.ByteArray rgbSalt, System.String strHashName, System.Int32 iterations)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes(strPassword, (byte[])rgbSalt, strHashName, iterations);
 		}
 
-		public PasswordDeriveBytes(VallaRel.Security.ByteArray password, VallaRel.Security.ByteArray salt, System.String hashName, System.Int32 iterations)
+		public PasswordDeriveBytes(VallaRel.ByteArray password, VallaRel.ByteArray salt, System.String hashName, System.Int32 iterations)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes((byte[])password,(byte[])salt,hashName,iterations);
 		}
 
-		public PasswordDeriveBytes(System.String strPassword, VallaRel.Security.ByteArray rgbSalt, VallaRel.Security.Cryptography.CspParameters cspParams)
+		public PasswordDeriveBytes(System.String strPassword, VallaRel.ByteArray rgbSalt, VallaRel.Security.Cryptography.CspParameters cspParams)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes(strPassword, (byte[])rgbSalt, (System.Security.Cryptography.CspParameters)cspParams);
 		}
 
-		public PasswordDeriveBytes(VallaRel.Security.ByteArray password, VallaRel.Security.ByteArray salt, VallaRel.Security.Cryptography.CspParameters cspParams)
+		public PasswordDeriveBytes(VallaRel.ByteArray password, VallaRel.ByteArray salt, VallaRel.Security.Cryptography.CspParameters cspParams)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes((byte[])password,(byte[])salt,(System.Security.Cryptography.CspParameters)cspParams);
 		}
 
-		public PasswordDeriveBytes(System.String strPassword, VallaRel.Security.ByteArray rgbSalt, System.String strHashName, System.Int32 iterations, VallaRel.Security.Cryptography.CspParameters cspParams)
+		public PasswordDeriveBytes(System.String strPassword, VallaRel.ByteArray rgbSalt, System.String strHashName, System.Int32 iterations, VallaRel.Security.Cryptography.CspParameters cspParams)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes(strPassword, (byte[])rgbSalt, strHashName, iterations, (System.Security.Cryptography.CspParameters)cspParams);
 		}
 
-		public PasswordDeriveBytes(VallaRel.Security.ByteArray password, VallaRel.Security.ByteArray salt, System.String hashName, System.Int32 iterations, VallaRel.Security.Cryptography.CspParameters cspParams)
+		public PasswordDeriveBytes(VallaRel.ByteArray password, VallaRel.ByteArray salt, System.String hashName, System.Int32 iterations, VallaRel.Security.Cryptography.CspParameters cspParams)
 		{
 			_PasswordDeriveBytes = new System.Security.Cryptography.PasswordDeriveBytes((byte[])password,(byte[])salt,hashName,iterations,(System.Security.Cryptography.CspParameters)cspParams);
 		}
@@ -101,7 +101,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(2)]
-		public VallaRel.Security.ByteArray Salt
+		public VallaRel.ByteArray Salt
 		{
 			get
 			{
@@ -130,7 +130,7 @@ namespace VallaRel.Security.Cryptography
 		/// the platform rather than returned.
 		/// </summary>
 		[DispIdAttribute(4)]
-		public VallaRel.Security.ByteArray CryptDeriveKey(System.String algname, System.String alghashname, System.Int32 keySize, VallaRel.Security.ByteArray rgbIV)
+		public VallaRel.ByteArray CryptDeriveKey(System.String algname, System.String alghashname, System.Int32 keySize, VallaRel.ByteArray rgbIV)
 		{
 			return (byte[])_PasswordDeriveBytes.CryptDeriveKey(algname, alghashname, keySize, (byte[])rgbIV); 
 		}
@@ -157,7 +157,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(8)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _PasswordDeriveBytes.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -199,13 +199,13 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_PasswordDeriveBytes);
 		}
 
 		[DispIdAttribute(16)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_PasswordDeriveBytes);
 		}
@@ -225,13 +225,13 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// The cast throws when the object held is of another type.
 		/// </summary>
-		public static implicit operator VallaRel.Security.Cryptography.PasswordDeriveBytes(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Security.Cryptography.PasswordDeriveBytes(VallaRel.ClrObject rObject)
 		{
 			return rObject == null ? null
 				: new VallaRel.Security.Cryptography.PasswordDeriveBytes((System.Security.Cryptography.PasswordDeriveBytes)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Security.Cryptography.PasswordDeriveBytes passwordDeriveBytes)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Security.Cryptography.PasswordDeriveBytes passwordDeriveBytes)
 		{
 			return passwordDeriveBytes == null ? null
 				: VallaRel.Common.ClrUtils.AsClrObject(passwordDeriveBytes._PasswordDeriveBytes);

@@ -11,7 +11,7 @@ namespace VallaRel.Security.Cryptography
 	public class ProtectedData
 	{
 		[DispIdAttribute(0)]
-		public VallaRel.Security.ByteArray Protect(VallaRel.Security.ByteArray userData, VallaRel.Security.ByteArray optionalEntropy, System.Security.Cryptography.DataProtectionScope scope)
+		public VallaRel.ByteArray Protect(VallaRel.ByteArray userData, VallaRel.ByteArray optionalEntropy, System.Security.Cryptography.DataProtectionScope scope)
 		{
 			return (byte[])System.Security.Cryptography.ProtectedData.Protect((byte[])userData, (byte[])optionalEntropy, scope); 
 		}
@@ -21,7 +21,7 @@ namespace VallaRel.Security.Cryptography
 		/// decryption fails.
 		/// </summary>
 		[DispIdAttribute(1)]
-		public VallaRel.Security.ByteArray Unprotect(VallaRel.Security.ByteArray encryptedData, VallaRel.Security.ByteArray optionalEntropy, System.Security.Cryptography.DataProtectionScope scope)
+		public VallaRel.ByteArray Unprotect(VallaRel.ByteArray encryptedData, VallaRel.ByteArray optionalEntropy, System.Security.Cryptography.DataProtectionScope scope)
 		{
 			return (byte[])System.Security.Cryptography.ProtectedData.Unprotect((byte[])encryptedData, (byte[])optionalEntropy, scope); 
 		}

@@ -3,7 +3,6 @@ using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 using VallaRel.Text;
 
 namespace VallaRel.Security.Cryptography
@@ -54,7 +53,7 @@ namespace VallaRel.Security.Cryptography
         [global::System.Runtime.InteropServices.DispId(2)]
         public override global::System.Boolean Equals(global::System.Object obj) { return (global::System.Boolean)_MaskGenerationMethod.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(3)]
-        public global::System.Boolean Equals(global::VallaRel.Common.ClrObject obj) { return (global::System.Boolean)_MaskGenerationMethod.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
+        public global::System.Boolean Equals(global::VallaRel.ClrObject obj) { return (global::System.Boolean)_MaskGenerationMethod.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(4)]
         public override global::System.Int32 GetHashCode() { return (global::System.Int32)_MaskGenerationMethod.GetHashCode(); }
         [global::System.Runtime.InteropServices.DispId(5)]
@@ -72,14 +71,14 @@ namespace VallaRel.Security.Cryptography
             return (global::System.Object)_MaskGenerationMethod;
         }
         [global::System.Runtime.InteropServices.DispId(8)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (global::System.IntPtr)ClrUtils.AsPointer(_MaskGenerationMethod);
         }
         [global::System.Runtime.InteropServices.DispId(9)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
-            return (global::VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_MaskGenerationMethod);
+            return (global::VallaRel.ClrObject)ClrUtils.AsClrObject(_MaskGenerationMethod);
         }
     }
  
@@ -202,7 +201,7 @@ namespace VallaRel.Security.Cryptography
         [global::System.Runtime.InteropServices.DispId(15)]
         public override global::System.Boolean Equals(global::System.Object obj) { return (global::System.Boolean)_MD5.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(16)]
-        public global::System.Boolean Equals(global::VallaRel.Common.ClrObject obj) { return (global::System.Boolean)_MD5.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
+        public global::System.Boolean Equals(global::VallaRel.ClrObject obj) { return (global::System.Boolean)_MD5.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(17)]
         public override global::System.Int32 GetHashCode() { return (global::System.Int32)_MD5.GetHashCode(); }
         [global::System.Runtime.InteropServices.DispId(18)]
@@ -240,14 +239,14 @@ namespace VallaRel.Security.Cryptography
             return (global::System.Object)_MD5;
         }
         [global::System.Runtime.InteropServices.DispId(24)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (global::System.IntPtr)ClrUtils.AsPointer(_MD5);
         }
         [global::System.Runtime.InteropServices.DispId(25)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
-            return (global::VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_MD5);
+            return (global::VallaRel.ClrObject)ClrUtils.AsClrObject(_MD5);
         }
     }
 
@@ -343,7 +342,7 @@ namespace VallaRel.Security.Cryptography
         [global::System.Runtime.InteropServices.DispId(15)]
         public override global::System.Boolean Equals(global::System.Object obj) { return (global::System.Boolean)_MD5Cng.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(16)]
-        public global::System.Boolean Equals(global::VallaRel.Common.ClrObject obj) { return (global::System.Boolean)_MD5Cng.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
+        public global::System.Boolean Equals(global::VallaRel.ClrObject obj) { return (global::System.Boolean)_MD5Cng.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(17)]
         public override global::System.Int32 GetHashCode() { return (global::System.Int32)_MD5Cng.GetHashCode(); }
         [global::System.Runtime.InteropServices.DispId(18)]
@@ -378,14 +377,14 @@ namespace VallaRel.Security.Cryptography
             return (global::System.Object)_MD5Cng;
         }
         [global::System.Runtime.InteropServices.DispId(24)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (global::System.IntPtr)ClrUtils.AsPointer(_MD5Cng);
         }
         [global::System.Runtime.InteropServices.DispId(25)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
-            return (global::VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_MD5Cng);
+            return (global::VallaRel.ClrObject)ClrUtils.AsClrObject(_MD5Cng);
         }
     }
 
@@ -482,7 +481,7 @@ namespace VallaRel.Security.Cryptography
         [global::System.Runtime.InteropServices.DispId(15)]
         public override global::System.Boolean Equals(global::System.Object obj) { return (global::System.Boolean)_MD5CryptoServiceProvider.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(16)]
-        public global::System.Boolean Equals(global::VallaRel.Common.ClrObject obj) { return (global::System.Boolean)_MD5CryptoServiceProvider.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
+        public global::System.Boolean Equals(global::VallaRel.ClrObject obj) { return (global::System.Boolean)_MD5CryptoServiceProvider.Equals((global::System.Object)ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(17)]
         public override global::System.Int32 GetHashCode() { return (global::System.Int32)_MD5CryptoServiceProvider.GetHashCode(); }
         [global::System.Runtime.InteropServices.DispId(18)]
@@ -517,14 +516,14 @@ namespace VallaRel.Security.Cryptography
             return (global::System.Object)_MD5CryptoServiceProvider;
         }
         [global::System.Runtime.InteropServices.DispId(24)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return (global::System.IntPtr)ClrUtils.AsPointer(_MD5CryptoServiceProvider);
         }
         [global::System.Runtime.InteropServices.DispId(25)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
-            return (global::VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_MD5CryptoServiceProvider);
+            return (global::VallaRel.ClrObject)ClrUtils.AsClrObject(_MD5CryptoServiceProvider);
         }
     }
  

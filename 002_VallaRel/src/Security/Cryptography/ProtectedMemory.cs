@@ -11,14 +11,14 @@ namespace VallaRel.Security.Cryptography
 	public class ProtectedMemory
 	{
 		[DispIdAttribute(0)]
-		public void Protect(VallaRel.Security.ByteArray userData, System.Security.Cryptography.MemoryProtectionScope scope)
+		public void Protect(VallaRel.ByteArray userData, System.Security.Cryptography.MemoryProtectionScope scope)
 		{
 			// Works in place on the array handed to the platform. Nothing is returned.
 			System.Security.Cryptography.ProtectedMemory.Protect((byte[])userData, scope); 
 		}
 
 		[DispIdAttribute(1)]
-		public void Unprotect(VallaRel.Security.ByteArray encryptedData, System.Security.Cryptography.MemoryProtectionScope scope)
+		public void Unprotect(VallaRel.ByteArray encryptedData, System.Security.Cryptography.MemoryProtectionScope scope)
 		{
 			System.Security.Cryptography.ProtectedMemory.Unprotect((byte[])encryptedData, scope); 
 		}

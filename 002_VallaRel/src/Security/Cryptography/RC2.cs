@@ -89,11 +89,11 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(4)]
-		public VallaRel.Security.ByteArray IV
+		public VallaRel.ByteArray IV
 		{
 			get
 			{
-				return (VallaRel.Security.ByteArray)_RC2.IV;
+				return (VallaRel.ByteArray)_RC2.IV;
 			}
 			set
 			{
@@ -102,11 +102,11 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(5)]
-		public VallaRel.Security.ByteArray Key
+		public VallaRel.ByteArray Key
 		{
 			get
 			{
-				return (VallaRel.Security.ByteArray)_RC2.Key;
+				return (VallaRel.ByteArray)_RC2.Key;
 			}
 			set
 			{
@@ -189,7 +189,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(14)]
-		public VallaRel.Security.Cryptography.ICryptoTransform CreateEncryptor(VallaRel.Security.ByteArray rgbKey, VallaRel.Security.ByteArray rgbIV)
+		public VallaRel.Security.Cryptography.ICryptoTransform CreateEncryptor(VallaRel.ByteArray rgbKey, VallaRel.ByteArray rgbIV)
 		{
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.Cryptography.ICryptoTransform>(_RC2.CreateEncryptor((byte[])rgbKey, (byte[])rgbIV)); 
 		}
@@ -201,7 +201,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(16)]
-		public VallaRel.Security.Cryptography.ICryptoTransform CreateDecryptor(VallaRel.Security.ByteArray rgbKey, VallaRel.Security.ByteArray rgbIV)
+		public VallaRel.Security.Cryptography.ICryptoTransform CreateDecryptor(VallaRel.ByteArray rgbKey, VallaRel.ByteArray rgbIV)
 		{
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.Cryptography.ICryptoTransform>(_RC2.CreateDecryptor((byte[])rgbKey, (byte[])rgbIV)); 
 		}
@@ -235,7 +235,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(21)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _RC2.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); 
 		}
@@ -277,13 +277,13 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(28)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_RC2); 
 		}
 
 		[DispIdAttribute(29)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_RC2);
 		}
@@ -307,13 +307,13 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// The cast throws if the object held is not an RC2.
 		/// </summary>
-		public static implicit operator VallaRel.Security.Cryptography.RC2(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Security.Cryptography.RC2(VallaRel.ClrObject rObject)
 		{
 			return rObject == null ? null
 				: new VallaRel.Security.Cryptography.RC2((System.Security.Cryptography.RC2)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Security.Cryptography.RC2 rC2)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Security.Cryptography.RC2 rC2)
 		{
 			return rC2 == null ? null
 				: VallaRel.Common.ClrUtils.AsClrObject(rC2._RC2);

@@ -37,13 +37,13 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// The cast throws when the object held is not a RandomNumberGenerator.
 		/// </summary>
-		public static implicit operator VallaRel.Security.Cryptography.RandomNumberGenerator(VallaRel.Common.ClrObject rObject)
+		public static implicit operator VallaRel.Security.Cryptography.RandomNumberGenerator(VallaRel.ClrObject rObject)
 		{
 			return rObject == null ? null
 				: new VallaRel.Security.Cryptography.RandomNumberGenerator((System.Security.Cryptography.RandomNumberGenerator)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Security.Cryptography.RandomNumberGenerator randomNumberGenerator)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Security.Cryptography.RandomNumberGenerator randomNumberGenerator)
 		{
 			return randomNumberGenerator == null ? null
 				: VallaRel.Common.ClrUtils.AsClrObject(randomNumberGenerator._RandomNumberGenerator);
@@ -57,7 +57,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(1)]
-		public void GetBytes(VallaRel.Security.ByteArray data)
+		public void GetBytes(VallaRel.ByteArray data)
 		{
 			// Fills the array in place. Its length decides how many random bytes are produced, and
 			// an empty array yields none.
@@ -65,7 +65,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(2)]
-		public void GetNonZeroBytes(VallaRel.Security.ByteArray data)
+		public void GetNonZeroBytes(VallaRel.ByteArray data)
 		{
 			// Same as GetBytes, but every byte is in the range 1 to 255.
 			_RandomNumberGenerator.GetNonZeroBytes((byte[])data); 
@@ -87,7 +87,7 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(5)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _RandomNumberGenerator.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -123,13 +123,13 @@ namespace VallaRel.Security.Cryptography
 		}
 
 		[DispIdAttribute(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_RandomNumberGenerator);
 		}
 
 		[DispIdAttribute(12)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_RandomNumberGenerator);
 		}

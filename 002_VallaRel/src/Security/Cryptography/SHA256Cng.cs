@@ -236,7 +236,7 @@ namespace VallaRel.Security.Cryptography
     }
     
     [DispId(21)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Widen Coerced
       return _SHA256Cng.GetType();
@@ -256,7 +256,7 @@ namespace VallaRel.Security.Cryptography
     }
 
     [DispId(24)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return this._SHA256Cng.AsPointer();
     }

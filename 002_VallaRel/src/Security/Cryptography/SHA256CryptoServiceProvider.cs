@@ -238,7 +238,7 @@ namespace VallaRel.Security.Cryptography
     }
     
     [DispId(21)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Widen Coerced
       return _SHA256CryptoServiceProvider.GetType();
@@ -258,7 +258,7 @@ namespace VallaRel.Security.Cryptography
     }
 
     [DispId(24)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return this._SHA256CryptoServiceProvider.AsPointer();
     }

@@ -233,7 +233,7 @@ namespace VallaRel.Security.Cryptography
     }
     
     [DispId(21)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Widen Coerced
       return _SHA256Managed.GetType();
@@ -253,7 +253,7 @@ namespace VallaRel.Security.Cryptography
     }
 
     [DispId(24)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return this._SHA256Managed.AsPointer();
     }

@@ -234,7 +234,7 @@ namespace VallaRel.Security.Cryptography
     }
     
     [DispId(21)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Widen Coerced
       return _SHA384.GetType();
@@ -254,7 +254,7 @@ namespace VallaRel.Security.Cryptography
     }
 
     [DispId(24)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return this._SHA384.AsPointer();
     }

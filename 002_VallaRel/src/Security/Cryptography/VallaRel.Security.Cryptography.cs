@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.Pkcs;
-using RalsaZa;
-using ElveLio;
 using VallaRel.Common;
 using VallaRel.Collections;
 using System.Security.Cryptography;

@@ -55,7 +55,7 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// This class represents a cryptographic algorithm group and is used to access various CNG key types that belong to the group; for example, the Diffie-Hellman, DSA, ECDH, ECDSA, and RSA key types.
 		/// </summary>
-		public static implicit operator CngAlgorithmGroup(VallaRel.Common.ClrObject rObject)
+		public static implicit operator CngAlgorithmGroup(VallaRel.ClrObject rObject)
 		{
 			/// <returns>Wrapped VallaRel.Security.Cryptography.CngAlgorithmGroup or null</returns>
 		    return rObject != null ? new CngAlgorithmGroup((System.Security.Cryptography.CngAlgorithmGroup)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
@@ -63,7 +63,7 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// This class represents a cryptographic algorithm group and is used to access various CNG key types that belong to the group; for example, the Diffie-Hellman, DSA, ECDH, ECDSA, and RSA key types.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(CngAlgorithmGroup cngAlgorithmGroup)
+		public static implicit operator VallaRel.ClrObject(CngAlgorithmGroup cngAlgorithmGroup)
 		{
 			/// <returns>Wrapped System.Security.Cryptography.CngAlgorithmGroup or null</returns>
 		    return cngAlgorithmGroup != null? VallaRel.Common.ClrUtils.AsClrObject(cngAlgorithmGroup._CngAlgorithmGroup): null;
@@ -107,7 +107,7 @@ namespace VallaRel.Security.Cryptography
 		/// <param name="obj">Type: System.Object - The object to compare to this instance.</param>
 		/// <returns>Type: System.Boolean true if obj is a System.Security.Cryptography.CngAlgorithmGroup and equals this object instance; otherwise, false.</returns>
 		[System.Runtime.InteropServices.DispId(2)]
-		public  System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public  System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 		    // The COM-visible overload for ClrObject arguments. It unwraps the same way as
 		    // Equals(object), so both overloads give the same answer for the same underlying
@@ -187,7 +187,7 @@ namespace VallaRel.Security.Cryptography
 		/// </summary>
 		/// <returns>AsPointer()</returns>
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		    // Hands the native group, not the wrapper, to ClrUtils, so the result refers to the
 		    // underlying object.
@@ -198,7 +198,7 @@ namespace VallaRel.Security.Cryptography
 		/// </summary>
 		/// <returns>VallaRel.Common.ClrObject</returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		    // Like the implicit conversion to ClrObject, this wraps the native group rather than
 		    // this wrapper object.
@@ -500,7 +500,7 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// Represents a CNG key and the underlying CNG key storage provider (KSP) that manages it.
 		/// </summary>
-		public static implicit operator CngKey(VallaRel.Common.ClrObject rObject)
+		public static implicit operator CngKey(VallaRel.ClrObject rObject)
 		{
 			/// <returns>Wrapped VallaRel.Security.Cryptography.CngKey or null</returns>
 		    return rObject != null ? new CngKey((System.Security.Cryptography.CngKey)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
@@ -508,7 +508,7 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// Represents a CNG key and the underlying CNG key storage provider (KSP) that manages it.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(CngKey cngKey)
+		public static implicit operator VallaRel.ClrObject(CngKey cngKey)
 		{
 			/// <returns>Wrapped System.Security.Cryptography.CngKey or null</returns>
 		    return cngKey != null? VallaRel.Common.ClrUtils.AsClrObject(cngKey._CngKey): null;
@@ -810,7 +810,7 @@ namespace VallaRel.Security.Cryptography
 		/// <param name="obj">Type: System.Object - The object to compare to this instance.</param>
 		/// <returns>Type: System.Boolean true if obj is a System.Security.Cryptography.CngKey and equals this object instance; otherwise, false.</returns>
 		[System.Runtime.InteropServices.DispId(22)]
-		public  System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public  System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 		    // The COM-visible overload for ClrObject arguments. It uses the same
 		    // unwrap-and-compare rule as Equals(object).
@@ -874,7 +874,7 @@ namespace VallaRel.Security.Cryptography
 		/// </summary>
 		/// <returns>AsPointer()</returns>
 		[System.Runtime.InteropServices.DispId(28)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		    return VallaRel.Common.ClrUtils.AsPointer(_CngKey);
 		}
@@ -883,7 +883,7 @@ namespace VallaRel.Security.Cryptography
 		/// </summary>
 		/// <returns>VallaRel.Common.ClrObject</returns>
 		[System.Runtime.InteropServices.DispId(29)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		    return VallaRel.Common.ClrUtils.AsClrObject(_CngKey);
 		}
@@ -950,7 +950,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// <summary>
 		/// Represents a wrapper class for an key handle.
 		/// </summary>
-		public static implicit operator SafeNCryptKeyHandle(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SafeNCryptKeyHandle(VallaRel.ClrObject rObject)
 		{
 			/// <returns>Wrapped VallaRel.Win32.SafeHandles.SafeNCryptKeyHandle or null</returns>
 		    return rObject != null ? new SafeNCryptKeyHandle((Microsoft.Win32.SafeHandles.SafeNCryptKeyHandle)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
@@ -958,7 +958,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// <summary>
 		/// Represents a wrapper class for an key handle.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(SafeNCryptKeyHandle safeNCryptKeyHandle)
+		public static implicit operator VallaRel.ClrObject(SafeNCryptKeyHandle safeNCryptKeyHandle)
 		{
 			/// <returns>Wrapped Microsoft.Win32.SafeHandles.SafeNCryptKeyHandle or null</returns>
 		    return safeNCryptKeyHandle != null? VallaRel.Common.ClrUtils.AsClrObject(safeNCryptKeyHandle._SafeNCryptKeyHandle): null;
@@ -1093,7 +1093,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// <param name="obj">Type: System.Object - The object to compare to this instance.</param>
 		/// <returns>Type: System.Boolean true if obj is a Microsoft.Win32.SafeHandles.SafeNCryptKeyHandle and equals this object instance; otherwise, false.</returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public  System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public  System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 		    // The COM-visible overload for ClrObject arguments. It gives the same answer as
 		    // Equals(object) for the same underlying handle.
@@ -1166,7 +1166,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// </summary>
 		/// <returns>AsPointer()</returns>
 		[System.Runtime.InteropServices.DispId(17)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		    return VallaRel.Common.ClrUtils.AsPointer(_SafeNCryptKeyHandle);
 		}
@@ -1175,7 +1175,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// </summary>
 		/// <returns>VallaRel.Common.ClrObject</returns>
 		[System.Runtime.InteropServices.DispId(18)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		    return VallaRel.Common.ClrUtils.AsClrObject(_SafeNCryptKeyHandle);
 		}
@@ -1234,7 +1234,7 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// This class represents a CNG key storage provider (KSP) and is used to access various providers, for example, Microsoft Software Key Storage Provider, Microsoft Hardware Key Storage Provider, and Microsoft Smart Card Key Storage Provider.
 		/// </summary>
-		public static implicit operator CngProvider(VallaRel.Common.ClrObject rObject)
+		public static implicit operator CngProvider(VallaRel.ClrObject rObject)
 		{
 			/// <returns>Wrapped VallaRel.Security.Cryptography.CngProvider or null</returns>
 		    return rObject != null ? new CngProvider((System.Security.Cryptography.CngProvider)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
@@ -1242,7 +1242,7 @@ namespace VallaRel.Security.Cryptography
 		/// <summary>
 		/// This class represents a CNG key storage provider (KSP) and is used to access various providers, for example, Microsoft Software Key Storage Provider, Microsoft Hardware Key Storage Provider, and Microsoft Smart Card Key Storage Provider.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(CngProvider cngProvider)
+		public static implicit operator VallaRel.ClrObject(CngProvider cngProvider)
 		{
 			/// <returns>Wrapped System.Security.Cryptography.CngProvider or null</returns>
 		    return cngProvider != null? VallaRel.Common.ClrUtils.AsClrObject(cngProvider._CngProvider): null;
@@ -1284,7 +1284,7 @@ namespace VallaRel.Security.Cryptography
 		/// <param name="obj">Type: System.Object - The object to compare to this instance.</param>
 		/// <returns>Type: System.Boolean true if obj is a System.Security.Cryptography.CngProvider and equals this object instance; otherwise, false.</returns>
 		[System.Runtime.InteropServices.DispId(2)]
-		public  System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public  System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 		    // The COM-visible overload for ClrObject arguments. It follows the same
 		    // unwrap-then-compare-by-name rule.
@@ -1357,7 +1357,7 @@ namespace VallaRel.Security.Cryptography
 		/// </summary>
 		/// <returns>AsPointer()</returns>
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		    return VallaRel.Common.ClrUtils.AsPointer(_CngProvider);
 		}
@@ -1366,7 +1366,7 @@ namespace VallaRel.Security.Cryptography
 		/// </summary>
 		/// <returns>VallaRel.Common.ClrObject</returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		    return VallaRel.Common.ClrUtils.AsClrObject(_CngProvider);
 		}
@@ -1431,7 +1431,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// <summary>
 		/// Represents a wrapper class for an Key Storage Provider (KSP) handle.
 		/// </summary>
-		public static implicit operator SafeNCryptProviderHandle(VallaRel.Common.ClrObject rObject)
+		public static implicit operator SafeNCryptProviderHandle(VallaRel.ClrObject rObject)
 		{
 			/// <returns>Wrapped VallaRel.Win32.SafeHandles.SafeNCryptProviderHandle or null</returns>
 		    return rObject != null ? new SafeNCryptProviderHandle((Microsoft.Win32.SafeHandles.SafeNCryptProviderHandle)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
@@ -1439,7 +1439,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// <summary>
 		/// Represents a wrapper class for an Key Storage Provider (KSP) handle.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(SafeNCryptProviderHandle safeNCryptProviderHandle)
+		public static implicit operator VallaRel.ClrObject(SafeNCryptProviderHandle safeNCryptProviderHandle)
 		{
 			/// <returns>Wrapped Microsoft.Win32.SafeHandles.SafeNCryptProviderHandle or null</returns>
 		    return safeNCryptProviderHandle != null? VallaRel.Common.ClrUtils.AsClrObject(safeNCryptProviderHandle._SafeNCryptProviderHandle): null;
@@ -1566,7 +1566,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// <param name="obj">Type: System.Object - The object to compare to this instance.</param>
 		/// <returns>Type: System.Boolean true if obj is a Microsoft.Win32.SafeHandles.SafeNCryptProviderHandle and equals this object instance; otherwise, false.</returns>
 		[System.Runtime.InteropServices.DispId(10)]
-		public  System.Boolean Equals(VallaRel.Common.ClrObject obj)
+		public  System.Boolean Equals(VallaRel.ClrObject obj)
 		{
 		    // The COM-visible overload for ClrObject arguments. It gives the same identity-based
 		    // result as Equals(object).
@@ -1635,7 +1635,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// </summary>
 		/// <returns>AsPointer()</returns>
 		[System.Runtime.InteropServices.DispId(17)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 		    return VallaRel.Common.ClrUtils.AsPointer(_SafeNCryptProviderHandle);
 		}
@@ -1644,7 +1644,7 @@ namespace VallaRel.Win32.SafeHandles
 		/// </summary>
 		/// <returns>VallaRel.Common.ClrObject</returns>
 		[System.Runtime.InteropServices.DispId(18)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 		    return VallaRel.Common.ClrUtils.AsClrObject(_SafeNCryptProviderHandle);
 		}

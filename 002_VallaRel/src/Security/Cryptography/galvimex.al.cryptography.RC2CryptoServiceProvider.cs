@@ -4,7 +4,7 @@ namespace VallaRel.Security.Cryptography
     /// <summary>
     /// Represents the Microsoft cryptographic service provider (CSP) implementation of the RC2 algorithm.
     /// </summary>
-    public class RC2CryptoServiceProvider : VallaRel.Common.IClrObject
+    public class RC2CryptoServiceProvider : VallaRel.IClrObject
     {
         /// <summary>
         /// Every member forwards to this instance, so it must be non-null; the wrapping constructor
@@ -386,7 +386,7 @@ namespace VallaRel.Security.Cryptography
         /// Gets the Type of the wrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(26)]
-        public global::System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Hides object.GetType and returns the type of the inner provider, not of this
             // wrapper.
@@ -416,7 +416,7 @@ namespace VallaRel.Security.Cryptography
         /// Returns the AddressOf the unwrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(29)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Returns a pointer for the inner object; its meaning is defined by
             // ClrUtils.AsPointer.

@@ -4,7 +4,7 @@ namespace VallaRel.Security.Cryptography
     /// <summary>
     /// Implements password-based key derivation functionality, PBKDF2, by using a pseudo-random number generator based on HMACSHA1.
     /// </summary>
-    public class Rfc2898DeriveBytes : VallaRel.Common.IClrObject
+    public class Rfc2898DeriveBytes : VallaRel.IClrObject
     {
         /// <summary>
         /// Holds derivation state; GetBytes advances it, so this instance should not be shared
@@ -249,7 +249,7 @@ namespace VallaRel.Security.Cryptography
         /// Gets the Type of the wrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
-        public global::System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Returns the inner deriver's type, not this wrapper's.
             return (global::System.Type)_Rfc2898DeriveBytes.GetType();
@@ -278,7 +278,7 @@ namespace VallaRel.Security.Cryptography
         /// Returns the AddressOf the unwrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_Rfc2898DeriveBytes);
         }

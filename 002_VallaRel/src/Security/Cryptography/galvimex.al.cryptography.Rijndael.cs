@@ -4,7 +4,7 @@ namespace VallaRel.Security.Cryptography
     /// <summary>
     /// Wraps an implementation of the Rijndael symmetric encryption algorithm.
     /// </summary>
-    public class Rijndael : VallaRel.Common.IClrObject
+    public class Rijndael : VallaRel.IClrObject
     {
         /// <summary>
         /// Holds any Rijndael implementation; every member forwards here, so it must not be null.
@@ -365,7 +365,7 @@ namespace VallaRel.Security.Cryptography
         /// Gets the Type of the wrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(24)]
-        public global::System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the concrete implementation's type, such as the managed class, not this
             // wrapper's.
@@ -395,7 +395,7 @@ namespace VallaRel.Security.Cryptography
         /// Returns the AddressOf the unwrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(27)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_Rijndael);
         }

@@ -4,7 +4,7 @@ namespace VallaRel.Security.Cryptography
     /// <summary>
     /// Accesses the managed version of the Rijndael algorithm.
     /// </summary>
-    public class RijndaelManaged : VallaRel.Common.IClrObject
+    public class RijndaelManaged : VallaRel.IClrObject
     {
         /// <summary>
         /// Every member forwards to this instance, so it must not be null.
@@ -365,7 +365,7 @@ namespace VallaRel.Security.Cryptography
         /// Gets the Type of the wrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(24)]
-        public global::System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the inner object's type, not this wrapper's.
             return (global::System.Type)_RijndaelManaged.GetType();
@@ -394,7 +394,7 @@ namespace VallaRel.Security.Cryptography
         /// Returns the AddressOf the unwrapped object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(27)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_RijndaelManaged);
         }

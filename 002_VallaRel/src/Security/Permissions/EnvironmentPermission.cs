@@ -159,7 +159,7 @@ namespace VallaRel.Security.Permissions {
         [ComVisible(true)]
         [DispId(22)]
         // public new System.Type GetType();
-        public new System.Type GetType() { return _EnvironmentPermission.GetType(); }
+        public new VallaRel.Type GetType() { return _EnvironmentPermission.GetType(); }
         [ComVisible(true)]
         [DispId(23)]
         // public System.Type GetWrappedType();
@@ -171,7 +171,7 @@ namespace VallaRel.Security.Permissions {
         [ComVisible(true)]
         [DispId(25)]
         // public IntPtr AsPointer();
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_EnvironmentPermission); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_EnvironmentPermission); }
         [ComVisible(true)]
         [DispId(26)]
         // public VallaRel.Common.ClrObject AsClrObject();

@@ -8,9 +8,9 @@ namespace VallaRel.Security.Permissions {
     /// ClassInterface None with _Attribute as the default interface, so COM clients bind through
     /// that interface and the DispIds here must not move.
     /// </summary>
-    [ComVisible(true)]
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface((typeof(VallaRel.Runtime.InteropServices._Attribute)))]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface((typeof(VallaRel.Runtime.InteropServices._Attribute)))]
     public class EnvironmentPermissionAttribute : IClrObject {
         /// <summary>
         /// Set only by the constructors; a null here makes every property and method throw
@@ -53,27 +53,27 @@ namespace VallaRel.Security.Permissions {
                 return ClrUtils.AsClrObject(environmentPermissionAttribute._EnvironmentPermissionAttribute);
             return null;
         }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(0)]
         // public string Read { get; set; }
         public string Read { get { return _EnvironmentPermissionAttribute.Read; } set { _EnvironmentPermissionAttribute.Read = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(1)]
         // public string Write { get; set; }
         public string Write { get { return _EnvironmentPermissionAttribute.Write; } set { _EnvironmentPermissionAttribute.Write = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(2)]
         // public string All { get; set; }
         public string All { get { return _EnvironmentPermissionAttribute.All; } set { _EnvironmentPermissionAttribute.All = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(3)]
         // public System.Security.Permissions.SecurityAction Action { get; set; }
         public System.Security.Permissions.SecurityAction Action { get { return _EnvironmentPermissionAttribute.Action; } set { _EnvironmentPermissionAttribute.Action = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(4)]
         // public bool Unrestricted { get; set; }
         public bool Unrestricted { get { return _EnvironmentPermissionAttribute.Unrestricted; } set { _EnvironmentPermissionAttribute.Unrestricted = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(5)]
         // public object TypeId { get; }
         public object TypeId { get { return _EnvironmentPermissionAttribute.TypeId; } }
@@ -81,67 +81,67 @@ namespace VallaRel.Security.Permissions {
         /// TypeId_ exists because TypeId is a raw object that COM clients may not be able to use;
         /// this form returns it wrapped as a ClrObject.
         /// </summary>
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(6)]
         // public VallaRel.Common.ClrObject TypeId_ { get; }
         public ClrObject TypeId_ { get { return ClrUtils.AsClrObject(_EnvironmentPermissionAttribute.TypeId); } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(7)]
         // public System.Security.IPermission CreatePermission();
         public IPermission CreatePermission() { return ClrUtils.Wrap<IPermission>(_EnvironmentPermissionAttribute.CreatePermission()); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(8)]
         // public override bool Equals(object obj);
         public override bool Equals(object obj) { return _EnvironmentPermissionAttribute.Equals(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(9)]
         // public bool Equals(VallaRel.Common.ClrObject obj);
         public bool Equals(ClrObject obj) { return _EnvironmentPermissionAttribute.Equals(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(10)]
         // public override int GetHashCode();
         public override int GetHashCode() { return _EnvironmentPermissionAttribute.GetHashCode(); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(11)]
         // public bool Match(object obj);
         public bool Match(object obj) { return _EnvironmentPermissionAttribute.Match(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(12)]
         // public bool Match(VallaRel.Common.ClrObject obj);
         public bool Match(ClrObject obj) { return _EnvironmentPermissionAttribute.Match(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(13)]
         // public bool IsDefaultAttribute();
         public bool IsDefaultAttribute() { return _EnvironmentPermissionAttribute.IsDefaultAttribute(); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(14)]
         // public override string ToString();
         public override string ToString() { return _EnvironmentPermissionAttribute.ToString() ; }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(15)]
         // public System.Security.Permissions.CodeAccessSecurityAttribute AsCodeAccessSecurityAttribute();
         public CodeAccessSecurityAttribute AsCodeAccessSecurityAttribute() { return ClrUtils.Wrap<CodeAccessSecurityAttribute>(_EnvironmentPermissionAttribute); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(16)]
         // public VallaRel.Runtime.InteropServices._Attribute AsIAttribute();
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_EnvironmentPermissionAttribute); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(17)]
         // public new System.Type GetType();
-        public new System.Type GetType() { return _EnvironmentPermissionAttribute.GetType(); }
-        [ComVisible(true)]
+        public new VallaRel.Type GetType() { return _EnvironmentPermissionAttribute.GetType(); }
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(18)]
         // public System.Type GetWrappedType();
         public System.Type GetWrappedType() { return base.GetType(); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(19)]
         // public object Unwrap();
         public object Unwrap() { return _EnvironmentPermissionAttribute; }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(20)]
         // public IntPtr AsPointer();
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_EnvironmentPermissionAttribute); }
-        [ComVisible(true)]
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_EnvironmentPermissionAttribute); }
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(21)]
         // public VallaRel.Common.ClrObject AsClrObject();
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_EnvironmentPermissionAttribute); }

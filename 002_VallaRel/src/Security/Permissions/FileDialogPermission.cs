@@ -139,7 +139,7 @@ namespace VallaRel.Security.Permissions {
         [ComVisible(true)]
         [DispId(20)]
         // public new System.Type GetType();
-        public new System.Type GetType() { return _FileDialogPermission.GetType(); }
+        public new VallaRel.Type GetType() { return _FileDialogPermission.GetType(); }
         [ComVisible(true)]
         [DispId(21)]
         // public System.Type GetWrappedType();
@@ -151,7 +151,7 @@ namespace VallaRel.Security.Permissions {
         [ComVisible(true)]
         [DispId(23)]
         // public IntPtr AsPointer();
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_FileDialogPermission); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_FileDialogPermission); }
         [ComVisible(true)]
         [DispId(24)]
         // public VallaRel.Common.ClrObject AsClrObject();

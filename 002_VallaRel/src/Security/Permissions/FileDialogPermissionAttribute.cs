@@ -8,9 +8,9 @@ namespace VallaRel.Security.Permissions {
     /// COM clients bind through the _Attribute default interface because ClassInterface is None;
     /// keep the DispIds fixed.
     /// </summary>
-    [ComVisible(true)]
-    [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface((typeof(VallaRel.Runtime.InteropServices._Attribute)))]
+    [global::System.Runtime.InteropServices.ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComDefaultInterface((typeof(VallaRel.Runtime.InteropServices._Attribute)))]
     public class FileDialogPermissionAttribute : IClrObject {
         /// <summary>
         /// Set only in the constructors; a null value makes every member throw
@@ -52,87 +52,87 @@ namespace VallaRel.Security.Permissions {
                 return ClrUtils.AsClrObject(fileDialogPermissionAttribute._FileDialogPermissionAttribute);
             return null;
         }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(0)]
         // public bool Open { get; set; }
         public bool Open { get { return _FileDialogPermissionAttribute.Open; } set { _FileDialogPermissionAttribute.Open = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(1)]
         // public bool Save { get; set; }
         public bool Save { get { return _FileDialogPermissionAttribute.Save; } set { _FileDialogPermissionAttribute.Save = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(2)]
         // public System.Security.Permissions.SecurityAction Action { get; set; }
         public System.Security.Permissions.SecurityAction Action { get { return _FileDialogPermissionAttribute.Action; } set { _FileDialogPermissionAttribute.Action = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(3)]
         // public bool Unrestricted { get; set; }
         public bool Unrestricted { get { return _FileDialogPermissionAttribute.Unrestricted; } set { _FileDialogPermissionAttribute.Unrestricted = value; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(4)]
         // public object TypeId { get; }
         public object TypeId { get { return _FileDialogPermissionAttribute.TypeId; } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(5)]
         // public VallaRel.Common.ClrObject TypeId_ { get; }
         public ClrObject TypeId_ { get { return ClrUtils.AsClrObject(_FileDialogPermissionAttribute.TypeId); } }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(6)]
         // public System.Security.IPermission CreatePermission();
         public IPermission CreatePermission() { return ClrUtils.Wrap<IPermission>(_FileDialogPermissionAttribute.CreatePermission()); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(7)]
         // public override bool Equals(object obj);
         public override bool Equals(object obj) { return _FileDialogPermissionAttribute.Equals(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(8)]
         // public bool Equals(VallaRel.Common.ClrObject obj);
         public bool Equals(ClrObject obj) { return _FileDialogPermissionAttribute.Equals(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(9)]
         // public override int GetHashCode();
         public override int GetHashCode() { return _FileDialogPermissionAttribute.GetHashCode(); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(10)]
         // public bool Match(object obj);
         public bool Match(object obj) { return _FileDialogPermissionAttribute.Match(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(11)]
         // public bool Match(VallaRel.Common.ClrObject obj);
         public bool Match(ClrObject obj) { return _FileDialogPermissionAttribute.Match(ClrUtils.UnwrapObject(obj)); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(12)]
         // public bool IsDefaultAttribute();
         public bool IsDefaultAttribute() { return _FileDialogPermissionAttribute.IsDefaultAttribute(); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(13)]
         // public override string ToString();
         public override string ToString() { return _FileDialogPermissionAttribute.ToString() ; }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(14)]
         // public System.Security.Permissions.CodeAccessSecurityAttribute AsCodeAccessSecurityAttribute();
         public CodeAccessSecurityAttribute AsCodeAccessSecurityAttribute() { return ClrUtils.Wrap<CodeAccessSecurityAttribute>(_FileDialogPermissionAttribute); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(15)]
         // public VallaRel.Runtime.InteropServices._Attribute AsIAttribute();
         public VallaRel.Runtime.InteropServices._Attribute AsIAttribute() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_FileDialogPermissionAttribute); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(16)]
         // public new System.Type GetType();
-        public new System.Type GetType() { return _FileDialogPermissionAttribute.GetType(); }
-        [ComVisible(true)]
+        public new VallaRel.Type GetType() { return _FileDialogPermissionAttribute.GetType(); }
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(17)]
         // public System.Type GetWrappedType();
         public System.Type GetWrappedType() { return base.GetType(); }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(18)]
         // public object Unwrap();
         public object Unwrap() { return _FileDialogPermissionAttribute; }
-        [ComVisible(true)]
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(19)]
         // public IntPtr AsPointer();
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_FileDialogPermissionAttribute); }
-        [ComVisible(true)]
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_FileDialogPermissionAttribute); }
+        [global::System.Runtime.InteropServices.ComVisible(true)]
         [DispId(20)]
         // public VallaRel.Common.ClrObject AsClrObject();
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_FileDialogPermissionAttribute); }

@@ -518,7 +518,7 @@ namespace VallaRel.Security.Permissions {
                 /// 
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(27)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                         // What the pointer refers to and how long it stays valid are decided by
                         // ClrUtils.AsPointer.

@@ -455,7 +455,7 @@ namespace VallaRel.Security.Permissions {
                 /// 
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(24)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                         return ClrUtils.AsPointer(_IsolatedStorageFilePermission);
                 }

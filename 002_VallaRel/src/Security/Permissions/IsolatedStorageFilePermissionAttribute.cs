@@ -345,7 +345,7 @@ namespace VallaRel.Security.Permissions {
                 /// 
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(19)]
-                public System.IntPtr AsPointer()
+                public VallaRel.IntPtr AsPointer()
                 {
                         return ClrUtils.AsPointer(_IsolatedStorageFilePermissionAttribute);
                 }

@@ -12,7 +12,7 @@ namespace VallaRel.Security.Permissions
     /// </summary>
     [Guid("9AAA60EB-A2BA-4CFC-B592-8FACD67D0FD6")]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     public class ResourcePermissionBase : IClrObject
     {

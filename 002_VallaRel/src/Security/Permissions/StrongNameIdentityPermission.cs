@@ -54,7 +54,7 @@ namespace VallaRel.Security.Permissions
           /// The unwrap step decides what happens when the wrapper holds some other permission
           /// type.
           /// </summary>
-          public StrongNameIdentityPermission(VallaRel.Security.Permissions.CodeAccessPermission codeaccesspermission) : this(VallaRel.Common.ClrUtils.UnWrap<System.Security.Permissions.StrongNameIdentityPermission>(codeaccesspermission))
+          public StrongNameIdentityPermission(VallaRel.Security.CodeAccessPermission codeaccesspermission) : this(VallaRel.Common.ClrUtils.UnWrap<System.Security.Permissions.StrongNameIdentityPermission>(codeaccesspermission))
           {
           }
 
@@ -226,7 +226,7 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(14)]
-          public bool Equals(VallaRel.Common.ClrObject obj)
+          public bool Equals(VallaRel.ClrObject obj)
           {
                return this._StrongNameIdentityPermission.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
           }
@@ -240,11 +240,11 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(16)]
-          public VallaRel.Security.Permissions.CodeAccessPermission AsCodeAccessPermission()
+          public VallaRel.Security.CodeAccessPermission AsCodeAccessPermission()
           {
                // Gives the same underlying object viewed through a different wrapper type; no copy
                // is made.
-               return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.Permissions.CodeAccessPermission>(this._StrongNameIdentityPermission);
+               return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.CodeAccessPermission>(this._StrongNameIdentityPermission);
           }
 
           [DispId(17)]
@@ -288,13 +288,13 @@ namespace VallaRel.Security.Permissions
           }
 
           [DispId(23)]
-          public System.IntPtr AsPointer()
+          public VallaRel.IntPtr AsPointer()
           {
                return VallaRel.Common.ClrUtils.AsPointer(this._StrongNameIdentityPermission);
           }
 
           [DispId(24)]
-          public VallaRel.Common.ClrObject AsClrObject()
+          public VallaRel.ClrObject AsClrObject()
           {
                return VallaRel.Common.ClrUtils.AsClrObject(this._StrongNameIdentityPermission);
           }

@@ -178,7 +178,7 @@ namespace VallaRel.Security.Permissions
           }
 
           [DispId(6)]
-          public VallaRel.Common.ClrObject TypeId_
+          public VallaRel.ClrObject TypeId_
           {
                get
                {
@@ -202,7 +202,7 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(9)]
-          public bool Equals(VallaRel.Common.ClrObject obj)
+          public bool Equals(VallaRel.ClrObject obj)
           {
                return this._StrongNameIdentityPermissionAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
           }
@@ -223,7 +223,7 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(12)]
-          public bool Match(VallaRel.Common.ClrObject obj)
+          public bool Match(VallaRel.ClrObject obj)
           {
                return this._StrongNameIdentityPermissionAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
           }
@@ -275,13 +275,13 @@ namespace VallaRel.Security.Permissions
           }
 
           [DispId(20)]
-          public System.IntPtr AsPointer()
+          public VallaRel.IntPtr AsPointer()
           {
                return VallaRel.Common.ClrUtils.AsPointer(this._StrongNameIdentityPermissionAttribute);
           }
 
           [DispId(21)]
-          public VallaRel.Common.ClrObject AsClrObject()
+          public VallaRel.ClrObject AsClrObject()
           {
                return VallaRel.Common.ClrUtils.AsClrObject(this._StrongNameIdentityPermissionAttribute);
           }

@@ -50,7 +50,7 @@ namespace VallaRel.Security.Permissions
           /// Unwraps the given wrapper to the platform type. The unwrap step decides what happens
           /// on a mismatched permission type.
           /// </summary>
-          public TypeDescriptorPermission(VallaRel.Security.Permissions.CodeAccessPermission codeaccesspermission) : this(VallaRel.Common.ClrUtils.UnWrap<System.Security.Permissions.TypeDescriptorPermission>(codeaccesspermission))
+          public TypeDescriptorPermission(VallaRel.Security.CodeAccessPermission codeaccesspermission) : this(VallaRel.Common.ClrUtils.UnWrap<System.Security.Permissions.TypeDescriptorPermission>(codeaccesspermission))
           {
           }
 
@@ -191,7 +191,7 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(13)]
-          public bool Equals(VallaRel.Common.ClrObject obj)
+          public bool Equals(VallaRel.ClrObject obj)
           {
                return this._TypeDescriptorPermission.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
           }
@@ -205,9 +205,9 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(15)]
-          public VallaRel.Security.Permissions.CodeAccessPermission AsCodeAccessPermission()
+          public VallaRel.Security.CodeAccessPermission AsCodeAccessPermission()
           {
-               return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.Permissions.CodeAccessPermission>(this._TypeDescriptorPermission);
+               return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.CodeAccessPermission>(this._TypeDescriptorPermission);
           }
 
           [DispId(16)]
@@ -233,9 +233,9 @@ namespace VallaRel.Security.Permissions
           /// be unrestricted.
           /// </summary>
           [DispId(19)]
-          public VallaRel.Security.IUnrestrictedPermission AsIUnrestrictedPermission()
+          public VallaRel.Security.Permissions.IUnrestrictedPermission AsIUnrestrictedPermission()
           {
-               return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.IUnrestrictedPermission>(this._TypeDescriptorPermission);
+               return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.Permissions.IUnrestrictedPermission>(this._TypeDescriptorPermission);
           }
 
           [DispId(20)]
@@ -258,13 +258,13 @@ namespace VallaRel.Security.Permissions
           }
 
           [DispId(23)]
-          public System.IntPtr AsPointer()
+          public VallaRel.IntPtr AsPointer()
           {
                return VallaRel.Common.ClrUtils.AsPointer(this._TypeDescriptorPermission);
           }
 
           [DispId(24)]
-          public VallaRel.Common.ClrObject AsClrObject()
+          public VallaRel.ClrObject AsClrObject()
           {
                return VallaRel.Common.ClrUtils.AsClrObject(this._TypeDescriptorPermission);
           }

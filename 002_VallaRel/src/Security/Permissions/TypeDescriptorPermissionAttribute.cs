@@ -162,7 +162,7 @@ namespace VallaRel.Security.Permissions
           /// plain object.
           /// </summary>
           [DispId(5)]
-          public VallaRel.Common.ClrObject TypeId_
+          public VallaRel.ClrObject TypeId_
           {
                get
                {
@@ -186,7 +186,7 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(8)]
-          public bool Equals(VallaRel.Common.ClrObject obj)
+          public bool Equals(VallaRel.ClrObject obj)
           {
                return this._TypeDescriptorPermissionAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
           }
@@ -207,7 +207,7 @@ namespace VallaRel.Security.Permissions
 
 
           [DispId(11)]
-          public bool Match(VallaRel.Common.ClrObject obj)
+          public bool Match(VallaRel.ClrObject obj)
           {
                return this._TypeDescriptorPermissionAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
           }
@@ -259,13 +259,13 @@ namespace VallaRel.Security.Permissions
           }
 
           [DispId(19)]
-          public System.IntPtr AsPointer()
+          public VallaRel.IntPtr AsPointer()
           {
                return VallaRel.Common.ClrUtils.AsPointer(this._TypeDescriptorPermissionAttribute);
           }
 
           [DispId(20)]
-          public VallaRel.Common.ClrObject AsClrObject()
+          public VallaRel.ClrObject AsClrObject()
           {
                return VallaRel.Common.ClrUtils.AsClrObject(this._TypeDescriptorPermissionAttribute);
           }

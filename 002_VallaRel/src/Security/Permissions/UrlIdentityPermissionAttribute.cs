@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using VallaRel;
 using VallaRel.Common;
-using VallaRel.CSScriptLib;
 using VallaRel.IO;
 using VallaRel.Reflection;
 using VallaRel.Security.Permissions;

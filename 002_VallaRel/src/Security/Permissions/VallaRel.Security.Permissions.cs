@@ -208,19 +208,19 @@ namespace VallaRel.Security.Permissions
     #region System.Security.Permissions.IsolatedStoragePermissionAttribute Members
 
     [DispId(16)]
-    public new Reflection.Type GetType()
+    public new VallaRel.Type GetType()
     {
       // Hides object.GetType so COM clients see the wrapped framework type. GetWrappedType below
       // returns the wrapper's own type. Callers that need the wrapper type must use
       // GetWrappedType, because a call through a variable typed as this class resolves to this
       // method.
-      return (Reflection.Type)_IsolatedStoragePermissionAttribute.GetType();
+      return (VallaRel.Type)_IsolatedStoragePermissionAttribute.GetType();
     }
 
     [DispId(17)]
-    public Reflection.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
-      return (Reflection.Type)base.GetType();
+      return (VallaRel.Type)base.GetType();
     }
 
     [DispId(18)]
@@ -561,19 +561,19 @@ namespace VallaRel.Security.Permissions
     }
 
     [DispId(21)]
-    public new Reflection.Type GetType()
+    public new VallaRel.Type GetType()
     {
       // Hides object.GetType so COM clients see the wrapped framework type. GetWrappedType below
       // returns the wrapper's own type. Callers that need the wrapper type must use
       // GetWrappedType, because a call through a variable typed as this class resolves to this
       // method.
-      return (Reflection.Type)_KeyContainerPermission.GetType();
+      return (VallaRel.Type)_KeyContainerPermission.GetType();
     }
 
     [DispId(22)]
-    public Reflection.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
-      return (Reflection.Type)base.GetType();
+      return (VallaRel.Type)base.GetType();
     }
 
     [DispId(23)]

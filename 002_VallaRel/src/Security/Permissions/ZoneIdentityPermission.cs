@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.ModelAdapter;
 using DispId = System.Runtime.InteropServices.DispIdAttribute;
 using Model = System.Security.Permissions.ZoneIdentityPermission;
 using ModelType1 = System.Security.IPermission;

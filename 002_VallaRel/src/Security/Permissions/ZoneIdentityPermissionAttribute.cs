@@ -1,6 +1,5 @@
 using System;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.ModelAdapter;
 using DispId = System.Runtime.InteropServices.DispIdAttribute;
 using Model = System.Security.Permissions.ZoneIdentityPermissionAttribute;
 using ModelType1 = System.Security.IPermission;

@@ -146,9 +146,9 @@ namespace VallaRel.Security.Policy
     }
 
     [System.Runtime.InteropServices.DispId(12)]
-    public VallaRel.Security.Policy.ISecurityPolicyEncodable AsISecurityPolicyEncodable()
+    public VallaRel.Security.ISecurityPolicyEncodable AsISecurityPolicyEncodable()
     {
-      return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.Policy.ISecurityPolicyEncodable>(_PolicyStatement);
+      return VallaRel.Common.ClrUtils.Wrap<VallaRel.Security.ISecurityPolicyEncodable>(_PolicyStatement);
     }
 
     [System.Runtime.InteropServices.DispId(13)]

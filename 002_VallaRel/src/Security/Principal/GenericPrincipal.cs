@@ -44,7 +44,7 @@ namespace VallaRel.Security.Principal
 			_GenericPrincipal = genericPrincipal;
 		}	
 
-		public GenericPrincipal(VallaRel.Security.Principal.IIdentity identity,  VallaRel.Collections.StringArray roles)
+		public GenericPrincipal(VallaRel.Security.Principal.IIdentity identity,  VallaRel.StringArray roles)
 		{
 			 // Roles are cast straight to a string array and the identity is unwrapped to the CLR
 			 // interface before the CLR constructor sees them.
@@ -212,14 +212,14 @@ namespace VallaRel.Security.Principal
 		}
 
 		[DispId(18)]
-    public VallaRel.Reflection.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Reports the wrapped CLR type; GetWrappedType reports this wrapper's own type.
       return _GenericPrincipal.GetType();
     }
 
     [DispId(19)]
-    public VallaRel.Reflection.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return base.GetType();
     }

@@ -76,7 +76,7 @@ namespace VallaRel.Security.Principal
         
         /// <summary>Returns a (Object) pointer to this <see cref="IIdentity"/> instance.</summary>
         /// <returns>Pointer to this instance of <see cref="IIdentity"/>.</returns>
-       [DispId(6)] public IntPtr AsPointer() { return _IIdentity.AsPointer(); }
+       [DispId(6)] public VallaRel.IntPtr AsPointer() { return _IIdentity.AsPointer(); }
         
         /// <summary>Wraps this instance of <see cref="IIdentity"/> as a <see cref="ClrObject"/>.</summary>
         /// <returns>Returns this instance of <see cref="IIdentity"/> wrapped as a <see cref="ClrObject"/>.</returns>

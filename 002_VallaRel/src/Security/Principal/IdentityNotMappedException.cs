@@ -228,14 +228,14 @@ namespace VallaRel.Security.Principal
 		}
 
 		[DispId(18)]
-    public VallaRel.Reflection.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Reports the wrapped exception type; GetWrappedType gives the wrapper's own type.
       return _IdentityNotMappedException.GetType();
     }
 
     [DispId(19)]
-    public VallaRel.Reflection.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return base.GetType();
     }

@@ -87,13 +87,13 @@ namespace VallaRel.Security.Principal
 			get { return _IdentityReference.Value; }
 		}
 		[DispId(1)]        
-		public  System.Boolean IsValidTargetType (VallaRel.Reflection.Type targetType)
+		public  System.Boolean IsValidTargetType (VallaRel.Type targetType)
 		{
 			// Converts the target type to System.Type before the check.
 			return _IdentityReference.IsValidTargetType((System.Type) targetType);
 		}
 		[DispId(2)]        
-		public  VallaRel.Security.Principal.IdentityReference  Translate (VallaRel.Reflection.Type targetType)
+		public  VallaRel.Security.Principal.IdentityReference  Translate (VallaRel.Type targetType)
 		{
 			// The target type must be one the wrapped reference accepts; the result comes back
 			// through the IdentityReference wrapper.
@@ -122,14 +122,14 @@ namespace VallaRel.Security.Principal
 		}
 
 		[DispId(7)]
-    public VallaRel.Reflection.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Gives the CLR subtype of the wrapped reference; GetWrappedType gives this wrapper's type.
       return _IdentityReference.GetType();
     }
 
     [DispId(8)]
-    public VallaRel.Reflection.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return base.GetType();
     }

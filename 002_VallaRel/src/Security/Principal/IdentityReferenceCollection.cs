@@ -150,14 +150,14 @@ namespace VallaRel.Security.Principal
 		  return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerator>(_IdentityReferenceCollection.GetEnumerator());
 		}
 		[DispId(9)]        
-		public  VallaRel.Security.Principal.IdentityReferenceCollection  Translate (VallaRel.Reflection.Type targetType)
+		public  VallaRel.Security.Principal.IdentityReferenceCollection  Translate (VallaRel.Type targetType)
 		{
 			// The target type is converted to System.Type, and the result is a new wrapper around
 			// the translated collection.
 			return (VallaRel.Security.Principal.IdentityReferenceCollection ) _IdentityReferenceCollection.Translate((System.Type) targetType);
 		}
 		[DispId(10)]        
-		public  VallaRel.Security.Principal.IdentityReferenceCollection  Translate (VallaRel.Reflection.Type targetType, System.Boolean forceSuccess)
+		public  VallaRel.Security.Principal.IdentityReferenceCollection  Translate (VallaRel.Type targetType, System.Boolean forceSuccess)
 		{
 			// With forceSuccess true the wrapped call throws IdentityNotMappedException when any
 			// identity fails to translate.
@@ -192,14 +192,14 @@ namespace VallaRel.Security.Principal
 		}
 
 		[DispId(16)]
-    public VallaRel.Reflection.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Reports the wrapped collection type; GetWrappedType gives this wrapper's type.
       return _IdentityReferenceCollection.GetType();
     }
 
     [DispId(17)]
-    public VallaRel.Reflection.Type GetWrappedType()
+    public VallaRel.Type GetWrappedType()
     {
       return base.GetType();
     }

@@ -1,4 +1,3 @@
-using ObleLioLib.Clr;
 using VallaRel.Common;
 using System;
 using System.Runtime.InteropServices;

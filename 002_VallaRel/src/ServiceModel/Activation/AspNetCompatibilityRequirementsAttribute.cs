@@ -135,7 +135,7 @@ namespace VallaRel.ServiceModel.Activation
         /// <summary>
         /// Reports the wrapped attribute's type and hides object.GetType.
         /// </summary>
-        [DispId(0x0000000D)] public System.Type GetType() => (Type)_AspNetCompatibilityRequirementsAttribute.GetType();
+        [DispId(0x0000000D)] public VallaRel.Type GetType() => (Type)_AspNetCompatibilityRequirementsAttribute.GetType();
 
         [DispId(0x0000000E)] public System.Type GetWrappedType() => (Type)base.GetType();
 

@@ -10,7 +10,6 @@ using VallaRel.Web.Profile;
 using VallaRel.Security.Policy;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Reflection.Context;
-using VallaRel.Workflow.Activities.Tracking;
 using VallaRel.IO;
 using VallaRel.Runtime.InteropServices;
 using System.Runtime.InteropServices;
@@ -100,7 +99,7 @@ namespace VallaRel.ServiceModel.Activation
         /// <summary>
         /// Reports the wrapped configuration's type. GetWrappedType reports this wrapper class.
         /// </summary>
-        [DispId(0x00000005)] public System.Type GetType() => (Type)_HostedTransportConfiguration.GetType();
+        [DispId(0x00000005)] public VallaRel.Type GetType() => (Type)_HostedTransportConfiguration.GetType();
 
         [DispId(0x00000006)] public System.Type GetWrappedType() => (Type)base.GetType();
 

@@ -14,7 +14,6 @@ using VallaRel.Data.Common;
 using VallaRel.Data.SqlClient;
 using VallaRel.Web;
 using VallaRel.Web.Routing;
-using VallaRel.Web.Services.Protocols;
 using VallaRel.ServiceModel.Channels;
 using System.Runtime.CompilerServices;
 

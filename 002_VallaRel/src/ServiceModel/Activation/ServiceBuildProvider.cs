@@ -15,13 +15,9 @@ using VallaRel.Data.Common;
 using VallaRel.Data.SqlClient;
 using VallaRel.Web;
 using VallaRel.Web.Routing;
-using VallaRel.Web.Services.Protocols;
 using VallaRel.ServiceModel.Channels;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Security;
 using VallaRel.Configuration.Internal;
-using VallaRel.Configuration.Bindings;
-using VallaRel.Caching;
 
 namespace VallaRel.ServiceModel.Activation
 {

@@ -13,7 +13,6 @@ using VallaRel.Data.SqlClient;
 using VallaRel.EnterpriseServices;
 using VallaRel.Web.Routing;
 using VallaRel.Web.UI;
-using VallaRel.Web.Services.Protocols;
 using VallaRel.Web.Services;
 
 namespace VallaRel.ServiceModel.Activation

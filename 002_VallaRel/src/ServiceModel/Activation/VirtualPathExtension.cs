@@ -12,7 +12,6 @@ using VallaRel.Configuration;
 using VallaRel.Configuration.Provider;
 using VallaRel.Data.SqlClient;
 using VallaRel.Web.UI;
-using VallaRel.Web.Services.Protocols;
 using VallaRel.Web.Services;
 
 namespace VallaRel.ServiceModel.Activation

@@ -122,7 +122,7 @@ namespace VallaRel.ServiceModel.Activities
 			return _ContextCorrelationInitializer;
 		}
 
-		[DispId(8)] public System.IntPtr AsPointer()
+		[DispId(8)] public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ContextCorrelationInitializer);
 		}

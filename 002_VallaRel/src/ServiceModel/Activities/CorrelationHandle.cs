@@ -116,7 +116,7 @@ namespace VallaRel.ServiceModel.Activities
 			return _CorrelationHandle;
 		}
 
-		[DispId(8)] public System.IntPtr AsPointer()
+		[DispId(8)] public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_CorrelationHandle);
 		}

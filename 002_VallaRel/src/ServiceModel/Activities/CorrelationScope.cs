@@ -132,7 +132,7 @@ namespace VallaRel.ServiceModel.Activities
 			return _CorrelationScope;
 		}
 
-		[DispId(11)] public System.IntPtr AsPointer()
+		[DispId(11)] public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_CorrelationScope);
 		}

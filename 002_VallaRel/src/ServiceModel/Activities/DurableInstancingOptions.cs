@@ -127,7 +127,7 @@ namespace VallaRel.ServiceModel.Activities
 			return _DurableInstancingOptions;
 		}
 
-		[DispId(10)] public System.IntPtr AsPointer()
+		[DispId(10)] public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_DurableInstancingOptions);
 		}

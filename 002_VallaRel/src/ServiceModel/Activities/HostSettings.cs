@@ -126,7 +126,7 @@ namespace VallaRel.ServiceModel.Activities
 			return _HostSettings;
 		}
 
-		[DispId(10)] public System.IntPtr AsPointer()
+		[DispId(10)] public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_HostSettings);
 		}

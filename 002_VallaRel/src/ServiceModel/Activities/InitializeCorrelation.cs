@@ -129,7 +129,7 @@ namespace VallaRel.ServiceModel.Activities
 			return _InitializeCorrelation;
 		}
 
-		[DispId(11)] public System.IntPtr AsPointer()
+		[DispId(11)] public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_InitializeCorrelation);
 		}

@@ -4,7 +4,7 @@ namespace VallaRel.ServiceModel.Activities
    using VallaRel.Common;
 
    using SM=System.ServiceModel;
-   using ClrObject=VallaRel.Common.ClrObject;
+   using ClrObject=VallaRel.ClrObject;
    using Channels=VallaRel.ServiceModel.Channels;
 
    using SMA=System.ServiceModel.Activities;

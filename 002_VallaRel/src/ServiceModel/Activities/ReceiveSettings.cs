@@ -20,7 +20,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("08ADC99B-5F4A-424C-B95B-FE1580D9ECAD")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (IClrObject))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.ReceiveSettings")]
     public class ReceiveSettings : IClrObject

@@ -18,7 +18,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("AB4E30C8-666B-4EC6-9F42-4A7343D452EF")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (IClrObject))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.RequestReplyCorrelationInitializer")]
     public class RequestReplyCorrelationInitializer : IClrObject

@@ -20,7 +20,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("2E215981-792D-40F4-BC82-F21D972BE331")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (IClrObject))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendContent")]
     public class SendContent : IClrObject

@@ -20,7 +20,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("1B668B07-E36D-4283-AFDD-5B881EAD2E41")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (BaseSendContentHelper))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendContentHelper")]
     public class SendContentHelper

@@ -19,7 +19,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("4D6D7B23-9C31-4CDC-8EF0-B84F46FDE392")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (IClrObject))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendMessageChannelCache")]
     public class SendMessageChannelCache : IClrObject

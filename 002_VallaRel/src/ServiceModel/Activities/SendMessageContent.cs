@@ -18,7 +18,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("9BFD01B4-DB46-41A7-96A3-B90A872DC183")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (IClrObject))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendMessageContent")]
     public class SendMessageContent : IClrObject

@@ -21,7 +21,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("4B9A6B51-1465-4437-B70D-2B217958F0BD")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (IClrObject))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendParametersContent")]
     public class SendParametersContent : IClrObject

@@ -21,7 +21,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("01004973-E39E-488B-A05E-308F872E9869")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (IClrObject))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendReply")]
     public class SendReply : IClrObject

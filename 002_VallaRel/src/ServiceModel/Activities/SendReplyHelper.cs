@@ -24,7 +24,7 @@ namespace VallaRel.ServiceModel.Activities
     [Guid("103B29E1-24F5-4FE6-AD8F-0ED67E240C75")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof (BaseSendReplyHelper))]
-    [Serializable]
+    [global::System.Serializable]
     [ComVisible(true)]
     [ProgId("VallaRel.ServiceModel.Activities.SendReplyHelper")]
     public class SendReplyHelper

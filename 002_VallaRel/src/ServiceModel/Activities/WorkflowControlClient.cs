@@ -216,7 +216,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(5)]
         public void Add_AbandonCompleted(global::System.IntPtr DelphiObject, global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(6)]
         public void Remove_AbandonCompleted(global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
         }
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(7)]
         public void Add_AbandonCompleted(global::System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(8)]
         public void Remove_AbandonCompleted(Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(9)]
         public void Add_CancelCompleted(global::System.IntPtr DelphiObject, global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
         }
 
         /// <summary>
@@ -264,7 +264,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(10)]
         public void Remove_CancelCompleted(global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(11)]
         public void Add_CancelCompleted(global::System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(12)]
         public void Remove_CancelCompleted(Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
         }
 
         /// <summary>
@@ -293,13 +293,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(13)]
         public void Add_RunCompleted(global::System.IntPtr DelphiObject, global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
         }
 
         [global::System.Runtime.InteropServices.DispId(14)]
         public void Remove_RunCompleted(global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
         }
 
         /// <summary>
@@ -308,13 +308,13 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(15)]
         public void Add_RunCompleted(global::System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
         }
 
         [global::System.Runtime.InteropServices.DispId(16)]
         public void Remove_RunCompleted(Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
         }
 
         /// <summary>
@@ -323,25 +323,25 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(17)]
         public void Add_SuspendCompleted(global::System.IntPtr DelphiObject, global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
         }
 
         [global::System.Runtime.InteropServices.DispId(18)]
         public void Remove_SuspendCompleted(global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
         }
 
         [global::System.Runtime.InteropServices.DispId(19)]
         public void Add_SuspendCompleted(global::System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
         }
 
         [global::System.Runtime.InteropServices.DispId(20)]
         public void Remove_SuspendCompleted(Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
         }
 
         /// <summary>
@@ -351,25 +351,25 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(21)]
         public void Add_UnsuspendCompleted(global::System.IntPtr DelphiObject, global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
         }
 
         [global::System.Runtime.InteropServices.DispId(22)]
         public void Remove_UnsuspendCompleted(global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
         }
 
         [global::System.Runtime.InteropServices.DispId(23)]
         public void Add_UnsuspendCompleted(global::System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
         }
 
         [global::System.Runtime.InteropServices.DispId(24)]
         public void Remove_UnsuspendCompleted(Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
         }
 
         /// <summary>
@@ -378,25 +378,25 @@ namespace VallaRel.ServiceModel.Activities
         [global::System.Runtime.InteropServices.DispId(25)]
         public void Add_TerminateCompleted(global::System.IntPtr DelphiObject, global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.IntPtr)FunctionPointer);
         }
 
         [global::System.Runtime.InteropServices.DispId(26)]
         public void Remove_TerminateCompleted(global::System.IntPtr FunctionPointer)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.IntPtr)FunctionPointer);
         }
 
         [global::System.Runtime.InteropServices.DispId(27)]
         public void Add_TerminateCompleted(global::System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.IntPtr)DelphiObject, (global::System.Delegate)ADelegate);
         }
 
         [global::System.Runtime.InteropServices.DispId(28)]
         public void Remove_TerminateCompleted(Delegate ADelegate)
         {
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", this._WorkflowControlClient, (global::System.Delegate)ADelegate);
         }
 
 
@@ -679,19 +679,19 @@ namespace VallaRel.ServiceModel.Activities
         /// on whichever thread the runtime completes on.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(65)]
-        public VallaRel.ServiceModel.IAsyncResult BeginAbandon(Guid instanceId, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginAbandon(Guid instanceId, AsyncCallback callback, object state)
         {
             // The lambda captures the host callback and invokes it on completion, so the callback
             // must be callable by then.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(66)]
-        public VallaRel.ServiceModel.IAsyncResult BeginAbandon(Guid instanceId, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginAbandon(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
             // Same as the overload above, with host-wrapped state unwrapped before it reaches the
             // runtime.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -699,15 +699,15 @@ namespace VallaRel.ServiceModel.Activities
         /// above.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(67)]
-        public VallaRel.ServiceModel.IAsyncResult BeginAbandon(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginAbandon(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(68)]
-        public VallaRel.ServiceModel.IAsyncResult BeginAbandon(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginAbandon(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginAbandon(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
@@ -715,7 +715,7 @@ namespace VallaRel.ServiceModel.Activities
         /// IAsyncResult, and the runtime call blocks until completion and rethrows any fault.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(69)]
-        public void EndAbandon(VallaRel.ServiceModel.IAsyncResult result)
+        public void EndAbandon(VallaRel.IAsyncResult result)
         {
             this._WorkflowControlClient.EndAbandon(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(result));
         }
@@ -725,22 +725,22 @@ namespace VallaRel.ServiceModel.Activities
         /// value.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(70)]
-        public VallaRel.ServiceModel.IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(71)]
-        public VallaRel.ServiceModel.IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginCancel(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginCancel(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
         /// Completes a BeginCancel. The result must come from BeginCancel on this client.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(72)]
-        public void EndCancel(VallaRel.ServiceModel.IAsyncResult result)
+        public void EndCancel(VallaRel.IAsyncResult result)
         {
             this._WorkflowControlClient.EndCancel(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(result));
         }
@@ -749,22 +749,22 @@ namespace VallaRel.ServiceModel.Activities
         /// Starts a run. Callback and state handling are the same as for BeginAbandon.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(73)]
-        public VallaRel.ServiceModel.IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(74)]
-        public VallaRel.ServiceModel.IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginRun(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginRun(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
         /// Completes a BeginRun and rethrows any fault from the operation.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(75)]
-        public void EndRun(VallaRel.ServiceModel.IAsyncResult result)
+        public void EndRun(VallaRel.IAsyncResult result)
         {
             this._WorkflowControlClient.EndRun(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(result));
         }
@@ -773,37 +773,37 @@ namespace VallaRel.ServiceModel.Activities
         /// Starts a suspend without a reason.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(76)]
-        public VallaRel.ServiceModel.IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(77)]
-        public VallaRel.ServiceModel.IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
         /// Starts a suspend with a reason.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(78)]
-        public VallaRel.ServiceModel.IAsyncResult BeginSuspend(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(79)]
-        public VallaRel.ServiceModel.IAsyncResult BeginSuspend(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginSuspend(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginSuspend(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
         /// Completes a BeginSuspend, whichever overload started it.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(80)]
-        public void EndSuspend(VallaRel.ServiceModel.IAsyncResult result)
+        public void EndSuspend(VallaRel.IAsyncResult result)
         {
             this._WorkflowControlClient.EndSuspend(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(result));
         }
@@ -812,22 +812,22 @@ namespace VallaRel.ServiceModel.Activities
         /// Starts an unsuspend. Callback and state handling are the same as for BeginAbandon.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(81)]
-        public VallaRel.ServiceModel.IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(82)]
-        public VallaRel.ServiceModel.IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginUnsuspend(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginUnsuspend(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
         /// Completes a BeginUnsuspend.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(83)]
-        public void EndUnsuspend(VallaRel.ServiceModel.IAsyncResult result)
+        public void EndUnsuspend(VallaRel.IAsyncResult result)
         {
             this._WorkflowControlClient.EndUnsuspend(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(result));
         }
@@ -836,37 +836,37 @@ namespace VallaRel.ServiceModel.Activities
         /// Starts a terminate without a reason.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(84)]
-        public VallaRel.ServiceModel.IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(85)]
-        public VallaRel.ServiceModel.IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
         /// Starts a terminate with a reason.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(86)]
-        public VallaRel.ServiceModel.IAsyncResult BeginTerminate(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
+        public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, global::System.String reason, AsyncCallback callback, object state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         [global::System.Runtime.InteropServices.DispId(87)]
-        public VallaRel.ServiceModel.IAsyncResult BeginTerminate(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
+        public VallaRel.IAsyncResult BeginTerminate(Guid instanceId, global::System.String reason, AsyncCallback callback, ClrObject state)
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._WorkflowControlClient.BeginTerminate(instanceId, reason, (ar) => callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(ar)), VallaRel.Common.ClrUtils.UnwrapObject(state)));
         }
 
         /// <summary>
         /// Completes a BeginTerminate, whichever overload started it.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(88)]
-        public void EndTerminate(VallaRel.ServiceModel.IAsyncResult result)
+        public void EndTerminate(VallaRel.IAsyncResult result)
         {
             this._WorkflowControlClient.EndTerminate(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(result));
         }
@@ -968,9 +968,9 @@ namespace VallaRel.ServiceModel.Activities
         /// client too.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(99)]
-        public VallaRel.ServiceModel.IDisposable AsIDisposable()
+        public VallaRel.IDisposable AsIDisposable()
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IDisposable>(this._WorkflowControlClient);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IDisposable>(this._WorkflowControlClient);
         }
 
         /// <summary>

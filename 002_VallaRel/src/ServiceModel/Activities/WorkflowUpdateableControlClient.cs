@@ -277,7 +277,7 @@ namespace VallaRel.ServiceModel.Activities
             // client exactly. A misspelt name is not caught by the compiler. The host's Self
             // reference is stored with the function pointer so the shared callback registry can
             // route the event back to the right host object.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
         }
         
 /// <summary>
@@ -290,7 +290,7 @@ namespace VallaRel.ServiceModel.Activities
             // Removal is keyed by the event name, the wrapped client and the same function pointer
             // that was registered. A pointer that was never registered for this client and event
             // has nothing to remove.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
         }
 
 /// <summary>
@@ -303,7 +303,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // This overload registers a managed delegate instead of a raw function pointer. Its
             // type has to suit the event's handler signature, because it is not checked here.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
         }
 
 /// <summary>
@@ -315,7 +315,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // The delegate must be the same instance given to the matching Add call, so the
             // registry can find the registration again.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AbandonCompleted", _WorkflowUpdateableControlClient, ADelegate);
         }
         
 /// <summary>
@@ -328,7 +328,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // Uses the same registry pattern as the abandon event. The name string is the only
             // thing that ties this registration to the cancel completion event.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
         }
         
 /// <summary>
@@ -339,7 +339,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_CancelCompleted(System.IntPtr FunctionPointer)
         {
             // Pass the exact function pointer used when adding, together with this same client.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
         }
 
 /// <summary>
@@ -351,7 +351,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_CancelCompleted(System.IntPtr DelphiObject, Delegate ADelegate)
         {
             // The delegate must be compatible with the cancel completion event's handler type.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
         }
 
 /// <summary>
@@ -362,7 +362,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_CancelCompleted(Delegate ADelegate)
         {
             // Removes by delegate identity, for the same event name and client.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CancelCompleted", _WorkflowUpdateableControlClient, ADelegate);
         }
         
 /// <summary>
@@ -375,7 +375,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // Run completion notifications reach the host through the shared registry under this
             // event name.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
         }
         
 /// <summary>
@@ -387,7 +387,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // The pointer must equal the one registered for the run completion event on this
             // client.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
         }
 
 /// <summary>
@@ -399,7 +399,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_RunCompleted(System.IntPtr DelphiObject, Delegate ADelegate)
         {
             // The delegate form of the run completion registration.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
         }
 
 /// <summary>
@@ -410,7 +410,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_RunCompleted(Delegate ADelegate)
         {
             // Unregisters the delegate given to the matching Add call.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RunCompleted", _WorkflowUpdateableControlClient, ADelegate);
         }
         
 /// <summary>
@@ -422,7 +422,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_SuspendCompleted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
             // The suspend completion registration is keyed by this exact name string.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
         }
         
 /// <summary>
@@ -433,7 +433,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_SuspendCompleted(System.IntPtr FunctionPointer)
         {
             // Pass the same pointer used in Add_SuspendCompleted.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
         }
 
 /// <summary>
@@ -445,7 +445,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_SuspendCompleted(System.IntPtr DelphiObject, Delegate ADelegate)
         {
             // The delegate form of the suspend completion registration.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
         }
 
 /// <summary>
@@ -456,7 +456,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_SuspendCompleted(Delegate ADelegate)
         {
             // Removal needs the same delegate instance that was registered.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SuspendCompleted", _WorkflowUpdateableControlClient, ADelegate);
         }
         
 /// <summary>
@@ -469,7 +469,7 @@ namespace VallaRel.ServiceModel.Activities
         {
             // The event name is spelt Unsuspend here, as on the wrapped client. It is not named
             // after the resume wording.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
         }
         
 /// <summary>
@@ -480,7 +480,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_UnsuspendCompleted(System.IntPtr FunctionPointer)
         {
             // Pass the same pointer used in Add_UnsuspendCompleted.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
         }
 
 /// <summary>
@@ -492,7 +492,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_UnsuspendCompleted(System.IntPtr DelphiObject, Delegate ADelegate)
         {
             // The delegate form of the unsuspend completion registration.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
         }
 
 /// <summary>
@@ -503,7 +503,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_UnsuspendCompleted(Delegate ADelegate)
         {
             // Removal needs the same delegate instance that was registered.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UnsuspendCompleted", _WorkflowUpdateableControlClient, ADelegate);
         }
         
 /// <summary>
@@ -515,7 +515,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_TerminateCompleted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
             // The terminate completion registration is keyed by this exact name string.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
         }
         
 /// <summary>
@@ -526,7 +526,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_TerminateCompleted(System.IntPtr FunctionPointer)
         {
             // Pass the same pointer used in Add_TerminateCompleted.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
         }
 
 /// <summary>
@@ -538,7 +538,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_TerminateCompleted(System.IntPtr DelphiObject, Delegate ADelegate)
         {
             // The delegate form of the terminate completion registration.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
         }
 
 /// <summary>
@@ -549,7 +549,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_TerminateCompleted(Delegate ADelegate)
         {
             // Removal needs the same delegate instance that was registered.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TerminateCompleted", _WorkflowUpdateableControlClient, ADelegate);
         }
         
 /// <summary>
@@ -561,7 +561,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_UpdateCompleted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
             // Registers for completion of asynchronous updates, keyed by this name string.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, DelphiObject, FunctionPointer);
         }
         
 /// <summary>
@@ -572,7 +572,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_UpdateCompleted(System.IntPtr FunctionPointer)
         {
             // Pass the same pointer used in Add_UpdateCompleted.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, FunctionPointer);
         }
 
 /// <summary>
@@ -584,7 +584,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Add_UpdateCompleted(System.IntPtr DelphiObject, Delegate ADelegate)
         {
             // The delegate form of the update completion registration.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.RegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, DelphiObject, ADelegate);
         }
 
 /// <summary>
@@ -595,7 +595,7 @@ namespace VallaRel.ServiceModel.Activities
         public void Remove_UpdateCompleted(Delegate ADelegate)
         {
             // Removal needs the same delegate instance that was registered.
-            VallaRel.ServiceModel.Activities.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("UpdateCompleted", _WorkflowUpdateableControlClient, ADelegate);
         }
 
 /// <summary>
@@ -1627,7 +1627,7 @@ namespace VallaRel.ServiceModel.Activities
 ///  Type : System.IntPtr
 /// </returns>
         [System.Runtime.InteropServices.DispId(108)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // A pointer to the inner client, for hosts that take raw references.
             return VallaRel.Common.ClrUtils.AsPointer(_WorkflowUpdateableControlClient);

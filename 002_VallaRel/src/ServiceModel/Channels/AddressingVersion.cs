@@ -95,7 +95,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(4)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides object.GetType to report the native type. GetWrappedType reports this
             // wrapper's own type.
@@ -115,7 +115,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(7)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _AddressingVersion.AsPointer();
         }

@@ -256,7 +256,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(26)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _BinaryMessageEncodingBindingElement.AsPointer();
         }

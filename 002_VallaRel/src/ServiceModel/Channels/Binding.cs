@@ -7,7 +7,6 @@ using VallaRel.ServiceModel;
 using System.ServiceModel.Channels;
 using VallaRel.ServiceModel.Activities;
 using VallaRel.ServiceModel.Channels;
-using VallaRel.ServiceModel.Composition;
 using VallaRel.ServiceModel.Description;
 using VallaRel.ServiceModel.Discovery;
 using VallaRel.ServiceModel.Dispatcher;

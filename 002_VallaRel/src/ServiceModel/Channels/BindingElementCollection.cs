@@ -326,7 +326,7 @@ namespace VallaRel.ServiceModel.Channels
 		}
 
 		[DispId(31)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._BindingElementCollection);
 		}

@@ -336,7 +336,7 @@ namespace VallaRel.ServiceModel.Channels
 		}
 
 		[DispId(36)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._BindingParameterCollection);
 		}

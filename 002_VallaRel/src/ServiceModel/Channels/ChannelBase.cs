@@ -998,9 +998,9 @@
  			/// </summary>
 
  			[System.Runtime.InteropServices.DispIdAttribute(53)]
- 			public VallaRel.ServiceModel.Channels.ICommunicationObject AsICommunicationObject(){
+ 			public VallaRel.ServiceModel.ICommunicationObject AsICommunicationObject(){
  				// This re-wraps the same inner channel as ICommunicationObject.
- 				return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.Channels.ICommunicationObject>(_ChannelBase);
+ 				return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.ICommunicationObject>(_ChannelBase);
  			}
  		// ToInterface
  			/// <summary>
@@ -1018,9 +1018,9 @@
  			/// </summary>
 
  			[System.Runtime.InteropServices.DispIdAttribute(55)]
- 			public VallaRel.ServiceModel.Channels.IDefaultCommunicationTimeouts AsIDefaultCommunicationTimeouts(){
+ 			public VallaRel.ServiceModel.IDefaultCommunicationTimeouts AsIDefaultCommunicationTimeouts(){
  				// This re-wraps the same inner channel as IDefaultCommunicationTimeouts.
- 				return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.Channels.IDefaultCommunicationTimeouts>(_ChannelBase);
+ 				return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.IDefaultCommunicationTimeouts>(_ChannelBase);
  			}
 
  		// GetType
@@ -1029,7 +1029,7 @@
  			/// </summary>
 
  			[System.Runtime.InteropServices.DispIdAttribute(56)]
- 			public Type GetType(){
+ 			public VallaRel.Type GetType(){
  				// This returns the type of the inner .NET channel, not of this wrapper;
  				// GetWrappedType gives the wrapper's own type.
  				return _ChannelBase.GetType();
@@ -1064,7 +1064,7 @@
  		// Pointer
 
  			[System.Runtime.InteropServices.DispIdAttribute(59)]
- 			public System.IntPtr AsPointer(){
+ 			public VallaRel.IntPtr AsPointer(){
  				// The pointer refers to the inner channel, not to this wrapper.
  				return VallaRel.Common.ClrUtils.AsPointer(_ChannelBase);
  			}

@@ -1,5 +1,3 @@
-using Common;
-using Common.Extensions;
 using VallaRel.Common;
 using System;
 using System.Runtime.InteropServices;

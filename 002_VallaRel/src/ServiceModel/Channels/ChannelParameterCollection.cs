@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 using System.Web.ApplicationServices;
 
-using TelnoBex;
 
 namespace VallaRel.ServiceModel.Channels
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Security;
 
-using TelnoBex;
 
 namespace VallaRel.ServiceModel.Channels
 {

@@ -4,7 +4,6 @@ using System.Net.WebSockets;
 using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 
-using TelnoBex;
 
 namespace VallaRel.ServiceModel.Channels
 {

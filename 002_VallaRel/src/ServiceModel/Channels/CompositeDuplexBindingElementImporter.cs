@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 
-using TelnoBex;
 
 namespace VallaRel.ServiceModel.Channels
 {

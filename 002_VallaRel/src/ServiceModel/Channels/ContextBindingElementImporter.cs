@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel.Description;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
-using VallaRel.ServiceModel.Commands;
 using VallaRel.ServiceModel.Description;
 using VallaRel.Web.Services.Description;
 using VallaRel.Xml.Schema;
@@ -140,7 +139,7 @@ namespace VallaRel.ServiceModel.Channels
         /// Returns the framework type; GetWrappedType returns this wrapper class instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(10)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _ContextBindingElementImporter.GetType();
         }	
@@ -161,7 +160,7 @@ namespace VallaRel.ServiceModel.Channels
 
     
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ContextBindingElementImporter);
         }	

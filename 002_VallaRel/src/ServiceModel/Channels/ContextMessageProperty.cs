@@ -1,7 +1,6 @@
 using System;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
-using VallaRel.ServiceModel.Commands;
 
 namespace VallaRel.ServiceModel.Channels
 {
@@ -131,7 +130,7 @@ namespace VallaRel.ServiceModel.Channels
 
     
         [System.Runtime.InteropServices.DispId(9)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _ContextMessageProperty.GetType();
         }	
@@ -155,7 +154,7 @@ namespace VallaRel.ServiceModel.Channels
 
     
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ContextMessageProperty);
         }	

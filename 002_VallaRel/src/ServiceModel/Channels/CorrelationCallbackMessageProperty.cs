@@ -158,7 +158,7 @@ namespace VallaRel.ServiceModel.Channels
         /// The framework type, not this wrapper class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _CorrelationCallbackMessageProperty.GetType();
         }	
@@ -179,7 +179,7 @@ namespace VallaRel.ServiceModel.Channels
 
     
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CorrelationCallbackMessageProperty);
         }	

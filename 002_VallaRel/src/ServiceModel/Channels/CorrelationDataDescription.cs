@@ -123,7 +123,7 @@ namespace VallaRel.ServiceModel.Channels
         /// Returns the framework type; GetWrappedType returns this wrapper class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(10)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _CorrelationDataDescription.GetType();
         }	
@@ -144,7 +144,7 @@ namespace VallaRel.ServiceModel.Channels
 
     
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CorrelationDataDescription);
         }	

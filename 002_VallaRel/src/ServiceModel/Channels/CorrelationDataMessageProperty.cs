@@ -1,6 +1,5 @@
 using System;
 using VallaRel.Common;
-using VallaRel.ServiceModel.Commands;
 
 namespace VallaRel.ServiceModel.Channels
 {
@@ -122,7 +121,7 @@ namespace VallaRel.ServiceModel.Channels
         /// The framework type, not this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(9)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _CorrelationDataMessageProperty.GetType();
         }	
@@ -143,7 +142,7 @@ namespace VallaRel.ServiceModel.Channels
 
     
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CorrelationDataMessageProperty);
         }	

@@ -5,7 +5,6 @@ using VallaRel.Common;
 using System.ServiceModel.Channels;
 namespace VallaRel.ServiceModel.Channels
 {
-  using __Delegates;
 
   /// <summary>
   /// Wraps a closed instance of ChannelListenerBase&lt;T&gt; so a native host can reach it without

@@ -153,7 +153,7 @@ namespace VallaRel.ServiceModel.Channels
 		}
 
 		[DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return this._instance.AsPointer();
 		}

@@ -15,7 +15,7 @@ namespace VallaRel.ServiceModel.Channels
 /// can also be used by strongly-typed languages such as TouchDevelop or TypeScript, as well as
 /// directly by C# or Visual Basic code.
 /// </summary>
-[Serializable, ComVisible(true), Guid("9320EDB9-D6F4-382A-B3C7-45CEDC06E184")]
+[global::System.Serializable, ComVisible(true), Guid("9320EDB9-D6F4-382A-B3C7-45CEDC06E184")]
 public class GenericIChannelListener : IClrObject
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.ServiceModel.Channels;
 using System;
 namespace VallaRel.ServiceModel.Channels
 {
-  using __Delegates;
 
   /// <summary>
   /// Wraps a closed ISessionChannel&lt;T&gt; for the host; only the Session property and the

@@ -1,9 +1,6 @@
 using System.Collections.Concurrent;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Net.Http.Formatting;
-using System.Net.Http.Formatting.Parsers;
-using System.Net.Http.Handlers;
 
 using System;
 using System.ServiceModel;

@@ -6,7 +6,7 @@ namespace VallaRel.ServiceModel.Channels
     /// Represents 
     //  <see cref="http://msdn.microsoft.com/library/system.servicemodel.channels.httpresponsemessageproperty" />
     /// </summary>
-    public class HttpResponseMessageProperty : Common.IClrObject
+    public class HttpResponseMessageProperty : VallaRel.IClrObject
     {
         /// <summary>
         /// Holds the framework object that every member of this wrapper reads or changes; the

@@ -48,12 +48,12 @@ public class HttpTransportBindingElement : IClrObject
     public static implicit operator ClrObject(HttpTransportBindingElement httpTransportBindingElement) => (httpTransportBindingElement == null) ? null : VallaRel.Common.ClrUtils.AsClrObject(httpTransportBindingElement._HttpTransportBindingElement);
 
     private System.ServiceModel.Channels.HttpTransportBindingElement _HttpTransportBindingElement;
-    private VallaRel.Common.ClrObject _Instance;
+    private VallaRel.ClrObject _Instance;
     /// <summary>
     /// The ClrObject is built on first use and then reused, so the generic method calls below share
     /// one handle to the element.
     /// </summary>
-    internal VallaRel.Common.ClrObject _instance => (_Instance == null) ? (_Instance = AsClrObject()) : _Instance;
+    internal VallaRel.ClrObject _instance => (_Instance == null) ? (_Instance = AsClrObject()) : _Instance;
 
     #endregion
     #region Properties
@@ -431,7 +431,7 @@ public class HttpTransportBindingElement : IClrObject
     /// the wrapper's own type.
     /// </summary>
     [System.Runtime.InteropServices.DispId(39)]
-    public System.Type GetType() => (System.Type)((System.Object)_HttpTransportBindingElement).GetType();
+    public VallaRel.Type GetType() => (System.Type)((System.Object)_HttpTransportBindingElement).GetType();
     /// <summary>
     /// base.GetType is used here because GetType on this class is redirected to the wrapped
     /// element.
@@ -447,12 +447,12 @@ public class HttpTransportBindingElement : IClrObject
     /// The pointer comes from ClrUtils for the wrapped element, not for this wrapper.
     /// </summary>
     [System.Runtime.InteropServices.DispId(42)]
-    public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_HttpTransportBindingElement);
+    public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_HttpTransportBindingElement);
 	/// <summary>
 	/// Builds a new ClrObject on each call; _instance keeps the first one for reuse.
 	/// </summary>
 	[System.Runtime.InteropServices.DispId(43)]
-    public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_HttpTransportBindingElement);
+    public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_HttpTransportBindingElement);
 
     #endregion
 }

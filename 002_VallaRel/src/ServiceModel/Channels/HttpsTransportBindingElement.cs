@@ -7,7 +7,7 @@ namespace VallaRel.ServiceModel.Channels
     /// Represents 
     //  <see cref="http://msdn.microsoft.com/library/system.servicemodel.channels.httpstransportbindingelement" />
     /// </summary>
-    public class HttpsTransportBindingElement : Common.IClrObject
+    public class HttpsTransportBindingElement : VallaRel.IClrObject
     {
         /// <summary>
         /// Holds the framework binding element; every property and method below acts on it
@@ -17,7 +17,7 @@ namespace VallaRel.ServiceModel.Channels
         /// <summary>
         /// Cache for the ClrObject handle, filled on first use by the _instance getter.
         /// </summary>
-        private Common.ClrObject _Instance;
+        private VallaRel.ClrObject _Instance;
         public HttpsTransportBindingElement(System.ServiceModel.Channels.HttpsTransportBindingElement httpsTransportBindingElement) { _HttpsTransportBindingElement = httpsTransportBindingElement; }
 
         public HttpsTransportBindingElement() { _HttpsTransportBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement(); }

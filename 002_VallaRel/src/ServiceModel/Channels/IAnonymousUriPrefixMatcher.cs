@@ -50,15 +50,15 @@ public class IAnonymousUriPrefixMatcher : IClrObject
     /// Returns the wrapped matcher's type; GetWrappedType returns this wrapper's own type.
     /// </summary>
     [System.Runtime.InteropServices.DispId(1)]
-    public System.Type GetType() => (System.Type)((System.Object)_IAnonymousUriPrefixMatcher).GetType();
+    public VallaRel.Type GetType() => (System.Type)((System.Object)_IAnonymousUriPrefixMatcher).GetType();
     [System.Runtime.InteropServices.DispId(2)]
     public System.Type GetWrappedType() => (System.Type)base.GetType();
     [System.Runtime.InteropServices.DispId(3)]
     public System.Object Unwrap() => _IAnonymousUriPrefixMatcher;
     [System.Runtime.InteropServices.DispId(4)]
-    public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IAnonymousUriPrefixMatcher);
+    public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IAnonymousUriPrefixMatcher);
 	[System.Runtime.InteropServices.DispId(5)]
-    public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IAnonymousUriPrefixMatcher);
+    public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IAnonymousUriPrefixMatcher);
 
     #endregion
 }

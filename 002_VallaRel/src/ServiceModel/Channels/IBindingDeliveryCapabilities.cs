@@ -53,15 +53,15 @@ public class IBindingDeliveryCapabilities : IClrObject
     /// Shows the wrapped object's runtime type; base.GetType below gives the wrapper's.
     /// </summary>
     [System.Runtime.InteropServices.DispId(2)]
-    public System.Type GetType() => (System.Type)((System.Object)_IBindingDeliveryCapabilities).GetType();
+    public VallaRel.Type GetType() => (System.Type)((System.Object)_IBindingDeliveryCapabilities).GetType();
     [System.Runtime.InteropServices.DispId(3)]
     public System.Type GetWrappedType() => (System.Type)base.GetType();
     [System.Runtime.InteropServices.DispId(4)]
     public System.Object Unwrap() => _IBindingDeliveryCapabilities;
     [System.Runtime.InteropServices.DispId(5)]
-    public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IBindingDeliveryCapabilities);
+    public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IBindingDeliveryCapabilities);
 	[System.Runtime.InteropServices.DispId(6)]
-    public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IBindingDeliveryCapabilities);
+    public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IBindingDeliveryCapabilities);
 
     #endregion
 }

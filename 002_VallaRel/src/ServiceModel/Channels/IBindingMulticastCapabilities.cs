@@ -47,15 +47,15 @@ public class IBindingMulticastCapabilities : IClrObject
     /// Reports the wrapped object's runtime type.
     /// </summary>
     [System.Runtime.InteropServices.DispId(1)]
-    public System.Type GetType() => (System.Type)((System.Object)_IBindingMulticastCapabilities).GetType();
+    public VallaRel.Type GetType() => (System.Type)((System.Object)_IBindingMulticastCapabilities).GetType();
     [System.Runtime.InteropServices.DispId(2)]
     public System.Type GetWrappedType() => (System.Type)base.GetType();
     [System.Runtime.InteropServices.DispId(3)]
     public System.Object Unwrap() => _IBindingMulticastCapabilities;
     [System.Runtime.InteropServices.DispId(4)]
-    public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IBindingMulticastCapabilities);
+    public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IBindingMulticastCapabilities);
 	[System.Runtime.InteropServices.DispId(5)]
-    public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IBindingMulticastCapabilities);
+    public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IBindingMulticastCapabilities);
 
     #endregion
 }

@@ -11,7 +11,7 @@ namespace VallaRel.ServiceModel.Channels
 /// intended for use in an application. Please see the
 /// System.ServiceModel.Channels.IBindingRuntimePreferences interface documentation for details.
 /// </summary>
-[Serializable, ComVisible(true), Guid("0C1DD236-57B8-3932-84E9-86652897E245")]
+[global::System.Serializable, ComVisible(true), Guid("0C1DD236-57B8-3932-84E9-86652897E245")]
 public class IBindingRuntimePreferences : IClrObject
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
-using VallaRel.ServiceModel.Commands;
 using VallaRel.ServiceModel.Description;
 
 namespace VallaRel.ServiceModel.Channels
@@ -49,7 +48,7 @@ namespace VallaRel.ServiceModel.Channels
         /// wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(0)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _IContextBindingElement.GetType();
         }	
@@ -73,7 +72,7 @@ namespace VallaRel.ServiceModel.Channels
 
     
         [System.Runtime.InteropServices.DispId(3)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IContextBindingElement);
         }	

@@ -70,15 +70,15 @@ public class IContextManager : IClrObject
     /// Returns the wrapped manager's type, not the wrapper's.
     /// </summary>
     [System.Runtime.InteropServices.DispId(3)]
-    public System.Type GetType() => (System.Type)((System.Object)_IContextManager).GetType();
+    public VallaRel.Type GetType() => (System.Type)((System.Object)_IContextManager).GetType();
     [System.Runtime.InteropServices.DispId(4)]
     public System.Type GetWrappedType() => (System.Type)base.GetType();
     [System.Runtime.InteropServices.DispId(5)]
     public System.Object Unwrap() => _IContextManager;
     [System.Runtime.InteropServices.DispId(6)]
-    public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IContextManager);
+    public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IContextManager);
 	[System.Runtime.InteropServices.DispId(7)]
-    public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IContextManager);
+    public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IContextManager);
 
     #endregion
 }

@@ -47,15 +47,15 @@ public class ICorrelationDataSource : IClrObject
     /// Returns the wrapped source's runtime type.
     /// </summary>
     [System.Runtime.InteropServices.DispId(1)]
-    public System.Type GetType() => (System.Type)((System.Object)_ICorrelationDataSource).GetType();
+    public VallaRel.Type GetType() => (System.Type)((System.Object)_ICorrelationDataSource).GetType();
     [System.Runtime.InteropServices.DispId(2)]
     public System.Type GetWrappedType() => (System.Type)base.GetType();
     [System.Runtime.InteropServices.DispId(3)]
     public System.Object Unwrap() => _ICorrelationDataSource;
     [System.Runtime.InteropServices.DispId(4)]
-    public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_ICorrelationDataSource);
+    public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_ICorrelationDataSource);
 	[System.Runtime.InteropServices.DispId(5)]
-    public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_ICorrelationDataSource);
+    public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_ICorrelationDataSource);
 
     #endregion
 }

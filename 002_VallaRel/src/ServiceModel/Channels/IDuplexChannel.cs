@@ -67,15 +67,15 @@ namespace VallaRel.ServiceModel.Channels
         /// Returns the wrapped channel's runtime type; base.GetType below gives the wrapper's.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public System.Type GetType() => (System.Type)((System.Object)_IDuplexChannel).GetType();
+        public VallaRel.Type GetType() => (System.Type)((System.Object)_IDuplexChannel).GetType();
         [System.Runtime.InteropServices.DispId(5)]
         public System.Type GetWrappedType() => (System.Type)base.GetType();
         [System.Runtime.InteropServices.DispId(6)]
         public System.Object Unwrap() => _IDuplexChannel;
         [System.Runtime.InteropServices.DispId(7)]
-        public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IDuplexChannel);
+        public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_IDuplexChannel);
         [System.Runtime.InteropServices.DispId(8)]
-        public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IDuplexChannel);
+        public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_IDuplexChannel);
 
         #endregion
     }

@@ -8,7 +8,6 @@ using VallaRel.Net;
 using VallaRel.Runtime;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Security.Cryptography.X509Certificates;
-using VallaRel.Services.Protocols;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.ServiceModel.Description;
 using VallaRel.Xml;

@@ -50,7 +50,7 @@ public class ITransportTokenAssertionProvider : IClrObject
     /// Reports the runtime type of the wrapped provider, not of this wrapper.
     /// </summary>
     [System.Runtime.InteropServices.DispId(1)]
-    public System.Type GetType() => (System.Type)((System.Object)_ITransportTokenAssertionProvider).GetType();
+    public VallaRel.Type GetType() => (System.Type)((System.Object)_ITransportTokenAssertionProvider).GetType();
     /// <summary>
     /// base.GetType is needed because GetType here is redirected.
     /// </summary>
@@ -59,9 +59,9 @@ public class ITransportTokenAssertionProvider : IClrObject
     [System.Runtime.InteropServices.DispId(3)]
     public System.Object Unwrap() => _ITransportTokenAssertionProvider;
     [System.Runtime.InteropServices.DispId(4)]
-    public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_ITransportTokenAssertionProvider);
+    public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(_ITransportTokenAssertionProvider);
 	[System.Runtime.InteropServices.DispId(5)]
-    public VallaRel.Common.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_ITransportTokenAssertionProvider);
+    public VallaRel.ClrObject AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(_ITransportTokenAssertionProvider);
 
     #endregion
 }

@@ -312,7 +312,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(23)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _LocalServiceSecuritySettings.AsPointer();
         }

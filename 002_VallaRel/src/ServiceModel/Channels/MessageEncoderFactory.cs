@@ -112,7 +112,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MessageEncoderFactory.AsPointer();
         }

@@ -188,7 +188,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MessageEncodingBindingElement.AsPointer();
         }

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 
 using VallaRel.Common;
-using VallaRel.Common.Extensibility;
 using VallaRel.Runtime.Serialization;
 
 namespace VallaRel.ServiceModel.Channels

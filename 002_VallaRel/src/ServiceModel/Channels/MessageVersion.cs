@@ -83,7 +83,7 @@ namespace VallaRel.ServiceModel.Channels
 		}
 
 		[DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._MessageVersion);
 		}

@@ -10,7 +10,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 
 using VallaRel.Common;
-using VallaRel.Common.Extensibility;
 using VallaRel.Runtime.Serialization;
 
 namespace VallaRel.ServiceModel.Channels

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Runtime.InteropServices;
 
 using VallaRel.Common;
-using VallaRel.Common.Extensibility;
 
 namespace VallaRel.ServiceModel.Channels
 {

@@ -2,7 +2,6 @@ using System.Web.Services;
 using System.Runtime.InteropServices;
 
 using VallaRel.Common;
-using VallaRel.Common.Extensibility;
 
 namespace VallaRel.ServiceModel.Channels
 {

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Runtime.InteropServices;
 
 using VallaRel.Common;
-using VallaRel.Common.Extensibility;
 
 namespace VallaRel.ServiceModel.Channels
 {
@@ -260,7 +259,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(11)]
-        public VallaRel.ServiceModel.Channels.MsmqTransportSecurity MsmqTransportSecurity
+        public VallaRel.ServiceModel.MsmqTransportSecurity MsmqTransportSecurity
         {
             get
             {

@@ -96,7 +96,7 @@ namespace VallaRel.ServiceModel.Channels {
         /// the adapter's own type.
         /// </summary>
         [DispId(5)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return (Type)(_OneWayBindingElementImporter.GetType());
         }
 
@@ -111,7 +111,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [DispId(8)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_OneWayBindingElementImporter);
         }
 

@@ -194,7 +194,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [DispId(14)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return (Type)(_PeerResolverBindingElement.GetType());
         }
 
@@ -209,7 +209,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [DispId(17)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_PeerResolverBindingElement);
         }
 

@@ -205,7 +205,7 @@ namespace VallaRel.ServiceModel.Channels {
         /// adapter's own type.
         /// </summary>
         [DispId(14)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return (Type)(_PnrpPeerResolverBindingElement.GetType());
         }
 
@@ -220,7 +220,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [DispId(17)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_PnrpPeerResolverBindingElement);
         }
 

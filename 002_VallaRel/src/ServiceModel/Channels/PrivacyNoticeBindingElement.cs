@@ -219,7 +219,7 @@ namespace VallaRel.ServiceModel.Channels {
         /// type.
         /// </summary>
         [DispId(15)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return (Type)(_PrivacyNoticeBindingElement.GetType());
         }
 
@@ -234,7 +234,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [DispId(18)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_PrivacyNoticeBindingElement);
         }
 

@@ -2,7 +2,7 @@ using VallaRel.Common;
 using VallaRel.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 using Guid = System.Guid;
-using IClrObject = VallaRel.Collections.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 
 namespace VallaRel.ServiceModel.Channels {
 	#region Classes
@@ -85,7 +85,7 @@ namespace VallaRel.ServiceModel.Channels {
 			return _RedirectionLocation;
 		}
 		[DispId(8)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return _RedirectionLocation.AsPointer();
 		}
 		[DispId(9)]

@@ -1,7 +1,7 @@
 using VallaRel.Common;
 using System.Runtime.InteropServices;
 using Guid = System.Guid;
-using IClrObject = VallaRel.Collections.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 using IComparer = System.Collections.IComparer;
 using ReadOnlyCollection = System.Collections.ObjectModel.ReadOnlyCollection<VallaRel.ServiceModel.Channels.RedirectionLocation>;
 
@@ -347,7 +347,7 @@ namespace VallaRel.ServiceModel.Channels {
 		[DispId(63)] public new Type GetType() => _array.GetType();
 
 		[DispId(64)] public object Unwrap() => _array;
-		[DispId(65)] public System.IntPtr AsPointer() => _array.AsPointer();
+		[DispId(65)] public VallaRel.IntPtr AsPointer() => _array.AsPointer();
 		[DispId(66)] public ClrObject AsClrObject() => _array.AsClrObject();
 
 		[DispId(67)]

@@ -1,7 +1,7 @@
 using VallaRel.Common;
 using System.Runtime.InteropServices;
 using Guid = System.Guid;
-using IClrObject = VallaRel.Collections.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 
 namespace VallaRel.ServiceModel.Channels {
 	#region Classes
@@ -89,7 +89,7 @@ namespace VallaRel.ServiceModel.Channels {
 			return _RedirectionScope;
 		}
 		[DispId(9)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return _RedirectionScope.AsPointer();
 		}
 		[DispId(10)]

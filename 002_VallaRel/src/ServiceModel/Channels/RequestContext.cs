@@ -13,7 +13,6 @@ namespace VallaRel.ServiceModel.Channels {
 	using System.Xml.Serialization;
 	using System.Xml.Xsl;
 	using VallaRel.Common;
-	using VallaRel.Common.Serialization;
 	using VallaRel.ComponentModel;
 	using VallaRel.Xml;
 	using VallaRel.Xml.Serialization;
@@ -196,7 +195,7 @@ namespace VallaRel.ServiceModel.Channels {
 			return _RequestContext;
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(19)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(
 				this._RequestContext);
 		}

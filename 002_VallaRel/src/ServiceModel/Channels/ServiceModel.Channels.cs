@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.Common;
-using IAsyncResult = VallaRel.Common.IAsyncResult;
+using IAsyncResult = VallaRel.IAsyncResult;
 
 namespace VallaRel.ServiceModel.Channels
 {
@@ -55,7 +55,7 @@ return (VallaRel.ServiceModel.Channels.Message)_IInputChannel.Receive();
 {
 return (VallaRel.ServiceModel.Channels.Message)_IInputChannel.Receive((System.TimeSpan)timeout);
 }
-[DispId(3)] public IAsyncResult BeginReceive(VallaRel.Common.AsyncCallback callback, object state)
+[DispId(3)] public IAsyncResult BeginReceive(VallaRel.AsyncCallback callback, object state)
 {
 // The native callback is adapted so the host receives a wrapped IAsyncResult rather than the raw
 // one; state is unwrapped first so the channel sees the underlying object, and the same object
@@ -66,15 +66,15 @@ return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive(new System.Async
 /// Same dispatch as the object overload; a separate number exists so a host passing a ClrObject
 /// handle resolves to a distinct member instead of relying on overload selection.
 /// </summary>
-[DispId(4)] public IAsyncResult BeginReceive(VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(4)] public IAsyncResult BeginReceive(VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive(new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(5)] public IAsyncResult BeginReceive(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, object state)
+[DispId(5)] public IAsyncResult BeginReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(6)] public IAsyncResult BeginReceive(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(6)] public IAsyncResult BeginReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
@@ -100,11 +100,11 @@ bool result = _IInputChannel.TryReceive((System.TimeSpan)timeout, out _message);
 message = (VallaRel.ServiceModel.Channels.Message)_message;
 return result;
 }
-[DispId(9)] public IAsyncResult BeginTryReceive(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, object state)
+[DispId(9)] public IAsyncResult BeginTryReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginTryReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(10)] public IAsyncResult BeginTryReceive(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(10)] public IAsyncResult BeginTryReceive(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginTryReceive((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
@@ -112,7 +112,7 @@ return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginTryReceive((System.TimeS
 /// Pairs only with BeginTryReceive on this channel; the out value is defaulted first and then
 /// converted from the channel's message.
 /// </summary>
-[DispId(11)] public bool EndTryReceive(VallaRel.Common.IAsyncResult result, out VallaRel.ServiceModel.Channels.Message message)
+[DispId(11)] public bool EndTryReceive(VallaRel.IAsyncResult result, out VallaRel.ServiceModel.Channels.Message message)
 {
 message = ClrUtils.GetDefault<VallaRel.ServiceModel.Channels.Message>();
 System.ServiceModel.Channels.Message _message = ClrUtils.GetDefault<System.ServiceModel.Channels.Message>();
@@ -124,11 +124,11 @@ return received;
 {
 return _IInputChannel.WaitForMessage((System.TimeSpan)timeout);
 }
-[DispId(13)] public IAsyncResult BeginWaitForMessage(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, object state)
+[DispId(13)] public IAsyncResult BeginWaitForMessage(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginWaitForMessage((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(14)] public IAsyncResult BeginWaitForMessage(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(14)] public IAsyncResult BeginWaitForMessage(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IInputChannel.BeginWaitForMessage((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
@@ -151,7 +151,7 @@ return _IInputChannel.EndWaitForMessage(ClrUtils.UnWrap<System.IAsyncResult>(res
 /// </summary>
 [DispId(19)] public Type GetWrappedType() { return base.GetType(); }
 [DispId(20)] public object Unwrap() { return _IInputChannel; }
-[DispId(21)] public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IInputChannel); }
+[DispId(21)] public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IInputChannel); }
 [DispId(22)] public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IInputChannel); }
     }
     /// <summary>
@@ -195,21 +195,21 @@ _IOutputChannel.Send((System.ServiceModel.Channels.Message)message);
 {
 _IOutputChannel.Send((System.ServiceModel.Channels.Message)message, (System.TimeSpan)timeout);
 }
-[DispId(4)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, VallaRel.Common.AsyncCallback callback, object state)
+[DispId(4)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, VallaRel.AsyncCallback callback, object state)
 {
 // The host callback runs on whatever thread completes the send, with the completion wrapped before
 // it is passed on.
 return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(5)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(5)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(6)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, VallaRel.Common.AsyncCallback callback, object state)
+[DispId(6)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, (System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(7)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(7)] public IAsyncResult BeginSend(VallaRel.ServiceModel.Channels.Message message, TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceModel.Channels.Message)message, (System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
@@ -217,7 +217,7 @@ return ClrUtils.Wrap<IAsyncResult>( _IOutputChannel.BeginSend((System.ServiceMod
 /// The result must come from a BeginSend on this wrapper, because it is unwrapped to the channel's
 /// own result before EndSend.
 /// </summary>
-[DispId(8)] public void EndSend(VallaRel.Common.IAsyncResult result)
+[DispId(8)] public void EndSend(VallaRel.IAsyncResult result)
 {
 _IOutputChannel.EndSend(ClrUtils.UnWrap<System.IAsyncResult>(result));
 }
@@ -226,7 +226,7 @@ _IOutputChannel.EndSend(ClrUtils.UnWrap<System.IAsyncResult>(result));
 [DispId(11)] public new Type GetType() { return (Type)_IOutputChannel.GetType(); }
 [DispId(12)] public Type GetWrappedType() { return base.GetType(); }
 [DispId(13)] public object Unwrap() { return _IOutputChannel; }
-[DispId(14)] public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IOutputChannel); }
+[DispId(14)] public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IOutputChannel); }
 [DispId(15)] public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IOutputChannel); }
     }
     /// <summary>
@@ -268,21 +268,21 @@ _IDuplexSession.CloseOutputSession();
 {
 _IDuplexSession.CloseOutputSession((System.TimeSpan)timeout);
 }
-[DispId(2)] public IAsyncResult BeginCloseOutputSession(VallaRel.Common.AsyncCallback callback, object state)
+[DispId(2)] public IAsyncResult BeginCloseOutputSession(VallaRel.AsyncCallback callback, object state)
 {
 // State is unwrapped before passing it on, so a ClrObject handle and a plain object reach the
 // session as the same underlying value.
 return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession(new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(3)] public IAsyncResult BeginCloseOutputSession(VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(3)] public IAsyncResult BeginCloseOutputSession(VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession(new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(4)] public IAsyncResult BeginCloseOutputSession(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, object state)
+[DispId(4)] public IAsyncResult BeginCloseOutputSession(TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
-[DispId(5)] public IAsyncResult BeginCloseOutputSession(TimeSpan timeout, VallaRel.Common.AsyncCallback callback, VallaRel.Common.ClrObject state)
+[DispId(5)] public IAsyncResult BeginCloseOutputSession(TimeSpan timeout, VallaRel.AsyncCallback callback, VallaRel.ClrObject state)
 {
 return ClrUtils.Wrap<IAsyncResult>( _IDuplexSession.BeginCloseOutputSession((System.TimeSpan)timeout, new System.AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar));  }), ClrUtils.UnwrapObject(state)));
 }
@@ -300,7 +300,7 @@ _IDuplexSession.EndCloseOutputSession(ClrUtils.UnWrap<System.IAsyncResult>(resul
 [DispId(10)] public new Type GetType() { return (Type)_IDuplexSession.GetType(); }
 [DispId(11)] public Type GetWrappedType() { return base.GetType(); }
 [DispId(12)] public object Unwrap() { return _IDuplexSession; }
-[DispId(13)] public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IDuplexSession); }
+[DispId(13)] public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IDuplexSession); }
 [DispId(14)] public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IDuplexSession); }
     }
     /// <summary>
@@ -342,7 +342,7 @@ _IDuplexSession.EndCloseOutputSession(ClrUtils.UnWrap<System.IAsyncResult>(resul
 [DispId(5)] public new Type GetType() { return (Type)_IDuplexSessionChannel.GetType(); }
 [DispId(6)] public Type GetWrappedType() { return base.GetType(); }
 [DispId(7)] public object Unwrap() { return _IDuplexSessionChannel; }
-[DispId(8)] public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IDuplexSessionChannel); }
+[DispId(8)] public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IDuplexSessionChannel); }
 [DispId(9)] public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IDuplexSessionChannel); }
     }
     /// <summary>
@@ -384,7 +384,7 @@ _IDuplexSession.EndCloseOutputSession(ClrUtils.UnWrap<System.IAsyncResult>(resul
 [DispId(1)] public new Type GetType() { return (Type)_IHttpCookieContainerManager.GetType(); }
 [DispId(2)] public Type GetWrappedType() { return base.GetType(); }
 [DispId(3)] public object Unwrap() { return _IHttpCookieContainerManager; }
-[DispId(4)] public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IHttpCookieContainerManager); }
+[DispId(4)] public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IHttpCookieContainerManager); }
 [DispId(5)] public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IHttpCookieContainerManager); }
     }
 }

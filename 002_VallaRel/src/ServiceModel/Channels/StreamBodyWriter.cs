@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ServiceModel.Channels;
 using VallaRel.Common;
-using VallaRel.Coordination;
-using VallaRel.Entity;
 using VallaRel.Xml;
 
 namespace VallaRel.ServiceModel.Channels

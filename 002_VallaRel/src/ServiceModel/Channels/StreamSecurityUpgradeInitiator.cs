@@ -9,7 +9,6 @@ using System.Runtime.Remoting;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Windows;
-using VallaRel.XmlToLINQ;
 using VallaRel;
 using System.Security;
 using VallaRel.ServiceModel.Security;

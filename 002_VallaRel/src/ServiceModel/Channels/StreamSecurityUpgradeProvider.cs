@@ -520,7 +520,7 @@ namespace VallaRel.ServiceModel.Channels
         /// the wrapper's.
         /// </summary>
         [DispId(57)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _StreamSecurityUpgradeProvider.GetType();
         }
@@ -538,7 +538,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(60)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Gives the host a pointer to the underlying provider, not to this wrapper.
             return ClrUtils.AsPointer(_StreamSecurityUpgradeProvider);

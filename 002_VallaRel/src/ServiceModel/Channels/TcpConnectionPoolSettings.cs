@@ -105,7 +105,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(8)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the wrapped settings type.
             return _TcpConnectionPoolSettings.GetType();
@@ -124,7 +124,7 @@ namespace VallaRel.ServiceModel.Channels
         }
 
         [DispId(11)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_TcpConnectionPoolSettings);
         }

@@ -4,7 +4,7 @@ namespace VallaRel.ServiceModel.Channels {
 
     using VallaRel.Common;
 
-    using ClrObject = VallaRel.Common.ClrObject;
+    using ClrObject = VallaRel.ClrObject;
     using Object = System.Object;
     using String = System.String;
     using Type = System.Type;
@@ -415,7 +415,7 @@ namespace VallaRel.ServiceModel.Channels {
         /// type.
         /// </summary>
         [System.Runtime.InteropServices.DispId( 35)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return (Type)this.FTcpTransportBindingElement.GetType();
         }
 
@@ -432,7 +432,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [System.Runtime.InteropServices.DispId( 38)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // Returns a native pointer for the wrapped element as produced by ClrUtils; it refers
             // to the same object as Unwrap.
             return ClrUtils.AsPointer(this.FTcpTransportBindingElement);

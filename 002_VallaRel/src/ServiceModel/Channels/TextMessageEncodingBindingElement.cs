@@ -2,7 +2,7 @@ namespace VallaRel.ServiceModel.Channels {
     using System;
     using System.ServiceModel.Channels;
     using VallaRel.Common;
-    using ClrObject = VallaRel.Common.ClrObject;
+    using ClrObject = VallaRel.ClrObject;
     using Object = System.Object;
     using Type = System.Type;
 
@@ -282,7 +282,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [System.Runtime.InteropServices.DispId( 22)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             // Reports the wrapped WCF type, hiding object.GetType for COM callers.
             return (Type)this.FTextMessageEncodingBindingElement.GetType();
         }
@@ -299,7 +299,7 @@ namespace VallaRel.ServiceModel.Channels {
         }
 
         [System.Runtime.InteropServices.DispId( 25)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(this.FTextMessageEncodingBindingElement);
         }
 

@@ -9,9 +9,6 @@ using System.Windows.Threading;
 using VallaRel.ServiceModel.Dispatcher;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.ServiceModel.Web;
-using VallaRel.ServiceModel.NetTcp;
-using VallaRel.ServiceModel.Unity;
-using VallaRel.ServiceModel.WSHttp;
 namespace VallaRel.ServiceModel.Channels
 {
      /// <summary>
@@ -92,7 +89,7 @@ namespace VallaRel.ServiceModel.Channels
           /// plain object. The extra null TypeArray argument is what selects that overload.
           /// </summary>
           [DispId(2)]
-          public VallaRel.Common.ClrObject GetProperty_(Type T)
+          public VallaRel.ClrObject GetProperty_(Type T)
           {
                return _instance.InvokeGenericMethod<ClrObject>("GetProperty", new System.Type[] { T }.CreateTypeArray(), (TypeArray)null);
           }
@@ -114,7 +111,7 @@ namespace VallaRel.ServiceModel.Channels
           }
 
           [DispId(5)]
-          public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, VallaRel.Common.ClrObject state)
+          public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
           {
                return _IChannelListener.BeginWaitForChannel(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
@@ -130,9 +127,9 @@ namespace VallaRel.ServiceModel.Channels
           }
 
           [DispId(7)]
-          public VallaRel.Common.ICommunicationObject AsICommunicationObject()
+          public VallaRel.ServiceModel.ICommunicationObject AsICommunicationObject()
           {
-               return _IChannelListener.Wrap<VallaRel.Common.ICommunicationObject>();
+               return _IChannelListener.Wrap<VallaRel.ServiceModel.ICommunicationObject>();
           }
 
           /// <summary>
@@ -167,7 +164,7 @@ namespace VallaRel.ServiceModel.Channels
           }
 
           [DispId(12)]
-          public VallaRel.Common.ClrObject AsClrObject()
+          public VallaRel.ClrObject AsClrObject()
           {
                return _IChannelListener.AsClrObject();
           }

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Types;
-using VallaRel.Exceptions;
-using VallaRel.Security.Encoding;
 using VallaRel.Xml;
 using VallaRel.ServiceModel.Description;
 

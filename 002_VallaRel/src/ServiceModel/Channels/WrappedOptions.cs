@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Types;
-using VallaRel.Exceptions;
 
 namespace VallaRel.ServiceModel.Channels
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Types;
-using VallaRel.Exceptions;
 using VallaRel.CodeDom;
 using VallaRel.CodeDom.Compiler;
 using VallaRel.Web.Services.Description;

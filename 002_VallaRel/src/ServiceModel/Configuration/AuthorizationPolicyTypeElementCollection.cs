@@ -394,7 +394,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// Hides object.GetType so callers see the type of the wrapped WCF collection, not the
 		/// wrapper.
 		/// </summary>
-		[DispId(35)]		public new System.Type GetType()
+		[DispId(35)]		public new VallaRel.Type GetType()
 		{
 			return ((object)_AuthorizationPolicyTypeElementCollection).GetType();
 		}
@@ -416,7 +416,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 
-		[DispId(38)]		public System.IntPtr AsPointer()
+		[DispId(38)]		public VallaRel.IntPtr AsPointer()
 		{
 			// Gives a pointer to the inner collection, not to this wrapper.
 			return ClrUtils.AsPointer(_AuthorizationPolicyTypeElementCollection);

@@ -200,7 +200,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// Reports the wrapped element's type. GetWrappedType below returns the wrapper's own type
 		/// instead.
 		/// </summary>
-		[DispId(14)]		public new System.Type GetType()
+		[DispId(14)]		public new VallaRel.Type GetType()
 		{
 			return ((object)_BaseAddressElement).GetType();
 		}
@@ -221,7 +221,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// <summary>
 		/// Gives a pointer to the inner element, not to this wrapper.
 		/// </summary>
-		[DispId(17)]		public System.IntPtr AsPointer()
+		[DispId(17)]		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_BaseAddressElement);
 		}

@@ -323,9 +323,9 @@ namespace VallaRel.ServiceModel.Configuration
 		/// The original object for type ICloneable
 		/// </summary>
 		[DispId(23)]
-		public VallaRel.Collections.ICloneable AsICloneable()
+		public VallaRel.ICloneable AsICloneable()
 		{
-			return ClrUtils.Wrap<VallaRel.Collections.ICloneable>(_array);
+			return ClrUtils.Wrap<VallaRel.ICloneable>(_array);
 		}
 		/// <summary>
 		/// The original object for type IList
@@ -713,66 +713,66 @@ namespace VallaRel.ServiceModel.Configuration
 			return ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(System.Array.AsReadOnly(_array));
 		}
 		[DispId(71)]
-		public bool Exists(VallaRel.Collections.Generic.GenericPredicate match) {
+		public bool Exists(VallaRel.GenericPredicate match) {
 			// The predicate is unwrapped and cast again for each element. If it does not unwrap to
 			// a predicate over this element type, the cast throws at the first element. On an
 			// empty array it is never touched and the result is false.
 			return System.Array.Exists(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(72)]
-		public VallaRel.ServiceModel.Configuration.BaseAddressElement Find(VallaRel.Collections.Generic.GenericPredicate match) {
+		public VallaRel.ServiceModel.Configuration.BaseAddressElement Find(VallaRel.GenericPredicate match) {
 			// When nothing matches, the result is null, which cannot be told apart from a matching
 			// null slot.
 			return System.Array.Find(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(73)]
-		public VallaRel.ServiceModel.Configuration.BaseAddressElementArray FindAll(VallaRel.Collections.Generic.GenericPredicate match) {
+		public VallaRel.ServiceModel.Configuration.BaseAddressElementArray FindAll(VallaRel.GenericPredicate match) {
 			// Array.FindAll always returns a new array, and that array is empty when nothing
 			// matches. The implicit conversion then wraps it, so changes to the result do not
 			// reach this array.
 			return System.Array.FindAll(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(74)]
-		public int FindIndex(VallaRel.Collections.Generic.GenericPredicate match) {
+		public int FindIndex(VallaRel.GenericPredicate match) {
 			// The result is -1 when no element matches.
 			return System.Array.FindIndex(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(75)]
-		public int FindIndex(int startIndex, VallaRel.Collections.Generic.GenericPredicate match) {
+		public int FindIndex(int startIndex, VallaRel.GenericPredicate match) {
 			return System.Array.FindIndex(_array, startIndex, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(76)]
-		public int FindIndex(int startIndex, int count, VallaRel.Collections.Generic.GenericPredicate match) {
+		public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match) {
 			return System.Array.FindIndex(_array, startIndex, count, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(77)]
-		public VallaRel.ServiceModel.Configuration.BaseAddressElement FindLast(VallaRel.Collections.Generic.GenericPredicate match) {
+		public VallaRel.ServiceModel.Configuration.BaseAddressElement FindLast(VallaRel.GenericPredicate match) {
 			return System.Array.FindLast(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(78)]
-		public int FindLastIndex(VallaRel.Collections.Generic.GenericPredicate match) {
+		public int FindLastIndex(VallaRel.GenericPredicate match) {
 			// The search runs backward from the last element and returns -1 when nothing matches.
 			return System.Array.FindLastIndex(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(79)]
-		public int FindLastIndex(int startIndex, VallaRel.Collections.Generic.GenericPredicate match) {
+		public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match) {
 			// The search runs backward from startIndex, so startIndex must lie within the array.
 			return System.Array.FindLastIndex(_array, startIndex, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(80)]
-		public int FindLastIndex(int startIndex, int count, VallaRel.Collections.Generic.GenericPredicate match) {
+		public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match) {
 			// The range covers the count elements ending at startIndex and counts backward from
 			// it.
 			return System.Array.FindLastIndex(_array, startIndex, count, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}
 		[DispId(81)]
-		public void ForEach(VallaRel.Collections.Generic.GenericAction action) {
+		public void ForEach(VallaRel.GenericAction action) {
 			// The action is unwrapped for each element in turn. An exception from it stops the
 			// walk, and earlier calls are not undone.
 			System.Array.ForEach(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { ((Action<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(action)).Invoke(a); });
 		}
 		[DispId(82)]
-		public bool TrueForAll(VallaRel.Collections.Generic.GenericPredicate match) {
+		public bool TrueForAll(VallaRel.GenericPredicate match) {
 			// On an empty array this returns true without calling the predicate.
 			return System.Array.TrueForAll(_array, delegate (System.ServiceModel.Configuration.BaseAddressElement a) { return ((Predicate<System.ServiceModel.Configuration.BaseAddressElement>)ClrUtils.UnwrapObject(match)).Invoke(a); });
 		}

@@ -4,7 +4,6 @@ using System.Reflection.Emit;
 using System.Security;
 using VallaRel.Collections;
 using VallaRel.Common;
-using VallaRel.Core;
 using VallaRel.Diagnostics;
 using VallaRel.Text;
 using System.Runtime.InteropServices;

@@ -4,7 +4,6 @@ using System.Configuration;
 using System.Collections;
 
 using VallaRel.Common;
-using VallaRel.Common.Interfaces;
 using VallaRel.Collections;
 using VallaRel.Configuration;
 
@@ -72,7 +71,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// The cast throws InvalidCastException when the ClrObject holds anything other than this
         /// collection type.
         /// </summary>
-        public static implicit operator BaseAddressPrefixFilterElementCollection(Common.ClrObject rObject)
+        public static implicit operator BaseAddressPrefixFilterElementCollection(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new BaseAddressPrefixFilterElementCollection((System.ServiceModel.Configuration.BaseAddressPrefixFilterElementCollection)rObject.UnwrapObject());
@@ -181,7 +180,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// take a raw object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_
+        public VallaRel.ClrObject SyncRoot_
         {
             get
             {
@@ -283,7 +282,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public bool ContainsKey(VallaRel.Common.ClrObject key)
+        public bool ContainsKey(VallaRel.ClrObject key)
         {
             return _BaseAddressPrefixFilterElementCollection.ContainsKey(key.UnwrapObject());
         }
@@ -316,7 +315,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(23)]
-        public void RemoveAt(VallaRel.Common.ClrObject key)
+        public void RemoveAt(VallaRel.ClrObject key)
         {
             _BaseAddressPrefixFilterElementCollection.RemoveAt(key.UnwrapObject());
         }
@@ -344,7 +343,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispId(27)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo)
+        public bool Equals(VallaRel.ClrObject compareTo)
         {
             return _BaseAddressPrefixFilterElementCollection.Equals(compareTo.UnwrapObject());
         }
@@ -427,7 +426,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _BaseAddressPrefixFilterElementCollection.AsClrObject();
         }

@@ -54,7 +54,7 @@ namespace VallaRel.ServiceModel.Configuration
             return null;
         }
 
-        public static implicit operator BasicHttpBindingCollectionElement(Common.ClrObject rObject)
+        public static implicit operator BasicHttpBindingCollectionElement(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new BasicHttpBindingCollectionElement((System.ServiceModel.Configuration.BasicHttpBindingCollectionElement)rObject.UnwrapObject());
@@ -207,7 +207,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo)
+        public bool Equals(VallaRel.ClrObject compareTo)
         {
             return _BasicHttpBindingCollectionElement.Equals(compareTo.UnwrapObject());
         }
@@ -261,7 +261,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _BasicHttpBindingCollectionElement.AsClrObject();
         }

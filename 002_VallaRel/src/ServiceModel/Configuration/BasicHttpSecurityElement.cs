@@ -164,7 +164,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(19)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _BasicHttpSecurityElement.AsPointer();
         }

@@ -5,7 +5,6 @@ using System.ServiceModel.Configuration;
 using Microsoft.Win32;
 using System.Resources;
 using System.Management;
-using ManagedDll;
 using Microsoft.CSharp;
 using System.ServiceModel;
 using System.Configuration;

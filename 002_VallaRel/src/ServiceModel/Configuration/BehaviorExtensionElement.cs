@@ -171,7 +171,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// This hides object.GetType. GetWrappedType returns the wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(16)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _BehaviorExtensionElement.GetType();
         }

@@ -14,7 +14,7 @@ namespace VallaRel.ServiceModel.Configuration
     /// through fixed DispIds. Every member forwards to System.Array on the held array, so mutations
     /// are seen by anyone else holding the same array.
     /// </summary>
-    public class BehaviorExtensionElementArray : VallaRel.Common.IClrObject
+    public class BehaviorExtensionElementArray : VallaRel.IClrObject
     {
         
         /// <summary>
@@ -189,7 +189,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_
+        public VallaRel.ClrObject SyncRoot_
         {
             get
             {
@@ -263,7 +263,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(15)]
-        public void ConstrainedCopy(int sourceIndex, VallaRel.Common.Array destinationArray, int destinationIndex, int length)
+        public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             // Either copies everything or leaves the destination unchanged; it throws instead of
             // doing any narrowing or unboxing conversion.
@@ -271,7 +271,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(16)]
-        public void Copy(VallaRel.Common.Array destinationArray, int length)
+        public void Copy(VallaRel.Array destinationArray, int length)
         {
             // Copies from index 0 of both arrays; length must not be greater than either array's
             // length.
@@ -279,31 +279,31 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(17)]
-        public void Copy(VallaRel.Common.Array destinationArray, long length)
+        public void Copy(VallaRel.Array destinationArray, long length)
         {
             System.Array.Copy(_array, ((System.Array)(destinationArray)), length);
         }
         
         [DispId(18)]
-        public void Copy(int sourceIndex, VallaRel.Common.Array destinationArray, int destinationIndex, int length)
+        public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             System.Array.Copy(_array, sourceIndex, ((System.Array)(destinationArray)), destinationIndex, length);
         }
         
         [DispId(19)]
-        public void Copy(long sourceIndex, VallaRel.Common.Array destinationArray, long destinationIndex, long length)
+        public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length)
         {
             System.Array.Copy(_array, sourceIndex, ((System.Array)(destinationArray)), destinationIndex, length);
         }
         
         [DispId(20)]
-        public void CopyTo(VallaRel.Common.Array array, int index)
+        public void CopyTo(VallaRel.Array array, int index)
         {
             _array.CopyTo(((System.Array)(array)), index);
         }
         
         [DispId(21)]
-        public void CopyTo(VallaRel.Common.Array array, long index)
+        public void CopyTo(VallaRel.Array array, long index)
         {
             _array.CopyTo(((System.Array)(array)), index);
         }
@@ -315,11 +315,11 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(23)]
-        public VallaRel.Collections.ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
             // The wrapped ICloneable is the array itself, so Clone on it gives a new array, unlike
             // Clone here.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ICloneable>(_array);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ICloneable>(_array);
         }
         
         [DispId(24)]
@@ -373,7 +373,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(32)]
-        public BehaviorExtensionElement GetValue(VallaRel.Common.Int32Array indices)
+        public BehaviorExtensionElement GetValue(VallaRel.Int32Array indices)
         {
             // The array has rank 1, so indices must hold exactly one value; otherwise it throws
             // ArgumentException.
@@ -381,7 +381,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(33)]
-        public BehaviorExtensionElement GetValue(VallaRel.Common.Int64Array indices)
+        public BehaviorExtensionElement GetValue(VallaRel.Int64Array indices)
         {
             return ((BehaviorExtensionElement)((System.ServiceModel.Configuration.BehaviorExtensionElement)(_array.GetValue(((long[])(indices))))));
         }
@@ -481,13 +481,13 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(49)]
-        public void SetValue(BehaviorExtensionElement value, VallaRel.Common.Int32Array indices)
+        public void SetValue(BehaviorExtensionElement value, VallaRel.Int32Array indices)
         {
             _array.SetValue(((System.ServiceModel.Configuration.BehaviorExtensionElement)(value)), ((int[])(indices)));
         }
         
         [DispId(50)]
-        public void SetValue(BehaviorExtensionElement value, VallaRel.Common.Int64Array indices)
+        public void SetValue(BehaviorExtensionElement value, VallaRel.Int64Array indices)
         {
             _array.SetValue(((System.ServiceModel.Configuration.BehaviorExtensionElement)(value)), ((long[])(indices)));
         }
@@ -525,7 +525,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(56)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items)
         {
             // Sorts the two given arrays against each other; _array is not involved.
             System.Array.Sort(((System.Array)(keys)), ((System.Array)(items)));
@@ -538,7 +538,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(58)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort(((System.Array)(keys)), ((System.Array)(items)), ((System.Collections.IComparer)(comparer == null ? null : comparer.AsObject)));
         }
@@ -550,7 +550,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(60)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, int index, int length)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length)
         {
             System.Array.Sort(((System.Array)(keys)), ((System.Array)(items)), index, length);
         }
@@ -562,13 +562,13 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(62)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort(((System.Array)(keys)), ((System.Array)(items)), index, length, ((System.Collections.IComparer)(comparer == null ? null : comparer.AsObject)));
         }
         
         [DispId(63)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return ((Type)(_array.GetType()));
         }
@@ -580,21 +580,21 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_array);
         }
         
         [DispId(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_array);
         }
         
         [DispId(67)]
-        public VallaRel.Common.Array AsArray()
+        public VallaRel.Array AsArray()
         {
-            return ((VallaRel.Common.Array)(_array));
+            return ((VallaRel.Array)(_array));
         }
         
         [DispId(68)]

@@ -70,7 +70,7 @@ namespace VallaRel.ServiceModel.Configuration
             return null;
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(BehaviorsSection behaviorsSection)
+        public static implicit operator VallaRel.ClrObject(BehaviorsSection behaviorsSection)
         {
             if ((behaviorsSection != null))
             {
@@ -220,7 +220,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(16)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped framework type; GetWrappedType reports this wrapper's own type.
             return ((Type)(_BehaviorsSection.GetType()));
@@ -239,13 +239,13 @@ namespace VallaRel.ServiceModel.Configuration
         }
         
         [DispId(19)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_BehaviorsSection);
         }
         
         [DispId(20)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_BehaviorsSection);
         }

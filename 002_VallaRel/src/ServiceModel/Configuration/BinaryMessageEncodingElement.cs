@@ -18,7 +18,6 @@ using System.Runtime.InteropServices;
 using VallaRel.IO;
 
 
-using VallaRel.Extensions;
 using System.Configuration;
 using System.Web.Configuration;
 using System.Xml.Serialization;
@@ -32,7 +31,7 @@ namespace VallaRel.ServiceModel.Configuration
 	/// Holds one wrapped WCF element and passes every member through to it. The wrapper keeps no
 	/// state of its own, so changes made through it land on the wrapped instance.
 	/// </summary>
-	[Serializable]
+	[global::System.Serializable]
 	public class BinaryMessageEncodingElement : IClrObject
 	{		
 		/// <summary>
@@ -426,7 +425,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// class. Changing the DispId values would break COM clients that bind by dispatch id.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(22)]
-		new public System.Type GetType()
+		new public VallaRel.Type GetType()
 		{
 			return ((System.Type) ((object) _BinaryMessageEncodingElement).GetType());
 		}

@@ -17,7 +17,6 @@ using System.Runtime.InteropServices;
 using VallaRel.IO;
 
 
-using VallaRel.Extensions;
 using System.Configuration;
 using System.Web.Configuration;
 using System.Xml.Serialization;
@@ -30,7 +29,7 @@ namespace VallaRel.ServiceModel.Configuration
 	/// <summary>
 	/// System.ServiceModel.Configuration.BindingCollectionElement
 	/// </summary>
-	[Serializable]
+	[global::System.Serializable]
 	public class BindingCollectionElement : IClrObject
 	{
 		/// <summary>
@@ -328,7 +327,7 @@ namespace VallaRel.ServiceModel.Configuration
 		#region Boiler Plate
 		
 		[System.Runtime.InteropServices.DispId(17)]
-		new public System.Type GetType()
+		new public VallaRel.Type GetType()
 		{
 			// Hides object.GetType and reports the wrapped WCF type. Dispatch ids must stay stable
 			// for COM clients.

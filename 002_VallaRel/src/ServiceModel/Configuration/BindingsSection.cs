@@ -156,7 +156,7 @@ namespace VallaRel.ServiceModel.Configuration
     /// wrapper's own type instead.
     /// </summary>
     [DispId(30)]
-    public new System.Type GetType() { return _BindingsSection.GetType(); }
+    public new VallaRel.Type GetType() { return _BindingsSection.GetType(); }
     /// <summary>
     /// The base call bypasses the hiding GetType above and returns this wrapper class.
     /// </summary>

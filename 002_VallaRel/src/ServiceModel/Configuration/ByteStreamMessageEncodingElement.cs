@@ -86,13 +86,13 @@ namespace VallaRel.ServiceModel.Configuration
         /// Returns the wrapped WCF element's type. GetWrappedType returns this wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(18)]
-        public System.Type GetType() { return (System.Type)_ByteStreamMessageEncodingElement.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type)_ByteStreamMessageEncodingElement.GetType(); }
         [System.Runtime.InteropServices.DispId(19)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
         [System.Runtime.InteropServices.DispId(20)]
         public object Unwrap() { return _ByteStreamMessageEncodingElement; }
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ByteStreamMessageEncodingElement); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ByteStreamMessageEncodingElement); }
         [System.Runtime.InteropServices.DispId(22)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_ByteStreamMessageEncodingElement); }
     }

@@ -79,13 +79,13 @@ namespace VallaRel.ServiceModel.Configuration
         /// Returns the inner element's type. The wrapper's own type comes from GetWrappedType.
         /// </summary>
         [System.Runtime.InteropServices.DispId(17)]
-        public System.Type GetType() { return (System.Type)_CallbackDebugElement.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type)_CallbackDebugElement.GetType(); }
         [System.Runtime.InteropServices.DispId(18)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
         [System.Runtime.InteropServices.DispId(19)]
         public object Unwrap() { return _CallbackDebugElement; }
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_CallbackDebugElement); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_CallbackDebugElement); }
         [System.Runtime.InteropServices.DispId(21)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_CallbackDebugElement); }
     }

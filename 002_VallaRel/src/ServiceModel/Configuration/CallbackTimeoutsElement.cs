@@ -79,13 +79,13 @@ namespace VallaRel.ServiceModel.Configuration
         /// Returns the inner element's type, while GetWrappedType returns this wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(17)]
-        public System.Type GetType() { return (System.Type)_CallbackTimeoutsElement.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type)_CallbackTimeoutsElement.GetType(); }
         [System.Runtime.InteropServices.DispId(18)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
         [System.Runtime.InteropServices.DispId(19)]
         public object Unwrap() { return _CallbackTimeoutsElement; }
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_CallbackTimeoutsElement); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_CallbackTimeoutsElement); }
         [System.Runtime.InteropServices.DispId(21)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_CallbackTimeoutsElement); }
     }

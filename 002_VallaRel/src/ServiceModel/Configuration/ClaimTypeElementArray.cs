@@ -806,7 +806,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// ClrUtils AsClrObject wrapper
         /// </summary>
         [DispId(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_array);
         }

@@ -231,7 +231,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		[DispId(17)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)((Object)_ComUdtElement).GetType();
 		}
@@ -251,7 +251,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		[DispId(20)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_ComUdtElement);
 		}

@@ -218,7 +218,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		[DispId(18)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)((Object)_CompositeDuplexElement).GetType();
 		}
@@ -238,7 +238,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		[DispId(21)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CompositeDuplexElement);
 		}

@@ -116,7 +116,7 @@ namespace VallaRel.ServiceModel.Configuration
     /// wrapper's.
     /// </summary>
     [DispId(18)]
-    public new System.Type GetType() { return _CustomBindingCollectionElement.GetType(); }
+    public new VallaRel.Type GetType() { return _CustomBindingCollectionElement.GetType(); }
     [DispId(19)]
     public Type GetWrappedType() { return (Type)base.GetType(); }
     [DispId(20)]

@@ -51,7 +51,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		
-		public DelegatingHandlerElementArray(VallaRel.Common.ClrObject array)
+		public DelegatingHandlerElementArray(VallaRel.ClrObject array)
 		 {
 			// An existing wrapper passes its array through as is, not a copy. The new wrapper and
 			// the old one then read and write the same elements.
@@ -108,12 +108,12 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 
-		public static implicit operator DelegatingHandlerElementArray(VallaRel.Common.ClrObject array)
+		public static implicit operator DelegatingHandlerElementArray(VallaRel.ClrObject array)
 		 {
 			// Casting null to ClrObject makes the comparison use ClrObject's equality
 			// unambiguously. A null ClrObject converts to a null wrapper, not to a wrapper around
 			// nothing.
-			if (array == (VallaRel.Common.ClrObject)null)
+			if (array == (VallaRel.ClrObject)null)
 			{
 				return null;
 			}
@@ -123,7 +123,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 
-		public static implicit operator VallaRel.Common.ClrObject(DelegatingHandlerElementArray array)
+		public static implicit operator VallaRel.ClrObject(DelegatingHandlerElementArray array)
 		 {
 			if (array == null)
 			{
@@ -131,7 +131,7 @@ namespace VallaRel.ServiceModel.Configuration
 			}
 			
 			
-			return new VallaRel.Common.ClrObject((object)array);
+			return new VallaRel.ClrObject((object)array);
 		}
 
 
@@ -209,7 +209,7 @@ namespace VallaRel.ServiceModel.Configuration
 
 
 		[System.Runtime.InteropServices.DispId(0x00000007)]
-		public VallaRel.Common.ClrObject SyncRoot_
+		public VallaRel.ClrObject SyncRoot_
 		{
 			get
 			{
@@ -663,7 +663,7 @@ namespace VallaRel.ServiceModel.Configuration
 
 
 		[System.Runtime.InteropServices.DispId(0x00000042)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		 {
 			return VallaRel.Common.ClrUtils.AsClrObject(_array);
 		}

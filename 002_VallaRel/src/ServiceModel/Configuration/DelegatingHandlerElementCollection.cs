@@ -367,7 +367,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(38)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DelegatingHandlerElementCollection);
         }
         

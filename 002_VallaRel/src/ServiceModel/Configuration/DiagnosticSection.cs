@@ -243,7 +243,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DiagnosticSection);
         }
         

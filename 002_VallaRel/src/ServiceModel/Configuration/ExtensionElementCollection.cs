@@ -398,7 +398,7 @@ namespace VallaRel.ServiceModel.Configuration
 
 
 			[DispId(38)]
-				public System.IntPtr AsPointer()
+				public VallaRel.IntPtr AsPointer()
 			{
 				return ClrUtils.AsPointer(_ExtensionElementCollection);
 			}

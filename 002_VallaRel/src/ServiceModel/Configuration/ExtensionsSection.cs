@@ -252,7 +252,7 @@ namespace VallaRel.ServiceModel.Configuration
 
 
 			[DispId(21)]
-				public System.IntPtr AsPointer()
+				public VallaRel.IntPtr AsPointer()
 			{
 				return ClrUtils.AsPointer(_ExtensionsSection);
 			}

@@ -291,7 +291,7 @@ namespace VallaRel.ServiceModel.Configuration
 
 
 			[DispId(25)]
-				public System.IntPtr AsPointer()
+				public VallaRel.IntPtr AsPointer()
 			{
 				return ClrUtils.AsPointer(_FederatedMessageSecurityOverHttpElement);
 			}

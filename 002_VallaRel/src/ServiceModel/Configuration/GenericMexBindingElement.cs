@@ -341,7 +341,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId( 24 )]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }

@@ -508,7 +508,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return this._instance.Unwrap();
 		}
 		[System.Runtime.InteropServices.DispId(37)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return this._instance.AsPointer();
 		}

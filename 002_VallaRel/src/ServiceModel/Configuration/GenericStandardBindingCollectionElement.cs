@@ -256,7 +256,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo)
+        public bool Equals(VallaRel.ClrObject compareTo)
         {
             return _instance.InvokeMethod<bool>("Equals", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(object)), compareTo);
         }
@@ -307,7 +307,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _instance.AsClrObject();
         }

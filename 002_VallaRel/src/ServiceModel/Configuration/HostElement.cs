@@ -256,7 +256,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId( 18 )]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _HostElement.AsPointer();
         }

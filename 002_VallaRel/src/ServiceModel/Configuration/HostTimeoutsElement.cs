@@ -193,7 +193,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return _HostTimeoutsElement;
 		}
 		[DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_HostTimeoutsElement);
 		}

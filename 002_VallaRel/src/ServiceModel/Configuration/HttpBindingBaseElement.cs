@@ -218,7 +218,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(34)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _HttpBindingBaseElement.AsPointer();
         }

@@ -192,7 +192,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return _HttpMessageHandlerFactoryElement;
 		}
 		[DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_HttpMessageHandlerFactoryElement);
 		}

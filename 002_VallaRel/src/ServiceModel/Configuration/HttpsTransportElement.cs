@@ -341,7 +341,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return _HttpsTransportElement;
 		}
 		[DispId(42)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_HttpsTransportElement);
 		}

@@ -112,7 +112,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _IBindingConfigurationElement.AsPointer();
         }

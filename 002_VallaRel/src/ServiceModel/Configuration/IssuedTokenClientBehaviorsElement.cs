@@ -228,7 +228,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// Hides object.GetType and returns the framework element's type.
         /// </summary>
         [DispIdAttribute(15)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _IssuedTokenClientBehaviorsElement.GetType();
         }
@@ -250,7 +250,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispIdAttribute(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IssuedTokenClientBehaviorsElement);
         }

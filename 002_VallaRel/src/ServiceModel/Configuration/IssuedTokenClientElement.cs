@@ -170,7 +170,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return _IssuedTokenClientElement;
 		}
 		[System.Runtime.InteropServices.DispId(24)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_IssuedTokenClientElement);
 		}

@@ -120,7 +120,7 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(21)]
         public object Unwrap() { return this._IssuedTokenParametersEndpointAddressElement; }
         [System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer() { return this._IssuedTokenParametersEndpointAddressElement.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return this._IssuedTokenParametersEndpointAddressElement.AsPointer(); }
         [System.Runtime.InteropServices.DispId(23)]
         public ClrObject AsClrObject() { return this._IssuedTokenParametersEndpointAddressElement.AsClrObject(); }
 		#endregion

@@ -454,7 +454,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// Hides object.GetType so that COM callers see the runtime type of the held element.
         /// </summary>
         [DispId(27)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type)_LocalServiceSecuritySettingsElement.GetType();
         }

@@ -270,7 +270,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_MessageLoggingElement);
         }
         

@@ -177,7 +177,7 @@ namespace VallaRel.ServiceModel.Configuration
        }
        
        [System.Runtime.InteropServices.DispId(11)]
-       public bool Equals ( VallaRel.Common.ClrObject compareTo)
+       public bool Equals ( VallaRel.ClrObject compareTo)
        {
             return ((object)_MessageSecurityOverTcpElement).Equals(ClrUtils.UnwrapObject(compareTo));
        }
@@ -229,13 +229,13 @@ namespace VallaRel.ServiceModel.Configuration
        }
        
        [System.Runtime.InteropServices.DispId(18)]
-       public System.IntPtr AsPointer ()
+       public VallaRel.IntPtr AsPointer ()
        {
             return ClrUtils.AsPointer(_MessageSecurityOverTcpElement);
        }
        
        [System.Runtime.InteropServices.DispId(19)]
-       public VallaRel.Common.ClrObject AsClrObject ()
+       public VallaRel.ClrObject AsClrObject ()
        {
             return ClrUtils.AsClrObject(_MessageSecurityOverTcpElement);
        }

@@ -17,8 +17,6 @@ using System.ServiceModel.Dispatcher;
 using System.ServiceModel.Description;
 using System.ServiceModel.PeerResolvers;
 using System.ServiceModel.Activation;
-using govUkNotifyEmailClr;
-using Oracle.DataAccess.Client;
 using VallaRel;
 using VallaRel.Common;
 using VallaRel.Configuration;
@@ -241,7 +239,7 @@ namespace VallaRel.ServiceModel.Configuration{
 	      return _MsmqElementBase;
       }
       [DispId(37)]
-      public global::System.IntPtr AsPointer() 
+      public VallaRel.IntPtr AsPointer() 
       { 
 	      return _MsmqElementBase.AsPointer();
       }

@@ -115,7 +115,7 @@ namespace VallaRel.ServiceModel.Configuration
     #region Interfaces
 
     [DispId(18)]
-    public new System.Type GetType() { return _MsmqIntegrationBindingCollectionElement.GetType(); }
+    public new VallaRel.Type GetType() { return _MsmqIntegrationBindingCollectionElement.GetType(); }
     /// <summary>
     /// Uses the base GetType, which the hiding GetType below bypasses, so this reports the wrapper
     /// class.

@@ -382,7 +382,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// type, but a call through object or an interface still returns the wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(35)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         { return (Type)_MsmqIntegrationElement.GetType(); }
         /// <summary>
         /// base.GetType() is object.GetType, so this returns the wrapper class itself.
@@ -401,7 +401,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// The pointer is taken for the wrapped element, not for this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(38)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return ClrUtils.AsPointer(_MsmqIntegrationElement); }
         [System.Runtime.InteropServices.DispIdAttribute(39)]
         public ClrObject AsClrObject()

@@ -409,7 +409,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// framework element's type; calls through object get the wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(37)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         { return (Type)_MsmqTransportElement.GetType(); }
         /// <summary>
         /// base.GetType() here is object.GetType, which yields this wrapper class.
@@ -428,7 +428,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// Refers to the wrapped framework element, not to this wrapper object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(40)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         { return ClrUtils.AsPointer(_MsmqTransportElement); }
         [System.Runtime.InteropServices.DispIdAttribute(41)]
         public ClrObject AsClrObject()

@@ -217,7 +217,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// The returned pointer refers to the wrapped element, not to this wrapper.
         /// </summary>
         [DispId(33)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_NamedPipeTransportElement);}
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_NamedPipeTransportElement);}
         
         [DispId(34)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_NamedPipeTransportElement);}

@@ -149,7 +149,7 @@ namespace VallaRel.ServiceModel.Configuration
         public object Unwrap() { return _NamedPipeTransportSecurityElement;}
         
         [DispId(17)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_NamedPipeTransportSecurityElement);}
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_NamedPipeTransportSecurityElement);}
         
         [DispId(18)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_NamedPipeTransportSecurityElement);}

@@ -72,7 +72,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// The cast throws InvalidCastException if the unwrapped object is not a NetHttp binding
 		/// collection element.
 		/// </summary>
-		public static implicit operator NetHttpBindingCollectionElement(VallaRel.Common.ClrObject rObject)
+		public static implicit operator NetHttpBindingCollectionElement(VallaRel.ClrObject rObject)
 			{
 			if (rObject != null)
 				{

@@ -142,7 +142,7 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(23)]
 		public object Unwrap() { return _NetHttpWebSocketTransportSettingsElement; }
 		[System.Runtime.InteropServices.DispId(24)]
-		public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_NetHttpWebSocketTransportSettingsElement); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_NetHttpWebSocketTransportSettingsElement); }
 		[System.Runtime.InteropServices.DispId(25)]
 		public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_NetHttpWebSocketTransportSettingsElement); }
 		

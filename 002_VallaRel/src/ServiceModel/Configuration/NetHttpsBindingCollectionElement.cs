@@ -70,7 +70,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// Throws InvalidCastException when the unwrapped object is some other type than the
 		/// NetHttps element.
 		/// </summary>
-		public static implicit operator NetHttpsBindingCollectionElement(VallaRel.Common.ClrObject rObject)
+		public static implicit operator NetHttpsBindingCollectionElement(VallaRel.ClrObject rObject)
 			{
 			if (rObject != null)
 				{

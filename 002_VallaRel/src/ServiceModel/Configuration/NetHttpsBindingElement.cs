@@ -183,7 +183,7 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(37)]
 		public object Unwrap() { return _NetHttpsBindingElement; }
 		[System.Runtime.InteropServices.DispId(38)]
-		public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_NetHttpsBindingElement); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_NetHttpsBindingElement); }
 		[System.Runtime.InteropServices.DispId(39)]
 		public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_NetHttpsBindingElement); }
 		

@@ -69,7 +69,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// <summary>
 		/// An unwrapped object of another type makes the cast throw InvalidCastException.
 		/// </summary>
-		public static implicit operator NetMsmqBindingCollectionElement(VallaRel.Common.ClrObject rObject)
+		public static implicit operator NetMsmqBindingCollectionElement(VallaRel.ClrObject rObject)
 			{
 			if (rObject != null)
 				{

@@ -456,7 +456,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		}
 
 		[DispId(42)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_NetMsmqBindingElement);
 		}
 

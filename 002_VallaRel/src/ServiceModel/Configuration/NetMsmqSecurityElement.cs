@@ -200,7 +200,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		}
 
 		[DispId(19)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_NetMsmqSecurityElement);
 		}
 

@@ -6,7 +6,7 @@ namespace VallaRel.ServiceModel.Configuration {
     /// MessageSecurityOverHttpElement are reached through a cast to that base class.
     /// </summary>
     public class NonDualMessageSecurityOverHttpElement :
-            VallaRel.Common.IClrObject {
+            VallaRel.IClrObject {
         
         /// <summary>
         /// Held by reference. Edits made through the wrapper change the shared configuration
@@ -66,7 +66,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// The cast after unwrapping is where a wrongly typed ClrObject is rejected.
         /// </summary>
-        public static implicit operator NonDualMessageSecurityOverHttpElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator NonDualMessageSecurityOverHttpElement(VallaRel.ClrObject rObject) {
             if ((rObject == null)) {
                 return null;
             }
@@ -78,7 +78,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// Null is kept as null rather than being wrapped.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(NonDualMessageSecurityOverHttpElement nonDualMessageSecurityOverHttpElement) {
+        public static implicit operator VallaRel.ClrObject(NonDualMessageSecurityOverHttpElement nonDualMessageSecurityOverHttpElement) {
             if ((nonDualMessageSecurityOverHttpElement == null)) {
                 return null;
             }
@@ -212,7 +212,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(13)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._NonDualMessageSecurityOverHttpElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
         
@@ -238,7 +238,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(17)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(this._NonDualMessageSecurityOverHttpElement.GetType()));
         }
         
@@ -256,12 +256,12 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._NonDualMessageSecurityOverHttpElement);
         }
         
         [System.Runtime.InteropServices.DispId(21)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._NonDualMessageSecurityOverHttpElement);
         }
     }

@@ -5,7 +5,7 @@ namespace VallaRel.ServiceModel.Configuration {
     /// Wraps a OneWayElement binding extension for COM. Inherited members are reached through casts
     /// to BindingElementExtensionElement, ServiceModelExtensionElement or ConfigurationElement.
     /// </summary>
-    public class OneWayElement : VallaRel.Common.IClrObject {
+    public class OneWayElement : VallaRel.IClrObject {
         
         /// <summary>
         /// This is a shared reference, so settings written here change the configuration element
@@ -63,7 +63,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// Unwraps, then casts. A mismatched type throws at the cast.
         /// </summary>
-        public static implicit operator OneWayElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator OneWayElement(VallaRel.ClrObject rObject) {
             if ((rObject == null)) {
                 return null;
             }
@@ -75,7 +75,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// Null stays null.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(OneWayElement oneWayElement) {
+        public static implicit operator VallaRel.ClrObject(OneWayElement oneWayElement) {
             if ((oneWayElement == null)) {
                 return null;
             }
@@ -226,7 +226,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(16)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._OneWayElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
         
@@ -252,7 +252,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(20)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(this._OneWayElement.GetType()));
         }
         
@@ -267,12 +267,12 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(23)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._OneWayElement);
         }
         
         [System.Runtime.InteropServices.DispId(24)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._OneWayElement);
         }
     }

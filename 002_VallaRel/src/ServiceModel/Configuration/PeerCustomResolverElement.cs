@@ -384,7 +384,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PeerCustomResolverElement);
         }

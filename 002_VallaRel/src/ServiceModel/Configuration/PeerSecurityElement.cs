@@ -307,7 +307,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PeerSecurityElement);
         }

@@ -256,7 +256,7 @@ namespace VallaRel.ServiceModel.Configuration
        }
        
        [System.Runtime.InteropServices.DispId(18)]
-       public new bool ContainsKey ( VallaRel.Common.ClrObject key)
+       public new bool ContainsKey ( VallaRel.ClrObject key)
        {
             return ((System.ServiceModel.Configuration.ServiceModelConfigurationElementCollection<System.ServiceModel.Configuration.PolicyImporterElement>)_PolicyImporterElementCollection).ContainsKey(ClrUtils.UnwrapObject(key));
        }
@@ -297,7 +297,7 @@ namespace VallaRel.ServiceModel.Configuration
        }
        
        [System.Runtime.InteropServices.DispId(23)]
-       public new void  RemoveAt ( VallaRel.Common.ClrObject key)
+       public new void  RemoveAt ( VallaRel.ClrObject key)
        {
             ((System.ServiceModel.Configuration.ServiceModelConfigurationElementCollection<System.ServiceModel.Configuration.PolicyImporterElement>)_PolicyImporterElementCollection).RemoveAt(ClrUtils.UnwrapObject(key));
        }
@@ -333,7 +333,7 @@ namespace VallaRel.ServiceModel.Configuration
        }
        
        [System.Runtime.InteropServices.DispId(27)]
-       public bool Equals ( VallaRel.Common.ClrObject compareTo)
+       public bool Equals ( VallaRel.ClrObject compareTo)
        {
             return ((object)_PolicyImporterElementCollection).Equals(ClrUtils.UnwrapObject(compareTo));
        }
@@ -421,13 +421,13 @@ namespace VallaRel.ServiceModel.Configuration
        }
        
        [System.Runtime.InteropServices.DispId(38)]
-       public System.IntPtr AsPointer ()
+       public VallaRel.IntPtr AsPointer ()
        {
             return ClrUtils.AsPointer(_PolicyImporterElementCollection);
        }
        
        [System.Runtime.InteropServices.DispId(39)]
-       public VallaRel.Common.ClrObject AsClrObject ()
+       public VallaRel.ClrObject AsClrObject ()
        {
             return ClrUtils.AsClrObject(_PolicyImporterElementCollection);
        }

@@ -181,7 +181,7 @@ namespace VallaRel.ServiceModel.Configuration
             return _PrivacyNoticeElement;
         }
         [ DispId(22) ]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _PrivacyNoticeElement.AsPointer();
         }

@@ -171,7 +171,7 @@ namespace VallaRel.ServiceModel.Configuration
             return _ProtocolMappingElement;
         }
         [ DispId(19) ]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _ProtocolMappingElement.AsPointer();
         }

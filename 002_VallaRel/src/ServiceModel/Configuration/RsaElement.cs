@@ -211,7 +211,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// class.
         /// </summary>
         [DispIdAttribute(14)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _RsaElement.GetType();
         }
@@ -230,7 +230,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispIdAttribute(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_RsaElement);
         }

@@ -328,7 +328,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return (object)_SecurityElementBase;
 		}
 		[System.Runtime.InteropServices.DispId(38)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			// Raw handles for the host. Both refer to the wrapped element, not to this wrapper.
 			return VallaRel.Common.ClrUtils.AsPointer(_SecurityElementBase);
 		}

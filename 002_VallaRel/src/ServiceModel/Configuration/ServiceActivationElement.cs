@@ -191,7 +191,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return (object)_ServiceActivationElement;
 		}
 		[System.Runtime.InteropServices.DispId(19)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_ServiceActivationElement);
 		}
 		[System.Runtime.InteropServices.DispId(20)]

@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.GenericDelegates;
-using VallaRel.PrimitiveArrays;
 using System;
 using VallaRel.Collections;
 

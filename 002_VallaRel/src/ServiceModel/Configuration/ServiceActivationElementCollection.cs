@@ -13,7 +13,7 @@ namespace VallaRel.ServiceModel.Configuration {
 	/// can reach it through fixed dispatch ids. Every member forwards to the single wrapped
 	/// instance, so changes made here change that instance.
 	/// </summary>
-	public class ServiceActivationElementCollection : VallaRel.Common.IClrObject {
+	public class ServiceActivationElementCollection : VallaRel.IClrObject {
 		/// <summary>
 		/// Set only by the constructors and never reassigned, so all wrappers built over one
 		/// collection share its state.
@@ -59,9 +59,9 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// The explicit cast throws InvalidCastException when the ClrObject holds a different type;
 		/// a null ClrObject gives null.
 		/// </summary>
-		public static implicit operator ServiceActivationElementCollection(VallaRel.Common.ClrObject rObject) { if (!(rObject == (VallaRel.Common.ClrObject)null)) return new ServiceActivationElementCollection((global::System.ServiceModel.Configuration.ServiceActivationElementCollection)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))); return null; }
+		public static implicit operator ServiceActivationElementCollection(VallaRel.ClrObject rObject) { if (!(rObject == (VallaRel.ClrObject)null)) return new ServiceActivationElementCollection((global::System.ServiceModel.Configuration.ServiceActivationElementCollection)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))); return null; }
 
-		public static implicit operator VallaRel.Common.ClrObject(ServiceActivationElementCollection serviceActivationElementCollection) { if (serviceActivationElementCollection != null) return VallaRel.Common.ClrUtils.AsClrObject(serviceActivationElementCollection._ServiceActivationElementCollection); return null; }
+		public static implicit operator VallaRel.ClrObject(ServiceActivationElementCollection serviceActivationElementCollection) { if (serviceActivationElementCollection != null) return VallaRel.Common.ClrUtils.AsClrObject(serviceActivationElementCollection._ServiceActivationElementCollection); return null; }
 
 		/// <summary>
 		/// Dispatch ids are the contract with late-bound callers; renumbering or reordering members
@@ -100,7 +100,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// reference.
 		/// </summary>
 		[DispId(7)]
-		public VallaRel.Common.ClrObject SyncRoot_ { get { return (VallaRel.Common.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceActivationElementCollection.SyncRoot)); } }
+		public VallaRel.ClrObject SyncRoot_ { get { return (VallaRel.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceActivationElementCollection.SyncRoot)); } }
 
 		[DispId(8)]
 		public VallaRel.Configuration.ConfigurationLockCollection LockAttributes { get { return _ServiceActivationElementCollection.LockAttributes; } }
@@ -152,7 +152,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// <returns>
 		///   <see langword="true" /> if this collection instance contains a service activation element under the specified key; otherwise, <see langword="false" />.</returns>
 		[DispId(18)]
-		public bool ContainsKey(VallaRel.Common.ClrObject key) { return _ServiceActivationElementCollection.ContainsKey(VallaRel.Common.ClrUtils.UnwrapObject(key)); }
+		public bool ContainsKey(VallaRel.ClrObject key) { return _ServiceActivationElementCollection.ContainsKey(VallaRel.Common.ClrUtils.UnwrapObject(key)); }
 
 		/// <summary>
 		/// Copies the elements of a <see cref="T:System.ServiceModel.Configuration.ServiceActivationElementCollection" /> to an array, starting at a particular array index.
@@ -189,7 +189,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// </summary>
 		/// <param name="key">The key of the element to remove.</param>
 		[DispId(23)]
-		public void RemoveAt(VallaRel.Common.ClrObject key) { _ServiceActivationElementCollection.RemoveAt(VallaRel.Common.ClrUtils.UnwrapObject(key)); }
+		public void RemoveAt(VallaRel.ClrObject key) { _ServiceActivationElementCollection.RemoveAt(VallaRel.Common.ClrUtils.UnwrapObject(key)); }
 
 		/// <summary>
 		/// Removes the service activation element at the specified index from the <see cref="T:System.ServiceModel.Configuration.ServiceActivationElementCollection" /> collection.
@@ -212,7 +212,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		public override bool Equals(object compareTo) { return _ServiceActivationElementCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
 
 		[DispId(27)]
-		public bool Equals(VallaRel.Common.ClrObject compareTo) { return _ServiceActivationElementCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
+		public bool Equals(VallaRel.ClrObject compareTo) { return _ServiceActivationElementCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
 
 		/// <summary>
 		/// Uses the wrapped collection's hash so it agrees with the forwarding Equals.
@@ -254,7 +254,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// wrapper.
 		/// </summary>
 		[DispId(35)]
-		public Type GetType() { return (Type)((_ServiceActivationElementCollection).GetType()); }
+		public VallaRel.Type GetType() { return (Type)((_ServiceActivationElementCollection).GetType()); }
 
 		/// <summary>
 		/// Returns the wrapper's own type through base.GetType, the reverse of what the names
@@ -271,9 +271,9 @@ namespace VallaRel.ServiceModel.Configuration {
 		public object Unwrap() { return _ServiceActivationElementCollection; }
 
 		[DispId(38)]
-		public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ServiceActivationElementCollection); }
+		public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ServiceActivationElementCollection); }
 
 		[DispId(39)]
-		public VallaRel.Common.ClrObject AsClrObject() { return (VallaRel.Common.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceActivationElementCollection)); }
+		public VallaRel.ClrObject AsClrObject() { return (VallaRel.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceActivationElementCollection)); }
 	}
 }

@@ -11,7 +11,7 @@ namespace VallaRel.ServiceModel.Configuration {
 	/// Wraps a ServiceAuthenticationElement for COM and scripting clients. Reads and writes go
 	/// straight to the wrapped element.
 	/// </summary>
-	public class ServiceAuthenticationElement : VallaRel.Common.IClrObject {
+	public class ServiceAuthenticationElement : VallaRel.IClrObject {
 		private global::System.ServiceModel.Configuration.ServiceAuthenticationElement _ServiceAuthenticationElement;
 
 		/// <summary>
@@ -45,9 +45,9 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// <summary>
 		/// Throws InvalidCastException when the ClrObject holds another type.
 		/// </summary>
-		public static implicit operator ServiceAuthenticationElement(VallaRel.Common.ClrObject rObject) { if (!(rObject == (VallaRel.Common.ClrObject)null)) return new ServiceAuthenticationElement((global::System.ServiceModel.Configuration.ServiceAuthenticationElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))); return null; }
+		public static implicit operator ServiceAuthenticationElement(VallaRel.ClrObject rObject) { if (!(rObject == (VallaRel.ClrObject)null)) return new ServiceAuthenticationElement((global::System.ServiceModel.Configuration.ServiceAuthenticationElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))); return null; }
 
-		public static implicit operator VallaRel.Common.ClrObject(ServiceAuthenticationElement serviceAuthenticationElement) { if (serviceAuthenticationElement != null) return VallaRel.Common.ClrUtils.AsClrObject(serviceAuthenticationElement._ServiceAuthenticationElement); return null; }
+		public static implicit operator VallaRel.ClrObject(ServiceAuthenticationElement serviceAuthenticationElement) { if (serviceAuthenticationElement != null) return VallaRel.Common.ClrUtils.AsClrObject(serviceAuthenticationElement._ServiceAuthenticationElement); return null; }
 
 		/// <summary>
 		/// Dispatch ids are fixed for late-bound clients; keep them stable when adding members.
@@ -108,7 +108,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		public override bool Equals(object compareTo) { return _ServiceAuthenticationElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
 
 		[DispId(14)]
-		public bool Equals(VallaRel.Common.ClrObject compareTo) { return _ServiceAuthenticationElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
+		public bool Equals(VallaRel.ClrObject compareTo) { return _ServiceAuthenticationElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
 
 		[DispId(15)]
 		public override int GetHashCode() { return _ServiceAuthenticationElement.GetHashCode(); }
@@ -123,7 +123,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// Returns the wrapped element's type; GetWrappedType returns the wrapper's own type.
 		/// </summary>
 		[DispId(18)]
-		public Type GetType() { return (Type)((_ServiceAuthenticationElement).GetType()); }
+		public VallaRel.Type GetType() { return (Type)((_ServiceAuthenticationElement).GetType()); }
 
 		[DispId(19)]
 		public Type GetWrappedType() { return (Type)(base.GetType()); }
@@ -135,9 +135,9 @@ namespace VallaRel.ServiceModel.Configuration {
 		public object Unwrap() { return _ServiceAuthenticationElement; }
 
 		[DispId(21)]
-		public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ServiceAuthenticationElement); }
+		public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ServiceAuthenticationElement); }
 
 		[DispId(22)]
-		public VallaRel.Common.ClrObject AsClrObject() { return (VallaRel.Common.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceAuthenticationElement)); }
+		public VallaRel.ClrObject AsClrObject() { return (VallaRel.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceAuthenticationElement)); }
 	}
 }

@@ -11,7 +11,7 @@ namespace VallaRel.ServiceModel.Configuration {
 	/// Wraps a ServiceAuthorizationElement for COM and scripting clients. All settings read and
 	/// write the wrapped element directly.
 	/// </summary>
-	public class ServiceAuthorizationElement : VallaRel.Common.IClrObject {
+	public class ServiceAuthorizationElement : VallaRel.IClrObject {
 		private global::System.ServiceModel.Configuration.ServiceAuthorizationElement _ServiceAuthorizationElement;
 
 		/// <summary>
@@ -45,9 +45,9 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// <summary>
 		/// Throws InvalidCastException when the ClrObject holds a different type.
 		/// </summary>
-		public static implicit operator ServiceAuthorizationElement(VallaRel.Common.ClrObject rObject) { if (!(rObject == (VallaRel.Common.ClrObject)null)) return new ServiceAuthorizationElement((global::System.ServiceModel.Configuration.ServiceAuthorizationElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))); return null; }
+		public static implicit operator ServiceAuthorizationElement(VallaRel.ClrObject rObject) { if (!(rObject == (VallaRel.ClrObject)null)) return new ServiceAuthorizationElement((global::System.ServiceModel.Configuration.ServiceAuthorizationElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))); return null; }
 
-		public static implicit operator VallaRel.Common.ClrObject(ServiceAuthorizationElement serviceAuthorizationElement) { if (serviceAuthorizationElement != null) return VallaRel.Common.ClrUtils.AsClrObject(serviceAuthorizationElement._ServiceAuthorizationElement); return null; }
+		public static implicit operator VallaRel.ClrObject(ServiceAuthorizationElement serviceAuthorizationElement) { if (serviceAuthorizationElement != null) return VallaRel.Common.ClrUtils.AsClrObject(serviceAuthorizationElement._ServiceAuthorizationElement); return null; }
 
 		/// <summary>
 		/// Dispatch ids are the late-bound contract and must stay stable.
@@ -121,7 +121,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		public override bool Equals(object compareTo) { return _ServiceAuthorizationElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
 
 		[DispId(18)]
-		public bool Equals(VallaRel.Common.ClrObject compareTo) { return _ServiceAuthorizationElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
+		public bool Equals(VallaRel.ClrObject compareTo) { return _ServiceAuthorizationElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo)); }
 
 		[DispId(19)]
 		public override int GetHashCode() { return _ServiceAuthorizationElement.GetHashCode(); }
@@ -136,7 +136,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// Returns the wrapped element's type; GetWrappedType returns the wrapper's own type.
 		/// </summary>
 		[DispId(22)]
-		public Type GetType() { return (Type)((_ServiceAuthorizationElement).GetType()); }
+		public VallaRel.Type GetType() { return (Type)((_ServiceAuthorizationElement).GetType()); }
 
 		[DispId(23)]
 		public Type GetWrappedType() { return (Type)(base.GetType()); }
@@ -148,9 +148,9 @@ namespace VallaRel.ServiceModel.Configuration {
 		public object Unwrap() { return _ServiceAuthorizationElement; }
 
 		[DispId(25)]
-		public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ServiceAuthorizationElement); }
+		public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ServiceAuthorizationElement); }
 
 		[DispId(26)]
-		public VallaRel.Common.ClrObject AsClrObject() { return (VallaRel.Common.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceAuthorizationElement)); }
+		public VallaRel.ClrObject AsClrObject() { return (VallaRel.ClrObject)(VallaRel.Common.ClrUtils.AsClrObject(_ServiceAuthorizationElement)); }
 	}
 }

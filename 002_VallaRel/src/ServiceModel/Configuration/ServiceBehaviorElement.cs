@@ -237,7 +237,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// GetWrappedType reports the wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId( 27 )]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)_ServiceBehaviorElement.GetType();
 		}
@@ -256,7 +256,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId( 30 )]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer( _ServiceBehaviorElement );
 		}

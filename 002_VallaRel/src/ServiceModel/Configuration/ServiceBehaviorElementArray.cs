@@ -706,7 +706,7 @@ namespace VallaRel.ServiceModel.Configuration
 
 
         [System.Runtime.InteropServices.DispId(71)]
-        public bool Exists(VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public bool Exists(VallaRel.GenericPredicate match) 
 
         {
             // The predicate is unwrapped and cast again for every element. A match that does not
@@ -717,7 +717,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(72)]
-        public ServiceBehaviorElement Find(VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public ServiceBehaviorElement Find(VallaRel.GenericPredicate match) 
 
         {
             // Returns null when no element matches, which cannot be told apart from a matching
@@ -727,7 +727,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(73)]
-        public ServiceBehaviorElementArray FindAll(VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public ServiceBehaviorElementArray FindAll(VallaRel.GenericPredicate match) 
 
         {
             // Always returns a new array. With no matches it is an empty array, not null.
@@ -736,7 +736,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(74)]
-        public int FindIndex(VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public int FindIndex(VallaRel.GenericPredicate match) 
 
         {
             return System.Array.FindIndex(_array, a => ((System.Predicate<System.ServiceModel.Configuration.ServiceBehaviorElement>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
@@ -744,7 +744,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(75)]
-        public int FindIndex(int startIndex, VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public int FindIndex(int startIndex, VallaRel.GenericPredicate match) 
 
         {
             return System.Array.FindIndex(_array, startIndex, a => ((System.Predicate<System.ServiceModel.Configuration.ServiceBehaviorElement>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
@@ -752,7 +752,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(76)]
-        public int FindIndex(int startIndex, int count, VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match) 
 
         {
             // Searches startIndex through startIndex+count-1, and returns -1 on no match.
@@ -761,7 +761,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(77)]
-        public ServiceBehaviorElement FindLast(VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public ServiceBehaviorElement FindLast(VallaRel.GenericPredicate match) 
 
         {
             return (ServiceBehaviorElement)System.Array.FindLast(_array, a => ((System.Predicate<System.ServiceModel.Configuration.ServiceBehaviorElement>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
@@ -769,7 +769,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(78)]
-        public int FindLastIndex(VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public int FindLastIndex(VallaRel.GenericPredicate match) 
 
         {
             return System.Array.FindLastIndex(_array, a => ((System.Predicate<System.ServiceModel.Configuration.ServiceBehaviorElement>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
@@ -777,7 +777,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(79)]
-        public int FindLastIndex(int startIndex, VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match) 
 
         {
             // Searches backward from startIndex down to index 0.
@@ -786,7 +786,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(80)]
-        public int FindLastIndex(int startIndex, int count, VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match) 
 
         {
             return System.Array.FindLastIndex(_array, startIndex, count, a => ((System.Predicate<System.ServiceModel.Configuration.ServiceBehaviorElement>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
@@ -794,7 +794,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(81)]
-        public void ForEach(VallaRel.ServiceModel.Configuration.GenericAction action) 
+        public void ForEach(VallaRel.GenericAction action) 
 
         {
             // Elements are visited in index order. An exception thrown by the action stops the
@@ -804,7 +804,7 @@ namespace VallaRel.ServiceModel.Configuration
         
     
         [System.Runtime.InteropServices.DispId(82)]
-        public bool TrueForAll(VallaRel.ServiceModel.Configuration.GenericPredicate match) 
+        public bool TrueForAll(VallaRel.GenericPredicate match) 
 
         {
             // Returns true for an empty array whatever the predicate is.

@@ -270,7 +270,7 @@ namespace VallaRel.ServiceModel.Configuration
 
         // Methods inherited from System.Object
         [System.Runtime.InteropServices.DispIdAttribute(26)]
-        public new  System.Type GetType()
+        public new  VallaRel.Type GetType()
         {
             // Hides object.GetType so callers see the wrapped framework type rather than this
             // wrapper class.

@@ -7,7 +7,7 @@ using ConfigurationLockCollection = VallaRel.Configuration.ConfigurationLockColl
 using ListenUriMode = System.ServiceModel.Description.ListenUriMode;
 using Object = System.Object;
 using SMConfiguration = System.ServiceModel.Configuration;
-using Type = VallaRel.Common.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ServiceModel.Configuration
 {
@@ -45,7 +45,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// <param name="contractType">
 		/// Endpoint contract.
 		/// </param>
-		public ServiceEndpointElement(VallaRel.Common.Uri address, string contractType)
+		public ServiceEndpointElement(VallaRel.Uri address, string contractType)
 		{
 		    // The address and contract are passed straight to the framework constructor, which
 		    // applies its own argument checks.
@@ -107,7 +107,7 @@ namespace VallaRel.ServiceModel.Configuration
 
 		/// <include file='Documentation/VallaRel.ServiceModel.Configuration.ServiceEndpointElement.docs.xml' path='//member[@name="ServiceEndpointElement.Address"]/*' />
 		[DispId(0)]
-		public VallaRel.Common.Uri Address
+		public VallaRel.Uri Address
 		{
 			get
 			{
@@ -250,7 +250,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 		/// <include file='Documentation/VallaRel.ServiceModel.Configuration.ServiceEndpointElement.docs.xml' path='//member[@name="ServiceEndpointElement.ListenUri"]/*' />
 		[DispId(11)]
-		public VallaRel.Common.Uri ListenUri
+		public VallaRel.Uri ListenUri
 		{
 			get
 			{

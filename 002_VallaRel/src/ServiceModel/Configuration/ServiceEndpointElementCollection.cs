@@ -448,11 +448,11 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(35)]
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
             // This reports the type of the native System.ServiceModel collection, not of this
             // wrapper. Use GetWrappedType for the wrapper's own type.
-            return (VallaRel.Common.Type)_ServiceEndpointElementCollection.GetType();
+            return (VallaRel.Type)_ServiceEndpointElementCollection.GetType();
         }
 
         //
@@ -460,12 +460,12 @@ namespace VallaRel.ServiceModel.Configuration
         //
 
         [DispId(36)]
-        public VallaRel.Common.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // GetType is hidden by the method above, which reports the wrapped native type.
             // base.GetType() bypasses that and returns the runtime type of this wrapper class
             // itself, so the two methods answer different questions.
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         [DispId(37)]

@@ -418,7 +418,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// </remarks>
 		/// <returns>The exact runtime type of the current instance.</returns>
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.Type GetType() {
+		public VallaRel.Type GetType() {
 			// This hides System.Object.GetType instead of overriding it. A call through a
 			// reference typed as this class gets the wrapped section's type. A call through an
 			// object or interface reference gets the wrapper's own type.

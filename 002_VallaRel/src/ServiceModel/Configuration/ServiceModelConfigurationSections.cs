@@ -299,7 +299,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		}
 
 		[DispId(26)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_IssuedTokenServiceElement);
 		}
 
@@ -641,7 +641,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		}
 
 		[DispId(38)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_X509CertificateTrustedIssuerElementCollection);
 		}
 

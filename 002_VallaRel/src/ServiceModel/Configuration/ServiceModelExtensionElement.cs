@@ -166,7 +166,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// class.
         /// </summary>
         [System.Runtime.InteropServices.DispId(15)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _ServiceModelExtensionElement.GetType();
         }

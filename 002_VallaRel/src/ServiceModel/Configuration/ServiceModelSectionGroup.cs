@@ -241,7 +241,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>Returns  the type of the class.</summary>
         /// <returns>Type of this object.</returns>
         [DispId(25)]
-        public new System.Type GetType() { return _ServiceModelSectionGroup.GetType(); }
+        public new VallaRel.Type GetType() { return _ServiceModelSectionGroup.GetType(); }
 
         /// <summary>Returns the current wrapped type.</summary>
         /// <returns>the current wrapped type.</returns>
@@ -256,7 +256,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>Returns pointer to the underlying COM IUnknown that's represents a .NET type.</summary>
         /// <returns>A <see cref="T:System.IntPtr" /> object.</returns>
         [DispId(28)]
-        public IntPtr AsPointer() { return _ServiceModelSectionGroup.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _ServiceModelSectionGroup.AsPointer(); }
 
         /// <summary>Returns current instance as a .NET type.</summary>
         /// <returns>A <see cref="T:VallaRel.Common.ClrObject" /> object.</returns>

@@ -218,7 +218,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// wrapper class.
         /// </summary>
         [DispIdAttribute(14)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _ServicePrincipalNameElement.GetType();
         }
@@ -242,7 +242,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispIdAttribute(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_ServicePrincipalNameElement);
         }

@@ -211,7 +211,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>Returns  the type of the class.</summary>
         /// <returns>Type of this object.</returns>
         [DispId(20)]
-        public new System.Type GetType() { return _ServiceSecurityAuditElement.GetType();}
+        public new VallaRel.Type GetType() { return _ServiceSecurityAuditElement.GetType();}
 
         /// <summary>Returns the current wrapped type.</summary>
         /// <returns>the current wrapped type.</returns>
@@ -226,7 +226,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>Returns pointer to the underlying COM IUnknown that's represents a .NET type.</summary>
         /// <returns>A <see cref="T:System.IntPtr" /> object.</returns>
         [DispId(23)]
-        public System.IntPtr AsPointer() { return _ServiceSecurityAuditElement.AsPointer();}
+        public VallaRel.IntPtr AsPointer() { return _ServiceSecurityAuditElement.AsPointer();}
 
         /// <summary>Returns current instance as a .NET type.</summary>
         /// <returns>A <see cref="T:VallaRel.Common.ClrObject" /> object.</returns>

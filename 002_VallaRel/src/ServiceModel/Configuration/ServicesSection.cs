@@ -181,7 +181,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>Returns  the type of the class.</summary>
         /// <returns>Type of this object.</returns>
         [DispId(15)]
-        public new System.Type GetType() { return _ServicesSection.GetType();}
+        public new VallaRel.Type GetType() { return _ServicesSection.GetType();}
 
         /// <summary>Returns the current wrapped type.</summary>
         /// <returns>the current wrapped type.</returns>
@@ -196,7 +196,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>Returns pointer to the underlying COM IUnknown that's represents a .NET type.</summary>
         /// <returns>A <see cref="T:System.IntPtr" /> object.</returns>
         [DispId(18)]
-        public System.IntPtr AsPointer() { return _ServicesSection.AsPointer();}
+        public VallaRel.IntPtr AsPointer() { return _ServicesSection.AsPointer();}
 
         /// <summary>Returns current instance as a .NET type.</summary>
         /// <returns>A <see cref="T:VallaRel.Common.ClrObject" /> object.</returns>

@@ -337,7 +337,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId( 23 )]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _StandardBindingElement.AsPointer();
         }

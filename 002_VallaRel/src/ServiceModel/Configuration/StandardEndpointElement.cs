@@ -6,7 +6,7 @@ using CNConfiguration = VallaRel.Configuration;
 using ConfigurationLockCollection = VallaRel.Configuration.ConfigurationLockCollection;
 using Object = System.Object;
 using SMConfiguration = System.ServiceModel.Configuration;
-using Type = VallaRel.Common.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ServiceModel.Configuration
 {

@@ -3,7 +3,7 @@ namespace VallaRel.ServiceModel.Configuration {
     /// Wraps one System.ServiceModel TcpTransportSecurityElement so COM clients can reach it; every
     /// member forwards to that one instance.
     /// </summary>
-    public class TcpTransportSecurityElement : VallaRel.Common.IClrObject {
+    public class TcpTransportSecurityElement : VallaRel.IClrObject {
         /// <summary>
         /// Holds the wrapped element by reference, so changes made here are seen by any other
         /// holder of the same element.
@@ -63,7 +63,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// A ClrObject that holds a different type makes the cast throw InvalidCastException.
         /// </summary>
-        public static implicit operator TcpTransportSecurityElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator TcpTransportSecurityElement(VallaRel.ClrObject rObject) {
             if ((rObject == null)) {
                 return null;
             }
@@ -75,7 +75,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// Null maps to null, as in the other conversions, so round trips keep absence intact.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(TcpTransportSecurityElement tcpTransportSecurityElement) {
+        public static implicit operator VallaRel.ClrObject(TcpTransportSecurityElement tcpTransportSecurityElement) {
             if ((tcpTransportSecurityElement == null)) {
                 return null;
             }
@@ -196,7 +196,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._TcpTransportSecurityElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
 
@@ -223,7 +223,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(this._TcpTransportSecurityElement.GetType()));
         }
 
@@ -241,12 +241,12 @@ namespace VallaRel.ServiceModel.Configuration {
         }
 
         [System.Runtime.InteropServices.DispId(19)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._TcpTransportSecurityElement);
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._TcpTransportSecurityElement);
         }
     }

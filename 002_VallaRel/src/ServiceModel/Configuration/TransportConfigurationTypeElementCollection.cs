@@ -477,7 +477,7 @@ namespace VallaRel.ServiceModel.Configuration {
 		/// </remarks>
 		/// <returns>The exact runtime type of the current instance.</returns>
 		[System.Runtime.InteropServices.DispId(35)]
-		public System.Type GetType() {
+		public VallaRel.Type GetType() {
 			// This hides Object.GetType. Callers holding an object reference see the wrapper type
 			// instead.
 			return this._TransportConfigurationTypeElementCollection.GetType();

@@ -66,7 +66,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// </summary>
 		public static implicit operator UdpBindingCollectionElement(ClrObject rObject)
 		{
-			if (!((VallaRel.Common.ClrObject)rObject == (VallaRel.Common.ClrObject)null))
+			if (!((VallaRel.ClrObject)rObject == (VallaRel.ClrObject)null))
 			{
 				// The direct cast throws InvalidCastException if the handle holds some other type
 				// of object.

@@ -69,7 +69,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// </summary>
 		public static implicit operator UdpBindingElement(ClrObject rObject)
 		{
-			if (!((VallaRel.Common.ClrObject)rObject == (VallaRel.Common.ClrObject)null))
+			if (!((VallaRel.ClrObject)rObject == (VallaRel.ClrObject)null))
 			{
 				// Throws InvalidCastException when the handle holds any other type of element.
 				return new UdpBindingElement((System.ServiceModel.Configuration.UdpBindingElement)VallaRel.Common.ClrUtils.UnwrapObject(rObject));

@@ -61,7 +61,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// </summary>
 		public static implicit operator UdpRetransmissionSettingsElement(ClrObject rObject)
 		{
-			if (!((VallaRel.Common.ClrObject)rObject == (VallaRel.Common.ClrObject)null))
+			if (!((VallaRel.ClrObject)rObject == (VallaRel.ClrObject)null))
 			{
 				return new UdpRetransmissionSettingsElement((System.ServiceModel.Configuration.UdpRetransmissionSettingsElement)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			}

@@ -67,7 +67,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// The explicit cast throws InvalidCastException if the object inside the ClrObject is a
         /// different element type.
         /// </summary>
-        public static implicit operator UserNameServiceElement(VallaRel.Common.ClrObject rObject)
+        public static implicit operator UserNameServiceElement(VallaRel.ClrObject rObject)
         {
             if(rObject != null) return new UserNameServiceElement((System.ServiceModel.Configuration.UserNameServiceElement)ClrUtils.UnwrapObject(rObject));
             return null;
@@ -76,7 +76,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// Converts the inner element, not this wrapper, so the host receives the framework object
         /// itself.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(UserNameServiceElement userNameServiceElement)
+        public static implicit operator VallaRel.ClrObject(UserNameServiceElement userNameServiceElement)
         {
             if(userNameServiceElement != null) return ClrUtils.AsClrObject(userNameServiceElement._UserNameServiceElement);
             return null;
@@ -189,7 +189,7 @@ namespace VallaRel.ServiceModel.Configuration
             return _UserNameServiceElement.Equals(ClrUtils.UnwrapObject(compareTo));
         }
         [DispId(17)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo)
+        public bool Equals(VallaRel.ClrObject compareTo)
         {
             // This overload serves host callers that pass a ClrObject. It is unwrapped the same
             // way before comparing.
@@ -240,7 +240,7 @@ namespace VallaRel.ServiceModel.Configuration
             return ClrUtils.AsPointer(_UserNameServiceElement);
         }
         [DispId(25)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_UserNameServiceElement);
         }
@@ -285,13 +285,13 @@ namespace VallaRel.ServiceModel.Configuration
             if(windowsServiceElement != null) return windowsServiceElement._WindowsServiceElement;
             return null;
         }
-        public static implicit operator WindowsServiceElement(VallaRel.Common.ClrObject rObject)
+        public static implicit operator WindowsServiceElement(VallaRel.ClrObject rObject)
         {
             // Throws InvalidCastException if the ClrObject holds a different element type.
             if(rObject != null) return new WindowsServiceElement((System.ServiceModel.Configuration.WindowsServiceElement)ClrUtils.UnwrapObject(rObject));
             return null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(WindowsServiceElement windowsServiceElement)
+        public static implicit operator VallaRel.ClrObject(WindowsServiceElement windowsServiceElement)
         {
             if(windowsServiceElement != null) return ClrUtils.AsClrObject(windowsServiceElement._WindowsServiceElement);
             return null;
@@ -369,7 +369,7 @@ namespace VallaRel.ServiceModel.Configuration
             return _WindowsServiceElement.Equals(ClrUtils.UnwrapObject(compareTo));
         }
         [DispId(12)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo)
+        public bool Equals(VallaRel.ClrObject compareTo)
         {
             return _WindowsServiceElement.Equals(ClrUtils.UnwrapObject(compareTo));
         }
@@ -413,7 +413,7 @@ namespace VallaRel.ServiceModel.Configuration
             return ClrUtils.AsPointer(_WindowsServiceElement);
         }
         [DispId(20)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_WindowsServiceElement);
         }
@@ -454,13 +454,13 @@ namespace VallaRel.ServiceModel.Configuration
             if(serviceDebugElement != null) return serviceDebugElement._ServiceDebugElement;
             return null;
         }
-        public static implicit operator ServiceDebugElement(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ServiceDebugElement(VallaRel.ClrObject rObject)
         {
             // Throws InvalidCastException if the ClrObject holds a different element type.
             if(rObject != null) return new ServiceDebugElement((System.ServiceModel.Configuration.ServiceDebugElement)ClrUtils.UnwrapObject(rObject));
             return null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(ServiceDebugElement serviceDebugElement)
+        public static implicit operator VallaRel.ClrObject(ServiceDebugElement serviceDebugElement)
         {
             if(serviceDebugElement != null) return ClrUtils.AsClrObject(serviceDebugElement._ServiceDebugElement);
             return null;
@@ -595,7 +595,7 @@ namespace VallaRel.ServiceModel.Configuration
             return _ServiceDebugElement.Equals(ClrUtils.UnwrapObject(compareTo));
         }
         [DispId(21)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo)
+        public bool Equals(VallaRel.ClrObject compareTo)
         {
             return _ServiceDebugElement.Equals(ClrUtils.UnwrapObject(compareTo));
         }
@@ -640,7 +640,7 @@ namespace VallaRel.ServiceModel.Configuration
             return ClrUtils.AsPointer(_ServiceDebugElement);
         }
         [DispId(29)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_ServiceDebugElement);
         }
@@ -689,13 +689,13 @@ namespace VallaRel.ServiceModel.Configuration
             if(serviceElement != null) return serviceElement._ServiceElement;
             return null;
         }
-        public static implicit operator ServiceElement(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ServiceElement(VallaRel.ClrObject rObject)
         {
             // Throws InvalidCastException if the ClrObject holds a different element type.
             if(rObject != null) return new ServiceElement((System.ServiceModel.Configuration.ServiceElement)ClrUtils.UnwrapObject(rObject));
             return null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(ServiceElement serviceElement)
+        public static implicit operator VallaRel.ClrObject(ServiceElement serviceElement)
         {
             if(serviceElement != null) return ClrUtils.AsClrObject(serviceElement._ServiceElement);
             return null;
@@ -779,7 +779,7 @@ namespace VallaRel.ServiceModel.Configuration
             return _ServiceElement.Equals(ClrUtils.UnwrapObject(compareTo));
         }
         [DispId(13)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo)
+        public bool Equals(VallaRel.ClrObject compareTo)
         {
             return _ServiceElement.Equals(ClrUtils.UnwrapObject(compareTo));
         }
@@ -824,7 +824,7 @@ namespace VallaRel.ServiceModel.Configuration
             return ClrUtils.AsPointer(_ServiceElement);
         }
         [DispId(21)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_ServiceElement);
         }

@@ -221,7 +221,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// reports this wrapper class.
         /// </summary>
         [DispIdAttribute(14)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _UserPrincipalNameElement.GetType();
         }
@@ -241,7 +241,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispIdAttribute(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_UserPrincipalNameElement);
         }

@@ -9,7 +9,7 @@ using VallaRel.Configuration;
 using VallaRel.Security.Authentication.ExtendedProtection.Configuration;
 using VallaRel.ServiceModel.Channels;
 using ClrBuilder = VallaRel.Common.ClrBuilder;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using Configuration = VallaRel.Configuration.Configuration;
 
 namespace VallaRel.ServiceModel.Configuration

@@ -5,7 +5,7 @@ using System.ServiceModel.Configuration;
 using VallaRel.Common;
 using VallaRel.Configuration;
 using ClrBuilder = VallaRel.Common.ClrBuilder;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using Configuration = VallaRel.Configuration.Configuration;
 
 namespace VallaRel.ServiceModel.Configuration

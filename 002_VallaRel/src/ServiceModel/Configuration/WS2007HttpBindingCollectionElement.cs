@@ -233,7 +233,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(18)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return this._WS2007HttpBindingCollectionElement.GetType();
         }
@@ -252,7 +252,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(21)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(this._WS2007HttpBindingCollectionElement);
         }

@@ -85,7 +85,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// Reports the type of the wrapped WCF element, not of this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(18)]
-        public System.Type GetType() { return (System.Type)_WSDualHttpBindingCollectionElement.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type)_WSDualHttpBindingCollectionElement.GetType(); }
         /// <summary>
         /// base.GetType() is the runtime type of this wrapper class.
         /// </summary>
@@ -94,7 +94,7 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(20)]
         public object Unwrap() { return _WSDualHttpBindingCollectionElement; }
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_WSDualHttpBindingCollectionElement); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_WSDualHttpBindingCollectionElement); }
         [System.Runtime.InteropServices.DispId(22)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_WSDualHttpBindingCollectionElement); }
     }

@@ -500,7 +500,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		[DispId(37)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Wrapper.AsPointer(_WSFederationHttpBindingElement);
 		}

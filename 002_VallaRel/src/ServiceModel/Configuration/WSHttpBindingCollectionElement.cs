@@ -230,7 +230,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(18)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return this._WSHttpBindingCollectionElement.GetType();
         }
@@ -249,7 +249,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(21)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(this._WSHttpBindingCollectionElement);
         }

@@ -404,7 +404,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(28)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _WebScriptEndpointElement.GetType();
 		}
@@ -425,7 +425,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(31)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Common.ClrUtils.AsPointer(_WebScriptEndpointElement);
 		}

@@ -137,7 +137,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return _WindowsClientElement;
 		}
 		[System.Runtime.InteropServices.DispId(19)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_WindowsClientElement);
 		}

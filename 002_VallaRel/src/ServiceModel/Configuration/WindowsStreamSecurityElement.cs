@@ -263,7 +263,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(18)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _WindowsStreamSecurityElement.GetType();
 		}
@@ -284,7 +284,7 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return Common.ClrUtils.AsPointer(_WindowsStreamSecurityElement);
 		}

@@ -1,6 +1,5 @@
 using VallaRel.Collections;
 using VallaRel.Common;
-using VallaRel.OleDb;
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -44,7 +43,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// shares the same backing array and sees the same writes. Any other array is converted
         /// next. Only a single non-array value falls through to become a one-element array.
         /// </summary>
-        public WsdlImporterElementArray(VallaRel.Common.ClrObject array)
+        public WsdlImporterElementArray(VallaRel.ClrObject array)
         {
             // Unwrap is called once for the test and again for the cast. Both calls must return
             // the same wrapper for the shared-array branch to hold.
@@ -105,7 +104,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// A null ClrObject gives null instead of reaching the constructor, which would dereference
         /// it.
         /// </summary>
-        public static implicit operator WsdlImporterElementArray(VallaRel.Common.ClrObject array)
+        public static implicit operator WsdlImporterElementArray(VallaRel.ClrObject array)
         {
             if (array == null)
             {
@@ -115,14 +114,14 @@ namespace VallaRel.ServiceModel.Configuration
             return new WsdlImporterElementArray(array);
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(WsdlImporterElementArray array)
+        public static implicit operator VallaRel.ClrObject(WsdlImporterElementArray array)
         {
             if (array == null)
             {
                 return null;
             }
 
-            return new VallaRel.Common.ClrObject((object)array);
+            return new VallaRel.ClrObject((object)array);
         }
 
         [DispId(0)]
@@ -189,7 +188,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_
+        public VallaRel.ClrObject SyncRoot_
         {
             get
             {
@@ -610,13 +609,13 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_array);
         }
 
         [DispId(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_array);
         }

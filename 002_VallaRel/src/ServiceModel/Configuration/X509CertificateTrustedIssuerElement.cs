@@ -224,7 +224,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// wrapper. Callers that need the wrapper's own type must use GetWrappedType.
         /// </summary>
         [System.Runtime.InteropServices.DispId(18)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _X509CertificateTrustedIssuerElement.GetType();
         }
@@ -249,7 +249,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_X509CertificateTrustedIssuerElement);
         }

@@ -2,8 +2,6 @@ using System;
 using System.ServiceModel;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using VallaRel.Channels;
-using VallaRel.ServiceModel.Auth;
 using VallaRel.ServiceModel.ChannelFactory;
 using VallaRel.ServiceModel.Dispatcher;
 using VallaRel.ServiceModel.Description;

@@ -166,7 +166,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return _X509InitiatorCertificateClientElement;
 		}
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_X509InitiatorCertificateClientElement);
 		}

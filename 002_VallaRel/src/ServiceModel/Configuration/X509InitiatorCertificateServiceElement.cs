@@ -186,7 +186,7 @@ namespace VallaRel.ServiceModel.Configuration
 
         // Methods inherited from System.Object
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public new  System.Type GetType()
+        public new  VallaRel.Type GetType()
         {
             // Reports the wrapped framework type, hiding the wrapper's own.
             return (System.Type)_X509InitiatorCertificateServiceElement.GetType();

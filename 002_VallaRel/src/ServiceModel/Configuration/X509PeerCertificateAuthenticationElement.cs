@@ -394,7 +394,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(21)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_X509PeerCertificateAuthenticationElement);
         }

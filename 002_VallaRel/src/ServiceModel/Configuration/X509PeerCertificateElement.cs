@@ -5,7 +5,7 @@ namespace VallaRel.ServiceModel.Configuration {
     /// Wraps an X509PeerCertificateElement, which names a certificate by store location, store
     /// name, find type and find value.
     /// </summary>
-    public class X509PeerCertificateElement : VallaRel.Common.IClrObject {
+    public class X509PeerCertificateElement : VallaRel.IClrObject {
         
         /// <summary>
         /// Held by reference, so edits change the shared element.
@@ -62,7 +62,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// A wrong underlying type throws at the cast.
         /// </summary>
-        public static implicit operator X509PeerCertificateElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator X509PeerCertificateElement(VallaRel.ClrObject rObject) {
             if ((rObject == null)) {
                 return null;
             }
@@ -74,7 +74,7 @@ namespace VallaRel.ServiceModel.Configuration {
         /// <summary>
         /// Null stays null.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(X509PeerCertificateElement x509PeerCertificateElement) {
+        public static implicit operator VallaRel.ClrObject(X509PeerCertificateElement x509PeerCertificateElement) {
             if ((x509PeerCertificateElement == null)) {
                 return null;
             }
@@ -216,7 +216,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._X509PeerCertificateElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
         
@@ -242,7 +242,7 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(18)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(this._X509PeerCertificateElement.GetType()));
         }
         
@@ -260,12 +260,12 @@ namespace VallaRel.ServiceModel.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._X509PeerCertificateElement);
         }
         
         [System.Runtime.InteropServices.DispId(22)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._X509PeerCertificateElement);
         }
     }

@@ -148,7 +148,7 @@ namespace VallaRel.ServiceModel.Configuration
 			return _X509RecipientCertificateClientElement;
 		}
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_X509RecipientCertificateClientElement);
 		}

@@ -202,7 +202,7 @@ namespace VallaRel.ServiceModel.Configuration
 
         // Methods inherited from System.Object
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        public new  System.Type GetType()
+        public new  VallaRel.Type GetType()
         {
             // Hides object.GetType to report the wrapped framework type.
             return (System.Type)_X509RecipientCertificateServiceElement.GetType();

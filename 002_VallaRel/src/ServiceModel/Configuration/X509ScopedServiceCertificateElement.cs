@@ -167,7 +167,7 @@ namespace VallaRel.ServiceModel.Configuration
       /// </summary>
       /// <returns>The type of the wrapped .NET object.</returns>
       [System.Runtime.InteropServices.DispId(19)]
-      public System.Type GetType() { return (System.Type)_X509ScopedServiceCertificateElement.GetType(); }
+      public VallaRel.Type GetType() { return (System.Type)_X509ScopedServiceCertificateElement.GetType(); }
 
       /// <summary>
       /// Gets a type representing the COM wrapper class.
@@ -188,7 +188,7 @@ namespace VallaRel.ServiceModel.Configuration
       /// wrapper, so the pointer refers to the framework object.
       /// </summary>
       [System.Runtime.InteropServices.DispId(22)]
-      public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_X509ScopedServiceCertificateElement); }
+      public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_X509ScopedServiceCertificateElement); }
 
       [System.Runtime.InteropServices.DispId(23)]
       public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_X509ScopedServiceCertificateElement); }

@@ -164,7 +164,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(21)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _XmlDictionaryReaderQuotasElement.AsPointer();
         }

@@ -18,8 +18,6 @@ using System.ServiceModel.Security.Tokens;
 using System.ServiceModel.Web;
 using System.ServiceModel.Discovery;
 using VallaRel.Common;
-using VallaRel.Enums.Common;
-using VallaRel.Other;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Collections.Generic;
@@ -42,8 +40,8 @@ using VallaRel.ServiceModel.Web;
 using VallaRel.ServiceModel.PeerResolvers;
 using VallaRel.ServiceModel.Discovery;
 using TimeoutException = VallaRel.Other.TimeoutException;
-using Attribute = VallaRel.Runtime.Serialization.Attribute;
-using ArgumentException = VallaRel.Runtime.Serialization.ArgumentException;
+using Attribute = VallaRel.Attribute;
+using ArgumentException = VallaRel.ArgumentException;
 
 namespace VallaRel.ServiceModel.Description
 {

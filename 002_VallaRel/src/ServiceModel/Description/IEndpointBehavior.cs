@@ -10,7 +10,6 @@ using VallaRel;
 using VallaRel.Common;
 using VallaRel.ServiceModel;
 using VallaRel.ServiceModel.MsmqIntegration;
-using VallaRel.ServiceModel.Diagnostics;
 using VallaRel.ServiceModel.Configuration;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.ServiceModel.Security;

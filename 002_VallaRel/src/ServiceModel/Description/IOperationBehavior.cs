@@ -21,12 +21,12 @@ namespace VallaRel.ServiceModel.Description
         /// This is a hard cast. A ClrObject whose object does not implement the interface throws
         /// InvalidCastException, and null maps to null.
         /// </summary>
-        public static implicit operator IOperationBehavior(VallaRel.Runtime.Serialization.ClrObject rObject)
+        public static implicit operator IOperationBehavior(VallaRel.ClrObject rObject)
         {
             if (rObject != null) return new IOperationBehavior((System.ServiceModel.Description.IOperationBehavior)ClrUtils.UnwrapObject(rObject));
             else return null;
         }
-        public static implicit operator VallaRel.Runtime.Serialization.ClrObject(IOperationBehavior iOperationBehavior)
+        public static implicit operator VallaRel.ClrObject(IOperationBehavior iOperationBehavior)
         {
             if (iOperationBehavior != null) return ClrUtils.AsClrObject(iOperationBehavior._IOperationBehavior);
             else return null;
@@ -90,7 +90,7 @@ namespace VallaRel.ServiceModel.Description
             return ClrUtils.AsPointer(_IOperationBehavior);
         }
         [DispId(8)]
-        public VallaRel.Runtime.Serialization.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_IOperationBehavior);
         }

@@ -4,7 +4,7 @@ namespace VallaRel.ServiceModel.Description
     /// Wraps a WCF MessageDescription. Action and Direction can only be read, so they are fixed
     /// when the description is built.
     /// </summary>
-    public class MessageDescription : VallaRel.Common.IClrObject
+    public class MessageDescription : VallaRel.IClrObject
     {
 
         private System.ServiceModel.Description.MessageDescription _MessageDescription;
@@ -43,22 +43,22 @@ namespace VallaRel.ServiceModel.Description
         /// <summary>
         /// The cast throws InvalidCastException when the ClrObject holds another type.
         /// </summary>
-        public static implicit operator MessageDescription(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MessageDescription(VallaRel.ClrObject rObject)
         {
-            if (rObject != default(VallaRel.Common.ClrObject))
+            if (rObject != default(VallaRel.ClrObject))
             {
                 return new MessageDescription((System.ServiceModel.Description.MessageDescription)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return default(MessageDescription);
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(MessageDescription messageDescription)
+        public static implicit operator VallaRel.ClrObject(MessageDescription messageDescription)
         {
             if (messageDescription != default(MessageDescription))
             {
                 return VallaRel.Common.ClrUtils.AsClrObject(messageDescription._MessageDescription);
             }
-            return default(VallaRel.Common.ClrObject);
+            return default(VallaRel.ClrObject);
         }
 
         [System.Runtime.InteropServices.DispId(0)]
@@ -182,7 +182,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _MessageDescription.Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -198,7 +198,7 @@ namespace VallaRel.ServiceModel.Description
         /// Hides object.GetType to report the framework type to scripts.
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type)_MessageDescription.GetType();
         }
@@ -216,13 +216,13 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_MessageDescription);
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_MessageDescription);
         }

@@ -18,7 +18,7 @@ namespace VallaRel.ServiceModel.Description
         public MessageHeaderDescriptionArray(System.Array array) { _array =(MessageHeaderDescriptionGuts[] ) array; }
         public MessageHeaderDescriptionArray(MessageHeaderDescriptionGuts[] array) { _array = array; }
         public MessageHeaderDescriptionArray(int Capacity) { _array = new MessageHeaderDescriptionGuts[Capacity]; }
-        public MessageHeaderDescriptionArray(VallaRel.Common.ClrObject array) {
+        public MessageHeaderDescriptionArray(VallaRel.ClrObject array) {
             if (array.Unwrap() is MessageHeaderDescriptionArray) { _array = (array.Unwrap() as MessageHeaderDescriptionArray)._array; }
             else if (array.IsArray) _array = (MessageHeaderDescriptionGuts[])array.UnWrapArray();
             else _array = new MessageHeaderDescriptionGuts[] { (MessageHeaderDescriptionGuts)array.Unwrap() };
@@ -39,7 +39,7 @@ namespace VallaRel.ServiceModel.Description
         [DispId(6)]
         public object SyncRoot { get { return _array.SyncRoot; } }
         [DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_ { get { return _array.SyncRoot.AsClrObject(); } }
+        public VallaRel.ClrObject SyncRoot_ { get { return _array.SyncRoot.AsClrObject(); } }
         [DispId(8)]
         public MessageHeaderDescription this[int Index] { get { return GetValue(Index); } set { SetValue(value, Index); } }
         [DispId(9)]

@@ -4,7 +4,7 @@ namespace VallaRel.ServiceModel.Description
     /// Wraps a WCF MessageHeaderDescriptionCollection with the same member layout and DispIds as
     /// the part collection wrapper.
     /// </summary>
-    public class MessageHeaderDescriptionCollection : VallaRel.Common.IClrObject
+    public class MessageHeaderDescriptionCollection : VallaRel.IClrObject
     {
 
         /// <summary>
@@ -53,22 +53,22 @@ namespace VallaRel.ServiceModel.Description
         /// <summary>
         /// The cast throws InvalidCastException if the ClrObject holds another type.
         /// </summary>
-        public static implicit operator MessageHeaderDescriptionCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MessageHeaderDescriptionCollection(VallaRel.ClrObject rObject)
         {
-            if (rObject != default(VallaRel.Common.ClrObject))
+            if (rObject != default(VallaRel.ClrObject))
             {
                 return new MessageHeaderDescriptionCollection((System.ServiceModel.Description.MessageHeaderDescriptionCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return default(MessageHeaderDescriptionCollection);
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(MessageHeaderDescriptionCollection messageHeaderDescriptionCollection)
+        public static implicit operator VallaRel.ClrObject(MessageHeaderDescriptionCollection messageHeaderDescriptionCollection)
         {
             if (messageHeaderDescriptionCollection != default(MessageHeaderDescriptionCollection))
             {
                 return VallaRel.Common.ClrUtils.AsClrObject(messageHeaderDescriptionCollection._MessageHeaderDescriptionCollection);
             }
-            return default(VallaRel.Common.ClrObject);
+            return default(VallaRel.ClrObject);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _MessageHeaderDescriptionCollection.Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -257,7 +257,7 @@ namespace VallaRel.ServiceModel.Description
         /// Reports the framework type; GetWrappedType returns the wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(23)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type)_MessageHeaderDescriptionCollection.GetType();
         }
@@ -278,13 +278,13 @@ namespace VallaRel.ServiceModel.Description
         /// The pointer is valid only while the wrapped collection is alive.
         /// </summary>
         [System.Runtime.InteropServices.DispId(26)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_MessageHeaderDescriptionCollection);
         }
 
         [System.Runtime.InteropServices.DispId(27)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_MessageHeaderDescriptionCollection);
         }

@@ -4,7 +4,7 @@ namespace VallaRel.ServiceModel.Description
     /// Wraps a single WCF MessagePartDescription. Name and Namespace are fixed at construction and
     /// are exposed here only for reading.
     /// </summary>
-    public class MessagePartDescription : VallaRel.Common.IClrObject
+    public class MessagePartDescription : VallaRel.IClrObject
     {
 
         private System.ServiceModel.Description.MessagePartDescription _MessagePartDescription;
@@ -51,22 +51,22 @@ namespace VallaRel.ServiceModel.Description
         /// <summary>
         /// A ClrObject holding a non-part object throws InvalidCastException on the cast.
         /// </summary>
-        public static implicit operator MessagePartDescription(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MessagePartDescription(VallaRel.ClrObject rObject)
         {
-            if (rObject != default(VallaRel.Common.ClrObject))
+            if (rObject != default(VallaRel.ClrObject))
             {
                 return new MessagePartDescription((System.ServiceModel.Description.MessagePartDescription)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return default(MessagePartDescription);
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(MessagePartDescription messagePartDescription)
+        public static implicit operator VallaRel.ClrObject(MessagePartDescription messagePartDescription)
         {
             if (messagePartDescription != default(MessagePartDescription))
             {
                 return VallaRel.Common.ClrUtils.AsClrObject(messagePartDescription._MessagePartDescription);
             }
-            return default(VallaRel.Common.ClrObject);
+            return default(VallaRel.ClrObject);
         }
 
         [System.Runtime.InteropServices.DispId(0)]
@@ -188,7 +188,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _MessagePartDescription.Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -204,7 +204,7 @@ namespace VallaRel.ServiceModel.Description
         /// Reports the framework type, not the wrapper type; use GetWrappedType for the latter.
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type)_MessagePartDescription.GetType();
         }
@@ -222,13 +222,13 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_MessagePartDescription);
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_MessagePartDescription);
         }

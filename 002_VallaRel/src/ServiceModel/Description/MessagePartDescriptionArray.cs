@@ -539,7 +539,7 @@ namespace VallaRel.ServiceModel.Description
 		}
 
 		[System.Runtime.InteropServices.DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_array);
 		}

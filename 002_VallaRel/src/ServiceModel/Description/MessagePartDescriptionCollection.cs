@@ -5,7 +5,7 @@ namespace VallaRel.ServiceModel.Description
     /// forwards to the held collection, so changes made through the wrapper are seen by any code
     /// that holds the framework object.
     /// </summary>
-    public class MessagePartDescriptionCollection : VallaRel.Common.IClrObject
+    public class MessagePartDescriptionCollection : VallaRel.IClrObject
     {
 
         /// <summary>
@@ -60,22 +60,22 @@ namespace VallaRel.ServiceModel.Description
         /// The unwrapped object is cast directly, so a ClrObject holding any other type throws
         /// InvalidCastException here.
         /// </summary>
-        public static implicit operator MessagePartDescriptionCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MessagePartDescriptionCollection(VallaRel.ClrObject rObject)
         {
-            if (rObject != default(VallaRel.Common.ClrObject))
+            if (rObject != default(VallaRel.ClrObject))
             {
                 return new MessagePartDescriptionCollection((System.ServiceModel.Description.MessagePartDescriptionCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return default(MessagePartDescriptionCollection);
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(MessagePartDescriptionCollection messagePartDescriptionCollection)
+        public static implicit operator VallaRel.ClrObject(MessagePartDescriptionCollection messagePartDescriptionCollection)
         {
             if (messagePartDescriptionCollection != default(MessagePartDescriptionCollection))
             {
                 return VallaRel.Common.ClrUtils.AsClrObject(messagePartDescriptionCollection._MessagePartDescriptionCollection);
             }
-            return default(VallaRel.Common.ClrObject);
+            return default(VallaRel.ClrObject);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _MessagePartDescriptionCollection.Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -271,7 +271,7 @@ namespace VallaRel.ServiceModel.Description
         /// wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(23)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type)_MessagePartDescriptionCollection.GetType();
         }
@@ -293,13 +293,13 @@ namespace VallaRel.ServiceModel.Description
         /// stays alive.
         /// </summary>
         [System.Runtime.InteropServices.DispId(26)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_MessagePartDescriptionCollection);
         }
 
         [System.Runtime.InteropServices.DispId(27)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_MessagePartDescriptionCollection);
         }

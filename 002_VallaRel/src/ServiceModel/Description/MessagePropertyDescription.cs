@@ -213,7 +213,7 @@ namespace VallaRel.ServiceModel.Description
 		}
 
 		[System.Runtime.InteropServices.DispId(16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_MessagePropertyDescription);
 		}

@@ -313,13 +313,13 @@ namespace VallaRel.ServiceModel.Description
 		{ System.Array.Sort(keys, items, index, length, comparer == null? null : comparer.AsObject); }
 	
 		[System.Runtime.InteropServices.DispId(63)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{ return _array.GetType(); }
 		[System.Runtime.InteropServices.DispId(64)]
 		public object Unwrap()
 		{ return _array; }
 		[System.Runtime.InteropServices.DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{ return VallaRel.Common.ClrUtils.AsPointer(_array); }
 		[System.Runtime.InteropServices.DispId(66)]
 		public VallaRel.ClrObject AsClrObject()

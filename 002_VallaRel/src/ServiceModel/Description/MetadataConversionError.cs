@@ -67,7 +67,7 @@ namespace VallaRel.ServiceModel.Description
 		public override string ToString()
 		{ return _MetadataConversionError.ToString(); }
 		[System.Runtime.InteropServices.DispId(6)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{ return _MetadataConversionError.GetType(); }
 		/// <summary>
 		/// Reports the wrapper's type, while GetType reports the wrapped error's type.
@@ -79,7 +79,7 @@ namespace VallaRel.ServiceModel.Description
 		public object Unwrap()
 		{ return _MetadataConversionError; }
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{ return VallaRel.Common.ClrUtils.AsPointer(_MetadataConversionError); }
 		[System.Runtime.InteropServices.DispId(10)]
 		public VallaRel.ClrObject AsClrObject()

@@ -11,7 +11,6 @@ using VallaRel.Data.SqlClient;
 using VallaRel.Diagnostics;
 using VallaRel.Xml.Serialization;
 using VallaRel.Xml.Schema;
-using VallaRel.Xml.XmlSchema;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Collections.Generic;
 using VallaRel.Xml.XPath;

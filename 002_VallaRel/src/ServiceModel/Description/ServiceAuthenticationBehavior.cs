@@ -13,7 +13,7 @@ namespace VallaRel.ServiceModel.Description
     // Summary:
     //     Specifies the authentication behavior of a service.
     public class ServiceAuthenticationBehavior :
-        Common.IClrObject
+        VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped WCF object; every member of this class reads and writes it directly, so
@@ -75,9 +75,9 @@ namespace VallaRel.ServiceModel.Description
         /// The handle is unwrapped and cast. A handle to some other type throws
         /// InvalidCastException here rather than yielding null.
         /// </summary>
-        public static implicit operator ServiceAuthenticationBehavior(Common.ClrObject rObject)
+        public static implicit operator ServiceAuthenticationBehavior(VallaRel.ClrObject rObject)
         {
-            if (rObject != (Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new ServiceAuthenticationBehavior((System.ServiceModel.Description.ServiceAuthenticationBehavior)Common.ClrUtils.UnwrapObject(rObject));
             }
@@ -92,7 +92,7 @@ namespace VallaRel.ServiceModel.Description
         /// A null wrapper maps to a null handle, so the host can tell "no behavior" apart from an
         /// empty one.
         /// </summary>
-        public static implicit operator Common.ClrObject(ServiceAuthenticationBehavior serviceAuthenticationBehavior)
+        public static implicit operator VallaRel.ClrObject(ServiceAuthenticationBehavior serviceAuthenticationBehavior)
         {
             if (serviceAuthenticationBehavior != null)
             {
@@ -193,7 +193,7 @@ namespace VallaRel.ServiceModel.Description
 
 
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._ServiceAuthenticationBehavior.Equals(obj.UnwrapObject());
         }
@@ -249,7 +249,7 @@ namespace VallaRel.ServiceModel.Description
 
 
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(this._ServiceAuthenticationBehavior);
         }

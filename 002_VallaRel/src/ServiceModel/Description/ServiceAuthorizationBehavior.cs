@@ -18,7 +18,7 @@ namespace VallaRel.ServiceModel.Description
     //     classes or external applications to evaluate whether the user is allowed to
     //     invoke particular operations.
     public class ServiceAuthorizationBehavior :
-        Common.IClrObject
+        VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped WCF object; all members delegate to it, and it is never replaced after
@@ -73,9 +73,9 @@ namespace VallaRel.ServiceModel.Description
         /// <summary>
         /// A handle holding a different type fails with InvalidCastException at the cast.
         /// </summary>
-        public static implicit operator ServiceAuthorizationBehavior(Common.ClrObject rObject)
+        public static implicit operator ServiceAuthorizationBehavior(VallaRel.ClrObject rObject)
         {
-            if (rObject != (Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new ServiceAuthorizationBehavior((System.ServiceModel.Description.ServiceAuthorizationBehavior)Common.ClrUtils.UnwrapObject(rObject));
             }
@@ -90,7 +90,7 @@ namespace VallaRel.ServiceModel.Description
         /// Conversions in both directions preserve null and identity, so a round trip returns the
         /// same WCF instance.
         /// </summary>
-        public static implicit operator Common.ClrObject(ServiceAuthorizationBehavior serviceAuthorizationBehavior)
+        public static implicit operator VallaRel.ClrObject(ServiceAuthorizationBehavior serviceAuthorizationBehavior)
         {   
             if (serviceAuthorizationBehavior != null)
             {
@@ -313,7 +313,7 @@ namespace VallaRel.ServiceModel.Description
 
 
         [System.Runtime.InteropServices.DispId(10)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._ServiceAuthorizationBehavior.Equals(obj.UnwrapObject());
         }
@@ -365,7 +365,7 @@ namespace VallaRel.ServiceModel.Description
 
 
         [System.Runtime.InteropServices.DispId(17)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(this._ServiceAuthorizationBehavior);
         }

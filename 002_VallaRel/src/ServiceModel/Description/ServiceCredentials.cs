@@ -19,7 +19,7 @@ namespace VallaRel.ServiceModel.Description
     // Summary:
     //     Defines the security credentials to be used by the service.
     public class ServiceCredentials :
-        Common.IClrObject
+        VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped credentials object; every property returns or sets state on this one
@@ -81,9 +81,9 @@ namespace VallaRel.ServiceModel.Description
         /// <summary>
         /// The handle must wrap a ServiceCredentials instance, or the cast throws.
         /// </summary>
-        public static implicit operator ServiceCredentials(Common.ClrObject rObject)
+        public static implicit operator ServiceCredentials(VallaRel.ClrObject rObject)
         {
-            if (rObject != (Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new ServiceCredentials((System.ServiceModel.Description.ServiceCredentials)Common.ClrUtils.UnwrapObject(rObject));
             }
@@ -94,7 +94,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
 
-        public static implicit operator Common.ClrObject(ServiceCredentials serviceCredentials)
+        public static implicit operator VallaRel.ClrObject(ServiceCredentials serviceCredentials)
         {
             if (serviceCredentials != null)
             {
@@ -356,7 +356,7 @@ namespace VallaRel.ServiceModel.Description
 
 
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._ServiceCredentials.Equals(obj.UnwrapObject());
         }
@@ -416,7 +416,7 @@ namespace VallaRel.ServiceModel.Description
 
 
         [System.Runtime.InteropServices.DispId(22)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(this._ServiceCredentials);
         }

@@ -492,7 +492,7 @@ namespace VallaRel.ServiceModel.Description
         /// wrapper's own type.
         /// </summary>
         [DispId(63)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _array.GetType();
         }
@@ -504,7 +504,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [DispId(65)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_array);
         }

@@ -152,7 +152,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [DispId(13)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the native behavior's type.
             return _ServiceMetadataBehavior.GetType();
@@ -171,7 +171,7 @@ namespace VallaRel.ServiceModel.Description
         }
 
         [DispId(16)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ServiceMetadataBehavior);
         }

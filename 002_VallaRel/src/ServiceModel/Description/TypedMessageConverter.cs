@@ -169,7 +169,7 @@ namespace VallaRel.ServiceModel.Description {
 			/// AsPointer.
 			/// </summary>
 			[System.Runtime.InteropServices.DispId(13)]
-			public System.IntPtr AsPointer() {
+			public VallaRel.IntPtr AsPointer() {
 				return VallaRel.Common.ClrUtils.AsPointer(_TypedMessageConverter);
 			}
 			

@@ -141,7 +141,7 @@ namespace VallaRel.ServiceModel.Description {
 			/// AsPointer.
 			/// </summary>
 			[System.Runtime.InteropServices.DispId(9)]
-			public System.IntPtr AsPointer() {
+			public VallaRel.IntPtr AsPointer() {
 				return VallaRel.Common.ClrUtils.AsPointer(_UseRequestHeadersForMetadataAddressBehavior);
 			}
 			

@@ -203,7 +203,7 @@ namespace VallaRel.ServiceModel.Description {
   /// </summary>
   [DispId(63)] public Type GetType() {return (Type)(_array.GetType());}
   [DispId(64)] public s.Object Unwrap() {return _array;}
-  [DispId(65)] public s.IntPtr AsPointer() {return (s.IntPtr)(__.Common.ClrUtils.AsPointer(_array));}
+  [DispId(65)] public VallaRel.IntPtr AsPointer() {return (s.IntPtr)(__.Common.ClrUtils.AsPointer(_array));}
   [DispId(66)] public __.ClrObject AsClrObject() {return (__.ClrObject)(__.Common.ClrUtils.AsClrObject(_array));}
   [DispId(67)] public __.Array AsArray() {return (__.Array)(System.Array)_array;}
   /// <summary>

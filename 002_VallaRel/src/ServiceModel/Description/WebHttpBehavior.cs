@@ -246,7 +246,7 @@ namespace VallaRel.ServiceModel.Description {
 			/// AsPointer.
 			/// </summary>
 			[System.Runtime.InteropServices.DispId(18)]
-			public System.IntPtr AsPointer() {
+			public VallaRel.IntPtr AsPointer() {
 				return VallaRel.Common.ClrUtils.AsPointer(_WebHttpBehavior);
 			}
 			

@@ -25,7 +25,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// constructor decides what happens with an empty array, a null entry or a duplicate
         /// action.
         /// </summary>
-        public ActionMessageFilter(Collections.Specialized.StringArray actions)
+        public ActionMessageFilter(VallaRel.StringArray actions)
         {
             _ActionMessageFilter = new System.ServiceModel.Dispatcher.ActionMessageFilter((string[])actions);
         }

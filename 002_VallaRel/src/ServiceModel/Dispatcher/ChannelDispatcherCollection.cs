@@ -192,7 +192,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         
         /// <summary>Returns a (Object) pointer to this <see cref="ChannelDispatcherCollection"/> instance.</summary>
         /// <returns>Pointer to this instance of <see cref="ChannelDispatcherCollection"/>.</returns>
-       [DispId(24)] public IntPtr AsPointer() { return _ChannelDispatcherCollection.AsPointer(); }
+       [DispId(24)] public VallaRel.IntPtr AsPointer() { return _ChannelDispatcherCollection.AsPointer(); }
         
         /// <summary>Wraps this instance of <see cref="ChannelDispatcherCollection"/> as a <see cref="ClrObject"/>.</summary>
         /// <returns>Returns this instance of <see cref="ChannelDispatcherCollection"/> wrapped as a <see cref="ClrObject"/>.</returns>

@@ -42,7 +42,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// The unwrapped object must be a ClientOperationCompatBase or the cast throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator ClientOperationCompatBase(Common.ClrObject rObject)
+        public static implicit operator ClientOperationCompatBase(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new ClientOperationCompatBase((System.ServiceModel.Dispatcher.ClientOperationCompatBase)ClrUtils.UnwrapObject(rObject));
@@ -55,7 +55,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// Wraps the inner CLR object rather than this wrapper, so a round trip through ClrObject
         /// creates a new wrapper.
         /// </summary>
-        public static implicit operator Common.ClrObject(ClientOperationCompatBase clientOperationCompatBase)
+        public static implicit operator VallaRel.ClrObject(ClientOperationCompatBase clientOperationCompatBase)
         {
             if (clientOperationCompatBase != null)
                 return ClrUtils.AsClrObject(clientOperationCompatBase._ClientOperationCompatBase);
@@ -83,7 +83,7 @@ namespace VallaRel.ServiceModel.Dispatcher
 
 
         [DispId(2)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _ClientOperationCompatBase.Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -124,7 +124,7 @@ namespace VallaRel.ServiceModel.Dispatcher
 
 
         [DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ClientOperationCompatBase);
         }

@@ -262,7 +262,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
     /// as object still gets the wrapper type from the inherited method.
     /// </summary>
     [DispId(21)]
-    public new Type GetType() { return (Type)this._XPathMessageQueryCollection.GetType(); }
+    public new VallaRel.Type GetType() { return (Type)this._XPathMessageQueryCollection.GetType(); }
 
 
     /// <summary>
@@ -278,7 +278,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
     
 
     [DispId(24)]
-    public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._XPathMessageQueryCollection); }
+    public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._XPathMessageQueryCollection); }
     
 
     [DispId(25)]
@@ -466,7 +466,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
     #region IClrObject methods
 
     [DispId(17)]
-    public new Type GetType() { return (Type)this._XPathNavigatorException.GetType(); }
+    public new VallaRel.Type GetType() { return (Type)this._XPathNavigatorException.GetType(); }
 
 
     /// <summary>
@@ -481,7 +481,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
     
 
     [DispId(20)]
-    public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._XPathNavigatorException); }
+    public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._XPathNavigatorException); }
     
 
     [DispId(21)]
@@ -613,7 +613,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
     #region IClrObject methods
 
     [DispId(11)]
-    public new Type GetType() { return (Type)this._XPathResult.GetType(); }
+    public new VallaRel.Type GetType() { return (Type)this._XPathResult.GetType(); }
 
 
     /// <summary>
@@ -628,7 +628,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
     
 
     [DispId(14)]
-    public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._XPathResult); }
+    public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._XPathResult); }
     
 
     [DispId(15)]

@@ -484,7 +484,7 @@ namespace VallaRel.ServiceModel.Dispatcher {
         }
 
         [DispId(55)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return _instance.AsPointer();
         }
 

@@ -21,7 +21,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         }
 
 
-        public static implicit operator IClientMessageFormatter(Common.ClrObject rObject)
+        public static implicit operator IClientMessageFormatter(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new IClientMessageFormatter((System.ServiceModel.Dispatcher.IClientMessageFormatter)ClrUtils.UnwrapObject(rObject));
@@ -30,7 +30,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         }
 
 
-        public static implicit operator Common.ClrObject(IClientMessageFormatter iClientMessageFormatter)
+        public static implicit operator VallaRel.ClrObject(IClientMessageFormatter iClientMessageFormatter)
         {
             if (iClientMessageFormatter != null)
                 return ClrUtils.AsClrObject(iClientMessageFormatter._IClientMessageFormatter);
@@ -74,7 +74,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         /// Same call as DeserializeReply, but the return value comes back wrapped as a ClrObject.
         /// </summary>
         [DispId(2)]
-        public Common.ClrObject DeserializeReply_(VallaRel.ServiceModel.Channels.Message message, ObjectArray parameters)
+        public VallaRel.ClrObject DeserializeReply_(VallaRel.ServiceModel.Channels.Message message, ObjectArray parameters)
         {
             return ClrUtils.AsClrObject(_IClientMessageFormatter.DeserializeReply((System.ServiceModel.Channels.Message)message, (Object[])parameters));
         }
@@ -102,7 +102,7 @@ namespace VallaRel.ServiceModel.Dispatcher
 
 
         [DispId(6)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IClientMessageFormatter);
         }

@@ -23,23 +23,17 @@ using VallaRel.Security.Cryptography;
 using VallaRel.IdentityModel.Policy;
 using VallaRel.IdentityModel.Protocols.WSTrust;
 using System.IdentityModel.Tokens;
-using VallaRel.IdentityModel.Protocols.WSPolicy;
-using VallaRel.Messaging.Internal;
 using VallaRel.ServiceModel.Channels;
-using VallaRel.ServiceModel.Channels.Protocols.WSCAC;
 using VallaRel.IdentityModel;
-using VallaRel.IdentityModel.Protocols.WSIdentity;
 using VallaRel.ServiceModel.Configuration;
 using VallaRel.Security.Principal;
 using VallaRel.IdentityModel.Protocols;
-using VallaRel.ServiceModel.Configuration.Internal;
 using cnCC=VallaRel.Common;
 using cnBinding=VallaRel.ServiceModel.Channels;
 using cnChannels = VallaRel.ServiceModel.Channels;
 using cnActivityStorage = VallaRel.ServiceModel.Activities.ObjectStorage;
 using cnIO = VallaRel.IO;
 using System.Runtime.InteropServices;
-using FSystem;
 using cnClr = VallaRel;
 namespace VallaRel.ServiceModel.Dispatcher
 {

@@ -3,7 +3,6 @@ namespace VallaRel.ServiceModel.Dispatcher
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
     using VallaRel.Common;
-    using VallaRel.Interop;
     using ServiceModel = VallaRel.ServiceModel;
     using System.ServiceModel.Dispatcher;
 
@@ -213,7 +212,7 @@ namespace VallaRel.ServiceModel.Dispatcher
         }
 
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MessageQuery.AsPointer();
         }

@@ -9,9 +9,6 @@ using System.Windows.Threading;
 using VallaRel.ServiceModel.Dispatcher;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.ServiceModel.Web;
-using VallaRel.ServiceModel.NetTcp;
-using VallaRel.ServiceModel.Unity;
-using VallaRel.ServiceModel.WSHttp;
 namespace VallaRel.ServiceModel.Dispatcher
 {
      /// <summary>
@@ -63,7 +60,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(0)]
-          public VallaRel.ServiceModel.Dispatcher.ServiceHostBase Host
+          public VallaRel.ServiceModel.ServiceHostBase Host
           {
                get
                {
@@ -360,7 +357,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           /// state. It behaves the same as dispatch id 35.
           /// </summary>
           [DispId(36)]
-          public IAsyncResult BeginClose(AsyncCallback callback, VallaRel.Common.ClrObject state)
+          public IAsyncResult BeginClose(AsyncCallback callback, VallaRel.ClrObject state)
           {
                return _ChannelDispatcherBase.BeginClose(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
@@ -376,7 +373,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(38)]
-          public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, VallaRel.Common.ClrObject state)
+          public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
           {
                return _ChannelDispatcherBase.BeginClose(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
@@ -388,7 +385,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(40)]
-          public IAsyncResult BeginOpen(AsyncCallback callback, VallaRel.Common.ClrObject state)
+          public IAsyncResult BeginOpen(AsyncCallback callback, VallaRel.ClrObject state)
           {
                return _ChannelDispatcherBase.BeginOpen(ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
@@ -400,7 +397,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(42)]
-          public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, VallaRel.Common.ClrObject state)
+          public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, VallaRel.ClrObject state)
           {
                return _ChannelDispatcherBase.BeginOpen(timeout, ar => callback(ar.Wrap<IAsyncResult>()), state.UnwrapObject()).Wrap<IAsyncResult>();
           }
@@ -461,7 +458,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(51)]
-          public bool Equals(VallaRel.Common.ClrObject obj)
+          public bool Equals(VallaRel.ClrObject obj)
           {
                return _ChannelDispatcherBase.Equals(obj.UnwrapObject());
           }
@@ -482,9 +479,9 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(54)]
-          public VallaRel.Common.ICommunicationObject AsICommunicationObject()
+          public VallaRel.ServiceModel.ICommunicationObject AsICommunicationObject()
           {
-               return _ChannelDispatcherBase.Wrap<VallaRel.Common.ICommunicationObject>();
+               return _ChannelDispatcherBase.Wrap<VallaRel.ServiceModel.ICommunicationObject>();
           }
 
           [DispId(55)]
@@ -512,7 +509,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(59)]
-          public VallaRel.Common.ClrObject AsClrObject()
+          public VallaRel.ClrObject AsClrObject()
           {
                return _ChannelDispatcherBase.AsClrObject();
           }

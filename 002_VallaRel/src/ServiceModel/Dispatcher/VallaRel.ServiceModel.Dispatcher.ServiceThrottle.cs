@@ -9,9 +9,6 @@ using System.Windows.Threading;
 using VallaRel.ServiceModel.Dispatcher;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.ServiceModel.Web;
-using VallaRel.ServiceModel.NetTcp;
-using VallaRel.ServiceModel.Unity;
-using VallaRel.ServiceModel.WSHttp;
 namespace VallaRel.ServiceModel.Dispatcher
 {
      /// <summary>
@@ -114,7 +111,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(5)]
-          public bool Equals(VallaRel.Common.ClrObject obj)
+          public bool Equals(VallaRel.ClrObject obj)
           {
                return _ServiceThrottle.Equals(obj.UnwrapObject());
           }
@@ -154,7 +151,7 @@ namespace VallaRel.ServiceModel.Dispatcher
           }
 
           [DispId(11)]
-          public VallaRel.Common.ClrObject AsClrObject()
+          public VallaRel.ClrObject AsClrObject()
           {
                return _ServiceThrottle.AsClrObject();
           }

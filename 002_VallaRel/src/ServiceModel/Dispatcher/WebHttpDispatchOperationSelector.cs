@@ -2,7 +2,6 @@ using System;
 using VallaRel.Common;
 using System.Security;
 using VallaRel.Runtime;
-using VallaRel.Forms;
 using System.ComponentModel;
 using VallaRel.Collections;
 using System.ServiceModel.Web;
@@ -12,9 +11,6 @@ using VallaRel.Runtime.InteropServices;
 using VallaRel.Runtime.Serialization;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.ServiceModel.Description;
-using VallaRel.ServiceModel.ServiceCore;
-using VallaRel.ServiceModel.ServiceModelCore;
-using VallaRel.ServiceModel.ServiceModelBase;
 using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
 
 namespace VallaRel.ServiceModel.Dispatcher

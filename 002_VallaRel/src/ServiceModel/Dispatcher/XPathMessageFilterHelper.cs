@@ -4,7 +4,6 @@ using System.Security;
 using VallaRel.Runtime;
 using VallaRel.Xml.Schema;
 using System.Xml.XPath;
-using VallaRel.Forms;
 using VallaRel.Xml.XPath;
 using System.ServiceModel;
 using VallaRel.Collections;

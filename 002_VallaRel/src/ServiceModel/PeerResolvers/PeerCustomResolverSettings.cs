@@ -139,7 +139,7 @@ public class PeerCustomResolverSettings : IClrObject {
         }
         
         [DispId(8)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(_PeerCustomResolverSettings.GetType()));
         }
         
@@ -154,7 +154,7 @@ public class PeerCustomResolverSettings : IClrObject {
         }
         
         [DispId(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_PeerCustomResolverSettings);
         }
         

@@ -124,7 +124,7 @@ public class RefreshInfo : IClrObject {
         }
         
         [DispId(7)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(_RefreshInfo.GetType()));
         }
         
@@ -139,7 +139,7 @@ public class RefreshInfo : IClrObject {
         }
         
         [DispId(10)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_RefreshInfo);
         }
         

@@ -134,7 +134,7 @@ public class RefreshResponseInfo : IClrObject {
         }
         
         [DispId(7)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(_RefreshResponseInfo.GetType()));
         }
         
@@ -149,7 +149,7 @@ public class RefreshResponseInfo : IClrObject {
         }
         
         [DispId(10)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_RefreshResponseInfo);
         }
         

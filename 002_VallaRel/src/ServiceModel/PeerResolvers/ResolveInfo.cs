@@ -131,7 +131,7 @@ public class ResolveInfo : IClrObject {
         }
         
         [DispId(8)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(_ResolveInfo.GetType()));
         }
         
@@ -146,7 +146,7 @@ public class ResolveInfo : IClrObject {
         }
         
         [DispId(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_ResolveInfo);
         }
         

@@ -124,7 +124,7 @@ public class ResolveResponseInfo : IClrObject {
         }
         
         [DispId(6)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(_ResolveResponseInfo.GetType()));
         }
         
@@ -139,7 +139,7 @@ public class ResolveResponseInfo : IClrObject {
         }
         
         [DispId(9)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_ResolveResponseInfo);
         }
         

@@ -92,7 +92,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		/// This hides object.GetType and reports the concrete contract type, not this wrapper.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(6)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _IPeerResolverContract.GetType();
 		}
@@ -110,7 +110,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_IPeerResolverContract);
 		}
@@ -225,7 +225,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		}
 
 		[System.Runtime.InteropServices.DispId(7)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _RegisterResponseInfo.GetType();
 		}
@@ -243,7 +243,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		}
 
 		[System.Runtime.InteropServices.DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_RegisterResponseInfo);
 		}
@@ -352,7 +352,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		}
 
 		[System.Runtime.InteropServices.DispId(8)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _RegisterInfo.GetType();
 		}
@@ -370,7 +370,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		}
 
 		[System.Runtime.InteropServices.DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_RegisterInfo);
 		}
@@ -479,7 +479,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _UpdateInfo.GetType();
 		}
@@ -497,7 +497,7 @@ namespace VallaRel.ServiceModel.PeerResolvers
 		}
 
 		[System.Runtime.InteropServices.DispId(12)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_UpdateInfo);
 		}

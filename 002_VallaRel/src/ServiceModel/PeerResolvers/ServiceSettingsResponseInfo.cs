@@ -121,7 +121,7 @@ public class ServiceSettingsResponseInfo : IClrObject {
         }
         
         [DispId(6)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return ((System.Type)(_ServiceSettingsResponseInfo.GetType()));
         }
         
@@ -136,7 +136,7 @@ public class ServiceSettingsResponseInfo : IClrObject {
         }
         
         [DispId(9)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_ServiceSettingsResponseInfo);
         }
         

@@ -5,7 +5,6 @@ using System.ServiceModel.Description;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
 using System.Security;
-using CSSL;
 
 namespace VallaRel.ServiceModel.Security
 {

@@ -97,7 +97,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_IWSTrustFeb2005SyncContract.GetType()));
         }
         
@@ -114,7 +114,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // The returned pointer refers to the inner contract, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(_IWSTrustFeb2005SyncContract);
         }

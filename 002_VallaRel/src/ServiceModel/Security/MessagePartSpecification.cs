@@ -151,7 +151,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_MessagePartSpecification.GetType()));
         }
         
@@ -166,7 +166,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_MessagePartSpecification);
         }
         

@@ -117,7 +117,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the type of the wrapped cache.
             return ((System.Type)(_NonceCache.GetType()));
         }
@@ -133,7 +133,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_NonceCache);
         }
         

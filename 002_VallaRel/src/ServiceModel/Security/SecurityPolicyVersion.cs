@@ -85,7 +85,7 @@ namespace VallaRel.ServiceModel.Security {
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_SecurityPolicyVersion);
 		}
 

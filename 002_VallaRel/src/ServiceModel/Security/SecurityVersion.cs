@@ -73,7 +73,7 @@ namespace VallaRel.ServiceModel.Security {
 		}
 
 		[System.Runtime.InteropServices.DispId(7)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_SecurityVersion);
 		}
 

@@ -1,4 +1,3 @@
-using VallaRel.Channels;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.IdentityModel.Claims;

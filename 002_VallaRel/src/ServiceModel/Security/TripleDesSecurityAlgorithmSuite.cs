@@ -152,7 +152,7 @@ namespace VallaRel.ServiceModel.Security
         public object Unwrap() => _TripleDesSecurityAlgorithmSuite;
 
         [System.Runtime.InteropServices.DispId(29)]
-        public System.IntPtr AsPointer() => _TripleDesSecurityAlgorithmSuite.AsPointer();
+        public VallaRel.IntPtr AsPointer() => _TripleDesSecurityAlgorithmSuite.AsPointer();
 
         [System.Runtime.InteropServices.DispId(30)]
         public ClrObject AsClrObject() => _TripleDesSecurityAlgorithmSuite.AsClrObject();

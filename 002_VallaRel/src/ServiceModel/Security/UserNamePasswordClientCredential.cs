@@ -81,7 +81,7 @@ namespace VallaRel.ServiceModel.Security
         public object Unwrap() => _UserNamePasswordClientCredential;
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer() => _UserNamePasswordClientCredential.AsPointer();
+        public VallaRel.IntPtr AsPointer() => _UserNamePasswordClientCredential.AsPointer();
 
         [System.Runtime.InteropServices.DispId(10)]
         public ClrObject AsClrObject() => _UserNamePasswordClientCredential.AsClrObject();

@@ -126,7 +126,7 @@ namespace VallaRel.ServiceModel.Security
         public object Unwrap() => _UserNamePasswordServiceCredential;
 
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer() => _UserNamePasswordServiceCredential.AsPointer();
+        public VallaRel.IntPtr AsPointer() => _UserNamePasswordServiceCredential.AsPointer();
 
         [System.Runtime.InteropServices.DispId(15)]
         public ClrObject AsClrObject() => _UserNamePasswordServiceCredential.AsClrObject();

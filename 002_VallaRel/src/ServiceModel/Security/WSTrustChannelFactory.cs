@@ -45,7 +45,7 @@ namespace VallaRel.ServiceModel.Security
         /// Reuses the factory already held by the generic wrapper rather than building a new one.
         /// Both wrappers then drive the same underlying object.
         /// </summary>
-        public WSTrustChannelFactory(VallaRel.ServiceModel.Security.GenericChannelFactory channelfactory) : this(VallaRel.Common.ClrUtils.UnWrap<System.ServiceModel.Security.WSTrustChannelFactory>(channelfactory))
+        public WSTrustChannelFactory(VallaRel.ServiceModel.GenericChannelFactory channelfactory) : this(VallaRel.Common.ClrUtils.UnWrap<System.ServiceModel.Security.WSTrustChannelFactory>(channelfactory))
         {
         }
 
@@ -181,7 +181,7 @@ namespace VallaRel.ServiceModel.Security
         [DispId(11)]
         public void Add_Closed(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace VallaRel.ServiceModel.Security
         [DispId(12)]
         public void Remove_Closed(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WSTrustChannelFactory, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WSTrustChannelFactory, FunctionPointer);
         }
 
         /// <summary>
@@ -201,13 +201,13 @@ namespace VallaRel.ServiceModel.Security
         [DispId(13)]
         public void Add_Closed(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WSTrustChannelFactory, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _WSTrustChannelFactory, DelphiObject, ADelegate);
         }
 
         [DispId(14)]
         public void Remove_Closed(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WSTrustChannelFactory, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", _WSTrustChannelFactory, ADelegate);
         }
 
         [DispId(15)]
@@ -225,25 +225,25 @@ namespace VallaRel.ServiceModel.Security
         [DispId(17)]
         public void Add_Closing(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
         }
 
         [DispId(18)]
         public void Remove_Closing(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WSTrustChannelFactory, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WSTrustChannelFactory, FunctionPointer);
         }
 
         [DispId(19)]
         public void Add_Closing(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WSTrustChannelFactory, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _WSTrustChannelFactory, DelphiObject, ADelegate);
         }
 
         [DispId(20)]
         public void Remove_Closing(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WSTrustChannelFactory, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", _WSTrustChannelFactory, ADelegate);
         }
 
         [DispId(21)]
@@ -261,25 +261,25 @@ namespace VallaRel.ServiceModel.Security
         [DispId(23)]
         public void Add_Faulted(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
         }
 
         [DispId(24)]
         public void Remove_Faulted(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WSTrustChannelFactory, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WSTrustChannelFactory, FunctionPointer);
         }
 
         [DispId(25)]
         public void Add_Faulted(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WSTrustChannelFactory, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _WSTrustChannelFactory, DelphiObject, ADelegate);
         }
 
         [DispId(26)]
         public void Remove_Faulted(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WSTrustChannelFactory, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Faulted", _WSTrustChannelFactory, ADelegate);
         }
 
         [DispId(27)]
@@ -297,25 +297,25 @@ namespace VallaRel.ServiceModel.Security
         [DispId(29)]
         public void Add_Opened(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
         }
 
         [DispId(30)]
         public void Remove_Opened(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WSTrustChannelFactory, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WSTrustChannelFactory, FunctionPointer);
         }
 
         [DispId(31)]
         public void Add_Opened(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WSTrustChannelFactory, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _WSTrustChannelFactory, DelphiObject, ADelegate);
         }
 
         [DispId(32)]
         public void Remove_Opened(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WSTrustChannelFactory, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opened", _WSTrustChannelFactory, ADelegate);
         }
 
         [DispId(33)]
@@ -333,25 +333,25 @@ namespace VallaRel.ServiceModel.Security
         [DispId(35)]
         public void Add_Opening(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WSTrustChannelFactory, DelphiObject, FunctionPointer);
         }
 
         [DispId(36)]
         public void Remove_Opening(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WSTrustChannelFactory, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WSTrustChannelFactory, FunctionPointer);
         }
 
         [DispId(37)]
         public void Add_Opening(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WSTrustChannelFactory, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _WSTrustChannelFactory, DelphiObject, ADelegate);
         }
 
         [DispId(38)]
         public void Remove_Opening(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WSTrustChannelFactory, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Opening", _WSTrustChannelFactory, ADelegate);
         }
 
         /// <summary>

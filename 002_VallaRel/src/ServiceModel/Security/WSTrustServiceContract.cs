@@ -218,7 +218,7 @@ namespace VallaRel.ServiceModel.Security
         [DispId(84)]
         public VallaRel.ServiceModel.Description.IContractBehavior AsIContractBehavior() { return VallaRel.Common.ClrUtils.Wrap<VallaRel.ServiceModel.Description.IContractBehavior>(this._WSTrustServiceContract); }
         [DispId(85)]
-        public System.Type GetType() { return this._WSTrustServiceContract.GetType(); }
+        public VallaRel.Type GetType() { return this._WSTrustServiceContract.GetType(); }
         [DispId(86)]
         public System.Type GetWrappedType() { return base.GetType(); }
         [DispId(87)]

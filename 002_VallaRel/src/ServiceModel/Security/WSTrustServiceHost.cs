@@ -922,7 +922,7 @@ namespace  VallaRel.ServiceModel.Security
 		  return _WSTrustServiceHost;
 		 }
 		 [DispId(86)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_WSTrustServiceHost);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_WSTrustServiceHost);
 		 [DispId(87)]
 		public ClrObject AsClrObject() => ClrUtils.AsClrObject(_WSTrustServiceHost);
 

@@ -139,7 +139,7 @@ namespace VallaRel.ServiceModel.Security
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._X509CertificateInitiatorServiceCredential);
         }

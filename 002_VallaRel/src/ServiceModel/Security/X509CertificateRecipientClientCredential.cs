@@ -180,7 +180,7 @@ namespace VallaRel.ServiceModel.Security
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._X509CertificateRecipientClientCredential);
         }

@@ -140,7 +140,7 @@ namespace VallaRel.ServiceModel.Security
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._X509ClientCertificateAuthentication);
         }

@@ -122,7 +122,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_X509PeerCertificateAuthentication.GetType()));
         }
         
@@ -137,7 +137,7 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // The returned pointer refers to the inner settings object, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(_X509PeerCertificateAuthentication);
         }

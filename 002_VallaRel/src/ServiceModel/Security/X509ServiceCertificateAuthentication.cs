@@ -131,7 +131,7 @@ namespace VallaRel.ServiceModel.Security
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._X509ServiceCertificateAuthentication);
         }

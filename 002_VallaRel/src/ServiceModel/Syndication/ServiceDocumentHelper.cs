@@ -4,7 +4,6 @@ using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.ServiceModel.Description;
-using COMEXP;
 using Microsoft.VisualBasic;
 using System.ComponentModel.Design.Serialization;
 using System.Runtime.Versioning;

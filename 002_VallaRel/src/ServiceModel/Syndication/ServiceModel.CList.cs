@@ -211,7 +211,7 @@ namespace VallaRel.ServiceModel.Syndication
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_SyndicationPerson);
         }
@@ -404,7 +404,7 @@ namespace VallaRel.ServiceModel.Syndication
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_Workspace);
         }
@@ -697,7 +697,7 @@ namespace VallaRel.ServiceModel.Security
         }
 
         [System.Runtime.InteropServices.DispId(29)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_Basic128SecurityAlgorithmSuite);
         }

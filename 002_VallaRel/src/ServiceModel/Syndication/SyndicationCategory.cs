@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using COMEXP;
 using Microsoft.VisualBasic;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;

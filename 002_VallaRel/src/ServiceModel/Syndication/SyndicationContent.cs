@@ -4,7 +4,6 @@ using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using COMEXP;
 using Microsoft.VisualBasic;
 using System.Runtime.Versioning;
 using Microsoft.VisualBasic.CompilerServices;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using COMEXP;
 using Microsoft.VisualBasic;
 using System.Runtime.Versioning;
 using Microsoft.VisualBasic.CompilerServices;

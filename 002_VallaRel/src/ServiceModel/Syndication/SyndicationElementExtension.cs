@@ -318,7 +318,7 @@ namespace VallaRel.ServiceModel.Syndication
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._SyndicationElementExtension);
         }

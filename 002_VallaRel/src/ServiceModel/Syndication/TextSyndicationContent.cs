@@ -3,7 +3,6 @@ using System.Security.Policy;
 using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using COMEXP;
 using Microsoft.VisualBasic;
 using System.ComponentModel.Design.Serialization;
 using System.Runtime.Versioning;

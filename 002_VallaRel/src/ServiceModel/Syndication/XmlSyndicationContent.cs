@@ -315,7 +315,7 @@ namespace VallaRel.ServiceModel.Syndication
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._XmlSyndicationContent);
         }

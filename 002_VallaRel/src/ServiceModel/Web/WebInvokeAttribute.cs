@@ -7,7 +7,6 @@ using VallaRel.Runtime.InteropServices;
 using VallaRel.Runtime.Serialization;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.ServiceModel.Description;
-using VallaRel.ServiceModel.Diagnostics;
 using VallaRel.ServiceModel.PeerResolvers;
 using VallaRel.ServiceModel;
 using VallaRel.IdentityModel.Selectors;

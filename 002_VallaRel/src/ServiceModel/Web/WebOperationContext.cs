@@ -11,7 +11,6 @@ namespace VallaRel.ServiceModel.Web
     using VallaRel.Xml.Linq;
     using VallaRel.Runtime.Serialization.Json;
     using VallaRel.Common;
-    using VallaRel.Environments;
     using VallaRel.IO;
     using VallaRel.Xml.Serialization;
 
@@ -342,7 +341,7 @@ namespace VallaRel.ServiceModel.Web
 		    return this._WebOperationContext;
 		}
         [System.Runtime.InteropServices.DispId(37)]
-        public System.IntPtr AsPointer() 
+        public VallaRel.IntPtr AsPointer() 
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._WebOperationContext);
         }

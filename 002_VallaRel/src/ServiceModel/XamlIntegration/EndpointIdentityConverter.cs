@@ -237,7 +237,7 @@ namespace VallaRel.ServiceModel.XamlIntegration
         /// library's pointer and handle forms.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(64)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_EndpointIdentityConverter); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_EndpointIdentityConverter); }
         [System.Runtime.InteropServices.DispIdAttribute(65)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_EndpointIdentityConverter); }
     }

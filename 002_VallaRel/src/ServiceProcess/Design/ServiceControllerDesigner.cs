@@ -259,7 +259,7 @@ namespace VallaRel.ServiceProcess.Design
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._ServiceControllerDesigner);
         }

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using EVDERIA;
-using EVDERIA.Controls;
-using EVDERIA.DelphiTypes;
 using VallaRel.ServiceProcess.Design;
 using VallaRel.Windows.Forms;
 

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using VallaRel.ComponentModel;
 using VallaRel.Drawing;
 using VallaRel.Windows.Forms;
-using VallaRel.Windows.Forms.ApplicationServices;
 using VallaRel.Data.Common;
 using VallaRel.Data.SqlTypes;
 using VallaRel.Data.SqlClient;

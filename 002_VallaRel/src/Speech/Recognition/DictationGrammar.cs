@@ -243,7 +243,7 @@ namespace VallaRel.Speech.Recognition
 		}
 		
 		[DispId (19)]
-		public System.IntPtr AsPointer ()
+		public VallaRel.IntPtr AsPointer ()
 		{
 			return ClrUtils.AsPointer (_DictationGrammar);
 		}

@@ -177,7 +177,7 @@ namespace VallaRel.Speech.Recognition
 		}
 		
 		[DispId (13)]
-		public System.IntPtr AsPointer ()
+		public VallaRel.IntPtr AsPointer ()
 		{
 			return ClrUtils.AsPointer (_EmulateRecognizeCompletedEventArgs);
 		}

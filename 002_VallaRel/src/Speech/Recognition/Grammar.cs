@@ -288,7 +288,7 @@ namespace VallaRel.Speech.Recognition
 		}
 		
 		[DispId (17)]
-		public System.IntPtr AsPointer ()
+		public VallaRel.IntPtr AsPointer ()
 		{
 			return ClrUtils.AsPointer (_Grammar);
 		}

@@ -229,7 +229,7 @@ namespace VallaRel.Speech.Recognition
 		}
 		
 		[DispId (21)]
-		public System.IntPtr AsPointer ()
+		public VallaRel.IntPtr AsPointer ()
 		{
 			return ClrUtils.AsPointer (_RecognitionResult);
 		}

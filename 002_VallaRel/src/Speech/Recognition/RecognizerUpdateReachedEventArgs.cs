@@ -211,7 +211,7 @@ namespace VallaRel.Speech.Recognition
         }
 
         [DispId(8)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides object.GetType. It returns the type of the wrapped System.Speech object,
             // not the type of this wrapper.
@@ -234,7 +234,7 @@ namespace VallaRel.Speech.Recognition
         }
 
         [DispId(11)]
-        public new System.IntPtr AsPointer()
+        public new VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_RecognizerUpdateReachedEventArgs);
         }

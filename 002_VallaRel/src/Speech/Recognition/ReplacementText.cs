@@ -251,7 +251,7 @@ namespace VallaRel.Speech.Recognition
         /// http://msdn.microsoft.com/en-us/library/system.object.gettype.aspx
         /// </summary>
         [DispId(8)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides object.GetType and reports the wrapped System.Speech type.
             return (System.Type)_ReplacementText.GetType();
@@ -281,7 +281,7 @@ namespace VallaRel.Speech.Recognition
         /// UNDOCUMENTED TRANSITIVE
         /// </summary>
         [DispId(11)]
-        public new System.IntPtr AsPointer()
+        public new VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ReplacementText);
         }

@@ -223,7 +223,7 @@ namespace VallaRel.Speech.Recognition
         /// http://msdn.microsoft.com/en-us/library/system.object.gettype.aspx
         /// </summary>
         [DispId(6)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // This hides object.GetType and returns the wrapped System.Speech type.
             return (System.Type)_SpeechDetectedEventArgs.GetType();
@@ -253,7 +253,7 @@ namespace VallaRel.Speech.Recognition
         /// UNDOCUMENTED TRANSITIVE
         /// </summary>
         [DispId(9)]
-        public new System.IntPtr AsPointer()
+        public new VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SpeechDetectedEventArgs);
         }

@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.System.Wrappers;
 
 #endregion
 

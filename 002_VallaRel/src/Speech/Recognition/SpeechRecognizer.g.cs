@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.Speech.AudioFormat;
-using VallaRel.System.Wrappers;
 
 #endregion
 

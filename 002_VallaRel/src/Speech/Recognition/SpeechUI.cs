@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Scripting;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.Speech.Recognition
@@ -70,7 +69,7 @@ namespace VallaRel.Speech.Recognition
 			return Common.ClrUtils.AsPointer(_SpeechUI);
 		}
 		[DispId(8)]
-		public VallaRel.Scripting.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_SpeechUI);
 		}

@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Scripting;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.Speech.Recognition

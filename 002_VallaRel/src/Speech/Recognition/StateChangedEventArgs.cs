@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Scripting;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.Speech.Recognition
@@ -92,7 +91,7 @@ namespace VallaRel.Speech.Recognition
 			return Common.ClrUtils.AsPointer(_StateChangedEventArgs);
 		}
 		[DispId(10)]
-		public VallaRel.Scripting.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_StateChangedEventArgs);
 		}

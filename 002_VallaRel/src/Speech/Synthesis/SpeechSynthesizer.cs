@@ -7,7 +7,6 @@ namespace VallaRel.Speech.Synthesis
    using System.Speech.Synthesis;
    using VallaRel.Speech.AudioFormat;
    using VallaRel.Collections.ObjectModel;
-   using VallaRel.Specialized;
    using VallaRel.IO;
    using VallaRel.Globalization;
    using System.Runtime.Remoting;

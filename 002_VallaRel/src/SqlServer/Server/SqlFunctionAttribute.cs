@@ -11,8 +11,6 @@ using VallaRel.Data.Common;
 using VallaRel.Diagnostics;
 using VallaRel.Text;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Remoting.Contexts;
-using VallaRel.Eventing;
 
 namespace VallaRel.SqlServer.Server
 {

@@ -7,9 +7,9 @@ using VallaRel.Collections;
 using SysArray = System.Array;
 using SqlMetaData = VallaRel.SqlServer.Server.SqlMetaData;
 using SqlMetaDataData = Microsoft.SqlServer.Server.SqlMetaData;
-using Int32Array = VallaRel.System.Int32Array;
-using Int64Array = VallaRel.System.Int64Array;
-using ClrArray = VallaRel.System.ClrArray;
+using Int32Array = VallaRel.Int32Array;
+using Int64Array = VallaRel.Int64Array;
+using ClrArray = global::System.ClrArray;
 
 namespace VallaRel.SqlServer.Server
 {
@@ -234,7 +234,7 @@ namespace VallaRel.SqlServer.Server
 		/// unchanged.
 		/// </summary>
 		[DispId(15)]
-		public void ConstrainedCopy(int sourceIndex, VallaRel.System.Array destinationArray, int destinationIndex, int length)
+		public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
 		{
 			SysArray.ConstrainedCopy((Array)_array, sourceIndex, (Array)destinationArray, destinationIndex, length);
 		}
@@ -242,32 +242,32 @@ namespace VallaRel.SqlServer.Server
 		/// Copies from index 0 of this array to index 0 of the destination.
 		/// </summary>
 		[DispId(16)]
-		public void Copy(VallaRel.System.Array destinationArray, int length)
+		public void Copy(VallaRel.Array destinationArray, int length)
 		{
 			SysArray.Copy((Array)_array, (Array)destinationArray, length);
 		}
 		[DispId(17)]
-		public void Copy(VallaRel.System.Array destinationArray, long length)
+		public void Copy(VallaRel.Array destinationArray, long length)
 		{
 			SysArray.Copy((Array)_array, (Array)destinationArray, length);
 		}
 		[DispId(18)]
-		public void Copy(int sourceIndex, VallaRel.System.Array destinationArray, int destinationIndex, int length)
+		public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
 		{
 			SysArray.Copy((Array)_array, sourceIndex, (Array)destinationArray, destinationIndex, length);
 		}
 		[DispId(19)]
-		public void Copy(long sourceIndex, VallaRel.System.Array destinationArray, long destinationIndex, long length)
+		public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length)
 		{
 			SysArray.Copy((Array)_array, sourceIndex, (Array)destinationArray, destinationIndex, length);
 		}
 		[DispId(20)]
-		public void CopyTo(VallaRel.System.Array array, int index)
+		public void CopyTo(VallaRel.Array array, int index)
 		{
 			_array.CopyTo((Array)array, index);
 		}
 		[DispId(21)]
-		public void CopyTo(VallaRel.System.Array array, long index)
+		public void CopyTo(VallaRel.Array array, long index)
 		{
 			_array.CopyTo((Array)array, index);
 		}
@@ -277,9 +277,9 @@ namespace VallaRel.SqlServer.Server
 			return ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_array.GetEnumerator());
 		}
 		[DispId(23)]
-		public VallaRel.System.ICloneable AsICloneable()
+		public VallaRel.ICloneable AsICloneable()
 		{
-			return ClrUtils.Wrap<VallaRel.System.ICloneable>(_array);
+			return ClrUtils.Wrap<VallaRel.ICloneable>(_array);
 		}
 		[DispId(24)]
 		public VallaRel.Collections.IList AsIList()
@@ -457,7 +457,7 @@ namespace VallaRel.SqlServer.Server
 		/// they are. Each item moves with its key.
 		/// </summary>
 		[DispId(56)]
-		public void Sort(VallaRel.System.Array keys, VallaRel.System.Array items)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items)
 		{
 			SysArray.Sort((Array)keys, (Array)items);
 		}
@@ -467,7 +467,7 @@ namespace VallaRel.SqlServer.Server
 			SysArray.Sort((Array)_array, comparer == null ? null : comparer.AsObject);
 		}
 		[DispId(58)]
-		public void Sort(VallaRel.System.Array keys, VallaRel.System.Array items, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
 		{
 			SysArray.Sort((Array)keys, (Array)items, comparer == null ? null : comparer.AsObject);
 		}
@@ -477,7 +477,7 @@ namespace VallaRel.SqlServer.Server
 			SysArray.Sort(_array, index, length);
 		}
 		[DispId(60)]
-		public void Sort(VallaRel.System.Array keys, VallaRel.System.Array items, int index, int length)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length)
 		{
 			SysArray.Sort((Array)keys, (Array)items, index, length);
 		}
@@ -487,7 +487,7 @@ namespace VallaRel.SqlServer.Server
 			SysArray.Sort((Array)_array, index, length, comparer == null ? null : comparer.AsObject);
 		}
 		[DispId(62)]
-		public void Sort(VallaRel.System.Array keys, VallaRel.System.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
 		{
 			SysArray.Sort((Array)keys, (Array)items, index, length, comparer == null ? null : comparer.AsObject);
 		}
@@ -496,9 +496,9 @@ namespace VallaRel.SqlServer.Server
 		/// returns the wrapper's own type.
 		/// </summary>
 		[DispId(63)]
-		new public VallaRel.System.Type GetType()
+		new public VallaRel.Type GetType()
 		{
-			return (VallaRel.System.Type)_array.GetType();
+			return (VallaRel.Type)_array.GetType();
 		}
 		[DispId(64)]
 		public object Unwrap()
@@ -516,9 +516,9 @@ namespace VallaRel.SqlServer.Server
 			return ClrUtils.AsClrObject(_array);
 		}
 		[DispId(67)]
-		public VallaRel.System.Array AsArray()
+		public VallaRel.Array AsArray()
 		{
-			return (VallaRel.System.Array)(Array)_array;
+			return (VallaRel.Array)(Array)_array;
 		}
 		/// <summary>
 		/// Array.Resize allocates a new array and rebinds only this wrapper's field. Other
@@ -531,9 +531,9 @@ namespace VallaRel.SqlServer.Server
 			SysArray.Resize<SqlMetaDataData>(ref _array, newSize);
 		}
 		[DispId(69)]
-		public VallaRel.System.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{
-			   return (VallaRel.System.Type)base.GetType();
+			   return (VallaRel.Type)base.GetType();
 		}
 		/// <summary>
 		/// The read-only view wraps the current backing array, so later element writes show through
@@ -550,7 +550,7 @@ namespace VallaRel.SqlServer.Server
 		/// empty array never calls it, so no cast happens.
 		/// </summary>
 		[DispId(71)]
-		public bool Exists(VallaRel.System.GenericPredicate match)
+		public bool Exists(VallaRel.GenericPredicate match)
 		{
 			return SysArray.Exists(_array, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
@@ -558,7 +558,7 @@ namespace VallaRel.SqlServer.Server
 		/// Returns the element type's default, null, when nothing matches.
 		/// </summary>
 		[DispId(72)]
-		public VallaRel.SqlServer.Server.SqlMetaData Find(VallaRel.System.GenericPredicate match)
+		public VallaRel.SqlServer.Server.SqlMetaData Find(VallaRel.GenericPredicate match)
 		{
 			return (SqlMetaData)SysArray.Find(_array, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
@@ -567,42 +567,42 @@ namespace VallaRel.SqlServer.Server
 		/// wrapper that shares nothing with this one.
 		/// </summary>
 		[DispId(73)]
-		public VallaRel.SqlServer.Server.SqlMetaDataArray FindAll(VallaRel.System.GenericPredicate match)
+		public VallaRel.SqlServer.Server.SqlMetaDataArray FindAll(VallaRel.GenericPredicate match)
 		{
 			return (SqlMetaDataArray)SysArray.FindAll(_array, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
 		[DispId(74)]
-		public int FindIndex(VallaRel.System.GenericPredicate match)
+		public int FindIndex(VallaRel.GenericPredicate match)
 		{
 			return SysArray.FindIndex(_array, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
 		[DispId(75)]
-		public int FindIndex(int startIndex, VallaRel.System.GenericPredicate match)
+		public int FindIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			return SysArray.FindIndex(_array, startIndex, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
 		[DispId(76)]
-		public int FindIndex(int startIndex, int count, VallaRel.System.GenericPredicate match)
+		public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			return SysArray.FindIndex(_array, startIndex, count, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
 		[DispId(77)]
-		public SqlMetaData FindLast(VallaRel.System.GenericPredicate match)
+		public SqlMetaData FindLast(VallaRel.GenericPredicate match)
 		{
 			return (SqlMetaData)SysArray.FindLast(_array, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
 		[DispId(78)]
-		public int FindLastIndex(VallaRel.System.GenericPredicate match)
+		public int FindLastIndex(VallaRel.GenericPredicate match)
 		{
 			return SysArray.FindLastIndex(_array, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
 		[DispId(79)]
-		public int FindLastIndex(int startIndex, VallaRel.System.GenericPredicate match)
+		public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			return SysArray.FindLastIndex(_array, startIndex, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
 		[DispId(80)]
-		public int FindLastIndex(int startIndex, int count, VallaRel.System.GenericPredicate match)
+		public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			return SysArray.FindLastIndex(_array, startIndex, count, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}
@@ -611,12 +611,12 @@ namespace VallaRel.SqlServer.Server
 		/// index order.
 		/// </summary>
 		[DispId(81)]
-		public void ForEach(VallaRel.System.GenericAction action)
+		public void ForEach(VallaRel.GenericAction action)
 		{
 			SysArray.ForEach(_array, new Action<SqlMetaDataData>(a => ((Action<SqlMetaDataData>)ClrUtils.UnwrapObject(action))(a)));
 		}
 		[DispId(82)]
-		public bool TrueForAll(VallaRel.System.GenericPredicate match)
+		public bool TrueForAll(VallaRel.GenericPredicate match)
 		{
 			return SysArray.TrueForAll(_array, new Predicate<SqlMetaDataData>(a => ((Predicate<SqlMetaDataData>)ClrUtils.UnwrapObject(match))(a)));
 		}

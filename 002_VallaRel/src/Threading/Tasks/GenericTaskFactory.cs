@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Runtime.InteropServices;
 using System.Reflection;
-using VallaRel.Core;
 using VallaRel.Common;
 
 namespace VallaRel.Threading.Tasks

@@ -14,8 +14,8 @@ namespace VallaRel.Threading.Tasks
     /// This exception class is used to provide the user with a non-error way to exit a Task that has had cancellation requested.
     /// For more information see https://msdn.microsoft.com/en-us/library/system.threading.tasks.taskcanceledexception(v=vs.100).aspx
     /// </summary>
-	[Guid("535b6dbd-e896-4ae7-93fd-b57fbe30426b"), ComVisible(true)]
-	public class TaskCanceledException : System.Object, VallaRel.Common.IClrObject
+	[global::System.Runtime.InteropServices.Guid("535b6dbd-e896-4ae7-93fd-b57fbe30426b"), global::System.Runtime.InteropServices.ComVisible(true)]
+	public class TaskCanceledException : System.Object, VallaRel.IClrObject
 	{
 
         #region Constructors
@@ -42,7 +42,7 @@ namespace VallaRel.Threading.Tasks
         /// The wrapper inner exception is cast down to System.Exception, so the CLR exception holds
         /// the underlying object as its inner exception.
         /// </summary>
-        public TaskCanceledException(System.String message, VallaRel.Common.Exception innerException) { this._TaskCanceledException = new System.Threading.Tasks.TaskCanceledException(message, (System.Exception)innerException); } 
+        public TaskCanceledException(System.String message, VallaRel.Exception innerException) { this._TaskCanceledException = new System.Threading.Tasks.TaskCanceledException(message, (System.Exception)innerException); } 
         public TaskCanceledException(VallaRel.Threading.Tasks.Task task) { this._TaskCanceledException = new System.Threading.Tasks.TaskCanceledException((System.Threading.Tasks.Task)task); }
 
 		/// <summary>
@@ -131,9 +131,9 @@ namespace VallaRel.Threading.Tasks
         }
 
         [DispId(4)]
-        public VallaRel.Common.Exception InnerException
+        public VallaRel.Exception InnerException
         {
-            get { return (VallaRel.Common.Exception) this._TaskCanceledException.InnerException; }
+            get { return (VallaRel.Exception) this._TaskCanceledException.InnerException; }
         }
 
         [DispId(5)]
@@ -175,9 +175,9 @@ namespace VallaRel.Threading.Tasks
         #region Methods
 
         [DispId(10)]
-        public VallaRel.Common.Exception GetBaseException()
+        public VallaRel.Exception GetBaseException()
         {
-            return (VallaRel.Common.Exception) this._TaskCanceledException.GetBaseException();
+            return (VallaRel.Exception) this._TaskCanceledException.GetBaseException();
         }
 
         [DispId(11)]
@@ -200,7 +200,7 @@ namespace VallaRel.Threading.Tasks
             return this._TaskCanceledException.Equals(ClrUtils.UnwrapObject(obj));
         }
         [DispId(14)]
-        public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+        public System.Boolean Equals(VallaRel.ClrObject obj)
         {
             // Same comparison as the object overload, with a separate dispatch ID for callers that
             // hold a ClrObject.
@@ -244,18 +244,18 @@ namespace VallaRel.Threading.Tasks
         /// class.
         /// </summary>
         [DispId(19)]
-		public VallaRel.Common.Type GetType()
+		public VallaRel.Type GetType()
 		{
-			return (VallaRel.Common.Type)this._TaskCanceledException.GetType();
+			return (VallaRel.Type)this._TaskCanceledException.GetType();
 		}
 		
 		/// <summary>
 		/// base.GetType gives the wrapper class, the counterpart of GetType above.
 		/// </summary>
 		[DispId(20)]
-		public VallaRel.Common.Type GetWrappedType()
+		public VallaRel.Type GetWrappedType()
 		{			
-			return (VallaRel.Common.Type)base.GetType();
+			return (VallaRel.Type)base.GetType();
 		}
 
 		[DispId(21)]

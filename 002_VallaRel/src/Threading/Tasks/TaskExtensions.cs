@@ -9,7 +9,7 @@ namespace VallaRel.Threading.Tasks
     /// <summary>
     /// Provides support for creating and scheduling Task objects.
     /// </summary>
-	[ComVisible(true)]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
 	public class TaskExtensions
 	{
 		private static ClrObject _Instance = null;
@@ -44,7 +44,7 @@ namespace VallaRel.Threading.Tasks
         /// <param name="task">The task wrapped by a proxy representing the async operation of a task.</param>
         /// <returns>A Task that represents the completion of the inner task.</returns>
         [DispId(1)]
-        public VallaRel.Threading.Tasks.GenericTask Unwrap(VallaRel.Common.Type TResult, VallaRel.Threading.Tasks.GenericTask task)
+        public VallaRel.Threading.Tasks.GenericTask Unwrap(VallaRel.Type TResult, VallaRel.Threading.Tasks.GenericTask task)
         {
            // The generic overload is picked by reflection, with TResult as the type argument and a
            // Task of the generic parameter as the parameter shape, since COM callers cannot name

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Collections;
-using VallaRel.Collections.Generics;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.Globalization;

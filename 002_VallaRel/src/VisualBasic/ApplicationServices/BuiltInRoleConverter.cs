@@ -542,7 +542,7 @@ namespace VallaRel.VisualBasic.ApplicationServices
         }
 
         [DispId(61)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer is taken for the native converter, not for this wrapper object.
             return global::VallaRel.Common.ClrUtils.AsPointer(this._BuiltInRoleConverter);

@@ -141,12 +141,12 @@ namespace VallaRel.VisualBasic.CompilerServices {
         /// </returns>
         [System.Runtime.InteropServices.DispId(4)]
         public bool ForLoopInitObj(
-            VallaRel.Common.ClrObject Counter,
-            VallaRel.Common.ClrObject Start,
-            VallaRel.Common.ClrObject Limit,
-            VallaRel.Common.ClrObject StepValue,
-            ref VallaRel.Common.ClrObject LoopForResult,
-            ref VallaRel.Common.ClrObject CounterResult) {
+            VallaRel.ClrObject Counter,
+            VallaRel.ClrObject Start,
+            VallaRel.ClrObject Limit,
+            VallaRel.ClrObject StepValue,
+            ref VallaRel.ClrObject LoopForResult,
+            ref VallaRel.ClrObject CounterResult) {
             // The ref results are converted to plain objects before the call because the runtime's
             // ref parameters are typed object and cannot bind to a wrapper variable.
             object LoopForResultAsClrObject = LoopForResult.AsClrObject();
@@ -211,9 +211,9 @@ namespace VallaRel.VisualBasic.CompilerServices {
         /// </returns>
         [System.Runtime.InteropServices.DispId(6)]
         public bool ForNextCheckObj(
-            VallaRel.Common.ClrObject Counter,
-            VallaRel.Common.ClrObject LoopObj,
-            ref VallaRel.Common.ClrObject CounterResult) {
+            VallaRel.ClrObject Counter,
+            VallaRel.ClrObject LoopObj,
+            ref VallaRel.ClrObject CounterResult) {
             // Same round trip as the init overload: unwrap to object, call, then wrap the updated
             // counter and write it back.
             object CounterResultAsClrObject = CounterResult.AsClrObject();
@@ -272,7 +272,7 @@ namespace VallaRel.VisualBasic.CompilerServices {
         /// </returns>
         [System.Runtime.InteropServices.DispId(9)]
         public VallaRel.Collections.IEnumerator ForEachInObj(
-            VallaRel.Common.ClrObject obj) {
+            VallaRel.ClrObject obj) {
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(
                 Microsoft.VisualBasic.CompilerServices.FlowControl.ForEachInObj(
                     VallaRel.Common.ClrUtils.UnwrapObject(obj)));
@@ -316,7 +316,7 @@ namespace VallaRel.VisualBasic.CompilerServices {
         /// </returns>
         [System.Runtime.InteropServices.DispId(11)]
         public bool ForEachNextObj(
-            ref VallaRel.Common.ClrObject obj,
+            ref VallaRel.ClrObject obj,
             VallaRel.Collections.IEnumerator enumerator) {
             // The current element is copied to a plain object for the ref call and wrapped again
             // afterwards, as in the FOR overloads.
@@ -352,7 +352,7 @@ namespace VallaRel.VisualBasic.CompilerServices {
         /// Object that we are doing a SYNCLOCK on.
         /// </param>
         [System.Runtime.InteropServices.DispId(13)]
-        public void CheckForSyncLockOnValueType(VallaRel.Common.ClrObject obj) {
+        public void CheckForSyncLockOnValueType(VallaRel.ClrObject obj) {
             Microsoft.VisualBasic.CompilerServices.FlowControl.CheckForSyncLockOnValueType(
                 VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }

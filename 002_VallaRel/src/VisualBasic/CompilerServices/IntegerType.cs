@@ -53,7 +53,7 @@ namespace VallaRel.VisualBasic.CompilerServices {
         /// </returns>
         [System.Runtime.InteropServices.DispId(2)]
         public int FromObject(
-            VallaRel.Common.ClrObject Value) {
+            VallaRel.ClrObject Value) {
             // Same conversion as the object overload, for callers that hold a ClrObject.
             return Microsoft.VisualBasic.CompilerServices.IntegerType.FromObject(
                 VallaRel.Common.ClrUtils.UnwrapObject(Value));

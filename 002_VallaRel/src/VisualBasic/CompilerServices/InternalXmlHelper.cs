@@ -47,7 +47,7 @@ namespace VallaRel.VisualBasic.CompilerServices {
         [System.Runtime.InteropServices.DispId(1)]
         public VallaRel.Xml.Linq.XAttribute CreateAttribute(
             VallaRel.Xml.Linq.XName name,
-            VallaRel.Common.ClrObject value) {
+            VallaRel.ClrObject value) {
             // Same as the object overload; the attribute text comes from the underlying value.
             return (VallaRel.Xml.Linq.XAttribute)Microsoft.VisualBasic.CompilerServices.InternalXmlHelper.CreateAttribute(
                 name,
@@ -128,11 +128,11 @@ namespace VallaRel.VisualBasic.CompilerServices {
         /// The new objects.
         /// </returns>
         [System.Runtime.InteropServices.DispId(4)]
-        public VallaRel.Common.ClrObject RemoveNamespaceAttributes(
+        public VallaRel.ClrObject RemoveNamespaceAttributes(
             StringArray inScopePrefixes,
             VallaRel.Xml.Linq.XNamespaceArray inScopeNs,
             VallaRel.Collections.Generic.GenericList attributes,
-            VallaRel.Common.ClrObject obj) {
+            VallaRel.ClrObject obj) {
             // The result is wrapped, since the runtime may return obj itself or a new object.
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.InternalXmlHelper.RemoveNamespaceAttributes(

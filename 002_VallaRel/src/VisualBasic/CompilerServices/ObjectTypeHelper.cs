@@ -71,7 +71,7 @@ namespace VallaRel.VisualBasic.CompilerServices
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public Common.ClrObject NegObj(Common.ClrObject obj)
+        public VallaRel.ClrObject NegObj(VallaRel.ClrObject obj)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.NegObj(
@@ -90,7 +90,7 @@ namespace VallaRel.VisualBasic.CompilerServices
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public Common.ClrObject NotObj(Common.ClrObject obj)
+        public VallaRel.ClrObject NotObj(VallaRel.ClrObject obj)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.NotObj(
@@ -109,7 +109,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(obj2));
         }
         [System.Runtime.InteropServices.DispId(9)]
-        public Common.ClrObject BitAndObj(Common.ClrObject obj1, Common.ClrObject obj2)
+        public VallaRel.ClrObject BitAndObj(VallaRel.ClrObject obj1, VallaRel.ClrObject obj2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.BitAndObj(
@@ -125,7 +125,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(obj2));
         }
         [System.Runtime.InteropServices.DispId(11)]
-        public Common.ClrObject BitOrObj(Common.ClrObject obj1, Common.ClrObject obj2)
+        public VallaRel.ClrObject BitOrObj(VallaRel.ClrObject obj1, VallaRel.ClrObject obj2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.BitOrObj(
@@ -141,7 +141,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(obj2));
         }
         [System.Runtime.InteropServices.DispId(13)]
-        public Common.ClrObject BitXorObj(Common.ClrObject obj1, Common.ClrObject obj2)
+        public VallaRel.ClrObject BitXorObj(VallaRel.ClrObject obj1, VallaRel.ClrObject obj2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.BitXorObj(
@@ -161,7 +161,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(o2));
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public Common.ClrObject AddObj(Common.ClrObject o1, Common.ClrObject o2)
+        public VallaRel.ClrObject AddObj(VallaRel.ClrObject o1, VallaRel.ClrObject o2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.AddObj(
@@ -177,7 +177,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(o2));
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public Common.ClrObject SubObj(Common.ClrObject o1, Common.ClrObject o2)
+        public VallaRel.ClrObject SubObj(VallaRel.ClrObject o1, VallaRel.ClrObject o2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.SubObj(
@@ -193,7 +193,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(o2));
         }
         [System.Runtime.InteropServices.DispId(19)]
-        public Common.ClrObject MulObj(Common.ClrObject o1, Common.ClrObject o2)
+        public VallaRel.ClrObject MulObj(VallaRel.ClrObject o1, VallaRel.ClrObject o2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.MulObj(
@@ -213,7 +213,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(o2));
         }
         [System.Runtime.InteropServices.DispId(21)]
-        public Common.ClrObject DivObj(Common.ClrObject o1, Common.ClrObject o2)
+        public VallaRel.ClrObject DivObj(VallaRel.ClrObject o1, VallaRel.ClrObject o2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.DivObj(
@@ -233,7 +233,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(obj2));
         }
         [System.Runtime.InteropServices.DispId(23)]
-        public Common.ClrObject PowObj(Common.ClrObject obj1, Common.ClrObject obj2)
+        public VallaRel.ClrObject PowObj(VallaRel.ClrObject obj1, VallaRel.ClrObject obj2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.PowObj(
@@ -253,7 +253,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(o2));
         }
         [System.Runtime.InteropServices.DispId(25)]
-        public Common.ClrObject ModObj(Common.ClrObject o1, Common.ClrObject o2)
+        public VallaRel.ClrObject ModObj(VallaRel.ClrObject o1, VallaRel.ClrObject o2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.ModObj(
@@ -273,7 +273,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(o2));
         }
         [System.Runtime.InteropServices.DispId(27)]
-        public Common.ClrObject IDivObj(Common.ClrObject o1, Common.ClrObject o2)
+        public VallaRel.ClrObject IDivObj(VallaRel.ClrObject o1, VallaRel.ClrObject o2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.IDivObj(
@@ -298,7 +298,7 @@ namespace VallaRel.VisualBasic.CompilerServices
         /// a ClrObject has to unwrap it first, or call the object overload instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(29)]
-        public Common.ClrObject ShiftLeftObj(Common.ClrObject o1, int amount)
+        public VallaRel.ClrObject ShiftLeftObj(VallaRel.ClrObject o1, int amount)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.ShiftLeftObj(
@@ -323,7 +323,7 @@ namespace VallaRel.VisualBasic.CompilerServices
         /// on a wrapped value yields a wrapped value.
         /// </summary>
         [System.Runtime.InteropServices.DispId(31)]
-        public Common.ClrObject ShiftRightObj(Common.ClrObject o1, int amount)
+        public VallaRel.ClrObject ShiftRightObj(VallaRel.ClrObject o1, int amount)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.ShiftRightObj(
@@ -343,7 +343,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(obj2));
         }
         [System.Runtime.InteropServices.DispId(33)]
-        public Common.ClrObject XorObj(Common.ClrObject obj1, Common.ClrObject obj2)
+        public VallaRel.ClrObject XorObj(VallaRel.ClrObject obj1, VallaRel.ClrObject obj2)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.XorObj(
@@ -371,7 +371,7 @@ namespace VallaRel.VisualBasic.CompilerServices
         /// </summary>
         [System.Runtime.InteropServices.DispId(35)]
         public bool LikeObj(
-            Common.ClrObject vLeft, Common.ClrObject vRight, Microsoft.VisualBasic.CompareMethod CompareOption)
+            VallaRel.ClrObject vLeft, VallaRel.ClrObject vRight, Microsoft.VisualBasic.CompareMethod CompareOption)
         {
             return Microsoft.VisualBasic.CompilerServices.ObjectType.LikeObj(
                 VallaRel.Common.ClrUtils.UnwrapObject(vLeft),
@@ -392,7 +392,7 @@ namespace VallaRel.VisualBasic.CompilerServices
                 VallaRel.Common.ClrUtils.UnwrapObject(vRight));
         }
         [System.Runtime.InteropServices.DispId(37)]
-        public Common.ClrObject StrCatObj(Common.ClrObject vLeft, Common.ClrObject vRight)
+        public VallaRel.ClrObject StrCatObj(VallaRel.ClrObject vLeft, VallaRel.ClrObject vRight)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.StrCatObj(
@@ -416,7 +416,7 @@ namespace VallaRel.VisualBasic.CompilerServices
         /// ClrObject values.
         /// </summary>
         [System.Runtime.InteropServices.DispId(39)]
-        public Common.ClrObject GetObjectValuePrimitive(Common.ClrObject o)
+        public VallaRel.ClrObject GetObjectValuePrimitive(VallaRel.ClrObject o)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(
                 Microsoft.VisualBasic.CompilerServices.ObjectType.GetObjectValuePrimitive(

@@ -8,7 +8,6 @@ using VallaRel.VisualBasic.Devices;
 using Microsoft.VisualBasic.Devices;
 using VallaRel.Net;
 using VallaRel.Security.Cryptography.X509Certificates;
-using VallaRel.FileIO;
 using VallaRel.Net.Mail;
 using VallaRel.Security;
 using VallaRel.Reflection;

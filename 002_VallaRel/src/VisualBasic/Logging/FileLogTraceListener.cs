@@ -457,7 +457,7 @@ public object Unwrap()
 return (object)_FileLogTraceListener;
 }
 [DispId(57)]
-public System.IntPtr AsPointer()
+public VallaRel.IntPtr AsPointer()
 {
 return THelper.AsPointer(_FileLogTraceListener);
 }

@@ -35,34 +35,34 @@ namespace VallaRel.Web.Caching {
     /// The StringArray arguments are converted to string[] by cast before the framework constructor
     /// receives them.
     /// </summary>
-    public CacheDependency(VallaRel.Common.StringArray filenames)
+    public CacheDependency(VallaRel.StringArray filenames)
     {
       _CacheDependency = new System.Web.Caching.CacheDependency((string[])filenames);
     }
   
-    public CacheDependency(VallaRel.Common.StringArray filenames, System.DateTime start)
+    public CacheDependency(VallaRel.StringArray filenames, System.DateTime start)
     {
       _CacheDependency = new System.Web.Caching.CacheDependency((string[])filenames, start);
     }
   
-    public CacheDependency(VallaRel.Common.StringArray filenames, VallaRel.Common.StringArray cachekeys)
+    public CacheDependency(VallaRel.StringArray filenames, VallaRel.StringArray cachekeys)
     {
       _CacheDependency = new System.Web.Caching.CacheDependency((string[])filenames, (string[])cachekeys);
     }
   
-    public CacheDependency(VallaRel.Common.StringArray filenames, VallaRel.Common.StringArray cachekeys, System.DateTime start)
+    public CacheDependency(VallaRel.StringArray filenames, VallaRel.StringArray cachekeys, System.DateTime start)
     {
       _CacheDependency = new System.Web.Caching.CacheDependency((string[])filenames, (string[])cachekeys, start);
     }
   
-    public CacheDependency(VallaRel.Common.StringArray filenames, VallaRel.Common.StringArray cachekeys, CacheDependency dependency)
+    public CacheDependency(VallaRel.StringArray filenames, VallaRel.StringArray cachekeys, CacheDependency dependency)
     {
       // The nested dependency is unwrapped through the implicit conversion, so passing null gives
       // the framework constructor a null dependency.
       _CacheDependency = new System.Web.Caching.CacheDependency((string[])filenames, (string[])cachekeys, (System.Web.Caching.CacheDependency)dependency);
     }
   
-    public CacheDependency(VallaRel.Common.StringArray filenames, VallaRel.Common.StringArray cachekeys, CacheDependency dependency, System.DateTime start)
+    public CacheDependency(VallaRel.StringArray filenames, VallaRel.StringArray cachekeys, CacheDependency dependency, System.DateTime start)
     {
       _CacheDependency = new System.Web.Caching.CacheDependency((string[])filenames, (string[])cachekeys, (System.Web.Caching.CacheDependency)dependency, start);
     }

@@ -5,7 +5,6 @@ using VallaRel.Web.Caching;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
-using VallaRel.Time;
 using VallaRel.Collections.ObjectModel;
 
 namespace VallaRel.Web.Caching

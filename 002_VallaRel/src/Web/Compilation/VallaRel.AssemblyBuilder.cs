@@ -6,7 +6,7 @@ namespace VallaRel.Web.Compilation {
     /// Wraps a compilation AssemblyBuilder; every method forwards to the framework object and
     /// unwraps wrapper arguments on the way in.
     /// </summary>
-    public class AssemblyBuilder : Common.IClrObject {
+    public class AssemblyBuilder : VallaRel.IClrObject {
         private System.Web.Compilation.AssemblyBuilder _AssemblyBuilder;
 
         public AssemblyBuilder(System.Web.Compilation.AssemblyBuilder assemblyBuilder) {
@@ -24,12 +24,12 @@ namespace VallaRel.Web.Compilation {
         /// <summary>
         /// Casts the unwrapped handle, so a handle of any other type throws InvalidCastException.
         /// </summary>
-        public static implicit operator AssemblyBuilder(Common.ClrObject rObject) {
+        public static implicit operator AssemblyBuilder(VallaRel.ClrObject rObject) {
             return (rObject == null) ? null :
                 new AssemblyBuilder((System.Web.Compilation.AssemblyBuilder)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(AssemblyBuilder assemblyBuilder) {
+        public static implicit operator VallaRel.ClrObject(AssemblyBuilder assemblyBuilder) {
             return (assemblyBuilder == null) ? null : Common.ClrUtils.AsClrObject(assemblyBuilder._AssemblyBuilder);
         }
 
@@ -97,7 +97,7 @@ namespace VallaRel.Web.Compilation {
             return _AssemblyBuilder.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        public bool Equals(Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _AssemblyBuilder.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(10)]
@@ -125,7 +125,7 @@ namespace VallaRel.Web.Compilation {
             return Common.ClrUtils.AsPointer(_AssemblyBuilder);
         }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return Common.ClrUtils.AsClrObject(_AssemblyBuilder);
         }
     }

@@ -6,7 +6,7 @@ namespace VallaRel.Web.Compilation {
     /// Wraps a framework BuildProvider; the _Comp suffix keeps it apart from other BuildProvider
     /// wrappers in this namespace.
     /// </summary>
-    public class BuildProvider_Comp : Common.IClrObject {
+    public class BuildProvider_Comp : VallaRel.IClrObject {
         private System.Web.Compilation.BuildProvider _BuildProvider;
 
         public BuildProvider_Comp(System.Web.Compilation.BuildProvider buildProvider_) {
@@ -24,12 +24,12 @@ namespace VallaRel.Web.Compilation {
         /// <summary>
         /// Casts the unwrapped handle, so a handle of any other type throws InvalidCastException.
         /// </summary>
-        public static implicit operator BuildProvider_Comp(Common.ClrObject rObject) {
+        public static implicit operator BuildProvider_Comp(VallaRel.ClrObject rObject) {
             return (rObject == null) ? null :
                 new BuildProvider_Comp((System.Web.Compilation.BuildProvider)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(BuildProvider_Comp buildProvider_) {
+        public static implicit operator VallaRel.ClrObject(BuildProvider_Comp buildProvider_) {
             return (buildProvider_ == null) ? null : Common.ClrUtils.AsClrObject(buildProvider_._BuildProvider);
         }
 
@@ -99,7 +99,7 @@ namespace VallaRel.Web.Compilation {
             return _BuildProvider.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        public bool Equals(Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _BuildProvider.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(10)]
@@ -128,7 +128,7 @@ namespace VallaRel.Web.Compilation {
             return Common.ClrUtils.AsPointer(_BuildProvider);
         }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return Common.ClrUtils.AsClrObject(_BuildProvider);
         }
     }
@@ -137,7 +137,7 @@ namespace VallaRel.Web.Compilation {
     /// Wraps a CompilerType; the dispatch-id order here differs from the other wrappers, so ids
     /// cannot be copied between classes.
     /// </summary>
-    public class CompilerType : Common.IClrObject {
+    public class CompilerType : VallaRel.IClrObject {
         private System.Web.Compilation.CompilerType _CompilerType;
 
         public CompilerType(System.Web.Compilation.CompilerType compilerType) {
@@ -155,12 +155,12 @@ namespace VallaRel.Web.Compilation {
         /// <summary>
         /// Casts the unwrapped handle, so a handle of any other type throws InvalidCastException.
         /// </summary>
-        public static implicit operator CompilerType(Common.ClrObject rObject) {
+        public static implicit operator CompilerType(VallaRel.ClrObject rObject) {
             return (rObject == null) ? null :
                 new CompilerType((System.Web.Compilation.CompilerType)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(CompilerType compilerType) {
+        public static implicit operator VallaRel.ClrObject(CompilerType compilerType) {
             return (compilerType == null) ? null : Common.ClrUtils.AsClrObject(compilerType._CompilerType);
         }
 
@@ -194,7 +194,7 @@ namespace VallaRel.Web.Compilation {
             return _CompilerType.Equals(Common.ClrUtils.UnwrapObject(o));
         }
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public bool Equals(Common.ClrObject o) {
+        public bool Equals(VallaRel.ClrObject o) {
             return _CompilerType.Equals(Common.ClrUtils.UnwrapObject(o));
         }
         [System.Runtime.InteropServices.DispIdAttribute(5)]
@@ -220,7 +220,7 @@ namespace VallaRel.Web.Compilation {
             return Common.ClrUtils.AsPointer(_CompilerType);
         }
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return Common.ClrUtils.AsClrObject(_CompilerType);
         }
     }

@@ -3,8 +3,6 @@ using VallaRel.Common;
 using VallaRel.Array.Common;
 using VallaRel.Collections;
 using VallaRel.IO;
-using VallaRel.XmlSchema;
-using VallaRel.Web.Common;
 using VallaRel.Web.UI;
 namespace VallaRel.Web.Configuration {
     public partial class HttpCapabilitiesBase : IClrObject {
@@ -836,7 +834,7 @@ namespace VallaRel.Web.Configuration {
         /// The pointer refers to the wrapped object, not to this wrapper.
         /// </summary>
         [DispId(126)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             System.IntPtr returnValue = VallaRel.Common.ClrUtils.AsPointer(_HttpCapabilitiesBase);
             return returnValue;
         }

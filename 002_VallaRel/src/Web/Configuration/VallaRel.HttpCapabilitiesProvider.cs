@@ -6,7 +6,7 @@ namespace VallaRel.Web.Configuration {
     /// Wraps an HttpCapabilitiesProvider under fixed dispatch ids; it has no parameterless
     /// constructor, so hosts only receive instances created elsewhere.
     /// </summary>
-    public class HttpCapabilitiesProvider : Common.IClrObject {
+    public class HttpCapabilitiesProvider : VallaRel.IClrObject {
         private System.Web.Configuration.HttpCapabilitiesProvider _HttpCapabilitiesProvider;
 
         public HttpCapabilitiesProvider(System.Web.Configuration.HttpCapabilitiesProvider httpCapabilitiesProvider) {
@@ -24,12 +24,12 @@ namespace VallaRel.Web.Configuration {
         /// Casts the unwrapped handle, so a handle holding any other type throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator HttpCapabilitiesProvider(Common.ClrObject rObject) {
+        public static implicit operator HttpCapabilitiesProvider(VallaRel.ClrObject rObject) {
             return (rObject == null) ? null :
                 new HttpCapabilitiesProvider((System.Web.Configuration.HttpCapabilitiesProvider)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(HttpCapabilitiesProvider httpCapabilitiesProvider) {
+        public static implicit operator VallaRel.ClrObject(HttpCapabilitiesProvider httpCapabilitiesProvider) {
             return (httpCapabilitiesProvider == null) ? null : Common.ClrUtils.AsClrObject(httpCapabilitiesProvider._HttpCapabilitiesProvider);
         }
 
@@ -55,7 +55,7 @@ namespace VallaRel.Web.Configuration {
             return _HttpCapabilitiesProvider.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        public bool Equals(Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _HttpCapabilitiesProvider.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(4)]
@@ -84,7 +84,7 @@ namespace VallaRel.Web.Configuration {
             return Common.ClrUtils.AsPointer(_HttpCapabilitiesProvider);
         }
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        public Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return Common.ClrUtils.AsClrObject(_HttpCapabilitiesProvider);
         }
     }

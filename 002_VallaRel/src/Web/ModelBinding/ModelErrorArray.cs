@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Web.ModelBinding;
-using VallaRel.Attributes;
-using VallaRel.Enums;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections.ObjectModel;
-using VallaRel.Web.Http;
 using VallaRel.Reflection;
-using VallaRel.Delegates;
 
 namespace VallaRel.Web.ModelBinding
 {

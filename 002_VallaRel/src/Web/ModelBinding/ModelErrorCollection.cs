@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Web.ModelBinding;
-using VallaRel.Attributes;
-using VallaRel.Enums;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;

@@ -6,7 +6,7 @@ namespace VallaRel.Web.ModelBinding {
     /// Wraps one framework ModelState so a host can reach it through fixed dispatch ids; the
     /// wrapped instance is set once by a constructor and never replaced.
     /// </summary>
-    public class ModelState : Common.IClrObject {
+    public class ModelState : VallaRel.IClrObject {
         private System.Web.ModelBinding.ModelState _ModelState;
 
         public ModelState(System.Web.ModelBinding.ModelState modelState) {
@@ -35,12 +35,12 @@ namespace VallaRel.Web.ModelBinding {
         /// The unwrapped handle is cast directly, so a handle holding any other type throws
         /// InvalidCastException here.
         /// </summary>
-        public static implicit operator ModelState(Common.ClrObject rObject) {
+        public static implicit operator ModelState(VallaRel.ClrObject rObject) {
             return (rObject == null) ? null :
                 new ModelState((System.Web.ModelBinding.ModelState)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(ModelState modelState) {
+        public static implicit operator VallaRel.ClrObject(ModelState modelState) {
             return (modelState == null) ? null : Common.ClrUtils.AsClrObject(modelState._ModelState);
         }
 
@@ -78,7 +78,7 @@ namespace VallaRel.Web.ModelBinding {
             return _ModelState.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public bool Equals(Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _ModelState.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(5)]
@@ -110,7 +110,7 @@ namespace VallaRel.Web.ModelBinding {
             return Common.ClrUtils.AsPointer(_ModelState);
         }
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return Common.ClrUtils.AsClrObject(_ModelState);
         }
     }

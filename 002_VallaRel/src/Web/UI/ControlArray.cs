@@ -243,25 +243,25 @@ namespace VallaRel.Web.UI
         public ControlArray Clone() => (ControlArray)MemberwiseClone();
 
         [DispId(15)]
-        public void ConstrainedCopy(int sourceIndex, VallaRel.Collections.Array destinationArray, int destinationIndex, int length) => System.Array.ConstrainedCopy((System.Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
+        public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length) => System.Array.ConstrainedCopy((System.Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 
         [DispId(16)]
-        public void Copy(VallaRel.Collections.Array destinationArray, int length) => System.Array.Copy((System.Array)_array, (System.Array)destinationArray, length);
+        public void Copy(VallaRel.Array destinationArray, int length) => System.Array.Copy((System.Array)_array, (System.Array)destinationArray, length);
 
         [DispId(17)]
-        public void Copy(VallaRel.Collections.Array destinationArray, long length) => System.Array.Copy((System.Array)_array, (System.Array)destinationArray, length);
+        public void Copy(VallaRel.Array destinationArray, long length) => System.Array.Copy((System.Array)_array, (System.Array)destinationArray, length);
 
         [DispId(18)]
-        public void Copy(int sourceIndex, VallaRel.Collections.Array destinationArray, int destinationIndex, int length) => System.Array.Copy((System.Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
+        public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length) => System.Array.Copy((System.Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 
         [DispId(19)]
-        public void Copy(long sourceIndex, VallaRel.Collections.Array destinationArray, long destinationIndex, long length) => System.Array.Copy((System.Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
+        public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length) => System.Array.Copy((System.Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
 
         [DispId(20)]
-        public void CopyTo(VallaRel.Collections.Array array, int index) => _array.CopyTo((System.Array)array, index);
+        public void CopyTo(VallaRel.Array array, int index) => _array.CopyTo((System.Array)array, index);
 
         [DispId(21)]
-        public void CopyTo(VallaRel.Collections.Array array, long index) => _array.CopyTo((System.Array)array, index);
+        public void CopyTo(VallaRel.Array array, long index) => _array.CopyTo((System.Array)array, index);
 
         [DispId(22)]
         public VallaRel.Collections.IEnumerator AsIEnumerator() => ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_array.GetEnumerator());
@@ -401,13 +401,13 @@ namespace VallaRel.Web.UI
         public object Unwrap() => _array;
 
         [DispId(65)]
-        public System.IntPtr AsPointer() => ClrUtils.AsPointer(_array);
+        public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_array);
 
         [DispId(66)]
         public ClrObject AsClrObject() => ClrUtils.AsClrObject(_array);
 
         [DispId(67)]
-        public VallaRel.Collections.Array AsArray() => (VallaRel.Collections.Array)(System.Array)_array;
+        public VallaRel.Array AsArray() => (VallaRel.Array)(System.Array)_array;
 
         #endregion Methods
 

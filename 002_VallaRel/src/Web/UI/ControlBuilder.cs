@@ -598,7 +598,7 @@ namespace VallaRel.Web.UI
         }
 
         [DispId(42)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ControlBuilder);
         }

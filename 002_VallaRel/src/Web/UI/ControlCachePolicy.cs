@@ -188,7 +188,7 @@ namespace VallaRel.Web.UI {
     }
 
     [System.Runtime.InteropServices.DispId(17)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return _ControlCachePolicy.AsPointer();
     }

@@ -285,13 +285,13 @@ namespace VallaRel.Web.UI
 		}
 		
 		[System.Runtime.InteropServices.DispId(14)]
-		public System.IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{
 			return ClrUtils.AsPointer(_DataSourceSelectArguments);
 		}
 		
 		[System.Runtime.InteropServices.DispId(15)]
-		public VallaRel.Common.ClrObject AsClrObject(){
+		public VallaRel.ClrObject AsClrObject(){
 			return ClrUtils.AsClrObject(_DataSourceSelectArguments);
 		}
 	

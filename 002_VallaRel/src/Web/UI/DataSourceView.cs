@@ -337,13 +337,13 @@ namespace VallaRel.Web.UI
 		}
 		
 		[System.Runtime.InteropServices.DispId(26)]
-		public System.IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{
 			return ClrUtils.AsPointer(_DataSourceView);
 		}
 		
 		[System.Runtime.InteropServices.DispId(27)]
-		public VallaRel.Common.ClrObject AsClrObject(){
+		public VallaRel.ClrObject AsClrObject(){
 			return ClrUtils.AsClrObject(_DataSourceView);
 		}
 }

@@ -140,7 +140,7 @@ namespace VallaRel.Web.UI
 		/// handle they can wrap again; the trailing underscore keeps the two names apart.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(4)]
-        public VallaRel.Common.ClrObject ParsedExpressionData_
+        public VallaRel.ClrObject ParsedExpressionData_
         {
             get
             {
@@ -231,13 +231,13 @@ namespace VallaRel.Web.UI
 		}
 		
 		[System.Runtime.InteropServices.DispId(14)]
-		public System.IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{
 			return ClrUtils.AsPointer(_ExpressionBinding);
 		}
 		
 		[System.Runtime.InteropServices.DispId(15)]
-		public VallaRel.Common.ClrObject AsClrObject(){
+		public VallaRel.ClrObject AsClrObject(){
 			return ClrUtils.AsClrObject(_ExpressionBinding);
 		}
 }

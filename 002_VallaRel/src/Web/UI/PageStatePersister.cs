@@ -183,7 +183,7 @@ namespace VallaRel.Web.UI
 		}
 
 		[System.Runtime.InteropServices.DispId(13)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return this._PageStatePersister.AsPointer();
 		}

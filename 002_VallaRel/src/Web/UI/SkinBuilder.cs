@@ -341,7 +341,7 @@ namespace VallaRel.Web.UI
         /// type.
         /// </summary>
         [DispId(41)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._SkinBuilder.GetType();
         }
@@ -360,7 +360,7 @@ namespace VallaRel.Web.UI
             return this._SkinBuilder;
         }
         [DispId(44)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._SkinBuilder.AsPointer();
         }

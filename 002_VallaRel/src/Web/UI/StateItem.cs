@@ -99,7 +99,7 @@ namespace VallaRel.Web.UI
         /// Reports the wrapped framework type; GetWrappedType below reports the wrapper class.
         /// </summary>
         [DispId(7)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._StateItem.GetType();
         }
@@ -114,7 +114,7 @@ namespace VallaRel.Web.UI
             return this._StateItem;
         }
         [DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._StateItem.AsPointer();
         }

@@ -92,19 +92,19 @@ namespace VallaRel.Web.UI
         public AttributeCollection_Web Attributes => _UserControl.Attributes; // 0
 
         [DispId(1)]
-        public VallaRel.Web.UI.HttpApplicationState Application => _UserControl.Application; // 1
+        public VallaRel.Web.HttpApplicationState Application => _UserControl.Application; // 1
 
         [DispId(2)]
-        public VallaRel.Web.UI.TraceContext Trace => _UserControl.Trace; // 2
+        public VallaRel.Web.TraceContext Trace => _UserControl.Trace; // 2
 
         [DispId(3)]
-        public VallaRel.Web.UI.HttpRequest Request => _UserControl.Request; // 3
+        public VallaRel.Web.HttpRequest Request => _UserControl.Request; // 3
 
         [DispId(4)]
-        public VallaRel.Web.UI.HttpResponse Response => _UserControl.Response; // 4
+        public VallaRel.Web.HttpResponse Response => _UserControl.Response; // 4
 
         [DispId(5)]
-        public VallaRel.Web.UI.HttpServerUtility Server => _UserControl.Server; // 5
+        public VallaRel.Web.HttpServerUtility Server => _UserControl.Server; // 5
 
         [DispId(6)]
         public VallaRel.Web.Caching.Cache Cache => _UserControl.Cache; // 6
@@ -970,7 +970,7 @@ namespace VallaRel.Web.UI
         } // 146
 
         [DispId(147)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Gives the host a pointer to the wrapped control, not to this wrapper.
             return ClrUtils.AsPointer(_UserControl);

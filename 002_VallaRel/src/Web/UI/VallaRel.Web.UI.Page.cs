@@ -2188,7 +2188,7 @@ namespace VallaRel.Web.UI
 		}
 
 		[System.Runtime.InteropServices.DispId(248)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_Page);
 		}

@@ -95,7 +95,7 @@ namespace VallaRel.Web.UI
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ICollection>(_IDataSource.GetViewNames());
         }
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type) _IDataSource.GetType();
         }
@@ -113,7 +113,7 @@ namespace VallaRel.Web.UI
         /// return pointer to CLR Instance from wrapper instance
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IDataSource);
         }
@@ -153,13 +153,13 @@ namespace VallaRel.Web.UI
             set { _IDataSourceViewSchemaAccessor.DataSourceViewSchema = value; }
         }
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public VallaRel.Common.ClrObject DataSourceViewSchema_
+        public VallaRel.ClrObject DataSourceViewSchema_
         {
             get { return VallaRel.Common.ClrUtils.AsClrObject(_IDataSourceViewSchemaAccessor.DataSourceViewSchema); }
             set { _IDataSourceViewSchemaAccessor.DataSourceViewSchema = VallaRel.Common.ClrUtils.UnwrapObject(value); }
         }
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type) _IDataSourceViewSchemaAccessor.GetType();
         }
@@ -177,7 +177,7 @@ namespace VallaRel.Web.UI
         /// return pointer to CLR Instance from wrapper instance
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IDataSourceViewSchemaAccessor);
         }
@@ -221,7 +221,7 @@ namespace VallaRel.Web.UI
             _IPostBackDataHandler.RaisePostDataChangedEvent();
         }
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type) _IPostBackDataHandler.GetType();
         }
@@ -239,7 +239,7 @@ namespace VallaRel.Web.UI
         /// return pointer to CLR Instance from wrapper instance
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IPostBackDataHandler);
         }
@@ -278,7 +278,7 @@ namespace VallaRel.Web.UI
             _IPostBackEventHandler.RaisePostBackEvent(eventArgument);
         }
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type) _IPostBackEventHandler.GetType();
         }
@@ -296,7 +296,7 @@ namespace VallaRel.Web.UI
         /// return pointer to CLR Instance from wrapper instance
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IPostBackEventHandler);
         }
@@ -340,7 +340,7 @@ namespace VallaRel.Web.UI
             _IStateManager.LoadViewState(VallaRel.Common.ClrUtils.UnwrapObject(state));
         }
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        public void LoadViewState(VallaRel.Common.ClrObject state)
+        public void LoadViewState(VallaRel.ClrObject state)
         {
             _IStateManager.LoadViewState(VallaRel.Common.ClrUtils.UnwrapObject(state));
         }
@@ -350,7 +350,7 @@ namespace VallaRel.Web.UI
             return _IStateManager.SaveViewState();
         }
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public VallaRel.Common.ClrObject SaveViewState_()
+        public VallaRel.ClrObject SaveViewState_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_IStateManager.SaveViewState()) ;
         }
@@ -360,7 +360,7 @@ namespace VallaRel.Web.UI
             _IStateManager.TrackViewState();
         }
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type) _IStateManager.GetType();
         }
@@ -378,7 +378,7 @@ namespace VallaRel.Web.UI
         /// return pointer to CLR Instance from wrapper instance
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IStateManager);
         }
@@ -423,7 +423,7 @@ namespace VallaRel.Web.UI
             _IStyleSheet.RegisterStyle((System.Web.UI.WebControls.Style)style, VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.IUrlResolutionService>(urlResolver));
         }
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type) _IStyleSheet.GetType();
         }
@@ -441,7 +441,7 @@ namespace VallaRel.Web.UI
         /// return pointer to CLR Instance from wrapper instance
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IStyleSheet);
         }
@@ -480,7 +480,7 @@ namespace VallaRel.Web.UI
             _ITemplate.InstantiateIn((System.Web.UI.Control)container);
         }
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type) _ITemplate.GetType();
         }
@@ -498,7 +498,7 @@ namespace VallaRel.Web.UI
         /// return pointer to CLR Instance from wrapper instance
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_ITemplate);
         }

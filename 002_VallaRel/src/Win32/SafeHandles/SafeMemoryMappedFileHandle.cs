@@ -6,7 +6,7 @@ using System.ComponentModel.Design;
 using System.Windows.Input;
 using CnDoubleClickCommand=VallaRel.DoubleClickCommand;
 using CnCanExecuteChangedEventHandler=VallaRel.CanExecuteChangedEventHandler;
-using CnICommand=VallaRel.ICommand;
+using CnICommand=VallaRel.Windows.Input.ICommand;
 using CnRelayCommand=VallaRel.RelayCommand;
 using System.Reflection.Emit;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System;
 using Microsoft.VisualBasic;
 using VallaRel.Common;
-using VallaRel.ApplicationServices;
 using Microsoft.Win32.SafeHandles;
 
 namespace VallaRel.Win32.SafeHandles

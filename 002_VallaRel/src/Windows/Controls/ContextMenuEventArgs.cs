@@ -148,7 +148,7 @@ namespace VallaRel.Windows.Controls
 			return _ContextMenuEventArgs;
 		}
 		[DispId(16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ContextMenuEventArgs);
 		}

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Windows.Interactivity;
 using VallaRel.Windows.Media;
 using VallaRel.Windows;
 namespace VallaRel.Windows.Controls

@@ -5,39 +5,20 @@ using System.Windows.Controls;
 using System.Windows;
 using VallaRel.Windows.Media.Animation;
 using VallaRel.Windows.Input;
-using VallaRel.Windows.Media.ThreeD;
 using VallaRel.Windows.Controls;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.Ink;
-using VallaRel.Windows.Annotations;
-using VallaRel.Windows.Annotations.Storage;
-using VallaRel.Windows.Annotations.Serialization;
-using VallaRel.Windows.Serialization;
-using VallaRel.Windows.CodeAccessSecurity;
-using VallaRel.Windows.Shapes;
-using VallaRel.Windows.Interop;
-using VallaRel.Windows.Media.Imaging;
 using VallaRel.Windows.Media.Effects;
-using VallaRel.Windows.Shell;
 using VallaRel.Windows.Markup;
-using VallaRel.Windows.Markup.Localizer;
-using VallaRel.Windows.Automation.Peers;
-using VallaRel.Windows.Automation;
 using VallaRel.Windows.Documents;
-using VallaRel.Windows.Navigation;
 using System.Windows.Input;
-using VallaRel.Windows.Baml2006;
-using VallaRel.System.ComponentModel;
+using VallaRel.ComponentModel;
 using VallaRel.Collections.ObjectModel;
-using VallaRel.System.Collections.ObjectModel;
+using VallaRel.Collections.ObjectModel;
 using VallaRel.Windows.Threading;
-using VallaRel.DataAnnotations;
 using VallaRel.Reflection;
-using VallaRel.System;
-using VallaRel.System.IO;
+using VallaRel.IO;
 using VallaRel.Runtime.CompilerServices;
-using VallaRel.System.Reflection;
-using VallaRel.Windows.Markup.Primitives;
+using VallaRel.Reflection;
 using VallaRel.Windows.Data;
 using VallaRel.Collections.Generic;
 
@@ -526,22 +507,22 @@ namespace VallaRel.Windows.Controls {
         }
         
         [DispId(177)]
-        public void Add_Initialized(VallaRel.System.EventHandler Event)
+        public void Add_Initialized(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
                 // Initialized uses the plain EventHandler signature, so its EventArgs is cast to
                 // VallaRel.System.EventArgs.
-                _ContextMenu.Initialized += new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.System.EventArgs)e); });
+                _ContextMenu.Initialized += new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.EventArgs)e); });
             }
         }
         
         [DispId(178)]
-        public void Remove_Initialized(VallaRel.System.EventHandler Event)
+        public void Remove_Initialized(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
-                _ContextMenu.Initialized -= new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.System.EventArgs)e); });
+                _ContextMenu.Initialized -= new global::System.EventHandler((sender, e) => { Event(sender, (VallaRel.EventArgs)e); });
             }
         }
         

@@ -8,11 +8,7 @@ using System.Windows.Markup;
 using System.ComponentModel;
 using VallaRel.Common;
 using VallaRel.Windows.Media.Media3D;
-using VallaRel.Windows.Media.Converters;
-using VallaRel.Windows.Media.EffectsLayer;
 using VallaRel.Windows.Media.Animation;
-using VallaRel.Windows.Media.Composition;
-using VallaRel.Windows.Shell;
 using VallaRel.Windows.Controls.Primitives;
 using VallaRel.Windows.Data;
 

@@ -3,15 +3,11 @@ using System.Runtime.InteropServices;
 
 using VallaRel.Common;
 using VallaRel.Windows;
-using VallaRel.Windows.DMArgs;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.Interactivity;
 using VallaRel.Windows.Threading;
 using VallaRel.Windows.Markup;
 using VallaRel.Windows.Media.Animation;
 using VallaRel.Windows.Media.Effects;
-using VallaRel.Windows.Media.Imaging;
-using VallaRel.Windows.Media.TextFormatting;
 
 namespace VallaRel.Windows.Controls
 {

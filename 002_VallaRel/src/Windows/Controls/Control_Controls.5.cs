@@ -8,7 +8,7 @@ using CommandCanExecuteEventArgs = VallaRel.Windows.Input.CommandCanExecuteEvent
 using KeyboardFocusChangedEventHandler = VallaRel.Windows.Input.KeyboardFocusChangedEventHandler;
 using KeyboardFocusChangedEventArgs = VallaRel.Windows.Input.KeyboardFocusChangedEventArgs;
 using KeyEventHandler = VallaRel.Windows.Input.KeyEventHandler;
-using KeyEventArgs = VallaRel.Windows.Input.KeyEventArgs;
+using KeyEventArgs = VallaRel.Windows.Forms.KeyEventArgs;
 using System.Windows;
 using System.Windows.Input;
 namespace VallaRel.Windows.Controls

@@ -19,7 +19,6 @@ using System.Resources;
 using System.Windows.Shell;
 using VallaRel.Windows.Markup;
 using VallaRel.Windows.Data;
-using VallaRel.Windows.Shapes;
 using System.Windows.Controls.Primitives;
 using System.Diagnostics.Tracing;
 using Style_Windows=System.Windows.Style;
@@ -68,7 +67,7 @@ namespace VallaRel.Windows.Controls{
         return null;
     }
 
-    public static implicit operator VallaRel.Windows.Controls.DataTemplateSelector(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Controls.DataTemplateSelector(VallaRel.ClrObject rObject)
     {
       // The unwrapped object must be a DataTemplateSelector, or the cast throws
       // InvalidCastException.
@@ -78,10 +77,10 @@ namespace VallaRel.Windows.Controls{
         return null;
     }
 
-    public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Controls.DataTemplateSelector dataTemplateSelector)
+    public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Controls.DataTemplateSelector dataTemplateSelector)
     {
       if(dataTemplateSelector!=null)
-        return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(dataTemplateSelector._DataTemplateSelector);
+        return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(dataTemplateSelector._DataTemplateSelector);
       else
         return null;
     }
@@ -95,7 +94,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000001)]
-    public VallaRel.Windows.DataTemplate SelectTemplate(VallaRel.Common.ClrObject item,VallaRel.Windows.DependencyObject container)
+    public VallaRel.Windows.DataTemplate SelectTemplate(VallaRel.ClrObject item,VallaRel.Windows.DependencyObject container)
     {
       // Same call as the overload above, for hosts that hold the item as a ClrObject.
       return (VallaRel.Windows.DataTemplate)_DataTemplateSelector.SelectTemplate((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(item),(System.Windows.DependencyObject)container);
@@ -115,7 +114,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000004)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return (bool)_DataTemplateSelector.Equals((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -128,7 +127,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000006)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Hides object.GetType and reports the native selector's type.
       return (System.Type)_DataTemplateSelector.GetType();
@@ -155,9 +154,9 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000A)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
-      return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_DataTemplateSelector);
+      return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_DataTemplateSelector);
     }
   }
 }

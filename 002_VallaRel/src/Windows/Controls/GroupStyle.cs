@@ -11,7 +11,7 @@ namespace VallaRel.Windows.Controls {
     // Summary:
     //     Specifies the appearance of top-level groups when an System.Windows.Controls.ItemsControl
     //     is grouping.
-    public class GroupStyle : VallaRel.Common.IClrObject {
+    public class GroupStyle : VallaRel.IClrObject {
         /// <summary>
         /// The wrapped WPF GroupStyle. Every property reads and writes it directly, so changes show
         /// wherever the same instance is used.

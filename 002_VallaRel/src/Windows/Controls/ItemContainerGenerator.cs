@@ -62,7 +62,7 @@ namespace VallaRel.Windows.Controls{
     /// The unwrapped value is cast straight to the native generator type, so a ClrObject holding
     /// any other type throws InvalidCastException here.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Controls.ItemContainerGenerator(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Controls.ItemContainerGenerator(VallaRel.ClrObject rObject)
     {
       if(rObject!=null)
         return new ItemContainerGenerator((System.Windows.Controls.ItemContainerGenerator)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -74,10 +74,10 @@ namespace VallaRel.Windows.Controls{
     /// Goes through ClrUtils.AsClrObject on the native instance, so the result carries the native
     /// object and not this wrapper.
     /// </summary>
-    public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Controls.ItemContainerGenerator itemContainerGenerator)
+    public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Controls.ItemContainerGenerator itemContainerGenerator)
     {
       if(itemContainerGenerator!=null)
-        return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(itemContainerGenerator._ItemContainerGenerator);
+        return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(itemContainerGenerator._ItemContainerGenerator);
       else
         return null;
     }
@@ -142,7 +142,7 @@ namespace VallaRel.Windows.Controls{
     {
       // Registers a raw host callback under the event name "ItemsChanged" for this native
       // generator. The name must match the native event exactly.
-      VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,DelphiObject,FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,DelphiObject,FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000005)]
@@ -150,20 +150,20 @@ namespace VallaRel.Windows.Controls{
     {
       // Removal is keyed by the function pointer alone, without the host object used at
       // registration.
-      VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000006)]
     public void Add_ItemsChanged(IntPtr DelphiObject,Delegate ADelegate)
     {
       // Same registration path as the pointer overload, but the callback is a managed delegate.
-      VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,DelphiObject,ADelegate);;
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,DelphiObject,ADelegate);;
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000007)]
     public void Remove_ItemsChanged(Delegate ADelegate)
     {
-      VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ItemsChanged",_ItemContainerGenerator,ADelegate);
     }
 
     ///<summary>
@@ -199,25 +199,25 @@ namespace VallaRel.Windows.Controls{
     public void Add_StatusChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
     {
       // Registers under the event name "StatusChanged", which must match the native event name.
-      VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StatusChanged",_ItemContainerGenerator,DelphiObject,FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StatusChanged",_ItemContainerGenerator,DelphiObject,FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000B)]
     public void Remove_StatusChanged(IntPtr FunctionPointer)
     {
-      VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StatusChanged",_ItemContainerGenerator,FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StatusChanged",_ItemContainerGenerator,FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000C)]
     public void Add_StatusChanged(IntPtr DelphiObject,Delegate ADelegate)
     {
-      VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StatusChanged",_ItemContainerGenerator,DelphiObject,ADelegate);;
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StatusChanged",_ItemContainerGenerator,DelphiObject,ADelegate);;
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000D)]
     public void Remove_StatusChanged(Delegate ADelegate)
     {
-      VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StatusChanged",_ItemContainerGenerator,ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StatusChanged",_ItemContainerGenerator,ADelegate);
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000E)]
@@ -236,11 +236,11 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000010)]
-    public VallaRel.Common.ClrObject ItemFromContainer_(VallaRel.Windows.DependencyObject container)
+    public VallaRel.ClrObject ItemFromContainer_(VallaRel.Windows.DependencyObject container)
     {
       // The trailing underscore separates this overload, which returns a wrapper, from the one
       // above. The two differ only in return type, so C# cannot overload them by name.
-      return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemContainerGenerator.ItemFromContainer((System.Windows.DependencyObject)container));
+      return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemContainerGenerator.ItemFromContainer((System.Windows.DependencyObject)container));
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000011)]
@@ -251,7 +251,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000012)]
-    public VallaRel.Windows.DependencyObject ContainerFromItem(VallaRel.Common.ClrObject item)
+    public VallaRel.Windows.DependencyObject ContainerFromItem(VallaRel.ClrObject item)
     {
       return (VallaRel.Windows.DependencyObject)_ItemContainerGenerator.ContainerFromItem((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(item));
     }
@@ -290,7 +290,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000018)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return (bool)_ItemContainerGenerator.Equals((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -323,7 +323,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000001D)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Hides object.GetType and reports the native generator's type, not this wrapper's type.
       return (System.Type)_ItemContainerGenerator.GetType();
@@ -350,9 +350,9 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000021)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
-      return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemContainerGenerator);
+      return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemContainerGenerator);
     }
   }
 }

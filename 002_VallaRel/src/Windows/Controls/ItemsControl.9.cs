@@ -270,7 +270,7 @@ namespace VallaRel.Windows.Controls
 		#region IClrObject implementation
 
 		[DispId(841)]
-		public System.Type GetType() { return this._ItemsControl.GetType(); }
+		public VallaRel.Type GetType() { return this._ItemsControl.GetType(); }
 
 		/// <summary>
 		/// base.GetType() runs the inherited object.GetType, so this returns the wrapper's runtime
@@ -286,7 +286,7 @@ namespace VallaRel.Windows.Controls
 		public object Unwrap() { return this._ItemsControl; }
 
 		[DispId(844)]
-		public System.IntPtr AsPointer() { return ClrUtils.AsPointer(this._ItemsControl); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(this._ItemsControl); }
 
 		[DispId(845)]
 		public ClrObject AsClrObject() { return ClrUtils.AsClrObject(this._ItemsControl); }

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using VallaRel.Common;
 
-using VallaRel.Interfaces;
 
 using VallaRel.Windows;
 using VallaRel.Windows.Input;

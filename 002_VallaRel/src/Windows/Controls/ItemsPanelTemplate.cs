@@ -19,7 +19,6 @@ using System.Resources;
 using System.Windows.Shell;
 using VallaRel.Windows.Markup;
 using VallaRel.Windows.Data;
-using VallaRel.Windows.Shapes;
 using System.Windows.Controls.Primitives;
 using System.Diagnostics.Tracing;
 
@@ -80,7 +79,7 @@ namespace VallaRel.Windows.Controls{
         return null;
     }
 
-    public static implicit operator VallaRel.Windows.Controls.ItemsPanelTemplate(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Controls.ItemsPanelTemplate(VallaRel.ClrObject rObject)
     {
       // The unwrapped object must be an ItemsPanelTemplate, or the cast throws
       // InvalidCastException.
@@ -90,10 +89,10 @@ namespace VallaRel.Windows.Controls{
         return null;
     }
 
-    public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Controls.ItemsPanelTemplate itemsPanelTemplate)
+    public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Controls.ItemsPanelTemplate itemsPanelTemplate)
     {
       if(itemsPanelTemplate!=null)
-        return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(itemsPanelTemplate._ItemsPanelTemplate);
+        return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(itemsPanelTemplate._ItemsPanelTemplate);
       else
         return null;
     }
@@ -193,10 +192,10 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000008)]
-    public VallaRel.Common.ClrObject FindName_(string name,VallaRel.Windows.FrameworkElement templatedParent)
+    public VallaRel.ClrObject FindName_(string name,VallaRel.Windows.FrameworkElement templatedParent)
     {
       // The underscore form exists because C# cannot overload by return type alone.
-      return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemsPanelTemplate.FindName((System.String)name,(System.Windows.FrameworkElement)templatedParent));
+      return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemsPanelTemplate.FindName((System.String)name,(System.Windows.FrameworkElement)templatedParent));
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000009)]
@@ -207,7 +206,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000A)]
-    public void RegisterName(string name,VallaRel.Common.ClrObject scopedElement)
+    public void RegisterName(string name,VallaRel.ClrObject scopedElement)
     {
       _ItemsPanelTemplate.RegisterName((System.String)name,(System.Object)VallaRel.Common.ClrUtils.UnwrapObject(scopedElement));
     }
@@ -272,7 +271,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000013)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return (bool)_ItemsPanelTemplate.Equals((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -305,7 +304,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000018)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Hides object.GetType and reports the native template's type.
       return (System.Type)_ItemsPanelTemplate.GetType();
@@ -332,9 +331,9 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000001C)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
-      return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemsPanelTemplate);
+      return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_ItemsPanelTemplate);
     }
   }
 }

@@ -9,11 +9,8 @@ using System.Windows.Media.Animation;
 using System.Windows.Markup; 
 using System.Windows.Media.Effects; 
 using VallaRel.Common;
-using VallaRel.Candlelight.Collections;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.Media.Imaging;
-using VallaRel.Candlelight.Interop;
-using VallaRel.System.Windows;
+using VallaRel.Windows;
 
 namespace VallaRel.Windows.Controls {
     /// <summary>

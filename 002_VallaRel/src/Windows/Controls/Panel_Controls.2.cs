@@ -3,7 +3,6 @@ using VallaRel.Windows.Input;
 using System.Runtime.InteropServices;
 using VallaRel.Windows.Controls;
 using System.Windows.Controls;
-using VallaRel.Windows.Shapes;
 using VallaRel.Windows.Media;
 
 namespace VallaRel.Windows.Controls

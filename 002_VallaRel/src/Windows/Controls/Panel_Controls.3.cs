@@ -8,9 +8,7 @@ using System.Windows.Media.Effects;
 using System.Windows.Annotations;
 using System.Windows.Ink;
 using System.Windows.Automation.Peers;
-using VallaRel.Windows.Dependency;
 using VallaRel.Windows.Input; 
-using VallaRel.Windows.Annotations;
 using VallaRel.Windows.Media; 
 
 

@@ -19,7 +19,6 @@ using System.Resources;
 using System.Windows.Shell;
 using VallaRel.Windows.Markup;
 using VallaRel.Windows.Data;
-using VallaRel.Windows.Shapes;
 using System.Windows.Controls.Primitives;
 using System.Diagnostics.Tracing;
 using Style_Windows=System.Windows.Style;
@@ -66,7 +65,7 @@ namespace VallaRel.Windows.Controls{
         return null;
     }
 
-    public static implicit operator VallaRel.Windows.Controls.StyleSelector(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Controls.StyleSelector(VallaRel.ClrObject rObject)
     {
       // The unwrapped object must be a StyleSelector, or the cast throws InvalidCastException.
       if(rObject!=null)
@@ -75,10 +74,10 @@ namespace VallaRel.Windows.Controls{
         return null;
     }
 
-    public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Controls.StyleSelector styleSelector)
+    public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Controls.StyleSelector styleSelector)
     {
       if(styleSelector!=null)
-        return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(styleSelector._StyleSelector);
+        return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(styleSelector._StyleSelector);
       else
         return null;
     }
@@ -91,7 +90,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000001)]
-    public VallaRel.Windows.Style_Windows SelectStyle(VallaRel.Common.ClrObject item,VallaRel.Windows.DependencyObject container)
+    public VallaRel.Windows.Style_Windows SelectStyle(VallaRel.ClrObject item,VallaRel.Windows.DependencyObject container)
     {
       // Same call as the overload above, for hosts that hold the item as a ClrObject.
       return (VallaRel.Windows.Style_Windows)_StyleSelector.SelectStyle((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(item),(System.Windows.DependencyObject)container);
@@ -111,7 +110,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000004)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return (bool)_StyleSelector.Equals((System.Object)VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -124,7 +123,7 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x00000006)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // Hides object.GetType and reports the native selector's type.
       return (System.Type)_StyleSelector.GetType();
@@ -151,9 +150,9 @@ namespace VallaRel.Windows.Controls{
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(0x0000000A)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
-      return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_StyleSelector);
+      return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(_StyleSelector);
     }
   }
 }

@@ -140,7 +140,7 @@ namespace VallaRel.Windows.Controls
 			return _ToolTipEventArgs;
 		}
 		[DispId(14)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ToolTipEventArgs);
 		}

@@ -1,7 +1,5 @@
-using VallaRel.Windows.CustomClrTypes;
 using System;
 using System.Runtime.InteropServices;
-using VallaRel.Loader;
 using VallaRel.Windows.Input;
 using System.Windows;
 using System.Windows.Input;

@@ -711,7 +711,7 @@ namespace VallaRel.Windows.Controls {
 
         // GetType
         [System.Runtime.InteropServices.DispId(86)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             // Hides object.GetType and reports the type of the wrapped collection.
             return (System.Type)_ItemCollection.GetType();
         }

@@ -7,7 +7,6 @@ using System.Windows.Markup;
 using VallaRel.Common;
 using VallaRel.Globalization;
 using VallaRel.Collections;
-using VallaRel.Interop;
 using VallaRel.Windows.Threading;
 using VallaRel.Xml;
 

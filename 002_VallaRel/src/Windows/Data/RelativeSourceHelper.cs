@@ -7,7 +7,6 @@ namespace VallaRel.Windows.Data
 	using VallaRel.Common;
 	using VallaRel.Globalization;
 	using VallaRel.Collections;
-	using VallaRel.Interop;
 	using VallaRel.Windows.Threading;
 	using VallaRel.Xml;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Documents;
-using VallaRel.Shared;
 using System.Runtime.InteropServices;
 using VallaRel.Windows;
 

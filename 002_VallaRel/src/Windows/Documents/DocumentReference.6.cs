@@ -5,7 +5,6 @@ using VallaRel.Common;
 using VallaRel.Windows;
 using VallaRel.Windows.Input;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.Shapes;
 using VallaRel.Windows.Data;
 using VallaRel.Windows.Documents;
 

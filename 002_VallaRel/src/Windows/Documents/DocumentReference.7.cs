@@ -56,7 +56,7 @@ namespace VallaRel.Windows.Documents
         public object Unwrap() { return _DocumentReference; }
 
         [DispId(796)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_DocumentReference); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_DocumentReference); }
 
         [DispId(797)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_DocumentReference); }

@@ -11,7 +11,6 @@ using System.Windows.Automation.Peers;
 using System.Windows.Media.TextFormatting;
 using System.Windows.Media.Effects;
 using System.Windows.Input;
-using RalnoNor;
 namespace VallaRel.Windows.Documents
 {
     public partial class DocumentReference :IClrObject

@@ -533,7 +533,7 @@ namespace VallaRel.Windows.Documents
         public object Unwrap() { return this._array; }
 
         [DispId(65)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer( this._array ); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer( this._array ); }
 
         [DispId(66)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject( this._array ); }

@@ -172,7 +172,7 @@ namespace VallaRel.Windows.Documents
         public object Unwrap() { return this._DocumentReferenceCollection; }
 
         [DispId(20)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer( this._DocumentReferenceCollection ); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer( this._DocumentReferenceCollection ); }
 
         [DispId(21)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject( this._DocumentReferenceCollection ); }

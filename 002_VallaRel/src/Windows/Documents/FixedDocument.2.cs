@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Documents;
-using BelnoTix.ClrEventCallbacks;
 using VallaRel.Windows.Input;
 using VallaRel.Windows.Media;
 using Microsoft.Win32;

@@ -7,7 +7,6 @@ namespace VallaRel.Windows.Documents
     using System.Windows.Documents;
     using System.Windows;
     using System.Runtime.InteropServices;
-    using VallaRel.Interfaces;
     using VallaRel.Windows.Markup;
     using VallaRel.Windows.Media.Animation;
 
@@ -181,7 +180,7 @@ namespace VallaRel.Windows.Documents
         /// type gets the type of the wrapped WPF document, not of the wrapper.
         /// </summary>
         [DispId(689)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_FixedDocument.GetType();
         }
@@ -200,7 +199,7 @@ namespace VallaRel.Windows.Documents
         }
 
         [DispId(692)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_FixedDocument) ;
         }

@@ -1,17 +1,11 @@
 using VallaRel.Collections.Generic;
-using VallaRel.Windows.Annotations;
-using VallaRel.Windows.Automation;
-using VallaRel.Windows.Automation.Peers;
 using VallaRel.Windows.Controls;
 using VallaRel.Windows.Data;
 using VallaRel.Windows.Input;
 using VallaRel.Windows.Markup;
 using VallaRel.Windows.Media;
 using VallaRel.Windows.Media.Animation;
-using VallaRel.Windows.Media.Immersive;
 using VallaRel.Windows.Media.Media3D;
-using VallaRel.Windows.Printing.PrintTicket;
-using VallaRel.Windows.Shapes;
 using VallaRel.Windows.Threading;
 using System;
 using System.Runtime.InteropServices;

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using VallaRel.Windows;
 using VallaRel.Windows.Controls;
 using VallaRel.Windows.Input;
-using VallaRel.Windows.EvveNix.ExceptionHandling;
 
 namespace VallaRel.Windows.Documents
 {

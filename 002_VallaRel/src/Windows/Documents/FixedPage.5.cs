@@ -17,7 +17,7 @@ namespace VallaRel.Windows.Documents
     {
       // Removal by function pointer alone gives no DelphiObject, so the registry must find the
       // entry from the event name, the page and the pointer.
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsVisibleChanged", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsVisibleChanged", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(669)]
@@ -25,7 +25,7 @@ namespace VallaRel.Windows.Documents
     {
       // The event is named by string, so this text must match the event name the callback registry
       // looks up on the page.
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsVisibleChanged", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsVisibleChanged", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(670)]
@@ -33,7 +33,7 @@ namespace VallaRel.Windows.Documents
     {
       // This delegate overload pairs with the DelphiObject and Delegate add above and removes by
       // the delegate alone.
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsVisibleChanged", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsVisibleChanged", _FixedPage, ADelegate);
     }
 
     #endregion
@@ -61,25 +61,25 @@ namespace VallaRel.Windows.Documents
     {
       // The events below all follow one pattern: add takes the DelphiObject plus a callback, and
       // remove takes only the same callback, as a function pointer or a delegate.
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FocusableChanged", _FixedPage, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FocusableChanged", _FixedPage, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(674)]
     public void Remove_FocusableChanged(System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FocusableChanged", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FocusableChanged", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(675)]
     public void Add_FocusableChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FocusableChanged", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FocusableChanged", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(676)]
     public void Remove_FocusableChanged(System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FocusableChanged", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FocusableChanged", _FixedPage, ADelegate);
     }
 
     #endregion
@@ -89,25 +89,25 @@ namespace VallaRel.Windows.Documents
     [System.Runtime.InteropServices.DispId(677)]
     public void Add_ManipulationStarting(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarting", _FixedPage, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarting", _FixedPage, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(678)]
     public void Remove_ManipulationStarting(System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarting", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarting", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(679)]
     public void Add_ManipulationStarting(System.IntPtr DelphiObject, System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarting", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarting", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(680)]
     public void Remove_ManipulationStarting(System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarting", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarting", _FixedPage, ADelegate);
     }
 
     #endregion
@@ -117,25 +117,25 @@ namespace VallaRel.Windows.Documents
     [System.Runtime.InteropServices.DispId(681)]
     public void Add_ManipulationStarted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarted", _FixedPage, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarted", _FixedPage, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(682)]
     public void Remove_ManipulationStarted(System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarted", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarted", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(683)]
     public void Add_ManipulationStarted(System.IntPtr DelphiObject, System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarted", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationStarted", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(684)]
     public void Remove_ManipulationStarted(System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarted", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationStarted", _FixedPage, ADelegate);
     }
 
     #endregion
@@ -145,25 +145,25 @@ namespace VallaRel.Windows.Documents
     [System.Runtime.InteropServices.DispId(685)]
     public void Add_ManipulationDelta(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationDelta", _FixedPage, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationDelta", _FixedPage, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(686)]
     public void Remove_ManipulationDelta(System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationDelta", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationDelta", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(687)]
     public void Add_ManipulationDelta(System.IntPtr DelphiObject, System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationDelta", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationDelta", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(688)]
     public void Remove_ManipulationDelta(System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationDelta", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationDelta", _FixedPage, ADelegate);
     }
 
     #endregion
@@ -173,25 +173,25 @@ namespace VallaRel.Windows.Documents
     [System.Runtime.InteropServices.DispId(689)]
     public void Add_ManipulationInertiaStarting(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(690)]
     public void Remove_ManipulationInertiaStarting(System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(691)]
     public void Add_ManipulationInertiaStarting(System.IntPtr DelphiObject, System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(692)]
     public void Remove_ManipulationInertiaStarting(System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationInertiaStarting", _FixedPage, ADelegate);
     }
 
     #endregion
@@ -201,25 +201,25 @@ namespace VallaRel.Windows.Documents
     [System.Runtime.InteropServices.DispId(693)]
     public void Add_ManipulationBoundaryFeedback(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(694)]
     public void Remove_ManipulationBoundaryFeedback(System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(695)]
     public void Add_ManipulationBoundaryFeedback(System.IntPtr DelphiObject, System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(696)]
     public void Remove_ManipulationBoundaryFeedback(System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationBoundaryFeedback", _FixedPage, ADelegate);
     }
 
     #endregion
@@ -229,25 +229,25 @@ namespace VallaRel.Windows.Documents
     [System.Runtime.InteropServices.DispId(697)]
     public void Add_ManipulationCompleted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationCompleted", _FixedPage, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationCompleted", _FixedPage, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(698)]
     public void Remove_ManipulationCompleted(System.IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationCompleted", _FixedPage, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationCompleted", _FixedPage, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(699)]
     public void Add_ManipulationCompleted(System.IntPtr DelphiObject, System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationCompleted", _FixedPage, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ManipulationCompleted", _FixedPage, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(700)]
     public void Remove_ManipulationCompleted(System.Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationCompleted", _FixedPage, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ManipulationCompleted", _FixedPage, ADelegate);
     }
 
     #endregion

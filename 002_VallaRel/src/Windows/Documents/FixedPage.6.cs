@@ -23,7 +23,7 @@ public partial class FixedPage : IClrObject
     /// GetWrappedType below uses base.GetType to reach the wrapper's own type.
     /// </summary>
     [DispId(797)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
         => _FixedPage.GetType();
 
     [DispId(798)]
@@ -35,7 +35,7 @@ public partial class FixedPage : IClrObject
         => _FixedPage;
 
     [DispId(800)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
         => ClrUtils.AsPointer(_FixedPage);
 
     [DispId(801)]

@@ -33,15 +33,15 @@ public static implicit operator System.Windows.Documents.FixedPage(VallaRel.Wind
 // A null wrapper gives a null page instead of throwing, so hosts can pass "no page" through.
 return (fixedPage == null) ? (System.Windows.Documents.FixedPage)null : fixedPage._FixedPage;
 }
-public static implicit operator VallaRel.Windows.Documents.FixedPage(VallaRel.Common.ClrObject rObject) {
+public static implicit operator VallaRel.Windows.Documents.FixedPage(VallaRel.ClrObject rObject) {
 // The null test uses ClrObject's own equality. The explicit cast throws InvalidCastException when
 // the unwrapped object is not a FixedPage.
-return (rObject == (VallaRel.Common.ClrObject)null) ? (VallaRel.Windows.Documents.FixedPage)null : new FixedPage((System.Windows.Documents.FixedPage)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
+return (rObject == (VallaRel.ClrObject)null) ? (VallaRel.Windows.Documents.FixedPage)null : new FixedPage((System.Windows.Documents.FixedPage)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 }
-public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Documents.FixedPage fixedPage) {
+public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Documents.FixedPage fixedPage) {
 // The ClrObject built here holds the inner WPF page, not this wrapper, so unwrapping it later
 // gives back the page itself.
-return (fixedPage == null) ? (VallaRel.Common.ClrObject)null : VallaRel.Common.ClrUtils.AsClrObject(fixedPage._FixedPage);
+return (fixedPage == null) ? (VallaRel.ClrObject)null : VallaRel.Common.ClrUtils.AsClrObject(fixedPage._FixedPage);
 }
 /// <summary>
 /// The host binds to members by these dispatch ids, which run 0 to 120 in source order. Renumbering
@@ -64,9 +64,9 @@ this._FixedPage.PrintTicket = ((System.Object)value);
 }
 }
 [System.Runtime.InteropServices.DispIdAttribute(2)]
-public VallaRel.Common.ClrObject PrintTicket_ {
+public VallaRel.ClrObject PrintTicket_ {
 get {
-return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.PrintTicket);
+return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.PrintTicket);
 }
 set {
 // The "as object" cast cannot fail, so any unwrapped value, including null, is stored as is.
@@ -158,9 +158,9 @@ this._FixedPage.DataContext = ((System.Object)value);
 }
 }
 [System.Runtime.InteropServices.DispIdAttribute(13)]
-public VallaRel.Common.ClrObject DataContext_ {
+public VallaRel.ClrObject DataContext_ {
 get {
-return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.DataContext);
+return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.DataContext);
 }
 set {
 this._FixedPage.DataContext = (VallaRel.Common.ClrUtils.UnwrapObject(value) as System.Object);
@@ -203,9 +203,9 @@ this._FixedPage.Tag = ((System.Object)value);
 }
 }
 [System.Runtime.InteropServices.DispIdAttribute(18)]
-public VallaRel.Common.ClrObject Tag_ {
+public VallaRel.ClrObject Tag_ {
 get {
-return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.Tag);
+return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.Tag);
 }
 set {
 this._FixedPage.Tag = (VallaRel.Common.ClrUtils.UnwrapObject(value) as System.Object);
@@ -380,9 +380,9 @@ this._FixedPage.ToolTip = ((System.Object)value);
 }
 }
 [System.Runtime.InteropServices.DispIdAttribute(39)]
-public VallaRel.Common.ClrObject ToolTip_ {
+public VallaRel.ClrObject ToolTip_ {
 get {
-return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.ToolTip);
+return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._FixedPage.ToolTip);
 }
 set {
 this._FixedPage.ToolTip = (VallaRel.Common.ClrUtils.UnwrapObject(value) as System.Object);

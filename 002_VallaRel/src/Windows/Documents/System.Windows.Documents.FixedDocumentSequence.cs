@@ -3,11 +3,9 @@ using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Windows.Threading;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.Media.Imaging;
 using VallaRel.Windows.Media.Media3D;
 using VallaRel.Windows.Media.Animation;
 using VallaRel.Windows.Input;
-using VallaRel.Windows.Input.Manipulations;
 using VallaRel.Windows.Data;
 using VallaRel.Windows.Documents;
 

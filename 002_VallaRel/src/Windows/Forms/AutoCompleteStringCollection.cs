@@ -4,7 +4,6 @@ namespace VallaRel.Windows.Forms
 	using VallaRel.Collections;
 	using VallaRel.Common;
 	using System.Runtime.InteropServices;
-	using Generics;
 
 	/// <summary>
 	/// COM-visible wrapper around a Windows Forms AutoCompleteStringCollection; every member
@@ -288,7 +287,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(29)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// Returns the wrapped collection's type, while GetWrappedType returns this wrapper's
 			// own type.
@@ -310,7 +309,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(32)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AutoCompleteStringCollection);
 		}

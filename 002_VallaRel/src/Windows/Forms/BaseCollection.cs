@@ -63,17 +63,17 @@ namespace VallaRel.Windows.Forms
 		/// <summary>
 		/// Converts right side ClrObject to a VallaRel BaseCollection.
 		/// </summary>
-		public static implicit operator global::VallaRel.Windows.Forms.BaseCollection(global::VallaRel.Common.ClrObject rObject)
+		public static implicit operator global::VallaRel.Windows.Forms.BaseCollection(global::VallaRel.ClrObject rObject)
 		{
 			// The unwrapped object is cast to BaseCollection. If the ClrObject holds some other
 			// type, the cast throws InvalidCastException instead of returning null.
-			return rObject != (global::VallaRel.Common.ClrObject)null ? new global::VallaRel.Windows.Forms.BaseCollection((global::System.Windows.Forms.BaseCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
+			return rObject != (global::VallaRel.ClrObject)null ? new global::VallaRel.Windows.Forms.BaseCollection((global::System.Windows.Forms.BaseCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
 		}
 
 		/// <summary>
 		/// Converts right side VallaRel BaseCollection to a ClrObject.
 		/// </summary>
-		public static implicit operator global::VallaRel.Common.ClrObject(global::VallaRel.Windows.Forms.BaseCollection baseCollection)
+		public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Windows.Forms.BaseCollection baseCollection)
 		{
 			// A null wrapper becomes a null ClrObject. A non-null one is converted from the
 			// wrapped instance, not from the wrapper itself.
@@ -341,7 +341,7 @@ namespace VallaRel.Windows.Forms
 		/// AsPointer.
 		/// </summary>
 		[DispId(22)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (global::System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_BaseCollection);
 		}
@@ -350,7 +350,7 @@ namespace VallaRel.Windows.Forms
 		/// AsClrObject.
 		/// </summary>
 		[DispId(23)]
-		public global::VallaRel.Common.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_BaseCollection);
 		}

@@ -234,17 +234,17 @@ namespace VallaRel.Windows.Forms
 		/// <summary>
 		/// Converts right side ClrObject to a VallaRel Binding.
 		/// </summary>
-		public static implicit operator global::VallaRel.Windows.Forms.Binding(global::VallaRel.Common.ClrObject rObject)
+		public static implicit operator global::VallaRel.Windows.Forms.Binding(global::VallaRel.ClrObject rObject)
 		{
 			// Casts the unwrapped object to Binding, so a ClrObject holding any other type throws
 			// InvalidCastException instead of giving null.
-			return rObject != (global::VallaRel.Common.ClrObject)null ? new global::VallaRel.Windows.Forms.Binding((global::System.Windows.Forms.Binding)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
+			return rObject != (global::VallaRel.ClrObject)null ? new global::VallaRel.Windows.Forms.Binding((global::System.Windows.Forms.Binding)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
 		}
 
 		/// <summary>
 		/// Converts right side VallaRel Binding to a ClrObject.
 		/// </summary>
-		public static implicit operator global::VallaRel.Common.ClrObject(global::VallaRel.Windows.Forms.Binding binding)
+		public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Windows.Forms.Binding binding)
 		{
 			return binding != null ? VallaRel.Common.ClrUtils.AsClrObject(binding._Binding) : null;
 		}
@@ -811,7 +811,7 @@ namespace VallaRel.Windows.Forms
 		/// AsPointer.
 		/// </summary>
 		[DispId(44)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (global::System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_Binding);
 		}
@@ -820,7 +820,7 @@ namespace VallaRel.Windows.Forms
 		/// AsClrObject.
 		/// </summary>
 		[DispId(45)]
-		public global::VallaRel.Common.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_Binding);
 		}

@@ -122,17 +122,17 @@ namespace VallaRel.Windows.Forms
 		/// <summary>
 		/// Converts right side ClrObject to a VallaRel BindingCompleteEventArgs.
 		/// </summary>
-		public static implicit operator global::VallaRel.Windows.Forms.BindingCompleteEventArgs(global::VallaRel.Common.ClrObject rObject)
+		public static implicit operator global::VallaRel.Windows.Forms.BindingCompleteEventArgs(global::VallaRel.ClrObject rObject)
 		{
 			// Casts the unwrapped object to BindingCompleteEventArgs, so a ClrObject holding
 			// another type throws InvalidCastException.
-			return rObject != (global::VallaRel.Common.ClrObject)null ? new global::VallaRel.Windows.Forms.BindingCompleteEventArgs((global::System.Windows.Forms.BindingCompleteEventArgs)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
+			return rObject != (global::VallaRel.ClrObject)null ? new global::VallaRel.Windows.Forms.BindingCompleteEventArgs((global::System.Windows.Forms.BindingCompleteEventArgs)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
 		}
 
 		/// <summary>
 		/// Converts right side VallaRel BindingCompleteEventArgs to a ClrObject.
 		/// </summary>
-		public static implicit operator global::VallaRel.Common.ClrObject(global::VallaRel.Windows.Forms.BindingCompleteEventArgs bindingCompleteEventArgs)
+		public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Windows.Forms.BindingCompleteEventArgs bindingCompleteEventArgs)
 		{
 			return bindingCompleteEventArgs != null ? VallaRel.Common.ClrUtils.AsClrObject(bindingCompleteEventArgs._BindingCompleteEventArgs) : null;
 		}
@@ -315,7 +315,7 @@ namespace VallaRel.Windows.Forms
 		/// AsPointer.
 		/// </summary>
 		[DispId(14)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return (global::System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_BindingCompleteEventArgs);
 		}
@@ -324,7 +324,7 @@ namespace VallaRel.Windows.Forms
 		/// AsClrObject.
 		/// </summary>
 		[DispId(15)]
-		public global::VallaRel.Common.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_BindingCompleteEventArgs);
 		}

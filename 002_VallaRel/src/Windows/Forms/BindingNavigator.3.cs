@@ -47,7 +47,7 @@ namespace VallaRel.Windows.Forms
             // The string must spell the control's event name exactly, and it must match the string
             // used in the matching Remove call. Otherwise the registration and the unregistration
             // refer to different keys.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace VallaRel.Windows.Forms
         {
             // This must use the same event name and the same _BindingNavigator instance that were
             // passed at registration.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, FunctionPointer);
         }
 
         
@@ -72,7 +72,7 @@ namespace VallaRel.Windows.Forms
         [DispId(226)]
         public void Add_BackgroundImageChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace VallaRel.Windows.Forms
         [DispId(227)]
         public void Remove_BackgroundImageChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -112,26 +112,26 @@ namespace VallaRel.Windows.Forms
         {
             // The registry key is the literal event name, so renaming this string without renaming
             // the one in the Remove methods splits the pair.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(231)]
         public void Remove_BackgroundImageLayoutChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(232)]
         public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(233)]
         public void Remove_BackgroundImageLayoutChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -158,26 +158,26 @@ namespace VallaRel.Windows.Forms
         {
             // The host object and pointer are registered against this control under the name
             // BindingContextChanged.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(237)]
         public void Remove_BindingContextChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(238)]
         public void Add_BindingContextChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(239)]
         public void Remove_BindingContextChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -205,26 +205,26 @@ namespace VallaRel.Windows.Forms
         {
             // The registry key here is ClientSizeChanged, which is separate from the SizeChanged
             // key, so handlers for one are not removed by the other.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(243)]
         public void Remove_ClientSizeChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(244)]
         public void Add_ClientSizeChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(245)]
         public void Remove_ClientSizeChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -249,26 +249,26 @@ namespace VallaRel.Windows.Forms
         [DispId(248)]
         public void Add_ContextMenuChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(249)]
         public void Remove_ContextMenuChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(250)]
         public void Add_ContextMenuChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(251)]
         public void Remove_ContextMenuChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -296,26 +296,26 @@ namespace VallaRel.Windows.Forms
         {
             // The string ContextMenuStripChanged must not be confused with ContextMenuChanged. A
             // mismatch would register the callback on the other event.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(255)]
         public void Remove_ContextMenuStripChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(256)]
         public void Add_ContextMenuStripChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(257)]
         public void Remove_ContextMenuStripChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -341,26 +341,26 @@ namespace VallaRel.Windows.Forms
         [DispId(260)]
         public void Add_DockChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(261)]
         public void Remove_DockChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(262)]
         public void Add_DockChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(263)]
         public void Remove_DockChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -385,26 +385,26 @@ namespace VallaRel.Windows.Forms
         [DispId(266)]
         public void Add_EnabledChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(267)]
         public void Remove_EnabledChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(268)]
         public void Add_EnabledChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(269)]
         public void Remove_EnabledChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -429,26 +429,26 @@ namespace VallaRel.Windows.Forms
         [DispId(272)]
         public void Add_FontChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(273)]
         public void Remove_FontChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(274)]
         public void Add_FontChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(275)]
         public void Remove_FontChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -473,26 +473,26 @@ namespace VallaRel.Windows.Forms
         [DispId(278)]
         public void Add_LocationChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(279)]
         public void Remove_LocationChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(280)]
         public void Add_LocationChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(281)]
         public void Remove_LocationChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -517,26 +517,26 @@ namespace VallaRel.Windows.Forms
         [DispId(284)]
         public void Add_MarginChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(285)]
         public void Remove_MarginChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(286)]
         public void Add_MarginChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(287)]
         public void Remove_MarginChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -561,26 +561,26 @@ namespace VallaRel.Windows.Forms
         [DispId(290)]
         public void Add_RegionChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(291)]
         public void Remove_RegionChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(292)]
         public void Add_RegionChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(293)]
         public void Remove_RegionChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -605,26 +605,26 @@ namespace VallaRel.Windows.Forms
         [DispId(296)]
         public void Add_RightToLeftChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(297)]
         public void Remove_RightToLeftChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(298)]
         public void Add_RightToLeftChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(299)]
         public void Remove_RightToLeftChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -649,26 +649,26 @@ namespace VallaRel.Windows.Forms
         [DispId(302)]
         public void Add_SizeChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(303)]
         public void Remove_SizeChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(304)]
         public void Add_SizeChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(305)]
         public void Remove_SizeChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -693,26 +693,26 @@ namespace VallaRel.Windows.Forms
         [DispId(308)]
         public void Add_TabIndexChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(309)]
         public void Remove_TabIndexChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(310)]
         public void Add_TabIndexChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(311)]
         public void Remove_TabIndexChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -737,26 +737,26 @@ namespace VallaRel.Windows.Forms
         [DispId(314)]
         public void Add_TabStopChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(315)]
         public void Remove_TabStopChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(316)]
         public void Add_TabStopChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(317)]
         public void Remove_TabStopChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>
@@ -781,26 +781,26 @@ namespace VallaRel.Windows.Forms
         [DispId(320)]
         public void Add_TextChanged(IntPtr DelphiObject,IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _BindingNavigator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _BindingNavigator, DelphiObject, FunctionPointer);
         }
 
         [DispId(321)]
         public void Remove_TextChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _BindingNavigator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _BindingNavigator, FunctionPointer);
         }
 
         
         [DispId(322)]
         public void Add_TextChanged(IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _BindingNavigator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _BindingNavigator, DelphiObject, ADelegate);
         }
 
         [DispId(323)]
         public void Remove_TextChanged(System.Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _BindingNavigator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _BindingNavigator, ADelegate);
         }
 
         /// <summary>

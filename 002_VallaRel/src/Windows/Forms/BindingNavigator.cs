@@ -1,6 +1,6 @@
 using System;
 namespace VallaRel.Windows.Forms {
-  public partial class BindingNavigator : VallaRel.Common.IClrObject {
+  public partial class BindingNavigator : VallaRel.IClrObject {
     /// <summary>
     /// The wrapped control. Every property, event and conversion below reads and writes through
     /// this field, so each wrapper shares the state of the control it holds.
@@ -72,14 +72,14 @@ namespace VallaRel.Windows.Forms {
     /// The unwrapped object is cast directly. If the generic host object holds something other than
     /// a BindingNavigator, the cast throws InvalidCastException instead of yielding null.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Forms.BindingNavigator(VallaRel.Common.ClrObject rObject) {
+    public static implicit operator VallaRel.Windows.Forms.BindingNavigator(VallaRel.ClrObject rObject) {
       return rObject != null ? new VallaRel.Windows.Forms.BindingNavigator((System.Windows.Forms.BindingNavigator)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : null;
     }
     /// <summary>
     /// Gives the host a generic handle to the same underlying control, for calls that take any
     /// managed object. Null stays null.
     /// </summary>
-    public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Forms.BindingNavigator bindingNavigator) {
+    public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Forms.BindingNavigator bindingNavigator) {
       return bindingNavigator != null ? VallaRel.Common.ClrUtils.AsClrObject(bindingNavigator._BindingNavigator) : null;
     }
     #endregion ConvertFunctions
@@ -580,7 +580,7 @@ namespace VallaRel.Windows.Forms {
       set { _BindingNavigator.Tag = (System.Object)(value); }
     }
     [System.Runtime.InteropServices.DispId(102)]
-    public VallaRel.Common.ClrObject Tag_ {
+    public VallaRel.ClrObject Tag_ {
       get { return VallaRel.Common.ClrUtils.AsClrObject(_BindingNavigator.Tag); }
       // The host wrapper is unwrapped before storing, so Tag holds the underlying object rather
       // than its wrapper.

@@ -52,7 +52,7 @@ namespace VallaRel.Windows.Forms
         #endregion ConstructorDef
 
         #region ConstructorDef
-        public BindingSource(ComponentModel.IContainer container)
+        public BindingSource(VallaRel.ComponentModel.IContainer container)
         {
             // The component is created inside the given container, so disposing the container also
             // disposes it.
@@ -65,7 +65,7 @@ namespace VallaRel.Windows.Forms
         /// Chains to the wrapping constructor, so the result shares the component passed in rather
         /// than creating a new one.
         /// </summary>
-        public BindingSource(ComponentModel.Component component)
+        public BindingSource(VallaRel.ComponentModel.Component component)
             : this(Common.ClrUtils.UnWrap<System.Windows.Forms.BindingSource>(component))
         {
         }
@@ -478,11 +478,11 @@ namespace VallaRel.Windows.Forms
 
         #region PropertyDef
         [DispId(25)]
-        public ComponentModel.PropertyDescriptor SortProperty
+        public VallaRel.ComponentModel.PropertyDescriptor SortProperty
         {
             get
             {
-                return (ComponentModel.PropertyDescriptor)(_BindingSource.SortProperty);
+                return (VallaRel.ComponentModel.PropertyDescriptor)(_BindingSource.SortProperty);
             }
         }
         #endregion PropertyDef
@@ -500,11 +500,11 @@ namespace VallaRel.Windows.Forms
 
         #region PropertyDef
         [DispId(27)]
-        public ComponentModel.ListSortDescriptionCollection SortDescriptions
+        public VallaRel.ComponentModel.ListSortDescriptionCollection SortDescriptions
         {
             get
             {
-                return (ComponentModel.ListSortDescriptionCollection)(_BindingSource.SortDescriptions);
+                return (VallaRel.ComponentModel.ListSortDescriptionCollection)(_BindingSource.SortDescriptions);
             }
         }
         #endregion PropertyDef
@@ -554,11 +554,11 @@ namespace VallaRel.Windows.Forms
         #region PropertyDef
         [DispId(31)]
 
-        public ComponentModel.ISite Site
+        public VallaRel.ComponentModel.ISite Site
         {
             get
             {
-                return Common.ClrUtils.Wrap<ComponentModel.ISite>(_BindingSource.Site);
+                return Common.ClrUtils.Wrap<VallaRel.ComponentModel.ISite>(_BindingSource.Site);
             }
             set
             {
@@ -569,11 +569,11 @@ namespace VallaRel.Windows.Forms
 
         #region PropertyDef
         [DispId(32)]
-        public ComponentModel.IContainer Container
+        public VallaRel.ComponentModel.IContainer Container
         {
             get
             {
-                return Common.ClrUtils.Wrap<ComponentModel.IContainer>(_BindingSource.Container);
+                return Common.ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_BindingSource.Container);
             }
         }
         #endregion PropertyDef
@@ -584,13 +584,13 @@ namespace VallaRel.Windows.Forms
         /// is ignored rather than attached.
         /// </summary>
         [DispId(33)]
-        public void Add_AddingNew(ComponentModel.AddingNewEventHandler Event)
+        public void Add_AddingNew(VallaRel.ComponentModel.AddingNewEventHandler Event)
         {
             if (Event != null)
             {
                 _BindingSource.AddingNew += delegate (object sender, System.ComponentModel.AddingNewEventArgs e)
                 {
-                    Event((sender), (ComponentModel.AddingNewEventArgs)(e));
+                    Event((sender), (VallaRel.ComponentModel.AddingNewEventArgs)(e));
                 };
             }
         }
@@ -598,13 +598,13 @@ namespace VallaRel.Windows.Forms
 
         #region SupportEventDef
         [DispId(34)]
-        public void Remove_AddingNew(ComponentModel.AddingNewEventHandler Event)
+        public void Remove_AddingNew(VallaRel.ComponentModel.AddingNewEventHandler Event)
         {
             if (Event != null)
             {
                 _BindingSource.AddingNew -= delegate (object sender, System.ComponentModel.AddingNewEventArgs e)
                 {
-                    Event((sender), (ComponentModel.AddingNewEventArgs)(e));
+                    Event((sender), (VallaRel.ComponentModel.AddingNewEventArgs)(e));
                 };
             }
         }
@@ -1064,13 +1064,13 @@ namespace VallaRel.Windows.Forms
         /// delegate.
         /// </summary>
         [DispId(75)]
-        public void Add_ListChanged(ComponentModel.ListChangedEventHandler Event)
+        public void Add_ListChanged(VallaRel.ComponentModel.ListChangedEventHandler Event)
         {
             if (Event != null)
             {
                 _BindingSource.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                 {
-                    Event((sender), (ComponentModel.ListChangedEventArgs)(e));
+                    Event((sender), (VallaRel.ComponentModel.ListChangedEventArgs)(e));
                 };
             }
         }
@@ -1078,13 +1078,13 @@ namespace VallaRel.Windows.Forms
 
         #region SupportEventDef
         [DispId(76)]
-        public void Remove_ListChanged(ComponentModel.ListChangedEventHandler Event)
+        public void Remove_ListChanged(VallaRel.ComponentModel.ListChangedEventHandler Event)
         {
             if (Event != null)
             {
                 _BindingSource.ListChanged -= delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                 {
-                    Event((sender), (ComponentModel.ListChangedEventArgs)(e));
+                    Event((sender), (VallaRel.ComponentModel.ListChangedEventArgs)(e));
                 };
             }
         }
@@ -1558,7 +1558,7 @@ namespace VallaRel.Windows.Forms
         /// walks into a related child list.
         /// </summary>
         [DispId(123)]
-        public string GetListName(ComponentModel.PropertyDescriptorArray listAccessors)
+        public string GetListName(VallaRel.ComponentModel.PropertyDescriptorArray listAccessors)
         {
             return (_BindingSource.GetListName((System.ComponentModel.PropertyDescriptor[])(listAccessors)));
         }
@@ -1570,9 +1570,9 @@ namespace VallaRel.Windows.Forms
         /// selects a child list's items.
         /// </summary>
         [DispId(124)]
-        public ComponentModel.PropertyDescriptorCollection GetItemProperties(ComponentModel.PropertyDescriptorArray listAccessors)
+        public VallaRel.ComponentModel.PropertyDescriptorCollection GetItemProperties(VallaRel.ComponentModel.PropertyDescriptorArray listAccessors)
         {
-            return (ComponentModel.PropertyDescriptorCollection)(_BindingSource.GetItemProperties((System.ComponentModel.PropertyDescriptor[])(listAccessors)));
+            return (VallaRel.ComponentModel.PropertyDescriptorCollection)(_BindingSource.GetItemProperties((System.ComponentModel.PropertyDescriptor[])(listAccessors)));
         }
         #endregion MethodDef
 
@@ -1602,7 +1602,7 @@ namespace VallaRel.Windows.Forms
         /// SortDirection then report the result.
         /// </summary>
         [DispId(127)]
-        public void ApplySort(ComponentModel.PropertyDescriptor property, System.ComponentModel.ListSortDirection sort)
+        public void ApplySort(VallaRel.ComponentModel.PropertyDescriptor property, System.ComponentModel.ListSortDirection sort)
         {
             _BindingSource.ApplySort(((System.ComponentModel.PropertyDescriptor)(property)), (sort));
         }
@@ -1614,7 +1614,7 @@ namespace VallaRel.Windows.Forms
         /// nothing matches.
         /// </summary>
         [DispId(128)]
-        public int Find(ComponentModel.PropertyDescriptor prop, object key)
+        public int Find(VallaRel.ComponentModel.PropertyDescriptor prop, object key)
         {
             return (_BindingSource.Find(((System.ComponentModel.PropertyDescriptor)(prop)), Common.ClrUtils.UnwrapObject((key))));
         }
@@ -1622,7 +1622,7 @@ namespace VallaRel.Windows.Forms
 
         #region MethodDef
         [DispId(129)]
-        public int Find(ComponentModel.PropertyDescriptor prop, ClrObject key)
+        public int Find(VallaRel.ComponentModel.PropertyDescriptor prop, ClrObject key)
         {
             return (_BindingSource.Find(((System.ComponentModel.PropertyDescriptor)(prop)), Common.ClrUtils.UnwrapObject((key))));
         }
@@ -1641,7 +1641,7 @@ namespace VallaRel.Windows.Forms
         /// Sorts by several properties at once. It needs SupportsAdvancedSorting.
         /// </summary>
         [DispId(131)]
-        public void ApplySort(ComponentModel.ListSortDescriptionCollection sorts)
+        public void ApplySort(VallaRel.ComponentModel.ListSortDescriptionCollection sorts)
         {
             _BindingSource.ApplySort(((System.ComponentModel.ListSortDescriptionCollection)(sorts)));
         }
@@ -1756,17 +1756,17 @@ namespace VallaRel.Windows.Forms
         /// class or interface. It is for host code that binds by that type.
         /// </summary>
         [DispId(143)]
-        public ComponentModel.Component AsComponent()
+        public VallaRel.ComponentModel.Component AsComponent()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.Component>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.Component>(_BindingSource);
         }
         #endregion IClrInterface
 
         #region IClrInterface
         [DispId(144)]
-        public ComponentModel.IComponent AsIComponent()
+        public VallaRel.ComponentModel.IComponent AsIComponent()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.IComponent>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.IComponent>(_BindingSource);
         }
         #endregion IClrInterface
 
@@ -1780,17 +1780,17 @@ namespace VallaRel.Windows.Forms
 
         #region IClrInterface
         [DispId(146)]
-        public ComponentModel.IBindingListView AsIBindingListView()
+        public VallaRel.ComponentModel.IBindingListView AsIBindingListView()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.IBindingListView>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.IBindingListView>(_BindingSource);
         }
         #endregion IClrInterface
 
         #region IClrInterface
         [DispId(147)]
-        public ComponentModel.IBindingList AsIBindingList()
+        public VallaRel.ComponentModel.IBindingList AsIBindingList()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.IBindingList>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.IBindingList>(_BindingSource);
         }
         #endregion IClrInterface
 
@@ -1820,33 +1820,33 @@ namespace VallaRel.Windows.Forms
 
         #region IClrInterface
         [DispId(151)]
-        public ComponentModel.ITypedList AsITypedList()
+        public VallaRel.ComponentModel.ITypedList AsITypedList()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.ITypedList>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.ITypedList>(_BindingSource);
         }
         #endregion IClrInterface
 
         #region IClrInterface
         [DispId(152)]
-        public ComponentModel.ICancelAddNew AsICancelAddNew()
+        public VallaRel.ComponentModel.ICancelAddNew AsICancelAddNew()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.ICancelAddNew>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.ICancelAddNew>(_BindingSource);
         }
         #endregion IClrInterface
 
         #region IClrInterface
         [DispId(153)]
-        public ComponentModel.ISupportInitializeNotification AsISupportInitializeNotification()
+        public VallaRel.ComponentModel.ISupportInitializeNotification AsISupportInitializeNotification()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.ISupportInitializeNotification>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.ISupportInitializeNotification>(_BindingSource);
         }
         #endregion IClrInterface
 
         #region IClrInterface
         [DispId(154)]
-        public ComponentModel.ISupportInitialize AsISupportInitialize()
+        public VallaRel.ComponentModel.ISupportInitialize AsISupportInitialize()
         {
-            return Common.ClrUtils.Wrap<ComponentModel.ISupportInitialize>(_BindingSource);
+            return Common.ClrUtils.Wrap<VallaRel.ComponentModel.ISupportInitialize>(_BindingSource);
         }
         #endregion IClrInterface
 

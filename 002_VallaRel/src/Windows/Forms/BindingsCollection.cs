@@ -334,7 +334,7 @@ namespace VallaRel.Windows.Forms
         /// this wrapper's.
         /// </summary>
         [System.Runtime.InteropServices.DispId(32)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (global::System.Type)_BindingsCollection.GetType();
         }

@@ -5325,7 +5325,7 @@ namespace VallaRel.Windows.Forms
 
 
 		[DispId( ( 0 + 90 + 494 ) )]
-		public System.IntPtr AsPointer(  )
+		public VallaRel.IntPtr AsPointer(  )
 		{
 			// The pointer comes from ClrUtils for the underlying button, not for this wrapper.
 			return( ClrUtils.AsPointer( _Button ) );

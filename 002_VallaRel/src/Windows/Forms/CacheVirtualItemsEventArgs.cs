@@ -1,4 +1,3 @@
-using LORVORIX.Language;
 using VallaRel.Common;
 using VallaRel.IO;
 using VallaRel.Collections;
@@ -135,7 +134,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(10)]
-		public System.IntPtr AsPointer ()
+		public VallaRel.IntPtr AsPointer ()
 		{
 			return ClrUtils.AsPointer(_CacheVirtualItemsEventArgs);
 		}

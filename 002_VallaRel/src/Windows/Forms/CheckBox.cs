@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VallaRel.Common;
-using VallaRel.Interface;
 using VallaRel.Windows.Forms.Layout;
 namespace VallaRel.Windows.Forms
 {

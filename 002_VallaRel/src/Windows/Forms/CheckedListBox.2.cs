@@ -1,5 +1,4 @@
 using VallaRel.Globalization;
-using VallaRel.TypeConvertors;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

@@ -241,9 +241,9 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(684)]
-        public ComponentModel.IComponent AsIComponent()
+        public VallaRel.ComponentModel.IComponent AsIComponent()
         {
-            return ClrUtils.Wrap<ComponentModel.IComponent>(_CheckedListBox);
+            return ClrUtils.Wrap<VallaRel.ComponentModel.IComponent>(_CheckedListBox);
         }
 
         [DispId(685)]
@@ -259,9 +259,9 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(687)]
-        public ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke()
+        public VallaRel.ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke()
         {
-            return ClrUtils.Wrap<ComponentModel.ISynchronizeInvoke>(_CheckedListBox);
+            return ClrUtils.Wrap<VallaRel.ComponentModel.ISynchronizeInvoke>(_CheckedListBox);
         }
 
         [DispId(688)]

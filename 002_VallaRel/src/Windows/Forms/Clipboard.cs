@@ -61,11 +61,11 @@ namespace VallaRel.Windows.Forms
 		}
 		
 		[DispId(6)]
-		public VallaRel.Windows.Forms.IDataObject GetDataObject()
+		public VallaRel.Windows.IDataObject GetDataObject()
 		{
 			// The framework result is rewrapped as the library's IDataObject so the host only ever
 			// sees wrapper types.
-			return System.Windows.Forms.Clipboard.GetDataObject().Wrap<VallaRel.Windows.Forms.IDataObject>();
+			return System.Windows.Forms.Clipboard.GetDataObject().Wrap<VallaRel.Windows.IDataObject>();
 		}
 		
 		[DispId(7)]

@@ -20,7 +20,7 @@ namespace VallaRel.Windows.Forms
 			// the control passed must be the same instance. The removal is addressed by name,
 			// control and function pointer only. The host object given at registration is not
 			// passed here.
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedValueChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedValueChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		/// <summary>
@@ -32,13 +32,13 @@ namespace VallaRel.Windows.Forms
 		{
 			// The host object travels with the delegate, so the registration holds both for the
 			// given event name on this control.
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SelectedValueChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SelectedValueChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(231)]
 		public void Remove_SelectedValueChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedValueChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedValueChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -81,13 +81,13 @@ namespace VallaRel.Windows.Forms
 			// The string literal is the key the host's registration is filed under. It must equal
 			// the name used in Remove_AutoSizeChanged(IntPtr), or that removal will not address
 			// this entry.
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(235)]
 		public void Remove_AutoSizeChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		/// <summary>
@@ -97,13 +97,13 @@ namespace VallaRel.Windows.Forms
 		[DispId(236)]
 		public void Add_AutoSizeChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(237)]
 		public void Remove_AutoSizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -131,25 +131,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(240)]
 		public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(241)]
 		public void Remove_BackColorChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(242)]
 		public void Add_BackColorChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(243)]
 		public void Remove_BackColorChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -176,25 +176,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(246)]
 		public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(247)]
 		public void Remove_BindingContextChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(248)]
 		public void Add_BindingContextChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(249)]
 		public void Remove_BindingContextChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -221,25 +221,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(252)]
 		public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(253)]
 		public void Remove_CausesValidationChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(254)]
 		public void Add_CausesValidationChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(255)]
 		public void Remove_CausesValidationChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -267,25 +267,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(258)]
 		public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(259)]
 		public void Remove_ClientSizeChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(260)]
 		public void Add_ClientSizeChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(261)]
 		public void Remove_ClientSizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -312,25 +312,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(264)]
 		public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(265)]
 		public void Remove_ContextMenuChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(266)]
 		public void Add_ContextMenuChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(267)]
 		public void Remove_ContextMenuChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -358,25 +358,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(270)]
 		public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(271)]
 		public void Remove_ContextMenuStripChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(272)]
 		public void Add_ContextMenuStripChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(273)]
 		public void Remove_ContextMenuStripChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -403,25 +403,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(276)]
 		public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(277)]
 		public void Remove_CursorChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(278)]
 		public void Add_CursorChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(279)]
 		public void Remove_CursorChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -448,25 +448,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(282)]
 		public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(283)]
 		public void Remove_DockChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(284)]
 		public void Add_DockChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(285)]
 		public void Remove_DockChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -493,25 +493,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(288)]
 		public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(289)]
 		public void Remove_EnabledChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(290)]
 		public void Add_EnabledChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(291)]
 		public void Remove_EnabledChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -538,25 +538,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(294)]
 		public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(295)]
 		public void Remove_FontChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(296)]
 		public void Add_FontChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(297)]
 		public void Remove_FontChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -583,25 +583,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(300)]
 		public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(301)]
 		public void Remove_ForeColorChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(302)]
 		public void Add_ForeColorChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(303)]
 		public void Remove_ForeColorChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -628,25 +628,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(306)]
 		public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(307)]
 		public void Remove_LocationChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(308)]
 		public void Add_LocationChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(309)]
 		public void Remove_LocationChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -673,25 +673,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(312)]
 		public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(313)]
 		public void Remove_MarginChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(314)]
 		public void Add_MarginChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(315)]
 		public void Remove_MarginChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -718,25 +718,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(318)]
 		public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(319)]
 		public void Remove_RegionChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(320)]
 		public void Add_RegionChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(321)]
 		public void Remove_RegionChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -763,25 +763,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(324)]
 		public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(325)]
 		public void Remove_RightToLeftChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(326)]
 		public void Add_RightToLeftChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(327)]
 		public void Remove_RightToLeftChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>
@@ -808,25 +808,25 @@ namespace VallaRel.Windows.Forms
 		[DispId(330)]
 		public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", (object)this._ComboBox, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(331)]
 		public void Remove_SizeChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", (object)this._ComboBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", (object)this._ComboBox, FunctionPointer);
 		}
 
 		[DispId(332)]
 		public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", (object)this._ComboBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", (object)this._ComboBox, DelphiObject, ADelegate);
 		}
 
 		[DispId(333)]
 		public void Remove_SizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", (object)this._ComboBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", (object)this._ComboBox, ADelegate);
 		}
 
 		/// <summary>

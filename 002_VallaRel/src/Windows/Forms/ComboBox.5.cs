@@ -213,7 +213,7 @@ namespace VallaRel.Windows.Forms
 		/// rather than the wrapper; GetWrappedType reaches the wrapper's own type through base.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(701)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{ return _ComboBox.GetType(); }
 		
 		/// <summary>
@@ -232,7 +232,7 @@ namespace VallaRel.Windows.Forms
 		/// Returns a pointer to the .NET WinForms object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(704)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{ return ClrUtils.AsPointer(_ComboBox); }
 
 		/// <summary>

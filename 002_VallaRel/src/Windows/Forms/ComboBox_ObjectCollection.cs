@@ -189,7 +189,7 @@ namespace VallaRel.Windows.Forms
 		{ return ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_ObjectCollection); }
 		
 		[System.Runtime.InteropServices.DispId(25)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{ return _ObjectCollection.GetType(); }
 		
 		[System.Runtime.InteropServices.DispId(26)]
@@ -204,7 +204,7 @@ namespace VallaRel.Windows.Forms
 		/// Returns a pointer to the .NET WinForms object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(28)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{ return ClrUtils.AsPointer(_ObjectCollection); }
 
 		/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using BeldaTec;
 
 namespace VallaRel.Windows.Forms
 {

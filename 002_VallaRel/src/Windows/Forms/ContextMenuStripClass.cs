@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using VallaRel.Windows.Forms.Common;
 using VallaRel.Common;
 using VallaRel.Collections.Generic;
 using VallaRel.Net;

@@ -1012,7 +1012,7 @@ namespace VallaRel.Windows.Forms
         /// the host wrapper type before the handler is called.
         /// </summary>
         [System.Runtime.InteropServices.DispId(75)]
-        public void Add_AutoSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.AutoSizeChanged += (sender, e) => 
@@ -1023,7 +1023,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(76)]
-        public void Remove_AutoSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.AutoSizeChanged -= (sender, e) => 
@@ -1074,7 +1074,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(81)]
-        public void Add_BackColorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_BackColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BackColorChanged += (sender, e) => 
@@ -1085,7 +1085,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(82)]
-        public void Remove_BackColorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_BackColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BackColorChanged -= (sender, e) => 
@@ -1120,7 +1120,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(87)]
-        public void Add_BackgroundImageChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_BackgroundImageChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BackgroundImageChanged += (sender, e) => 
@@ -1131,7 +1131,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(88)]
-        public void Remove_BackgroundImageChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_BackgroundImageChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BackgroundImageChanged -= (sender, e) => 
@@ -1166,7 +1166,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(93)]
-        public void Add_BackgroundImageLayoutChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_BackgroundImageLayoutChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BackgroundImageLayoutChanged += (sender, e) => 
@@ -1177,7 +1177,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(94)]
-        public void Remove_BackgroundImageLayoutChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_BackgroundImageLayoutChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BackgroundImageLayoutChanged -= (sender, e) => 
@@ -1212,7 +1212,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(99)]
-        public void Add_BindingContextChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_BindingContextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BindingContextChanged += (sender, e) => 
@@ -1223,7 +1223,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(100)]
-        public void Remove_BindingContextChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_BindingContextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.BindingContextChanged -= (sender, e) => 
@@ -1258,7 +1258,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(105)]
-        public void Add_CausesValidationChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.CausesValidationChanged += (sender, e) => 
@@ -1269,7 +1269,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(106)]
-        public void Remove_CausesValidationChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.CausesValidationChanged -= (sender, e) => 
@@ -1304,7 +1304,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(111)]
-        public void Add_ClientSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ClientSizeChanged += (sender, e) => 
@@ -1315,7 +1315,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(112)]
-        public void Remove_ClientSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ClientSizeChanged -= (sender, e) => 
@@ -1350,7 +1350,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(117)]
-        public void Add_ContextMenuChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ContextMenuChanged += (sender, e) => 
@@ -1361,7 +1361,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(118)]
-        public void Remove_ContextMenuChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ContextMenuChanged -= (sender, e) => 
@@ -1396,7 +1396,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(123)]
-        public void Add_ContextMenuStripChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ContextMenuStripChanged += (sender, e) => 
@@ -1407,7 +1407,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(124)]
-        public void Remove_ContextMenuStripChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ContextMenuStripChanged -= (sender, e) => 
@@ -1442,7 +1442,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(129)]
-        public void Add_CursorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_CursorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.CursorChanged += (sender, e) => 
@@ -1453,7 +1453,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(130)]
-        public void Remove_CursorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_CursorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.CursorChanged -= (sender, e) => 
@@ -1488,7 +1488,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(135)]
-        public void Add_DockChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_DockChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.DockChanged += (sender, e) => 
@@ -1499,7 +1499,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(136)]
-        public void Remove_DockChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_DockChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.DockChanged -= (sender, e) => 
@@ -1534,7 +1534,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(141)]
-        public void Add_EnabledChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_EnabledChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.EnabledChanged += (sender, e) => 
@@ -1545,7 +1545,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(142)]
-        public void Remove_EnabledChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_EnabledChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.EnabledChanged -= (sender, e) => 
@@ -1580,7 +1580,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(147)]
-        public void Add_FontChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_FontChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.FontChanged += (sender, e) => 
@@ -1591,7 +1591,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(148)]
-        public void Remove_FontChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_FontChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.FontChanged -= (sender, e) => 
@@ -1626,7 +1626,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(153)]
-        public void Add_ForeColorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ForeColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ForeColorChanged += (sender, e) => 
@@ -1637,7 +1637,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(154)]
-        public void Remove_ForeColorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ForeColorChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ForeColorChanged -= (sender, e) => 
@@ -1672,7 +1672,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(159)]
-        public void Add_LocationChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_LocationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.LocationChanged += (sender, e) => 
@@ -1683,7 +1683,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(160)]
-        public void Remove_LocationChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_LocationChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.LocationChanged -= (sender, e) => 
@@ -1718,7 +1718,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(165)]
-        public void Add_MarginChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_MarginChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MarginChanged += (sender, e) => 
@@ -1729,7 +1729,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(166)]
-        public void Remove_MarginChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_MarginChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MarginChanged -= (sender, e) => 
@@ -1764,7 +1764,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(171)]
-        public void Add_RegionChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_RegionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.RegionChanged += (sender, e) => 
@@ -1775,7 +1775,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(172)]
-        public void Remove_RegionChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_RegionChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.RegionChanged -= (sender, e) => 
@@ -1810,7 +1810,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(177)]
-        public void Add_RightToLeftChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_RightToLeftChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.RightToLeftChanged += (sender, e) => 
@@ -1821,7 +1821,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(178)]
-        public void Remove_RightToLeftChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_RightToLeftChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.RightToLeftChanged -= (sender, e) => 
@@ -1856,7 +1856,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(183)]
-        public void Add_SizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_SizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.SizeChanged += (sender, e) => 
@@ -1867,7 +1867,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(184)]
-        public void Remove_SizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_SizeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.SizeChanged -= (sender, e) => 
@@ -1902,7 +1902,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(189)]
-        public void Add_TabIndexChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_TabIndexChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.TabIndexChanged += (sender, e) => 
@@ -1913,7 +1913,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(190)]
-        public void Remove_TabIndexChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_TabIndexChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.TabIndexChanged -= (sender, e) => 
@@ -1948,7 +1948,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(195)]
-        public void Add_TabStopChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_TabStopChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.TabStopChanged += (sender, e) => 
@@ -1959,7 +1959,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(196)]
-        public void Remove_TabStopChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_TabStopChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.TabStopChanged -= (sender, e) => 
@@ -1994,7 +1994,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(201)]
-        public void Add_TextChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_TextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.TextChanged += (sender, e) => 
@@ -2005,7 +2005,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(202)]
-        public void Remove_TextChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_TextChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.TextChanged -= (sender, e) => 
@@ -2040,7 +2040,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(207)]
-        public void Add_VisibleChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_VisibleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.VisibleChanged += (sender, e) => 
@@ -2051,7 +2051,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(208)]
-        public void Remove_VisibleChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_VisibleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.VisibleChanged -= (sender, e) => 
@@ -2086,7 +2086,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(213)]
-        public void Add_Click(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Click(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Click += (sender, e) => 
@@ -2097,7 +2097,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(214)]
-        public void Remove_Click(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Click(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Click -= (sender, e) => 
@@ -2370,7 +2370,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(249)]
-        public void Add_DragLeave(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_DragLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.DragLeave += (sender, e) => 
@@ -2381,7 +2381,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(250)]
-        public void Remove_DragLeave(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_DragLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.DragLeave -= (sender, e) => 
@@ -2462,7 +2462,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(261)]
-        public void Add_HandleCreated(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_HandleCreated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.HandleCreated += (sender, e) => 
@@ -2473,7 +2473,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(262)]
-        public void Remove_HandleCreated(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_HandleCreated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.HandleCreated -= (sender, e) => 
@@ -2508,7 +2508,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(267)]
-        public void Add_HandleDestroyed(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_HandleDestroyed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.HandleDestroyed += (sender, e) => 
@@ -2519,7 +2519,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(268)]
-        public void Remove_HandleDestroyed(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_HandleDestroyed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.HandleDestroyed -= (sender, e) => 
@@ -2646,7 +2646,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(285)]
-        public void Add_PaddingChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_PaddingChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.PaddingChanged += (sender, e) => 
@@ -2657,7 +2657,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(286)]
-        public void Remove_PaddingChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_PaddingChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.PaddingChanged -= (sender, e) => 
@@ -2830,7 +2830,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(309)]
-        public void Add_DoubleClick(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_DoubleClick(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.DoubleClick += (sender, e) => 
@@ -2841,7 +2841,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(310)]
-        public void Remove_DoubleClick(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_DoubleClick(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.DoubleClick -= (sender, e) => 
@@ -2876,7 +2876,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(315)]
-        public void Add_Enter(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Enter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Enter += (sender, e) => 
@@ -2887,7 +2887,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(316)]
-        public void Remove_Enter(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Enter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Enter -= (sender, e) => 
@@ -2922,7 +2922,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(321)]
-        public void Add_GotFocus(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_GotFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.GotFocus += (sender, e) => 
@@ -2933,7 +2933,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(322)]
-        public void Remove_GotFocus(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_GotFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.GotFocus -= (sender, e) => 
@@ -3152,7 +3152,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(351)]
-        public void Add_Leave(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Leave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Leave += (sender, e) => 
@@ -3163,7 +3163,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(352)]
-        public void Remove_Leave(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Leave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Leave -= (sender, e) => 
@@ -3198,7 +3198,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(357)]
-        public void Add_LostFocus(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_LostFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.LostFocus += (sender, e) => 
@@ -3209,7 +3209,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(358)]
-        public void Remove_LostFocus(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_LostFocus(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.LostFocus -= (sender, e) => 
@@ -3336,7 +3336,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(375)]
-        public void Add_MouseCaptureChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseCaptureChanged += (sender, e) => 
@@ -3347,7 +3347,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(376)]
-        public void Remove_MouseCaptureChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseCaptureChanged -= (sender, e) => 
@@ -3428,7 +3428,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(387)]
-        public void Add_MouseEnter(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_MouseEnter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseEnter += (sender, e) => 
@@ -3439,7 +3439,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(388)]
-        public void Remove_MouseEnter(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_MouseEnter(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseEnter -= (sender, e) => 
@@ -3474,7 +3474,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(393)]
-        public void Add_MouseLeave(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_MouseLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseLeave += (sender, e) => 
@@ -3485,7 +3485,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(394)]
-        public void Remove_MouseLeave(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_MouseLeave(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseLeave -= (sender, e) => 
@@ -3520,7 +3520,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(399)]
-        public void Add_MouseHover(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_MouseHover(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseHover += (sender, e) => 
@@ -3531,7 +3531,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(400)]
-        public void Remove_MouseHover(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_MouseHover(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.MouseHover -= (sender, e) => 
@@ -3704,7 +3704,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(423)]
-        public void Add_Move(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Move += (sender, e) => 
@@ -3715,7 +3715,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(424)]
-        public void Remove_Move(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Move -= (sender, e) => 
@@ -3796,7 +3796,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(435)]
-        public void Add_Resize(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Resize += (sender, e) => 
@@ -3807,7 +3807,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(436)]
-        public void Remove_Resize(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Resize -= (sender, e) => 
@@ -3888,7 +3888,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(447)]
-        public void Add_StyleChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.StyleChanged += (sender, e) => 
@@ -3899,7 +3899,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(448)]
-        public void Remove_StyleChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.StyleChanged -= (sender, e) => 
@@ -3934,7 +3934,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(453)]
-        public void Add_SystemColorsChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.SystemColorsChanged += (sender, e) => 
@@ -3945,7 +3945,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(454)]
-        public void Remove_SystemColorsChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.SystemColorsChanged -= (sender, e) => 
@@ -4030,7 +4030,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(465)]
-        public void Add_Validated(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Validated += (sender, e) => 
@@ -4041,7 +4041,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(466)]
-        public void Remove_Validated(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Validated -= (sender, e) => 
@@ -4076,7 +4076,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(471)]
-        public void Add_ParentChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ParentChanged += (sender, e) => 
@@ -4087,7 +4087,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(472)]
-        public void Remove_ParentChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ParentChanged -= (sender, e) => 
@@ -4122,7 +4122,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(477)]
-        public void Add_ImeModeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ImeModeChanged += (sender, e) => 
@@ -4133,7 +4133,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(478)]
-        public void Remove_ImeModeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.ImeModeChanged -= (sender, e) => 
@@ -4168,7 +4168,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(483)]
-        public void Add_Disposed(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Disposed += (sender, e) => 
@@ -4179,7 +4179,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(484)]
-        public void Remove_Disposed(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)            {
                 this._Control.Disposed -= (sender, e) => 
@@ -4715,7 +4715,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(563)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped control's runtime type, not the wrapper's.
             return (System.Type)this._Control.GetType();
@@ -4735,7 +4735,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(566)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Delegates to ClrUtils to produce a pointer for the wrapped control.
             return ClrUtils.AsPointer(this._Control);

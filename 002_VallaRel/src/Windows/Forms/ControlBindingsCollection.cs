@@ -11,7 +11,6 @@ namespace VallaRel.Windows.Forms
     using VallaRel.Common;
     using VallaRel.ComponentModel;
     using VallaRel.Runtime.Serialization;
-    using VallaRel.Windows.Forms.Controls.ComponentModel;
 
     /// <summary>
     /// Wraps one Windows Forms ControlBindingsCollection so that callers outside .NET reach it

@@ -1,4 +1,3 @@
-using LORVORIX.Language;
 using VallaRel.Common;
 using VallaRel.IO;
 using VallaRel.Collections;
@@ -561,7 +560,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(71)]
-		public System.IntPtr AsPointer ()
+		public VallaRel.IntPtr AsPointer ()
 		{
 			return ClrUtils.AsPointer(_CurrencyManager);
 		}

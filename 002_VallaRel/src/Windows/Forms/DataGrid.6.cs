@@ -3,7 +3,6 @@ namespace VallaRel.Windows.Forms
     using System;
     using System.Linq;
     using System.Runtime.InteropServices;
-    using VallaRel.ClrCommon;
     using VallaRel.Common;
     using VallaRel.Drawing;
 
@@ -368,22 +367,22 @@ namespace VallaRel.Windows.Forms
         /// its CancelEventArgs before the call.
         /// </summary>
         [DispId(584)]
-        public void Add_Validating(ComponentModel.CancelEventHandler Event)
+        public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
             {
                 // The cast must match the handler's parameter type. If it does not, an
                 // InvalidCastException is raised each time the event fires.
-                _DataGrid.Validating += (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+                _DataGrid.Validating += (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
             }
         }
 
         [DispId(585)]
-        public void Remove_Validating(ComponentModel.CancelEventHandler Event)
+        public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
             {
-                _DataGrid.Validating -= (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+                _DataGrid.Validating -= (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
             }
         }
 

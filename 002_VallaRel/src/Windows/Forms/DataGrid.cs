@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using CNSharedLibrary.Common;
 using VallaRel.Common;
 using System.Runtime.InteropServices;
 using VallaRel.Drawing;

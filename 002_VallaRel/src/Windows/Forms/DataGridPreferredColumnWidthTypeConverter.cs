@@ -612,7 +612,7 @@ namespace VallaRel.Windows.Forms
         /// are set by that helper, not here.
         /// </summary>
         [System.Runtime.InteropServices.DispId(64)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_DataGridPreferredColumnWidthTypeConverter);
         }

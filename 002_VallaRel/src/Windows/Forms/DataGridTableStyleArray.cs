@@ -3,14 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using VallaRel.Management.Automation;
-using VallaRel.Management.Automation.Runspaces;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.Globalization;
 using VallaRel.IO;
-using VallaRel.Security.Cryptography.X509CertificateRevocationList;
 using VallaRel.Security.Cryptography.X509Certificates;
 using VallaRel.Security.Permissions;
 using VallaRel.Text;
@@ -825,7 +822,7 @@ public class DataGridTableStyleArray : IClrObject {
 
    //VS using "new" here because cross-language override is impossible
    [DispId(63)]  public new
-   Type GetType() {
+   VallaRel.Type GetType() {
       // Reports the backing array's type, not the wrapper's. GetWrappedType gives the wrapper's
       // type.
       return (Type)_array.GetType();
@@ -843,7 +840,7 @@ public class DataGridTableStyleArray : IClrObject {
    }
 
    [DispId(65)]  public
-   IntPtr AsPointer() {
+   VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(_array);
    }
 

@@ -8,8 +8,6 @@ using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Globalization;
 using VallaRel.IO;
-using VallaRel.Management.Automation;
-using VallaRel.Management.Automation.Runspaces;
 using VallaRel.Text;
 using VallaRel.Threading;
 using VallaRel.Threading.Tasks;
@@ -17,7 +15,6 @@ using VallaRel.Xml;
 using VallaRel.Xml.Schema;
 using VallaRel.IO;
 using VallaRel.Security.Cryptography.X509Certificates;
-using VallaRel.Security.Cryptography.X509CertificateRevocationList;
 using VallaRel.Security.Permissions;
 
 namespace VallaRel.Windows.Forms

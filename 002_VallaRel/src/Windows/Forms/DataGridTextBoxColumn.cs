@@ -105,7 +105,7 @@ namespace VallaRel.Windows.Forms
 			return null;
 		}
 		
-		public static implicit operator global::VallaRel.Windows.Forms.DataGridTextBoxColumn(global::VallaRel.Runtime.ClrObject rObject)
+		public static implicit operator global::VallaRel.Windows.Forms.DataGridTextBoxColumn(global::VallaRel.ClrObject rObject)
 		{
 			if ((rObject != null))
 			{
@@ -116,7 +116,7 @@ namespace VallaRel.Windows.Forms
 			return null;
 		}
 		
-		public static implicit operator global::VallaRel.Runtime.ClrObject(global::VallaRel.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn)
+		public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Windows.Forms.DataGridTextBoxColumn dataGridTextBoxColumn)
 		{
 			if ((dataGridTextBoxColumn != null))
 			{
@@ -337,7 +337,7 @@ namespace VallaRel.Windows.Forms
 			// ClrEventCallbacks instance, keyed by the event name string and the wrapped toolkit
 			// column rather than this wrapper. The name must match the toolkit event's name
 			// exactly, and another wrapper around the same column reaches the same registrations.
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(17)))]
@@ -346,7 +346,7 @@ namespace VallaRel.Windows.Forms
 			// Removal is keyed by the event name, the wrapped column and the function pointer
 			// only; DelphiObject is not passed. What happens when the pointer was never registered
 			// depends on ClrEventCallbacks.
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(18)))]
@@ -355,13 +355,13 @@ namespace VallaRel.Windows.Forms
 			// This is the same registration path as the pointer overload, but it passes a managed
 			// delegate as the callback. It must be removed through the delegate overload with the
 			// same delegate.
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(19)))]
 		public void Remove_AlignmentChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AlignmentChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(20)))]
@@ -395,25 +395,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
 		public void Add_PropertyDescriptorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(23)))]
 		public void Remove_PropertyDescriptorChanged(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
 		public void Add_PropertyDescriptorChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(25)))]
 		public void Remove_PropertyDescriptorChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PropertyDescriptorChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(26)))]
@@ -447,25 +447,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(28)))]
 		public void Add_FontChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(29)))]
 		public void Remove_FontChanged(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(30)))]
 		public void Add_FontChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(31)))]
 		public void Remove_FontChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(32)))]
@@ -499,25 +499,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(34)))]
 		public void Add_HeaderTextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(35)))]
 		public void Remove_HeaderTextChanged(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(36)))]
 		public void Add_HeaderTextChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(37)))]
 		public void Remove_HeaderTextChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HeaderTextChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(38)))]
@@ -551,25 +551,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(40)))]
 		public void Add_MappingNameChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(41)))]
 		public void Remove_MappingNameChanged(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(42)))]
 		public void Add_MappingNameChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(43)))]
 		public void Remove_MappingNameChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MappingNameChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(44)))]
@@ -603,25 +603,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(46)))]
 		public void Add_NullTextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(47)))]
 		public void Remove_NullTextChanged(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(48)))]
 		public void Add_NullTextChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(49)))]
 		public void Remove_NullTextChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NullTextChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(50)))]
@@ -655,25 +655,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(52)))]
 		public void Add_ReadOnlyChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(53)))]
 		public void Remove_ReadOnlyChanged(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(54)))]
 		public void Add_ReadOnlyChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(55)))]
 		public void Remove_ReadOnlyChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(56)))]
@@ -707,25 +707,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(58)))]
 		public void Add_WidthChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(59)))]
 		public void Remove_WidthChanged(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(60)))]
 		public void Add_WidthChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(61)))]
 		public void Remove_WidthChanged(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WidthChanged", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(62)))]
@@ -759,25 +759,25 @@ namespace VallaRel.Windows.Forms
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(64)))]
 		public void Add_Disposed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _DataGridTextBoxColumn, DelphiObject, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(65)))]
 		public void Remove_Disposed(System.IntPtr FunctionPointer)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _DataGridTextBoxColumn, FunctionPointer);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _DataGridTextBoxColumn, FunctionPointer);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(66)))]
 		public void Add_Disposed(System.IntPtr DelphiObject, System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _DataGridTextBoxColumn, DelphiObject, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _DataGridTextBoxColumn, DelphiObject, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispIdAttribute(((int)(67)))]
 		public void Remove_Disposed(System.Delegate ADelegate)
 		{
-			global::VallaRel.Runtime.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _DataGridTextBoxColumn, ADelegate);
+			global::VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _DataGridTextBoxColumn, ADelegate);
 		}
 		
 		[global::System.Runtime.InteropServices.DispId(((int)(68)))]
@@ -810,7 +810,7 @@ namespace VallaRel.Windows.Forms
 		}
 		
 		[global::System.Runtime.InteropServices.DispId(((int)(72)))]
-		public global::VallaRel.Runtime.ClrObject GetLifetimeService_()
+		public global::VallaRel.ClrObject GetLifetimeService_()
 		{
 			return global::VallaRel.Common.ClrUtils.AsClrObject(_DataGridTextBoxColumn.GetLifetimeService());
 		}
@@ -822,7 +822,7 @@ namespace VallaRel.Windows.Forms
 		}
 		
 		[global::System.Runtime.InteropServices.DispId(((int)(74)))]
-		public global::VallaRel.Runtime.ClrObject InitializeLifetimeService_()
+		public global::VallaRel.ClrObject InitializeLifetimeService_()
 		{
 			return global::VallaRel.Common.ClrUtils.AsClrObject(_DataGridTextBoxColumn.InitializeLifetimeService());
 		}
@@ -845,7 +845,7 @@ namespace VallaRel.Windows.Forms
 		}
 		
 		[global::System.Runtime.InteropServices.DispId(((int)(77)))]
-		public bool Equals(global::VallaRel.Runtime.ClrObject obj)
+		public bool Equals(global::VallaRel.ClrObject obj)
 		{
 			return _DataGridTextBoxColumn.Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -907,14 +907,14 @@ namespace VallaRel.Windows.Forms
 		}
 		
 		[global::System.Runtime.InteropServices.DispId(((int)(86)))]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer comes from ClrUtils.AsPointer for the same wrapped column.
 			return global::VallaRel.Common.ClrUtils.AsPointer(_DataGridTextBoxColumn);
 		}
 		
 		[global::System.Runtime.InteropServices.DispId(((int)(87)))]
-		public global::VallaRel.Runtime.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
 		{
 			return global::VallaRel.Common.ClrUtils.AsClrObject(_DataGridTextBoxColumn);
 		}

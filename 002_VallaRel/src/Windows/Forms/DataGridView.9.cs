@@ -2,7 +2,6 @@ using System;
 using System.Dynamic;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using VallaRel.Windows.Forms.PropertyGridInternal;
 using VallaRel.ComponentModel;
 using VallaRel.ComponentModel.Design;
 using VallaRel.Drawing;

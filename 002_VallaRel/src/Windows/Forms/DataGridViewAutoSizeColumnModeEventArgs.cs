@@ -143,7 +143,7 @@ namespace VallaRel.Windows.Forms
 		public object Unwrap() => _DataGridViewAutoSizeColumnModeEventArgs;
 
 		[DispId(10)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewAutoSizeColumnModeEventArgs);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewAutoSizeColumnModeEventArgs);
 		#endregion
 
 		[DispId(11)]

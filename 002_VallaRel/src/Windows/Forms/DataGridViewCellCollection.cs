@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using VallaRel.Collections;
-using VallaRel.Remote;
 using VallaRel.Common;
 using VallaRel.Runtime.Remoting;
 using VallaRel.Windows.Forms;
@@ -304,9 +303,9 @@ namespace VallaRel.Windows.Forms
         //
 
         [System.Runtime.InteropServices.DispId(33)]
-        public VallaRel.Collections.BaseCollection AsBaseCollection()
+        public VallaRel.Windows.Forms.BaseCollection AsBaseCollection()
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.BaseCollection>(_DataGridViewCellCollection);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Windows.Forms.BaseCollection>(_DataGridViewCellCollection);
         }
 
         [System.Runtime.InteropServices.DispId(34)]
@@ -332,7 +331,7 @@ namespace VallaRel.Windows.Forms
         /// the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(37)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)_DataGridViewCellCollection.GetType();
         }
@@ -351,7 +350,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(40)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_DataGridViewCellCollection);
         }

@@ -155,7 +155,7 @@ namespace VallaRel.Windows.Forms
 		public object Unwrap() => _DataGridViewCellContextMenuStripNeededEventArgs;
 
 		[DispId(11)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewCellContextMenuStripNeededEventArgs);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewCellContextMenuStripNeededEventArgs);
 		#endregion
 
 		[DispId(12)]

@@ -142,7 +142,7 @@ namespace VallaRel.Windows.Forms
 		public object Unwrap() => _DataGridViewCellErrorTextNeededEventArgs;
 
 		[DispId(11)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewCellErrorTextNeededEventArgs);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewCellErrorTextNeededEventArgs);
 		#endregion
 
 		[DispId(12)]

@@ -220,7 +220,7 @@ namespace VallaRel.Windows.Forms
 		public object Unwrap() => _DataGridViewCellFormattingEventArgs;
 
 		[DispId(15)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewCellFormattingEventArgs);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_DataGridViewCellFormattingEventArgs);
 		#endregion
 
 		[DispId(16)]

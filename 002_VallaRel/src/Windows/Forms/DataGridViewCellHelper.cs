@@ -3,7 +3,6 @@
 
 using System;
 using VallaRel.Collections;
-using VallaRel.Remote;
 using VallaRel.Common;
 using VallaRel.Runtime.Remoting;
 using VallaRel.Windows.Forms;

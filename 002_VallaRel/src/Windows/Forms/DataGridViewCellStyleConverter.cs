@@ -102,7 +102,7 @@ namespace VallaRel.Windows.Forms {
         /// <param name="rObject">
         ///     The <see cref="ClrObject"/> to unwrap into <see cref="DataGridViewCellStyleConverter"/>.
         /// </param>
-        public static implicit operator DataGridViewCellStyleConverter(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator DataGridViewCellStyleConverter(VallaRel.ClrObject rObject) {
             // A null ClrObject becomes a null wrapper. Only a non-null value reaches UnwrapObject
             // and the cast.
             if ((rObject != null)) {
@@ -122,7 +122,7 @@ namespace VallaRel.Windows.Forms {
         /// <param name="dataGridViewCellStyleConverter">
         ///     The <see cref="DataGridViewCellStyleConverter"/> to wrap into <see cref="ClrObject"/>.
         /// </param>
-        public static implicit operator VallaRel.Common.ClrObject(DataGridViewCellStyleConverter dataGridViewCellStyleConverter) {
+        public static implicit operator VallaRel.ClrObject(DataGridViewCellStyleConverter dataGridViewCellStyleConverter) {
             // A null wrapper maps to a null ClrObject. Otherwise the wrapped converter, not this
             // wrapper, is what gets handed to AsClrObject.
             if ((dataGridViewCellStyleConverter != null)) {
@@ -203,7 +203,7 @@ namespace VallaRel.Windows.Forms {
         /// </returns>
         /// <exception cref="T:System.ArgumentNullException">The <paramref name="destinationType" /> parameter is <see langword="null" />.</exception>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        public VallaRel.Common.ClrObject ConvertTo(ITypeDescriptorContext context, CultureInfo culture, VallaRel.Common.ClrObject value, Type destinationType) {
+        public VallaRel.ClrObject ConvertTo(ITypeDescriptorContext context, CultureInfo culture, VallaRel.ClrObject value, Type destinationType) {
             // This overload differs from the one above in both the argument type and the result.
             // The input is unwrapped, and the converter's result is wrapped again through
             // AsClrObject for clients that work only with ClrObject values.
@@ -292,7 +292,7 @@ namespace VallaRel.Windows.Forms {
         ///     A <see cref="VallaRel.Common.ClrObject" /> that represents the converted value.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        public VallaRel.Common.ClrObject ConvertFrom(VallaRel.Common.ClrObject value) {
+        public VallaRel.ClrObject ConvertFrom(VallaRel.ClrObject value) {
             // The result of ConvertFrom is wrapped through AsClrObject so that the caller gets a
             // ClrObject back in the same form as its argument.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.ConvertFrom(VallaRel.Common.ClrUtils.UnwrapObject(value)));
@@ -340,7 +340,7 @@ namespace VallaRel.Windows.Forms {
         ///     The conversion cannot be performed.
         /// </exception>
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        public VallaRel.Common.ClrObject ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, VallaRel.Common.ClrObject value) {
+        public VallaRel.ClrObject ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, VallaRel.ClrObject value) {
             // This is the same forwarding as the object overload, except that the result is
             // wrapped again through AsClrObject.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.ConvertFrom(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)(culture), VallaRel.Common.ClrUtils.UnwrapObject(value)));
@@ -374,7 +374,7 @@ namespace VallaRel.Windows.Forms {
         ///     A <see cref="VallaRel.Common.ClrObject" /> equivalent of the invariant culture <paramref name="text" />.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public VallaRel.Common.ClrObject ConvertFromInvariantString_(string text) {
+        public VallaRel.ClrObject ConvertFromInvariantString_(string text) {
             // The trailing underscore is needed because this method has the same parameters as
             // ConvertFromInvariantString and differs only in its return type, which C# does not
             // allow as an overload. Renaming it to match would not compile.
@@ -417,7 +417,7 @@ namespace VallaRel.Windows.Forms {
         ///     and <paramref name="context"/>.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        public VallaRel.Common.ClrObject ConvertFromInvariantString_(ITypeDescriptorContext context, string text) {
+        public VallaRel.ClrObject ConvertFromInvariantString_(ITypeDescriptorContext context, string text) {
             // The underscore name is required for the same reason as above: the parameter list
             // matches the object-returning overload. Only the wrapping of the result differs.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.ConvertFromInvariantString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text));
@@ -450,7 +450,7 @@ namespace VallaRel.Windows.Forms {
         ///     A <see cref="VallaRel.Common.ClrObject"/> that represents the converted value.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public VallaRel.Common.ClrObject ConvertFromString_(string text) {
+        public VallaRel.ClrObject ConvertFromString_(string text) {
             // The underscore keeps this distinct from ConvertFromString(string), whose parameters
             // are identical. The result is wrapped through AsClrObject.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.ConvertFromString(text));
@@ -488,7 +488,7 @@ namespace VallaRel.Windows.Forms {
         ///     An <see cref="VallaRel.Common.ClrObject" /> that represents the converted value.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
-        public VallaRel.Common.ClrObject ConvertFromString_(ITypeDescriptorContext context, string text) {
+        public VallaRel.ClrObject ConvertFromString_(ITypeDescriptorContext context, string text) {
             // The underscore separates this method from the object-returning overload that has the
             // same parameters. Only the result wrapping differs.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.ConvertFromString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text));
@@ -536,7 +536,7 @@ namespace VallaRel.Windows.Forms {
         /// </returns>
         /// <exception cref="T:System.NotSupportedException">The conversion cannot be performed.</exception>
         [System.Runtime.InteropServices.DispIdAttribute(19)]
-        public VallaRel.Common.ClrObject ConvertFromString_(ITypeDescriptorContext context, CultureInfo culture, string text) {
+        public VallaRel.ClrObject ConvertFromString_(ITypeDescriptorContext context, CultureInfo culture, string text) {
             // This is the same call as the object overload with the result wrapped. The underscore
             // name is required because the parameters match.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.ConvertFromString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)(culture), text));
@@ -575,7 +575,7 @@ namespace VallaRel.Windows.Forms {
         ///     An <see cref="VallaRel.Common.ClrObject"/> that represents the converted value.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        public VallaRel.Common.ClrObject ConvertTo(VallaRel.Common.ClrObject value, Type destinationType) {
+        public VallaRel.ClrObject ConvertTo(VallaRel.ClrObject value, Type destinationType) {
             // This is the ClrObject counterpart of the overload above. The input is unwrapped and
             // the output is rewrapped through AsClrObject.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.ConvertTo(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)(destinationType)));
@@ -609,7 +609,7 @@ namespace VallaRel.Windows.Forms {
         ///     <see langword="null"/>) that represents <paramref name="value"/>.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(23)]
-        public string ConvertToInvariantString(VallaRel.Common.ClrObject value) {
+        public string ConvertToInvariantString(VallaRel.ClrObject value) {
             // The ClrObject overload returns a string just like the object overload, so no
             // rewrapping is needed and the name keeps no underscore.
             return _DataGridViewCellStyleConverter.ConvertToInvariantString(VallaRel.Common.ClrUtils.UnwrapObject(value));
@@ -649,7 +649,7 @@ namespace VallaRel.Windows.Forms {
         ///     if <see langword="null"/>) that represents <paramref name="value"/>.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(25)]
-        public string ConvertToInvariantString(ITypeDescriptorContext context, VallaRel.Common.ClrObject value) {
+        public string ConvertToInvariantString(ITypeDescriptorContext context, VallaRel.ClrObject value) {
             // This behaves like the object overload. Only the static type of the argument differs,
             // which selects this overload at compile time.
             return _DataGridViewCellStyleConverter.ConvertToInvariantString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
@@ -683,7 +683,7 @@ namespace VallaRel.Windows.Forms {
         ///     <see langword="null"/>) that represents <paramref name="value"/>.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
-        public string ConvertToString(VallaRel.Common.ClrObject value) {
+        public string ConvertToString(VallaRel.ClrObject value) {
             // The ClrObject argument is unwrapped and the resulting string is returned unchanged.
             return _DataGridViewCellStyleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -721,7 +721,7 @@ namespace VallaRel.Windows.Forms {
         ///     <see langword="null"/>) that represents <paramref name="value"/>.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        public string ConvertToString(ITypeDescriptorContext context, VallaRel.Common.ClrObject value) {
+        public string ConvertToString(ITypeDescriptorContext context, VallaRel.ClrObject value) {
             // This is the same forwarding as the object overload, chosen when the caller's value
             // is typed as ClrObject.
             return _DataGridViewCellStyleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
@@ -769,7 +769,7 @@ namespace VallaRel.Windows.Forms {
         ///     <see langword="null"/>) that represents <paramref name="value"/>.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(31)]
-        public string ConvertToString(ITypeDescriptorContext context, CultureInfo culture, VallaRel.Common.ClrObject value) {
+        public string ConvertToString(ITypeDescriptorContext context, CultureInfo culture, VallaRel.ClrObject value) {
             // This mirrors the object overload, with the value given as a ClrObject.
             return _DataGridViewCellStyleConverter.ConvertToString(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo)(culture), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -798,7 +798,7 @@ namespace VallaRel.Windows.Forms {
         /// </param>
         /// <returns>A <see cref="VallaRel.Common.ClrObject" /> that represents the property value.</returns>
         [System.Runtime.InteropServices.DispIdAttribute(33)]
-        public VallaRel.Common.ClrObject CreateInstance_(IDictionary propertyValues) {
+        public VallaRel.ClrObject CreateInstance_(IDictionary propertyValues) {
             // The underscore is needed because the parameters match CreateInstance(IDictionary).
             // The created value is wrapped through AsClrObject.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues)));
@@ -837,7 +837,7 @@ namespace VallaRel.Windows.Forms {
         ///     An <see cref="VallaRel.Common.ClrObject" /> that represents the property value.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(35)]
-        public VallaRel.Common.ClrObject CreateInstance_(ITypeDescriptorContext context, IDictionary propertyValues) {
+        public VallaRel.ClrObject CreateInstance_(ITypeDescriptorContext context, IDictionary propertyValues) {
             // This is the wrapped-result counterpart of the overload above. The identical
             // parameter list requires the underscore name.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter.CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues)));
@@ -894,7 +894,7 @@ namespace VallaRel.Windows.Forms {
         /// </param>
         /// <returns>A PropertyDescriptorCollection with the properties of the value.</returns>
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        public PropertyDescriptorCollection GetProperties(VallaRel.Common.ClrObject value) {
+        public PropertyDescriptorCollection GetProperties(VallaRel.ClrObject value) {
             // This matches the object overload for a ClrObject argument. The same cast of the
             // result applies.
             return ((PropertyDescriptorCollection)(_DataGridViewCellStyleConverter.GetProperties(VallaRel.Common.ClrUtils.UnwrapObject(value))));
@@ -932,7 +932,7 @@ namespace VallaRel.Windows.Forms {
         /// </param>
         /// <returns>A PropertyDescriptorCollection with the properties of the value.</returns>
         [System.Runtime.InteropServices.DispIdAttribute(41)]
-        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, VallaRel.Common.ClrObject value) {
+        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, VallaRel.ClrObject value) {
             // This is the ClrObject form of the context overload, with the same unwrapping and
             // cast.
             return ((PropertyDescriptorCollection)(_DataGridViewCellStyleConverter.GetProperties(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value))));
@@ -976,7 +976,7 @@ namespace VallaRel.Windows.Forms {
         /// </param>
         /// <returns>A PropertyDescriptorCollection with the properties of the value.</returns>
         [System.Runtime.InteropServices.DispIdAttribute(43)]
-        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, VallaRel.Common.ClrObject value, AttributeArray attributes) {
+        public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, VallaRel.ClrObject value, AttributeArray attributes) {
             // This is the same as the object overload with a ClrObject value. The attribute array
             // goes through the same cast.
             return ((PropertyDescriptorCollection)(_DataGridViewCellStyleConverter.GetProperties(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value), ((System.Attribute[])(attributes)))));
@@ -1121,7 +1121,7 @@ namespace VallaRel.Windows.Forms {
         ///     <see langword="false" />.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(53)]
-        public bool IsValid(VallaRel.Common.ClrObject value) {
+        public bool IsValid(VallaRel.ClrObject value) {
             // This is the ClrObject form, with the same unwrapping and the same result.
             return _DataGridViewCellStyleConverter.IsValid(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -1159,7 +1159,7 @@ namespace VallaRel.Windows.Forms {
         ///     <see langword="false" />.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(55)]
-        public bool IsValid(ITypeDescriptorContext context, VallaRel.Common.ClrObject value) {
+        public bool IsValid(ITypeDescriptorContext context, VallaRel.ClrObject value) {
             // This is the same as the object overload when the value is typed as ClrObject.
             return _DataGridViewCellStyleConverter.IsValid(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -1289,7 +1289,7 @@ namespace VallaRel.Windows.Forms {
         ///     Returns the <see cref="System.IntPtr"/> that points to the wrapped converter.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(64)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // The pointer is taken for the wrapped converter, not for this wrapper object.
             return VallaRel.Common.ClrUtils.AsPointer(_DataGridViewCellStyleConverter);
         }
@@ -1301,7 +1301,7 @@ namespace VallaRel.Windows.Forms {
         /// A <see cref="VallaRel.Common.ClrObject">ClrObject</see> that represents this <see cref="DataGridViewCellStyleConverter"/>.
         /// </returns>
         [System.Runtime.InteropServices.DispIdAttribute(65)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             // The wrapped converter is what gets wrapped, which matches the implicit conversion to
             // ClrObject for a non-null wrapper.
             return VallaRel.Common.ClrUtils.AsClrObject(_DataGridViewCellStyleConverter);

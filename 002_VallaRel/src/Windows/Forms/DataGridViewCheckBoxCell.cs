@@ -314,7 +314,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(80)]
 		public SObject Unwrap() { return _DataGridViewCheckBoxCell; }
 		[System.Runtime.InteropServices.DispId(81)]
-		public SIntPtr AsPointer() { return SVallaRel.AsPointer(_DataGridViewCheckBoxCell); }
+		public VallaRel.IntPtr AsPointer() { return SVallaRel.AsPointer(_DataGridViewCheckBoxCell); }
 		[System.Runtime.InteropServices.DispId(82)]
 		public ClrObject AsClrObject() { return SVallaRel.AsClrObject(_DataGridViewCheckBoxCell); }
 	}

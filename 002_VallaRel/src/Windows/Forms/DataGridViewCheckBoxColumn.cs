@@ -1,5 +1,4 @@
 using VallaRel.ComponentModel;
-using VallaRel.CNDelgates;
 using VallaRel.Common;
 using System;
 using System.Data.Common;
@@ -61,21 +60,21 @@ namespace VallaRel.Windows.Forms
 		/// This is the ClrObject form of FalseValue for clients that pass wrapped values. The value
 		/// is unwrapped before it is stored, so the column holds the raw object.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(3)] public VallaRel.Common.ClrObject FalseValue_ { get { return _DataGridViewCheckBoxColumn.FalseValue.AsClrObject(); } set { _DataGridViewCheckBoxColumn.FalseValue = (object)value.UnwrapObject(); } }
+		[System.Runtime.InteropServices.DispIdAttribute(3)] public VallaRel.ClrObject FalseValue_ { get { return _DataGridViewCheckBoxColumn.FalseValue.AsClrObject(); } set { _DataGridViewCheckBoxColumn.FalseValue = (object)value.UnwrapObject(); } }
 		[System.Runtime.InteropServices.DispIdAttribute(4)] public System.Windows.Forms.FlatStyle FlatStyle { get { return _DataGridViewCheckBoxColumn.FlatStyle; } set { _DataGridViewCheckBoxColumn.FlatStyle = value; } }
 		[System.Runtime.InteropServices.DispIdAttribute(5)] public object IndeterminateValue { get { return _DataGridViewCheckBoxColumn.IndeterminateValue; } set { _DataGridViewCheckBoxColumn.IndeterminateValue = value; } }
 		/// <summary>
 		/// This is the wrapped counterpart of IndeterminateValue. Both members read and write the
 		/// same underlying value.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(6)] public VallaRel.Common.ClrObject IndeterminateValue_ { get { return _DataGridViewCheckBoxColumn.IndeterminateValue.AsClrObject(); } set { _DataGridViewCheckBoxColumn.IndeterminateValue = (object)value.UnwrapObject(); } }
+		[System.Runtime.InteropServices.DispIdAttribute(6)] public VallaRel.ClrObject IndeterminateValue_ { get { return _DataGridViewCheckBoxColumn.IndeterminateValue.AsClrObject(); } set { _DataGridViewCheckBoxColumn.IndeterminateValue = (object)value.UnwrapObject(); } }
 		[System.Runtime.InteropServices.DispIdAttribute(7)] public bool ThreeState { get { return _DataGridViewCheckBoxColumn.ThreeState; } set { _DataGridViewCheckBoxColumn.ThreeState = value; } }
 		[System.Runtime.InteropServices.DispIdAttribute(8)] public object TrueValue { get { return _DataGridViewCheckBoxColumn.TrueValue; } set { _DataGridViewCheckBoxColumn.TrueValue = value; } }
 		/// <summary>
 		/// This is the wrapped counterpart of TrueValue. Both members read and write the same
 		/// underlying value.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(9)] public VallaRel.Common.ClrObject TrueValue_ { get { return _DataGridViewCheckBoxColumn.TrueValue.AsClrObject(); } set { _DataGridViewCheckBoxColumn.TrueValue = (object)value.UnwrapObject(); } }
+		[System.Runtime.InteropServices.DispIdAttribute(9)] public VallaRel.ClrObject TrueValue_ { get { return _DataGridViewCheckBoxColumn.TrueValue.AsClrObject(); } set { _DataGridViewCheckBoxColumn.TrueValue = (object)value.UnwrapObject(); } }
 		[System.Runtime.InteropServices.DispIdAttribute(10)] public System.Windows.Forms.DataGridViewAutoSizeColumnMode AutoSizeMode { get { return _DataGridViewCheckBoxColumn.AutoSizeMode; } set { _DataGridViewCheckBoxColumn.AutoSizeMode = value; } }
 		[System.Runtime.InteropServices.DispIdAttribute(11)] public System.Type CellType { get { return (System.Type)_DataGridViewCheckBoxColumn.CellType; } }
 		[System.Runtime.InteropServices.DispIdAttribute(12)] public VallaRel.Windows.Forms.ContextMenuStrip ContextMenuStrip { get { return (VallaRel.Windows.Forms.ContextMenuStrip)_DataGridViewCheckBoxColumn.ContextMenuStrip; } set { _DataGridViewCheckBoxColumn.ContextMenuStrip = (System.Windows.Forms.ContextMenuStrip)value; } }
@@ -113,7 +112,7 @@ namespace VallaRel.Windows.Forms
 		/// This is the wrapped counterpart of Tag. Both members read and write the same underlying
 		/// value.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(39)] public VallaRel.Common.ClrObject Tag_ { get { return _DataGridViewCheckBoxColumn.Tag.AsClrObject(); } set { _DataGridViewCheckBoxColumn.Tag = (object)value.UnwrapObject(); } }
+		[System.Runtime.InteropServices.DispIdAttribute(39)] public VallaRel.ClrObject Tag_ { get { return _DataGridViewCheckBoxColumn.Tag.AsClrObject(); } set { _DataGridViewCheckBoxColumn.Tag = (object)value.UnwrapObject(); } }
 		[System.Runtime.InteropServices.DispIdAttribute(40)] public System.Windows.Forms.DataGridViewElementStates State { get { return _DataGridViewCheckBoxColumn.State; } }
 		[System.Runtime.InteropServices.DispIdAttribute(41)] public VallaRel.Windows.Forms.DataGridView DataGridView { get { return (VallaRel.Windows.Forms.DataGridView)_DataGridViewCheckBoxColumn.DataGridView; } }
 		/// <summary>
@@ -149,7 +148,7 @@ namespace VallaRel.Windows.Forms
 		/// ClrObject.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(49)] public object Clone() { return _DataGridViewCheckBoxColumn.Clone(); }
-		[System.Runtime.InteropServices.DispIdAttribute(50)] public VallaRel.Common.ClrObject Clone_() { return _DataGridViewCheckBoxColumn.Clone().AsClrObject(); }
+		[System.Runtime.InteropServices.DispIdAttribute(50)] public VallaRel.ClrObject Clone_() { return _DataGridViewCheckBoxColumn.Clone().AsClrObject(); }
 		[System.Runtime.InteropServices.DispIdAttribute(51)] public int GetPreferredWidth(System.Windows.Forms.DataGridViewAutoSizeColumnMode autoSizeColumnMode, bool fixedHeight) { return _DataGridViewCheckBoxColumn.GetPreferredWidth(autoSizeColumnMode, fixedHeight); }
 		/// <summary>
 		/// This disposes the wrapped column itself, which raises Disposed for any handlers attached
@@ -161,7 +160,7 @@ namespace VallaRel.Windows.Forms
 		/// column. Two wrappers around the same column compare equal.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(53)] public override bool Equals(object obj) { return _DataGridViewCheckBoxColumn.Equals(obj.UnwrapObject()); }
-		[System.Runtime.InteropServices.DispIdAttribute(54)] public bool Equals(VallaRel.Common.ClrObject obj) { return _DataGridViewCheckBoxColumn.Equals(obj.UnwrapObject()); }
+		[System.Runtime.InteropServices.DispIdAttribute(54)] public bool Equals(VallaRel.ClrObject obj) { return _DataGridViewCheckBoxColumn.Equals(obj.UnwrapObject()); }
 		/// <summary>
 		/// The hash comes from the wrapped column, which keeps it consistent with Equals. Wrappers
 		/// around the same column hash alike.
@@ -179,7 +178,7 @@ namespace VallaRel.Windows.Forms
 		/// This hides object.GetType and reports the type of the wrapped column, not of this
 		/// wrapper.
 		/// </summary>
-		[System.Runtime.InteropServices.DispIdAttribute(60)] public System.Type GetType() { return (System.Type)_DataGridViewCheckBoxColumn.GetType(); }
+		[System.Runtime.InteropServices.DispIdAttribute(60)] public VallaRel.Type GetType() { return (System.Type)_DataGridViewCheckBoxColumn.GetType(); }
 		/// <summary>
 		/// base.GetType here yields the runtime type of this wrapper object.
 		/// </summary>
@@ -189,7 +188,7 @@ namespace VallaRel.Windows.Forms
 		/// native type yields.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(62)] public object Unwrap() { return _DataGridViewCheckBoxColumn; }
-		[System.Runtime.InteropServices.DispIdAttribute(63)] public System.IntPtr AsPointer() { return _DataGridViewCheckBoxColumn.AsPointer(); }
-		[System.Runtime.InteropServices.DispIdAttribute(64)] public VallaRel.Common.ClrObject AsClrObject() { return _DataGridViewCheckBoxColumn.AsClrObject(); }
+		[System.Runtime.InteropServices.DispIdAttribute(63)] public VallaRel.IntPtr AsPointer() { return _DataGridViewCheckBoxColumn.AsPointer(); }
+		[System.Runtime.InteropServices.DispIdAttribute(64)] public VallaRel.ClrObject AsClrObject() { return _DataGridViewCheckBoxColumn.AsClrObject(); }
 	}
 }

@@ -6,7 +6,7 @@ namespace VallaRel.Windows.Forms
 {
 
     // This class is implicitly convertible from/to @Windows.Forms.DataGridViewColumn
-    public class DataGridViewColumn : VallaRel.Common.IClrObject
+    public class DataGridViewColumn : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped Windows Forms column. Every member forwards to it, and nothing checks it for
@@ -70,13 +70,13 @@ namespace VallaRel.Windows.Forms
         /// The unwrapped object is cast directly, so a handle holding anything other than a column
         /// throws InvalidCastException.
         /// </summary>
-        public static implicit operator DataGridViewColumn(VallaRel.Common.ClrObject rObject)
+        public static implicit operator DataGridViewColumn(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new DataGridViewColumn((System.Windows.Forms.DataGridViewColumn)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             return null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(DataGridViewColumn dataGridViewColumn)
+        public static implicit operator VallaRel.ClrObject(DataGridViewColumn dataGridViewColumn)
         {
             if (dataGridViewColumn != null)
                 return ClrUtils.AsClrObject(dataGridViewColumn._DataGridViewColumn);
@@ -326,12 +326,12 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(36)]public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._DataGridViewColumn, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._DataGridViewColumn, DelphiObject, FunctionPointer);
         }
 
         [DispId(37)]public void Remove_Disposed(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._DataGridViewColumn, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._DataGridViewColumn, FunctionPointer);
         }
 
         /// <summary>
@@ -340,12 +340,12 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [DispId(38)]public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._DataGridViewColumn, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._DataGridViewColumn, DelphiObject, ADelegate);
         }
 
         [DispId(39)]public void Remove_Disposed(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._DataGridViewColumn, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._DataGridViewColumn, ADelegate);
         }
 
         /// <summary>
@@ -477,7 +477,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(56)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_DataGridViewColumn);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VallaRel.Common;
-using VallaRel.ms.Parser;
 
 namespace VallaRel.Windows.Forms
 {

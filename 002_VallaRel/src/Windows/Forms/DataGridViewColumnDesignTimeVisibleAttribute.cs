@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VallaRel.Common;
-using VallaRel.ms.Parser;
 
 namespace VallaRel.Windows.Forms
 {

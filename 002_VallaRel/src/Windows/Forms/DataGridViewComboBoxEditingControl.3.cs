@@ -71,7 +71,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property.
         /// </summary>
         [DispId(209)]
-        public void Add_FormatInfoChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_FormatInfoChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored, so a host may pass an empty delegate without raising an
             // error. Each call subscribes a new lambda, so adding the same handler twice makes it
@@ -86,7 +86,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property.
         /// </summary>
         [DispId(210)]
-        public void Remove_FormatInfoChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_FormatInfoChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -150,7 +150,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// is modified.
         /// </summary>
         [DispId(215)]
-        public void Add_FormatStringChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_FormatStringChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda, so repeated adds give
             // repeated calls.
@@ -165,7 +165,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// is modified.
         /// </summary>
         [DispId(216)]
-        public void Remove_FormatStringChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_FormatStringChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -231,7 +231,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property.
         /// </summary>
         [DispId(221)]
-        public void Add_FormattingEnabledChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_FormattingEnabledChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -243,7 +243,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property.
         /// </summary>
         [DispId(222)]
-        public void Remove_FormattingEnabledChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_FormattingEnabledChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -299,7 +299,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property.
         /// </summary>
         [DispId(227)]
-        public void Add_ValueMemberChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ValueMemberChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -311,7 +311,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property.
         /// </summary>
         [DispId(228)]
-        public void Remove_ValueMemberChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ValueMemberChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -367,7 +367,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property has changed.
         /// </summary>
         [DispId(233)]
-        public void Add_SelectedValueChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_SelectedValueChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. The sender is passed on as a plain object to fit the
             // host's handler signature.
@@ -380,7 +380,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// property has changed.
         /// </summary>
         [DispId(234)]
-        public void Remove_SelectedValueChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_SelectedValueChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -435,7 +435,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.AutoSize property changes.
         /// </summary>
         [DispId(239)]
-        public void Add_AutoSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -446,7 +446,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.AutoSize property changes.
         /// </summary>
         [DispId(240)]
-        public void Remove_AutoSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_AutoSizeChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -497,7 +497,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.BackColor property changes.
         /// </summary>
         [DispId(245)]
-        public void Add_BackColorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_BackColorChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -508,7 +508,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.BackColor property changes.
         /// </summary>
         [DispId(246)]
-        public void Remove_BackColorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_BackColorChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -559,7 +559,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the BindingControl.BindingContext property value changes.
         /// </summary>
         [DispId(251)]
-        public void Add_BindingContextChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_BindingContextChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -570,7 +570,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the BindingControl.BindingContext property value changes.
         /// </summary>
         [DispId(252)]
-        public void Remove_BindingContextChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_BindingContextChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -621,7 +621,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.CausesValidation property changes.
         /// </summary>
         [DispId(257)]
-        public void Add_CausesValidationChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -632,7 +632,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.CausesValidation property changes.
         /// </summary>
         [DispId(258)]
-        public void Remove_CausesValidationChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_CausesValidationChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -683,7 +683,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.ClientSize property changes.
         /// </summary>
         [DispId(263)]
-        public void Add_ClientSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -694,7 +694,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.ClientSize property changes.
         /// </summary>
         [DispId(264)]
-        public void Remove_ClientSizeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ClientSizeChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -745,7 +745,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.ContextMenu property changes.
         /// </summary>
         [DispId(269)]
-        public void Add_ContextMenuChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -756,7 +756,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.ContextMenu property changes.
         /// </summary>
         [DispId(270)]
-        public void Remove_ContextMenuChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ContextMenuChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -807,7 +807,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.ContextMenuStrip property changes.
         /// </summary>
         [DispId(275)]
-        public void Add_ContextMenuStripChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -818,7 +818,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.ContextMenuStrip property changes.
         /// </summary>
         [DispId(276)]
-        public void Remove_ContextMenuStripChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ContextMenuStripChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -869,7 +869,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.Cursor property changes.
         /// </summary>
         [DispId(281)]
-        public void Add_CursorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_CursorChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -880,7 +880,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.Cursor property changes.
         /// </summary>
         [DispId(282)]
-        public void Remove_CursorChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_CursorChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -931,7 +931,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.Dock property changes.
         /// </summary>
         [DispId(287)]
-        public void Add_DockChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_DockChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -942,7 +942,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.Dock property changes.
         /// </summary>
         [DispId(288)]
-        public void Remove_DockChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_DockChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -993,7 +993,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.Enabled property changes.
         /// </summary>
         [DispId(293)]
-        public void Add_EnabledChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_EnabledChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda.
             if(Event != null)
@@ -1004,7 +1004,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         /// Occurs when the value of the BindingControl.Enabled property changes.
         /// </summary>
         [DispId(294)]
-        public void Remove_EnabledChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_EnabledChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored and nothing is detached.
             if(Event != null)
@@ -1055,7 +1055,7 @@ public partial class DataGridViewComboBoxEditingControl : IClrObject
         ///Occurs when the BindingControl.Font property changes.
         ///</summary>
         [DispId(299)]
-        public void Add_FontChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_FontChanged(VallaRel.EventHandler Event)
         {
             // A null handler is ignored. Each call adds a separate lambda, so repeated adds give
             // repeated calls.

@@ -8,7 +8,7 @@ namespace VallaRel.Windows.Forms
     /// cell and converts arguments and results between the library's wrapper types and the Windows
     /// Forms types.
     /// </summary>
-    public class DataGridViewRowHeaderCell : VallaRel.Common.IClrObject
+    public class DataGridViewRowHeaderCell : VallaRel.IClrObject
     {
         /// <summary>
         /// Assigned only in the constructors and never reassigned, so a wrapper stays bound to one
@@ -63,11 +63,11 @@ namespace VallaRel.Windows.Forms
         /// The direct cast throws InvalidCastException when the unwrapped object is not a row
         /// header cell.
         /// </summary>
-        public static implicit operator VallaRel.Windows.Forms.DataGridViewRowHeaderCell(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Windows.Forms.DataGridViewRowHeaderCell(VallaRel.ClrObject rObject)
         {
             // The cast to ClrObject makes this comparison use the operator defined for ClrObject,
             // not the one for this class.
-            if((rObject != ((VallaRel.Common.ClrObject)(null))))
+            if((rObject != ((VallaRel.ClrObject)(null))))
             {
                 return new VallaRel.Windows.Forms.DataGridViewRowHeaderCell(((System.Windows.Forms.DataGridViewRowHeaderCell)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))));
             }
@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Forms
         /// Null maps to null, which keeps the round trip through ClrObject symmetric with the
         /// conversion above.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Forms.DataGridViewRowHeaderCell dataGridViewRowHeaderCell)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Forms.DataGridViewRowHeaderCell dataGridViewRowHeaderCell)
         {
             if((dataGridViewRowHeaderCell != null))
             {
@@ -98,11 +98,11 @@ namespace VallaRel.Windows.Forms
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public VallaRel.Common.Type FormattedValueType
+        public VallaRel.Type FormattedValueType
         {
             get
             {
-                return ((VallaRel.Common.Type)(this._DataGridViewRowHeaderCell.FormattedValueType));
+                return ((VallaRel.Type)(this._DataGridViewRowHeaderCell.FormattedValueType));
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(2)]
@@ -146,11 +146,11 @@ namespace VallaRel.Windows.Forms
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        public VallaRel.Common.Type ValueType
+        public VallaRel.Type ValueType
         {
             get
             {
-                return ((VallaRel.Common.Type)(this._DataGridViewRowHeaderCell.ValueType));
+                return ((VallaRel.Type)(this._DataGridViewRowHeaderCell.ValueType));
             }
             // The explicit conversion turns the wrapper Type back into a System.Type before it is
             // assigned to the cell.
@@ -216,7 +216,7 @@ namespace VallaRel.Windows.Forms
         /// a ClrObject instead of as a raw object.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        public VallaRel.Common.ClrObject DefaultNewRowValue_
+        public VallaRel.ClrObject DefaultNewRowValue_
         {
             get
             {
@@ -232,7 +232,7 @@ namespace VallaRel.Windows.Forms
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public VallaRel.Common.ClrObject EditedFormattedValue_
+        public VallaRel.ClrObject EditedFormattedValue_
         {
             get
             {
@@ -240,11 +240,11 @@ namespace VallaRel.Windows.Forms
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public VallaRel.Common.Type EditType
+        public VallaRel.Type EditType
         {
             get
             {
-                return ((VallaRel.Common.Type)(this._DataGridViewRowHeaderCell.EditType));
+                return ((VallaRel.Type)(this._DataGridViewRowHeaderCell.EditType));
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(17)]
@@ -276,7 +276,7 @@ namespace VallaRel.Windows.Forms
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        public VallaRel.Common.ClrObject FormattedValue_
+        public VallaRel.ClrObject FormattedValue_
         {
             get
             {
@@ -380,7 +380,7 @@ namespace VallaRel.Windows.Forms
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(32)]
-        public VallaRel.Common.ClrObject Tag_
+        public VallaRel.ClrObject Tag_
         {
             get
             {
@@ -418,7 +418,7 @@ namespace VallaRel.Windows.Forms
             }
         }
         [System.Runtime.InteropServices.DispIdAttribute(35)]
-        public VallaRel.Common.ClrObject Value_
+        public VallaRel.ClrObject Value_
         {
             get
             {
@@ -456,7 +456,7 @@ namespace VallaRel.Windows.Forms
             return this._DataGridViewRowHeaderCell.Clone();
         }
         [System.Runtime.InteropServices.DispIdAttribute(39)]
-        public VallaRel.Common.ClrObject Clone_()
+        public VallaRel.ClrObject Clone_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._DataGridViewRowHeaderCell.Clone());
         }
@@ -510,7 +510,7 @@ namespace VallaRel.Windows.Forms
             return this._DataGridViewRowHeaderCell.GetEditedFormattedValue(rowIndex, context);
         }
         [System.Runtime.InteropServices.DispIdAttribute(49)]
-        public VallaRel.Common.ClrObject GetEditedFormattedValue_(int rowIndex, System.Windows.Forms.DataGridViewDataErrorContexts context)
+        public VallaRel.ClrObject GetEditedFormattedValue_(int rowIndex, System.Windows.Forms.DataGridViewDataErrorContexts context)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._DataGridViewRowHeaderCell.GetEditedFormattedValue(rowIndex, context));
         }
@@ -524,7 +524,7 @@ namespace VallaRel.Windows.Forms
             this._DataGridViewRowHeaderCell.InitializeEditingControl(rowIndex, VallaRel.Common.ClrUtils.UnwrapObject(initialFormattedValue), ((System.Windows.Forms.DataGridViewCellStyle)(dataGridViewCellStyle)));
         }
         [System.Runtime.InteropServices.DispIdAttribute(51)]
-        public void InitializeEditingControl(int rowIndex, VallaRel.Common.ClrObject initialFormattedValue, VallaRel.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle)
+        public void InitializeEditingControl(int rowIndex, VallaRel.ClrObject initialFormattedValue, VallaRel.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle)
         {
             this._DataGridViewRowHeaderCell.InitializeEditingControl(rowIndex, VallaRel.Common.ClrUtils.UnwrapObject(initialFormattedValue), ((System.Windows.Forms.DataGridViewCellStyle)(dataGridViewCellStyle)));
         }
@@ -543,7 +543,7 @@ namespace VallaRel.Windows.Forms
             return this._DataGridViewRowHeaderCell.ParseFormattedValue(VallaRel.Common.ClrUtils.UnwrapObject(formattedValue), ((System.Windows.Forms.DataGridViewCellStyle)(cellStyle)), ((System.ComponentModel.TypeConverter)(formattedValueTypeConverter)), ((System.ComponentModel.TypeConverter)(valueTypeConverter)));
         }
         [System.Runtime.InteropServices.DispIdAttribute(54)]
-        public VallaRel.Common.ClrObject ParseFormattedValue(VallaRel.Common.ClrObject formattedValue, VallaRel.Windows.Forms.DataGridViewCellStyle cellStyle, VallaRel.ComponentModel.TypeConverter formattedValueTypeConverter, VallaRel.ComponentModel.TypeConverter valueTypeConverter)
+        public VallaRel.ClrObject ParseFormattedValue(VallaRel.ClrObject formattedValue, VallaRel.Windows.Forms.DataGridViewCellStyle cellStyle, VallaRel.ComponentModel.TypeConverter formattedValueTypeConverter, VallaRel.ComponentModel.TypeConverter valueTypeConverter)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._DataGridViewRowHeaderCell.ParseFormattedValue(VallaRel.Common.ClrUtils.UnwrapObject(formattedValue), ((System.Windows.Forms.DataGridViewCellStyle)(cellStyle)), ((System.ComponentModel.TypeConverter)(formattedValueTypeConverter)), ((System.ComponentModel.TypeConverter)(valueTypeConverter))));
         }
@@ -567,7 +567,7 @@ namespace VallaRel.Windows.Forms
             return this._DataGridViewRowHeaderCell.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispIdAttribute(58)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._DataGridViewRowHeaderCell.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -589,26 +589,26 @@ namespace VallaRel.Windows.Forms
             return VallaRel.Common.ClrUtils.Wrap<DataGridViewHeaderCell>(this._DataGridViewRowHeaderCell);
         }
         [System.Runtime.InteropServices.DispIdAttribute(61)]
-        public VallaRel.Common.ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Common.ICloneable>(this._DataGridViewRowHeaderCell);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ICloneable>(this._DataGridViewRowHeaderCell);
         }
         [System.Runtime.InteropServices.DispIdAttribute(62)]
-        public VallaRel.Common.IDisposable AsIDisposable()
+        public VallaRel.IDisposable AsIDisposable()
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Common.IDisposable>(this._DataGridViewRowHeaderCell);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IDisposable>(this._DataGridViewRowHeaderCell);
         }
         [System.Runtime.InteropServices.DispIdAttribute(63)]
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
-            return ((VallaRel.Common.Type)(this._DataGridViewRowHeaderCell.GetType()));
+            return ((VallaRel.Type)(this._DataGridViewRowHeaderCell.GetType()));
         }
         [System.Runtime.InteropServices.DispIdAttribute(64)]
-        public VallaRel.Common.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // base.GetType() is object.GetType on this wrapper. It therefore yields the wrapper
             // class's own type, not the grid cell's type.
-            return ((VallaRel.Common.Type)(base.GetType()));
+            return ((VallaRel.Type)(base.GetType()));
         }
         /// <summary>
         /// Returns the stored inner cell itself, with no copy and no wrapper.
@@ -622,12 +622,12 @@ namespace VallaRel.Windows.Forms
         /// Gives the pointer of the inner cell, not of this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(66)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._DataGridViewRowHeaderCell);
         }
         [System.Runtime.InteropServices.DispIdAttribute(67)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._DataGridViewRowHeaderCell);
         }

@@ -35,7 +35,7 @@ namespace VallaRel.Windows.Forms
 		/// Unwraps a generic base-collection wrapper into the framework type before delegating to
 		/// the main constructor. A wrapper holding another type fails inside the unwrap call.
 		/// </summary>
-		public DataGridViewSelectedCellCollection(VallaRel.Collections.BaseCollection basecollection)
+		public DataGridViewSelectedCellCollection(VallaRel.Windows.Forms.BaseCollection basecollection)
 			: this(VallaRel.Common.ClrUtils.UnWrap<System.Windows.Forms.DataGridViewSelectedCellCollection>(basecollection))
 		{
 		}
@@ -241,9 +241,9 @@ namespace VallaRel.Windows.Forms
 			return _DataGridViewSelectedCellCollection.GetHashCode();
 		}
 		[DispId(21)]
-		public VallaRel.Collections.BaseCollection AsBaseCollection()
+		public VallaRel.Windows.Forms.BaseCollection AsBaseCollection()
 		{
-			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.BaseCollection>(_DataGridViewSelectedCellCollection);
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Windows.Forms.BaseCollection>(_DataGridViewSelectedCellCollection);
 		}
 		[DispId(22)]
 		public VallaRel.Collections.ICollection AsICollection()

@@ -35,7 +35,7 @@ namespace VallaRel.Windows.Forms
 		/// Unwraps a generic base-collection wrapper to the framework type first. A wrapper around
 		/// another type fails inside the unwrap call.
 		/// </summary>
-		public DataGridViewSelectedColumnCollection(VallaRel.Collections.BaseCollection basecollection)
+		public DataGridViewSelectedColumnCollection(VallaRel.Windows.Forms.BaseCollection basecollection)
 			: this(VallaRel.Common.ClrUtils.UnWrap<System.Windows.Forms.DataGridViewSelectedColumnCollection>(basecollection))
 		{
 		}
@@ -233,9 +233,9 @@ namespace VallaRel.Windows.Forms
 			return _DataGridViewSelectedColumnCollection.GetHashCode();
 		}
 		[DispId(21)]
-		public VallaRel.Collections.BaseCollection AsBaseCollection()
+		public VallaRel.Windows.Forms.BaseCollection AsBaseCollection()
 		{
-			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.BaseCollection>(_DataGridViewSelectedColumnCollection);
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Windows.Forms.BaseCollection>(_DataGridViewSelectedColumnCollection);
 		}
 		[DispId(22)]
 		public VallaRel.Collections.ICollection AsICollection()

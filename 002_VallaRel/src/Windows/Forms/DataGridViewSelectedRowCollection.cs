@@ -8,7 +8,7 @@ namespace VallaRel.Windows.Forms
 {
 
     // This class is implicitly convertible from/to @Windows.Forms.DataGridViewSelectedRowCollection
-    public class DataGridViewSelectedRowCollection : VallaRel.Common.IClrObject
+    public class DataGridViewSelectedRowCollection : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped Windows Forms collection. Every member forwards to it and none checks it for
@@ -60,7 +60,7 @@ namespace VallaRel.Windows.Forms
         /// The unwrapped object is cast directly, so a handle that holds any other type throws
         /// InvalidCastException here.
         /// </summary>
-        public static implicit operator DataGridViewSelectedRowCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator DataGridViewSelectedRowCollection(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new DataGridViewSelectedRowCollection((System.Windows.Forms.DataGridViewSelectedRowCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Forms
         /// The handle is made from the inner collection, not from this wrapper, so unwrapping it
         /// later yields the Windows Forms object.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(DataGridViewSelectedRowCollection dataGridViewSelectedRowCollection)
+        public static implicit operator VallaRel.ClrObject(DataGridViewSelectedRowCollection dataGridViewSelectedRowCollection)
         {
             if (dataGridViewSelectedRowCollection != null)
                 return ClrUtils.AsClrObject(dataGridViewSelectedRowCollection._DataGridViewSelectedRowCollection);
@@ -306,7 +306,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(29)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_DataGridViewSelectedRowCollection);
         }

@@ -5,14 +5,12 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Windows.Forms;
-using VallaRel.Windows.Media.Imaging;
 using VallaRel.Windows.Threading;
 using VallaRel.Collections.Specialized;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Drawing;
 using VallaRel.Windows.Media;
 using VallaRel.Runtime.Serialization;
-using VallaRel.Windows.Shapes;
 using VallaRel.Windows.Data;
 using VallaRel.Drawing.Imaging;
 

@@ -54,7 +54,7 @@ namespace VallaRel.Windows.Forms {
         /// The unwrapped object is cast directly, so a ClrObject holding any other type throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator DrawListViewColumnHeaderEventArgs(VallaRel.ComponentModel.ClrObject rObject) {
+        public static implicit operator DrawListViewColumnHeaderEventArgs(VallaRel.ClrObject rObject) {
             if (rObject != null) {
                 return new DrawListViewColumnHeaderEventArgs((System.Windows.Forms.DrawListViewColumnHeaderEventArgs)C.UnwrapObject(rObject));
             } else {
@@ -65,7 +65,7 @@ namespace VallaRel.Windows.Forms {
         /// <summary>
         /// The ClrObject is built from the inner framework object, not from this wrapper.
         /// </summary>
-        public static implicit operator VallaRel.ComponentModel.ClrObject(DrawListViewColumnHeaderEventArgs drawListViewColumnHeaderEventArgs) {
+        public static implicit operator VallaRel.ClrObject(DrawListViewColumnHeaderEventArgs drawListViewColumnHeaderEventArgs) {
             if (drawListViewColumnHeaderEventArgs != null) {
                 return C.AsClrObject(drawListViewColumnHeaderEventArgs._DrawListViewColumnHeaderEventArgs);
             } else {

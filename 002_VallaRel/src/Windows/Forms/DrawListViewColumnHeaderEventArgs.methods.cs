@@ -161,7 +161,7 @@ namespace VallaRel.Windows.Forms {
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer() { 
+        public VallaRel.IntPtr AsPointer() { 
             return C.AsPointer(_DrawListViewColumnHeaderEventArgs);
         }
 

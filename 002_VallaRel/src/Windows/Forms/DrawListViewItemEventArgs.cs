@@ -50,7 +50,7 @@ namespace VallaRel.Windows.Forms {
         /// <summary>
         /// Direct cast, so a ClrObject holding another type throws InvalidCastException.
         /// </summary>
-        public static implicit operator DrawListViewItemEventArgs(VallaRel.ComponentModel.ClrObject rObject) {
+        public static implicit operator DrawListViewItemEventArgs(VallaRel.ClrObject rObject) {
             if (rObject != null) {
                 return new DrawListViewItemEventArgs((System.Windows.Forms.DrawListViewItemEventArgs)C.UnwrapObject(rObject));
             } else {
@@ -58,7 +58,7 @@ namespace VallaRel.Windows.Forms {
             }
         }
 
-        public static implicit operator VallaRel.ComponentModel.ClrObject(DrawListViewItemEventArgs drawListViewItemEventArgs) {
+        public static implicit operator VallaRel.ClrObject(DrawListViewItemEventArgs drawListViewItemEventArgs) {
             if (drawListViewItemEventArgs != null) {
                 return C.AsClrObject(drawListViewItemEventArgs._DrawListViewItemEventArgs);
             } else {

@@ -133,7 +133,7 @@ namespace VallaRel.Windows.Forms {
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public System.IntPtr AsPointer() { 
+        public VallaRel.IntPtr AsPointer() { 
             return C.AsPointer(_DrawListViewItemEventArgs);
         }
 

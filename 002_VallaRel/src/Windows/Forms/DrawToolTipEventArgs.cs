@@ -250,7 +250,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _DrawToolTipEventArgs.AsPointer();
         }

@@ -65,7 +65,7 @@ namespace VallaRel.Windows.Forms
     /// <summary>
     /// A ClrObject holding any other type makes the cast throw.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Forms.DrawTreeNodeEventArgs(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Forms.DrawTreeNodeEventArgs(VallaRel.ClrObject rObject)
     {
       if ( rObject != null )
       {
@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Forms
       }
     }
     
-    public static implicit operator VallaRel.Common.ClrObject (VallaRel.Windows.Forms.DrawTreeNodeEventArgs drawTreeNodeEventArgs)
+    public static implicit operator VallaRel.ClrObject (VallaRel.Windows.Forms.DrawTreeNodeEventArgs drawTreeNodeEventArgs)
     {
       if ( drawTreeNodeEventArgs != null )
       {
@@ -167,7 +167,7 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(7)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _DrawTreeNodeEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -209,13 +209,13 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(13)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_DrawTreeNodeEventArgs);
     }
     
     [System.Runtime.InteropServices.DispId(14)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_DrawTreeNodeEventArgs);
     }

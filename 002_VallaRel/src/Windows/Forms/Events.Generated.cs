@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using VallaRel2.CnEvents;
-using VallaRel2.Pas;
 
 namespace VallaRel.Windows.Forms
 {

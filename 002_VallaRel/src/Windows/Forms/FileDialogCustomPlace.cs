@@ -1,7 +1,6 @@
 using VallaRel.Collections;
 using VallaRel.CodeDom.Compiler;
 using VallaRel.ComponentModel;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Deployment.Internal;
 using VallaRel.Drawing;
 using VallaRel.Drawing.Printing;

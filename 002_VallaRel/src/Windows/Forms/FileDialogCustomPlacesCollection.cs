@@ -2,7 +2,6 @@ using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.CodeDom.Compiler;
 using VallaRel.ComponentModel;
-using VallaRel.Configuration.Assemblies;
 using VallaRel.Deployment.Internal;
 using VallaRel.Drawing;
 using VallaRel.Drawing.Printing;

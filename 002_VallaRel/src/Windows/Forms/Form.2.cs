@@ -1,5 +1,4 @@
 using System;
-using C710F7C0_15B4_4AD2_82F0_D400141629CC;
 using VallaRel.ComponentModel;
 using VallaRel.Windows.Forms;
 

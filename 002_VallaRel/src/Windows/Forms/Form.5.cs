@@ -745,7 +745,7 @@ namespace VallaRel.Windows.Forms
         /// instead of the handler itself.
         /// </summary>
         [DispId(642)]
-        public void Add_Validating(ComponentModel.CancelEventHandler Event)
+        public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
             {
@@ -755,20 +755,20 @@ namespace VallaRel.Windows.Forms
                 _Form.Validating +=
                     delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
                         {
-                            Event(sender, (ComponentModel.CancelEventArgs)e);
+                            Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
                         };
             }
         }
 
         [DispId(643)]
-        public void Remove_Validating(ComponentModel.CancelEventHandler Event)
+        public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
             {
                 _Form.Validating -=
                     delegate(System.Object sender, System.ComponentModel.CancelEventArgs e)
                         {
-                            Event(sender, (ComponentModel.CancelEventArgs)e);
+                            Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
                         };
             }
         }

@@ -17,7 +17,7 @@ namespace VallaRel.Windows.Forms
 	/// wrapper and every caller that shares the array, except after Resize, which gives this
 	/// wrapper a new array.
 	/// </summary>
-	public class FormArray : VallaRel.Common.IClrObject
+	public class FormArray : VallaRel.IClrObject
 	{
 
 		private System.Windows.Forms.Form[] _array;
@@ -44,7 +44,7 @@ namespace VallaRel.Windows.Forms
 			this._array = new System.Windows.Forms.Form[Capacity];
 		}
 
-		public FormArray(VallaRel.Common.ClrObject array)
+		public FormArray(VallaRel.ClrObject array)
 		{
 			// The checks run in a fixed order. A ClrObject that already wraps a FormArray shares
 			// that wrapper's array instead of nesting one wrapper inside another.
@@ -174,7 +174,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(7)]
-		public VallaRel.Common.ClrObject SyncRoot_
+		public VallaRel.ClrObject SyncRoot_
 		{
 			get
 			{
@@ -293,7 +293,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="destinationIndex">The index in the destination array at which storing begins.</param>
 		/// <param name="length">A 32-bit integer that represents the number of elements to copy.</param>
 		[System.Runtime.InteropServices.DispId(15)]
-		public void ConstrainedCopy(int sourceIndex, VallaRel.Common.Array destinationArray, int destinationIndex, int length)
+		public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
 		{
 			// Either every element is copied or the destination is left unchanged. The destination
 			// element type must accept Form with no conversion, or ArrayTypeMismatchException is
@@ -307,7 +307,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="destinationArray">The Array that receives the data.</param>
 		/// <param name="length">A 32-bit integer that represents the number of elements to copy.</param>
 		[System.Runtime.InteropServices.DispId(16)]
-		public void Copy(VallaRel.Common.Array destinationArray, int length)
+		public void Copy(VallaRel.Array destinationArray, int length)
 		{
 			// Copies items 0 to length-1 into destination slots 0 to length-1. length must not
 			// exceed either array's Length.
@@ -320,7 +320,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="destinationArray">The Array that receives the data.</param>
 		/// <param name="length">A 64-bit integer that represents the number of elements to copy. The integer must be between zero and Int32.MaxValue, inclusive.</param>
 		[System.Runtime.InteropServices.DispId(17)]
-		public void Copy(VallaRel.Common.Array destinationArray, long length)
+		public void Copy(VallaRel.Array destinationArray, long length)
 		{
 			// length must fit in Int32 (0 to Int32.MaxValue), or ArgumentOutOfRangeException is
 			// thrown.
@@ -335,7 +335,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="destinationIndex">The index in the destination array at which storing begins.</param>
 		/// <param name="length">A 32-bit integer that represents the number of elements to copy.</param>
 		[System.Runtime.InteropServices.DispId(18)]
-		public void Copy(int sourceIndex, VallaRel.Common.Array destinationArray, int destinationIndex, int length)
+		public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
 		{
 			// Overlapping ranges inside one array are copied as if through a temporary buffer, so
 			// the source is read before it is overwritten.
@@ -350,7 +350,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="destinationIndex">The index in the destination array at which storing begins.</param>
 		/// <param name="length">A 64-bit integer that represents the number of elements to copy. The integer must be between zero and Int32.MaxValue, inclusive.</param>
 		[System.Runtime.InteropServices.DispId(19)]
-		public void Copy(long sourceIndex, VallaRel.Common.Array destinationArray, long destinationIndex, long length)
+		public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length)
 		{
 			// Each long argument must fit in Int32, or ArgumentOutOfRangeException is thrown.
 			System.Array.Copy((System.Array)_array,sourceIndex,(System.Array)destinationArray,destinationIndex,length);
@@ -362,7 +362,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="array">The one-dimensional Array that is the destination of the elements copied from the current Array.</param>
 		/// <param name="index">A 32-bit integer that represents the index in array at which copying begins.</param>
 		[System.Runtime.InteropServices.DispId(20)]
-		public void CopyTo(VallaRel.Common.Array array, int index)
+		public void CopyTo(VallaRel.Array array, int index)
 		{
 			// The destination needs room for Length items starting at index. Example: a length-5
 			// array copied at index 3 needs a destination of length 8 or more.
@@ -375,7 +375,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="array">The one-dimensional Array that is the destination of the elements copied from the current Array.</param>
 		/// <param name="index">A 64-bit integer that represents the index in array at which copying begins.</param>
 		[System.Runtime.InteropServices.DispId(21)]
-		public void CopyTo(VallaRel.Common.Array array, long index)
+		public void CopyTo(VallaRel.Array array, long index)
 		{
 			this._array.CopyTo((System.Array)array,index);
 		}
@@ -777,7 +777,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="keys">The one-dimensional array that contains the keys to sort.</param>
 		/// <param name="items">The one-dimensional arrays that contains the items associated with the keys in the keys array.</param>
 		[System.Runtime.InteropServices.DispId(56)]
-		public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items)
 		{
 			// This sorts the keys and items arrays passed in; this wrapper's array is not touched.
 			// items may be null. If it is given, items must be at least as long as keys, and items
@@ -803,7 +803,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="items">The one-dimensional arrays that contains the items associated with the keys in the keys array.</param>
 		/// <param name="comparer">The Icomparer interface to use when comparing elements.-or- null to use the IComparable implementation of each element.</param>
 		[System.Runtime.InteropServices.DispId(58)]
-		public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
 		{
 			System.Array.Sort((System.Array)keys,(System.Array)items,comparer == null ? null : comparer.AsObject);
 		}
@@ -827,7 +827,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="index">The index of the starting element in the array to sort.</param>
 		/// <param name="length">The length of the range of the array to sort.</param>
 		[System.Runtime.InteropServices.DispId(60)]
-		public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, int index, int length)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length)
 		{
 			// The range index .. index+length-1 applies to both keys and items.
 			System.Array.Sort((System.Array)keys,(System.Array)items,index,length);
@@ -854,7 +854,7 @@ namespace VallaRel.Windows.Forms
 		/// <param name="length">The length of the range of the array to sort.</param>
 		/// <param name="comparer">The Icomparer interface to use when comparing elements.-or- null to use the IComparable implementation of each element.</param>
 		[System.Runtime.InteropServices.DispId(62)]
-		public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
+		public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
 		{
 			System.Array.Sort((System.Array)keys,(System.Array)items,index,length,comparer == null ? null : comparer.AsObject);
 		}
@@ -880,15 +880,15 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(66)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_array);
 		}
 
 		[System.Runtime.InteropServices.DispId(67)]
-		public VallaRel.Common.Array AsArray()
+		public VallaRel.Array AsArray()
 		{
-			return (VallaRel.Common.Array)(System.Array)_array;
+			return (VallaRel.Array)(System.Array)_array;
 		}
 
 		/// <summary>

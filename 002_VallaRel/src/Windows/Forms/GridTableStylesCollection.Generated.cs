@@ -68,20 +68,20 @@ namespace VallaRel.Windows.Forms // System.Windows.Forms.GridTableStylesCollecti
 		/// </summary>
 		[DispId(9)]
 		public void Add_CollectionChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) =>
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  DelphiObject,  FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  DelphiObject,  FunctionPointer);
 		[DispId(10)]
 		public void Remove_CollectionChanged(System.IntPtr FunctionPointer) =>
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  FunctionPointer);
 		/// <summary>
 		/// Same registration, but with a delegate in place of a function pointer; removal matches
 		/// on that delegate.
 		/// </summary>
 		[DispId(11)]
 		public void Add_CollectionChanged(System.IntPtr DelphiObject, Delegate ADelegate) =>
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  DelphiObject,  ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  DelphiObject,  ADelegate);
 		[DispId(12)]
 		public void Remove_CollectionChanged(Delegate ADelegate) =>
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CollectionChanged", _GridTableStylesCollection,  ADelegate);
 		public GridTableStylesCollection(System.Windows.Forms.GridTableStylesCollection gridTableStylesCollection) {
 			this._GridTableStylesCollection = gridTableStylesCollection;
 		}

@@ -380,7 +380,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(39)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
           return ClrUtils.AsPointer(_HelpProvider);
         }

@@ -1276,7 +1276,7 @@ namespace VallaRel.Windows.Forms
             // the event.
             _HtmlElement.AttachEventHandler(eventName, (object sender, global::System.EventArgs e) =>
             {
-                eventHandler(sender, (VallaRel.Common.EventArgs)e);
+                eventHandler(sender, (VallaRel.EventArgs)e);
             });
         }
 
@@ -1285,7 +1285,7 @@ namespace VallaRel.Windows.Forms
         {
             _HtmlElement.DetachEventHandler(eventName, (object sender, global::System.EventArgs e) =>
             {
-                eventHandler(sender, (VallaRel.Common.EventArgs)e);
+                eventHandler(sender, (VallaRel.EventArgs)e);
             });
         }
 
@@ -1412,7 +1412,7 @@ namespace VallaRel.Windows.Forms
         /// this wrapper's type.
         /// </summary>
         [ DispId(158) ]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
 			return (global::System.Type)_HtmlElement.GetType();
         }

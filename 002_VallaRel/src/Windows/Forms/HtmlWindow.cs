@@ -257,7 +257,7 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(16)]
     public void Add_Error(IntPtr DelphiObject, IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Error", _HtmlWindow, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Error", _HtmlWindow, DelphiObject, FunctionPointer);
     }
 
     /// <summary>
@@ -266,7 +266,7 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(17)]
     public void Remove_Error(IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Error", _HtmlWindow, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Error", _HtmlWindow, FunctionPointer);
     }
 
     /// <summary>
@@ -276,13 +276,13 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(18)]
     public void Add_Error(IntPtr DelphiObject, Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Error", _HtmlWindow, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Error", _HtmlWindow, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(19)]
     public void Remove_Error(Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Error", _HtmlWindow, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Error", _HtmlWindow, ADelegate);
     }
 
     /// <summary>
@@ -322,25 +322,25 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(22)]
     public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _HtmlWindow, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _HtmlWindow, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(23)]
     public void Remove_GotFocus(IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _HtmlWindow, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _HtmlWindow, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(24)]
     public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _HtmlWindow, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _HtmlWindow, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(25)]
     public void Remove_GotFocus(Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _HtmlWindow, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _HtmlWindow, ADelegate);
     }
 
     /// <summary>
@@ -376,25 +376,25 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(28)]
     public void Add_Load(IntPtr DelphiObject, IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlWindow, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlWindow, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(29)]
     public void Remove_Load(IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlWindow, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlWindow, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(30)]
     public void Add_Load(IntPtr DelphiObject, Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlWindow, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlWindow, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(31)]
     public void Remove_Load(Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlWindow, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlWindow, ADelegate);
     }
 
     /// <summary>
@@ -431,25 +431,25 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(34)]
     public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _HtmlWindow, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _HtmlWindow, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(35)]
     public void Remove_LostFocus(IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _HtmlWindow, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _HtmlWindow, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(36)]
     public void Add_LostFocus(IntPtr DelphiObject, Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _HtmlWindow, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _HtmlWindow, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(37)]
     public void Remove_LostFocus(Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _HtmlWindow, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _HtmlWindow, ADelegate);
     }
 
     /// <summary>
@@ -486,25 +486,25 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(40)]
     public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _HtmlWindow, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _HtmlWindow, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(41)]
     public void Remove_Resize(IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _HtmlWindow, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _HtmlWindow, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(42)]
     public void Add_Resize(IntPtr DelphiObject, Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _HtmlWindow, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _HtmlWindow, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(43)]
     public void Remove_Resize(Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _HtmlWindow, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _HtmlWindow, ADelegate);
     }
 
     /// <summary>
@@ -541,25 +541,25 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(46)]
     public void Add_Scroll(IntPtr DelphiObject, IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _HtmlWindow, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _HtmlWindow, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(47)]
     public void Remove_Scroll(IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _HtmlWindow, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _HtmlWindow, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(48)]
     public void Add_Scroll(IntPtr DelphiObject, Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _HtmlWindow, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _HtmlWindow, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(49)]
     public void Remove_Scroll(Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _HtmlWindow, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _HtmlWindow, ADelegate);
     }
 
     /// <summary>
@@ -596,25 +596,25 @@ namespace VallaRel.Windows.Forms
     [System.Runtime.InteropServices.DispId(52)]
     public void Add_Unload(IntPtr DelphiObject, IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlWindow, DelphiObject, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlWindow, DelphiObject, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(53)]
     public void Remove_Unload(IntPtr FunctionPointer)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlWindow, FunctionPointer);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlWindow, FunctionPointer);
     }
 
     [System.Runtime.InteropServices.DispId(54)]
     public void Add_Unload(IntPtr DelphiObject, Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlWindow, DelphiObject, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlWindow, DelphiObject, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(55)]
     public void Remove_Unload(Delegate ADelegate)
     {
-      Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlWindow, ADelegate);
+      VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlWindow, ADelegate);
     }
 
     [System.Runtime.InteropServices.DispId(56)]

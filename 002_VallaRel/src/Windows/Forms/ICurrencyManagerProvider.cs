@@ -1,4 +1,3 @@
-using LORVORIX.Language;
 using VallaRel.Common;
 using VallaRel.IO;
 using VallaRel.Collections;
@@ -75,7 +74,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(5)]
-		public System.IntPtr AsPointer ()
+		public VallaRel.IntPtr AsPointer ()
 		{
 			return ClrUtils.AsPointer(_ICurrencyManagerProvider);
 		}

@@ -60,7 +60,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(8)]
 		public SObject Unwrap() { return _IDataGridViewEditingCell; }
 		[System.Runtime.InteropServices.DispId(9)]
-		public SIntPtr AsPointer() { return SClrUtils.AsPointer(_IDataGridViewEditingCell); }
+		public VallaRel.IntPtr AsPointer() { return SClrUtils.AsPointer(_IDataGridViewEditingCell); }
 		[System.Runtime.InteropServices.DispId(10)]
 		public ClrObject AsClrObject() { return SClrUtils.AsClrObject(_IDataGridViewEditingCell); }
 	}

@@ -278,7 +278,7 @@ namespace VallaRel.Windows.Forms
         /// Unwraps and retrieves the source object as an IntPtr.
         /// </summary>
         [System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return C.ClrUtils.AsPointer(_IDataObject);
         }

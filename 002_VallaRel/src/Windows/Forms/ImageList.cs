@@ -424,7 +424,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(39)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type) _ImageList.GetType();
         }
@@ -444,7 +444,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(42)]
-        public System.IntPtr AsPointer() 
+        public VallaRel.IntPtr AsPointer() 
         { 
             return _ImageList.AsPointer(); 
         }

@@ -34,7 +34,7 @@ namespace VallaRel.Windows.Forms
     /// The ClrObject item is unwrapped first, so the native args hold the underlying object and not
     /// its wrapper.
     /// </summary>
-    public ItemDragEventArgs(System.Windows.Forms.MouseButtons button, VallaRel.Common.ClrObject item)
+    public ItemDragEventArgs(System.Windows.Forms.MouseButtons button, VallaRel.ClrObject item)
     {
       _ItemDragEventArgs = new System.Windows.Forms.ItemDragEventArgs(button, VallaRel.Common.ClrUtils.UnwrapObject(item));
     }
@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Forms
     /// <summary>
     /// Throws InvalidCastException if the unwrapped object is not an ItemDragEventArgs.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Forms.ItemDragEventArgs(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Forms.ItemDragEventArgs(VallaRel.ClrObject rObject)
     {
       if ( rObject != null )
       {
@@ -89,7 +89,7 @@ namespace VallaRel.Windows.Forms
       }
     }
     
-    public static implicit operator VallaRel.Common.ClrObject (VallaRel.Windows.Forms.ItemDragEventArgs itemDragEventArgs)
+    public static implicit operator VallaRel.ClrObject (VallaRel.Windows.Forms.ItemDragEventArgs itemDragEventArgs)
     {
       if ( itemDragEventArgs != null )
       {
@@ -125,7 +125,7 @@ namespace VallaRel.Windows.Forms
     /// trailing underscore avoids clashing with Item.
     /// </summary>
     [System.Runtime.InteropServices.DispId(2)]
-    public VallaRel.Common.ClrObject Item_
+    public VallaRel.ClrObject Item_
     {
       get
       {
@@ -149,7 +149,7 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(5)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _ItemDragEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -191,13 +191,13 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(11)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_ItemDragEventArgs);
     }
     
     [System.Runtime.InteropServices.DispId(12)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_ItemDragEventArgs);
     }

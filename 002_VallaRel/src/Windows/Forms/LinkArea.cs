@@ -200,7 +200,7 @@ namespace VallaRel.Windows.Forms
 		/// </summary>
 		/// <returns>The type of the wrapped LinkArea.</returns>
 		[DispId(8)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// This hides object.GetType and reports the wrapped native type; GetWrappedType is the
 			// one that reports the wrapper.
@@ -236,7 +236,7 @@ namespace VallaRel.Windows.Forms
 		/// </summary>
 		/// <returns>The pointer to the underlying object instance.</returns>
 		[DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_LinkArea);
 		}

@@ -185,7 +185,7 @@ namespace VallaRel.Windows.Forms
 		/// </summary>
 		/// <returns>The type of the wrapped LinkClickedEventArgs.</returns>
 		[DispId(6)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// This hides object.GetType and reports the native event data type; GetWrappedType
 			// reports the wrapper.
@@ -220,7 +220,7 @@ namespace VallaRel.Windows.Forms
 		/// </summary>
 		/// <returns>The pointer to the underlying object instance.</returns>
 		[DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_LinkClickedEventArgs);
 		}

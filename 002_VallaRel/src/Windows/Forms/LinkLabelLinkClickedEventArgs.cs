@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VallaRel.Windows.Forms.Primitives;
 using ClrObject = VallaRel.Windows.Forms.Primitives.ClrObject;
 
 namespace VallaRel.Windows.Forms
@@ -10,7 +9,7 @@ namespace VallaRel.Windows.Forms
     /// Wraps a WinForms LinkLabelLinkClickedEventArgs for COM clients; every member reads from the
     /// single wrapped instance, which this class never replaces after construction.
     /// </summary>
-    public class LinkLabelLinkClickedEventArgs : VallaRel.Common.IClrObject
+    public class LinkLabelLinkClickedEventArgs : VallaRel.IClrObject
     {    
         private System.Windows.Forms.LinkLabelLinkClickedEventArgs _LinkLabelLinkClickedEventArgs;
         
@@ -180,7 +179,7 @@ namespace VallaRel.Windows.Forms
         }
         
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_LinkLabelLinkClickedEventArgs);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VallaRel.Windows.Forms.Primitives;
 using ClrObject = VallaRel.Windows.Forms.Primitives.ClrObject;
 
 namespace VallaRel.Windows.Forms
@@ -10,7 +9,7 @@ namespace VallaRel.Windows.Forms
     /// Wraps one LinkLabel.Link; setters write straight through, so changes show up in any label
     /// whose collection holds this link.
     /// </summary>
-    public class LinkLabel_Link : VallaRel.Common.IClrObject
+    public class LinkLabel_Link : VallaRel.IClrObject
     {    
         private System.Windows.Forms.LinkLabel.Link _Link;
         
@@ -292,7 +291,7 @@ namespace VallaRel.Windows.Forms
         }
         
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_Link);
         }

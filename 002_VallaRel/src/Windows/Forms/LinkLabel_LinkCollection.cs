@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VallaRel.Windows.Forms.Primitives;
 using ClrObject = VallaRel.Windows.Forms.Primitives.ClrObject;
 
 namespace VallaRel.Windows.Forms
@@ -10,7 +9,7 @@ namespace VallaRel.Windows.Forms
     /// Wraps a LinkLabel.LinkCollection; adds, removes and index changes act directly on the owning
     /// label's live collection.
     /// </summary>
-    public class LinkLabel_LinkCollection : VallaRel.Common.IClrObject
+    public class LinkLabel_LinkCollection : VallaRel.IClrObject
     {    
         private System.Windows.Forms.LinkLabel.LinkCollection _LinkCollection;
         
@@ -306,7 +305,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(28)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_LinkCollection);
         }

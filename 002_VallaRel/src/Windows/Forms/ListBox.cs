@@ -4137,7 +4137,7 @@ namespace VallaRel.Windows.Forms
 		/// delegate's parameters.
 		/// </summary>
 		[DispId(608)]
-		public IAsyncResult BeginInvoke(Delegate method, VallaRel.Common.ObjectArray args)
+		public IAsyncResult BeginInvoke(Delegate method, VallaRel.ObjectArray args)
 		{
 			return ClrUtils.Wrap<IAsyncResult>(_ListBox.BeginInvoke(method, (object[])args));
 		}
@@ -4299,13 +4299,13 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(633)]
-		public object Invoke(Delegate method, VallaRel.Common.ObjectArray args)
+		public object Invoke(Delegate method, VallaRel.ObjectArray args)
 		{
 			return _ListBox.Invoke(method, (object[])args);
 		}
 
 		[DispId(634)]
-		public ClrObject Invoke_(Delegate method, VallaRel.Common.ObjectArray args)
+		public ClrObject Invoke_(Delegate method, VallaRel.ObjectArray args)
 		{
 			return ClrUtils.AsClrObject(_ListBox.Invoke(method, (object[])args));
 		}

@@ -1,6 +1,5 @@
 namespace VallaRel.Windows.Forms
 {
-    using VallaRel.WinForms;
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;

@@ -484,7 +484,7 @@ namespace VallaRel.Windows.Forms
             // Same as EndInvoke, but the result is wrapped as a ClrObject for hosts that need a
             // wrapper rather than a raw object. The trailing underscore keeps the COM name apart
             // from the overload that returns object.
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_ListView.EndInvoke(ClrUtils.UnWrap<System.IAsyncResult>(asyncResult)));
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(_ListView.EndInvoke(ClrUtils.UnWrap<System.IAsyncResult>(asyncResult)));
         }
 
 
@@ -621,7 +621,7 @@ namespace VallaRel.Windows.Forms
         {
             // Returns the delegate's result wrapped as a ClrObject; the plain Invoke overload
             // returns the raw object instead.
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_ListView.Invoke((System.Delegate)method));
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(_ListView.Invoke((System.Delegate)method));
         }
 
 
@@ -641,7 +641,7 @@ namespace VallaRel.Windows.Forms
         {
             // Same as Invoke_ with no arguments, but the ObjectArray is passed through as the
             // delegate's argument list.
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_ListView.Invoke((System.Delegate)method, (System.Object[])args));
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(_ListView.Invoke((System.Delegate)method, (System.Object[])args));
         }
 
 
@@ -931,7 +931,7 @@ namespace VallaRel.Windows.Forms
         [DispId(736)]
         public ClrObject GetLifetimeService_()
         {
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_ListView.GetLifetimeService());
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(_ListView.GetLifetimeService());
         }
 
 
@@ -949,7 +949,7 @@ namespace VallaRel.Windows.Forms
         [DispId(738)]
         public ClrObject InitializeLifetimeService_()
         {
-            return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_ListView.InitializeLifetimeService());
+            return (VallaRel.ClrObject)ClrUtils.AsClrObject(_ListView.InitializeLifetimeService());
         }
 
 

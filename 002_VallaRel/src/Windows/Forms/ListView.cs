@@ -1320,7 +1320,7 @@ namespace VallaRel.Windows.Forms
     {
       get
       {
-        return ClrUtils.Wrap<ComponentModel.ISite>(_ListView.Site);
+        return ClrUtils.Wrap<VallaRel.ComponentModel.ISite>(_ListView.Site);
       }
       set
       {
@@ -1506,11 +1506,11 @@ namespace VallaRel.Windows.Forms
     /// a container.
     /// </summary>
     [System.Runtime.InteropServices.DispId(115)]
-    public ComponentModel.IContainer Container
+    public VallaRel.ComponentModel.IContainer Container
     {
       get
       {
-        return ClrUtils.Wrap<ComponentModel.IContainer>(_ListView.Container);
+        return ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_ListView.Container);
       }
     }
 

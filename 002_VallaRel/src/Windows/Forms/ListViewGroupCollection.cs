@@ -259,7 +259,7 @@ namespace VallaRel.Windows.Forms
         /// adapter's own type.
         /// </summary>
         [DispId(22)]
-        new public Type GetType()
+        new public VallaRel.Type GetType()
         {
             return _ListViewGroupCollection.GetType();
         }
@@ -277,7 +277,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(25)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _ListViewGroupCollection.AsPointer();
         }

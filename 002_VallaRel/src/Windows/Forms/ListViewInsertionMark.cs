@@ -172,7 +172,7 @@ namespace VallaRel.Windows.Forms
         /// returns the adapter type.
         /// </summary>
         [DispId(9)]
-        new public Type GetType()
+        new public VallaRel.Type GetType()
         {
             return _ListViewInsertionMark.GetType();
         }
@@ -190,7 +190,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(12)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _ListViewInsertionMark.AsPointer();
         }

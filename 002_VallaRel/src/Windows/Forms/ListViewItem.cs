@@ -145,7 +145,7 @@ namespace VallaRel.Windows.Forms {
         /// <summary>
         /// Direct cast, so a ClrObject holding another type throws InvalidCastException.
         /// </summary>
-        public static implicit operator ListViewItem(VallaRel.ComponentModel.ClrObject rObject) {
+        public static implicit operator ListViewItem(VallaRel.ClrObject rObject) {
             if (rObject != null) {
                 return new ListViewItem((System.Windows.Forms.ListViewItem)C.UnwrapObject(rObject));
             } else {
@@ -156,7 +156,7 @@ namespace VallaRel.Windows.Forms {
         /// <summary>
         /// The ClrObject wraps the inner framework item, not this wrapper.
         /// </summary>
-        public static implicit operator VallaRel.ComponentModel.ClrObject(ListViewItem listViewItem) {
+        public static implicit operator VallaRel.ClrObject(ListViewItem listViewItem) {
             if (listViewItem != null) {
                 return C.AsClrObject(listViewItem._ListViewItem);
             } else {

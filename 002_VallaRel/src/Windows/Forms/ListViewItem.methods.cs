@@ -381,7 +381,7 @@ namespace VallaRel.Windows.Forms {
         }
 
         [System.Runtime.InteropServices.DispId(40)]
-        public System.IntPtr AsPointer() { 
+        public VallaRel.IntPtr AsPointer() { 
             return C.AsPointer(_ListViewItem);
         }
 

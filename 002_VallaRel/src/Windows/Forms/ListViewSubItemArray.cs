@@ -13,7 +13,6 @@ using VallaRel;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections.ObjectModel;
-using VallaRel.Collections.ObjectModel.Generic;
 using VallaRel.Common;
 
 namespace VallaRel.Windows.Forms

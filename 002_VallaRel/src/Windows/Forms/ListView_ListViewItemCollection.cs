@@ -345,7 +345,7 @@ namespace VallaRel.Windows.Forms
         /// to clients; GetWrappedType gives the adapter type.
         /// </summary>
         [DispId(36)]
-        new public Type GetType()
+        new public VallaRel.Type GetType()
         {
             return _ListViewItemCollection.GetType();
         }
@@ -363,7 +363,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(39)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _ListViewItemCollection.AsPointer();
         }

@@ -217,7 +217,7 @@ namespace VallaRel.Windows.Forms
         /// own type.
         /// </summary>
         [DispId(17)]
-        new public Type GetType()
+        new public VallaRel.Type GetType()
         {
             return _SelectedIndexCollection.GetType();
         }
@@ -235,7 +235,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(20)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _SelectedIndexCollection.AsPointer();
         }

@@ -162,7 +162,7 @@ namespace VallaRel.Windows.Forms
 		/// storing, so Tag and Tag_ read the same value.
 		/// </summary>
 		[DispId(7)]
-        public VallaRel.Common.ClrObject Tag_
+        public VallaRel.ClrObject Tag_
         {
 			get
 			{
@@ -228,7 +228,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(14)]
-        public void Add_Collapse(IntPtr DelphiObject, VallaRel.Common.Delegate ADelegate)
+        public void Add_Collapse(IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
 			// Same registration as the function pointer form, taking a host delegate object
 			// instead.
@@ -236,7 +236,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(15)]
-        public void Remove_Collapse(VallaRel.Common.Delegate ADelegate)
+        public void Remove_Collapse(VallaRel.Delegate ADelegate)
         {
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Collapse", _MainMenu, ADelegate);
 		}
@@ -269,13 +269,13 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(20)]
-        public void Add_Disposed(IntPtr DelphiObject, VallaRel.Common.Delegate ADelegate)
+        public void Add_Disposed(IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
 			ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MainMenu, DelphiObject, ADelegate);
 		}
 
 		[DispId(21)]
-        public void Remove_Disposed(VallaRel.Common.Delegate ADelegate)
+        public void Remove_Disposed(VallaRel.Delegate ADelegate)
         {
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MainMenu, ADelegate);
 		}
@@ -375,7 +375,7 @@ namespace VallaRel.Windows.Forms
         }
 
 		[DispId(36)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
 			return this._MainMenu.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -416,7 +416,7 @@ namespace VallaRel.Windows.Forms
 		/// this wrapper.
 		/// </summary>
 		[DispId(41)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)this._MainMenu.GetType();
         }
@@ -441,7 +441,7 @@ namespace VallaRel.Windows.Forms
         }
 
 		[DispId(44)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._MainMenu);
         }

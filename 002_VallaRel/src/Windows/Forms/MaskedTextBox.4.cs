@@ -51,7 +51,7 @@ namespace VallaRel.Windows.Forms
         {
             // The native object pointer is passed with the function pointer so the callback can be
             // invoked against that instance when the event fires.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         /// <summary>
         /// Unregistering takes only the function pointer. A pointer registered for several native
@@ -60,7 +60,7 @@ namespace VallaRel.Windows.Forms
         [DispId(531)]
         public void Remove_Move(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MaskedTextBox, FunctionPointer);
         }
         /// <summary>
         /// This overload registers a delegate instead of a raw function pointer. It goes through
@@ -69,12 +69,12 @@ namespace VallaRel.Windows.Forms
         [DispId(532)]
         public void Add_Move(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(533)]
         public void Remove_Move(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MaskedTextBox, ADelegate);
         }
         /// <summary>
         /// PreviewKeyDown fires before KeyDown for the same keystroke, so handlers here see keys
@@ -109,22 +109,22 @@ namespace VallaRel.Windows.Forms
         {
             // The name must be "PreviewKeyDown" for the registry to attach to the matching control
             // event.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(537)]
         public void Remove_PreviewKeyDown(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, FunctionPointer);
         }
         [DispId(538)]
         public void Add_PreviewKeyDown(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(539)]
         public void Remove_PreviewKeyDown(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MaskedTextBox, ADelegate);
         }
         [DispId(540)]
         public void Add_Resize(EventHandler Event)
@@ -151,22 +151,22 @@ namespace VallaRel.Windows.Forms
         [DispId(542)]
         public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(543)]
         public void Remove_Resize(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MaskedTextBox, FunctionPointer);
         }
         [DispId(544)]
         public void Add_Resize(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(545)]
         public void Remove_Resize(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MaskedTextBox, ADelegate);
         }
         [DispId(546)]
         public void Add_ChangeUICues(UICuesEventHandler Event)
@@ -193,22 +193,22 @@ namespace VallaRel.Windows.Forms
         [DispId(548)]
         public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(549)]
         public void Remove_ChangeUICues(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MaskedTextBox, FunctionPointer);
         }
         [DispId(550)]
         public void Add_ChangeUICues(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(551)]
         public void Remove_ChangeUICues(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MaskedTextBox, ADelegate);
         }
         [DispId(552)]
         public void Add_StyleChanged(EventHandler Event)
@@ -235,22 +235,22 @@ namespace VallaRel.Windows.Forms
         [DispId(554)]
         public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(555)]
         public void Remove_StyleChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MaskedTextBox, FunctionPointer);
         }
         [DispId(556)]
         public void Add_StyleChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(557)]
         public void Remove_StyleChanged(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MaskedTextBox, ADelegate);
         }
         [DispId(558)]
         public void Add_SystemColorsChanged(EventHandler Event)
@@ -277,22 +277,22 @@ namespace VallaRel.Windows.Forms
         [DispId(560)]
         public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(561)]
         public void Remove_SystemColorsChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, FunctionPointer);
         }
         [DispId(562)]
         public void Add_SystemColorsChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(563)]
         public void Remove_SystemColorsChanged(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MaskedTextBox, ADelegate);
         }
         /// <summary>
         /// The handler type here is the library's own CancelEventHandler, not the
@@ -328,22 +328,22 @@ namespace VallaRel.Windows.Forms
         {
             // Native Validating callbacks use the same name-keyed registry, so cancelling depends
             // on how the registry passes the args back.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(567)]
         public void Remove_Validating(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MaskedTextBox, FunctionPointer);
         }
         [DispId(568)]
         public void Add_Validating(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(569)]
         public void Remove_Validating(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MaskedTextBox, ADelegate);
         }
         /// <summary>
         /// Validated fires only after Validating completes without being cancelled.
@@ -373,22 +373,22 @@ namespace VallaRel.Windows.Forms
         [DispId(572)]
         public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(573)]
         public void Remove_Validated(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MaskedTextBox, FunctionPointer);
         }
         [DispId(574)]
         public void Add_Validated(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(575)]
         public void Remove_Validated(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MaskedTextBox, ADelegate);
         }
         [DispId(576)]
         public void Add_ParentChanged(EventHandler Event)
@@ -415,22 +415,22 @@ namespace VallaRel.Windows.Forms
         [DispId(578)]
         public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(579)]
         public void Remove_ParentChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MaskedTextBox, FunctionPointer);
         }
         [DispId(580)]
         public void Add_ParentChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(581)]
         public void Remove_ParentChanged(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MaskedTextBox, ADelegate);
         }
         [DispId(582)]
         public void Add_ImeModeChanged(EventHandler Event)
@@ -457,22 +457,22 @@ namespace VallaRel.Windows.Forms
         [DispId(584)]
         public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(585)]
         public void Remove_ImeModeChanged(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MaskedTextBox, FunctionPointer);
         }
         [DispId(586)]
         public void Add_ImeModeChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(587)]
         public void Remove_ImeModeChanged(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MaskedTextBox, ADelegate);
         }
         /// <summary>
         /// Disposed fires once, when the wrapped control is disposed. Calls through this wrapper
@@ -505,22 +505,22 @@ namespace VallaRel.Windows.Forms
         {
             // A native Disposed callback is the last event the registry can deliver for this
             // control.
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MaskedTextBox, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MaskedTextBox, DelphiObject, FunctionPointer);
         }
         [DispId(591)]
         public void Remove_Disposed(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MaskedTextBox, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MaskedTextBox, FunctionPointer);
         }
         [DispId(592)]
         public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MaskedTextBox, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MaskedTextBox, DelphiObject, ADelegate);
         }
         [DispId(593)]
         public void Remove_Disposed(Delegate ADelegate)
         {
-            VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MaskedTextBox, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MaskedTextBox, ADelegate);
         }
         /// <summary>
         /// This returns the base implementation rather than the control's text or its ToString.

@@ -930,7 +930,7 @@ namespace VallaRel.Windows.Forms
 			// event name and the inner control, not through _EventHandlers, so these subscriptions
 			// are invisible to the managed Remove overload and must be removed with the matching
 			// pointer-based Remove.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(117)]
@@ -939,7 +939,7 @@ namespace VallaRel.Windows.Forms
 			// Removal is keyed by function pointer alone, without the host object, so two host
 			// objects sharing one function pointer are told apart only by what the registry itself
 			// tracks.
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(118)]
@@ -948,13 +948,13 @@ namespace VallaRel.Windows.Forms
 			// This overload hands the registry a managed delegate instead of a raw function
 			// pointer; it must be removed with the delegate-based Remove, not the pointer-based
 			// one.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(119)]
 		public void Remove_AcceptsTabChanged(System.Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _MaskedTextBox, ADelegate);
 		}
 
 
@@ -996,13 +996,13 @@ namespace VallaRel.Windows.Forms
 		{
 			// Only the pointer-based overloads exist for this event; there is no delegate-based
 			// pair as there is for AcceptsTabChanged.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("IsOverwriteModeChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("IsOverwriteModeChanged", _MaskedTextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(123)]
 		public void Remove_IsOverwriteModeChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsOverwriteModeChanged", _MaskedTextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("IsOverwriteModeChanged", _MaskedTextBox, FunctionPointer);
 		}
 		
 	}

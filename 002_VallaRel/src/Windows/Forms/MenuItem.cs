@@ -87,14 +87,14 @@ namespace VallaRel.Windows.Forms
             return menuItem != null ? menuItem._MenuItem : (System.Windows.Forms.MenuItem) null;
         }
 
-        public static implicit operator VallaRel.Windows.Forms.MenuItem(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Windows.Forms.MenuItem(VallaRel.ClrObject rObject)
         {
             // The unwrapped object is cast directly, so a ClrObject holding any other type throws
             // InvalidCastException here.
             return !(rObject == (ClrObject)null) ? new MenuItem((System.Windows.Forms.MenuItem)ClrUtils.UnwrapObject(rObject)) : (MenuItem) null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Forms.MenuItem menuItem)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Forms.MenuItem menuItem)
         {
             return menuItem != null ? ClrUtils.AsClrObject((object)menuItem._MenuItem) : (ClrObject) null;
         }
@@ -265,7 +265,7 @@ namespace VallaRel.Windows.Forms
         /// object. Setting either one replaces the value seen by both.
         /// </summary>
         [DispId(23)]
-        public VallaRel.Common.ClrObject Tag_
+        public VallaRel.ClrObject Tag_
         {
             get { return ClrUtils.AsClrObject((object)_MenuItem.Tag); }
             set { _MenuItem.Tag = (object)ClrUtils.UnwrapObject(value); }
@@ -632,7 +632,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(74)]
-        public VallaRel.Common.ClrObject GetLifetimeService_()
+        public VallaRel.ClrObject GetLifetimeService_()
         {
             return (ClrObject)ClrUtils.AsClrObject((object)_MenuItem.GetLifetimeService());
         }
@@ -644,7 +644,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(76)]
-        public VallaRel.Common.ClrObject InitializeLifetimeService_()
+        public VallaRel.ClrObject InitializeLifetimeService_()
         {
             return (ClrObject)ClrUtils.AsClrObject((object)_MenuItem.InitializeLifetimeService());
         }
@@ -665,7 +665,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(79)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return (bool)_MenuItem.Equals((object)ClrUtils.UnwrapObject(obj));
         }
@@ -727,7 +727,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(88)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_MenuItem);
         }

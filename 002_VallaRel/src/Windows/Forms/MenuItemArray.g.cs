@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace VallaRel.Windows.Forms
 {
-    public class MenuItemArray : VallaRel.Common.IClrObject
+    public class MenuItemArray : VallaRel.IClrObject
     {
         private System.Windows.Forms.MenuItem[] _array;
 
@@ -24,7 +24,7 @@ namespace VallaRel.Windows.Forms
             _array = new System.Windows.Forms.MenuItem[Capacity];
         }
 
-        public MenuItemArray(VallaRel.Common.ClrObject array)
+        public MenuItemArray(VallaRel.ClrObject array)
         {
             if (array.Unwrap() is Windows.Forms.MenuItemArray)
             {
@@ -62,18 +62,18 @@ namespace VallaRel.Windows.Forms
             return array._array;
         }
 
-        public static implicit operator MenuItemArray(Common.ClrObject array)
+        public static implicit operator MenuItemArray(VallaRel.ClrObject array)
         {
             if (array == null)
                 return null;
             return new MenuItemArray(array);
         }
 
-        public static implicit operator Common.ClrObject(MenuItemArray array)
+        public static implicit operator VallaRel.ClrObject(MenuItemArray array)
         {
             if (array == null)
                 return null;
-            return new Common.ClrObject(array);
+            return new VallaRel.ClrObject(array);
         }
         
 
@@ -148,7 +148,7 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_
+        public VallaRel.ClrObject SyncRoot_
         {
             get
             {
@@ -213,49 +213,49 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(15)]
-        public void ConstrainedCopy(int sourceIndex, VallaRel.Common.Array destinationArray, int destinationIndex, int length)
+        public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             System.Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
 
 
         [DispId(16)]
-        public void Copy(VallaRel.Common.Array destinationArray, int length)
+        public void Copy(VallaRel.Array destinationArray, int length)
         {
             System.Array.Copy(_array, destinationArray, length);
         }
 
 
         [DispId(17)]
-        public void Copy(VallaRel.Common.Array destinationArray, long length)
+        public void Copy(VallaRel.Array destinationArray, long length)
         {
             System.Array.Copy(_array, destinationArray, length);
         }
 
 
         [DispId(18)]
-        public void Copy(int sourceIndex, VallaRel.Common.Array destinationArray, int destinationIndex, int length)
+        public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
 
 
         [DispId(19)]
-        public void Copy(long sourceIndex, VallaRel.Common.Array destinationArray, long destinationIndex, long length)
+        public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length)
         {
             System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
 
 
         [DispId(20)]
-        public void CopyTo(VallaRel.Common.Array array, int index)
+        public void CopyTo(VallaRel.Array array, int index)
         {
             _array.CopyTo(array, index);
         }
 
 
         [DispId(21)]
-        public void CopyTo(VallaRel.Common.Array array, long index)
+        public void CopyTo(VallaRel.Array array, long index)
         {
             _array.CopyTo(array, index);
         }
@@ -332,14 +332,14 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(32)]
-        public VallaRel.Windows.Forms.MenuItem GetValue(VallaRel.Common.Int32Array indices)
+        public VallaRel.Windows.Forms.MenuItem GetValue(VallaRel.Int32Array indices)
         {
             return (MenuItem)((System.Windows.Forms.MenuItem)_array.GetValue((int[])(indices)));
         }
 
 
         [DispId(33)]
-        public VallaRel.Windows.Forms.MenuItem GetValue(VallaRel.Common.Int64Array indices)
+        public VallaRel.Windows.Forms.MenuItem GetValue(VallaRel.Int64Array indices)
         {
             return (MenuItem)((System.Windows.Forms.MenuItem)_array.GetValue((long[])(indices)));
         }
@@ -451,14 +451,14 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(49)]
-        public void SetValue(VallaRel.Windows.Forms.MenuItem value, VallaRel.Common.Int32Array indices)
+        public void SetValue(VallaRel.Windows.Forms.MenuItem value, VallaRel.Int32Array indices)
         {
             _array.SetValue((System.Windows.Forms.MenuItem)value, (int[])(indices));
         }
 
 
         [DispId(50)]
-        public void SetValue(VallaRel.Windows.Forms.MenuItem value, VallaRel.Common.Int64Array indices)
+        public void SetValue(VallaRel.Windows.Forms.MenuItem value, VallaRel.Int64Array indices)
         {
             _array.SetValue((System.Windows.Forms.MenuItem)value, (long[])(indices));
         }
@@ -500,7 +500,7 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(56)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items)
         {
             System.Array.Sort(keys, items);
         }
@@ -514,7 +514,7 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(58)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort(keys, items, comparer == null ? null : comparer.AsObject);
         }
@@ -528,7 +528,7 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(60)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, int index, int length)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length)
         {
             System.Array.Sort(keys, items, index, length);
         }
@@ -542,7 +542,7 @@ namespace VallaRel.Windows.Forms
 
 
         [DispId(62)]
-        public void Sort(VallaRel.Common.Array keys, VallaRel.Common.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
         }
@@ -570,16 +570,16 @@ namespace VallaRel.Windows.Forms
 
 
         [System.Runtime.InteropServices.DispId(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_array);
         }
 
 
         [DispId(67)]
-        public VallaRel.Common.Array AsArray()
+        public VallaRel.Array AsArray()
         {
-            return (VallaRel.Common.Array)(System.Array)_array;
+            return (VallaRel.Array)(System.Array)_array;
         }
 
 

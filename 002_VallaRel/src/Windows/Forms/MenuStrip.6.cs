@@ -58,7 +58,7 @@ namespace VallaRel.Windows.Forms
 		/// this wrapper.
 		/// </summary>
 		[DispId(671)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)this._MenuStrip.GetType();
         }
@@ -83,7 +83,7 @@ namespace VallaRel.Windows.Forms
         }
 
 		[DispId(674)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._MenuStrip);
         }

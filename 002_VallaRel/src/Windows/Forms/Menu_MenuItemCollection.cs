@@ -44,12 +44,12 @@ namespace VallaRel.Windows.Forms
         /// The unwrapped object is cast directly, so a ClrObject holding anything else throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator VallaRel.Windows.Forms.Menu_MenuItemCollection(VallaRel.Common.ClrObject rObject)
+        public static implicit operator VallaRel.Windows.Forms.Menu_MenuItemCollection(VallaRel.ClrObject rObject)
         {
             return !(rObject == (ClrObject)null) ? new Menu_MenuItemCollection((System.Windows.Forms.Menu.MenuItemCollection)ClrUtils.UnwrapObject(rObject)) : (Menu_MenuItemCollection) null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Forms.Menu_MenuItemCollection menu_MenuItemCollection)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Forms.Menu_MenuItemCollection menu_MenuItemCollection)
         {
             return menu_MenuItemCollection != null ? ClrUtils.AsClrObject((object)menu_MenuItemCollection._MenuItemCollection) : (ClrObject) null;
         }
@@ -216,7 +216,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(23)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return (bool)_MenuItemCollection.Equals((object)ClrUtils.UnwrapObject(obj));
         }
@@ -270,7 +270,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(32)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_MenuItemCollection);
         }

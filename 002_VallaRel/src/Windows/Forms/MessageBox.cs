@@ -84,7 +84,7 @@ namespace VallaRel.Windows.Forms
 		}
 	
 		[DispId(7)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_MessageBox);
 		}
 	

@@ -96,8 +96,8 @@ namespace VallaRel.Windows.Forms
         /// control to use.
         /// </summary>
         [DispId(0)]
-public VallaRel.Drawing.DateTimeArray AnnuallyBoldedDates
-{get{ return (VallaRel.Drawing.DateTimeArray)_MonthCalendar.AnnuallyBoldedDates; } set{ _MonthCalendar.AnnuallyBoldedDates = (DateTime[])value; } }
+public VallaRel.DateTimeArray AnnuallyBoldedDates
+{get{ return (VallaRel.DateTimeArray)_MonthCalendar.AnnuallyBoldedDates; } set{ _MonthCalendar.AnnuallyBoldedDates = (DateTime[])value; } }
 
 [DispId(1)]
 public VallaRel.Drawing.Color BackColor
@@ -112,8 +112,8 @@ public System.Windows.Forms.ImageLayout BackgroundImageLayout
 {get{ return _MonthCalendar.BackgroundImageLayout; } set{ _MonthCalendar.BackgroundImageLayout = value; } }
 
 [DispId(4)]
-public VallaRel.Drawing.DateTimeArray BoldedDates
-{get{ return (VallaRel.Drawing.DateTimeArray)_MonthCalendar.BoldedDates; } set{ _MonthCalendar.BoldedDates = (DateTime[])value; } }
+public VallaRel.DateTimeArray BoldedDates
+{get{ return (VallaRel.DateTimeArray)_MonthCalendar.BoldedDates; } set{ _MonthCalendar.BoldedDates = (DateTime[])value; } }
 
 [DispId(5)]
 public VallaRel.Drawing.Size CalendarDimensions
@@ -148,8 +148,8 @@ public DateTime MinDate
 {get{ return _MonthCalendar.MinDate; } set{ _MonthCalendar.MinDate = value; } }
 
 [DispId(12)]
-public VallaRel.Drawing.DateTimeArray MonthlyBoldedDates
-{get{ return (VallaRel.Drawing.DateTimeArray)_MonthCalendar.MonthlyBoldedDates; } set{ _MonthCalendar.MonthlyBoldedDates = (DateTime[])value; } }
+public VallaRel.DateTimeArray MonthlyBoldedDates
+{get{ return (VallaRel.DateTimeArray)_MonthCalendar.MonthlyBoldedDates; } set{ _MonthCalendar.MonthlyBoldedDates = (DateTime[])value; } }
 
 [DispId(13)]
 public VallaRel.Windows.Forms.Padding Padding
@@ -473,7 +473,7 @@ public object Tag
 /// can be read through the other.
 /// </summary>
 [DispId(88)]
-public VallaRel.Common.ClrObject Tag_
+public VallaRel.ClrObject Tag_
 {get{ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.Tag); } set{ _MonthCalendar.Tag = VallaRel.Common.ClrUtils.UnwrapObject(value); } }
 
 [DispId(89)]
@@ -519,14 +519,14 @@ public VallaRel.ComponentModel.IContainer Container
 /// twice.
 /// </summary>
 [DispId(97)]
-public void Add_BackgroundImageChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 /// <summary>
 /// The -= here is given a new anonymous delegate, built the same way as the one in Add. It is
 /// passed to the event unchanged.
 /// </summary>
 [DispId(98)]
-public void Remove_BackgroundImageChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_BackgroundImageChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 /// <summary>
 /// Registers a host callback under the event name "BackgroundImageChanged" for this control. The
@@ -534,117 +534,117 @@ public void Remove_BackgroundImageChanged(VallaRel.Common.EventHandler Event){ i
 /// string.
 /// </summary>
 [DispId(99)]
-public void Add_BackgroundImageChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_BackgroundImageChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 /// <summary>
 /// Unregistration passes only the function pointer, not the host object, along with the event name
 /// and this control.
 /// </summary>
 [DispId(100)]
-public void Remove_BackgroundImageChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_BackgroundImageChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, FunctionPointer); }
      
 /// <summary>
 /// Same as the pointer form, but the callback is given as a managed Delegate.
 /// </summary>
 [DispId(101)]
-public void Add_BackgroundImageChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_BackgroundImageChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 /// <summary>
 /// Removes the Delegate-based registration, identified by the delegate, the event name and this
 /// control.
 /// </summary>
 [DispId(102)]
-public void Remove_BackgroundImageChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, ADelegate); }
+public void Remove_BackgroundImageChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _MonthCalendar, ADelegate); }
      
 [DispId(103)]
-public void Add_BackgroundImageLayoutChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_BackgroundImageLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(104)]
-public void Remove_BackgroundImageLayoutChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_BackgroundImageLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackgroundImageLayoutChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(105)]
-public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(106)]
-public void Remove_BackgroundImageLayoutChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_BackgroundImageLayoutChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(107)]
-public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(108)]
-public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, ADelegate); }
+public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _MonthCalendar, ADelegate); }
      
 [DispId(109)]
-public void Add_ImeModeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_ImeModeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(110)]
-public void Remove_ImeModeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_ImeModeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ImeModeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(111)]
-public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(112)]
-public void Remove_ImeModeChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_ImeModeChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(113)]
-public void Add_ImeModeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ImeModeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(114)]
-public void Remove_ImeModeChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MonthCalendar, ADelegate); }
+public void Remove_ImeModeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(115)]
-public void Add_PaddingChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_PaddingChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(116)]
-public void Remove_PaddingChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_PaddingChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.PaddingChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(117)]
-public void Add_PaddingChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_PaddingChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(118)]
-public void Remove_PaddingChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_PaddingChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(119)]
-public void Add_PaddingChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_PaddingChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(120)]
-public void Remove_PaddingChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _MonthCalendar, ADelegate); }
+public void Remove_PaddingChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _MonthCalendar, ADelegate); }
      
 [DispId(121)]
-public void Add_TextChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_TextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(122)]
-public void Remove_TextChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_TextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TextChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(123)]
-public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(124)]
-public void Remove_TextChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_TextChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(125)]
-public void Add_TextChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_TextChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(126)]
-public void Remove_TextChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _MonthCalendar, ADelegate); }
+public void Remove_TextChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _MonthCalendar, ADelegate); }
      
 [DispId(127)]
-public void Add_Click(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Click += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_Click(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Click += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(128)]
-public void Remove_Click(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Click -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_Click(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Click -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(129)]
-public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(130)]
-public void Remove_Click(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _MonthCalendar, FunctionPointer); }
+public void Remove_Click(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _MonthCalendar, FunctionPointer); }
      
 [DispId(131)]
-public void Add_Click(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Click(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(132)]
-public void Remove_Click(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _MonthCalendar, ADelegate); }
+public void Remove_Click(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _MonthCalendar, ADelegate); }
      
 /// <summary>
 /// Forwarding follows the same pattern as above. The only difference is that DateRangeEventArgs is
@@ -660,16 +660,16 @@ public void Remove_DateChanged(VallaRel.Windows.Forms.DateRangeEventHandler Even
 /// Like every host registration, the string must equal the event name on the control.
 /// </summary>
 [DispId(135)]
-public void Add_DateChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DateChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DateChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DateChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(136)]
-public void Remove_DateChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_DateChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(137)]
-public void Add_DateChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DateChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DateChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DateChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(138)]
-public void Remove_DateChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateChanged", _MonthCalendar, ADelegate); }
+public void Remove_DateChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateChanged", _MonthCalendar, ADelegate); }
      
 [DispId(139)]
 public void Add_DateSelected(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateSelected += delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }; } }
@@ -678,34 +678,34 @@ public void Add_DateSelected(VallaRel.Windows.Forms.DateRangeEventHandler Event)
 public void Remove_DateSelected(VallaRel.Windows.Forms.DateRangeEventHandler Event){ if (Event != null) {_MonthCalendar.DateSelected -= delegate(object sender, System.Windows.Forms.DateRangeEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DateRangeEventArgs)e); }; } }
 
 [DispId(141)]
-public void Add_DateSelected(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DateSelected", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DateSelected(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DateSelected", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(142)]
-public void Remove_DateSelected(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateSelected", _MonthCalendar, FunctionPointer); }
+public void Remove_DateSelected(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateSelected", _MonthCalendar, FunctionPointer); }
      
 [DispId(143)]
-public void Add_DateSelected(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DateSelected", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DateSelected(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DateSelected", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(144)]
-public void Remove_DateSelected(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateSelected", _MonthCalendar, ADelegate); }
+public void Remove_DateSelected(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DateSelected", _MonthCalendar, ADelegate); }
      
 [DispId(145)]
-public void Add_DoubleClick(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_DoubleClick(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(146)]
-public void Remove_DoubleClick(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_DoubleClick(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DoubleClick -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(147)]
-public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(148)]
-public void Remove_DoubleClick(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _MonthCalendar, FunctionPointer); }
+public void Remove_DoubleClick(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _MonthCalendar, FunctionPointer); }
      
 [DispId(149)]
-public void Add_DoubleClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DoubleClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(150)]
-public void Remove_DoubleClick(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _MonthCalendar, ADelegate); }
+public void Remove_DoubleClick(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _MonthCalendar, ADelegate); }
      
 [DispId(151)]
 public void Add_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
@@ -714,16 +714,16 @@ public void Add_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (
 public void Remove_MouseClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
 
 [DispId(153)]
-public void Add_MouseClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(154)]
-public void Remove_MouseClick(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseClick(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _MonthCalendar, FunctionPointer); }
      
 [DispId(155)]
-public void Add_MouseClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(156)]
-public void Remove_MouseClick(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _MonthCalendar, ADelegate); }
+public void Remove_MouseClick(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _MonthCalendar, ADelegate); }
      
 [DispId(157)]
 public void Add_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDoubleClick += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
@@ -732,16 +732,16 @@ public void Add_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event)
 public void Remove_MouseDoubleClick(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDoubleClick -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
 
 [DispId(159)]
-public void Add_MouseDoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseDoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(160)]
-public void Remove_MouseDoubleClick(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseDoubleClick(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _MonthCalendar, FunctionPointer); }
      
 [DispId(161)]
-public void Add_MouseDoubleClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseDoubleClick(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(162)]
-public void Remove_MouseDoubleClick(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _MonthCalendar, ADelegate); }
+public void Remove_MouseDoubleClick(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _MonthCalendar, ADelegate); }
      
 [DispId(163)]
 public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event){ if (Event != null) {_MonthCalendar.Paint += delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }; } }
@@ -750,394 +750,394 @@ public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event){ if (Event
 public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event){ if (Event != null) {_MonthCalendar.Paint -= delegate(object sender, System.Windows.Forms.PaintEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }; } }
 
 [DispId(165)]
-public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(166)]
-public void Remove_Paint(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _MonthCalendar, FunctionPointer); }
+public void Remove_Paint(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _MonthCalendar, FunctionPointer); }
      
 [DispId(167)]
-public void Add_Paint(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Paint(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(168)]
-public void Remove_Paint(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _MonthCalendar, ADelegate); }
+public void Remove_Paint(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _MonthCalendar, ADelegate); }
      
 [DispId(169)]
-public void Add_RightToLeftLayoutChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_RightToLeftLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(170)]
-public void Remove_RightToLeftLayoutChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_RightToLeftLayoutChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftLayoutChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(171)]
-public void Add_RightToLeftLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_RightToLeftLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(172)]
-public void Remove_RightToLeftLayoutChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_RightToLeftLayoutChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(173)]
-public void Add_RightToLeftLayoutChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_RightToLeftLayoutChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(174)]
-public void Remove_RightToLeftLayoutChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, ADelegate); }
+public void Remove_RightToLeftLayoutChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftLayoutChanged", _MonthCalendar, ADelegate); }
      
 [DispId(175)]
-public void Add_AutoSizeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_AutoSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(176)]
-public void Remove_AutoSizeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_AutoSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.AutoSizeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(177)]
-public void Add_AutoSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_AutoSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(178)]
-public void Remove_AutoSizeChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_AutoSizeChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(179)]
-public void Add_AutoSizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_AutoSizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(180)]
-public void Remove_AutoSizeChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _MonthCalendar, ADelegate); }
+public void Remove_AutoSizeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(181)]
-public void Add_BackColorChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_BackColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(182)]
-public void Remove_BackColorChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_BackColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BackColorChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(183)]
-public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(184)]
-public void Remove_BackColorChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_BackColorChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(185)]
-public void Add_BackColorChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_BackColorChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(186)]
-public void Remove_BackColorChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _MonthCalendar, ADelegate); }
+public void Remove_BackColorChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _MonthCalendar, ADelegate); }
      
 [DispId(187)]
-public void Add_BindingContextChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_BindingContextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(188)]
-public void Remove_BindingContextChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_BindingContextChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.BindingContextChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(189)]
-public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(190)]
-public void Remove_BindingContextChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_BindingContextChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(191)]
-public void Add_BindingContextChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_BindingContextChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(192)]
-public void Remove_BindingContextChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _MonthCalendar, ADelegate); }
+public void Remove_BindingContextChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _MonthCalendar, ADelegate); }
      
 [DispId(193)]
-public void Add_CausesValidationChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_CausesValidationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(194)]
-public void Remove_CausesValidationChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_CausesValidationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CausesValidationChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(195)]
-public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(196)]
-public void Remove_CausesValidationChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_CausesValidationChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(197)]
-public void Add_CausesValidationChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_CausesValidationChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(198)]
-public void Remove_CausesValidationChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _MonthCalendar, ADelegate); }
+public void Remove_CausesValidationChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _MonthCalendar, ADelegate); }
      
 [DispId(199)]
-public void Add_ClientSizeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_ClientSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(200)]
-public void Remove_ClientSizeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_ClientSizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ClientSizeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(201)]
-public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(202)]
-public void Remove_ClientSizeChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_ClientSizeChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(203)]
-public void Add_ClientSizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ClientSizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(204)]
-public void Remove_ClientSizeChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _MonthCalendar, ADelegate); }
+public void Remove_ClientSizeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(205)]
-public void Add_ContextMenuChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_ContextMenuChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(206)]
-public void Remove_ContextMenuChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_ContextMenuChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(207)]
-public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(208)]
-public void Remove_ContextMenuChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_ContextMenuChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(209)]
-public void Add_ContextMenuChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ContextMenuChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(210)]
-public void Remove_ContextMenuChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _MonthCalendar, ADelegate); }
+public void Remove_ContextMenuChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _MonthCalendar, ADelegate); }
      
 [DispId(211)]
-public void Add_ContextMenuStripChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_ContextMenuStripChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(212)]
-public void Remove_ContextMenuStripChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_ContextMenuStripChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ContextMenuStripChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(213)]
-public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(214)]
-public void Remove_ContextMenuStripChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_ContextMenuStripChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(215)]
-public void Add_ContextMenuStripChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ContextMenuStripChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(216)]
-public void Remove_ContextMenuStripChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, ADelegate); }
+public void Remove_ContextMenuStripChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _MonthCalendar, ADelegate); }
      
 [DispId(217)]
-public void Add_CursorChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_CursorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(218)]
-public void Remove_CursorChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_CursorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.CursorChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(219)]
-public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(220)]
-public void Remove_CursorChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_CursorChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(221)]
-public void Add_CursorChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_CursorChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(222)]
-public void Remove_CursorChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _MonthCalendar, ADelegate); }
+public void Remove_CursorChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _MonthCalendar, ADelegate); }
      
 [DispId(223)]
-public void Add_DockChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_DockChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(224)]
-public void Remove_DockChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_DockChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DockChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(225)]
-public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(226)]
-public void Remove_DockChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_DockChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(227)]
-public void Add_DockChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DockChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(228)]
-public void Remove_DockChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _MonthCalendar, ADelegate); }
+public void Remove_DockChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _MonthCalendar, ADelegate); }
      
 [DispId(229)]
-public void Add_EnabledChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_EnabledChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(230)]
-public void Remove_EnabledChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_EnabledChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.EnabledChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(231)]
-public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(232)]
-public void Remove_EnabledChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_EnabledChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(233)]
-public void Add_EnabledChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_EnabledChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(234)]
-public void Remove_EnabledChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _MonthCalendar, ADelegate); }
+public void Remove_EnabledChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _MonthCalendar, ADelegate); }
      
 [DispId(235)]
-public void Add_FontChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_FontChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(236)]
-public void Remove_FontChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_FontChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.FontChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(237)]
-public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(238)]
-public void Remove_FontChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_FontChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(239)]
-public void Add_FontChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_FontChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(240)]
-public void Remove_FontChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _MonthCalendar, ADelegate); }
+public void Remove_FontChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _MonthCalendar, ADelegate); }
      
 [DispId(241)]
-public void Add_ForeColorChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_ForeColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(242)]
-public void Remove_ForeColorChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_ForeColorChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ForeColorChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(243)]
-public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(244)]
-public void Remove_ForeColorChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_ForeColorChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(245)]
-public void Add_ForeColorChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ForeColorChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(246)]
-public void Remove_ForeColorChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _MonthCalendar, ADelegate); }
+public void Remove_ForeColorChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _MonthCalendar, ADelegate); }
      
 [DispId(247)]
-public void Add_LocationChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_LocationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(248)]
-public void Remove_LocationChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_LocationChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LocationChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(249)]
-public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(250)]
-public void Remove_LocationChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_LocationChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(251)]
-public void Add_LocationChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_LocationChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(252)]
-public void Remove_LocationChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _MonthCalendar, ADelegate); }
+public void Remove_LocationChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _MonthCalendar, ADelegate); }
      
 [DispId(253)]
-public void Add_MarginChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_MarginChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(254)]
-public void Remove_MarginChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_MarginChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MarginChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(255)]
-public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(256)]
-public void Remove_MarginChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_MarginChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(257)]
-public void Add_MarginChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MarginChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(258)]
-public void Remove_MarginChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _MonthCalendar, ADelegate); }
+public void Remove_MarginChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _MonthCalendar, ADelegate); }
      
 [DispId(259)]
-public void Add_RegionChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_RegionChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(260)]
-public void Remove_RegionChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_RegionChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RegionChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(261)]
-public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(262)]
-public void Remove_RegionChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_RegionChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(263)]
-public void Add_RegionChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_RegionChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(264)]
-public void Remove_RegionChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _MonthCalendar, ADelegate); }
+public void Remove_RegionChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _MonthCalendar, ADelegate); }
      
 [DispId(265)]
-public void Add_RightToLeftChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_RightToLeftChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(266)]
-public void Remove_RightToLeftChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_RightToLeftChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.RightToLeftChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(267)]
-public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(268)]
-public void Remove_RightToLeftChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_RightToLeftChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(269)]
-public void Add_RightToLeftChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_RightToLeftChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(270)]
-public void Remove_RightToLeftChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _MonthCalendar, ADelegate); }
+public void Remove_RightToLeftChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _MonthCalendar, ADelegate); }
      
 [DispId(271)]
-public void Add_SizeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_SizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(272)]
-public void Remove_SizeChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_SizeChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SizeChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(273)]
-public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(274)]
-public void Remove_SizeChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_SizeChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(275)]
-public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(276)]
-public void Remove_SizeChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _MonthCalendar, ADelegate); }
+public void Remove_SizeChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _MonthCalendar, ADelegate); }
      
 [DispId(277)]
-public void Add_TabIndexChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_TabIndexChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(278)]
-public void Remove_TabIndexChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_TabIndexChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabIndexChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(279)]
-public void Add_TabIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_TabIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(280)]
-public void Remove_TabIndexChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_TabIndexChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(281)]
-public void Add_TabIndexChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_TabIndexChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(282)]
-public void Remove_TabIndexChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _MonthCalendar, ADelegate); }
+public void Remove_TabIndexChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _MonthCalendar, ADelegate); }
      
 [DispId(283)]
-public void Add_TabStopChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_TabStopChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(284)]
-public void Remove_TabStopChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_TabStopChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.TabStopChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(285)]
-public void Add_TabStopChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_TabStopChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(286)]
-public void Remove_TabStopChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_TabStopChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(287)]
-public void Add_TabStopChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_TabStopChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(288)]
-public void Remove_TabStopChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _MonthCalendar, ADelegate); }
+public void Remove_TabStopChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _MonthCalendar, ADelegate); }
      
 [DispId(289)]
-public void Add_VisibleChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_VisibleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(290)]
-public void Remove_VisibleChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_VisibleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.VisibleChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(291)]
-public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(292)]
-public void Remove_VisibleChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_VisibleChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(293)]
-public void Add_VisibleChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_VisibleChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(294)]
-public void Remove_VisibleChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _MonthCalendar, ADelegate); }
+public void Remove_VisibleChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _MonthCalendar, ADelegate); }
      
 [DispId(295)]
 public void Add_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlAdded += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
@@ -1146,16 +1146,16 @@ public void Add_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event){ 
 public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlAdded -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
 
 [DispId(297)]
-public void Add_ControlAdded(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ControlAdded(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(298)]
-public void Remove_ControlAdded(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _MonthCalendar, FunctionPointer); }
+public void Remove_ControlAdded(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _MonthCalendar, FunctionPointer); }
      
 [DispId(299)]
-public void Add_ControlAdded(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ControlAdded(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(300)]
-public void Remove_ControlAdded(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _MonthCalendar, ADelegate); }
+public void Remove_ControlAdded(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _MonthCalendar, ADelegate); }
      
 [DispId(301)]
 public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlRemoved += delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
@@ -1164,16 +1164,16 @@ public void Add_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event)
 public void Remove_ControlRemoved(VallaRel.Windows.Forms.ControlEventHandler Event){ if (Event != null) {_MonthCalendar.ControlRemoved -= delegate(object sender, System.Windows.Forms.ControlEventArgs e) { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }; } }
 
 [DispId(303)]
-public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(304)]
-public void Remove_ControlRemoved(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _MonthCalendar, FunctionPointer); }
+public void Remove_ControlRemoved(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _MonthCalendar, FunctionPointer); }
      
 [DispId(305)]
-public void Add_ControlRemoved(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ControlRemoved(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(306)]
-public void Remove_ControlRemoved(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _MonthCalendar, ADelegate); }
+public void Remove_ControlRemoved(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _MonthCalendar, ADelegate); }
      
 /// <summary>
 /// The _Forms suffix on the handler and argument types is how these wrapper types are named, and is
@@ -1186,16 +1186,16 @@ public void Add_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ i
 public void Remove_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragDrop -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
 
 [DispId(309)]
-public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(310)]
-public void Remove_DragDrop(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _MonthCalendar, FunctionPointer); }
+public void Remove_DragDrop(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _MonthCalendar, FunctionPointer); }
      
 [DispId(311)]
-public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(312)]
-public void Remove_DragDrop(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _MonthCalendar, ADelegate); }
+public void Remove_DragDrop(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _MonthCalendar, ADelegate); }
      
 [DispId(313)]
 public void Add_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragEnter += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
@@ -1204,16 +1204,16 @@ public void Add_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ 
 public void Remove_DragEnter(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragEnter -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
 
 [DispId(315)]
-public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(316)]
-public void Remove_DragEnter(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _MonthCalendar, FunctionPointer); }
+public void Remove_DragEnter(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _MonthCalendar, FunctionPointer); }
      
 [DispId(317)]
-public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(318)]
-public void Remove_DragEnter(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _MonthCalendar, ADelegate); }
+public void Remove_DragEnter(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _MonthCalendar, ADelegate); }
      
 [DispId(319)]
 public void Add_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragOver += delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
@@ -1222,34 +1222,34 @@ public void Add_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ i
 public void Remove_DragOver(VallaRel.Windows.Forms.DragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.DragOver -= delegate(object sender, System.Windows.Forms.DragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }; } }
 
 [DispId(321)]
-public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(322)]
-public void Remove_DragOver(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _MonthCalendar, FunctionPointer); }
+public void Remove_DragOver(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _MonthCalendar, FunctionPointer); }
      
 [DispId(323)]
-public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(324)]
-public void Remove_DragOver(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _MonthCalendar, ADelegate); }
+public void Remove_DragOver(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _MonthCalendar, ADelegate); }
      
 [DispId(325)]
-public void Add_DragLeave(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_DragLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(326)]
-public void Remove_DragLeave(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_DragLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.DragLeave -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(327)]
-public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(328)]
-public void Remove_DragLeave(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _MonthCalendar, FunctionPointer); }
+public void Remove_DragLeave(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _MonthCalendar, FunctionPointer); }
      
 [DispId(329)]
-public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(330)]
-public void Remove_DragLeave(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _MonthCalendar, ADelegate); }
+public void Remove_DragLeave(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _MonthCalendar, ADelegate); }
      
 [DispId(331)]
 public void Add_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.GiveFeedback += delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); }; } }
@@ -1258,52 +1258,52 @@ public void Add_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_For
 public void Remove_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.GiveFeedback -= delegate(object sender, System.Windows.Forms.GiveFeedbackEventArgs e) { Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e); }; } }
 
 [DispId(333)]
-public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(334)]
-public void Remove_GiveFeedback(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _MonthCalendar, FunctionPointer); }
+public void Remove_GiveFeedback(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _MonthCalendar, FunctionPointer); }
      
 [DispId(335)]
-public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(336)]
-public void Remove_GiveFeedback(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _MonthCalendar, ADelegate); }
+public void Remove_GiveFeedback(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _MonthCalendar, ADelegate); }
      
 [DispId(337)]
-public void Add_HandleCreated(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_HandleCreated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(338)]
-public void Remove_HandleCreated(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_HandleCreated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleCreated -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(339)]
-public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(340)]
-public void Remove_HandleCreated(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _MonthCalendar, FunctionPointer); }
+public void Remove_HandleCreated(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _MonthCalendar, FunctionPointer); }
      
 [DispId(341)]
-public void Add_HandleCreated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_HandleCreated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(342)]
-public void Remove_HandleCreated(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _MonthCalendar, ADelegate); }
+public void Remove_HandleCreated(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _MonthCalendar, ADelegate); }
      
 [DispId(343)]
-public void Add_HandleDestroyed(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_HandleDestroyed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(344)]
-public void Remove_HandleDestroyed(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_HandleDestroyed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.HandleDestroyed -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(345)]
-public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(346)]
-public void Remove_HandleDestroyed(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _MonthCalendar, FunctionPointer); }
+public void Remove_HandleDestroyed(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _MonthCalendar, FunctionPointer); }
      
 [DispId(347)]
-public void Add_HandleDestroyed(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_HandleDestroyed(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(348)]
-public void Remove_HandleDestroyed(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _MonthCalendar, ADelegate); }
+public void Remove_HandleDestroyed(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _MonthCalendar, ADelegate); }
      
 /// <summary>
 /// The lambda parameter is named hlpevent, which differs from e in the other handlers. The argument
@@ -1316,16 +1316,16 @@ public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event){ if
 public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event){ if (Event != null) {_MonthCalendar.HelpRequested -= delegate(object sender, System.Windows.Forms.HelpEventArgs hlpevent) { Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent); }; } }
 
 [DispId(351)]
-public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(352)]
-public void Remove_HelpRequested(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _MonthCalendar, FunctionPointer); }
+public void Remove_HelpRequested(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _MonthCalendar, FunctionPointer); }
      
 [DispId(353)]
-public void Add_HelpRequested(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_HelpRequested(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(354)]
-public void Remove_HelpRequested(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _MonthCalendar, ADelegate); }
+public void Remove_HelpRequested(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _MonthCalendar, ADelegate); }
      
 [DispId(355)]
 public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event){ if (Event != null) {_MonthCalendar.Invalidated += delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }; } }
@@ -1334,16 +1334,16 @@ public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
 public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event){ if (Event != null) {_MonthCalendar.Invalidated -= delegate(object sender, System.Windows.Forms.InvalidateEventArgs e) { Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e); }; } }
 
 [DispId(357)]
-public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(358)]
-public void Remove_Invalidated(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _MonthCalendar, FunctionPointer); }
+public void Remove_Invalidated(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _MonthCalendar, FunctionPointer); }
      
 [DispId(359)]
-public void Add_Invalidated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Invalidated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(360)]
-public void Remove_Invalidated(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _MonthCalendar, ADelegate); }
+public void Remove_Invalidated(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _MonthCalendar, ADelegate); }
      
 [DispId(361)]
 public void Add_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.QueryContinueDrag += delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); }; } }
@@ -1352,16 +1352,16 @@ public void Add_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventH
 public void Remove_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event){ if (Event != null) {_MonthCalendar.QueryContinueDrag -= delegate(object sender, System.Windows.Forms.QueryContinueDragEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e); }; } }
 
 [DispId(363)]
-public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(364)]
-public void Remove_QueryContinueDrag(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _MonthCalendar, FunctionPointer); }
+public void Remove_QueryContinueDrag(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _MonthCalendar, FunctionPointer); }
      
 [DispId(365)]
-public void Add_QueryContinueDrag(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_QueryContinueDrag(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(366)]
-public void Remove_QueryContinueDrag(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _MonthCalendar, ADelegate); }
+public void Remove_QueryContinueDrag(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _MonthCalendar, ADelegate); }
      
 [DispId(367)]
 public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event){ if (Event != null) {_MonthCalendar.QueryAccessibilityHelp += delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }; } }
@@ -1370,52 +1370,52 @@ public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibility
 public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event){ if (Event != null) {_MonthCalendar.QueryAccessibilityHelp -= delegate(object sender, System.Windows.Forms.QueryAccessibilityHelpEventArgs e) { Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e); }; } }
 
 [DispId(369)]
-public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(370)]
-public void Remove_QueryAccessibilityHelp(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, FunctionPointer); }
+public void Remove_QueryAccessibilityHelp(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, FunctionPointer); }
      
 [DispId(371)]
-public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(372)]
-public void Remove_QueryAccessibilityHelp(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, ADelegate); }
+public void Remove_QueryAccessibilityHelp(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _MonthCalendar, ADelegate); }
      
 [DispId(373)]
-public void Add_Enter(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_Enter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(374)]
-public void Remove_Enter(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_Enter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Enter -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(375)]
-public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(376)]
-public void Remove_Enter(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _MonthCalendar, FunctionPointer); }
+public void Remove_Enter(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _MonthCalendar, FunctionPointer); }
      
 [DispId(377)]
-public void Add_Enter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Enter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(378)]
-public void Remove_Enter(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _MonthCalendar, ADelegate); }
+public void Remove_Enter(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _MonthCalendar, ADelegate); }
      
 [DispId(379)]
-public void Add_GotFocus(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_GotFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(380)]
-public void Remove_GotFocus(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_GotFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.GotFocus -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(381)]
-public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(382)]
-public void Remove_GotFocus(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _MonthCalendar, FunctionPointer); }
+public void Remove_GotFocus(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _MonthCalendar, FunctionPointer); }
      
 [DispId(383)]
-public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(384)]
-public void Remove_GotFocus(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _MonthCalendar, ADelegate); }
+public void Remove_GotFocus(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _MonthCalendar, ADelegate); }
      
 [DispId(385)]
 public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyDown += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
@@ -1424,16 +1424,16 @@ public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event
 public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyDown -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
 
 [DispId(387)]
-public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(388)]
-public void Remove_KeyDown(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _MonthCalendar, FunctionPointer); }
+public void Remove_KeyDown(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _MonthCalendar, FunctionPointer); }
      
 [DispId(389)]
-public void Add_KeyDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_KeyDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(390)]
-public void Remove_KeyDown(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _MonthCalendar, ADelegate); }
+public void Remove_KeyDown(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _MonthCalendar, ADelegate); }
      
 [DispId(391)]
 public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event){ if (Event != null) {_MonthCalendar.KeyPress += delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e); }; } }
@@ -1442,16 +1442,16 @@ public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event){ if 
 public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event){ if (Event != null) {_MonthCalendar.KeyPress -= delegate(object sender, System.Windows.Forms.KeyPressEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e); }; } }
 
 [DispId(393)]
-public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(394)]
-public void Remove_KeyPress(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _MonthCalendar, FunctionPointer); }
+public void Remove_KeyPress(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _MonthCalendar, FunctionPointer); }
      
 [DispId(395)]
-public void Add_KeyPress(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_KeyPress(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(396)]
-public void Remove_KeyPress(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _MonthCalendar, ADelegate); }
+public void Remove_KeyPress(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _MonthCalendar, ADelegate); }
      
 [DispId(397)]
 public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyUp += delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
@@ -1460,16 +1460,16 @@ public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event !
 public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event){ if (Event != null) {_MonthCalendar.KeyUp -= delegate(object sender, System.Windows.Forms.KeyEventArgs e) { Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e); }; } }
 
 [DispId(399)]
-public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(400)]
-public void Remove_KeyUp(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _MonthCalendar, FunctionPointer); }
+public void Remove_KeyUp(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _MonthCalendar, FunctionPointer); }
      
 [DispId(401)]
-public void Add_KeyUp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_KeyUp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(402)]
-public void Remove_KeyUp(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _MonthCalendar, ADelegate); }
+public void Remove_KeyUp(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _MonthCalendar, ADelegate); }
      
 [DispId(403)]
 public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event){ if (Event != null) {_MonthCalendar.Layout += delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }; } }
@@ -1478,70 +1478,70 @@ public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event){ if (Eve
 public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event){ if (Event != null) {_MonthCalendar.Layout -= delegate(object sender, System.Windows.Forms.LayoutEventArgs e) { Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e); }; } }
 
 [DispId(405)]
-public void Add_Layout(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Layout(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(406)]
-public void Remove_Layout(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _MonthCalendar, FunctionPointer); }
+public void Remove_Layout(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _MonthCalendar, FunctionPointer); }
      
 [DispId(407)]
-public void Add_Layout(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Layout(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(408)]
-public void Remove_Layout(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _MonthCalendar, ADelegate); }
+public void Remove_Layout(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _MonthCalendar, ADelegate); }
      
 [DispId(409)]
-public void Add_Leave(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_Leave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(410)]
-public void Remove_Leave(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_Leave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Leave -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(411)]
-public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(412)]
-public void Remove_Leave(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _MonthCalendar, FunctionPointer); }
+public void Remove_Leave(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _MonthCalendar, FunctionPointer); }
      
 [DispId(413)]
-public void Add_Leave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Leave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(414)]
-public void Remove_Leave(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _MonthCalendar, ADelegate); }
+public void Remove_Leave(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _MonthCalendar, ADelegate); }
      
 [DispId(415)]
-public void Add_LostFocus(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_LostFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(416)]
-public void Remove_LostFocus(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_LostFocus(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.LostFocus -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(417)]
-public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(418)]
-public void Remove_LostFocus(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _MonthCalendar, FunctionPointer); }
+public void Remove_LostFocus(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _MonthCalendar, FunctionPointer); }
      
 [DispId(419)]
-public void Add_LostFocus(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_LostFocus(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(420)]
-public void Remove_LostFocus(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _MonthCalendar, ADelegate); }
+public void Remove_LostFocus(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _MonthCalendar, ADelegate); }
      
 [DispId(421)]
-public void Add_MouseCaptureChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_MouseCaptureChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(422)]
-public void Remove_MouseCaptureChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_MouseCaptureChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseCaptureChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(423)]
-public void Add_MouseCaptureChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseCaptureChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(424)]
-public void Remove_MouseCaptureChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseCaptureChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(425)]
-public void Add_MouseCaptureChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseCaptureChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(426)]
-public void Remove_MouseCaptureChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, ADelegate); }
+public void Remove_MouseCaptureChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _MonthCalendar, ADelegate); }
      
 [DispId(427)]
 public void Add_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDown += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
@@ -1550,70 +1550,70 @@ public void Add_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event){ if (E
 public void Remove_MouseDown(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseDown -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
 
 [DispId(429)]
-public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(430)]
-public void Remove_MouseDown(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseDown(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _MonthCalendar, FunctionPointer); }
      
 [DispId(431)]
-public void Add_MouseDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(432)]
-public void Remove_MouseDown(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _MonthCalendar, ADelegate); }
+public void Remove_MouseDown(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _MonthCalendar, ADelegate); }
      
 [DispId(433)]
-public void Add_MouseEnter(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_MouseEnter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(434)]
-public void Remove_MouseEnter(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_MouseEnter(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseEnter -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(435)]
-public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(436)]
-public void Remove_MouseEnter(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseEnter(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _MonthCalendar, FunctionPointer); }
      
 [DispId(437)]
-public void Add_MouseEnter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseEnter(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(438)]
-public void Remove_MouseEnter(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _MonthCalendar, ADelegate); }
+public void Remove_MouseEnter(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _MonthCalendar, ADelegate); }
      
 [DispId(439)]
-public void Add_MouseLeave(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_MouseLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(440)]
-public void Remove_MouseLeave(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_MouseLeave(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseLeave -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(441)]
-public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(442)]
-public void Remove_MouseLeave(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseLeave(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _MonthCalendar, FunctionPointer); }
      
 [DispId(443)]
-public void Add_MouseLeave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseLeave(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(444)]
-public void Remove_MouseLeave(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _MonthCalendar, ADelegate); }
+public void Remove_MouseLeave(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _MonthCalendar, ADelegate); }
      
 [DispId(445)]
-public void Add_MouseHover(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_MouseHover(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(446)]
-public void Remove_MouseHover(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_MouseHover(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.MouseHover -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(447)]
-public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(448)]
-public void Remove_MouseHover(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseHover(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _MonthCalendar, FunctionPointer); }
      
 [DispId(449)]
-public void Add_MouseHover(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseHover(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(450)]
-public void Remove_MouseHover(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _MonthCalendar, ADelegate); }
+public void Remove_MouseHover(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _MonthCalendar, ADelegate); }
      
 [DispId(451)]
 public void Add_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseMove += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
@@ -1622,16 +1622,16 @@ public void Add_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event){ if (E
 public void Remove_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseMove -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
 
 [DispId(453)]
-public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(454)]
-public void Remove_MouseMove(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseMove(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _MonthCalendar, FunctionPointer); }
      
 [DispId(455)]
-public void Add_MouseMove(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseMove(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(456)]
-public void Remove_MouseMove(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _MonthCalendar, ADelegate); }
+public void Remove_MouseMove(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _MonthCalendar, ADelegate); }
      
 [DispId(457)]
 public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseUp += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
@@ -1640,16 +1640,16 @@ public void Add_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Eve
 public void Remove_MouseUp(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseUp -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
 
 [DispId(459)]
-public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(460)]
-public void Remove_MouseUp(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseUp(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _MonthCalendar, FunctionPointer); }
      
 [DispId(461)]
-public void Add_MouseUp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseUp(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(462)]
-public void Remove_MouseUp(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _MonthCalendar, ADelegate); }
+public void Remove_MouseUp(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _MonthCalendar, ADelegate); }
      
 [DispId(463)]
 public void Add_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseWheel += delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
@@ -1658,34 +1658,34 @@ public void Add_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event){ if (
 public void Remove_MouseWheel(VallaRel.Windows.Forms.MouseEventHandler Event){ if (Event != null) {_MonthCalendar.MouseWheel -= delegate(object sender, System.Windows.Forms.MouseEventArgs e) { Event(sender, (VallaRel.Windows.Forms.MouseEventArgs)e); }; } }
 
 [DispId(465)]
-public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(466)]
-public void Remove_MouseWheel(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _MonthCalendar, FunctionPointer); }
+public void Remove_MouseWheel(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _MonthCalendar, FunctionPointer); }
      
 [DispId(467)]
-public void Add_MouseWheel(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_MouseWheel(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(468)]
-public void Remove_MouseWheel(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _MonthCalendar, ADelegate); }
+public void Remove_MouseWheel(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _MonthCalendar, ADelegate); }
      
 [DispId(469)]
-public void Add_Move(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Move += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_Move(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Move += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(470)]
-public void Remove_Move(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Move -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_Move(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Move -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(471)]
-public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(472)]
-public void Remove_Move(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MonthCalendar, FunctionPointer); }
+public void Remove_Move(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MonthCalendar, FunctionPointer); }
      
 [DispId(473)]
-public void Add_Move(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Move(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(474)]
-public void Remove_Move(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MonthCalendar, ADelegate); }
+public void Remove_Move(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _MonthCalendar, ADelegate); }
      
 [DispId(475)]
 public void Add_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event){ if (Event != null) {_MonthCalendar.PreviewKeyDown += delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); }; } }
@@ -1694,34 +1694,34 @@ public void Add_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler
 public void Remove_PreviewKeyDown(VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event){ if (Event != null) {_MonthCalendar.PreviewKeyDown -= delegate(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e) { Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e); }; } }
 
 [DispId(477)]
-public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(478)]
-public void Remove_PreviewKeyDown(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MonthCalendar, FunctionPointer); }
+public void Remove_PreviewKeyDown(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MonthCalendar, FunctionPointer); }
      
 [DispId(479)]
-public void Add_PreviewKeyDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_PreviewKeyDown(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(480)]
-public void Remove_PreviewKeyDown(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MonthCalendar, ADelegate); }
+public void Remove_PreviewKeyDown(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _MonthCalendar, ADelegate); }
      
 [DispId(481)]
-public void Add_Resize(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_Resize(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(482)]
-public void Remove_Resize(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_Resize(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Resize -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(483)]
-public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(484)]
-public void Remove_Resize(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MonthCalendar, FunctionPointer); }
+public void Remove_Resize(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MonthCalendar, FunctionPointer); }
      
 [DispId(485)]
-public void Add_Resize(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Resize(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(486)]
-public void Remove_Resize(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MonthCalendar, ADelegate); }
+public void Remove_Resize(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _MonthCalendar, ADelegate); }
      
 [DispId(487)]
 public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event){ if (Event != null) {_MonthCalendar.ChangeUICues += delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); }; } }
@@ -1730,52 +1730,52 @@ public void Add_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event){ i
 public void Remove_ChangeUICues(VallaRel.Windows.Forms.UICuesEventHandler Event){ if (Event != null) {_MonthCalendar.ChangeUICues -= delegate(object sender, System.Windows.Forms.UICuesEventArgs e) { Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs)e); }; } }
 
 [DispId(489)]
-public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(490)]
-public void Remove_ChangeUICues(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MonthCalendar, FunctionPointer); }
+public void Remove_ChangeUICues(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MonthCalendar, FunctionPointer); }
      
 [DispId(491)]
-public void Add_ChangeUICues(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ChangeUICues(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(492)]
-public void Remove_ChangeUICues(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MonthCalendar, ADelegate); }
+public void Remove_ChangeUICues(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _MonthCalendar, ADelegate); }
      
 [DispId(493)]
-public void Add_StyleChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_StyleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(494)]
-public void Remove_StyleChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_StyleChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.StyleChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(495)]
-public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(496)]
-public void Remove_StyleChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_StyleChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(497)]
-public void Add_StyleChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_StyleChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(498)]
-public void Remove_StyleChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MonthCalendar, ADelegate); }
+public void Remove_StyleChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _MonthCalendar, ADelegate); }
      
 [DispId(499)]
-public void Add_SystemColorsChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_SystemColorsChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(500)]
-public void Remove_SystemColorsChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_SystemColorsChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.SystemColorsChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(501)]
-public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(502)]
-public void Remove_SystemColorsChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_SystemColorsChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(503)]
-public void Add_SystemColorsChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_SystemColorsChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(504)]
-public void Remove_SystemColorsChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MonthCalendar, ADelegate); }
+public void Remove_SystemColorsChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _MonthCalendar, ADelegate); }
      
 /// <summary>
 /// The converted CancelEventArgs is what the handler receives. Whether a Cancel set on it reaches
@@ -1788,73 +1788,73 @@ public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event){ if
 public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event){ if (Event != null) {_MonthCalendar.Validating -= delegate(object sender, System.ComponentModel.CancelEventArgs e) { Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e); }; } }
 
 [DispId(507)]
-public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(508)]
-public void Remove_Validating(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MonthCalendar, FunctionPointer); }
+public void Remove_Validating(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MonthCalendar, FunctionPointer); }
      
 [DispId(509)]
-public void Add_Validating(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Validating(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(510)]
-public void Remove_Validating(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MonthCalendar, ADelegate); }
+public void Remove_Validating(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _MonthCalendar, ADelegate); }
      
 [DispId(511)]
-public void Add_Validated(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_Validated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(512)]
-public void Remove_Validated(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_Validated(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Validated -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(513)]
-public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(514)]
-public void Remove_Validated(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MonthCalendar, FunctionPointer); }
+public void Remove_Validated(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MonthCalendar, FunctionPointer); }
      
 [DispId(515)]
-public void Add_Validated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Validated(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(516)]
-public void Remove_Validated(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MonthCalendar, ADelegate); }
+public void Remove_Validated(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _MonthCalendar, ADelegate); }
      
 [DispId(517)]
-public void Add_ParentChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_ParentChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(518)]
-public void Remove_ParentChanged(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_ParentChanged(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.ParentChanged -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(519)]
-public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(520)]
-public void Remove_ParentChanged(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MonthCalendar, FunctionPointer); }
+public void Remove_ParentChanged(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MonthCalendar, FunctionPointer); }
      
 [DispId(521)]
-public void Add_ParentChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_ParentChanged(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(522)]
-public void Remove_ParentChanged(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MonthCalendar, ADelegate); }
+public void Remove_ParentChanged(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _MonthCalendar, ADelegate); }
      
 /// <summary>
 /// Disposed can be subscribed through any of the three forms, like the other events.
 /// </summary>
 [DispId(523)]
-public void Add_Disposed(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Add_Disposed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed += delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(524)]
-public void Remove_Disposed(VallaRel.Common.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
+public void Remove_Disposed(VallaRel.EventHandler Event){ if (Event != null) {_MonthCalendar.Disposed -= delegate(object sender, EventArgs e) { Event(sender, (VallaRel.Common.EventArgs)e); }; } }
 
 [DispId(525)]
-public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MonthCalendar, DelphiObject, FunctionPointer); }
+public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MonthCalendar, DelphiObject, FunctionPointer); }
      
 [DispId(526)]
-public void Remove_Disposed(IntPtr FunctionPointer){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MonthCalendar, FunctionPointer); }
+public void Remove_Disposed(IntPtr FunctionPointer){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MonthCalendar, FunctionPointer); }
      
 [DispId(527)]
-public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MonthCalendar, DelphiObject, ADelegate); }
+public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _MonthCalendar, DelphiObject, ADelegate); }
      
 [DispId(528)]
-public void Remove_Disposed(Delegate ADelegate){ VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MonthCalendar, ADelegate); }
+public void Remove_Disposed(Delegate ADelegate){ VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _MonthCalendar, ADelegate); }
      
 #endregion
      
@@ -1937,13 +1937,13 @@ public VallaRel.Drawing.Size GetPreferredSize(VallaRel.Drawing.Size proposedSize
 /// which unwraps it again.
 /// </summary>
 [DispId(548)]
-public VallaRel.Common.IAsyncResult BeginInvoke(Delegate method){ return VallaRel.Common.ClrUtils.Wrap<VallaRel.Common.IAsyncResult>(_MonthCalendar.BeginInvoke((Delegate)method)); }
+public VallaRel.IAsyncResult BeginInvoke(Delegate method){ return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_MonthCalendar.BeginInvoke((Delegate)method)); }
 
 /// <summary>
 /// The ObjectArray is converted to object[] before being passed to BeginInvoke.
 /// </summary>
 [DispId(549)]
-public VallaRel.Common.IAsyncResult BeginInvoke(Delegate method, VallaRel.Common.ObjectArray args){ return VallaRel.Common.ClrUtils.Wrap<VallaRel.Common.IAsyncResult>(_MonthCalendar.BeginInvoke((Delegate)method, (object[])args)); }
+public VallaRel.IAsyncResult BeginInvoke(Delegate method, VallaRel.ObjectArray args){ return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(_MonthCalendar.BeginInvoke((Delegate)method, (object[])args)); }
 
 [DispId(550)]
 public  void BringToFront(){ _MonthCalendar.BringToFront(); }
@@ -1965,7 +1965,7 @@ public  void CreateControl(){ _MonthCalendar.CreateControl(); }
 public System.Windows.Forms.DragDropEffects DoDragDrop(object data, System.Windows.Forms.DragDropEffects allowedEffects){ return _MonthCalendar.DoDragDrop(VallaRel.Common.ClrUtils.UnwrapObject(data), allowedEffects); }
 
 [DispId(555)]
-public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.Common.ClrObject data, System.Windows.Forms.DragDropEffects allowedEffects){ return _MonthCalendar.DoDragDrop(VallaRel.Common.ClrUtils.UnwrapObject(data), allowedEffects); }
+public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.ClrObject data, System.Windows.Forms.DragDropEffects allowedEffects){ return _MonthCalendar.DoDragDrop(VallaRel.Common.ClrUtils.UnwrapObject(data), allowedEffects); }
 
 [DispId(556)]
 public  void DrawToBitmap(VallaRel.Drawing.Bitmap bitmap, VallaRel.Drawing.Rectangle targetBounds){ _MonthCalendar.DrawToBitmap((System.Drawing.Bitmap)bitmap, (System.Drawing.Rectangle)targetBounds); }
@@ -1975,10 +1975,10 @@ public  void DrawToBitmap(VallaRel.Drawing.Bitmap bitmap, VallaRel.Drawing.Recta
 /// returns the same result as a ClrObject.
 /// </summary>
 [DispId(557)]
-public object EndInvoke(VallaRel.Common.IAsyncResult asyncResult){ return _MonthCalendar.EndInvoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult)); }
+public object EndInvoke(VallaRel.IAsyncResult asyncResult){ return _MonthCalendar.EndInvoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult)); }
 
 [DispId(558)]
-public VallaRel.Common.ClrObject EndInvoke_(VallaRel.Common.IAsyncResult asyncResult){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.EndInvoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult))); }
+public VallaRel.ClrObject EndInvoke_(VallaRel.IAsyncResult asyncResult){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.EndInvoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult))); }
 
 [DispId(559)]
 public VallaRel.Windows.Forms.Form FindForm(){ return (VallaRel.Windows.Forms.Form)_MonthCalendar.FindForm(); }
@@ -2027,13 +2027,13 @@ public  void Invalidate(VallaRel.Drawing.Rectangle rc, bool invalidateChildren){
 public object Invoke(Delegate method){ return _MonthCalendar.Invoke((Delegate)method); }
 
 [DispId(573)]
-public VallaRel.Common.ClrObject Invoke_(Delegate method){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.Invoke((Delegate)method)); }
+public VallaRel.ClrObject Invoke_(Delegate method){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.Invoke((Delegate)method)); }
 
 [DispId(574)]
-public object Invoke(Delegate method, VallaRel.Common.ObjectArray args){ return _MonthCalendar.Invoke((Delegate)method, (object[])args); }
+public object Invoke(Delegate method, VallaRel.ObjectArray args){ return _MonthCalendar.Invoke((Delegate)method, (object[])args); }
 
 [DispId(575)]
-public VallaRel.Common.ClrObject Invoke_(Delegate method, VallaRel.Common.ObjectArray args){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.Invoke((Delegate)method, (object[])args)); }
+public VallaRel.ClrObject Invoke_(Delegate method, VallaRel.ObjectArray args){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.Invoke((Delegate)method, (object[])args)); }
 
 [DispId(576)]
 public  void PerformLayout(){ _MonthCalendar.PerformLayout(); }
@@ -2148,13 +2148,13 @@ public  void Dispose(){ _MonthCalendar.Dispose(); }
 public  object GetLifetimeService(){ return _MonthCalendar.GetLifetimeService(); }
 
 [DispId(605)]
-public  VallaRel.Common.ClrObject GetLifetimeService_(){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.GetLifetimeService()); }
+public  VallaRel.ClrObject GetLifetimeService_(){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.GetLifetimeService()); }
 
 [DispId(606)]
 public  object InitializeLifetimeService(){ return _MonthCalendar.InitializeLifetimeService(); }
 
 [DispId(607)]
-public  VallaRel.Common.ClrObject InitializeLifetimeService_(){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.InitializeLifetimeService()); }
+public  VallaRel.ClrObject InitializeLifetimeService_(){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar.InitializeLifetimeService()); }
 
 /// <summary>
 /// The Type argument is passed unchanged. The cast on it does nothing.
@@ -2170,7 +2170,7 @@ public VallaRel.Runtime.Remoting.ObjRef CreateObjRef(Type requestedType){ return
 public  override bool Equals(object obj){ return _MonthCalendar.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
 [DispId(610)]
-public  bool Equals(VallaRel.Common.ClrObject obj){ return _MonthCalendar.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
+public  bool Equals(VallaRel.ClrObject obj){ return _MonthCalendar.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
 /// <summary>
 /// Uses the control's hash code, which keeps it consistent with Equals above.
@@ -2225,10 +2225,10 @@ public  object Unwrap(){ return _MonthCalendar; }
 /// Returns the pointer that ClrUtils produces for the wrapped control, not for this wrapper.
 /// </summary>
 [DispId(622)]
-public System.IntPtr AsPointer(){ return VallaRel.Common.ClrUtils.AsPointer(_MonthCalendar); }
+public VallaRel.IntPtr AsPointer(){ return VallaRel.Common.ClrUtils.AsPointer(_MonthCalendar); }
 
 [DispId(623)]
-public VallaRel.Common.ClrObject AsClrObject(){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar); }
+public VallaRel.ClrObject AsClrObject(){ return VallaRel.Common.ClrUtils.AsClrObject(_MonthCalendar); }
 #endregion
         
     }

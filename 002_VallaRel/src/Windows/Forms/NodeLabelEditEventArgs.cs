@@ -73,7 +73,7 @@ namespace VallaRel.Windows.Forms
     /// The cast after unwrapping throws InvalidCastException when the ClrObject holds some other
     /// type.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Forms.NodeLabelEditEventArgs(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Forms.NodeLabelEditEventArgs(VallaRel.ClrObject rObject)
     {
       if ( rObject != null )
       {
@@ -85,7 +85,7 @@ namespace VallaRel.Windows.Forms
       }
     }
     
-    public static implicit operator VallaRel.Common.ClrObject (VallaRel.Windows.Forms.NodeLabelEditEventArgs nodeLabelEditEventArgs)
+    public static implicit operator VallaRel.ClrObject (VallaRel.Windows.Forms.NodeLabelEditEventArgs nodeLabelEditEventArgs)
     {
       if ( nodeLabelEditEventArgs != null )
       {
@@ -153,7 +153,7 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(5)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _NodeLabelEditEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -195,13 +195,13 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(11)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_NodeLabelEditEventArgs);
     }
     
     [System.Runtime.InteropServices.DispId(12)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_NodeLabelEditEventArgs);
     }

@@ -867,7 +867,7 @@ namespace VallaRel.Windows.Forms
             return _NotifyIcon;
         }
         [System.Runtime.InteropServices.DispId(96)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_NotifyIcon);
         }

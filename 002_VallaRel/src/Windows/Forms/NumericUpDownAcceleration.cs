@@ -93,7 +93,7 @@ namespace VallaRel.Windows.Forms
 		///<summary>Ruft den <see cref="T:System.Type"></see> der aktuellen Instanz ab.</summary>
 		///<returns>Der <see cref="T:System.Type"></see> der aktuellen Instanz.</returns>
 		[DispId(6)]
-		public new Type GetType() { return (Type)_NumericUpDownAcceleration.GetType(); }
+		public new VallaRel.Type GetType() { return (Type)_NumericUpDownAcceleration.GetType(); }
 
 		///<summary>Ruft den hinter der Schnittstelle verpackten Typ ab.</summary>
 		///<returns>Der <see cref="T:System.Type"></see> hinter der Schnittstelle.</returns>
@@ -108,7 +108,7 @@ namespace VallaRel.Windows.Forms
 		///<summary>Gibt einen Zeiger auf das Objekt zurück</summary>
 		/// <returns>Zeiger für das Objekt</returns>
 		[DispId(9)]
-		public IntPtr AsPointer() { return ClrUtils.AsPointer(_NumericUpDownAcceleration); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_NumericUpDownAcceleration); }
 
 		///<summary>Wandelt das Objekt in einen ClrObject um</summary>
 		/// <returns>Eine ClrObject-Instnaz</returns>

@@ -159,7 +159,7 @@ namespace VallaRel.Windows.Forms
 		///<summary>Ruft den <see cref="T:System.Type"></see> der aktuellen Instanz ab.</summary>
 		///<returns>Der <see cref="T:System.Type"></see> der aktuellen Instanz.</returns>
 		[DispId(18)]
-		public new Type GetType() { return (Type)_NumericUpDownAccelerationCollection.GetType(); }
+		public new VallaRel.Type GetType() { return (Type)_NumericUpDownAccelerationCollection.GetType(); }
 
 		///<summary>Ruft den hinter der Schnittstelle verpackten Typ ab.</summary>
 		///<returns>Der <see cref="T:System.Type"></see> hinter der Schnittstelle.</returns>
@@ -174,7 +174,7 @@ namespace VallaRel.Windows.Forms
 		///<summary>Gibt einen Zeiger auf das Objekt zurück</summary>
 		/// <returns>Zeiger für das Objekt</returns>
 		[DispId(21)]
-		public IntPtr AsPointer() { return ClrUtils.AsPointer(_NumericUpDownAccelerationCollection); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_NumericUpDownAccelerationCollection); }
 
 		///<summary>Wandelt das Objekt in einen ClrObject um</summary>
 		/// <returns>Eine ClrObject-Instnaz</returns>

@@ -474,7 +474,7 @@ namespace VallaRel.Windows.Forms
 		///<summary>Ruft den <see cref="T:System.Type"></see> der aktuellen Instanz ab.</summary>
 		///<returns>Der <see cref="T:System.Type"></see> der aktuellen Instanz.</returns>
 		[DispId(61)]
-		public new Type GetType() { return (Type)_OpenFileDialog.GetType(); }
+		public new VallaRel.Type GetType() { return (Type)_OpenFileDialog.GetType(); }
 
 		///<summary>Ruft den hinter der Schnittstelle verpackten Typ ab.</summary>
 		///<returns>Der <see cref="T:System.Type"></see> hinter der Schnittstelle.</returns>
@@ -489,7 +489,7 @@ namespace VallaRel.Windows.Forms
 		///<summary>Gibt einen Zeiger auf das Objekt zurück</summary>
 		/// <returns>Zeiger für das Objekt</returns>
 		[DispId(64)]
-		public IntPtr AsPointer() { return ClrUtils.AsPointer(_OpenFileDialog); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_OpenFileDialog); }
 
 		///<summary>Wandelt das Objekt in einen ClrObject um</summary>
 		/// <returns>Eine ClrObject-Instnaz</returns>

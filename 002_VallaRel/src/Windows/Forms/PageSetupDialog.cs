@@ -222,16 +222,16 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         [System.Runtime.InteropServices.DispId(17)]
         public void Add_HelpRequest(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequest", _PageSetupDialog, DelphiObject, FunctionPointer); }
+        { VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequest", _PageSetupDialog, DelphiObject, FunctionPointer); }
         [System.Runtime.InteropServices.DispId(18)]
         public void Remove_HelpRequest(System.IntPtr FunctionPointer) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequest", _PageSetupDialog, FunctionPointer); }
+        { VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequest", _PageSetupDialog, FunctionPointer); }
         [System.Runtime.InteropServices.DispId(19)]
         public void Add_HelpRequest(System.IntPtr DelphiObject, System.Delegate ADelegate) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequest", _PageSetupDialog, DelphiObject, ADelegate); }
+        { VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequest", _PageSetupDialog, DelphiObject, ADelegate); }
         [System.Runtime.InteropServices.DispId(20)]
         public void Remove_HelpRequest(System.Delegate ADelegate) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequest", _PageSetupDialog, ADelegate); }
+        { VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequest", _PageSetupDialog, ADelegate); }
         [System.Runtime.InteropServices.DispId(21)]
         public void Add_Disposed(EventHandler Event) 
         {
@@ -261,16 +261,16 @@ namespace VallaRel.Windows.Forms
         }
         [System.Runtime.InteropServices.DispId(23)]
         public void Add_Disposed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _PageSetupDialog, DelphiObject, FunctionPointer); }
+        { VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _PageSetupDialog, DelphiObject, FunctionPointer); }
         [System.Runtime.InteropServices.DispId(24)]
         public void Remove_Disposed(System.IntPtr FunctionPointer) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _PageSetupDialog, FunctionPointer); }
+        { VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _PageSetupDialog, FunctionPointer); }
         [System.Runtime.InteropServices.DispId(25)]
         public void Add_Disposed(System.IntPtr DelphiObject, System.Delegate ADelegate) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _PageSetupDialog, DelphiObject, ADelegate); }
+        { VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _PageSetupDialog, DelphiObject, ADelegate); }
         [System.Runtime.InteropServices.DispId(26)]
         public void Remove_Disposed(System.Delegate ADelegate) 
-        { VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _PageSetupDialog, ADelegate); }
+        { VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _PageSetupDialog, ADelegate); }
         [System.Runtime.InteropServices.DispId(27)]
         public void Reset() 
         { _PageSetupDialog.Reset();}
@@ -341,7 +341,7 @@ namespace VallaRel.Windows.Forms
         public object Unwrap() 
         { return _PageSetupDialog; }
         [System.Runtime.InteropServices.DispId(46)]
-        public System.IntPtr AsPointer() 
+        public VallaRel.IntPtr AsPointer() 
         { return VallaRel.Common.ClrUtils.AsPointer(_PageSetupDialog);}
         [System.Runtime.InteropServices.DispId(47)]
         public VallaRel.ClrObject AsClrObject() 

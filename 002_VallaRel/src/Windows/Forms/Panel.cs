@@ -994,11 +994,11 @@ namespace VallaRel.Windows.Forms
         /// IWindowTarget is exposed through ClrUtils.Wrap or UnWrap, like Site.
         /// </summary>
         [DispId(79)]
-       public VallaRel.Runtime.InteropServices.IWindowTarget WindowTarget
+       public VallaRel.Windows.Forms.IWindowTarget WindowTarget
        {
             get
             {
-                return ClrUtils.Wrap<VallaRel.Runtime.InteropServices.IWindowTarget>(_Panel.WindowTarget);
+                return ClrUtils.Wrap<VallaRel.Windows.Forms.IWindowTarget>(_Panel.WindowTarget);
             }
             set
             {
@@ -4063,18 +4063,18 @@ namespace VallaRel.Windows.Forms
         /// again.
         /// </summary>
         [DispId(509)]
-       public VallaRel.Runtime.Remoting.IAsyncResult BeginInvoke(System.Delegate method)
+       public VallaRel.IAsyncResult BeginInvoke(System.Delegate method)
        {
-            return ClrUtils.Wrap<VallaRel.Runtime.Remoting.IAsyncResult>(_Panel.BeginInvoke((System.Delegate)method));
+            return ClrUtils.Wrap<VallaRel.IAsyncResult>(_Panel.BeginInvoke((System.Delegate)method));
         }
         /// <summary>
         /// ObjectArray is cast to object[] for the call. Its elements are the arguments given to
         /// the delegate.
         /// </summary>
         [DispId(510)]
-       public VallaRel.Runtime.Remoting.IAsyncResult BeginInvoke(System.Delegate method,ObjectArray args)
+       public VallaRel.IAsyncResult BeginInvoke(System.Delegate method,ObjectArray args)
        {
-            return ClrUtils.Wrap<VallaRel.Runtime.Remoting.IAsyncResult>(_Panel.BeginInvoke((System.Delegate)method, (System.Object[])args));
+            return ClrUtils.Wrap<VallaRel.IAsyncResult>(_Panel.BeginInvoke((System.Delegate)method, (System.Object[])args));
         }
         [DispId(511)]
        public void BringToFront()
@@ -4106,7 +4106,7 @@ namespace VallaRel.Windows.Forms
             return _Panel.DoDragDrop((System.Object)ClrUtils.UnwrapObject(data), (System.Windows.Forms.DragDropEffects)allowedEffects);
         }
         [DispId(516)]
-       public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.Common.ClrObject data,System.Windows.Forms.DragDropEffects allowedEffects)
+       public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.ClrObject data,System.Windows.Forms.DragDropEffects allowedEffects)
        {
             return _Panel.DoDragDrop(ClrUtils.UnwrapObject(data), allowedEffects);
         }
@@ -4120,12 +4120,12 @@ namespace VallaRel.Windows.Forms
         /// ClrObject for the host.
         /// </summary>
         [DispId(518)]
-       public System.Object EndInvoke(VallaRel.Runtime.Remoting.IAsyncResult asyncResult)
+       public System.Object EndInvoke(VallaRel.IAsyncResult asyncResult)
        {
             return _Panel.EndInvoke((System.IAsyncResult)ClrUtils.UnWrap<System.IAsyncResult>(asyncResult));
         }
         [DispId(519)]
-       public VallaRel.Common.ClrObject EndInvoke_(VallaRel.Runtime.Remoting.IAsyncResult asyncResult)
+       public VallaRel.ClrObject EndInvoke_(VallaRel.IAsyncResult asyncResult)
        {
             return ClrUtils.AsClrObject(_Panel.EndInvoke((System.IAsyncResult)ClrUtils.UnWrap<System.IAsyncResult>(asyncResult)));
         }
@@ -4211,7 +4211,7 @@ namespace VallaRel.Windows.Forms
         /// Same call as Invoke with a method only, but the return value is wrapped as a ClrObject.
         /// </summary>
         [DispId(534)]
-       public VallaRel.Common.ClrObject Invoke_(System.Delegate method)
+       public VallaRel.ClrObject Invoke_(System.Delegate method)
        {
             return ClrUtils.AsClrObject(_Panel.Invoke((System.Delegate)method));
         }
@@ -4221,7 +4221,7 @@ namespace VallaRel.Windows.Forms
             return _Panel.Invoke((System.Delegate)method, (System.Object[])args);
         }
         [DispId(536)]
-       public VallaRel.Common.ClrObject Invoke_(System.Delegate method,ObjectArray args)
+       public VallaRel.ClrObject Invoke_(System.Delegate method,ObjectArray args)
        {
             return ClrUtils.AsClrObject(_Panel.Invoke((System.Delegate)method, (System.Object[])args));
         }
@@ -4401,7 +4401,7 @@ namespace VallaRel.Windows.Forms
             return _Panel.GetLifetimeService();
         }
         [DispId(566)]
-       public VallaRel.Common.ClrObject GetLifetimeService_()
+       public VallaRel.ClrObject GetLifetimeService_()
        {
             return ClrUtils.AsClrObject(_Panel.GetLifetimeService());
         }
@@ -4411,7 +4411,7 @@ namespace VallaRel.Windows.Forms
             return _Panel.InitializeLifetimeService();
         }
         [DispId(568)]
-       public VallaRel.Common.ClrObject InitializeLifetimeService_()
+       public VallaRel.ClrObject InitializeLifetimeService_()
        {
             return ClrUtils.AsClrObject(_Panel.InitializeLifetimeService());
         }
@@ -4433,7 +4433,7 @@ namespace VallaRel.Windows.Forms
         /// Does the same comparison as the override above, for a ClrObject argument.
         /// </summary>
         [DispId(571)]
-       public bool Equals(VallaRel.Common.ClrObject obj)
+       public bool Equals(VallaRel.ClrObject obj)
        {
             return _Panel.Equals((System.Object)ClrUtils.UnwrapObject(obj));
         }
@@ -4488,7 +4488,7 @@ namespace VallaRel.Windows.Forms
         /// This hides object.GetType and reports the wrapped panel's type.
         /// </summary>
         [DispId(580)]
-       public System.Type GetType()
+       public VallaRel.Type GetType()
        {
             return (System.Type)_Panel.GetType();
         }        
@@ -4509,13 +4509,13 @@ namespace VallaRel.Windows.Forms
         /// The pointer comes from ClrUtils.AsPointer over the panel, for native callers.
         /// </summary>
         [DispId(583)]
-       public System.IntPtr AsPointer()
+       public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_Panel);
         }
 
         [DispId(584)]
-       public VallaRel.Common.ClrObject AsClrObject()
+       public VallaRel.ClrObject AsClrObject()
        {
             return ClrUtils.AsClrObject(_Panel);
        }

@@ -5640,7 +5640,7 @@ namespace VallaRel.Windows.Forms
         
         ///<summary>Retrieves the return value of the asynchronous operation represented by the System.IAsyncResult passed.</summary>
         [System.Runtime.InteropServices.DispId(532)]
-        public VallaRel.Common.ClrObject EndInvoke_(IAsyncResult asyncResult)
+        public VallaRel.ClrObject EndInvoke_(IAsyncResult asyncResult)
         {
             // Unwraps the handle the host got from BeginInvoke and wraps the result.
             return VallaRel.Common.ClrUtils.AsClrObject(_PictureBox.EndInvoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult)));
@@ -5747,7 +5747,7 @@ namespace VallaRel.Windows.Forms
         
         ///<summary>Executes the specified delegate on the thread that owns the control's underlying window handle.</summary>
         [System.Runtime.InteropServices.DispId(547)]
-        public VallaRel.Common.ClrObject Invoke_(Delegate method)
+        public VallaRel.ClrObject Invoke_(Delegate method)
         {
             // Same call as Invoke. Only the result is wrapped as a ClrObject.
             return VallaRel.Common.ClrUtils.AsClrObject(_PictureBox.Invoke(((System.Delegate)(method))));
@@ -5763,7 +5763,7 @@ namespace VallaRel.Windows.Forms
         
         ///<summary>Executes the specified delegate on the thread that owns the control's underlying window handle with the specified list of arguments.</summary>
         [System.Runtime.InteropServices.DispId(549)]
-        public VallaRel.Common.ClrObject Invoke_(Delegate method, ObjectArray args)
+        public VallaRel.ClrObject Invoke_(Delegate method, ObjectArray args)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PictureBox.Invoke(((System.Delegate)(method)), ((object[])(args))));
         }
@@ -5988,7 +5988,7 @@ namespace VallaRel.Windows.Forms
         
         ///<summary>Retrieves the current lifetime service object that controls the lifetime policy for this instance.</summary>
         [System.Runtime.InteropServices.DispId(579)]
-        public VallaRel.Common.ClrObject GetLifetimeService_()
+        public VallaRel.ClrObject GetLifetimeService_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PictureBox.GetLifetimeService());
         }
@@ -6002,7 +6002,7 @@ namespace VallaRel.Windows.Forms
         
         ///<summary>Obtains a lifetime service object to control the lifetime policy for this instance.</summary>
         [System.Runtime.InteropServices.DispId(581)]
-        public VallaRel.Common.ClrObject InitializeLifetimeService_()
+        public VallaRel.ClrObject InitializeLifetimeService_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PictureBox.InitializeLifetimeService());
         }

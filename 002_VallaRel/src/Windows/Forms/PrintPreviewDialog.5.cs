@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using VallaRel.ActiveX;
 
 namespace VallaRel.Windows.Forms {
 	public partial class PrintPreviewDialog : IClrObject {
@@ -36,28 +35,28 @@ namespace VallaRel.Windows.Forms {
 		public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer) {
 			// The event name string identifies the registration. The matching Remove_ must pass
 			// the same string, including case, together with the same dialog.
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(426)]
 		public void Remove_ControlRemoved(IntPtr FunctionPointer) {
 			// Removal takes only the function pointer, not DelphiObject. The pointer, the event
 			// name and the dialog are all that identify what to unregister.
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(427)]
 		public void Add_ControlRemoved(IntPtr DelphiObject, Delegate ADelegate) {
 			// This variant takes a delegate instead of a raw pointer. DelphiObject is passed along
 			// with it, as in the pointer variant above.
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(428)]
 		public void Remove_ControlRemoved(Delegate ADelegate) {
 			// Pass the same delegate instance that was given to Add_ControlRemoved, because no
 			// DelphiObject is supplied here to pick out the entry.
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -85,22 +84,22 @@ namespace VallaRel.Windows.Forms {
 		[DispId(431)]
 		public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer) {
 			// The string must equal the event name used by Remove_DragDrop.
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(432)]
 		public void Remove_DragDrop(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(433)]
 		public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(434)]
 		public void Remove_DragDrop(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -123,22 +122,22 @@ namespace VallaRel.Windows.Forms {
 		[DispId(437)]
 		public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer) {
 			// Keep "DragEnter" identical in this call and in its Remove_ counterpart.
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(438)]
 		public void Remove_DragEnter(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(439)]
 		public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(440)]
 		public void Remove_DragEnter(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -161,22 +160,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(443)]
 		public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(444)]
 		public void Remove_DragOver(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(445)]
 		public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(446)]
 		public void Remove_DragOver(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -201,22 +200,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(449)]
 		public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(450)]
 		public void Remove_DragLeave(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(451)]
 		public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(452)]
 		public void Remove_DragLeave(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -239,22 +238,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(455)]
 		public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(456)]
 		public void Remove_GiveFeedback(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(457)]
 		public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(458)]
 		public void Remove_GiveFeedback(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -277,22 +276,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(461)]
 		public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(462)]
 		public void Remove_HandleCreated(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(463)]
 		public void Add_HandleCreated(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(464)]
 		public void Remove_HandleCreated(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -315,22 +314,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(467)]
 		public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(468)]
 		public void Remove_HandleDestroyed(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(469)]
 		public void Add_HandleDestroyed(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(470)]
 		public void Remove_HandleDestroyed(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -353,22 +352,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(473)]
 		public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(474)]
 		public void Remove_HelpRequested(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(475)]
 		public void Add_HelpRequested(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(476)]
 		public void Remove_HelpRequested(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -391,22 +390,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(479)]
 		public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(480)]
 		public void Remove_Invalidated(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(481)]
 		public void Add_Invalidated(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(482)]
 		public void Remove_Invalidated(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -429,22 +428,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(485)]
 		public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(486)]
 		public void Remove_Paint(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(487)]
 		public void Add_Paint(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(488)]
 		public void Remove_Paint(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -467,22 +466,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(491)]
 		public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(492)]
 		public void Remove_QueryContinueDrag(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(493)]
 		public void Add_QueryContinueDrag(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(494)]
 		public void Remove_QueryContinueDrag(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -505,22 +504,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(497)]
 		public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(498)]
 		public void Remove_QueryAccessibilityHelp(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(499)]
 		public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(500)]
 		public void Remove_QueryAccessibilityHelp(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -542,22 +541,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(503)]
 		public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(504)]
 		public void Remove_DoubleClick(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(505)]
 		public void Add_DoubleClick(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(506)]
 		public void Remove_DoubleClick(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -580,22 +579,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(509)]
 		public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(510)]
 		public void Remove_Enter(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(511)]
 		public void Add_Enter(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(512)]
 		public void Remove_Enter(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>
@@ -618,22 +617,22 @@ namespace VallaRel.Windows.Forms {
 
 		[DispId(515)]
 		public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _PrintPreviewDialog, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _PrintPreviewDialog, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(516)]
 		public void Remove_GotFocus(IntPtr FunctionPointer) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _PrintPreviewDialog, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _PrintPreviewDialog, FunctionPointer);
 		}
 
 		[DispId(517)]
 		public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _PrintPreviewDialog, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _PrintPreviewDialog, DelphiObject, ADelegate);
 		}
 
 		[DispId(518)]
 		public void Remove_GotFocus(Delegate ADelegate) {
-			Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _PrintPreviewDialog, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _PrintPreviewDialog, ADelegate);
 		}
 
 		/// <summary>

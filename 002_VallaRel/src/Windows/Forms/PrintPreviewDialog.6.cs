@@ -1,4 +1,3 @@
-using VallaRel.External;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

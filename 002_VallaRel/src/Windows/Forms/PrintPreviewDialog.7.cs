@@ -628,7 +628,7 @@ namespace VallaRel.Windows.Forms
     /// These two variants differ only in return type, which cannot be overloaded on.
     /// </summary>
     [DispId(705)]
-    public VallaRel.Common.ClrObject EndInvoke_(VallaRel.IAsyncResult asyncResult)
+    public VallaRel.ClrObject EndInvoke_(VallaRel.IAsyncResult asyncResult)
     {
       System.Object returnValue = _PrintPreviewDialog.EndInvoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult));
       return VallaRel.Common.ClrUtils.AsClrObject(returnValue);
@@ -738,7 +738,7 @@ namespace VallaRel.Windows.Forms
     /// This is the ClrObject-returning twin of Invoke, for hosts that need the result wrapped.
     /// </summary>
     [DispId(720)]
-    public VallaRel.Common.ClrObject Invoke_(Delegate method)
+    public VallaRel.ClrObject Invoke_(Delegate method)
     {
       System.Object returnValue = _PrintPreviewDialog.Invoke((System.Delegate)method);
       return VallaRel.Common.ClrUtils.AsClrObject(returnValue);
@@ -759,7 +759,7 @@ namespace VallaRel.Windows.Forms
     /// This is the ClrObject-returning twin of the argument-taking Invoke.
     /// </summary>
     [DispId(722)]
-    public VallaRel.Common.ClrObject Invoke_(Delegate method, ObjectArray args)
+    public VallaRel.ClrObject Invoke_(Delegate method, ObjectArray args)
     {
       System.Object returnValue = _PrintPreviewDialog.Invoke((System.Delegate)method, (object[])args);
       return VallaRel.Common.ClrUtils.AsClrObject(returnValue);

@@ -386,7 +386,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(48)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _PropertyManager.GetType();
         }

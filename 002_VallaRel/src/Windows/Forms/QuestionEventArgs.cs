@@ -135,7 +135,7 @@ namespace VallaRel.Windows.Forms
 		public object Unwrap() => _QuestionEventArgs;
 
 		[DispId(9)]
-		public System.IntPtr AsPointer() => ClrUtils.AsPointer(_QuestionEventArgs);
+		public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_QuestionEventArgs);
 		#endregion
 
 		[DispId(10)]

@@ -200,7 +200,7 @@ namespace VallaRel.Windows.Forms
         /// Site is converted both ways through Wrap and UnWrap, because the host sees the library's
         /// own ISite type rather than the System one.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(103)] public ComponentModel.ISite Site { get => Common.ClrUtils.Wrap<ComponentModel.ISite>(_RichTextBox.Site); set => _RichTextBox.Site = Common.ClrUtils.UnWrap<System.ComponentModel.ISite>(value); }
+        [System.Runtime.InteropServices.DispId(103)] public VallaRel.ComponentModel.ISite Site { get => Common.ClrUtils.Wrap<VallaRel.ComponentModel.ISite>(_RichTextBox.Site); set => _RichTextBox.Site = Common.ClrUtils.UnWrap<System.ComponentModel.ISite>(value); }
         [System.Runtime.InteropServices.DispId(104)] public Drawing.Size Size { get => _RichTextBox.Size; set => _RichTextBox.Size = value; }
         [System.Runtime.InteropServices.DispId(105)] public int TabIndex { get => _RichTextBox.TabIndex; set => _RichTextBox.TabIndex = value; }
         [System.Runtime.InteropServices.DispId(106)] public bool TabStop { get => _RichTextBox.TabStop; set => _RichTextBox.TabStop = value; }
@@ -225,7 +225,7 @@ namespace VallaRel.Windows.Forms
         /// <summary>
         /// Read-only, and converted only outward through Wrap.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(117)] public VallaRel.ComponentModel.IContainer Container { get => Common.ClrUtils.Wrap<ComponentModel.IContainer>(_RichTextBox.Container); }
+        [System.Runtime.InteropServices.DispId(117)] public VallaRel.ComponentModel.IContainer Container { get => Common.ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_RichTextBox.Container); }
 
         /// <summary>
         /// A null handler is ignored rather than subscribed. The lambda forwards the control as

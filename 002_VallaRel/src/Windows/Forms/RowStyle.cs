@@ -133,7 +133,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(7)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _RowStyle.GetType();
         }

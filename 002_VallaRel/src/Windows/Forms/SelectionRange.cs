@@ -139,7 +139,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _SelectionRange.Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -176,7 +176,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_SelectionRange);
         }

@@ -4428,7 +4428,7 @@ namespace VallaRel.Windows.Forms
 		/// host.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId( 663)]
-		public System.IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{ 
 			try {return VallaRel.Common.ClrUtils.AsPointer(_StatusStrip);} catch {throw;}
 		} 

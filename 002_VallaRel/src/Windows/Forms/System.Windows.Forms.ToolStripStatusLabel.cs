@@ -3260,7 +3260,7 @@ namespace VallaRel.Windows.Forms
         /// object.
         /// </summary>
         [DispId(263)]
-        public System.IntPtr
+        public VallaRel.IntPtr
         AsPointer()
         {
             return _ToolStripStatusLabel.AsPointer();

@@ -33,8 +33,8 @@ namespace VallaRel.Windows.Forms
         /// <summary>
         /// Throws an invalid cast if the ClrObject holds anything other than cell-paint event data.
         /// </summary>
-        public static implicit operator TableLayoutCellPaintEventArgs(VallaRel.Common.ClrObject rObject) { return rObject == null ? (TableLayoutCellPaintEventArgs)null : new TableLayoutCellPaintEventArgs((System.Windows.Forms.TableLayoutCellPaintEventArgs)VallaRel.Common.ClrUtils.UnwrapObject(rObject));}
-        public static implicit operator VallaRel.Common.ClrObject(TableLayoutCellPaintEventArgs tableLayoutCellPaintEventArgs) { return tableLayoutCellPaintEventArgs == null ? (VallaRel.Common.ClrObject)null : VallaRel.Common.ClrUtils.AsClrObject(tableLayoutCellPaintEventArgs._TableLayoutCellPaintEventArgs); }
+        public static implicit operator TableLayoutCellPaintEventArgs(VallaRel.ClrObject rObject) { return rObject == null ? (TableLayoutCellPaintEventArgs)null : new TableLayoutCellPaintEventArgs((System.Windows.Forms.TableLayoutCellPaintEventArgs)VallaRel.Common.ClrUtils.UnwrapObject(rObject));}
+        public static implicit operator VallaRel.ClrObject(TableLayoutCellPaintEventArgs tableLayoutCellPaintEventArgs) { return tableLayoutCellPaintEventArgs == null ? (VallaRel.ClrObject)null : VallaRel.Common.ClrUtils.AsClrObject(tableLayoutCellPaintEventArgs._TableLayoutCellPaintEventArgs); }
         /// <summary>
         /// The cell properties below are read-only views of the event data; nothing here changes
         /// them.
@@ -76,15 +76,15 @@ namespace VallaRel.Windows.Forms
         /// Reports the type of the held event data; GetWrappedType reports the wrapper's own type.
         /// </summary>
         [DispId(12)]
-        public Type GetType(){return _TableLayoutCellPaintEventArgs.GetType();}
+        public VallaRel.Type GetType(){return _TableLayoutCellPaintEventArgs.GetType();}
         [DispId(13)]
         public Type GetWrappedType(){ return base.GetType();}
         [DispId(14)]
         public object Unwrap(){return _TableLayoutCellPaintEventArgs;}
 
         [DispId(15)]
-        public System.IntPtr AsPointer(){return VallaRel.Common.ClrUtils.AsPointer(_TableLayoutCellPaintEventArgs);}
+        public VallaRel.IntPtr AsPointer(){return VallaRel.Common.ClrUtils.AsPointer(_TableLayoutCellPaintEventArgs);}
         [DispId(16)]
-        public VallaRel.Common.ClrObject AsClrObject(){return VallaRel.Common.ClrUtils.AsClrObject(_TableLayoutCellPaintEventArgs);}
+        public VallaRel.ClrObject AsClrObject(){return VallaRel.Common.ClrUtils.AsClrObject(_TableLayoutCellPaintEventArgs);}
     }
 }

@@ -235,7 +235,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(21)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(this._TableLayoutColumnStyleCollection);
 		}

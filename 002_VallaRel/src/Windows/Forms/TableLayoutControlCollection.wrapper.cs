@@ -281,7 +281,7 @@ namespace VallaRel.Windows.Forms {
         
         /// Gets the System::Type of the instance.
         [System.Runtime.InteropServices.DispIdAttribute(32)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             // Reports the framework collection's type, hiding object.GetType.
             return ((System.Type)(_TableLayoutControlCollection.GetType()));
         }
@@ -299,7 +299,7 @@ namespace VallaRel.Windows.Forms {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(35)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_TableLayoutControlCollection);
         }
         

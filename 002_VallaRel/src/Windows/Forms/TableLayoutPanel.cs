@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using Codegear.Delphi.Runtime;
 using System;
 using System.Runtime.InteropServices;
 

@@ -158,7 +158,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(10)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer(this._TableLayoutPanelCellPosition);
 		}

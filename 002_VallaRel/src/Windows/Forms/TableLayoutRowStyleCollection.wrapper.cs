@@ -175,7 +175,7 @@ namespace VallaRel.Windows.Forms {
         
         /// Gets the System::Type of the instance.
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             // Hides object.GetType and reports the wrapped collection's type.
             return ((System.Type)(_TableLayoutRowStyleCollection.GetType()));
         }
@@ -193,7 +193,7 @@ namespace VallaRel.Windows.Forms {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(21)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_TableLayoutRowStyleCollection);
         }
         

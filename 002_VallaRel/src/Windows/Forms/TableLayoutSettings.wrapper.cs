@@ -325,7 +325,7 @@ namespace VallaRel.Windows.Forms {
         
         /// Gets the System::Type of the instance.
         [System.Runtime.InteropServices.DispIdAttribute(32)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the wrapped framework type, not this wrapper's
             // type.
             return ((System.Type)(_TableLayoutSettings.GetType()));
@@ -345,7 +345,7 @@ namespace VallaRel.Windows.Forms {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(35)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_TableLayoutSettings);
         }
         

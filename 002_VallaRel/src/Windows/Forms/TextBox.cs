@@ -73,7 +73,7 @@ namespace VallaRel.Windows.Forms
 		/// Unwraps a host-held object and casts it to TextBox. A null object gives null; an object
 		/// of another type makes the cast throw InvalidCastException.
 		/// </summary>
-		public static implicit operator TextBox(VallaRel.Common.ClrObject rObject)
+		public static implicit operator TextBox(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 			{
@@ -86,7 +86,7 @@ namespace VallaRel.Windows.Forms
 		/// Exposes the wrapped control as a generic host-side object, so it can travel through
 		/// members that take any object.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(TextBox textBox)
+		public static implicit operator VallaRel.ClrObject(TextBox textBox)
 		{
 			if (textBox != null)
 			{
@@ -1207,7 +1207,7 @@ namespace VallaRel.Windows.Forms
 		/// one is visible through the other, differing only in wrapping.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(90)]
-		public VallaRel.Common.ClrObject Tag_
+		public VallaRel.ClrObject Tag_
 		{
 			get
 			{
@@ -1371,7 +1371,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// DelphiObject is the host-side instance pointer handed back to the callback with each
 			// event; FunctionPointer is the native entry to call.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextAlignChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextAlignChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		/// <summary>
@@ -1381,7 +1381,7 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(103)]
 		public void Remove_TextAlignChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextAlignChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextAlignChanged", _TextBox, FunctionPointer);
 		}
 
 		/// <summary>
@@ -1390,13 +1390,13 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(104)]
 		public void Add_TextAlignChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextAlignChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextAlignChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(105)]
 		public void Remove_TextAlignChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextAlignChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextAlignChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(106)]
@@ -1420,25 +1420,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(108)]
 		public void Add_AcceptsTabChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(109)]
 		public void Remove_AcceptsTabChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(110)]
 		public void Add_AcceptsTabChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AcceptsTabChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(111)]
 		public void Remove_AcceptsTabChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AcceptsTabChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(112)]
@@ -1462,25 +1462,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(114)]
 		public void Add_AutoSizeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(115)]
 		public void Remove_AutoSizeChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(116)]
 		public void Add_AutoSizeChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(117)]
 		public void Remove_AutoSizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(118)]
@@ -1504,25 +1504,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(120)]
 		public void Add_BackgroundImageChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(121)]
 		public void Remove_BackgroundImageChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(122)]
 		public void Add_BackgroundImageChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(123)]
 		public void Remove_BackgroundImageChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(124)]
@@ -1546,25 +1546,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(126)]
 		public void Add_BackgroundImageLayoutChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(127)]
 		public void Remove_BackgroundImageLayoutChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(128)]
 		public void Add_BackgroundImageLayoutChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(129)]
 		public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(130)]
@@ -1588,25 +1588,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(132)]
 		public void Add_BorderStyleChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BorderStyleChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BorderStyleChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(133)]
 		public void Remove_BorderStyleChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BorderStyleChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BorderStyleChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(134)]
 		public void Add_BorderStyleChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BorderStyleChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BorderStyleChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(135)]
 		public void Remove_BorderStyleChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BorderStyleChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BorderStyleChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(136)]
@@ -1630,25 +1630,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(138)]
 		public void Add_Click(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(139)]
 		public void Remove_Click(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(140)]
 		public void Add_Click(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(141)]
 		public void Remove_Click(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _TextBox, ADelegate);
 		}
 
 		/// <summary>
@@ -1676,25 +1676,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(144)]
 		public void Add_MouseClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(145)]
 		public void Remove_MouseClick(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(146)]
 		public void Add_MouseClick(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(147)]
 		public void Remove_MouseClick(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(148)]
@@ -1718,25 +1718,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(150)]
 		public void Add_HideSelectionChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HideSelectionChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HideSelectionChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(151)]
 		public void Remove_HideSelectionChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HideSelectionChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HideSelectionChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(152)]
 		public void Add_HideSelectionChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HideSelectionChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HideSelectionChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(153)]
 		public void Remove_HideSelectionChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HideSelectionChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HideSelectionChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(154)]
@@ -1760,25 +1760,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(156)]
 		public void Add_ModifiedChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ModifiedChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ModifiedChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(157)]
 		public void Remove_ModifiedChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ModifiedChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ModifiedChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(158)]
 		public void Add_ModifiedChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ModifiedChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ModifiedChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(159)]
 		public void Remove_ModifiedChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ModifiedChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ModifiedChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(160)]
@@ -1802,25 +1802,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(162)]
 		public void Add_MultilineChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MultilineChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MultilineChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(163)]
 		public void Remove_MultilineChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MultilineChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MultilineChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(164)]
 		public void Add_MultilineChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MultilineChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MultilineChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(165)]
 		public void Remove_MultilineChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MultilineChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MultilineChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(166)]
@@ -1844,25 +1844,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(168)]
 		public void Add_PaddingChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(169)]
 		public void Remove_PaddingChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(170)]
 		public void Add_PaddingChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(171)]
 		public void Remove_PaddingChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(172)]
@@ -1886,25 +1886,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(174)]
 		public void Add_ReadOnlyChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(175)]
 		public void Remove_ReadOnlyChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(176)]
 		public void Add_ReadOnlyChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ReadOnlyChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(177)]
 		public void Remove_ReadOnlyChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ReadOnlyChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(178)]
@@ -1928,25 +1928,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(180)]
 		public void Add_Paint(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(181)]
 		public void Remove_Paint(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(182)]
 		public void Add_Paint(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(183)]
 		public void Remove_Paint(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(184)]
@@ -1970,25 +1970,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(186)]
 		public void Add_BackColorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(187)]
 		public void Remove_BackColorChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(188)]
 		public void Add_BackColorChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(189)]
 		public void Remove_BackColorChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(190)]
@@ -2012,25 +2012,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(192)]
 		public void Add_BindingContextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(193)]
 		public void Remove_BindingContextChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(194)]
 		public void Add_BindingContextChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(195)]
 		public void Remove_BindingContextChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(196)]
@@ -2054,25 +2054,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(198)]
 		public void Add_CausesValidationChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(199)]
 		public void Remove_CausesValidationChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(200)]
 		public void Add_CausesValidationChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(201)]
 		public void Remove_CausesValidationChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(202)]
@@ -2096,25 +2096,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(204)]
 		public void Add_ClientSizeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(205)]
 		public void Remove_ClientSizeChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(206)]
 		public void Add_ClientSizeChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(207)]
 		public void Remove_ClientSizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(208)]
@@ -2138,25 +2138,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(210)]
 		public void Add_ContextMenuChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(211)]
 		public void Remove_ContextMenuChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(212)]
 		public void Add_ContextMenuChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(213)]
 		public void Remove_ContextMenuChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(214)]
@@ -2180,25 +2180,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(216)]
 		public void Add_ContextMenuStripChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(217)]
 		public void Remove_ContextMenuStripChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(218)]
 		public void Add_ContextMenuStripChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(219)]
 		public void Remove_ContextMenuStripChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(220)]
@@ -2222,25 +2222,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(222)]
 		public void Add_CursorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(223)]
 		public void Remove_CursorChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(224)]
 		public void Add_CursorChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(225)]
 		public void Remove_CursorChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(226)]
@@ -2264,25 +2264,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(228)]
 		public void Add_DockChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(229)]
 		public void Remove_DockChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(230)]
 		public void Add_DockChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(231)]
 		public void Remove_DockChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(232)]
@@ -2306,25 +2306,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(234)]
 		public void Add_EnabledChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(235)]
 		public void Remove_EnabledChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(236)]
 		public void Add_EnabledChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(237)]
 		public void Remove_EnabledChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(238)]
@@ -2348,25 +2348,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(240)]
 		public void Add_FontChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(241)]
 		public void Remove_FontChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(242)]
 		public void Add_FontChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(243)]
 		public void Remove_FontChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(244)]
@@ -2390,25 +2390,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(246)]
 		public void Add_ForeColorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(247)]
 		public void Remove_ForeColorChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(248)]
 		public void Add_ForeColorChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(249)]
 		public void Remove_ForeColorChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(250)]
@@ -2432,25 +2432,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(252)]
 		public void Add_LocationChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(253)]
 		public void Remove_LocationChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(254)]
 		public void Add_LocationChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(255)]
 		public void Remove_LocationChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(256)]
@@ -2474,25 +2474,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(258)]
 		public void Add_MarginChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(259)]
 		public void Remove_MarginChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(260)]
 		public void Add_MarginChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(261)]
 		public void Remove_MarginChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(262)]
@@ -2516,25 +2516,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(264)]
 		public void Add_RegionChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(265)]
 		public void Remove_RegionChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(266)]
 		public void Add_RegionChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(267)]
 		public void Remove_RegionChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(268)]
@@ -2558,25 +2558,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(270)]
 		public void Add_RightToLeftChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(271)]
 		public void Remove_RightToLeftChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(272)]
 		public void Add_RightToLeftChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(273)]
 		public void Remove_RightToLeftChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(274)]
@@ -2600,25 +2600,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(276)]
 		public void Add_SizeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(277)]
 		public void Remove_SizeChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(278)]
 		public void Add_SizeChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(279)]
 		public void Remove_SizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(280)]
@@ -2642,25 +2642,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(282)]
 		public void Add_TabIndexChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(283)]
 		public void Remove_TabIndexChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(284)]
 		public void Add_TabIndexChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(285)]
 		public void Remove_TabIndexChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(286)]
@@ -2684,25 +2684,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(288)]
 		public void Add_TabStopChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(289)]
 		public void Remove_TabStopChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(290)]
 		public void Add_TabStopChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(291)]
 		public void Remove_TabStopChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(292)]
@@ -2726,25 +2726,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(294)]
 		public void Add_TextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(295)]
 		public void Remove_TextChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(296)]
 		public void Add_TextChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(297)]
 		public void Remove_TextChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(298)]
@@ -2768,25 +2768,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(300)]
 		public void Add_VisibleChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(301)]
 		public void Remove_VisibleChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(302)]
 		public void Add_VisibleChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(303)]
 		public void Remove_VisibleChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(304)]
@@ -2810,25 +2810,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(306)]
 		public void Add_ControlAdded(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(307)]
 		public void Remove_ControlAdded(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(308)]
 		public void Add_ControlAdded(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(309)]
 		public void Remove_ControlAdded(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(310)]
@@ -2852,25 +2852,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(312)]
 		public void Add_ControlRemoved(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(313)]
 		public void Remove_ControlRemoved(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(314)]
 		public void Add_ControlRemoved(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(315)]
 		public void Remove_ControlRemoved(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _TextBox, ADelegate);
 		}
 
 		/// <summary>
@@ -2898,25 +2898,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(318)]
 		public void Add_DragDrop(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(319)]
 		public void Remove_DragDrop(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(320)]
 		public void Add_DragDrop(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(321)]
 		public void Remove_DragDrop(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(322)]
@@ -2940,25 +2940,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(324)]
 		public void Add_DragEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(325)]
 		public void Remove_DragEnter(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(326)]
 		public void Add_DragEnter(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(327)]
 		public void Remove_DragEnter(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(328)]
@@ -2982,25 +2982,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(330)]
 		public void Add_DragOver(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(331)]
 		public void Remove_DragOver(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(332)]
 		public void Add_DragOver(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(333)]
 		public void Remove_DragOver(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(334)]
@@ -3024,25 +3024,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(336)]
 		public void Add_DragLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(337)]
 		public void Remove_DragLeave(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(338)]
 		public void Add_DragLeave(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(339)]
 		public void Remove_DragLeave(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(340)]
@@ -3066,25 +3066,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(342)]
 		public void Add_GiveFeedback(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(343)]
 		public void Remove_GiveFeedback(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(344)]
 		public void Add_GiveFeedback(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(345)]
 		public void Remove_GiveFeedback(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(346)]
@@ -3108,25 +3108,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(348)]
 		public void Add_HandleCreated(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(349)]
 		public void Remove_HandleCreated(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(350)]
 		public void Add_HandleCreated(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(351)]
 		public void Remove_HandleCreated(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(352)]
@@ -3150,25 +3150,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(354)]
 		public void Add_HandleDestroyed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(355)]
 		public void Remove_HandleDestroyed(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(356)]
 		public void Add_HandleDestroyed(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(357)]
 		public void Remove_HandleDestroyed(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _TextBox, ADelegate);
 		}
 
 		/// <summary>
@@ -3196,25 +3196,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(360)]
 		public void Add_HelpRequested(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(361)]
 		public void Remove_HelpRequested(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(362)]
 		public void Add_HelpRequested(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(363)]
 		public void Remove_HelpRequested(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(364)]
@@ -3238,25 +3238,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(366)]
 		public void Add_Invalidated(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(367)]
 		public void Remove_Invalidated(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(368)]
 		public void Add_Invalidated(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(369)]
 		public void Remove_Invalidated(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(370)]
@@ -3280,25 +3280,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(372)]
 		public void Add_QueryContinueDrag(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(373)]
 		public void Remove_QueryContinueDrag(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(374)]
 		public void Add_QueryContinueDrag(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(375)]
 		public void Remove_QueryContinueDrag(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(376)]
@@ -3322,25 +3322,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(378)]
 		public void Add_QueryAccessibilityHelp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(379)]
 		public void Remove_QueryAccessibilityHelp(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(380)]
 		public void Add_QueryAccessibilityHelp(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(381)]
 		public void Remove_QueryAccessibilityHelp(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(382)]
@@ -3364,25 +3364,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(384)]
 		public void Add_DoubleClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(385)]
 		public void Remove_DoubleClick(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(386)]
 		public void Add_DoubleClick(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(387)]
 		public void Remove_DoubleClick(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(388)]
@@ -3406,25 +3406,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(390)]
 		public void Add_Enter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(391)]
 		public void Remove_Enter(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(392)]
 		public void Add_Enter(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(393)]
 		public void Remove_Enter(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(394)]
@@ -3448,25 +3448,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(396)]
 		public void Add_GotFocus(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(397)]
 		public void Remove_GotFocus(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(398)]
 		public void Add_GotFocus(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(399)]
 		public void Remove_GotFocus(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(400)]
@@ -3490,25 +3490,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(402)]
 		public void Add_KeyDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(403)]
 		public void Remove_KeyDown(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(404)]
 		public void Add_KeyDown(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(405)]
 		public void Remove_KeyDown(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(406)]
@@ -3532,25 +3532,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(408)]
 		public void Add_KeyPress(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(409)]
 		public void Remove_KeyPress(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(410)]
 		public void Add_KeyPress(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(411)]
 		public void Remove_KeyPress(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(412)]
@@ -3574,25 +3574,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(414)]
 		public void Add_KeyUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(415)]
 		public void Remove_KeyUp(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(416)]
 		public void Add_KeyUp(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(417)]
 		public void Remove_KeyUp(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(418)]
@@ -3616,25 +3616,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(420)]
 		public void Add_Layout(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(421)]
 		public void Remove_Layout(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(422)]
 		public void Add_Layout(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(423)]
 		public void Remove_Layout(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(424)]
@@ -3658,25 +3658,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(426)]
 		public void Add_Leave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(427)]
 		public void Remove_Leave(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(428)]
 		public void Add_Leave(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(429)]
 		public void Remove_Leave(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(430)]
@@ -3700,25 +3700,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(432)]
 		public void Add_LostFocus(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(433)]
 		public void Remove_LostFocus(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(434)]
 		public void Add_LostFocus(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(435)]
 		public void Remove_LostFocus(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(436)]
@@ -3742,25 +3742,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(438)]
 		public void Add_MouseDoubleClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(439)]
 		public void Remove_MouseDoubleClick(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(440)]
 		public void Add_MouseDoubleClick(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(441)]
 		public void Remove_MouseDoubleClick(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(442)]
@@ -3784,25 +3784,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(444)]
 		public void Add_MouseCaptureChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(445)]
 		public void Remove_MouseCaptureChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(446)]
 		public void Add_MouseCaptureChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(447)]
 		public void Remove_MouseCaptureChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(448)]
@@ -3826,25 +3826,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(450)]
 		public void Add_MouseDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(451)]
 		public void Remove_MouseDown(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(452)]
 		public void Add_MouseDown(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(453)]
 		public void Remove_MouseDown(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(454)]
@@ -3868,25 +3868,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(456)]
 		public void Add_MouseEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(457)]
 		public void Remove_MouseEnter(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(458)]
 		public void Add_MouseEnter(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(459)]
 		public void Remove_MouseEnter(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(460)]
@@ -3910,25 +3910,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(462)]
 		public void Add_MouseLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(463)]
 		public void Remove_MouseLeave(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(464)]
 		public void Add_MouseLeave(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(465)]
 		public void Remove_MouseLeave(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(466)]
@@ -3952,25 +3952,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(468)]
 		public void Add_MouseHover(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(469)]
 		public void Remove_MouseHover(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(470)]
 		public void Add_MouseHover(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(471)]
 		public void Remove_MouseHover(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(472)]
@@ -3994,25 +3994,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(474)]
 		public void Add_MouseMove(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(475)]
 		public void Remove_MouseMove(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(476)]
 		public void Add_MouseMove(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(477)]
 		public void Remove_MouseMove(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(478)]
@@ -4036,25 +4036,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(480)]
 		public void Add_MouseUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(481)]
 		public void Remove_MouseUp(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(482)]
 		public void Add_MouseUp(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(483)]
 		public void Remove_MouseUp(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(484)]
@@ -4078,25 +4078,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(486)]
 		public void Add_MouseWheel(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(487)]
 		public void Remove_MouseWheel(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(488)]
 		public void Add_MouseWheel(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(489)]
 		public void Remove_MouseWheel(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(490)]
@@ -4120,25 +4120,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(492)]
 		public void Add_Move(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(493)]
 		public void Remove_Move(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(494)]
 		public void Add_Move(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(495)]
 		public void Remove_Move(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(496)]
@@ -4162,25 +4162,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(498)]
 		public void Add_PreviewKeyDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(499)]
 		public void Remove_PreviewKeyDown(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(500)]
 		public void Add_PreviewKeyDown(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(501)]
 		public void Remove_PreviewKeyDown(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(502)]
@@ -4204,25 +4204,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(504)]
 		public void Add_Resize(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(505)]
 		public void Remove_Resize(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(506)]
 		public void Add_Resize(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(507)]
 		public void Remove_Resize(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(508)]
@@ -4246,25 +4246,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(510)]
 		public void Add_ChangeUICues(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(511)]
 		public void Remove_ChangeUICues(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(512)]
 		public void Add_ChangeUICues(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(513)]
 		public void Remove_ChangeUICues(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(514)]
@@ -4288,25 +4288,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(516)]
 		public void Add_StyleChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(517)]
 		public void Remove_StyleChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(518)]
 		public void Add_StyleChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(519)]
 		public void Remove_StyleChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(520)]
@@ -4330,25 +4330,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(522)]
 		public void Add_SystemColorsChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(523)]
 		public void Remove_SystemColorsChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(524)]
 		public void Add_SystemColorsChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(525)]
 		public void Remove_SystemColorsChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _TextBox, ADelegate);
 		}
 
 		/// <summary>
@@ -4376,25 +4376,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(528)]
 		public void Add_Validating(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(529)]
 		public void Remove_Validating(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(530)]
 		public void Add_Validating(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(531)]
 		public void Remove_Validating(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(532)]
@@ -4418,25 +4418,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(534)]
 		public void Add_Validated(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(535)]
 		public void Remove_Validated(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(536)]
 		public void Add_Validated(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(537)]
 		public void Remove_Validated(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(538)]
@@ -4460,25 +4460,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(540)]
 		public void Add_ParentChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(541)]
 		public void Remove_ParentChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(542)]
 		public void Add_ParentChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(543)]
 		public void Remove_ParentChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _TextBox, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(544)]
@@ -4502,25 +4502,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(546)]
 		public void Add_ImeModeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(547)]
 		public void Remove_ImeModeChanged(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(548)]
 		public void Add_ImeModeChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(549)]
 		public void Remove_ImeModeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _TextBox, ADelegate);
 		}
 
 		/// <summary>
@@ -4547,25 +4547,25 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(552)]
 		public void Add_Disposed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _TextBox, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _TextBox, DelphiObject, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(553)]
 		public void Remove_Disposed(System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _TextBox, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _TextBox, FunctionPointer);
 		}
 
 		[System.Runtime.InteropServices.DispId(554)]
 		public void Add_Disposed(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _TextBox, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _TextBox, DelphiObject, ADelegate);
 		}
 
 		[System.Runtime.InteropServices.DispId(555)]
 		public void Remove_Disposed(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _TextBox, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _TextBox, ADelegate);
 		}
 
 		#endregion
@@ -4763,7 +4763,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(584)]
-		public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.Common.ClrObject data, System.Windows.Forms.DragDropEffects allowedEffects)
+		public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.ClrObject data, System.Windows.Forms.DragDropEffects allowedEffects)
 		{
 			return _TextBox.DoDragDrop(VallaRel.Common.ClrUtils.UnwrapObject(data), allowedEffects);
 		}
@@ -4785,7 +4785,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(587)]
-		public VallaRel.Common.ClrObject EndInvoke_(IAsyncResult asyncResult)
+		public VallaRel.ClrObject EndInvoke_(IAsyncResult asyncResult)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TextBox.EndInvoke(VallaRel.Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult)));
 		}
@@ -4879,7 +4879,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(602)]
-		public VallaRel.Common.ClrObject Invoke_(Delegate method)
+		public VallaRel.ClrObject Invoke_(Delegate method)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TextBox.Invoke(method));
 		}
@@ -4891,7 +4891,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(604)]
-		public VallaRel.Common.ClrObject Invoke_(Delegate method, ObjectArray args)
+		public VallaRel.ClrObject Invoke_(Delegate method, ObjectArray args)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TextBox.Invoke(method, args));
 		}
@@ -5091,7 +5091,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(634)]
-		public VallaRel.Common.ClrObject GetLifetimeService_()
+		public VallaRel.ClrObject GetLifetimeService_()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TextBox.GetLifetimeService());
 		}
@@ -5103,7 +5103,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(636)]
-		public VallaRel.Common.ClrObject InitializeLifetimeService_()
+		public VallaRel.ClrObject InitializeLifetimeService_()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TextBox.InitializeLifetimeService());
 		}
@@ -5128,7 +5128,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(639)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _TextBox.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -5228,7 +5228,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(652)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TextBox);
 		}

@@ -1241,13 +1241,13 @@ namespace VallaRel.Windows.Forms
 		///  获取或设置控件的站点。
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(76)]
-		public ComponentModel.ISite Site
+		public VallaRel.ComponentModel.ISite Site
 		{
 			get
 			{
 				// The host sees the site only through the library's interface wrapper. The setter
 				// unwraps it again before assigning it to the control.
-				return Common.ClrUtils.Wrap<ComponentModel.ISite>(_TextBoxBase.Site);
+				return Common.ClrUtils.Wrap<VallaRel.ComponentModel.ISite>(_TextBoxBase.Site);
 			}
 
 			set
@@ -1477,11 +1477,11 @@ namespace VallaRel.Windows.Forms
 		///  获取包含该组件的容器。
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(90)]
-		public ComponentModel.IContainer Container
+		public VallaRel.ComponentModel.IContainer Container
 		{
 			get
 			{
-				return Common.ClrUtils.Wrap<ComponentModel.IContainer>(_TextBoxBase.Container);
+				return Common.ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_TextBoxBase.Container);
 			}
 		}
 
@@ -6124,7 +6124,7 @@ namespace VallaRel.Windows.Forms
 		///  注册事件：Validating
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(511)]
-		public void Add_Validating(ComponentModel.CancelEventHandler Event)
+		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -6141,7 +6141,7 @@ namespace VallaRel.Windows.Forms
 		///  注销事件：Validating
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(512)]
-		public void Remove_Validating(ComponentModel.CancelEventHandler Event)
+		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -7258,9 +7258,9 @@ namespace VallaRel.Windows.Forms
 		/// </summary>
 		/// <returns>新的VallaRel.ComponentModel.IComponent对象</returns>
 		[System.Runtime.InteropServices.DispId(626)]
-		public ComponentModel.IComponent AsIComponent()
+		public VallaRel.ComponentModel.IComponent AsIComponent()
 		{
-			return Common.ClrUtils.Wrap<ComponentModel.IComponent>(_TextBoxBase);
+			return Common.ClrUtils.Wrap<VallaRel.ComponentModel.IComponent>(_TextBoxBase);
 		}
 
 		/// <summary>
@@ -7288,9 +7288,9 @@ namespace VallaRel.Windows.Forms
 		/// </summary>
 		/// <returns>新的VallaRel.ComponentModel.ISynchronizeInvoke对象</returns>
 		[System.Runtime.InteropServices.DispId(629)]
-		public ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke()
+		public VallaRel.ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke()
 		{
-			return Common.ClrUtils.Wrap<ComponentModel.ISynchronizeInvoke>(_TextBoxBase);
+			return Common.ClrUtils.Wrap<VallaRel.ComponentModel.ISynchronizeInvoke>(_TextBoxBase);
 		}
 
 		/// <summary>

@@ -563,7 +563,7 @@ namespace VallaRel.Windows.Forms
         } // Unwrap
 
         [System.Runtime.InteropServices.DispIdAttribute(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(this._array);
         } // AsPointer

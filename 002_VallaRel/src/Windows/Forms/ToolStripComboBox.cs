@@ -632,7 +632,7 @@ namespace VallaRel.Windows.Forms
 	    [DispId(84)]
 	    public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    /// <summary>
 	    /// Detaches by function pointer and event name only, so the same pointer registered for
@@ -641,7 +641,7 @@ namespace VallaRel.Windows.Forms
 	    [DispId(85)]
 	    public void Remove_DoubleClick(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    /// <summary>
 	    /// Delegate form of native registration. It is paired with Remove_DoubleClick(Delegate),
@@ -650,12 +650,12 @@ namespace VallaRel.Windows.Forms
 	    [DispId(86)]
 	    public void Add_DoubleClick(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(87)]
 	    public void Remove_DoubleClick(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", this._ToolStripComboBox, ADelegate);
 	    }
 	    /// <summary>
 	    /// The Add_/Remove_ groups that follow repeat the DoubleClick pattern for each event. Only
@@ -682,22 +682,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(90)]
 	    public void Add_DropDown(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDown", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDown", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(91)]
 	    public void Remove_DropDown(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDown", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDown", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(92)]
 	    public void Add_DropDown(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDown", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDown", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(93)]
 	    public void Remove_DropDown(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDown", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDown", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(94)]
 	    public void Add_DropDownClosed(EventHandler Event)
@@ -720,22 +720,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(96)]
 	    public void Add_DropDownClosed(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(97)]
 	    public void Remove_DropDownClosed(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(98)]
 	    public void Add_DropDownClosed(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(99)]
 	    public void Remove_DropDownClosed(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(100)]
 	    public void Add_DropDownStyleChanged(EventHandler Event)
@@ -758,22 +758,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(102)]
 	    public void Add_DropDownStyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(103)]
 	    public void Remove_DropDownStyleChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(104)]
 	    public void Add_DropDownStyleChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(105)]
 	    public void Remove_DropDownStyleChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownStyleChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(106)]
 	    public void Add_SelectedIndexChanged(EventHandler Event)
@@ -796,22 +796,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(108)]
 	    public void Add_SelectedIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(109)]
 	    public void Remove_SelectedIndexChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(110)]
 	    public void Add_SelectedIndexChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(111)]
 	    public void Remove_SelectedIndexChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SelectedIndexChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(112)]
 	    public void Add_TextUpdate(EventHandler Event)
@@ -834,22 +834,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(114)]
 	    public void Add_TextUpdate(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TextUpdate", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextUpdate", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(115)]
 	    public void Remove_TextUpdate(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextUpdate", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextUpdate", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(116)]
 	    public void Add_TextUpdate(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TextUpdate", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextUpdate", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(117)]
 	    public void Remove_TextUpdate(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextUpdate", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextUpdate", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(118)]
 	    public void Add_DisplayStyleChanged(EventHandler Event)
@@ -872,22 +872,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(120)]
 	    public void Add_DisplayStyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(121)]
 	    public void Remove_DisplayStyleChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(122)]
 	    public void Add_DisplayStyleChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(123)]
 	    public void Remove_DisplayStyleChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(124)]
 	    public void Add_Enter(EventHandler Event)
@@ -910,22 +910,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(126)]
 	    public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(127)]
 	    public void Remove_Enter(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(128)]
 	    public void Add_Enter(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(129)]
 	    public void Remove_Enter(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(130)]
 	    public void Add_GotFocus(EventHandler Event)
@@ -948,22 +948,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(132)]
 	    public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(133)]
 	    public void Remove_GotFocus(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(134)]
 	    public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(135)]
 	    public void Remove_GotFocus(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(136)]
 	    public void Add_Leave(EventHandler Event)
@@ -986,22 +986,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(138)]
 	    public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(139)]
 	    public void Remove_Leave(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(140)]
 	    public void Add_Leave(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(141)]
 	    public void Remove_Leave(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(142)]
 	    public void Add_LostFocus(EventHandler Event)
@@ -1024,22 +1024,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(144)]
 	    public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(145)]
 	    public void Remove_LostFocus(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(146)]
 	    public void Add_LostFocus(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(147)]
 	    public void Remove_LostFocus(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", this._ToolStripComboBox, ADelegate);
 	    }
 	    /// <summary>
 	    /// Key events use KeyEventHandler, so handlers see KeyEventArgs and can set Handled.
@@ -1065,22 +1065,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(150)]
 	    public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(151)]
 	    public void Remove_KeyDown(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(152)]
 	    public void Add_KeyDown(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(153)]
 	    public void Remove_KeyDown(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(154)]
 	    public void Add_KeyPress(KeyPressEventHandler Event)
@@ -1103,22 +1103,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(156)]
 	    public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(157)]
 	    public void Remove_KeyPress(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(158)]
 	    public void Add_KeyPress(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(159)]
 	    public void Remove_KeyPress(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(160)]
 	    public void Add_KeyUp(KeyEventHandler Event)
@@ -1141,22 +1141,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(162)]
 	    public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(163)]
 	    public void Remove_KeyUp(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(164)]
 	    public void Add_KeyUp(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(165)]
 	    public void Remove_KeyUp(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripComboBox, ADelegate);
 	    }
 	    /// <summary>
 	    /// Validating takes the library's CancelEventHandler. It is adapted to the framework one so
@@ -1183,22 +1183,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(168)]
 	    public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(169)]
 	    public void Remove_Validating(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(170)]
 	    public void Add_Validating(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(171)]
 	    public void Remove_Validating(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(172)]
 	    public void Add_Validated(EventHandler Event)
@@ -1221,22 +1221,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(174)]
 	    public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(175)]
 	    public void Remove_Validated(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(176)]
 	    public void Add_Validated(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(177)]
 	    public void Remove_Validated(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(178)]
 	    public void Add_AvailableChanged(EventHandler Event)
@@ -1259,22 +1259,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(180)]
 	    public void Add_AvailableChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(181)]
 	    public void Remove_AvailableChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(182)]
 	    public void Add_AvailableChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(183)]
 	    public void Remove_AvailableChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(184)]
 	    public void Add_BackColorChanged(EventHandler Event)
@@ -1297,22 +1297,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(186)]
 	    public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(187)]
 	    public void Remove_BackColorChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(188)]
 	    public void Add_BackColorChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(189)]
 	    public void Remove_BackColorChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(190)]
 	    public void Add_Click(EventHandler Event)
@@ -1335,22 +1335,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(192)]
 	    public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(193)]
 	    public void Remove_Click(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(194)]
 	    public void Add_Click(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(195)]
 	    public void Remove_Click(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", this._ToolStripComboBox, ADelegate);
 	    }
 	    /// <summary>
 	    /// Drag handlers take the library's DragEventHandler_Forms type, adapted to the framework
@@ -1377,22 +1377,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(198)]
 	    public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(199)]
 	    public void Remove_DragDrop(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(200)]
 	    public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(201)]
 	    public void Remove_DragDrop(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(202)]
 	    public void Add_DragEnter(DragEventHandler_Forms Event)
@@ -1415,22 +1415,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(204)]
 	    public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(205)]
 	    public void Remove_DragEnter(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(206)]
 	    public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(207)]
 	    public void Remove_DragEnter(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(208)]
 	    public void Add_DragOver(DragEventHandler_Forms Event)
@@ -1453,22 +1453,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(210)]
 	    public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(211)]
 	    public void Remove_DragOver(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(212)]
 	    public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(213)]
 	    public void Remove_DragOver(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(214)]
 	    public void Add_DragLeave(EventHandler Event)
@@ -1491,22 +1491,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(216)]
 	    public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(217)]
 	    public void Remove_DragLeave(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(218)]
 	    public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(219)]
 	    public void Remove_DragLeave(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(220)]
 	    public void Add_EnabledChanged(EventHandler Event)
@@ -1529,22 +1529,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(222)]
 	    public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(223)]
 	    public void Remove_EnabledChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(224)]
 	    public void Add_EnabledChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(225)]
 	    public void Remove_EnabledChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(226)]
 	    public void Add_ForeColorChanged(EventHandler Event)
@@ -1567,22 +1567,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(228)]
 	    public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(229)]
 	    public void Remove_ForeColorChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(230)]
 	    public void Add_ForeColorChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(231)]
 	    public void Remove_ForeColorChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(232)]
 	    public void Add_GiveFeedback(GiveFeedbackEventHandler_Forms Event)
@@ -1605,22 +1605,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(234)]
 	    public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(235)]
 	    public void Remove_GiveFeedback(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(236)]
 	    public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(237)]
 	    public void Remove_GiveFeedback(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(238)]
 	    public void Add_LocationChanged(EventHandler Event)
@@ -1643,22 +1643,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(240)]
 	    public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(241)]
 	    public void Remove_LocationChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(242)]
 	    public void Add_LocationChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(243)]
 	    public void Remove_LocationChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(244)]
 	    public void Add_MouseDown(MouseEventHandler Event)
@@ -1681,22 +1681,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(246)]
 	    public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(247)]
 	    public void Remove_MouseDown(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(248)]
 	    public void Add_MouseDown(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(249)]
 	    public void Remove_MouseDown(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(250)]
 	    public void Add_MouseEnter(EventHandler Event)
@@ -1719,22 +1719,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(252)]
 	    public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(253)]
 	    public void Remove_MouseEnter(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(254)]
 	    public void Add_MouseEnter(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(255)]
 	    public void Remove_MouseEnter(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(256)]
 	    public void Add_MouseLeave(EventHandler Event)
@@ -1757,22 +1757,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(258)]
 	    public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(259)]
 	    public void Remove_MouseLeave(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(260)]
 	    public void Add_MouseLeave(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(261)]
 	    public void Remove_MouseLeave(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(262)]
 	    public void Add_MouseHover(EventHandler Event)
@@ -1795,22 +1795,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(264)]
 	    public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(265)]
 	    public void Remove_MouseHover(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(266)]
 	    public void Add_MouseHover(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(267)]
 	    public void Remove_MouseHover(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(268)]
 	    public void Add_MouseMove(MouseEventHandler Event)
@@ -1833,22 +1833,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(270)]
 	    public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(271)]
 	    public void Remove_MouseMove(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(272)]
 	    public void Add_MouseMove(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(273)]
 	    public void Remove_MouseMove(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(274)]
 	    public void Add_MouseUp(MouseEventHandler Event)
@@ -1871,22 +1871,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(276)]
 	    public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(277)]
 	    public void Remove_MouseUp(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(278)]
 	    public void Add_MouseUp(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(279)]
 	    public void Remove_MouseUp(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(280)]
 	    public void Add_OwnerChanged(EventHandler Event)
@@ -1909,22 +1909,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(282)]
 	    public void Add_OwnerChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(283)]
 	    public void Remove_OwnerChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(284)]
 	    public void Add_OwnerChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(285)]
 	    public void Remove_OwnerChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    /// <summary>
 	    /// Paint handlers receive the live Graphics from the paint pass. It is valid only for the
@@ -1951,22 +1951,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(288)]
 	    public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(289)]
 	    public void Remove_Paint(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(290)]
 	    public void Add_Paint(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(291)]
 	    public void Remove_Paint(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(292)]
 	    public void Add_QueryContinueDrag(QueryContinueDragEventHandler_Forms Event)
@@ -1989,22 +1989,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(294)]
 	    public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(295)]
 	    public void Remove_QueryContinueDrag(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(296)]
 	    public void Add_QueryContinueDrag(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(297)]
 	    public void Remove_QueryContinueDrag(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(298)]
 	    public void Add_QueryAccessibilityHelp(QueryAccessibilityHelpEventHandler Event)
@@ -2027,22 +2027,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(300)]
 	    public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(301)]
 	    public void Remove_QueryAccessibilityHelp(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(302)]
 	    public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(303)]
 	    public void Remove_QueryAccessibilityHelp(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(304)]
 	    public void Add_RightToLeftChanged(EventHandler Event)
@@ -2065,22 +2065,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(306)]
 	    public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(307)]
 	    public void Remove_RightToLeftChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(308)]
 	    public void Add_RightToLeftChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(309)]
 	    public void Remove_RightToLeftChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(310)]
 	    public void Add_TextChanged(EventHandler Event)
@@ -2103,22 +2103,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(312)]
 	    public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(313)]
 	    public void Remove_TextChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(314)]
 	    public void Add_TextChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(315)]
 	    public void Remove_TextChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    [DispId(316)]
 	    public void Add_VisibleChanged(EventHandler Event)
@@ -2141,22 +2141,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(318)]
 	    public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(319)]
 	    public void Remove_VisibleChanged(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(320)]
 	    public void Add_VisibleChanged(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(321)]
 	    public void Remove_VisibleChanged(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", this._ToolStripComboBox, ADelegate);
 	    }
 	    /// <summary>
 	    /// Raised when the wrapped control is disposed. After that, every other member of this
@@ -2183,22 +2183,22 @@ namespace VallaRel.Windows.Forms
 	    [DispId(324)]
 	    public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._ToolStripComboBox, DelphiObject, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._ToolStripComboBox, DelphiObject, FunctionPointer);
 	    }
 	    [DispId(325)]
 	    public void Remove_Disposed(IntPtr FunctionPointer)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._ToolStripComboBox, FunctionPointer);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._ToolStripComboBox, FunctionPointer);
 	    }
 	    [DispId(326)]
 	    public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._ToolStripComboBox, DelphiObject, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", this._ToolStripComboBox, DelphiObject, ADelegate);
 	    }
 	    [DispId(327)]
 	    public void Remove_Disposed(Delegate ADelegate)
 	    {
-	        VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._ToolStripComboBox, ADelegate);
+	        VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", this._ToolStripComboBox, ADelegate);
 	    }
 	    /// <summary>
 	    /// Suspends redraw while items change. Each call must be matched by EndUpdate, or the list

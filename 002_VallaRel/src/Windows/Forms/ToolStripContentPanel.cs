@@ -280,7 +280,7 @@ namespace VallaRel.Windows.Forms
         /// interface wrapper, not a type with conversion operators.
         /// </summary>
         [DispId(72)]
-        public VallaRel.ComponentModel.ISite Site { get { return ClrUtils.Wrap<ComponentModel.ISite>(_ToolStripContentPanel.Site); } set { _ToolStripContentPanel.Site = ClrUtils.UnWrap<System.ComponentModel.ISite>(value); } }
+        public VallaRel.ComponentModel.ISite Site { get { return ClrUtils.Wrap<VallaRel.ComponentModel.ISite>(_ToolStripContentPanel.Site); } set { _ToolStripContentPanel.Site = ClrUtils.UnWrap<System.ComponentModel.ISite>(value); } }
         [DispId(73)]
         public VallaRel.Drawing.Size Size { get { return (VallaRel.Drawing.Size)_ToolStripContentPanel.Size; } set { _ToolStripContentPanel.Size = (System.Drawing.Size)value; } }
         /// <summary>
@@ -324,7 +324,7 @@ namespace VallaRel.Windows.Forms
         /// and is null when none does.
         /// </summary>
         [DispId(85)]
-        public ComponentModel.IContainer Container { get { return ClrUtils.Wrap<ComponentModel.IContainer>(_ToolStripContentPanel.Container); } }
+        public VallaRel.ComponentModel.IContainer Container { get { return ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_ToolStripContentPanel.Container); } }
 
 
         /// <summary>
@@ -356,7 +356,7 @@ namespace VallaRel.Windows.Forms
         [DispId(88)]
         public void Add_AutoSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         /// <summary>
         /// Removal takes only the function pointer, not the native object. The registry identifies
@@ -365,7 +365,7 @@ namespace VallaRel.Windows.Forms
         [DispId(89)]
         public void Remove_AutoSizeChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, FunctionPointer);
         }
         /// <summary>
         /// Same registry as the function-pointer form, but the callback is a delegate. It must be
@@ -374,12 +374,12 @@ namespace VallaRel.Windows.Forms
         [DispId(90)]
         public void Add_AutoSizeChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(91)]
         public void Remove_AutoSizeChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AutoSizeChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(92)]
@@ -398,22 +398,22 @@ namespace VallaRel.Windows.Forms
         [DispId(94)]
         public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(95)]
         public void Remove_CausesValidationChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(96)]
         public void Add_CausesValidationChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(97)]
         public void Remove_CausesValidationChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CausesValidationChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(98)]
@@ -432,22 +432,22 @@ namespace VallaRel.Windows.Forms
         [DispId(100)]
         public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(101)]
         public void Remove_DockChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(102)]
         public void Add_DockChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(103)]
         public void Remove_DockChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(104)]
@@ -466,22 +466,22 @@ namespace VallaRel.Windows.Forms
         [DispId(106)]
         public void Add_Load(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(107)]
         public void Remove_Load(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(108)]
         public void Add_Load(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(109)]
         public void Remove_Load(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(110)]
@@ -500,22 +500,22 @@ namespace VallaRel.Windows.Forms
         [DispId(112)]
         public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(113)]
         public void Remove_LocationChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(114)]
         public void Add_LocationChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(115)]
         public void Remove_LocationChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(116)]
@@ -534,22 +534,22 @@ namespace VallaRel.Windows.Forms
         [DispId(118)]
         public void Add_TabIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(119)]
         public void Remove_TabIndexChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(120)]
         public void Add_TabIndexChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(121)]
         public void Remove_TabIndexChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(122)]
@@ -568,22 +568,22 @@ namespace VallaRel.Windows.Forms
         [DispId(124)]
         public void Add_TabStopChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(125)]
         public void Remove_TabStopChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(126)]
         public void Add_TabStopChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(127)]
         public void Remove_TabStopChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(128)]
@@ -602,22 +602,22 @@ namespace VallaRel.Windows.Forms
         [DispId(130)]
         public void Add_RendererChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RendererChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RendererChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(131)]
         public void Remove_RendererChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RendererChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RendererChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(132)]
         public void Add_RendererChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RendererChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RendererChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(133)]
         public void Remove_RendererChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RendererChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RendererChanged", _ToolStripContentPanel, ADelegate);
         }
 
         /// <summary>
@@ -640,22 +640,22 @@ namespace VallaRel.Windows.Forms
         [DispId(136)]
         public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(137)]
         public void Remove_KeyUp(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(138)]
         public void Add_KeyUp(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(139)]
         public void Remove_KeyUp(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(140)]
@@ -674,22 +674,22 @@ namespace VallaRel.Windows.Forms
         [DispId(142)]
         public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(143)]
         public void Remove_KeyDown(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(144)]
         public void Add_KeyDown(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(145)]
         public void Remove_KeyDown(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(146)]
@@ -708,22 +708,22 @@ namespace VallaRel.Windows.Forms
         [DispId(148)]
         public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(149)]
         public void Remove_KeyPress(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(150)]
         public void Add_KeyPress(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(151)]
         public void Remove_KeyPress(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(152)]
@@ -742,22 +742,22 @@ namespace VallaRel.Windows.Forms
         [DispId(154)]
         public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(155)]
         public void Remove_TextChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(156)]
         public void Add_TextChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(157)]
         public void Remove_TextChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(158)]
@@ -776,22 +776,22 @@ namespace VallaRel.Windows.Forms
         [DispId(160)]
         public void Add_Scroll(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(161)]
         public void Remove_Scroll(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(162)]
         public void Add_Scroll(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Scroll", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(163)]
         public void Remove_Scroll(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Scroll", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(164)]
@@ -810,22 +810,22 @@ namespace VallaRel.Windows.Forms
         [DispId(166)]
         public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(167)]
         public void Remove_BackColorChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(168)]
         public void Add_BackColorChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(169)]
         public void Remove_BackColorChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(170)]
@@ -844,22 +844,22 @@ namespace VallaRel.Windows.Forms
         [DispId(172)]
         public void Add_BackgroundImageChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(173)]
         public void Remove_BackgroundImageChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(174)]
         public void Add_BackgroundImageChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(175)]
         public void Remove_BackgroundImageChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(176)]
@@ -878,22 +878,22 @@ namespace VallaRel.Windows.Forms
         [DispId(178)]
         public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(179)]
         public void Remove_BackgroundImageLayoutChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(180)]
         public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(181)]
         public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(182)]
@@ -912,22 +912,22 @@ namespace VallaRel.Windows.Forms
         [DispId(184)]
         public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(185)]
         public void Remove_BindingContextChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(186)]
         public void Add_BindingContextChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(187)]
         public void Remove_BindingContextChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(188)]
@@ -946,22 +946,22 @@ namespace VallaRel.Windows.Forms
         [DispId(190)]
         public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(191)]
         public void Remove_ClientSizeChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(192)]
         public void Add_ClientSizeChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(193)]
         public void Remove_ClientSizeChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ClientSizeChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(194)]
@@ -980,22 +980,22 @@ namespace VallaRel.Windows.Forms
         [DispId(196)]
         public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(197)]
         public void Remove_ContextMenuChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(198)]
         public void Add_ContextMenuChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(199)]
         public void Remove_ContextMenuChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(200)]
@@ -1014,22 +1014,22 @@ namespace VallaRel.Windows.Forms
         [DispId(202)]
         public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(203)]
         public void Remove_ContextMenuStripChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(204)]
         public void Add_ContextMenuStripChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(205)]
         public void Remove_ContextMenuStripChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(206)]
@@ -1048,22 +1048,22 @@ namespace VallaRel.Windows.Forms
         [DispId(208)]
         public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(209)]
         public void Remove_CursorChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(210)]
         public void Add_CursorChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CursorChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(211)]
         public void Remove_CursorChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CursorChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(212)]
@@ -1082,22 +1082,22 @@ namespace VallaRel.Windows.Forms
         [DispId(214)]
         public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(215)]
         public void Remove_EnabledChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(216)]
         public void Add_EnabledChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(217)]
         public void Remove_EnabledChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(218)]
@@ -1116,22 +1116,22 @@ namespace VallaRel.Windows.Forms
         [DispId(220)]
         public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(221)]
         public void Remove_FontChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(222)]
         public void Add_FontChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(223)]
         public void Remove_FontChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(224)]
@@ -1150,22 +1150,22 @@ namespace VallaRel.Windows.Forms
         [DispId(226)]
         public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(227)]
         public void Remove_ForeColorChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(228)]
         public void Add_ForeColorChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(229)]
         public void Remove_ForeColorChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(230)]
@@ -1184,22 +1184,22 @@ namespace VallaRel.Windows.Forms
         [DispId(232)]
         public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(233)]
         public void Remove_MarginChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(234)]
         public void Add_MarginChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(235)]
         public void Remove_MarginChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(236)]
@@ -1218,22 +1218,22 @@ namespace VallaRel.Windows.Forms
         [DispId(238)]
         public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(239)]
         public void Remove_RegionChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(240)]
         public void Add_RegionChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(241)]
         public void Remove_RegionChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(242)]
@@ -1252,22 +1252,22 @@ namespace VallaRel.Windows.Forms
         [DispId(244)]
         public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(245)]
         public void Remove_RightToLeftChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(246)]
         public void Add_RightToLeftChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(247)]
         public void Remove_RightToLeftChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(248)]
@@ -1286,22 +1286,22 @@ namespace VallaRel.Windows.Forms
         [DispId(250)]
         public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(251)]
         public void Remove_SizeChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(252)]
         public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(253)]
         public void Remove_SizeChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(254)]
@@ -1320,22 +1320,22 @@ namespace VallaRel.Windows.Forms
         [DispId(256)]
         public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(257)]
         public void Remove_VisibleChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(258)]
         public void Add_VisibleChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(259)]
         public void Remove_VisibleChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(260)]
@@ -1354,22 +1354,22 @@ namespace VallaRel.Windows.Forms
         [DispId(262)]
         public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(263)]
         public void Remove_Click(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(264)]
         public void Add_Click(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(265)]
         public void Remove_Click(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(266)]
@@ -1388,22 +1388,22 @@ namespace VallaRel.Windows.Forms
         [DispId(268)]
         public void Add_ControlAdded(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(269)]
         public void Remove_ControlAdded(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(270)]
         public void Add_ControlAdded(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(271)]
         public void Remove_ControlAdded(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(272)]
@@ -1422,22 +1422,22 @@ namespace VallaRel.Windows.Forms
         [DispId(274)]
         public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(275)]
         public void Remove_ControlRemoved(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(276)]
         public void Add_ControlRemoved(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(277)]
         public void Remove_ControlRemoved(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(278)]
@@ -1456,22 +1456,22 @@ namespace VallaRel.Windows.Forms
         [DispId(280)]
         public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(281)]
         public void Remove_DragDrop(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(282)]
         public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(283)]
         public void Remove_DragDrop(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(284)]
@@ -1490,22 +1490,22 @@ namespace VallaRel.Windows.Forms
         [DispId(286)]
         public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(287)]
         public void Remove_DragEnter(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(288)]
         public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(289)]
         public void Remove_DragEnter(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(290)]
@@ -1524,22 +1524,22 @@ namespace VallaRel.Windows.Forms
         [DispId(292)]
         public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(293)]
         public void Remove_DragOver(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(294)]
         public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(295)]
         public void Remove_DragOver(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(296)]
@@ -1558,22 +1558,22 @@ namespace VallaRel.Windows.Forms
         [DispId(298)]
         public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(299)]
         public void Remove_DragLeave(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(300)]
         public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(301)]
         public void Remove_DragLeave(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(302)]
@@ -1592,22 +1592,22 @@ namespace VallaRel.Windows.Forms
         [DispId(304)]
         public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(305)]
         public void Remove_GiveFeedback(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(306)]
         public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(307)]
         public void Remove_GiveFeedback(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(308)]
@@ -1626,22 +1626,22 @@ namespace VallaRel.Windows.Forms
         [DispId(310)]
         public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(311)]
         public void Remove_HandleCreated(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(312)]
         public void Add_HandleCreated(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(313)]
         public void Remove_HandleCreated(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(314)]
@@ -1660,22 +1660,22 @@ namespace VallaRel.Windows.Forms
         [DispId(316)]
         public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(317)]
         public void Remove_HandleDestroyed(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(318)]
         public void Add_HandleDestroyed(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(319)]
         public void Remove_HandleDestroyed(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ToolStripContentPanel, ADelegate);
         }
 
         /// <summary>
@@ -1698,22 +1698,22 @@ namespace VallaRel.Windows.Forms
         [DispId(322)]
         public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(323)]
         public void Remove_HelpRequested(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(324)]
         public void Add_HelpRequested(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(325)]
         public void Remove_HelpRequested(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(326)]
@@ -1732,22 +1732,22 @@ namespace VallaRel.Windows.Forms
         [DispId(328)]
         public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(329)]
         public void Remove_Invalidated(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(330)]
         public void Add_Invalidated(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(331)]
         public void Remove_Invalidated(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(332)]
@@ -1766,22 +1766,22 @@ namespace VallaRel.Windows.Forms
         [DispId(334)]
         public void Add_PaddingChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(335)]
         public void Remove_PaddingChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(336)]
         public void Add_PaddingChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(337)]
         public void Remove_PaddingChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(338)]
@@ -1800,22 +1800,22 @@ namespace VallaRel.Windows.Forms
         [DispId(340)]
         public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(341)]
         public void Remove_Paint(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(342)]
         public void Add_Paint(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(343)]
         public void Remove_Paint(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(344)]
@@ -1834,22 +1834,22 @@ namespace VallaRel.Windows.Forms
         [DispId(346)]
         public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(347)]
         public void Remove_QueryContinueDrag(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(348)]
         public void Add_QueryContinueDrag(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(349)]
         public void Remove_QueryContinueDrag(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(350)]
@@ -1868,22 +1868,22 @@ namespace VallaRel.Windows.Forms
         [DispId(352)]
         public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(353)]
         public void Remove_QueryAccessibilityHelp(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(354)]
         public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(355)]
         public void Remove_QueryAccessibilityHelp(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(356)]
@@ -1902,22 +1902,22 @@ namespace VallaRel.Windows.Forms
         [DispId(358)]
         public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(359)]
         public void Remove_DoubleClick(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(360)]
         public void Add_DoubleClick(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(361)]
         public void Remove_DoubleClick(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(362)]
@@ -1936,22 +1936,22 @@ namespace VallaRel.Windows.Forms
         [DispId(364)]
         public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(365)]
         public void Remove_Enter(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(366)]
         public void Add_Enter(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(367)]
         public void Remove_Enter(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(368)]
@@ -1970,22 +1970,22 @@ namespace VallaRel.Windows.Forms
         [DispId(370)]
         public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(371)]
         public void Remove_GotFocus(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(372)]
         public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(373)]
         public void Remove_GotFocus(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(374)]
@@ -2004,22 +2004,22 @@ namespace VallaRel.Windows.Forms
         [DispId(376)]
         public void Add_Layout(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(377)]
         public void Remove_Layout(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(378)]
         public void Add_Layout(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(379)]
         public void Remove_Layout(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(380)]
@@ -2038,22 +2038,22 @@ namespace VallaRel.Windows.Forms
         [DispId(382)]
         public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(383)]
         public void Remove_Leave(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(384)]
         public void Add_Leave(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(385)]
         public void Remove_Leave(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(386)]
@@ -2072,22 +2072,22 @@ namespace VallaRel.Windows.Forms
         [DispId(388)]
         public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(389)]
         public void Remove_LostFocus(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(390)]
         public void Add_LostFocus(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(391)]
         public void Remove_LostFocus(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ToolStripContentPanel, ADelegate);
         }
         [DispId(392)]
         public void Add_MouseClick(MouseEventHandler Event)
@@ -2105,22 +2105,22 @@ namespace VallaRel.Windows.Forms
         [DispId(394)]
         public void Add_MouseClick(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(395)]
         public void Remove_MouseClick(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(396)]
         public void Add_MouseClick(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(397)]
         public void Remove_MouseClick(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(398)]
@@ -2139,22 +2139,22 @@ namespace VallaRel.Windows.Forms
         [DispId(400)]
         public void Add_MouseDoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(401)]
         public void Remove_MouseDoubleClick(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(402)]
         public void Add_MouseDoubleClick(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(403)]
         public void Remove_MouseDoubleClick(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(404)]
@@ -2173,22 +2173,22 @@ namespace VallaRel.Windows.Forms
         [DispId(406)]
         public void Add_MouseCaptureChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(407)]
         public void Remove_MouseCaptureChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(408)]
         public void Add_MouseCaptureChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(409)]
         public void Remove_MouseCaptureChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(410)]
@@ -2207,22 +2207,22 @@ namespace VallaRel.Windows.Forms
         [DispId(412)]
         public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(413)]
         public void Remove_MouseDown(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(414)]
         public void Add_MouseDown(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(415)]
         public void Remove_MouseDown(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(416)]
@@ -2241,22 +2241,22 @@ namespace VallaRel.Windows.Forms
         [DispId(418)]
         public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(419)]
         public void Remove_MouseEnter(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(420)]
         public void Add_MouseEnter(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(421)]
         public void Remove_MouseEnter(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(422)]
@@ -2275,22 +2275,22 @@ namespace VallaRel.Windows.Forms
         [DispId(424)]
         public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(425)]
         public void Remove_MouseLeave(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(426)]
         public void Add_MouseLeave(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(427)]
         public void Remove_MouseLeave(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(428)]
@@ -2309,22 +2309,22 @@ namespace VallaRel.Windows.Forms
         [DispId(430)]
         public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(431)]
         public void Remove_MouseHover(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(432)]
         public void Add_MouseHover(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(433)]
         public void Remove_MouseHover(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(434)]
@@ -2343,22 +2343,22 @@ namespace VallaRel.Windows.Forms
         [DispId(436)]
         public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(437)]
         public void Remove_MouseMove(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(438)]
         public void Add_MouseMove(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(439)]
         public void Remove_MouseMove(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(440)]
@@ -2377,22 +2377,22 @@ namespace VallaRel.Windows.Forms
         [DispId(442)]
         public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(443)]
         public void Remove_MouseUp(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(444)]
         public void Add_MouseUp(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(445)]
         public void Remove_MouseUp(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(446)]
@@ -2411,22 +2411,22 @@ namespace VallaRel.Windows.Forms
         [DispId(448)]
         public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(449)]
         public void Remove_MouseWheel(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(450)]
         public void Add_MouseWheel(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(451)]
         public void Remove_MouseWheel(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(452)]
@@ -2445,22 +2445,22 @@ namespace VallaRel.Windows.Forms
         [DispId(454)]
         public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(455)]
         public void Remove_Move(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(456)]
         public void Add_Move(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(457)]
         public void Remove_Move(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(458)]
@@ -2479,22 +2479,22 @@ namespace VallaRel.Windows.Forms
         [DispId(460)]
         public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(461)]
         public void Remove_PreviewKeyDown(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(462)]
         public void Add_PreviewKeyDown(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(463)]
         public void Remove_PreviewKeyDown(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ToolStripContentPanel, ADelegate);
         }
         [DispId(464)]
         public void Add_Resize(EventHandler Event)
@@ -2512,22 +2512,22 @@ namespace VallaRel.Windows.Forms
         [DispId(466)]
         public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(467)]
         public void Remove_Resize(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(468)]
         public void Add_Resize(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(469)]
         public void Remove_Resize(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(470)]
@@ -2546,22 +2546,22 @@ namespace VallaRel.Windows.Forms
         [DispId(472)]
         public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(473)]
         public void Remove_ChangeUICues(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(474)]
         public void Add_ChangeUICues(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(475)]
         public void Remove_ChangeUICues(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(476)]
@@ -2580,22 +2580,22 @@ namespace VallaRel.Windows.Forms
         [DispId(478)]
         public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(479)]
         public void Remove_StyleChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(480)]
         public void Add_StyleChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(481)]
         public void Remove_StyleChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(482)]
@@ -2614,22 +2614,22 @@ namespace VallaRel.Windows.Forms
         [DispId(484)]
         public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(485)]
         public void Remove_SystemColorsChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(486)]
         public void Add_SystemColorsChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(487)]
         public void Remove_SystemColorsChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ToolStripContentPanel, ADelegate);
         }
 
         /// <summary>
@@ -2640,34 +2640,34 @@ namespace VallaRel.Windows.Forms
         public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event!=null)
-                _ToolStripContentPanel.Validating += (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+                _ToolStripContentPanel.Validating += (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
         }
         [DispId(489)]
         public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event != null)
-                _ToolStripContentPanel.Validating -= (sender, e) => Event(sender, (ComponentModel.CancelEventArgs)e);
+                _ToolStripContentPanel.Validating -= (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
         }
 
         [DispId(490)]
         public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(491)]
         public void Remove_Validating(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(492)]
         public void Add_Validating(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(493)]
         public void Remove_Validating(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(494)]
@@ -2686,22 +2686,22 @@ namespace VallaRel.Windows.Forms
         [DispId(496)]
         public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(497)]
         public void Remove_Validated(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(498)]
         public void Add_Validated(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(499)]
         public void Remove_Validated(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(500)]
@@ -2720,22 +2720,22 @@ namespace VallaRel.Windows.Forms
         [DispId(502)]
         public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(503)]
         public void Remove_ParentChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(504)]
         public void Add_ParentChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(505)]
         public void Remove_ParentChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ToolStripContentPanel, ADelegate);
         }
 
         [DispId(506)]
@@ -2754,22 +2754,22 @@ namespace VallaRel.Windows.Forms
         [DispId(508)]
         public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(509)]
         public void Remove_ImeModeChanged(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(510)]
         public void Add_ImeModeChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(511)]
         public void Remove_ImeModeChanged(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ToolStripContentPanel, ADelegate);
         }
 
         /// <summary>
@@ -2792,22 +2792,22 @@ namespace VallaRel.Windows.Forms
         [DispId(514)]
         public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripContentPanel, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripContentPanel, DelphiObject, FunctionPointer);
         }
         [DispId(515)]
         public void Remove_Disposed(IntPtr FunctionPointer)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripContentPanel, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripContentPanel, FunctionPointer);
         }
         [DispId(516)]
         public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripContentPanel, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripContentPanel, DelphiObject, ADelegate);
         }
         [DispId(517)]
         public void Remove_Disposed(Delegate ADelegate)
         {
-            Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripContentPanel, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripContentPanel, ADelegate);
         }
 
 

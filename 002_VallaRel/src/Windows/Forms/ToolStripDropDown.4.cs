@@ -1,7 +1,6 @@
 using System;
 using VallaRel.Common;
 using VallaRel.Windows.Forms;
-using VallaRel.Design;
 using System.Windows.Forms;
 using VallaRel.Drawing;
 using VallaRel.Drawing.Drawing2D;

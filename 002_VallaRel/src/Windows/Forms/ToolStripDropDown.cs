@@ -1,5 +1,4 @@
 using System;
-using GarviNor;
 using System.Windows.Forms;
 using System.Windows;
 using System.Dynamic;

@@ -1898,7 +1898,7 @@ namespace VallaRel.Windows.Forms
 			return VallaRel.Common.ClrUtils.Wrap<IDropTarget>(_ToolStripOverflowButton);
 		}
 		[DispId(283)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// This hides object.GetType with a non-virtual method of the same signature, so the
 			// result depends on the static type at the call site. Through this class it yields the
@@ -1922,13 +1922,13 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[DispId(286)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// This gives the host a pointer for the wrapped control, not for this wrapper object.
 			return ClrUtils.AsPointer(_ToolStripOverflowButton);
 		}
 		[DispId(287)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			// This is equivalent to the implicit conversion to ClrObject, but assumes the wrapped
 			// control is set.

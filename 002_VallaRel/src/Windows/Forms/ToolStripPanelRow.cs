@@ -319,7 +319,7 @@ namespace VallaRel.Windows.Forms
 			return _ToolStripPanelRow;
 		}
 		[System.Runtime.InteropServices.DispId(33)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ToolStripPanelRow);
 		}

@@ -235,7 +235,7 @@ namespace VallaRel.Windows.Forms
 			return _ToolStripPanelRowCollection;
 		}
 		[System.Runtime.InteropServices.DispId(26)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_ToolStripPanelRowCollection);
 		}

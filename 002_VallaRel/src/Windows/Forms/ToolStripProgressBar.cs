@@ -1224,7 +1224,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.LocationChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1233,7 +1233,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.LocationChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1270,7 +1270,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.OwnerChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1279,7 +1279,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.OwnerChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1316,7 +1316,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.RightToLeftLayoutChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1325,7 +1325,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.RightToLeftLayoutChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1362,7 +1362,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.TextChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1371,7 +1371,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.TextChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1408,7 +1408,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Validated += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1417,7 +1417,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Validated -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1504,7 +1504,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.DisplayStyleChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1513,7 +1513,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.DisplayStyleChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1550,7 +1550,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Enter += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1559,7 +1559,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Enter -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1596,7 +1596,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.GotFocus += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1605,7 +1605,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.GotFocus -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1642,7 +1642,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Leave += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1651,7 +1651,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Leave -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1688,7 +1688,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.LostFocus += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1697,7 +1697,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.LostFocus -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1734,7 +1734,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.AvailableChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1743,7 +1743,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.AvailableChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1780,7 +1780,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.BackColorChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1789,7 +1789,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.BackColorChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1826,7 +1826,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Click += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1835,7 +1835,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Click -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -1872,7 +1872,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.DoubleClick += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -1881,7 +1881,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.DoubleClick -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2060,7 +2060,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.DragLeave += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2069,7 +2069,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.DragLeave -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2106,7 +2106,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.EnabledChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2115,7 +2115,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.EnabledChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2152,7 +2152,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.ForeColorChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2161,7 +2161,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.ForeColorChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2296,7 +2296,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.MouseEnter += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2305,7 +2305,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.MouseEnter -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2342,7 +2342,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.MouseLeave += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2351,7 +2351,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.MouseLeave -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2388,7 +2388,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.MouseHover += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2397,7 +2397,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.MouseHover -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2675,7 +2675,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.RightToLeftChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2684,7 +2684,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.RightToLeftChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2721,7 +2721,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.VisibleChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2730,7 +2730,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.VisibleChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		
@@ -2771,7 +2771,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Disposed += new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 
 
@@ -2780,7 +2780,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 				_ToolStripProgressBar.Disposed -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-				Event((object)sender, (VallaRel.Windows.Forms.EventArgs)e);});
+				Event((object)sender, (VallaRel.EventArgs)e);});
 		}
 		
 		

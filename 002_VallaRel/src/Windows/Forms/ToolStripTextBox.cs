@@ -3680,7 +3680,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(390)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// Reports the inner toolkit type, not this wrapper's type. The wrapper's own type
 			// comes from GetWrappedType.
@@ -3703,7 +3703,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(393)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer refers to the inner box and is valid only while that box is reachable on
 			// the managed side.

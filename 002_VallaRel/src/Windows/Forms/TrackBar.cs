@@ -2832,17 +2832,17 @@ namespace VallaRel.Windows.Forms {
 		
 		}
 		[System.Runtime.InteropServices.DispId(594)]
-		public VallaRel.Runtime.Type GetType() {
+		public VallaRel.Type GetType() {
 			// Returns the runtime type of the wrapped slider, not of this wrapper. This member
 			// hides object.GetType, so callers that go through this class get the slider's type.
-			return (VallaRel.Runtime.Type)_TrackBar.GetType();
+			return (VallaRel.Type)_TrackBar.GetType();
 		
 		}
 		[System.Runtime.InteropServices.DispId(595)]
-		public VallaRel.Runtime.Type GetWrappedType() {
+		public VallaRel.Type GetWrappedType() {
 			// base.GetType() here is object.GetType on this wrapper instance, so this returns the
 			// wrapper's own type rather than the slider's.
-			return (VallaRel.Runtime.Type)base.GetType();
+			return (VallaRel.Type)base.GetType();
 		
 		}
 		[System.Runtime.InteropServices.DispId(596)]
@@ -2852,7 +2852,7 @@ namespace VallaRel.Windows.Forms {
 		
 		}
 		[System.Runtime.InteropServices.DispId(597)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			// Gives the host a pointer to the wrapped slider itself, not to this wrapper.
 			return VallaRel.Common.ClrUtils.AsPointer(_TrackBar);
 		

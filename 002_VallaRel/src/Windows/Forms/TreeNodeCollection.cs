@@ -319,7 +319,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(37)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped collection's type; GetWrappedType gives the wrapper's own type.
             return (System.Type) _TreeNodeCollection.GetType();
@@ -339,7 +339,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(40)]
-        public System.IntPtr AsPointer() 
+        public VallaRel.IntPtr AsPointer() 
         { 
             return _TreeNodeCollection.AsPointer(); 
         }

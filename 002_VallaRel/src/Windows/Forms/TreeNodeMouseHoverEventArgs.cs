@@ -63,7 +63,7 @@ namespace VallaRel.Windows.Forms
     /// <summary>
     /// A ClrObject of another type makes the cast throw InvalidCastException.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Forms.TreeNodeMouseHoverEventArgs(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Forms.TreeNodeMouseHoverEventArgs(VallaRel.ClrObject rObject)
     {
       if ( rObject != null )
       {
@@ -75,7 +75,7 @@ namespace VallaRel.Windows.Forms
       }
     }
     
-    public static implicit operator VallaRel.Common.ClrObject (VallaRel.Windows.Forms.TreeNodeMouseHoverEventArgs treeNodeMouseHoverEventArgs)
+    public static implicit operator VallaRel.ClrObject (VallaRel.Windows.Forms.TreeNodeMouseHoverEventArgs treeNodeMouseHoverEventArgs)
     {
       if ( treeNodeMouseHoverEventArgs != null )
       {
@@ -114,7 +114,7 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(3)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _TreeNodeMouseHoverEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -156,13 +156,13 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(9)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_TreeNodeMouseHoverEventArgs);
     }
     
     [System.Runtime.InteropServices.DispId(10)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_TreeNodeMouseHoverEventArgs);
     }

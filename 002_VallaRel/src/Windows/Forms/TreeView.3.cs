@@ -88,17 +88,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(548)]
-        public void Add_Move(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Move += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Move += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(549)]
-        public void Remove_Move(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Move(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Move -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Move -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(550)]
@@ -164,17 +164,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(560)]
-        public void Add_Resize(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Resize += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Resize += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(561)]
-        public void Remove_Resize(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Resize(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Resize -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Resize -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(562)]
@@ -240,17 +240,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(572)]
-        public void Add_StyleChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.StyleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.StyleChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(573)]
-        public void Remove_StyleChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_StyleChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.StyleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.StyleChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(574)]
@@ -278,17 +278,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(578)]
-        public void Add_SystemColorsChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.SystemColorsChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.SystemColorsChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(579)]
-        public void Remove_SystemColorsChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_SystemColorsChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.SystemColorsChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.SystemColorsChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(580)]
@@ -354,17 +354,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(590)]
-        public void Add_Validated(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Validated += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Validated += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(591)]
-        public void Remove_Validated(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Validated(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Validated -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Validated -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(592)]
@@ -392,17 +392,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(596)]
-        public void Add_ParentChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ParentChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.ParentChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(597)]
-        public void Remove_ParentChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ParentChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ParentChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.ParentChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(598)]
@@ -430,17 +430,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(602)]
-        public void Add_ImeModeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ImeModeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.ImeModeChanged += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(603)]
-        public void Remove_ImeModeChanged(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_ImeModeChanged(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.ImeModeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.ImeModeChanged -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(604)]
@@ -468,17 +468,17 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(608)]
-        public void Add_Disposed(VallaRel.Windows.Forms.EventHandler Event)
+        public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Disposed += new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Disposed += new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(609)]
-        public void Remove_Disposed(VallaRel.Windows.Forms.EventHandler Event)
+        public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _TreeView.Disposed -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.Windows.Forms.EventArgs)e));
+                _TreeView.Disposed -= new System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(610)]
@@ -626,7 +626,7 @@ namespace VallaRel.Windows.Forms
         /// parameters.
         /// </summary>
         [System.Runtime.InteropServices.DispId(628)]
-        public IAsyncResult BeginInvoke(Delegate method, VallaRel.Common.ObjectArray args)
+        public IAsyncResult BeginInvoke(Delegate method, VallaRel.ObjectArray args)
         {
             return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(_TreeView.BeginInvoke((System.Delegate)method, (object[])args));
         }
@@ -810,14 +810,14 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(653)]
-        public object Invoke(Delegate method, VallaRel.Common.ObjectArray args)
+        public object Invoke(Delegate method, VallaRel.ObjectArray args)
         {
             // The args are converted to object[] and become the delegate's parameters, in order.
             return _TreeView.Invoke((System.Delegate)method, (object[])args);
         }
 
         [System.Runtime.InteropServices.DispId(654)]
-        public ClrObject Invoke_(Delegate method, VallaRel.Common.ObjectArray args)
+        public ClrObject Invoke_(Delegate method, VallaRel.ObjectArray args)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_TreeView.Invoke((System.Delegate)method, (object[])args));
         }

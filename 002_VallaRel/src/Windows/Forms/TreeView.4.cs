@@ -279,13 +279,13 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(697)]
-        public VallaRel.ComponentModel.IBindableComponent AsIBindableComponent()
+        public VallaRel.Windows.Forms.IBindableComponent AsIBindableComponent()
         {
-            return _TreeView.Wrap<VallaRel.ComponentModel.IBindableComponent>();
+            return _TreeView.Wrap<VallaRel.Windows.Forms.IBindableComponent>();
         }
 
         [System.Runtime.InteropServices.DispId(698)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Hides object.GetType and reports the wrapped control's type, not this wrapper's.
             return (System.Type) _TreeView.GetType();
@@ -306,7 +306,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(701)]
-        public System.IntPtr AsPointer() 
+        public VallaRel.IntPtr AsPointer() 
         { 
             return _TreeView.AsPointer(); 
         }

@@ -64,7 +64,7 @@ namespace VallaRel.Windows.Forms
     /// <summary>
     /// An unwrapped object of another type makes the cast throw InvalidCastException.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Forms.TreeViewCancelEventArgs(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Forms.TreeViewCancelEventArgs(VallaRel.ClrObject rObject)
     {
       if ( rObject != null )
       {
@@ -76,7 +76,7 @@ namespace VallaRel.Windows.Forms
       }
     }
     
-    public static implicit operator VallaRel.Common.ClrObject (VallaRel.Windows.Forms.TreeViewCancelEventArgs treeViewCancelEventArgs)
+    public static implicit operator VallaRel.ClrObject (VallaRel.Windows.Forms.TreeViewCancelEventArgs treeViewCancelEventArgs)
     {
       if ( treeViewCancelEventArgs != null )
       {
@@ -139,7 +139,7 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(5)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _TreeViewCancelEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -184,13 +184,13 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(11)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_TreeViewCancelEventArgs);
     }
     
     [System.Runtime.InteropServices.DispId(12)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_TreeViewCancelEventArgs);
     }

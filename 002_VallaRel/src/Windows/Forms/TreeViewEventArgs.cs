@@ -68,7 +68,7 @@ namespace VallaRel.Windows.Forms
     /// <summary>
     /// Throws InvalidCastException if the ClrObject holds some other type.
     /// </summary>
-    public static implicit operator VallaRel.Windows.Forms.TreeViewEventArgs(VallaRel.Common.ClrObject rObject)
+    public static implicit operator VallaRel.Windows.Forms.TreeViewEventArgs(VallaRel.ClrObject rObject)
     {
       if ( rObject != null )
       {
@@ -80,7 +80,7 @@ namespace VallaRel.Windows.Forms
       }
     }
     
-    public static implicit operator VallaRel.Common.ClrObject (VallaRel.Windows.Forms.TreeViewEventArgs treeViewEventArgs)
+    public static implicit operator VallaRel.ClrObject (VallaRel.Windows.Forms.TreeViewEventArgs treeViewEventArgs)
     {
       if ( treeViewEventArgs != null )
       {
@@ -127,7 +127,7 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(4)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _TreeViewEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }
@@ -172,13 +172,13 @@ namespace VallaRel.Windows.Forms
     }
     
     [System.Runtime.InteropServices.DispId(10)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_TreeViewEventArgs);
     }
     
     [System.Runtime.InteropServices.DispId(11)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_TreeViewEventArgs);
     }

@@ -5,10 +5,8 @@ using System.ServiceModel;
 using VallaRel.Common;
 using VallaRel.Drawing;
 using VallaRel.Windows.Forms;
-using VallaRel.Data.DataSetExtensions;
 using VallaRel.Data.Linq;
 using VallaRel.Security.Principal;
-using VallaRel.Spatial;
 
 namespace VallaRel.Windows.Forms
 {

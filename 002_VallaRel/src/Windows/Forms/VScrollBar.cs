@@ -580,7 +580,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(70)]
-        public VallaRel.Common.ClrObject Tag_
+        public VallaRel.ClrObject Tag_
         {
             // Tag_ is the ClrObject form of Tag. Its setter unwraps before storing, so the control
             // holds the underlying object. Either getter then sees that same object, in a
@@ -4125,7 +4125,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(510)]
-        public IAsyncResult BeginInvoke(Delegate method, VallaRel.Common.ObjectArray args)
+        public IAsyncResult BeginInvoke(Delegate method, VallaRel.ObjectArray args)
         {
             // The arguments go through unchanged as the object array that the delegate's
             // parameters must match in count and type.
@@ -4165,7 +4165,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(516)]
-        public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.Common.ClrObject data, System.Windows.Forms.DragDropEffects allowedEffects)
+        public System.Windows.Forms.DragDropEffects DoDragDrop(VallaRel.ClrObject data, System.Windows.Forms.DragDropEffects allowedEffects)
         {
             return _VScrollBar.DoDragDrop(ClrUtils.UnwrapObject(data), allowedEffects);
         }
@@ -4185,7 +4185,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(519)]
-        public VallaRel.Common.ClrObject EndInvoke_(IAsyncResult asyncResult)
+        public VallaRel.ClrObject EndInvoke_(IAsyncResult asyncResult)
         {
             // Same as EndInvoke, but the return value comes back as a ClrObject for hosts that
             // cannot take a raw object.
@@ -4279,19 +4279,19 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(534)]
-        public VallaRel.Common.ClrObject Invoke_(Delegate method)
+        public VallaRel.ClrObject Invoke_(Delegate method)
         {
             return ClrUtils.AsClrObject(_VScrollBar.Invoke(method));
         }
 
         [System.Runtime.InteropServices.DispId(535)]
-        public object Invoke(Delegate method, VallaRel.Common.ObjectArray args)
+        public object Invoke(Delegate method, VallaRel.ObjectArray args)
         {
             return _VScrollBar.Invoke(method, args);
         }
 
         [System.Runtime.InteropServices.DispId(536)]
-        public VallaRel.Common.ClrObject Invoke_(Delegate method, VallaRel.Common.ObjectArray args)
+        public VallaRel.ClrObject Invoke_(Delegate method, VallaRel.ObjectArray args)
         {
             return ClrUtils.AsClrObject(_VScrollBar.Invoke(method, args));
         }
@@ -4489,7 +4489,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(566)]
-        public VallaRel.Common.ClrObject GetLifetimeService_()
+        public VallaRel.ClrObject GetLifetimeService_()
         {
             return ClrUtils.AsClrObject(_VScrollBar.GetLifetimeService());
         }
@@ -4501,7 +4501,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(568)]
-        public VallaRel.Common.ClrObject InitializeLifetimeService_()
+        public VallaRel.ClrObject InitializeLifetimeService_()
         {
             return ClrUtils.AsClrObject(_VScrollBar.InitializeLifetimeService());
         }
@@ -4521,7 +4521,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(571)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _VScrollBar.Equals(ClrUtils.UnwrapObject(obj));
         }

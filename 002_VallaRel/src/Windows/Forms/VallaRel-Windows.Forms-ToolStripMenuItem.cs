@@ -721,7 +721,7 @@ namespace VallaRel.Windows.Forms
         /// Property: <see cref="System.Windows.Forms.ToolStripMenuItem.Tag"/>
         /// </summary>
         [System.Runtime.InteropServices.DispId(60)]
-        public VallaRel.Common.ClrObject Tag_
+        public VallaRel.ClrObject Tag_
         {
             // Shares storage with Tag. Reads pack the value as a ClrObject, and writes unpack one,
             // so a value set through either member is visible through both.
@@ -858,7 +858,7 @@ namespace VallaRel.Windows.Forms
             // The event is named by string, and the name must match the event on the wrapped item
             // exactly. Native callbacks are keyed by the host object pointer together with the
             // function pointer.
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(73)]
@@ -866,7 +866,7 @@ namespace VallaRel.Windows.Forms
         {
             // Unregisters by event name and function pointer. The name must match the one used
             // when registering.
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(74)]
@@ -874,7 +874,7 @@ namespace VallaRel.Windows.Forms
         {
             // Same as the pointer form, but the callback is a delegate, keyed together with the
             // host object pointer.
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(75)]
@@ -882,7 +882,7 @@ namespace VallaRel.Windows.Forms
         {
             // Unregisters by event name and delegate. The name must match the one used when
             // registering.
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckedChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -912,25 +912,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(78)]
         public void Add_CheckStateChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(79)]
         public void Remove_CheckStateChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(80)]
         public void Add_CheckStateChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(81)]
         public void Remove_CheckStateChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CheckStateChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -960,25 +960,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(84)]
         public void Add_DropDownClosed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(85)]
         public void Remove_DropDownClosed(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(86)]
         public void Add_DropDownClosed(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(87)]
         public void Remove_DropDownClosed(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownClosed", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1008,25 +1008,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(90)]
         public void Add_DropDownOpening(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(91)]
         public void Remove_DropDownOpening(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(92)]
         public void Add_DropDownOpening(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(93)]
         public void Remove_DropDownOpening(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpening", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1056,25 +1056,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(96)]
         public void Add_DropDownOpened(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(97)]
         public void Remove_DropDownOpened(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(98)]
         public void Add_DropDownOpened(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(99)]
         public void Remove_DropDownOpened(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownOpened", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1106,25 +1106,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(102)]
         public void Add_DropDownItemClicked(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(103)]
         public void Remove_DropDownItemClicked(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(104)]
         public void Add_DropDownItemClicked(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(105)]
         public void Remove_DropDownItemClicked(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DropDownItemClicked", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1154,25 +1154,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(108)]
         public void Add_AvailableChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(109)]
         public void Remove_AvailableChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(110)]
         public void Add_AvailableChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(111)]
         public void Remove_AvailableChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("AvailableChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1202,25 +1202,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(114)]
         public void Add_BackColorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(115)]
         public void Remove_BackColorChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(116)]
         public void Add_BackColorChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(117)]
         public void Remove_BackColorChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackColorChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1250,25 +1250,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(120)]
         public void Add_Click(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(121)]
         public void Remove_Click(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(122)]
         public void Add_Click(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(123)]
         public void Remove_Click(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1298,25 +1298,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(126)]
         public void Add_DisplayStyleChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(127)]
         public void Remove_DisplayStyleChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(128)]
         public void Add_DisplayStyleChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(129)]
         public void Remove_DisplayStyleChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DisplayStyleChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1346,25 +1346,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(132)]
         public void Add_DoubleClick(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(133)]
         public void Remove_DoubleClick(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(134)]
         public void Add_DoubleClick(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(135)]
         public void Remove_DoubleClick(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1396,25 +1396,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(138)]
         public void Add_DragDrop(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(139)]
         public void Remove_DragDrop(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(140)]
         public void Add_DragDrop(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(141)]
         public void Remove_DragDrop(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1444,25 +1444,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(144)]
         public void Add_DragEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(145)]
         public void Remove_DragEnter(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(146)]
         public void Add_DragEnter(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(147)]
         public void Remove_DragEnter(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1492,25 +1492,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(150)]
         public void Add_DragOver(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(151)]
         public void Remove_DragOver(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(152)]
         public void Add_DragOver(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(153)]
         public void Remove_DragOver(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1540,25 +1540,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(156)]
         public void Add_DragLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(157)]
         public void Remove_DragLeave(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(158)]
         public void Add_DragLeave(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(159)]
         public void Remove_DragLeave(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1588,25 +1588,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(162)]
         public void Add_EnabledChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(163)]
         public void Remove_EnabledChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(164)]
         public void Add_EnabledChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(165)]
         public void Remove_EnabledChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("EnabledChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1636,25 +1636,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(168)]
         public void Add_ForeColorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(169)]
         public void Remove_ForeColorChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(170)]
         public void Add_ForeColorChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(171)]
         public void Remove_ForeColorChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1684,25 +1684,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(174)]
         public void Add_GiveFeedback(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(175)]
         public void Remove_GiveFeedback(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(176)]
         public void Add_GiveFeedback(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(177)]
         public void Remove_GiveFeedback(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1732,25 +1732,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(180)]
         public void Add_LocationChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(181)]
         public void Remove_LocationChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(182)]
         public void Add_LocationChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LocationChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(183)]
         public void Remove_LocationChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LocationChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1780,25 +1780,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(186)]
         public void Add_MouseDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(187)]
         public void Remove_MouseDown(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(188)]
         public void Add_MouseDown(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(189)]
         public void Remove_MouseDown(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1828,25 +1828,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(192)]
         public void Add_MouseEnter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(193)]
         public void Remove_MouseEnter(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(194)]
         public void Add_MouseEnter(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(195)]
         public void Remove_MouseEnter(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1876,25 +1876,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(198)]
         public void Add_MouseLeave(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(199)]
         public void Remove_MouseLeave(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(200)]
         public void Add_MouseLeave(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(201)]
         public void Remove_MouseLeave(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1924,25 +1924,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(204)]
         public void Add_MouseHover(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(205)]
         public void Remove_MouseHover(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(206)]
         public void Add_MouseHover(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(207)]
         public void Remove_MouseHover(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -1972,25 +1972,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(210)]
         public void Add_MouseMove(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(211)]
         public void Remove_MouseMove(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(212)]
         public void Add_MouseMove(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(213)]
         public void Remove_MouseMove(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2020,25 +2020,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(216)]
         public void Add_MouseUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(217)]
         public void Remove_MouseUp(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(218)]
         public void Add_MouseUp(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(219)]
         public void Remove_MouseUp(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2068,25 +2068,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(222)]
         public void Add_OwnerChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(223)]
         public void Remove_OwnerChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(224)]
         public void Add_OwnerChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(225)]
         public void Remove_OwnerChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("OwnerChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2116,25 +2116,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(228)]
         public void Add_Paint(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(229)]
         public void Remove_Paint(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(230)]
         public void Add_Paint(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(231)]
         public void Remove_Paint(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2164,25 +2164,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(234)]
         public void Add_QueryContinueDrag(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(235)]
         public void Remove_QueryContinueDrag(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(236)]
         public void Add_QueryContinueDrag(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(237)]
         public void Remove_QueryContinueDrag(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2212,25 +2212,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(240)]
         public void Add_QueryAccessibilityHelp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(241)]
         public void Remove_QueryAccessibilityHelp(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(242)]
         public void Add_QueryAccessibilityHelp(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(243)]
         public void Remove_QueryAccessibilityHelp(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2260,25 +2260,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(246)]
         public void Add_RightToLeftChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(247)]
         public void Remove_RightToLeftChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(248)]
         public void Add_RightToLeftChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(249)]
         public void Remove_RightToLeftChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2308,25 +2308,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(252)]
         public void Add_TextChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(253)]
         public void Remove_TextChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(254)]
         public void Add_TextChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TextChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(255)]
         public void Remove_TextChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TextChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2356,25 +2356,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(258)]
         public void Add_VisibleChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(259)]
         public void Remove_VisibleChanged(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(260)]
         public void Add_VisibleChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(261)]
         public void Remove_VisibleChanged(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _ToolStripMenuItem, ADelegate);
         }
 
         /// <summary>
@@ -2406,25 +2406,25 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(264)]
         public void Add_Disposed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripMenuItem, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripMenuItem, DelphiObject, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(265)]
         public void Remove_Disposed(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripMenuItem, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripMenuItem, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(266)]
         public void Add_Disposed(System.IntPtr DelphiObject, System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripMenuItem, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ToolStripMenuItem, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(267)]
         public void Remove_Disposed(System.Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripMenuItem, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ToolStripMenuItem, ADelegate);
         }
 
         #endregion
@@ -2572,7 +2572,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(290)]
-        public VallaRel.Common.ClrObject GetLifetimeService_()
+        public VallaRel.ClrObject GetLifetimeService_()
         {
             return ClrUtils.AsClrObject(this._ToolStripMenuItem.GetLifetimeService());
         }
@@ -2584,7 +2584,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(292)]
-        public VallaRel.Common.ClrObject InitializeLifetimeService_()
+        public VallaRel.ClrObject InitializeLifetimeService_()
         {
             return ClrUtils.AsClrObject(this._ToolStripMenuItem.InitializeLifetimeService());
         }
@@ -2604,7 +2604,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(295)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             // Compares against the object unwrapped from a host ClrObject, by the same rule as
             // Equals(object).
@@ -2668,13 +2668,13 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(304)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ToolStripMenuItem);
         }
 
         [System.Runtime.InteropServices.DispId(305)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return ClrUtils.AsClrObject(_ToolStripMenuItem);
         }

@@ -536,7 +536,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(52)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_ContextMenu);
         }

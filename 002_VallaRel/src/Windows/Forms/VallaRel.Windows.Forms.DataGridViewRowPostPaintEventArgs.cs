@@ -6,7 +6,7 @@ namespace VallaRel.Windows.Forms
   using System.Windows.Forms;
   using System.Runtime.InteropServices;
 
-  using IClrObject = VallaRel.Common.IClrObject;
+  using IClrObject = VallaRel.IClrObject;
   using BindingFlags = VallaRel.Common.BindingFlags;
 
   using DRectangle = System.Drawing.Rectangle;
@@ -226,7 +226,7 @@ namespace VallaRel.Windows.Forms
     /// GetWrappedType returns the wrapper type instead.
     /// </summary>
     [DispId(20)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       return _DataGridViewRowPostPaintEventArgs.GetType();
     }
@@ -244,7 +244,7 @@ namespace VallaRel.Windows.Forms
     }
 
     [DispId(23)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_DataGridViewRowPostPaintEventArgs);
     }

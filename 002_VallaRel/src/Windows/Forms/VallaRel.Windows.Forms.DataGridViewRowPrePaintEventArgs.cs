@@ -7,7 +7,7 @@ namespace VallaRel.Windows.Forms
   using System.Windows.Forms;
   using System.Runtime.InteropServices;
 
-  using IClrObject = VallaRel.Common.IClrObject;
+  using IClrObject = VallaRel.IClrObject;
   using BindingFlags = VallaRel.Common.BindingFlags;
 
   using DRectangle = System.Drawing.Rectangle;
@@ -249,7 +249,7 @@ namespace VallaRel.Windows.Forms
     }
 
     [DispId(22)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       // Hides object.GetType to report the framework type to COM; GetWrappedType gives the
       // wrapper's own type.
@@ -269,7 +269,7 @@ namespace VallaRel.Windows.Forms
     }
 
     [DispId(25)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_DataGridViewRowPrePaintEventArgs);
     }

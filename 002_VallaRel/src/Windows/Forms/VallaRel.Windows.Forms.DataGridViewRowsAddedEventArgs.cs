@@ -6,7 +6,7 @@ namespace VallaRel.Windows.Forms
   using System.Windows.Forms;
   using System.Runtime.InteropServices;
 
-  using IClrObject = VallaRel.Common.IClrObject;
+  using IClrObject = VallaRel.IClrObject;
   using BindingFlags = VallaRel.Common.BindingFlags;
 
   /// <summary>
@@ -130,7 +130,7 @@ namespace VallaRel.Windows.Forms
     }
 
     [DispId(7)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       // Hides object.GetType so COM clients see the framework type; GetWrappedType returns the
       // wrapper type.
@@ -150,7 +150,7 @@ namespace VallaRel.Windows.Forms
     }
 
     [DispId(10)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_DataGridViewRowsAddedEventArgs);
     }

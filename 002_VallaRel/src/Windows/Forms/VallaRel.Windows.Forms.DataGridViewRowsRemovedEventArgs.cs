@@ -6,7 +6,7 @@ namespace VallaRel.Windows.Forms
   using System.Windows.Forms;
   using System.Runtime.InteropServices;
 
-  using IClrObject = VallaRel.Common.IClrObject;
+  using IClrObject = VallaRel.IClrObject;
   using BindingFlags = VallaRel.Common.BindingFlags;
 
   /// <summary>
@@ -127,7 +127,7 @@ namespace VallaRel.Windows.Forms
     }
 
     [DispId(7)]
-    public new Type GetType()
+    public new VallaRel.Type GetType()
     {
       // Hides object.GetType to expose the framework type over COM; GetWrappedType returns the
       // wrapper's type.
@@ -147,7 +147,7 @@ namespace VallaRel.Windows.Forms
     }
 
     [DispId(10)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return ClrUtils.AsPointer(_DataGridViewRowsRemovedEventArgs);
     }

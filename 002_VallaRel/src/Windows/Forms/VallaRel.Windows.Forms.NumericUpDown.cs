@@ -605,9 +605,9 @@ namespace VallaRel.Windows.Forms
         /// ISite is an interface and the host sees a wrapper object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(87)]
-        public ComponentModel.ISite Site
+        public VallaRel.ComponentModel.ISite Site
         {
-            get => ClrUtils.Wrap<ComponentModel.ISite>(_NumericUpDown.Site);
+            get => ClrUtils.Wrap<VallaRel.ComponentModel.ISite>(_NumericUpDown.Site);
             set => _NumericUpDown.Site = ClrUtils.UnWrap<System.ComponentModel.ISite>(value);
         }
 
@@ -708,7 +708,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(101)]
-        public ComponentModel.IContainer Container => ClrUtils.Wrap<ComponentModel.IContainer>(_NumericUpDown.Container);
+        public VallaRel.ComponentModel.IContainer Container => ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_NumericUpDown.Container);
 
         /// <summary>
         /// Each event has six entry points in a fixed order: add and remove with a typed handler,
@@ -1959,10 +1959,10 @@ namespace VallaRel.Windows.Forms
         /// which keeps focus only if that flag reaches the original args.
         /// </summary>
         [System.Runtime.InteropServices.DispId(504)]
-        public void Add_Validating(ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating += (sender, e) => Event.Invoke(sender, (ComponentModel.CancelEventArgs)e); } }
+        public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating += (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); } }
 
         [System.Runtime.InteropServices.DispId(505)]
-        public void Remove_Validating(ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating -= (sender, e) => Event.Invoke(sender, (ComponentModel.CancelEventArgs)e); } }
+        public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event) { if (Event != null) { _NumericUpDown.Validating -= (sender, e) => Event.Invoke(sender, (VallaRel.ComponentModel.CancelEventArgs)e); } }
 
         [System.Runtime.InteropServices.DispId(506)]
         public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer) => ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _NumericUpDown, DelphiObject, FunctionPointer);
@@ -2369,7 +2369,7 @@ namespace VallaRel.Windows.Forms
         public UpDownBase AsUpDownBase() => ClrUtils.Wrap<UpDownBase>(_NumericUpDown);
 
         [System.Runtime.InteropServices.DispId(614)]
-        public ComponentModel.IComponent AsIComponent() => ClrUtils.Wrap<ComponentModel.IComponent>(_NumericUpDown);
+        public VallaRel.ComponentModel.IComponent AsIComponent() => ClrUtils.Wrap<VallaRel.ComponentModel.IComponent>(_NumericUpDown);
 
         [System.Runtime.InteropServices.DispId(615)]
         public IDisposable AsIDisposable() => ClrUtils.Wrap<IDisposable>(_NumericUpDown);
@@ -2378,7 +2378,7 @@ namespace VallaRel.Windows.Forms
         public IDropTarget AsIDropTarget() => ClrUtils.Wrap<IDropTarget>(_NumericUpDown);
 
         [System.Runtime.InteropServices.DispId(617)]
-        public ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke() => ClrUtils.Wrap<ComponentModel.ISynchronizeInvoke>(_NumericUpDown);
+        public VallaRel.ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke() => ClrUtils.Wrap<VallaRel.ComponentModel.ISynchronizeInvoke>(_NumericUpDown);
 
         [System.Runtime.InteropServices.DispId(618)]
         public IWin32Window AsIWin32Window() => ClrUtils.Wrap<IWin32Window>(_NumericUpDown);
@@ -2390,7 +2390,7 @@ namespace VallaRel.Windows.Forms
         public IContainerControl AsIContainerControl() => ClrUtils.Wrap<IContainerControl>(_NumericUpDown);
 
         [System.Runtime.InteropServices.DispId(621)]
-        public ComponentModel.ISupportInitialize AsISupportInitialize() => ClrUtils.Wrap<ComponentModel.ISupportInitialize>(_NumericUpDown);
+        public VallaRel.ComponentModel.ISupportInitialize AsISupportInitialize() => ClrUtils.Wrap<VallaRel.ComponentModel.ISupportInitialize>(_NumericUpDown);
 
         /// <summary>
         /// Hides object.GetType and returns the wrapped control's type. Code that needs this

@@ -3845,7 +3845,7 @@ namespace VallaRel.Windows.Forms
 		/// raw pointers.
 		/// </summary>
 		[DispId(0x00000238)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._WebBrowserBase);
 		}

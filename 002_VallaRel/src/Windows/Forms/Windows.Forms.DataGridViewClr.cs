@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace VallaRel.Windows.Forms
 {
 //---------------------------------------------------------------------------
-	public partial class DataGridView : VallaRel.Windows.Forms.IClrObject
+	public partial class DataGridView : VallaRel.IClrObject
 	{
 //---------------------------------------------------------------------------
 		[DispId(966)]
@@ -22,7 +22,7 @@ namespace VallaRel.Windows.Forms
         {
 		  // The event is chosen by its name as a string, so "MarginChanged" must match the
 		  // control's event name exactly. The Remove overloads must use the same spelling.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(968)]
@@ -31,7 +31,7 @@ namespace VallaRel.Windows.Forms
 		  // Removal by function pointer uses the same event name and control as the Add overload
 		  // that takes a pointer. The pointer is the value that identifies which registration to
 		  // drop.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(969)]
@@ -39,7 +39,7 @@ namespace VallaRel.Windows.Forms
         {
 		  // This overload registers a managed Delegate instead of a raw pointer. The owning native
 		  // object is passed along with it, just as in the pointer overload.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MarginChanged", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(970)]
@@ -47,7 +47,7 @@ namespace VallaRel.Windows.Forms
         {
 		  // The delegate passed here is the value that identifies the registration to remove for
 		  // this event and control.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MarginChanged", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(971)]
@@ -74,14 +74,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // The event name string must match the control's event exactly. Renaming it here without
 		  // renaming it in the matching Remove overloads would split the two apart.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(974)]
 		public void Remove_RegionChanged(IntPtr FunctionPointer)
         {
 		  // Unregistration is matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(975)]
@@ -89,14 +89,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for RegionChanged, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RegionChanged", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(976)]
 		public void Remove_RegionChanged(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove for RegionChanged.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RegionChanged", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(977)]
@@ -124,7 +124,7 @@ namespace VallaRel.Windows.Forms
         {
 		  // "RightToLeftChanged" must equal the control's event name, because the event is found
 		  // by this string.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(980)]
@@ -132,7 +132,7 @@ namespace VallaRel.Windows.Forms
         {
 		  // Uses the same name and control as the Add overload, so both calls refer to one
 		  // registration.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(981)]
@@ -140,14 +140,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for RightToLeftChanged, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RightToLeftChanged", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(982)]
 		public void Remove_RightToLeftChanged(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RightToLeftChanged", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(983)]
@@ -173,28 +173,28 @@ namespace VallaRel.Windows.Forms
         {
 		  // The event is looked up by the string "SizeChanged", so its spelling must match the
 		  // control's event name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(986)]
 		public void Remove_SizeChanged(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(987)]
 		public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for SizeChanged, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(988)]
 		public void Remove_SizeChanged(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(989)]
@@ -221,14 +221,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // "TabIndexChanged" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(992)]
 		public void Remove_TabIndexChanged(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(993)]
@@ -236,14 +236,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for TabIndexChanged, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabIndexChanged", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(994)]
 		public void Remove_TabIndexChanged(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabIndexChanged", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(995)]
@@ -270,14 +270,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // "TabStopChanged" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(998)]
 		public void Remove_TabStopChanged(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(999)]
@@ -285,14 +285,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for TabStopChanged, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("TabStopChanged", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1000)]
 		public void Remove_TabStopChanged(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("TabStopChanged", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1001)]
@@ -319,14 +319,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // "VisibleChanged" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1004)]
 		public void Remove_VisibleChanged(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1005)]
@@ -334,14 +334,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for VisibleChanged, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("VisibleChanged", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1006)]
 		public void Remove_VisibleChanged(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("VisibleChanged", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1007)]
@@ -367,28 +367,28 @@ namespace VallaRel.Windows.Forms
 		public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
 		  // "Click" must match the control's event name, because registration is done by name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1010)]
 		public void Remove_Click(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1011)]
 		public void Add_Click(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for Click, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1012)]
 		public void Remove_Click(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1013)]
@@ -415,28 +415,28 @@ namespace VallaRel.Windows.Forms
         {
 		  // "ControlAdded" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1016)]
 		public void Remove_ControlAdded(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1017)]
 		public void Add_ControlAdded(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for ControlAdded, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1018)]
 		public void Remove_ControlAdded(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1019)]
@@ -464,14 +464,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // "ControlRemoved" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1022)]
 		public void Remove_ControlRemoved(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1023)]
@@ -479,14 +479,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for ControlRemoved, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1024)]
 		public void Remove_ControlRemoved(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1025)]
@@ -512,28 +512,28 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
 		  // "DragDrop" must match the control's event name, because registration is done by name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1028)]
 		public void Remove_DragDrop(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1029)]
 		public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for DragDrop, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1030)]
 		public void Remove_DragDrop(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1031)]
@@ -559,28 +559,28 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
 		  // "DragEnter" must match the control's event name, because registration is done by name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1034)]
 		public void Remove_DragEnter(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1035)]
 		public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for DragEnter, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1036)]
 		public void Remove_DragEnter(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1037)]
@@ -606,28 +606,28 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
 		  // "DragOver" must match the control's event name, because registration is done by name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1040)]
 		public void Remove_DragOver(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1041)]
 		public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for DragOver, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1042)]
 		public void Remove_DragOver(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1043)]
@@ -653,28 +653,28 @@ namespace VallaRel.Windows.Forms
 		public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
 		  // "DragLeave" must match the control's event name, because registration is done by name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1046)]
 		public void Remove_DragLeave(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1047)]
 		public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for DragLeave, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1048)]
 		public void Remove_DragLeave(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1049)]
@@ -701,28 +701,28 @@ namespace VallaRel.Windows.Forms
         {
 		  // "GiveFeedback" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1052)]
 		public void Remove_GiveFeedback(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1053)]
 		public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate)
         {
 		  // Registers a managed Delegate for GiveFeedback, together with the owning native object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1054)]
 		public void Remove_GiveFeedback(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1055)]
@@ -748,14 +748,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // "HandleCreated" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1058)]
 		public void Remove_HandleCreated(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1059)]
@@ -763,14 +763,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for HandleCreated, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1060)]
 		public void Remove_HandleCreated(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1061)]
@@ -797,14 +797,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // "HandleDestroyed" must match the control's event name, because registration is done by
 		  // name.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _DataGridView, DelphiObject, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _DataGridView, DelphiObject, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1064)]
 		public void Remove_HandleDestroyed(IntPtr FunctionPointer)
         {
 		  // Matched by event name, control and function pointer.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _DataGridView, FunctionPointer);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _DataGridView, FunctionPointer);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1065)]
@@ -812,14 +812,14 @@ namespace VallaRel.Windows.Forms
         {
 		  // Registers a managed Delegate for HandleDestroyed, together with the owning native
 		  // object.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _DataGridView, DelphiObject, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _DataGridView, DelphiObject, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1066)]
 		public void Remove_HandleDestroyed(Delegate ADelegate)
         {
 		  // The delegate passed here selects which registration to remove.
-		  VallaRel.Windows.Forms.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _DataGridView, ADelegate);
+		  VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _DataGridView, ADelegate);
 		}
 //---------------------------------------------------------------------------
 		[DispId(1067)]

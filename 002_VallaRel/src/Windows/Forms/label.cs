@@ -600,11 +600,11 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(74)]
-        public ComponentModel.ISite Site
+        public VallaRel.ComponentModel.ISite Site
         {
             // The site crosses the boundary in wrapped form. The getter wraps the label's site and
             // the setter unwraps the host's value before storing it.
-            get { return ClrUtils.Wrap<ComponentModel.ISite>(_Label.Site); }
+            get { return ClrUtils.Wrap<VallaRel.ComponentModel.ISite>(_Label.Site); }
             set { _Label.Site = ClrUtils.UnWrap<System.ComponentModel.ISite>(value); }
         }
 
@@ -698,10 +698,10 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(87)]
-        public ComponentModel.IContainer Container
+        public VallaRel.ComponentModel.IContainer Container
         {
             // Read-only. The label's container is wrapped before it is returned.
-            get { return ClrUtils.Wrap<ComponentModel.IContainer>(_Label.Container); }
+            get { return ClrUtils.Wrap<VallaRel.ComponentModel.IContainer>(_Label.Container); }
         }
 
 
@@ -3371,7 +3371,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(484)]
-        public void Add_Validating(ComponentModel.CancelEventHandler Event)
+        public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event == null) return;
 
@@ -3379,7 +3379,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(485)]
-        public void Remove_Validating(ComponentModel.CancelEventHandler Event)
+        public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
         {
             if (Event == null) return;
 
@@ -4035,9 +4035,9 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(576)]
-        public ComponentModel.IComponent AsIComponent()
+        public VallaRel.ComponentModel.IComponent AsIComponent()
         {
-            return ClrUtils.Wrap<ComponentModel.IComponent>(_Label);
+            return ClrUtils.Wrap<VallaRel.ComponentModel.IComponent>(_Label);
         }
 
         [DispId(577)]
@@ -4053,9 +4053,9 @@ namespace VallaRel.Windows.Forms
         }
 
         [DispId(579)]
-        public ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke()
+        public VallaRel.ComponentModel.ISynchronizeInvoke AsISynchronizeInvoke()
         {
-            return ClrUtils.Wrap<ComponentModel.ISynchronizeInvoke>(_Label);
+            return ClrUtils.Wrap<VallaRel.ComponentModel.ISynchronizeInvoke>(_Label);
         }
 
         [DispId(580)]

@@ -1,6 +1,5 @@
 using VallaRel.Collections;
 using VallaRel.Common;
-using VallaRel.Windows.UIElements;
 using System;
 using System.Runtime.InteropServices;
 namespace VallaRel.Windows.Input
@@ -38,7 +37,7 @@ namespace VallaRel.Windows.Input
 			return this._array;
 		}
 		[DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._array);
 		}

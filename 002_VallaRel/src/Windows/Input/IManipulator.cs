@@ -1,7 +1,5 @@
 using VallaRel.Common;
-using VallaRel.Controls;
 using VallaRel.Windows.Forms;
-using VallaRel.Windows.UIElements;
 using System;
 using System.Runtime.InteropServices;
 namespace VallaRel.Windows.Input
@@ -43,7 +41,7 @@ namespace VallaRel.Windows.Input
 			return (Type)this._IManipulator.GetType();
 		}
 		[DispId(12)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._IManipulator);
 		}

@@ -232,7 +232,7 @@ namespace VallaRel.Windows.Input
         }
 
         [DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_KeyboardDevice);
         }

@@ -229,7 +229,7 @@ namespace VallaRel.Windows.Input
         }
 
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_KeyboardEventArgs);
         }

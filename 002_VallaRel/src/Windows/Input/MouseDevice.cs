@@ -281,7 +281,7 @@ namespace VallaRel.Windows.Input
         }
 
         [DispId(27)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_MouseDevice);
         }

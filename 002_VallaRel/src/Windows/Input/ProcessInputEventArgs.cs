@@ -172,7 +172,7 @@ namespace VallaRel.Windows.Input
         }
 
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ProcessInputEventArgs);
         }

@@ -294,7 +294,7 @@ namespace VallaRel.Windows.Input
         }
 
         [DispId(28)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_StylusDevice);
         }

@@ -344,7 +344,7 @@ namespace VallaRel.Windows.Input
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x0000002A)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_TouchDevice);
         }
 

@@ -110,7 +110,7 @@ namespace VallaRel.Windows.Input
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(0x00000009)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_TraversalRequest);
         }
 

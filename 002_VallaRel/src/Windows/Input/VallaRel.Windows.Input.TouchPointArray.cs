@@ -487,7 +487,7 @@ namespace VallaRel.Windows.Input
             return _array;
         }
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_array);
         }

@@ -17,13 +17,13 @@ namespace VallaRel.Windows.Markup
             _IQueryAmbient = iQueryAmbient;
         }
 
-        public static implicit operator IQueryAmbient(Common.ClrObject rObject)
+        public static implicit operator IQueryAmbient(VallaRel.ClrObject rObject)
         {
             // The ClrObject must wrap an IQueryAmbient implementation, or the cast throws.
             return rObject == null ? null : new IQueryAmbient((System.Windows.Markup.IQueryAmbient)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(IQueryAmbient iQueryAmbient)
+        public static implicit operator VallaRel.ClrObject(IQueryAmbient iQueryAmbient)
         {
             return iQueryAmbient == null ? null : Common.ClrUtils.AsClrObject(iQueryAmbient._IQueryAmbient);
         }
@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_IQueryAmbient);
         }

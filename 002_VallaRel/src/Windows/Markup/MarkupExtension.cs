@@ -102,7 +102,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [DispId(6)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_MarkupExtension.GetType();
         }
@@ -121,7 +121,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [DispId(9)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _MarkupExtension.AsPointer();
         }

@@ -529,7 +529,7 @@ namespace VallaRel.Windows.Markup {
         }
 
         [System.Runtime.InteropServices.DispId (64)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return VallaRel.Common.ClrUtils.AsPointer (this._NameReferenceConverter);
         }

@@ -194,7 +194,7 @@ namespace VallaRel.Windows.Markup {
         }
 
         [System.Runtime.InteropServices.DispId (16)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return VallaRel.Common.ClrUtils.AsPointer (this._NameScopePropertyAttribute);
         }

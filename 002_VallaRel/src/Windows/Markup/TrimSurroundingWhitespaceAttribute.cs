@@ -152,7 +152,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [System.Runtime.InteropServices.DispId(14)] 
-        public System.IntPtr AsPointer(){
+        public VallaRel.IntPtr AsPointer(){
             return VallaRel.Common.ClrUtils.AsPointer(_TrimSurroundingWhitespaceAttribute);
         }
 

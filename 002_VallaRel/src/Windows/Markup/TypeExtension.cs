@@ -154,7 +154,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [System.Runtime.InteropServices.DispId(12)] 
-        public System.IntPtr AsPointer(){
+        public VallaRel.IntPtr AsPointer(){
             return VallaRel.Common.ClrUtils.AsPointer(_TypeExtension);
         }
 

@@ -153,7 +153,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [System.Runtime.InteropServices.DispId(15)] 
-        public System.IntPtr AsPointer(){
+        public VallaRel.IntPtr AsPointer(){
             return VallaRel.Common.ClrUtils.AsPointer(_UidPropertyAttribute);
         }
 

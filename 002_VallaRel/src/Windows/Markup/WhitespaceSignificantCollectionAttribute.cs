@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Runtime.Interop;
 using VallaRel.Runtime.InteropServices;
 using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
 
@@ -132,7 +131,7 @@ namespace VallaRel.Windows.Markup {
       }
       
       [DispId(14)]
-      public System.IntPtr AsPointer() {
+      public VallaRel.IntPtr AsPointer() {
          return ClrUtils.AsPointer(_WhitespaceSignificantCollectionAttribute);
       }
       

@@ -50,14 +50,14 @@ namespace VallaRel.Windows.Markup
             return xamlDesignerSerializationManager == null ? null : xamlDesignerSerializationManager._XamlDesignerSerializationManager;
         }
 
-        public static implicit operator XamlDesignerSerializationManager(Common.ClrObject rObject)
+        public static implicit operator XamlDesignerSerializationManager(VallaRel.ClrObject rObject)
         {
             // The cast throws when the ClrObject wraps anything other than a serialization
             // manager.
             return rObject == null ? null : new XamlDesignerSerializationManager((System.Windows.Markup.XamlDesignerSerializationManager)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(XamlDesignerSerializationManager xamlDesignerSerializationManager)
+        public static implicit operator VallaRel.ClrObject(XamlDesignerSerializationManager xamlDesignerSerializationManager)
         {
             return xamlDesignerSerializationManager == null ? null : Common.ClrUtils.AsClrObject(xamlDesignerSerializationManager._XamlDesignerSerializationManager);
         }
@@ -87,7 +87,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [System.Runtime.InteropServices.DispId(2)]
-        public Common.ClrObject GetService_(Type serviceType)
+        public VallaRel.ClrObject GetService_(Type serviceType)
         {
             var returnValue=_XamlDesignerSerializationManager.GetService((System.Type)serviceType);
             return Common.ClrUtils.AsClrObject(returnValue);
@@ -107,7 +107,7 @@ namespace VallaRel.Windows.Markup
         /// This overload takes a ClrObject-wrapped service and stores its unwrapped native object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public void AddService(Type serviceType, Common.ClrObject service)
+        public void AddService(Type serviceType, VallaRel.ClrObject service)
         {
             _XamlDesignerSerializationManager.AddService((System.Type)serviceType, Common.ClrUtils.UnwrapObject(service));
         }
@@ -129,7 +129,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _XamlDesignerSerializationManager.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -182,7 +182,7 @@ namespace VallaRel.Windows.Markup
         }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_XamlDesignerSerializationManager);
         }

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Runtime.Interop;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Xaml;
 using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
@@ -138,7 +137,7 @@ namespace VallaRel.Windows.Markup {
       }
       
       [DispId(15)]
-      public System.IntPtr AsPointer() {
+      public VallaRel.IntPtr AsPointer() {
          return ClrUtils.AsPointer(_XamlSetMarkupExtensionEventArgs);
       }
       

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Runtime.Interop;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Xaml;
 using DispIdAttribute = System.Runtime.InteropServices.DispIdAttribute;
@@ -128,7 +127,7 @@ namespace VallaRel.Windows.Markup {
       }
       
       [DispId(13)]
-      public System.IntPtr AsPointer() {
+      public VallaRel.IntPtr AsPointer() {
          return ClrUtils.AsPointer(_XamlSetValueEventArgs);
       }
       

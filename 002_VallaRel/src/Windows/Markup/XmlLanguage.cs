@@ -102,7 +102,7 @@ namespace VallaRel.Windows.Markup
 			return _XmlLanguage;
 		}
 		[DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_XmlLanguage);
 		}

@@ -171,7 +171,7 @@ namespace VallaRel.Windows.Media {
 		///   cref="T:System.Array" /> must have zero-based indexing.
 		/// </param>
 		[System.Runtime.InteropServices.DispId(10)]
-		public void CopyTo(VallaRel.Collections.Generic.GenericArray array, int index) {
+		public void CopyTo(VallaRel.GenericArray array, int index) {
 			// The array cast needs an actual KeyValuePair<int, CharacterMetrics>[]. An object[] or
 			// an array of another element type throws InvalidCastException. index is the first
 			// slot written in that array.
@@ -284,7 +284,7 @@ namespace VallaRel.Windows.Media {
 		///   Gets the <see cref="T:System.Type">Type</see> of the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(22)]
-		public new System.Type GetType() {
+		public new VallaRel.Type GetType() {
 			// Declared new, so it hides object.GetType only for callers that see this class type
 			// statically.
 			return (System.Type)_CharacterMetricsDictionary.GetType();
@@ -309,7 +309,7 @@ namespace VallaRel.Windows.Media {
 		///   Gets a pointer to the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(25)]
-		public new System.IntPtr AsPointer() {
+		public new VallaRel.IntPtr AsPointer() {
 			// Forwards the wrapped object, not this wrapper, to the pointer conversion.
 			return VallaRel.Common.ClrUtils.AsPointer(_CharacterMetricsDictionary);
 		}

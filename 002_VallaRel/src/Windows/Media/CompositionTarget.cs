@@ -103,7 +103,7 @@ namespace VallaRel.Windows.Media
         [DispId(15)]
         public object Unwrap() { return _CompositionTarget; }
         [DispId(16)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_CompositionTarget); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_CompositionTarget); }
         [DispId(17)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_CompositionTarget); }
 

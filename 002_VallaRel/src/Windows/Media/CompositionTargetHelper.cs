@@ -29,23 +29,23 @@ namespace VallaRel.Windows.Media {
 		public void Add_Rendering(IntPtr DelphiObject, IntPtr FunctionPointer) {
 			// The registration is keyed by the event name string and the CompositionTarget type.
 			// The name must match the WPF event exactly.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), DelphiObject, FunctionPointer);
 		}
 		[System.Runtime.InteropServices.DispId(3)]
 		public void Remove_Rendering(IntPtr FunctionPointer) {
 			// Removal is keyed by the same name and type plus the function pointer, so the pointer
 			// must be the one passed when the callback was added.
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), FunctionPointer);
 		}
 		[System.Runtime.InteropServices.DispId(4)]
 		public void Add_Rendering(IntPtr DelphiObject, Delegate ADelegate) {
 			// Works like the pointer overload, but for a managed delegate supplied by the native
 			// side.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), DelphiObject, ADelegate);
 		}
 		[System.Runtime.InteropServices.DispId(5)]
 		public void Remove_Rendering(Delegate ADelegate) {
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterStaticEventCallBack("Rendering", typeof(System.Windows.Media.CompositionTarget), ADelegate);
 		}
 	}
 }

@@ -117,9 +117,9 @@ namespace VallaRel.Windows.Media {
 		///   instance wraps.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(5)]
-		public VallaRel.Windows.Media.Animation.DependencyObjectType DependencyObjectType { 
+		public VallaRel.Windows.DependencyObjectType DependencyObjectType { 
 			get { 
-				return (VallaRel.Windows.Media.Animation.DependencyObjectType)this._DashStyle.DependencyObjectType;
+				return (VallaRel.Windows.DependencyObjectType)this._DashStyle.DependencyObjectType;
 			}
 		}
 		/// <summary>
@@ -171,7 +171,7 @@ namespace VallaRel.Windows.Media {
 		public void Add_Changed(IntPtr DelphiObject, IntPtr FunctionPointer) {
 			// The registration is tied to this specific DashStyle instance through the event name
 			// "Changed". Removal must pass the same function pointer.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", _DashStyle, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", _DashStyle, DelphiObject, FunctionPointer);
 		}
 		/// <summary>
 		///   Occurs when the current <see cref="T:System.Windows.Media.DashStyle">DashStyle</see> or any
@@ -179,7 +179,7 @@ namespace VallaRel.Windows.Media {
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(11)]
 		public void Remove_Changed(IntPtr FunctionPointer) {
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", _DashStyle, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", _DashStyle, FunctionPointer);
 		}
 		/// <summary>
 		///   Occurs when the current <see cref="T:System.Windows.Media.DashStyle">DashStyle</see> or any
@@ -189,7 +189,7 @@ namespace VallaRel.Windows.Media {
 		public void Add_Changed(IntPtr DelphiObject, Delegate ADelegate) {
 			// Works like the pointer overload, but for a managed delegate. Removal must pass the
 			// same delegate.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", _DashStyle, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", _DashStyle, DelphiObject, ADelegate);
 		}
 		/// <summary>
 		///   Occurs when the current <see cref="T:System.Windows.Media.DashStyle">DashStyle</see> or any
@@ -197,7 +197,7 @@ namespace VallaRel.Windows.Media {
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(13)]
 		public void Remove_Changed(Delegate ADelegate) {
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", _DashStyle, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", _DashStyle, ADelegate);
 		}
 		/// <summary>
 		///   Creates a modifiable clone (deep copy) of this <see
@@ -327,9 +327,9 @@ namespace VallaRel.Windows.Media {
 		///   cref="T:System.Windows.Media.DashStyle">DashStyle</see> using its base (non-animated) values.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(22)]
-		public VallaRel.Windows.Media.Animation.Freezable GetAsFrozen() {
+		public VallaRel.Windows.Freezable GetAsFrozen() {
 			// Returns a frozen copy built from base values. The original stays modifiable.
-			return (VallaRel.Windows.Media.Animation.Freezable)_DashStyle.GetAsFrozen();
+			return (VallaRel.Windows.Freezable)_DashStyle.GetAsFrozen();
 		}
 		/// <summary>
 		///   Makes this instance a frozen clone of the specified <see
@@ -339,8 +339,8 @@ namespace VallaRel.Windows.Media {
 		///   contain current values rather than being animated.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Windows.Media.Animation.Freezable GetCurrentValueAsFrozen() {
-			return (VallaRel.Windows.Media.Animation.Freezable)_DashStyle.GetCurrentValueAsFrozen();
+		public VallaRel.Windows.Freezable GetCurrentValueAsFrozen() {
+			return (VallaRel.Windows.Freezable)_DashStyle.GetCurrentValueAsFrozen();
 		}
 		/// <summary>
 		///   Makes the current instance unmodifiable.
@@ -605,7 +605,7 @@ namespace VallaRel.Windows.Media {
 		///   Gets the <see cref="T:System.Type">Type</see> of the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(48)]
-		public new System.Type GetType() {
+		public new VallaRel.Type GetType() {
 			// Declared new, so it hides object.GetType only where this class type is known
 			// statically.
 			return (System.Type)_DashStyle.GetType();
@@ -630,7 +630,7 @@ namespace VallaRel.Windows.Media {
 		///   Gets a pointer to the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(51)]
-		public new System.IntPtr AsPointer() {
+		public new VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_DashStyle);
 		}
 		/// <summary>

@@ -5,7 +5,6 @@ using VallaRel.Windows;
 using VallaRel.Collections.Generic;
 using System.Windows.Media;
 using System.Windows.Controls;
-using VallaRel.Common.Interfaces;
 using VallaRel.Collections;
 using VallaRel.Windows.Markup;
 using VallaRel.Windows.Media.Effects;

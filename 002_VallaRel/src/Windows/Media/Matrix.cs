@@ -258,7 +258,7 @@ namespace VallaRel.Windows.Media
         [DispId(39)]
         public object Unwrap() { return _Matrix; }
         [DispId(40)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_Matrix); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_Matrix); }
         [DispId(41)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_Matrix); }
 

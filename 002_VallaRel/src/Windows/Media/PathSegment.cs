@@ -437,7 +437,7 @@ namespace VallaRel.Windows.Media
 		/// Returns the type of the underlying WPF segment, not of this wrapper.
 		/// </summary>
 		[DispId(48)]
-    	public System.Type GetType()
+    	public VallaRel.Type GetType()
 		{
 		    return (System.Type)
 		   _PathSegment.GetType();
@@ -457,7 +457,7 @@ namespace VallaRel.Windows.Media
 		    return     _PathSegment;
 		}
 		[DispId(51)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
 		{
 		    // The pointer refers to the underlying WPF segment, not to this wrapper.
 		    return VallaRel.Common.ClrUtils.AsPointer(_PathSegment);

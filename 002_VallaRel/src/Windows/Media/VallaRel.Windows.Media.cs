@@ -13,7 +13,7 @@ namespace VallaRel.Windows.Media
     /// <summary>
     /// Represents complex shapes that may be composed of arcs, curves and lines.
     /// </summary>
-    public class PathGeometry : VallaRel.Common.IClrObject
+    public class PathGeometry : VallaRel.IClrObject
     {
         /// <summary>
         /// The one framework instance that every member forwards to. Only the constructors assign
@@ -84,7 +84,7 @@ namespace VallaRel.Windows.Media
         }
 
         // Type conversion from VallaRel.ClrObject to PathGeometry
-        public static implicit operator PathGeometry(VallaRel.Common.ClrObject rObject)
+        public static implicit operator PathGeometry(VallaRel.ClrObject rObject)
         {
             // The object held by rObject must be a framework PathGeometry; the hard cast throws
             // InvalidCastException for any other type.
@@ -95,7 +95,7 @@ namespace VallaRel.Windows.Media
         }
 
         // Type conversion from VallaRel.Windows.Media.PathGeometry to ClrObject
-        public static implicit operator VallaRel.Common.ClrObject(PathGeometry pathGeometry)
+        public static implicit operator VallaRel.ClrObject(PathGeometry pathGeometry)
         {
             if (pathGeometry != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(pathGeometry._PathGeometry);
@@ -532,7 +532,7 @@ namespace VallaRel.Windows.Media
             return _PathGeometry.GetAnimationBaseValue(dp);
         }
         [System.Runtime.InteropServices.DispId(51)]
-        public VallaRel.Common.ClrObject GetAnimationBaseValue_(DependencyProperty dp)
+        public VallaRel.ClrObject GetAnimationBaseValue_(DependencyProperty dp)
         {
             // Methods ending in an underscore repeat a call but return a ClrObject for the host.
             // C# cannot overload on return type alone, so the name has to differ.
@@ -578,7 +578,7 @@ namespace VallaRel.Windows.Media
             return _PathGeometry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(56)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _PathGeometry.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -601,7 +601,7 @@ namespace VallaRel.Windows.Media
             return _PathGeometry.GetValue(dp);
         }
         [System.Runtime.InteropServices.DispId(59)]
-        public VallaRel.Common.ClrObject GetValue_(DependencyProperty dp)
+        public VallaRel.ClrObject GetValue_(DependencyProperty dp)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PathGeometry.GetValue(dp));
         }
@@ -616,7 +616,7 @@ namespace VallaRel.Windows.Media
             _PathGeometry.SetValue(dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(61)]
-        public void SetValue(DependencyProperty dp, VallaRel.Common.ClrObject value)
+        public void SetValue(DependencyProperty dp, VallaRel.ClrObject value)
         {
             _PathGeometry.SetValue(dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -631,7 +631,7 @@ namespace VallaRel.Windows.Media
             _PathGeometry.SetCurrentValue(dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(63)]
-        public void SetCurrentValue(DependencyProperty dp, VallaRel.Common.ClrObject value)
+        public void SetCurrentValue(DependencyProperty dp, VallaRel.ClrObject value)
         {
             _PathGeometry.SetCurrentValue(dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -646,7 +646,7 @@ namespace VallaRel.Windows.Media
             _PathGeometry.SetValue(key, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(65)]
-        public void SetValue(DependencyPropertyKey key, VallaRel.Common.ClrObject value)
+        public void SetValue(DependencyPropertyKey key, VallaRel.ClrObject value)
         {
             _PathGeometry.SetValue(key, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -691,7 +691,7 @@ namespace VallaRel.Windows.Media
             return _PathGeometry.ReadLocalValue(dp);
         }
         [System.Runtime.InteropServices.DispId(71)]
-        public VallaRel.Common.ClrObject ReadLocalValue_(DependencyProperty dp)
+        public VallaRel.ClrObject ReadLocalValue_(DependencyProperty dp)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PathGeometry.ReadLocalValue(dp));
         }
@@ -768,7 +768,7 @@ namespace VallaRel.Windows.Media
             return VallaRel.Common.ClrUtils.AsPointer(_PathGeometry);
         }
         [System.Runtime.InteropServices.DispId(82)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_PathGeometry);
         }

@@ -3,7 +3,6 @@
 using System;
 using VallaRel.Collections;
 using VallaRel.Globalization;
-using VallaRel.IO.Packaging;
 using VallaRel.Printing;
 using VallaRel.Security;
 using VallaRel.Common;
@@ -18,7 +17,6 @@ using System.Windows.Media.Animation;
 using System.Security.Cryptography.X509Certificates;
 
 using System.Runtime.InteropServices;
-using VallaRel.Loader;
 
 namespace VallaRel.Windows.Threading
 {

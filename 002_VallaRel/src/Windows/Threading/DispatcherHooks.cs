@@ -15,7 +15,7 @@ namespace VallaRel.Windows.Threading
     /// Registration in the two pointer and delegate forms is keyed by the event name string, which
     /// must match the WPF event name exactly.
     /// </summary>
-    public class DispatcherHooks : Common.IClrObject
+    public class DispatcherHooks : VallaRel.IClrObject
     {
         /// <summary>
         /// All hook subscriptions attach to this native instance. A wrapper around null fails on
@@ -67,7 +67,7 @@ public static implicit operator global::System.Windows.Threading.DispatcherHooks
         /// Create a new instance of DispatcherHooks
         /// </summary>
         /// <param name="rObject">A Pascal BeldaTecObject object.</param>
-        public static implicit operator VallaRel.Windows.Threading.DispatcherHooks(Common.ClrObject rObject)
+        public static implicit operator VallaRel.Windows.Threading.DispatcherHooks(VallaRel.ClrObject rObject)
         {
             // Throws InvalidCastException when the ClrObject holds a type other than
             // DispatcherHooks. Null input returns null.
@@ -82,7 +82,7 @@ public static implicit operator global::System.Windows.Threading.DispatcherHooks
         /// </summary>
         /// <param name="dispatcherHooks">A dispatcherHooks object.</param>
 
-public static implicit operator Common.ClrObject(VallaRel.Windows.Threading.DispatcherHooks dispatcherHooks)
+public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Threading.DispatcherHooks dispatcherHooks)
     {
         // A null wrapper gives null rather than a ClrObject around null.
         if (dispatcherHooks != null)
@@ -97,24 +97,24 @@ public static implicit operator Common.ClrObject(VallaRel.Windows.Threading.Disp
     /// such lambda.
     /// </summary>
     [DispId(0)]
-public void Add_DispatcherInactive(VallaRel.System.EventHandler Event)
+public void Add_DispatcherInactive(VallaRel.EventHandler Event)
     {
         if (Event != null)
         this._DispatcherHooks.DispatcherInactive += new global::System.EventHandler((object sender, global::System.EventArgs e) =>
         {
                 // The cast to VallaRel.System.EventArgs relies on an implicit conversion from the
                 // native EventArgs. The sender is passed through unconverted.
-                Event((object)sender, (VallaRel.System.EventArgs)e); return;
+                Event((object)sender, (VallaRel.EventArgs)e); return;
         });
     }
 
     [DispId(1)]
-public void Remove_DispatcherInactive(VallaRel.System.EventHandler Event)
+public void Remove_DispatcherInactive(VallaRel.EventHandler Event)
     {
         if (Event != null)
         this._DispatcherHooks.DispatcherInactive -= new global::System.EventHandler((object sender, global::System.EventArgs e) =>
         {
-                Event((object)sender, (VallaRel.System.EventArgs)e); return;
+                Event((object)sender, (VallaRel.EventArgs)e); return;
         });
     }
 
@@ -434,7 +434,7 @@ public override bool Equals(object obj)
     }
 
     [DispId(38)]
-public bool Equals(VallaRel.Common.ClrObject obj)
+public bool Equals(VallaRel.ClrObject obj)
     {
         return (bool)_DispatcherHooks.Equals(Common.ClrUtils.UnwrapObject(obj));
     }
@@ -450,7 +450,7 @@ public override Int32 GetHashCode()
     /// through this static type.
     /// </summary>
     [DispId(40)]
-    public new System.Type GetType() 
+    public new VallaRel.Type GetType() 
     {
         return (System.Type)_DispatcherHooks.GetType();
     }
@@ -478,7 +478,7 @@ public override Int32 GetHashCode()
     }
 
     [DispId(44)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
         return Common.ClrUtils.AsClrObject(_DispatcherHooks);
     }

@@ -25,13 +25,13 @@ namespace VallaRel.Windows.Threading
             return dispatcherObject == null ? null : dispatcherObject._DispatcherObject;
         }
 
-        public static implicit operator DispatcherObject(Common.ClrObject rObject)
+        public static implicit operator DispatcherObject(VallaRel.ClrObject rObject)
         {
             // The cast throws unless the ClrObject holds a DispatcherObject or a subclass of it.
             return rObject == null ? null : new DispatcherObject((System.Windows.Threading.DispatcherObject)Common.ClrUtils.UnwrapObject(rObject));
         }
 
-        public static implicit operator Common.ClrObject(DispatcherObject dispatcherObject)
+        public static implicit operator VallaRel.ClrObject(DispatcherObject dispatcherObject)
         {
             return dispatcherObject == null ? null : Common.ClrUtils.AsClrObject(dispatcherObject._DispatcherObject);
         }
@@ -78,7 +78,7 @@ namespace VallaRel.Windows.Threading
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _DispatcherObject.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -121,7 +121,7 @@ namespace VallaRel.Windows.Threading
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_DispatcherObject);
         }

@@ -14,7 +14,7 @@ namespace VallaRel.Windows.Threading
     /// through this wrapper writes straight to the native args that WPF reads after the handlers
     /// return.
     /// </summary>
-    public class DispatcherUnhandledExceptionEventArgs : Common.IClrObject
+    public class DispatcherUnhandledExceptionEventArgs : VallaRel.IClrObject
     {
         /// <summary>
         /// The wrapped native args are the only state. All members forward to them, so a null value
@@ -74,7 +74,7 @@ public static implicit operator global::System.Windows.Threading.DispatcherUnhan
         /// Create a new instance of DispatcherUnhandledExceptionEventArgs
         /// </summary>
         /// <param name="rObject">A Pascal BeldaTecObject object.</param>
-        public static implicit operator VallaRel.Windows.Threading.DispatcherUnhandledExceptionEventArgs(Common.ClrObject rObject)
+        public static implicit operator VallaRel.Windows.Threading.DispatcherUnhandledExceptionEventArgs(VallaRel.ClrObject rObject)
         {
             // An unwrapped value of another type raises InvalidCastException. A null ClrObject
             // returns null.
@@ -89,7 +89,7 @@ public static implicit operator global::System.Windows.Threading.DispatcherUnhan
         /// </summary>
         /// <param name="dispatcherUnhandledExceptionEventArgs">A dispatcherUnhandledExceptionEventArgs object.</param>
 
-public static implicit operator Common.ClrObject(VallaRel.Windows.Threading.DispatcherUnhandledExceptionEventArgs dispatcherUnhandledExceptionEventArgs)
+public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Threading.DispatcherUnhandledExceptionEventArgs dispatcherUnhandledExceptionEventArgs)
     {
         // A null wrapper yields null instead of a ClrObject that wraps nothing.
         if (dispatcherUnhandledExceptionEventArgs != null)
@@ -134,7 +134,7 @@ public override bool Equals(object obj)
     }
 
     [DispId(5)]
-public bool Equals(VallaRel.Common.ClrObject obj)
+public bool Equals(VallaRel.ClrObject obj)
     {
         return (bool)_DispatcherUnhandledExceptionEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
     }
@@ -160,7 +160,7 @@ public DispatcherEventArgs AsDispatcherEventArgs()
     /// the static type is this wrapper.
     /// </summary>
     [DispId(8)]
-    public new System.Type GetType() 
+    public new VallaRel.Type GetType() 
     {
         return (System.Type)_DispatcherUnhandledExceptionEventArgs.GetType();
     }
@@ -189,7 +189,7 @@ public DispatcherEventArgs AsDispatcherEventArgs()
     }
 
     [DispId(12)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
         return Common.ClrUtils.AsClrObject(_DispatcherUnhandledExceptionEventArgs);
     }

@@ -14,7 +14,7 @@ namespace VallaRel.Windows.Threading
     /// COM-visible object. Every member forwards to the wrapped instance, so a wrapper built around
     /// null throws NullReferenceException on first use.
     /// </summary>
-    public class DispatcherUnhandledExceptionFilterEventArgs : Common.IClrObject
+    public class DispatcherUnhandledExceptionFilterEventArgs : VallaRel.IClrObject
     {
         /// <summary>
         /// This is the only state the wrapper holds. Two wrappers around the same native object
@@ -77,7 +77,7 @@ public static implicit operator global::System.Windows.Threading.DispatcherUnhan
         /// Create a new instance of DispatcherUnhandledExceptionFilterEventArgs
         /// </summary>
         /// <param name="rObject">A Pascal BeldaTecObject object.</param>
-        public static implicit operator VallaRel.Windows.Threading.DispatcherUnhandledExceptionFilterEventArgs(Common.ClrObject rObject)
+        public static implicit operator VallaRel.Windows.Threading.DispatcherUnhandledExceptionFilterEventArgs(VallaRel.ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds some other type. Null
             // on input gives null on output.
@@ -92,7 +92,7 @@ public static implicit operator global::System.Windows.Threading.DispatcherUnhan
         /// </summary>
         /// <param name="dispatcherUnhandledExceptionFilterEventArgs">A dispatcherUnhandledExceptionFilterEventArgs object.</param>
 
-public static implicit operator Common.ClrObject(VallaRel.Windows.Threading.DispatcherUnhandledExceptionFilterEventArgs dispatcherUnhandledExceptionFilterEventArgs)
+public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Threading.DispatcherUnhandledExceptionFilterEventArgs dispatcherUnhandledExceptionFilterEventArgs)
     {
         // A null wrapper gives a null ClrObject rather than a ClrObject around null.
         if (dispatcherUnhandledExceptionFilterEventArgs != null)
@@ -141,7 +141,7 @@ public override bool Equals(object obj)
     /// args.
     /// </summary>
     [DispId(5)]
-public bool Equals(VallaRel.Common.ClrObject obj)
+public bool Equals(VallaRel.ClrObject obj)
     {
         return (bool)_DispatcherUnhandledExceptionFilterEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj));
     }
@@ -167,7 +167,7 @@ public DispatcherEventArgs AsDispatcherEventArgs()
     /// type. A caller typed as object still gets the wrapper type.
     /// </summary>
     [DispId(8)]
-    public new System.Type GetType() 
+    public new VallaRel.Type GetType() 
     {
         return (System.Type)_DispatcherUnhandledExceptionFilterEventArgs.GetType();
     }
@@ -198,7 +198,7 @@ public DispatcherEventArgs AsDispatcherEventArgs()
     }
 
     [DispId(12)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
         return Common.ClrUtils.AsClrObject(_DispatcherUnhandledExceptionFilterEventArgs);
     }

@@ -1,6 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Common.Collections;
-using VallaRel.Windows.Collections;
 using VallaRel.Windows.Documents;
 using VallaRel.Windows.Media;
 using VallaRel.Windows.Documents.Serialization;

@@ -176,7 +176,7 @@ namespace VallaRel.Xaml.Schema
 
         /// get System.IntPtr of this clr object
         [global::System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(this._XamlTypeName);
         }

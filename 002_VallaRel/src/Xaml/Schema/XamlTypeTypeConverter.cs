@@ -847,7 +847,7 @@ namespace VallaRel.Xaml.Schema
 		}
 
 		[global::System.Runtime.InteropServices.DispId(64)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer comes from ClrUtils for the inner converter, not for this wrapper.
 			return VallaRel.Common.ClrUtils.AsPointer(_XamlTypeTypeConverter);

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using System.Collections;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.TypesConverter;
 
 namespace VallaRel.Xml.Linq
 {

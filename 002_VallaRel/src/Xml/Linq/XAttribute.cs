@@ -398,9 +398,9 @@ namespace VallaRel.Xml.Linq
         }
 
         [DispId(31)]
-        public VallaRel.Xml.Linq.IXmlLineInfo AsIXmlLineInfo()
+        public VallaRel.Xml.IXmlLineInfo AsIXmlLineInfo()
         {
-            return ClrUtils.Wrap<VallaRel.Xml.Linq.IXmlLineInfo>(this._XAttribute);
+            return ClrUtils.Wrap<VallaRel.Xml.IXmlLineInfo>(this._XAttribute);
         }
         #endregion Methods
 
@@ -410,7 +410,7 @@ namespace VallaRel.Xml.Linq
         /// the wrapper's own type.
         /// </summary>
         [DispId(32)]
-        public BelmeZo.Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._XAttribute.GetType();
         }

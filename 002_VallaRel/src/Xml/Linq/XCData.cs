@@ -249,12 +249,12 @@ namespace VallaRel.Xml.Linq
             this._XCData.AddAfterSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(17)]
-        public new void AddAfterSelf(VallaRel.Common.ClrObject content)
+        public new void AddAfterSelf(VallaRel.ClrObject content)
         {
             this._XCData.AddAfterSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(18)]
-        public new void AddAfterSelf(VallaRel.Collections.ObjectArray content)
+        public new void AddAfterSelf(VallaRel.ObjectArray content)
         {
             // Each array item is inserted in array order after this node, so a two-item array
             // leaves this node followed by the first item and then the second.
@@ -270,12 +270,12 @@ namespace VallaRel.Xml.Linq
             this._XCData.AddBeforeSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(20)]
-        public new void AddBeforeSelf(VallaRel.Common.ClrObject content)
+        public new void AddBeforeSelf(VallaRel.ClrObject content)
         {
             this._XCData.AddBeforeSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(21)]
-        public new void AddBeforeSelf(VallaRel.Collections.ObjectArray content)
+        public new void AddBeforeSelf(VallaRel.ObjectArray content)
         {
             this._XCData.AddBeforeSelf((object[])content);
         }
@@ -390,12 +390,12 @@ namespace VallaRel.Xml.Linq
             this._XCData.ReplaceWith(ClrUtils.UnwrapObject(content));
         }
         [DispId(36)]
-        public new void ReplaceWith(VallaRel.Common.ClrObject content)
+        public new void ReplaceWith(VallaRel.ClrObject content)
         {
             this._XCData.ReplaceWith(ClrUtils.UnwrapObject(content));
         }
         [DispId(37)]
-        public new void ReplaceWith(VallaRel.Collections.ObjectArray content)
+        public new void ReplaceWith(VallaRel.ObjectArray content)
         {
             this._XCData.ReplaceWith((object[])content);
         }
@@ -417,7 +417,7 @@ namespace VallaRel.Xml.Linq
             this._XCData.AddAnnotation(ClrUtils.UnwrapObject(annotation));
         }
         [DispId(41)]
-        public new void AddAnnotation(VallaRel.Common.ClrObject annotation)
+        public new void AddAnnotation(VallaRel.ClrObject annotation)
         {
             this._XCData.AddAnnotation(ClrUtils.UnwrapObject(annotation));
         }
@@ -428,7 +428,7 @@ namespace VallaRel.Xml.Linq
             return this._XCData.Annotation((System.Type)type);
         }
         [DispId(43)]
-        public new VallaRel.Common.ClrObject Annotation_(Type type)
+        public new VallaRel.ClrObject Annotation_(Type type)
         {
             return ClrUtils.AsClrObject(this._XCData.Annotation((System.Type)type));
         }
@@ -450,7 +450,7 @@ namespace VallaRel.Xml.Linq
             return this._XCData.Equals(ClrUtils.UnwrapObject(obj));
         }
         [DispId(47)]
-        public new bool Equals(VallaRel.Common.ClrObject obj)
+        public new bool Equals(VallaRel.ClrObject obj)
         {
             return this._XCData.Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -502,7 +502,7 @@ namespace VallaRel.Xml.Linq
             return ClrUtils.AsPointer(this._XCData);
         }
         [DispId(55)]
-        public new VallaRel.Common.ClrObject AsClrObject()
+        public new VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._XCData);
         }

@@ -736,9 +736,9 @@ namespace VallaRel.Xml.Linq
         }
 
         [DispId(79)]
-        public VallaRel.Xml.Linq.IXmlLineInfo AsIXmlLineInfo()
+        public VallaRel.Xml.IXmlLineInfo AsIXmlLineInfo()
         {
-            return ClrUtils.Wrap<VallaRel.Xml.Linq.IXmlLineInfo>(this._XDocument);
+            return ClrUtils.Wrap<VallaRel.Xml.IXmlLineInfo>(this._XDocument);
         }
         #endregion Methods
 
@@ -748,7 +748,7 @@ namespace VallaRel.Xml.Linq
         /// wrapper's own type.
         /// </summary>
         [DispId(80)]
-        public BelmeZo.Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._XDocument.GetType();
         }

@@ -245,12 +245,12 @@ namespace VallaRel.Xml.Linq
             this._XText.AddAfterSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(17)]
-        public new void AddAfterSelf(VallaRel.Common.ClrObject content)
+        public new void AddAfterSelf(VallaRel.ClrObject content)
         {
             this._XText.AddAfterSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(18)]
-        public new void AddAfterSelf(VallaRel.Collections.ObjectArray content)
+        public new void AddAfterSelf(VallaRel.ObjectArray content)
         {
             // Items are inserted in array order; an empty array adds nothing.
             this._XText.AddAfterSelf((object[])content);
@@ -265,12 +265,12 @@ namespace VallaRel.Xml.Linq
             this._XText.AddBeforeSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(20)]
-        public new void AddBeforeSelf(VallaRel.Common.ClrObject content)
+        public new void AddBeforeSelf(VallaRel.ClrObject content)
         {
             this._XText.AddBeforeSelf(ClrUtils.UnwrapObject(content));
         }
         [DispId(21)]
-        public new void AddBeforeSelf(VallaRel.Collections.ObjectArray content)
+        public new void AddBeforeSelf(VallaRel.ObjectArray content)
         {
             // The first array item ends up furthest from this node and the last item directly
             // before it.
@@ -388,12 +388,12 @@ namespace VallaRel.Xml.Linq
             this._XText.ReplaceWith(ClrUtils.UnwrapObject(content));
         }
         [DispId(36)]
-        public new void ReplaceWith(VallaRel.Common.ClrObject content)
+        public new void ReplaceWith(VallaRel.ClrObject content)
         {
             this._XText.ReplaceWith(ClrUtils.UnwrapObject(content));
         }
         [DispId(37)]
-        public new void ReplaceWith(VallaRel.Collections.ObjectArray content)
+        public new void ReplaceWith(VallaRel.ObjectArray content)
         {
             this._XText.ReplaceWith((object[])content);
         }
@@ -417,7 +417,7 @@ namespace VallaRel.Xml.Linq
             this._XText.AddAnnotation(ClrUtils.UnwrapObject(annotation));
         }
         [DispId(41)]
-        public new void AddAnnotation(VallaRel.Common.ClrObject annotation)
+        public new void AddAnnotation(VallaRel.ClrObject annotation)
         {
             this._XText.AddAnnotation(ClrUtils.UnwrapObject(annotation));
         }
@@ -428,7 +428,7 @@ namespace VallaRel.Xml.Linq
             return this._XText.Annotation((System.Type)type);
         }
         [DispId(43)]
-        public new VallaRel.Common.ClrObject Annotation_(Type type)
+        public new VallaRel.ClrObject Annotation_(Type type)
         {
             return ClrUtils.AsClrObject(this._XText.Annotation((System.Type)type));
         }
@@ -454,7 +454,7 @@ namespace VallaRel.Xml.Linq
             return this._XText.Equals(ClrUtils.UnwrapObject(obj));
         }
         [DispId(47)]
-        public new bool Equals(VallaRel.Common.ClrObject obj)
+        public new bool Equals(VallaRel.ClrObject obj)
         {
             return this._XText.Equals(ClrUtils.UnwrapObject(obj));
         }
@@ -505,7 +505,7 @@ namespace VallaRel.Xml.Linq
             return ClrUtils.AsPointer(this._XText);
         }
         [DispId(55)]
-        public new VallaRel.Common.ClrObject AsClrObject()
+        public new VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._XText);
         }

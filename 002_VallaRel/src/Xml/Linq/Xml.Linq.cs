@@ -16,7 +16,6 @@ using VallaRel.Reflection;
 using VallaRel.Drawing;
 using VallaRel.Globalization;
 using VallaRel.IO;
-using VallaRel.Space;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Threading;
 

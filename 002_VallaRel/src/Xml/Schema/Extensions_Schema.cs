@@ -6,7 +6,6 @@ using System.Numerics;
 using System.Windows.Shell;
 using System.Windows.Media.Media3D;
 using System.Windows.Threading;
-using System.Windows.Permissions;
 using System.Data.SqlClient;
 using System.Xml;
 using System.Xml.Schema;

@@ -129,7 +129,7 @@ namespace VallaRel.Xml.Schema
         /// Hides object.GetType and reports the wrapped framework type instead of the wrapper's.
         /// </summary>
         [System.Runtime.InteropServices.DispId(8)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type) _ValidationEventArgs.GetType();
         }
@@ -146,7 +146,7 @@ namespace VallaRel.Xml.Schema
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ValidationEventArgs);
         }

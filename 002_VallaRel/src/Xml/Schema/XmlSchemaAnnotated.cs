@@ -251,7 +251,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public Type GetType(
+        public VallaRel.Type GetType(
         ) {
             // Reports the wrapped type, shadowing object.GetType.
             return _XmlSchemaAnnotated.GetType();
@@ -271,7 +271,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public IntPtr AsPointer(
+        public VallaRel.IntPtr AsPointer(
         ) {
             return ClrUtils.AsPointer(_XmlSchemaAnnotated);
         }

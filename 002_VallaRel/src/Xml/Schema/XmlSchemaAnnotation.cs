@@ -249,7 +249,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public Type GetType(
+        public VallaRel.Type GetType(
         ) {
             // Reports the wrapped object's type, not this class.
             return _XmlSchemaAnnotation.GetType();
@@ -269,7 +269,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public IntPtr AsPointer(
+        public VallaRel.IntPtr AsPointer(
         ) {
             return ClrUtils.AsPointer(_XmlSchemaAnnotation);
         }

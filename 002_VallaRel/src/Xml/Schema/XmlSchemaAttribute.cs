@@ -181,7 +181,7 @@ namespace VallaRel.Xml.Schema {
         /// wrapper's own type.
         /// </summary>
         [DispId(23)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return (Type)_XmlSchemaAttribute.GetType();
         }
 		[DispId(24)]
@@ -197,7 +197,7 @@ namespace VallaRel.Xml.Schema {
         /// address.
         /// </summary>
         [DispId(26)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_XmlSchemaAttribute);
         }
         [DispId(27)]

@@ -515,7 +515,7 @@ namespace VallaRel.Xml.Schema
 		/// The pointer refers to the wrapped object, not this wrapper.
 		/// </summary>
 		[DispId(36)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_XmlSchemaComplexType);
 		}

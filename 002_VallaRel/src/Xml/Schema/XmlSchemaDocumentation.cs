@@ -263,7 +263,7 @@ namespace VallaRel.Xml.Schema
 		}
 
 		[DispId(16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_XmlSchemaDocumentation);
 		}

@@ -248,7 +248,7 @@ namespace VallaRel.Xml.Schema {
         /// this wrapper's type instead.
         /// </summary>
         [DispId(34)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return (Type)_XmlSchemaElement.GetType();
         }
 		[DispId(35)]
@@ -263,7 +263,7 @@ namespace VallaRel.Xml.Schema {
         /// Exposes the element as a native pointer for callers that pass objects by address.
         /// </summary>
         [DispId(37)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_XmlSchemaElement);
         }
         [DispId(38)]

@@ -295,7 +295,7 @@ namespace VallaRel.Xml.Schema
 		}
 
 		[DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_XmlSchemaEnumerationFacet);
 		}

@@ -306,7 +306,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public Type GetType(
+        public VallaRel.Type GetType(
         ) {
             // Hides object.GetType and reports the wrapped type; the wrapper's own type comes from
             // GetWrappedType.
@@ -328,7 +328,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(21)]
-        public IntPtr AsPointer(
+        public VallaRel.IntPtr AsPointer(
         ) {
             return ClrUtils.AsPointer(_XmlSchemaGroupBase);
         }

@@ -287,7 +287,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public Type GetType(
+        public VallaRel.Type GetType(
         ) {
             // Reports the wrapped particle's type, not this class.
             return _XmlSchemaParticle.GetType();
@@ -307,7 +307,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public IntPtr AsPointer(
+        public VallaRel.IntPtr AsPointer(
         ) {
             return ClrUtils.AsPointer(_XmlSchemaParticle);
         }

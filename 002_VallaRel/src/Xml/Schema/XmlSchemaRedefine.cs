@@ -270,7 +270,7 @@ namespace VallaRel.Xml.Schema
 		/// wrapper's own type.
 		/// </summary>
 		[DispId (18)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)_XmlSchemaRedefine.GetType();
 		}
@@ -288,7 +288,7 @@ namespace VallaRel.Xml.Schema
 		}
 		
 		[DispId (21)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_XmlSchemaRedefine);
 		}

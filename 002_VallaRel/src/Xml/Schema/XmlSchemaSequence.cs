@@ -288,7 +288,7 @@ namespace VallaRel.Xml.Schema
 		/// Hides object.GetType so callers see the schema type, not the wrapper type.
 		/// </summary>
 		[DispId (18)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)_XmlSchemaSequence.GetType();
 		}
@@ -306,7 +306,7 @@ namespace VallaRel.Xml.Schema
 		}
 		
 		[DispId (21)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_XmlSchemaSequence);
 		}

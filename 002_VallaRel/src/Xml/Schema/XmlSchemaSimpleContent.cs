@@ -237,7 +237,7 @@ namespace VallaRel.Xml.Schema
 		/// Reports the wrapped schema type; GetWrappedType returns the wrapper's own type.
 		/// </summary>
 		[DispId (14)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)_XmlSchemaSimpleContent.GetType();
 		}
@@ -255,7 +255,7 @@ namespace VallaRel.Xml.Schema
 		}
 
 		[DispId (17)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_XmlSchemaSimpleContent);
 		}

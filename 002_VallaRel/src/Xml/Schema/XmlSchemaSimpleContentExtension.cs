@@ -265,7 +265,7 @@ namespace VallaRel.Xml.Schema
 		/// Hides object.GetType to report the wrapped schema type, not the wrapper type.
 		/// </summary>
 		[DispId (16)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (Type)_XmlSchemaSimpleContentExtension.GetType();
 		}
@@ -283,7 +283,7 @@ namespace VallaRel.Xml.Schema
 		}
 
 		[DispId (19)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_XmlSchemaSimpleContentExtension);
 		}

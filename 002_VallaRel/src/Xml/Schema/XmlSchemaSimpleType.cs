@@ -187,7 +187,7 @@ namespace VallaRel.Xml.Schema {
         /// wrapper's own type.
         /// </summary>
         [DispId(23)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return (Type)_XmlSchemaSimpleType.GetType();
         }
 		[DispId(24)]
@@ -202,7 +202,7 @@ namespace VallaRel.Xml.Schema {
         /// Gives a native pointer to the wrapped object for clients that pass objects by address.
         /// </summary>
         [DispId(26)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_XmlSchemaSimpleType);
         }
         [DispId(27)]

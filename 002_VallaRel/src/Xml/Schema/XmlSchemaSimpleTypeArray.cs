@@ -1431,7 +1431,7 @@ namespace VallaRel.Xml.Schema
 		// Returns:
 		//     The pointerValue.
 		[System.Runtime.InteropServices.DispId( 0x41 )]
-		public System.IntPtr AsPointer( )
+		public VallaRel.IntPtr AsPointer( )
 		{
 			return ClrUtils.AsPointer( _array as object );
 		} // AsPointer

@@ -5,7 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 namespace VallaRel.Xml.Schema
 {
     /// <summary>

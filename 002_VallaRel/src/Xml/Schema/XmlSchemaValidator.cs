@@ -96,7 +96,7 @@ namespace VallaRel.Xml.Schema
         [System.Runtime.InteropServices.DispId(7)]
         public void Add_ValidationEventHandler(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -106,19 +106,19 @@ namespace VallaRel.Xml.Schema
         [System.Runtime.InteropServices.DispId(8)]
         public void Remove_ValidationEventHandler(IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(9)]
         public void Add_ValidationEventHandler(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(10)]
         public void Remove_ValidationEventHandler(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ValidationEventHandler", _XmlSchemaValidator, ADelegate);
         }
         
         /// <summary>

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using VallaRel;
 using VallaRel.Common;
-using VallaRel.Serialization;
 
 namespace VallaRel.Xml.Serialization
 {

@@ -177,7 +177,7 @@ namespace VallaRel.Xml.Serialization
             return VallaRel.Common.ClrUtils.Wrap<SchemaImporter>(_SoapSchemaImporter);
         }
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_SoapSchemaImporter.GetType();
         }

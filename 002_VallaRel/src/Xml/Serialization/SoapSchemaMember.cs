@@ -103,7 +103,7 @@ namespace VallaRel.Xml.Serialization
             return _SoapSchemaMember.GetHashCode();
         }
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_SoapSchemaMember.GetType();
         }

@@ -251,7 +251,7 @@ namespace VallaRel.Xml.Serialization
         }
 
         [DispId(23)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlArrayItemAttributes);
         }

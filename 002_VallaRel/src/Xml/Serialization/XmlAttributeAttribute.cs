@@ -227,7 +227,7 @@ namespace VallaRel.Xml.Serialization
         }
 
         [DispId(19)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlAttributeAttribute);
         }

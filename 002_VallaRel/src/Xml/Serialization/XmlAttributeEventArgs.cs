@@ -150,7 +150,7 @@ namespace VallaRel.Xml.Serialization
         }
 
         [DispId(14)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlAttributeEventArgs);
         }

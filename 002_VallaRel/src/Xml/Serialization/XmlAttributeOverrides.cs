@@ -147,7 +147,7 @@ namespace VallaRel.Xml.Serialization
         }
 
         [DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlAttributeOverrides);
         }

@@ -225,7 +225,7 @@ namespace VallaRel.Xml.Serialization
         }
 
         [DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlAttributes);
         }

@@ -254,7 +254,7 @@ namespace VallaRel.Xml.Serialization
       }
 
       [System.Runtime.InteropServices.DispId(23)]
-      public System.IntPtr AsPointer()
+      public VallaRel.IntPtr AsPointer()
       {
          return ClrUtils.AsPointer(_XmlElementAttributes);
       }

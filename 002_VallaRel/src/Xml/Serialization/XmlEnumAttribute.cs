@@ -201,7 +201,7 @@ namespace VallaRel.Xml.Serialization
       }
 
       [System.Runtime.InteropServices.DispId(15)]
-      public System.IntPtr AsPointer()
+      public VallaRel.IntPtr AsPointer()
       {
          return ClrUtils.AsPointer(_XmlEnumAttribute);
       }

@@ -173,7 +173,7 @@ namespace VallaRel.Xml.Serialization
             return _XmlIgnoreAttribute;
         }
         [DispId(14)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlIgnoreAttribute);
         }

@@ -176,7 +176,7 @@ namespace VallaRel.Xml.Serialization
             return _XmlIncludeAttribute;
         }
         [DispId(15)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlIncludeAttribute);
         }

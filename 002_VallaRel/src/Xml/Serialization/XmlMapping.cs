@@ -135,7 +135,7 @@ namespace VallaRel.Xml.Serialization
             return _XmlMapping;
         }
         [DispId(11)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XmlMapping);
         }

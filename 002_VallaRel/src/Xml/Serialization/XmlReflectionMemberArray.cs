@@ -6,7 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using VallaRel;
 using VallaRel.Common;
-using VallaRel.Serialization;
 
 namespace VallaRel.Xml.Serialization
 {

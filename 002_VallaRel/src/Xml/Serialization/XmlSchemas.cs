@@ -300,7 +300,7 @@ namespace VallaRel.Xml.Serialization
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_XmlSchemas);
         }
         [System.Runtime.InteropServices.DispIdAttribute(30)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_XmlSchemas.GetType();
         }

@@ -213,7 +213,7 @@ namespace VallaRel.Xml.Serialization
       }
 
       [System.Runtime.InteropServices.DispId(16)]
-      public System.IntPtr AsPointer()
+      public VallaRel.IntPtr AsPointer()
       {
          return ClrUtils.AsPointer(_XmlTextAttribute);
       }

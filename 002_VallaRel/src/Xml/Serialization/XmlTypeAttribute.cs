@@ -224,7 +224,7 @@ namespace VallaRel.Xml.Serialization
       }
 
       [System.Runtime.InteropServices.DispId(18)]
-      public System.IntPtr AsPointer()
+      public VallaRel.IntPtr AsPointer()
       {
          return ClrUtils.AsPointer(_XmlTypeAttribute);
       }

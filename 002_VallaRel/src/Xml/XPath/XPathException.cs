@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.Xml.XPath
 {
@@ -183,7 +183,7 @@ namespace VallaRel.Xml.XPath
         /// compare without converting it first.
         /// </summary>
         [DispId(12)]
-        public Boolean Equals(VallaRel.Common.ClrObject obj)
+        public Boolean Equals(VallaRel.ClrObject obj)
         {
             return _XPathException.Equals(ClrUtils.UnwrapObject(obj));
         }

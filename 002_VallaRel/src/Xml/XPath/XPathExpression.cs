@@ -6,7 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.Xml.XPath
 {
@@ -84,7 +84,7 @@ namespace VallaRel.Xml.XPath
         }
 
         [DispId(3)]
-        public void AddSort(VallaRel.Common.ClrObject expr, VallaRel.Collections.IComparer comparer)
+        public void AddSort(VallaRel.ClrObject expr, VallaRel.Collections.IComparer comparer)
         {
             _XPathExpression.AddSort(ClrUtils.UnwrapObject(expr), ClrUtils.UnWrap<System.Collections.IComparer>(comparer));
         }
@@ -100,7 +100,7 @@ namespace VallaRel.Xml.XPath
         }
 
         [DispId(5)]
-        public void AddSort(VallaRel.Common.ClrObject expr, System.Xml.XPath.XmlSortOrder order, System.Xml.XPath.XmlCaseOrder caseOrder, String lang, System.Xml.XPath.XmlDataType dataType)
+        public void AddSort(VallaRel.ClrObject expr, System.Xml.XPath.XmlSortOrder order, System.Xml.XPath.XmlCaseOrder caseOrder, String lang, System.Xml.XPath.XmlDataType dataType)
         {
             _XPathExpression.AddSort(ClrUtils.UnwrapObject(expr), order, caseOrder, lang, dataType);
         }
@@ -141,7 +141,7 @@ namespace VallaRel.Xml.XPath
         }
 
         [DispId(11)]
-        public Boolean Equals(VallaRel.Common.ClrObject obj)
+        public Boolean Equals(VallaRel.ClrObject obj)
         {
             return _XPathExpression.Equals(ClrUtils.UnwrapObject(obj));
         }

@@ -164,7 +164,7 @@ namespace VallaRel.Xml.XPath
         }
 
         [DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_XPathItem);
         }

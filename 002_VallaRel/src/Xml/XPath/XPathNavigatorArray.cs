@@ -661,7 +661,7 @@ namespace VallaRel.Xml.XPath
 		}
 
 		[System.Runtime.InteropServices.DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_array);
 		}

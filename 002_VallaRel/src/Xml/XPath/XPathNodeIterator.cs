@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Collections;
-using ClrObject = VallaRel.Common.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.Xml.XPath
 {
@@ -114,7 +114,7 @@ namespace VallaRel.Xml.XPath
         }
 
         [DispId(8)]
-        public Boolean Equals(VallaRel.Common.ClrObject obj)
+        public Boolean Equals(VallaRel.ClrObject obj)
         {
             return _XPathNodeIterator.Equals(ClrUtils.UnwrapObject(obj));
         }

@@ -123,7 +123,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
         /// to get this wrapper class instead.
         /// </summary>
         [DispId(13)]
-        public System.Type  GetType() { return ( System.Type  )_AssemblyCatalog.GetType();}
+        public VallaRel.Type  GetType() { return ( System.Type  )_AssemblyCatalog.GetType();}
         /// <summary>
         /// base.GetType() gives the wrapper's own runtime type, which this class's GetType override
         /// would otherwise hide.
@@ -133,7 +133,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
         [DispId(15)]
         public object  Unwrap() { return _AssemblyCatalog;}
         [DispId(16)]
-        public System.IntPtr  AsPointer() { return ClrUtils.AsPointer(_AssemblyCatalog);}
+        public VallaRel.IntPtr  AsPointer() { return ClrUtils.AsPointer(_AssemblyCatalog);}
         [DispId(17)]
         public ClrObject  AsClrObject() { return ClrUtils.AsClrObject(_AssemblyCatalog);}
     }

@@ -239,13 +239,13 @@ exports = ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable >(__arge
         [DispId(37)]
         public System.IDisposable  AsIDisposable() { return ClrUtils.Wrap<System.IDisposable  >(_CatalogExportProvider);}
         [DispId(38)]
-        public System.Type  GetType() { return ( System.Type  )_CatalogExportProvider.GetType();}
+        public VallaRel.Type  GetType() { return ( System.Type  )_CatalogExportProvider.GetType();}
         [DispId(39)]
         public System.Type  GetWrappedType() { return ( System.Type  )base.GetType();}
         [DispId(40)]
         public object  Unwrap() { return _CatalogExportProvider;}
         [DispId(41)]
-        public System.IntPtr  AsPointer() { return ClrUtils.AsPointer(_CatalogExportProvider);}
+        public VallaRel.IntPtr  AsPointer() { return ClrUtils.AsPointer(_CatalogExportProvider);}
         [DispId(42)]
         public ClrObject  AsClrObject() { return ClrUtils.AsClrObject(_CatalogExportProvider);}
     }

@@ -267,7 +267,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
 		}
 
 		[System.Runtime.InteropServices.DispId(22)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			// Reports the wrapped framework type, not the wrapper's own type.
 			return (System.Type) _CompositionScopeDefinition.GetType();
@@ -293,7 +293,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
 		}
 
 		[System.Runtime.InteropServices.DispId(26)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_CompositionScopeDefinition);
 		}

@@ -15,7 +15,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
     [ComVisible(true), Guid("0BEE910E-EDFE-3052-AB26-8863679D7447")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IClrObject))]
-    [ComSourceInterfaces(typeof(VallaRel.ComponentModel.Composition.Hosting.ICompositionService ), typeof(System.IDisposable))]
+    [ComSourceInterfaces(typeof(VallaRel.ComponentModel.Composition.ICompositionService ), typeof(System.IDisposable))]
     public class CompositionService : IClrObject
     {
         private System.ComponentModel.Composition.Hosting.CompositionService _CompositionService;
@@ -66,17 +66,17 @@ namespace VallaRel.ComponentModel.Composition.Hosting
         [DispId(5)]
         public override int GetHashCode()   { return    _CompositionService.GetHashCode();}
         [DispId(6)]
-        public VallaRel.ComponentModel.Composition.Hosting.ICompositionService  AsICompositionService() { return ClrUtils.Wrap<VallaRel.ComponentModel.Composition.Hosting.ICompositionService >(_CompositionService);}
+        public VallaRel.ComponentModel.Composition.ICompositionService  AsICompositionService() { return ClrUtils.Wrap<VallaRel.ComponentModel.Composition.ICompositionService >(_CompositionService);}
         [DispId(7)]
         public System.IDisposable  AsIDisposable() { return ClrUtils.Wrap<System.IDisposable  >(_CompositionService);}
         [DispId(8)]
-        public System.Type  GetType() { return ( System.Type  )_CompositionService.GetType();}
+        public VallaRel.Type  GetType() { return ( System.Type  )_CompositionService.GetType();}
         [DispId(9)]
         public System.Type  GetWrappedType() { return ( System.Type  )base.GetType();}
         [DispId(10)]
         public object  Unwrap() { return _CompositionService;}
         [DispId(11)]
-        public System.IntPtr  AsPointer() { return ClrUtils.AsPointer(_CompositionService);}
+        public VallaRel.IntPtr  AsPointer() { return ClrUtils.AsPointer(_CompositionService);}
         [DispId(12)]
         public ClrObject  AsClrObject() { return ClrUtils.AsClrObject(_CompositionService);}
     }

@@ -306,7 +306,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
 		}
 
 		[System.Runtime.InteropServices.DispId(26)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type) _DirectoryCatalog.GetType();
 		}
@@ -331,7 +331,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
 		}
 
 		[System.Runtime.InteropServices.DispId(30)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_DirectoryCatalog);
 		}

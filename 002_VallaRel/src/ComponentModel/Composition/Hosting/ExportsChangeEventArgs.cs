@@ -152,7 +152,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Declared new to hide object.GetType; it reports the wrapped type, while
 			// GetWrappedType reports the wrapper.
@@ -178,7 +178,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
 		}
 
 		[System.Runtime.InteropServices.DispId(13)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_ExportsChangeEventArgs);
 		}

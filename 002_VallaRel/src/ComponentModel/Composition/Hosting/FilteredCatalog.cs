@@ -261,7 +261,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
       }
     
     [DispId(25)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
       {
       
         // This hides object.GetType with a new member rather than overriding it. Callers through
@@ -446,7 +446,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
       }
     
     [DispId(11)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
       {
       
         return (System.Type)_ImportEngine.GetType();
@@ -728,7 +728,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
       }
     
     [DispId(12)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
       {
       
         return (System.Type)_TypeCatalog.GetType();

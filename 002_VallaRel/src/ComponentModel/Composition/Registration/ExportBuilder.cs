@@ -3,7 +3,6 @@ using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Registration;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.Windows.Services;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.ComponentModel.Composition.Registration
@@ -12,8 +11,8 @@ namespace VallaRel.ComponentModel.Composition.Registration
     /// COM-visible wrapper around the MEF registration ExportBuilder. Fluent calls return new
     /// wrappers around whatever builder MEF returns.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.AutoDual),
-     ComVisible(true)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual),
+     global::System.Runtime.InteropServices.ComVisible(true)]
     public class ExportBuilder : IClrObject
     {
         /// <summary>
@@ -52,14 +51,14 @@ namespace VallaRel.ComponentModel.Composition.Registration
         }
 
         //* ClrObject
-        public static implicit operator ExportBuilder(VallaRel.Runtime.InteropServices.ClrObject rObject)
+        public static implicit operator ExportBuilder(VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new ExportBuilder((System.ComponentModel.Composition.Registration.ExportBuilder)rObject.UnwrapObject());
             return null;
         }
 
-        public static implicit operator VallaRel.Runtime.InteropServices.ClrObject(ExportBuilder exportBuilder)
+        public static implicit operator VallaRel.ClrObject(ExportBuilder exportBuilder)
         {
             if (exportBuilder != null)
                 return VallaRel.Common.ClrUtils.AsClrObject(exportBuilder._ExportBuilder);

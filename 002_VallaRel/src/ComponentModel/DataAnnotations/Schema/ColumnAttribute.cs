@@ -227,7 +227,7 @@ namespace VallaRel.ComponentModel.DataAnnotations.Schema
         }
 
         [DispId(17)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_ColumnAttribute);
         }

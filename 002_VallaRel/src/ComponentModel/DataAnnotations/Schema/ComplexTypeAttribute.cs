@@ -185,7 +185,7 @@ namespace VallaRel.ComponentModel.DataAnnotations.Schema
         }
 
         [DispId(14)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return Common.ClrUtils.AsPointer(_ComplexTypeAttribute);
         }

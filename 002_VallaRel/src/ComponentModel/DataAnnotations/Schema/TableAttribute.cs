@@ -3,7 +3,7 @@ using VallaRel.Common;
 
 namespace VallaRel.ComponentModel.DataAnnotations.Schema
 {
-    using ClrObject = Common.ClrObject;
+    using ClrObject = VallaRel.ClrObject;
 
     /// <summary>
     /// Wraps one System.ComponentModel.DataAnnotations.Schema.TableAttribute and exposes the table

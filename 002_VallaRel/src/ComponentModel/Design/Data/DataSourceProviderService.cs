@@ -176,7 +176,7 @@ namespace VallaRel.ComponentModel.Design.Data
 		}
 
 		[System.Runtime.InteropServices.DispId(16)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._DataSourceProviderService);
 		}

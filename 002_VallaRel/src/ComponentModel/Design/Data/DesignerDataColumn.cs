@@ -199,7 +199,7 @@ namespace VallaRel.ComponentModel.Design.Data
 		}
 
 		[System.Runtime.InteropServices.DispId(17)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._DesignerDataColumn);
 		}

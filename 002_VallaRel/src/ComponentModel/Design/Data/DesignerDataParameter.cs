@@ -121,7 +121,7 @@ namespace VallaRel.ComponentModel.Design.Data
 		}
 
 		[System.Runtime.InteropServices.DispId(10)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._DesignerDataParameter);
 		}

@@ -137,7 +137,7 @@ namespace VallaRel.ComponentModel.Design.Data
 		}
 
 		[System.Runtime.InteropServices.DispId(11)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._DesignerDataRelationship);
 		}

@@ -127,7 +127,7 @@ namespace VallaRel.ComponentModel.Design.Data
         /// get the wrapper's own type.
         /// </summary>
         [DispId(7)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_DesignerDataStoredProcedure.GetType();
         } // GetType
@@ -146,7 +146,7 @@ namespace VallaRel.ComponentModel.Design.Data
         } // Unwrap
 
         [DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DesignerDataStoredProcedure);
         } // AsPointer

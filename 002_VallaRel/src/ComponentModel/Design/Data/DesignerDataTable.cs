@@ -140,7 +140,7 @@ namespace VallaRel.ComponentModel.Design.Data
 		}
 
 		[System.Runtime.InteropServices.DispId(12)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._DesignerDataTable);
 		}

@@ -124,7 +124,7 @@ namespace VallaRel.ComponentModel.Design.Data
         /// remains available through GetWrappedType.
         /// </summary>
         [DispId(7)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_DesignerDataTableBase.GetType();
         } // GetType
@@ -142,7 +142,7 @@ namespace VallaRel.ComponentModel.Design.Data
         } // Unwrap
 
         [DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DesignerDataTableBase);
         } // AsPointer

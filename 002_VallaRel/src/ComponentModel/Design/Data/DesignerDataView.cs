@@ -137,7 +137,7 @@ namespace VallaRel.ComponentModel.Design.Data
         /// Reports the runtime type of the wrapped view, not that of this wrapper.
         /// </summary>
         [DispId(8)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_DesignerDataView.GetType();
         } // GetType
@@ -155,7 +155,7 @@ namespace VallaRel.ComponentModel.Design.Data
         } // Unwrap
 
         [DispId(11)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DesignerDataView);
         } // AsPointer

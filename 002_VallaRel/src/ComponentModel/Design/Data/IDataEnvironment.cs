@@ -108,7 +108,7 @@ namespace VallaRel.ComponentModel.Design.Data
         } // GetCodeExpression
 
         [DispId(7)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_IDataEnvironment.GetType();
         } // GetType
@@ -130,7 +130,7 @@ namespace VallaRel.ComponentModel.Design.Data
         } // Unwrap
 
         [DispId(10)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IDataEnvironment);
         } // AsPointer

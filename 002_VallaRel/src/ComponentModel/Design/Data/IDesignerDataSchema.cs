@@ -72,7 +72,7 @@ namespace VallaRel.ComponentModel.Design.Data
         /// Hides Object.GetType to report the wrapped schema's type.
         /// </summary>
         [DispId(2)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (Type)_IDesignerDataSchema.GetType();
         } // GetType
@@ -90,7 +90,7 @@ namespace VallaRel.ComponentModel.Design.Data
         } // Unwrap
 
         [DispId(5)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IDesignerDataSchema);
         } // AsPointer

@@ -155,7 +155,7 @@ namespace VallaRel.ComponentModel.Design.Serialization {
 		}
 
 		[System.Runtime.InteropServices.DispId(13)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_BasicDesignerLoader);
 		}
 

@@ -266,7 +266,7 @@ namespace VallaRel.ComponentModel.Design.Serialization {
 		}
 
 		[System.Runtime.InteropServices.DispId(23)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_CodeDomComponentSerializationService);
 		}
 

@@ -236,7 +236,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CodeDomDesignerLoader);
         }

@@ -204,7 +204,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_CodeDomLocalizationProvider);
         }

@@ -359,7 +359,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer is produced by ClrUtils for the inner service, not for this wrapper.
             return ClrUtils.AsPointer(_ComponentSerializationService);

@@ -1,5 +1,5 @@
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ComponentModel.Design.Serialization
 {
@@ -47,7 +47,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// objects, then passed to the object-taking overload, so both paths build the same
         /// framework instance.
         /// </summary>
-        public ExpressionContext(VallaRel.CodeDom.CodeExpression expression, Type expressionType, VallaRel.Common.ClrObject owner, VallaRel.Common.ClrObject presetValue)
+        public ExpressionContext(VallaRel.CodeDom.CodeExpression expression, Type expressionType, VallaRel.ClrObject owner, VallaRel.ClrObject presetValue)
             : this(expression, expressionType, VallaRel.Common.ClrUtils.UnwrapObject(owner), VallaRel.Common.ClrUtils.UnwrapObject(presetValue))
         {
         }
@@ -63,7 +63,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// <summary>
         /// Handle-taking twin of the three-argument constructor. It unwraps owner and delegates.
         /// </summary>
-        public ExpressionContext(VallaRel.CodeDom.CodeExpression expression, Type expressionType, VallaRel.Common.ClrObject owner)
+        public ExpressionContext(VallaRel.CodeDom.CodeExpression expression, Type expressionType, VallaRel.ClrObject owner)
             : this(expression, expressionType, VallaRel.Common.ClrUtils.UnwrapObject(owner))
         {
         }
@@ -107,9 +107,9 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// The unwrapped handle is cast to ExpressionContext. A handle holding any other type
         /// throws InvalidCastException here.
         /// </summary>
-        public static implicit operator ExpressionContext(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ExpressionContext(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new ExpressionContext((System.ComponentModel.Design.Serialization.ExpressionContext)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
@@ -120,7 +120,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// Builds a fresh handle on each call from the wrapped instance. A null wrapper gives a
         /// null handle.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(ExpressionContext expressionContext)
+        public static implicit operator VallaRel.ClrObject(ExpressionContext expressionContext)
         {
             if (expressionContext != null)
             { 
@@ -175,7 +175,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// take a raw object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public VallaRel.Common.ClrObject Owner_
+        public VallaRel.ClrObject Owner_
         {
             get
             {
@@ -197,7 +197,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// Handle form of PresetValue (DispId 4).
         /// </summary>
         [System.Runtime.InteropServices.DispId(5)]
-        public VallaRel.Common.ClrObject PresetValue_
+        public VallaRel.ClrObject PresetValue_
         {
             get
             {
@@ -233,7 +233,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(8)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._ExpressionContext.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -255,7 +255,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         [System.Runtime.InteropServices.DispId(10)]
         public  Type GetType()
         {
-            return (VallaRel.Reflection.Type)this._ExpressionContext.GetType();
+            return (VallaRel.Type)this._ExpressionContext.GetType();
         }
 
         #endregion
@@ -282,13 +282,13 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_ExpressionContext);
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_ExpressionContext);
         }

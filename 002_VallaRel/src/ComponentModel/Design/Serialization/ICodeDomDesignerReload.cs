@@ -1,5 +1,5 @@
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ComponentModel.Design.Serialization
 {
@@ -35,9 +35,9 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// The handle's object must implement ICodeDomDesignerReload, otherwise the cast throws. A
         /// null handle yields a null wrapper.
         /// </summary>
-        public static implicit operator ICodeDomDesignerReload(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ICodeDomDesignerReload(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new ICodeDomDesignerReload((System.ComponentModel.Design.Serialization.ICodeDomDesignerReload)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
@@ -48,7 +48,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// A null wrapper yields a null handle. Otherwise a new handle is made around the wrapped
         /// implementation.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(ICodeDomDesignerReload iCodeDomDesignerReload)
+        public static implicit operator VallaRel.ClrObject(ICodeDomDesignerReload iCodeDomDesignerReload)
         {
             if (iCodeDomDesignerReload != null)
             {
@@ -102,7 +102,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         [System.Runtime.InteropServices.DispId(1)]
         public Type GetType()
         {
-            return (VallaRel.Reflection.Type)_ICodeDomDesignerReload.GetType();
+            return (VallaRel.Type)_ICodeDomDesignerReload.GetType();
         }
 
         #endregion
@@ -125,13 +125,13 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_ICodeDomDesignerReload);
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_ICodeDomDesignerReload);
         }

@@ -104,7 +104,7 @@ namespace VallaRel.ComponentModel.Design.Serialization {
 		}
 
 		[System.Runtime.InteropServices.DispId(8)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_IDesignerLoaderHost);
 		}
 

@@ -1,5 +1,5 @@
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ComponentModel.Design.Serialization
 {
@@ -33,16 +33,16 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// <summary>
         /// The unwrapped object must implement IDesignerLoaderHost2, otherwise the cast throws.
         /// </summary>
-        public static implicit operator IDesignerLoaderHost2(VallaRel.Common.ClrObject rObject)
+        public static implicit operator IDesignerLoaderHost2(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new IDesignerLoaderHost2((System.ComponentModel.Design.Serialization.IDesignerLoaderHost2)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(IDesignerLoaderHost2 iDesignerLoaderHost2)
+        public static implicit operator VallaRel.ClrObject(IDesignerLoaderHost2 iDesignerLoaderHost2)
         {
             if (iDesignerLoaderHost2 != null)
             {
@@ -174,7 +174,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         [System.Runtime.InteropServices.DispId(6)]
         public  Type GetType()
         {
-            return (VallaRel.Reflection.Type)_IDesignerLoaderHost2.GetType();
+            return (VallaRel.Type)_IDesignerLoaderHost2.GetType();
         }
 
         #endregion
@@ -197,13 +197,13 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IDesignerLoaderHost2);
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_IDesignerLoaderHost2);
         }

@@ -97,7 +97,7 @@ namespace VallaRel.ComponentModel.Design.Serialization {
 		}
 
 		[System.Runtime.InteropServices.DispId(6)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(_IDesignerLoaderService);
 		}
 

@@ -131,7 +131,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IDesignerSerializationProvider);
         }

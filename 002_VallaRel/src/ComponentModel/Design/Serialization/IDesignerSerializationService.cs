@@ -151,7 +151,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IDesignerSerializationService);
         }

@@ -1,5 +1,5 @@
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ComponentModel.Design.Serialization
 {
@@ -81,16 +81,16 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// <summary>
         /// The handle's object must be an InstanceDescriptor, otherwise the cast throws.
         /// </summary>
-        public static implicit operator InstanceDescriptor(VallaRel.Common.ClrObject rObject)
+        public static implicit operator InstanceDescriptor(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new InstanceDescriptor((System.ComponentModel.Design.Serialization.InstanceDescriptor)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(InstanceDescriptor instanceDescriptor)
+        public static implicit operator VallaRel.ClrObject(InstanceDescriptor instanceDescriptor)
         {
             if (instanceDescriptor != null)
             { 
@@ -162,7 +162,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// the member again, so it can yield a new object every time.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public VallaRel.Common.ClrObject Invoke_()
+        public VallaRel.ClrObject Invoke_()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._InstanceDescriptor.Invoke());
         }
@@ -187,7 +187,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._InstanceDescriptor.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -208,7 +208,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         [System.Runtime.InteropServices.DispId(9)]
         public  Type GetType()
         {
-            return (VallaRel.Reflection.Type)this._InstanceDescriptor.GetType();
+            return (VallaRel.Type)this._InstanceDescriptor.GetType();
         }
 
         #endregion
@@ -231,13 +231,13 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_InstanceDescriptor);
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_InstanceDescriptor);
         }

@@ -1,5 +1,5 @@
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ComponentModel.Design.Serialization
 {
@@ -73,16 +73,16 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// <summary>
         /// A handle holding any other type throws on the cast.
         /// </summary>
-        public static implicit operator MemberCodeDomSerializer(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MemberCodeDomSerializer(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new MemberCodeDomSerializer((System.ComponentModel.Design.Serialization.MemberCodeDomSerializer)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(MemberCodeDomSerializer memberCodeDomSerializer)
+        public static implicit operator VallaRel.ClrObject(MemberCodeDomSerializer memberCodeDomSerializer)
         {
             if (memberCodeDomSerializer != null)
             { 
@@ -116,7 +116,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// Handle form of Serialize (DispId 0). It has the same effect once the value is unwrapped.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public void Serialize(IDesignerSerializationManager manager, VallaRel.Common.ClrObject value, VallaRel.ComponentModel.MemberDescriptor descriptor, VallaRel.CodeDom.CodeStatementCollection statements)
+        public void Serialize(IDesignerSerializationManager manager, VallaRel.ClrObject value, VallaRel.ComponentModel.MemberDescriptor descriptor, VallaRel.CodeDom.CodeStatementCollection statements)
         {
             this._MemberCodeDomSerializer.Serialize(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.Design.Serialization.IDesignerSerializationManager>(manager), VallaRel.Common.ClrUtils.UnwrapObject(value), (System.ComponentModel.MemberDescriptor)descriptor, (System.CodeDom.CodeStatementCollection)statements);
         }
@@ -135,7 +135,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// Handle form of ShouldSerialize (DispId 2).
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public bool ShouldSerialize(IDesignerSerializationManager manager, VallaRel.Common.ClrObject value, VallaRel.ComponentModel.MemberDescriptor descriptor)
+        public bool ShouldSerialize(IDesignerSerializationManager manager, VallaRel.ClrObject value, VallaRel.ComponentModel.MemberDescriptor descriptor)
         {
             return this._MemberCodeDomSerializer.ShouldSerialize(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.Design.Serialization.IDesignerSerializationManager>(manager), VallaRel.Common.ClrUtils.UnwrapObject(value), (System.ComponentModel.MemberDescriptor)descriptor);
         }
@@ -160,7 +160,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._MemberCodeDomSerializer.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -194,7 +194,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         [System.Runtime.InteropServices.DispId(9)]
         public  Type GetType()
         {
-            return (VallaRel.Reflection.Type)this._MemberCodeDomSerializer.GetType();
+            return (VallaRel.Type)this._MemberCodeDomSerializer.GetType();
         }
 
         #endregion
@@ -217,13 +217,13 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_MemberCodeDomSerializer);
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_MemberCodeDomSerializer);
         }

@@ -1,5 +1,5 @@
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ComponentModel.Design.Serialization
 {
@@ -42,7 +42,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// <summary>
         /// Handle-taking twin. It unwraps the owner and delegates to the object-taking constructor.
         /// </summary>
-        public MemberRelationship(VallaRel.Common.ClrObject owner, MemberDescriptor member)
+        public MemberRelationship(VallaRel.ClrObject owner, MemberDescriptor member)
             : this(VallaRel.Common.ClrUtils.UnwrapObject(owner), member)
         {
         }
@@ -85,16 +85,16 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// The unwrapped object is unboxed to MemberRelationship. A handle to any other type throws
         /// here.
         /// </summary>
-        public static implicit operator MemberRelationship(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MemberRelationship(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new MemberRelationship((System.ComponentModel.Design.Serialization.MemberRelationship)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(MemberRelationship memberRelationship)
+        public static implicit operator VallaRel.ClrObject(MemberRelationship memberRelationship)
         {
             if (memberRelationship != null)
             {
@@ -145,7 +145,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(3)]
-        public VallaRel.Common.ClrObject Owner_
+        public VallaRel.ClrObject Owner_
         {
             get
             {
@@ -173,7 +173,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._MemberRelationship.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -213,7 +213,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         [System.Runtime.InteropServices.DispId(9)]
         public  Type GetType()
         {
-            return (VallaRel.Reflection.Type)this._MemberRelationship.GetType();
+            return (VallaRel.Type)this._MemberRelationship.GetType();
         }
 
         #endregion
@@ -239,13 +239,13 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_MemberRelationship);
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_MemberRelationship);
         }

@@ -1,5 +1,5 @@
 using VallaRel.Common;
-using Type = VallaRel.Reflection.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ComponentModel.Design.Serialization
 {
@@ -40,7 +40,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// Recovers the ResolveNameEventArgs from a generic EventArgs wrapper. This only works when
         /// that wrapper actually holds one.
         /// </summary>
-        public ResolveNameEventArgs(VallaRel.Common.EventArgs eventargs)
+        public ResolveNameEventArgs(VallaRel.EventArgs eventargs)
             : this(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.Design.Serialization.ResolveNameEventArgs>(eventargs))
         {
         }
@@ -83,16 +83,16 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// <summary>
         /// A handle holding any type other than ResolveNameEventArgs throws on the cast.
         /// </summary>
-        public static implicit operator ResolveNameEventArgs(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ResolveNameEventArgs(VallaRel.ClrObject rObject)
         {
-            if (rObject != (VallaRel.Common.ClrObject)null)
+            if (rObject != (VallaRel.ClrObject)null)
             {
                 return new ResolveNameEventArgs((System.ComponentModel.Design.Serialization.ResolveNameEventArgs)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(ResolveNameEventArgs resolveNameEventArgs)
+        public static implicit operator VallaRel.ClrObject(ResolveNameEventArgs resolveNameEventArgs)
         {
             if (resolveNameEventArgs != null)
             { 
@@ -141,7 +141,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// underlying object, not the handle.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public VallaRel.Common.ClrObject Value_
+        public VallaRel.ClrObject Value_
         {
             get
             {
@@ -182,7 +182,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return this._ResolveNameEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -201,9 +201,9 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// Same instance, viewed through the base EventArgs wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(7)]
-        public VallaRel.Common.EventArgs AsEventArgs()
+        public VallaRel.EventArgs AsEventArgs()
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Common.EventArgs>(this._ResolveNameEventArgs);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.EventArgs>(this._ResolveNameEventArgs);
         }
 
         #endregion
@@ -216,7 +216,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         [System.Runtime.InteropServices.DispId(8)]
         public  Type GetType()
         {
-            return (VallaRel.Reflection.Type)this._ResolveNameEventArgs.GetType();
+            return (VallaRel.Type)this._ResolveNameEventArgs.GetType();
         }
 
         #endregion
@@ -239,13 +239,13 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_ResolveNameEventArgs);
         }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_ResolveNameEventArgs);
         }

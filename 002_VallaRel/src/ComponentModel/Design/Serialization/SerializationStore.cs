@@ -193,7 +193,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// </summary>
         /// <returns>IntPtr</returns>
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SerializationStore);
         }

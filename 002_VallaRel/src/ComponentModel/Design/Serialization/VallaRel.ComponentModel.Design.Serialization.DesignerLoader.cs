@@ -49,10 +49,10 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// The unwrapped object must be a framework DesignerLoader or the cast throws.
         /// </summary>
         public static implicit operator global::VallaRel.ComponentModel.Design.Serialization.DesignerLoader(
-            global::VallaRel.Common.ClrObject rObject
+            global::VallaRel.ClrObject rObject
             )
         {
-            if (rObject == (global::VallaRel.Common.ClrObject)null)
+            if (rObject == (global::VallaRel.ClrObject)null)
             {
                 return null;
             }
@@ -62,7 +62,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
                 );
         }
 
-        public static implicit operator global::VallaRel.Common.ClrObject(
+        public static implicit operator global::VallaRel.ClrObject(
             global::VallaRel.ComponentModel.Design.Serialization.DesignerLoader designerLoader
             )
         {
@@ -141,7 +141,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         
         [global::System.Runtime.InteropServices.DispId(6)]
         public bool Equals(
-            global::VallaRel.Common.ClrObject obj
+            global::VallaRel.ClrObject obj
             )
         {
             return _DesignerLoader.Equals(
@@ -167,7 +167,7 @@ namespace VallaRel.ComponentModel.Design.Serialization
         /// Hides object.GetType so callers see the wrapped loader's type.
         /// </summary>
         [global::System.Runtime.InteropServices.DispId(8)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (global::System.Type)_DesignerLoader.GetType();
         }
@@ -188,12 +188,12 @@ namespace VallaRel.ComponentModel.Design.Serialization
         }
 
         [global::System.Runtime.InteropServices.DispId(11)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return global::VallaRel.Common.ClrUtils.AsPointer(_DesignerLoader);
         }
         [global::System.Runtime.InteropServices.DispId(12)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
             return global::VallaRel.Common.ClrUtils.AsClrObject(_DesignerLoader);
         }

@@ -182,7 +182,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public global::System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the native runtime type, not the wrapper's own
             // type.
             return ((global::System.Type)(this._DbCrossJoinExpression.GetType()));
@@ -202,7 +202,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._DbCrossJoinExpression);
         }
         
@@ -322,7 +322,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public global::System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the native tree type.
             return ((global::System.Type)(this._DbDeleteCommandTree.GetType()));
         }
@@ -339,7 +339,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._DbDeleteCommandTree);
         }
         
@@ -442,7 +442,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        public global::System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the actual native subtype, which may be more
             // derived than the field's declared type.
             return ((global::System.Type)(this._DbModificationCommandTree.GetType()));
@@ -460,7 +460,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._DbModificationCommandTree);
         }
         
@@ -605,7 +605,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public global::System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the native type.
             return ((global::System.Type)(this._DbDerefExpression.GetType()));
         }
@@ -622,7 +622,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._DbDerefExpression);
         }
         
@@ -764,7 +764,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public global::System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the native type.
             return ((global::System.Type)(this._DbDistinctExpression.GetType()));
         }
@@ -781,7 +781,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._DbDistinctExpression);
         }
         
@@ -923,7 +923,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public global::System.Type GetType() {
+        public VallaRel.Type GetType() {
             // This hides object.GetType and reports the native type.
             return ((global::System.Type)(this._DbElementExpression.GetType()));
         }
@@ -940,7 +940,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._DbElementExpression);
         }
         

@@ -3,10 +3,6 @@ using VallaRel.Common;
 using VallaRel.Globalization;
 using System.Runtime.InteropServices;
 using Rels = VallaRel.Sinkhole.Relations;
-using VallaRel.Collections.DataStructures;
-using VallaRel.Sinkhole.AbstractClasses;
-using VallaRel.Sinkhole.Interfaces;
-using VallaRel.Sinkhole.Relations;
 using CRels = VallaRel.Collections.Relations;
 
 namespace VallaRel.Data.Common.CommandTrees

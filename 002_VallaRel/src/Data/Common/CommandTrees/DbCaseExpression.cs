@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common.CommandTrees;
 using System.Runtime.InteropServices;
-using VallaRel.Attributes;
 using VallaRel.Common;
 using VallaRel.Data.Metadata.Edm;
 using VallaRel.Collections.Generic;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common.CommandTrees;
 using System.Runtime.InteropServices;
-using VallaRel.Attributes;
 using VallaRel.Common;
 using VallaRel.Data.Metadata.Edm;
 using VallaRel.Data.Common;

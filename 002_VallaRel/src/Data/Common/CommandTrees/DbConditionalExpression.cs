@@ -1,5 +1,4 @@
 using System.Data.Common.CommandTrees;
-using VallaRel.Attributes;
 using VallaRel.Common;
 using VallaRel.Data.Metadata.Edm;
 using VallaRel.Data.Common;

@@ -532,7 +532,7 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Reports the wrapped array's type. GetWrappedType reports the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(63)]
-        public new VallaRel.Core.System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (VallaRel.Core.System.Type)_array.GetType();
         }

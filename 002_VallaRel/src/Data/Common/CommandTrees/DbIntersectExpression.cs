@@ -170,7 +170,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
         [DispId(12)]
         public
-        Type GetType()
+        VallaRel.Type GetType()
         {
             // Hides object.GetType for COM callers and reports the type of the wrapped node;
             // GetWrappedType below returns the wrapper's own type.
@@ -192,7 +192,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [DispId(15)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DbIntersectExpression);
         }
 

@@ -155,7 +155,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
         [DispId(11)]
         public
-        Type GetType()
+        VallaRel.Type GetType()
         {
             // Reports the wrapped node's type rather than this wrapper's; use GetWrappedType for
             // the wrapper's own type.
@@ -177,7 +177,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [DispId(14)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DbIsEmptyExpression);
         }
 

@@ -152,7 +152,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
         [DispId(11)]
         public
-        Type GetType()
+        VallaRel.Type GetType()
         {
             // Reports the wrapped node's type; GetWrappedType returns the wrapper's own type.
             System.Type currenttype = ((System.Type)((object)_DbIsNullExpression).GetType());
@@ -173,7 +173,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [DispId(14)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DbIsNullExpression);
         }
 

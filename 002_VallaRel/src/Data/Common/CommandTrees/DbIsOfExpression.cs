@@ -164,7 +164,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
         [DispId(12)]
         public
-        Type GetType()
+        VallaRel.Type GetType()
         {
             // Reports the wrapped node's type; GetWrappedType returns the wrapper's own type.
             System.Type currenttype = ((System.Type)((object)_DbIsOfExpression).GetType());
@@ -185,7 +185,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [DispId(15)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DbIsOfExpression);
         }
 

@@ -172,7 +172,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
         [DispId(13)]
         public
-        Type GetType()
+        VallaRel.Type GetType()
         {
             // Reports the wrapped node's type; GetWrappedType returns the wrapper's own type.
             System.Type currenttype = ((System.Type)((object)_DbJoinExpression).GetType());
@@ -193,7 +193,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [DispId(16)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DbJoinExpression);
         }
 

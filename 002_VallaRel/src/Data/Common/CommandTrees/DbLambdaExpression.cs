@@ -147,7 +147,7 @@ namespace VallaRel.Data.Common.CommandTrees
 			return ClrUtils.Wrap<DbExpression>(this._DbLambdaExpression);
 		}
 		[DispId(12)]
-		public System.Type  GetType()
+		public VallaRel.Type  GetType()
 		{
 			// Hides object.GetType and reports the wrapped node's type; use GetWrappedType for the
 			// wrapper's own type.

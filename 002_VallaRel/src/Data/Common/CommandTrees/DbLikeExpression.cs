@@ -150,7 +150,7 @@ namespace VallaRel.Data.Common.CommandTrees
 			return ClrUtils.Wrap<DbExpression>(this._DbLikeExpression);
 		}
 		[DispId(13)]
-		public System.Type  GetType()
+		public VallaRel.Type  GetType()
 		{
 			// Shadows object.GetType to expose the wrapped node's runtime type.
 			return (System.Type)this._DbLikeExpression.GetType();

@@ -153,7 +153,7 @@ namespace VallaRel.Data.Common.CommandTrees
 			return ClrUtils.Wrap<DbExpression>(this._DbLimitExpression);
 		}
 		[DispId(13)]
-		public System.Type  GetType()
+		public VallaRel.Type  GetType()
 		{
 			// Returns the wrapped node's type, not the wrapper's; GetWrappedType returns the
 			// wrapper's.

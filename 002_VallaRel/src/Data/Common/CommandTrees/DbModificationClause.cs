@@ -65,7 +65,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return _DbModificationClause.GetType();
         }
 
@@ -80,7 +80,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DbModificationClause);
         }
 

@@ -139,7 +139,7 @@ namespace VallaRel.Data.Common.CommandTrees
 			return ClrUtils.Wrap<DbExpression>(this._DbNewInstanceExpression);
 		}
 		[DispId(11)]
-		public System.Type  GetType()
+		public VallaRel.Type  GetType()
 		{
 			// Shadows object.GetType and returns the wrapped node's type instead of the wrapper's.
 			return (System.Type)this._DbNewInstanceExpression.GetType();

@@ -135,7 +135,7 @@ namespace VallaRel.Data.Common.CommandTrees
 			return ClrUtils.Wrap<DbUnaryExpression>(this._DbNotExpression);
 		}
 		[DispId(11)]
-		public System.Type  GetType()
+		public VallaRel.Type  GetType()
 		{
 			// Reports the wrapped node's runtime type; GetWrappedType gives the wrapper's own
 			// type.

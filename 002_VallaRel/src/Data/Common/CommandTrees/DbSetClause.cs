@@ -98,7 +98,7 @@ namespace VallaRel.Data.Common.CommandTrees {
 
 
         [System.Runtime.InteropServices.DispId(7)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return _DbSetClause.GetType();
         }
 
@@ -113,7 +113,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DbSetClause);
         }
 

@@ -92,7 +92,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return _DbSortClause.GetType();
         }
 
@@ -107,7 +107,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DbSortClause);
         }
 

@@ -130,7 +130,7 @@ namespace VallaRel.Data.Common.CommandTrees {
 
 
         [System.Runtime.InteropServices.DispId(10)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return _DbUpdateCommandTree.GetType();
         }
 
@@ -147,7 +147,7 @@ namespace VallaRel.Data.Common.CommandTrees {
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_DbUpdateCommandTree);
         }
 

@@ -178,7 +178,7 @@ namespace VallaRel.Data.Common.CommandTrees
         #endregion
         #region IClrObject Methods
         [System.Runtime.InteropServices.DispId(11)]
-        public new VallaRel.Core.System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (VallaRel.Core.System.Type)_DbVariableReferenceExpression.GetType();
         }

@@ -121,7 +121,7 @@ namespace VallaRel.Data.Common.CommandTrees
 		/// hold a raw object can still use it.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(7)]
-		public VallaRel.Common.ClrObject SyncRoot_ { get { return ClrUtils.AsClrObject(_array.SyncRoot); } }
+		public VallaRel.ClrObject SyncRoot_ { get { return ClrUtils.AsClrObject(_array.SyncRoot); } }
 		/// <summary>Gets or sets the element at the specified index.</summary>
 		[System.Runtime.InteropServices.DispId(8)]
 		public VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression this[System.Int32 Index]
@@ -282,7 +282,7 @@ namespace VallaRel.Data.Common.CommandTrees
 		}
 		/// <summary>Gets the value at the specified position in the multidimensional Array. The indexes are specified as an array of 32-bit integers.</summary>
 		[System.Runtime.InteropServices.DispId(32)]
-		public VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression GetValue(VallaRel.Collections.Int32Array indices)
+		public VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression GetValue(VallaRel.Int32Array indices)
 		{
 			// Since the array always has one dimension, indices must hold exactly one entry, or
 			// the call throws.
@@ -290,7 +290,7 @@ namespace VallaRel.Data.Common.CommandTrees
 		}
 		/// <summary>Gets the value at the specified position in the multidimensional Array. The indexes are specified as an array of 64-bit integers.</summary>
 		[System.Runtime.InteropServices.DispId(33)]
-		public VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression GetValue(VallaRel.Collections.Int64Array indices)
+		public VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression GetValue(VallaRel.Int64Array indices)
 		{
 			return (VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression)(System.Data.Common.CommandTrees.DbVariableReferenceExpression)_array.GetValue((long[])indices);
 		}
@@ -377,12 +377,12 @@ namespace VallaRel.Data.Common.CommandTrees
 			_array.SetValue((System.Data.Common.CommandTrees.DbVariableReferenceExpression)value, index);
 		}
 		[System.Runtime.InteropServices.DispId(49)]
-		public void SetValue(VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression value, VallaRel.Collections.Int32Array indices)
+		public void SetValue(VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression value, VallaRel.Int32Array indices)
 		{
 			_array.SetValue((System.Data.Common.CommandTrees.DbVariableReferenceExpression)value, (int[])indices);
 		}
 		[System.Runtime.InteropServices.DispId(50)]
-		public void SetValue(VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression value, VallaRel.Collections.Int64Array indices)
+		public void SetValue(VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpression value, VallaRel.Int64Array indices)
 		{
 			_array.SetValue((System.Data.Common.CommandTrees.DbVariableReferenceExpression)value, (long[])indices);
 		}

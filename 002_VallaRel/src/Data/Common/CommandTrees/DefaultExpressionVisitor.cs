@@ -382,7 +382,7 @@ namespace VallaRel.Data.Common.CommandTrees
         }
 
         [DispId(48)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _DefaultExpressionVisitor.GetType();
         }
@@ -402,7 +402,7 @@ namespace VallaRel.Data.Common.CommandTrees
         }
 
         [DispId(51)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the inner visitor, not to this wrapper.
             return _DefaultExpressionVisitor.AsPointer();

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Data.Common.Constants;
 using System;
 using System.Data.Common;
 using System.Data.Common.CommandTrees;

@@ -13,7 +13,7 @@ namespace VallaRel.Data.Entity.Design
     /// COM-visible wrapper around an Entity Framework Design map from EDM namespaces to object
     /// namespaces.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     public class
     EdmToObjectNamespaceMap : IClrObject
     {
@@ -187,7 +187,7 @@ namespace VallaRel.Data.Entity.Design
         }
 
         [DispId(15)]
-        public System.IntPtr
+        public VallaRel.IntPtr
         AsPointer()
         {
             return ClrUtils.AsPointer(_EdmToObjectNamespaceMap);

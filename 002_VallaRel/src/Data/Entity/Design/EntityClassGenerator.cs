@@ -253,7 +253,7 @@ namespace VallaRel.Data.Entity.Design
 		/// wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(22)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (Type) _EntityClassGenerator.GetType();
 		}
@@ -271,7 +271,7 @@ namespace VallaRel.Data.Entity.Design
 		}
 		
 		[System.Runtime.InteropServices.DispId(25)]
-		public IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{ 
 			return ClrUtils.AsPointer(_EntityClassGenerator);
 		}

@@ -173,7 +173,7 @@ namespace VallaRel.Data.Entity.Design
 		/// Reports the wrapped generator's type. GetWrappedType returns this wrapper's type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (Type) _EntityCodeGenerator.GetType();
 		}
@@ -191,7 +191,7 @@ namespace VallaRel.Data.Entity.Design
 		}
 		
 		[System.Runtime.InteropServices.DispId(17)]
-		public IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{ 
 			return ClrUtils.AsPointer(_EntityCodeGenerator);
 		}

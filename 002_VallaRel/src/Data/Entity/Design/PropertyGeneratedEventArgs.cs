@@ -170,7 +170,7 @@ namespace VallaRel.Data.Entity.Design
 		}
 
 		[System.Runtime.InteropServices.DispId(11)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (Type) _PropertyGeneratedEventArgs.GetType();
 		}
@@ -188,7 +188,7 @@ namespace VallaRel.Data.Entity.Design
 		}
 		
 		[System.Runtime.InteropServices.DispId(14)]
-		public IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{ 
 			return ClrUtils.AsPointer(_PropertyGeneratedEventArgs);
 		}

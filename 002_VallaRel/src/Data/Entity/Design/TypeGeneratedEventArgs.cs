@@ -153,7 +153,7 @@ namespace VallaRel.Data.Entity.Design
 		/// Reports the wrapped arguments' type, not this wrapper's type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10)]
-		public Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (Type) _TypeGeneratedEventArgs.GetType();
 		}
@@ -171,7 +171,7 @@ namespace VallaRel.Data.Entity.Design
 		}
 		
 		[System.Runtime.InteropServices.DispId(13)]
-		public IntPtr AsPointer() 
+		public VallaRel.IntPtr AsPointer() 
 		{ 
 			return ClrUtils.AsPointer(_TypeGeneratedEventArgs);
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using System.Runtime.InteropServices;
-using RfClrHostService;
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
 using System.Data;

@@ -6,7 +6,6 @@ using VallaRel;
 using VallaRel.Data.Linq.Mapping;
 using VallaRel.Collections;
 using VallaRel.Common;
-using ObdaZa.Common.ComPlugable;
 using System.Runtime.InteropServices;
 
 #endregion

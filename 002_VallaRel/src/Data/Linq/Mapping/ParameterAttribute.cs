@@ -16,7 +16,7 @@ namespace VallaRel.Data.Linq.Mapping
     /// wrapped instance, and COM clients see only the members marked with a DispId because no class
     /// interface is generated.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     public class
     ParameterAttribute : IClrObject
     {
@@ -39,7 +39,7 @@ namespace VallaRel.Data.Linq.Mapping
         /// ParameterAttribute for this to succeed.
         /// </summary>
         public ParameterAttribute(VallaRel.Attribute attribute) :
-            this(Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.ParameterAttribute>(attribute))
+            this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.ParameterAttribute>(attribute))
         {}
 
         public static implicit operator
@@ -61,13 +61,13 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // The cast throws InvalidCastException when the ClrObject holds some other type.
             return (rObject == null) ? null :
-                    new ParameterAttribute((System.Data.Linq.Mapping.ParameterAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                    new ParameterAttribute((System.Data.Linq.Mapping.ParameterAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
 
         public static implicit operator
         VallaRel.ClrObject(ParameterAttribute parameterAttribute)
         {
-            return (parameterAttribute == null) ? null : Common.ClrUtils.AsClrObject(parameterAttribute._ParameterAttribute);
+            return (parameterAttribute == null) ? null : VallaRel.Common.ClrUtils.AsClrObject(parameterAttribute._ParameterAttribute);
         }
 
         [DispId(0)]
@@ -101,7 +101,7 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.ClrObject
         TypeId_
         {
-            get { return Common.ClrUtils.AsClrObject(_ParameterAttribute.TypeId); }
+            get { return VallaRel.Common.ClrUtils.AsClrObject(_ParameterAttribute.TypeId); }
         }
 
         [DispId(4)]
@@ -110,14 +110,14 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // The argument is unwrapped first, so comparing with another wrapper compares the
             // underlying attributes, not the wrappers.
-            return _ParameterAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ParameterAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
         public bool
         Equals(VallaRel.ClrObject obj)
         {
-            return _ParameterAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ParameterAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(6)]
@@ -131,14 +131,14 @@ namespace VallaRel.Data.Linq.Mapping
         public bool
         Match(object obj)
         {
-            return _ParameterAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _ParameterAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
         public bool
         Match(VallaRel.ClrObject obj)
         {
-            return _ParameterAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _ParameterAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(9)]
@@ -159,14 +159,14 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.Attribute
         AsAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Attribute>(_ParameterAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Attribute>(_ParameterAttribute);
         }
 
         [DispId(12)]
         public VallaRel.Runtime.InteropServices._Attribute
         AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_ParameterAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_ParameterAttribute);
         }
 
         /// <summary>
@@ -196,17 +196,17 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(16)]
-        public System.IntPtr
+        public VallaRel.IntPtr
         AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_ParameterAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_ParameterAttribute);
         }
 
         [DispId(17)]
         public VallaRel.ClrObject
         AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_ParameterAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_ParameterAttribute);
         }
     }
 }

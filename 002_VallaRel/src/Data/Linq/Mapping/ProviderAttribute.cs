@@ -15,7 +15,7 @@ namespace VallaRel.Data.Linq.Mapping
     /// COM-visible wrapper around a LINQ to SQL ProviderAttribute, forwarding each call to the
     /// wrapped instance.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     public class
     ProviderAttribute : IClrObject
     {
@@ -45,7 +45,7 @@ namespace VallaRel.Data.Linq.Mapping
         /// The wrapped attribute must actually be a ProviderAttribute for the unwrap to succeed.
         /// </summary>
         public ProviderAttribute(VallaRel.Attribute attribute) :
-            this(Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.ProviderAttribute>(attribute))
+            this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.ProviderAttribute>(attribute))
         {}
 
         public static implicit operator
@@ -67,13 +67,13 @@ namespace VallaRel.Data.Linq.Mapping
             // Throws InvalidCastException when the ClrObject holds anything other than a
             // ProviderAttribute.
             return (rObject == null) ? null :
-                    new ProviderAttribute((System.Data.Linq.Mapping.ProviderAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                    new ProviderAttribute((System.Data.Linq.Mapping.ProviderAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
 
         public static implicit operator
         VallaRel.ClrObject(ProviderAttribute providerAttribute)
         {
-            return (providerAttribute == null) ? null : Common.ClrUtils.AsClrObject(providerAttribute._ProviderAttribute);
+            return (providerAttribute == null) ? null : VallaRel.Common.ClrUtils.AsClrObject(providerAttribute._ProviderAttribute);
         }
 
         [DispId(0)]
@@ -95,7 +95,7 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.ClrObject
         TypeId_
         {
-            get { return Common.ClrUtils.AsClrObject(_ProviderAttribute.TypeId); }
+            get { return VallaRel.Common.ClrUtils.AsClrObject(_ProviderAttribute.TypeId); }
         }
 
         [DispId(3)]
@@ -103,14 +103,14 @@ namespace VallaRel.Data.Linq.Mapping
         Equals(object obj)
         {
             // Unwrapping the argument lets two wrappers around equal attributes compare as equal.
-            return _ProviderAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ProviderAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(4)]
         public bool
         Equals(VallaRel.ClrObject obj)
         {
-            return _ProviderAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ProviderAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
@@ -124,14 +124,14 @@ namespace VallaRel.Data.Linq.Mapping
         public bool
         Match(object obj)
         {
-            return _ProviderAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _ProviderAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
         public bool
         Match(VallaRel.ClrObject obj)
         {
-            return _ProviderAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _ProviderAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
@@ -152,14 +152,14 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.Attribute
         AsAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Attribute>(_ProviderAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Attribute>(_ProviderAttribute);
         }
 
         [DispId(11)]
         public VallaRel.Runtime.InteropServices._Attribute
         AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_ProviderAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_ProviderAttribute);
         }
 
         /// <summary>
@@ -188,17 +188,17 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(15)]
-        public System.IntPtr
+        public VallaRel.IntPtr
         AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_ProviderAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_ProviderAttribute);
         }
 
         [DispId(16)]
         public VallaRel.ClrObject
         AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_ProviderAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_ProviderAttribute);
         }
     }
 }

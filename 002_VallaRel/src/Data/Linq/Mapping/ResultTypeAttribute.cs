@@ -15,7 +15,7 @@ namespace VallaRel.Data.Linq.Mapping
     /// COM-visible wrapper around a LINQ to SQL ResultTypeAttribute; unlike the other attribute
     /// wrappers it has no parameterless constructor, because a result type is needed.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     public class
     ResultTypeAttribute : IClrObject
     {
@@ -38,7 +38,7 @@ namespace VallaRel.Data.Linq.Mapping
         /// Succeeds only when the wrapped attribute is a ResultTypeAttribute.
         /// </summary>
         public ResultTypeAttribute(VallaRel.Attribute attribute) :
-            this(Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.ResultTypeAttribute>(attribute))
+            this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.ResultTypeAttribute>(attribute))
         {}
 
         public static implicit operator
@@ -59,13 +59,13 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // The cast fails with InvalidCastException for any other wrapped type.
             return (rObject == null) ? null :
-                    new ResultTypeAttribute((System.Data.Linq.Mapping.ResultTypeAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                    new ResultTypeAttribute((System.Data.Linq.Mapping.ResultTypeAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
 
         public static implicit operator
         VallaRel.ClrObject(ResultTypeAttribute resultTypeAttribute)
         {
-            return (resultTypeAttribute == null) ? null : Common.ClrUtils.AsClrObject(resultTypeAttribute._ResultTypeAttribute);
+            return (resultTypeAttribute == null) ? null : VallaRel.Common.ClrUtils.AsClrObject(resultTypeAttribute._ResultTypeAttribute);
         }
 
         [DispId(0)]
@@ -86,7 +86,7 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.ClrObject
         TypeId_
         {
-            get { return Common.ClrUtils.AsClrObject(_ResultTypeAttribute.TypeId); }
+            get { return VallaRel.Common.ClrUtils.AsClrObject(_ResultTypeAttribute.TypeId); }
         }
 
         [DispId(3)]
@@ -95,14 +95,14 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // Compares the underlying attribute with the unwrapped argument, so wrapper identity
             // plays no part.
-            return _ResultTypeAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ResultTypeAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(4)]
         public bool
         Equals(VallaRel.ClrObject obj)
         {
-            return _ResultTypeAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ResultTypeAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
@@ -116,14 +116,14 @@ namespace VallaRel.Data.Linq.Mapping
         public bool
         Match(object obj)
         {
-            return _ResultTypeAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _ResultTypeAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
         public bool
         Match(VallaRel.ClrObject obj)
         {
-            return _ResultTypeAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _ResultTypeAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
@@ -144,14 +144,14 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.Attribute
         AsAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Attribute>(_ResultTypeAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Attribute>(_ResultTypeAttribute);
         }
 
         [DispId(11)]
         public VallaRel.Runtime.InteropServices._Attribute
         AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_ResultTypeAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_ResultTypeAttribute);
         }
 
         /// <summary>
@@ -179,17 +179,17 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(15)]
-        public System.IntPtr
+        public VallaRel.IntPtr
         AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_ResultTypeAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_ResultTypeAttribute);
         }
 
         [DispId(16)]
         public VallaRel.ClrObject
         AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_ResultTypeAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_ResultTypeAttribute);
         }
     }
 }

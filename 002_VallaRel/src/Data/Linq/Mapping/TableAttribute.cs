@@ -15,7 +15,7 @@ namespace VallaRel.Data.Linq.Mapping
     /// COM-visible wrapper around a LINQ to SQL TableAttribute, passing each call through to the
     /// wrapped instance.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     public class
     TableAttribute : IClrObject
     {
@@ -36,7 +36,7 @@ namespace VallaRel.Data.Linq.Mapping
         /// The wrapped attribute must be a TableAttribute or the unwrap fails.
         /// </summary>
         public TableAttribute(VallaRel.Attribute attribute) :
-            this(Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.TableAttribute>(attribute))
+            this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.TableAttribute>(attribute))
         {}
 
         public static implicit operator
@@ -57,13 +57,13 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // Throws InvalidCastException when the ClrObject wraps a different type.
             return (rObject == null) ? null :
-                    new TableAttribute((System.Data.Linq.Mapping.TableAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                    new TableAttribute((System.Data.Linq.Mapping.TableAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
 
         public static implicit operator
         VallaRel.ClrObject(TableAttribute tableAttribute)
         {
-            return (tableAttribute == null) ? null : Common.ClrUtils.AsClrObject(tableAttribute._TableAttribute);
+            return (tableAttribute == null) ? null : VallaRel.Common.ClrUtils.AsClrObject(tableAttribute._TableAttribute);
         }
 
         [DispId(0)]
@@ -87,7 +87,7 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.ClrObject
         TypeId_
         {
-            get { return Common.ClrUtils.AsClrObject(_TableAttribute.TypeId); }
+            get { return VallaRel.Common.ClrUtils.AsClrObject(_TableAttribute.TypeId); }
         }
 
         [DispId(3)]
@@ -96,14 +96,14 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // The argument is unwrapped before comparison, so a wrapper and its raw attribute
             // compare as equal.
-            return _TableAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _TableAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(4)]
         public bool
         Equals(VallaRel.ClrObject obj)
         {
-            return _TableAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _TableAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(5)]
@@ -117,14 +117,14 @@ namespace VallaRel.Data.Linq.Mapping
         public bool
         Match(object obj)
         {
-            return _TableAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _TableAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
         public bool
         Match(VallaRel.ClrObject obj)
         {
-            return _TableAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _TableAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(8)]
@@ -145,14 +145,14 @@ namespace VallaRel.Data.Linq.Mapping
         public VallaRel.Attribute
         AsAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Attribute>(_TableAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Attribute>(_TableAttribute);
         }
 
         [DispId(11)]
         public VallaRel.Runtime.InteropServices._Attribute
         AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_TableAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_TableAttribute);
         }
 
         /// <summary>
@@ -180,17 +180,17 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(15)]
-        public System.IntPtr
+        public VallaRel.IntPtr
         AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_TableAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_TableAttribute);
         }
 
         [DispId(16)]
         public VallaRel.ClrObject
         AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_TableAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_TableAttribute);
         }
     }
 }

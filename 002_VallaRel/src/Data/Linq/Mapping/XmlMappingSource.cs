@@ -17,7 +17,7 @@ namespace VallaRel.Data.Linq.Mapping
     /// COM-visible wrapper around a LINQ to SQL XmlMappingSource; instances come from the factory
     /// methods of XmlMappingSourceHelper.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     public class
     XmlMappingSource : IClrObject
     {
@@ -31,7 +31,7 @@ namespace VallaRel.Data.Linq.Mapping
         /// The given MappingSource must wrap an XmlMappingSource, or the unwrap fails.
         /// </summary>
         public XmlMappingSource(VallaRel.Data.Linq.Mapping.MappingSource mappingsource) :
-            this(Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.XmlMappingSource>(mappingsource))
+            this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Linq.Mapping.XmlMappingSource>(mappingsource))
         {}
 
         public static implicit operator
@@ -52,13 +52,13 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // Throws InvalidCastException when the ClrObject holds another mapping source type.
             return (rObject == null) ? null :
-                    new XmlMappingSource((System.Data.Linq.Mapping.XmlMappingSource)Common.ClrUtils.UnwrapObject(rObject));
+                    new XmlMappingSource((System.Data.Linq.Mapping.XmlMappingSource)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
 
         public static implicit operator
         VallaRel.ClrObject(XmlMappingSource xmlMappingSource)
         {
-            return (xmlMappingSource == null) ? null : Common.ClrUtils.AsClrObject(xmlMappingSource._XmlMappingSource);
+            return (xmlMappingSource == null) ? null : VallaRel.Common.ClrUtils.AsClrObject(xmlMappingSource._XmlMappingSource);
         }
 
         [DispId(0)]
@@ -84,14 +84,14 @@ namespace VallaRel.Data.Linq.Mapping
         public override bool
         Equals(object obj)
         {
-            return _XmlMappingSource.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _XmlMappingSource.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(3)]
         public bool
         Equals(VallaRel.ClrObject obj)
         {
-            return _XmlMappingSource.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _XmlMappingSource.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(4)]
@@ -107,7 +107,7 @@ namespace VallaRel.Data.Linq.Mapping
         {
             // Exposes the same source through the base MappingSource wrapper for APIs that take
             // the base type.
-            return Common.ClrUtils.Wrap<VallaRel.Data.Linq.Mapping.MappingSource>(_XmlMappingSource);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Data.Linq.Mapping.MappingSource>(_XmlMappingSource);
         }
 
         [DispId(6)]
@@ -132,17 +132,17 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(9)]
-        public System.IntPtr
+        public VallaRel.IntPtr
         AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_XmlMappingSource);
+            return VallaRel.Common.ClrUtils.AsPointer(_XmlMappingSource);
         }
 
         [DispId(10)]
         public VallaRel.ClrObject
         AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_XmlMappingSource);
+            return VallaRel.Common.ClrUtils.AsClrObject(_XmlMappingSource);
         }
     }
 
@@ -150,7 +150,7 @@ namespace VallaRel.Data.Linq.Mapping
     /// COM-visible entry point for the static XmlMappingSource factories, since COM clients cannot
     /// call static members.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     public class
     XmlMappingSourceHelper
     {

@@ -173,7 +173,7 @@ namespace VallaRel.Data.Metadata.Edm
             return VallaRel.Common.ClrUtils.Wrap<RelationshipEndMember>(_AssociationEndMember);
         }
         [System.Runtime.InteropServices.DispId(14)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _AssociationEndMember.GetType();
         }
@@ -191,7 +191,7 @@ namespace VallaRel.Data.Metadata.Edm
             return _AssociationEndMember;
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Pointer and ClrObject forms are derived from the wrapped member on each call.
             return VallaRel.Common.ClrUtils.AsPointer(_AssociationEndMember);

@@ -198,7 +198,7 @@ namespace VallaRel.Data.Metadata.Edm
 		/// </summary>
 		/// <returns></returns>
 		[DispId(12)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_AssociationSet.GetType();
 		}
@@ -216,7 +216,7 @@ namespace VallaRel.Data.Metadata.Edm
 		}
 
 		[DispId(15)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AssociationSet);
 		}

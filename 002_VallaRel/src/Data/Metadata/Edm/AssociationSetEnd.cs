@@ -197,7 +197,7 @@ namespace VallaRel.Data.Metadata.Edm
 		/// </summary>
 		/// <returns></returns>
 		[DispId(12)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_AssociationSetEnd.GetType();
 		}
@@ -217,7 +217,7 @@ namespace VallaRel.Data.Metadata.Edm
 		}
 
 		[DispId(15)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AssociationSetEnd);
 		}

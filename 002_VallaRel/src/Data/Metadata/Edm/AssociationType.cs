@@ -281,7 +281,7 @@ namespace VallaRel.Data.Metadata.Edm
 		/// </summary>
 		/// <returns></returns>
 		[DispId(20)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_AssociationType.GetType();
 		}
@@ -299,7 +299,7 @@ namespace VallaRel.Data.Metadata.Edm
 		}
 
 		[DispId(23)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_AssociationType);
 		}

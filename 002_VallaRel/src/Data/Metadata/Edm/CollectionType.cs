@@ -46,7 +46,7 @@ namespace VallaRel.Data.Metadata.Edm
         /// A null handle gives null; a handle around any other kind of object fails the cast with
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator CollectionType(VallaRel.Common.ClrObject rObject)
+        public static implicit operator CollectionType(VallaRel.ClrObject rObject)
         {
             if (rObject != (ClrObject)null)
                 return new CollectionType((M.CollectionType)rObject.UnwrapObject());
@@ -54,7 +54,7 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(CollectionType collectionType)
+        public static implicit operator VallaRel.ClrObject(CollectionType collectionType)
         {
             if (collectionType != null)
                 return collectionType._CollectionType.AsClrObject();
@@ -129,7 +129,7 @@ namespace VallaRel.Data.Metadata.Edm
         public VallaRel.Data.Metadata.Edm.EdmType AsEdmType() { return this._CollectionType.Wrap<EdmType>(); }
 
         [DispId(15)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType to report the wrapped metadata class to scripting callers.
             return this._CollectionType.GetType();

@@ -46,7 +46,7 @@ namespace VallaRel.Data.Metadata.Edm
         /// Null handles give null; any handle not holding a complex type fails the cast with
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator ComplexType(VallaRel.Common.ClrObject rObject)
+        public static implicit operator ComplexType(VallaRel.ClrObject rObject)
         {
             if (rObject != (ClrObject)null)
                 return new ComplexType((M.ComplexType)rObject.UnwrapObject());
@@ -54,7 +54,7 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(ComplexType complexType)
+        public static implicit operator VallaRel.ClrObject(ComplexType complexType)
         {
             if (complexType != null)
                 return complexType._ComplexType.AsClrObject();
@@ -130,7 +130,7 @@ namespace VallaRel.Data.Metadata.Edm
         public VallaRel.Data.Metadata.Edm.StructuralType AsStructuralType() { return this._ComplexType.Wrap<StructuralType>(); }
 
         [DispId(16)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Reports the wrapped metadata class rather than the wrapper to late-bound callers.
             return this._ComplexType.GetType();

@@ -47,14 +47,14 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator global::VallaRel.Data.Metadata.Edm.Documentation(global::VallaRel.Common.ClrObject rObject)
+        public static implicit operator global::VallaRel.Data.Metadata.Edm.Documentation(global::VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new global::VallaRel.Data.Metadata.Edm.Documentation((global::System.Data.Metadata.Edm.Documentation)global::VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
-        public static implicit operator global::VallaRel.Common.ClrObject(global::VallaRel.Data.Metadata.Edm.Documentation documentation )
+        public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Data.Metadata.Edm.Documentation documentation )
         {
             if (documentation != null)
                 return global::VallaRel.Common.ClrUtils.AsClrObject(documentation._Documentation);
@@ -124,7 +124,7 @@ namespace VallaRel.Data.Metadata.Edm
             return ((global::System.Object)_Documentation).Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [global::System.Runtime.InteropServices.DispId(8)]
-        public global::System.Boolean Equals(global::VallaRel.Common.ClrObject obj)
+        public global::System.Boolean Equals(global::VallaRel.ClrObject obj)
         {
             return ((global::System.Object)_Documentation).Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -141,7 +141,7 @@ namespace VallaRel.Data.Metadata.Edm
             return global::VallaRel.Common.ClrUtils.Wrap<global::VallaRel.Data.Metadata.Edm.MetadataItem>(_Documentation);
         }
         [global::System.Runtime.InteropServices.DispId(11)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return ((global::System.Type)((global::System.Object)_Documentation).GetType());
         }
@@ -157,13 +157,13 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
 		[global::System.Runtime.InteropServices.DispId(14)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer( this._Documentation );
 		}
 
 		[global::System.Runtime.InteropServices.DispId(15)]
-		public global::VallaRel.Common.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
         {
 			return global::VallaRel.Common.ClrUtils.AsClrObject( _Documentation );
 		}

@@ -40,7 +40,7 @@ namespace VallaRel.Data.Metadata.Edm
         /// A null handle gives null; anything else must hold an EdmError or the cast throws
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator EdmError(VallaRel.Common.ClrObject rObject)
+        public static implicit operator EdmError(VallaRel.ClrObject rObject)
         {
             if (rObject != (ClrObject)null)
                 return new EdmError((M.EdmError)rObject.UnwrapObject());
@@ -48,7 +48,7 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(EdmError edmError)
+        public static implicit operator VallaRel.ClrObject(EdmError edmError)
         {
             if (edmError != null)
                 return edmError._EdmError.AsClrObject();
@@ -87,7 +87,7 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
         [DispId(5)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType to expose the wrapped error's class.
             return this._EdmError.GetType();

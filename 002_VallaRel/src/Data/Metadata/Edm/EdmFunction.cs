@@ -46,7 +46,7 @@ namespace VallaRel.Data.Metadata.Edm
         /// Null handles give null; a handle holding anything but a function fails the cast with
         /// InvalidCastException.
         /// </summary>
-        public static implicit operator EdmFunction(VallaRel.Common.ClrObject rObject)
+        public static implicit operator EdmFunction(VallaRel.ClrObject rObject)
         {
             if (rObject != (ClrObject)null)
                 return new EdmFunction((M.EdmFunction)rObject.UnwrapObject());
@@ -54,7 +54,7 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(EdmFunction edmFunction)
+        public static implicit operator VallaRel.ClrObject(EdmFunction edmFunction)
         {
             if (edmFunction != null)
                 return edmFunction._EdmFunction.AsClrObject();
@@ -142,7 +142,7 @@ namespace VallaRel.Data.Metadata.Edm
         public VallaRel.Data.Metadata.Edm.EdmType AsEdmType() { return this._EdmFunction.Wrap<EdmType>(); }
 
         [DispId(19)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType so scripting clients see the wrapped function class.
             return this._EdmFunction.GetType();

@@ -46,7 +46,7 @@ namespace VallaRel.Data.Metadata.Edm
         /// Null handles give null; a handle holding something other than an EdmType fails the cast
         /// with InvalidCastException.
         /// </summary>
-        public static implicit operator EdmType(VallaRel.Common.ClrObject rObject)
+        public static implicit operator EdmType(VallaRel.ClrObject rObject)
         {
             if (rObject != (ClrObject)null)
                 return new EdmType((M.EdmType)rObject.UnwrapObject());
@@ -54,7 +54,7 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(EdmType edmType)
+        public static implicit operator VallaRel.ClrObject(EdmType edmType)
         {
             if (edmType != null)
                 return edmType._EdmType.AsClrObject();
@@ -124,7 +124,7 @@ namespace VallaRel.Data.Metadata.Edm
         public GlobalItem AsGlobalItem() { return this._EdmType.Wrap<GlobalItem>(); }
 
         [DispId(14)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Reports the wrapped metadata class to late-bound callers, hiding object.GetType.
             return this._EdmType.GetType();

@@ -259,7 +259,7 @@ namespace VallaRel.Data.Metadata.Edm
 		/// </summary>
 		/// <returns></returns>
 		[DispId(15)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_EntityContainer.GetType();
 		}
@@ -277,7 +277,7 @@ namespace VallaRel.Data.Metadata.Edm
 		}
 
 		[DispId(18)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_EntityContainer);
 		}

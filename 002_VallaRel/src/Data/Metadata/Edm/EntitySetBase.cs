@@ -112,7 +112,7 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
         [System.Runtime.InteropServices.DispId((int)(11))]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._EntitySetBase.GetType();
         }
@@ -130,7 +130,7 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
         [System.Runtime.InteropServices.DispId((int)(14))]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._EntitySetBase);
         }

@@ -279,7 +279,7 @@ namespace VallaRel.Data.Metadata.Edm
 		/// </summary>
 		/// <returns></returns>
 		[DispId(19)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_EntityType.GetType();
 		}
@@ -305,7 +305,7 @@ namespace VallaRel.Data.Metadata.Edm
 		}
 
 		[DispId(22)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_EntityType);
 		}

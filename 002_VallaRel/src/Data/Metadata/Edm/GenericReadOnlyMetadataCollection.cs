@@ -87,13 +87,13 @@ namespace VallaRel.Data.Metadata.Edm
         {
             
         }
-        public static implicit operator global::VallaRel.Data.Metadata.Edm.GenericReadOnlyMetadataCollection(global::VallaRel.Common.ClrObject rObject)
+        public static implicit operator global::VallaRel.Data.Metadata.Edm.GenericReadOnlyMetadataCollection(global::VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new global::VallaRel.Data.Metadata.Edm.GenericReadOnlyMetadataCollection(global::VallaRel.Common.ClrUtils.UnwrapObject(rObject), "CorObject");
             return null;
         }
-        public static implicit operator global::VallaRel.Common.ClrObject(global::VallaRel.Data.Metadata.Edm.GenericReadOnlyMetadataCollection genericObj )
+        public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Data.Metadata.Edm.GenericReadOnlyMetadataCollection genericObj )
         {
             if (genericObj != null)
                 return genericObj._instance;
@@ -144,11 +144,11 @@ namespace VallaRel.Data.Metadata.Edm
             return _instance.InvokeMethod<global::System.Object>( "GetValue", ClrUtils.CreateTypeArray( typeof(global::System.String), typeof(global::System.Boolean) ), identity, ignoreCase  );
         }
         [global::System.Runtime.InteropServices.DispId(6)]
-        public global::VallaRel.Common.ClrObject GetValue_( global::System.String identity, global::System.Boolean ignoreCase )
+        public global::VallaRel.ClrObject GetValue_( global::System.String identity, global::System.Boolean ignoreCase )
         {
             // Same call as GetValue; only the declared return type differs, giving late-bound
             // clients a reflective object.
-            return _instance.InvokeMethod<global::VallaRel.Common.ClrObject>( "GetValue", ClrUtils.CreateTypeArray( typeof(global::System.String), typeof(global::System.Boolean) ), identity, ignoreCase  );
+            return _instance.InvokeMethod<global::VallaRel.ClrObject>( "GetValue", ClrUtils.CreateTypeArray( typeof(global::System.String), typeof(global::System.Boolean) ), identity, ignoreCase  );
         }
         [global::System.Runtime.InteropServices.DispId(7)]
         public global::System.Boolean Contains( global::System.String identity )
@@ -171,9 +171,9 @@ namespace VallaRel.Data.Metadata.Edm
 			return retval;
         }
         [global::System.Runtime.InteropServices.DispId(9)]
-        public global::System.Boolean TryGetValue( global::System.String identity, global::System.Boolean ignoreCase, out global::VallaRel.Common.ClrObject item )
+        public global::System.Boolean TryGetValue( global::System.String identity, global::System.Boolean ignoreCase, out global::VallaRel.ClrObject item )
         {
-            item = ClrUtils.GetDefault< global::VallaRel.Common.ClrObject>();
+            item = ClrUtils.GetDefault< global::VallaRel.ClrObject>();
 			object[] finalParameters = { identity, ignoreCase, item };
 			var retval = _instance.InvokeMethod<global::System.Boolean>( "TryGetValue", ClrUtils.CreateTypeArray( typeof(global::System.String), typeof(global::System.Boolean), _t.MakeByRefType() ), finalParameters );
 			// The out value is wrapped as a reflective object, which may stand for a null value
@@ -194,7 +194,7 @@ namespace VallaRel.Data.Metadata.Edm
             return _instance.InvokeMethod<global::System.Int32>( "IndexOf", ClrUtils.CreateTypeArray( _t ), value  );
         }
         [global::System.Runtime.InteropServices.DispId(12)]
-        public global::System.Int32 IndexOf( global::VallaRel.Common.ClrObject value )
+        public global::System.Int32 IndexOf( global::VallaRel.ClrObject value )
         {
             return _instance.InvokeMethod<global::System.Int32>( "IndexOf", ClrUtils.CreateTypeArray( _t ), value  );
         }
@@ -204,12 +204,12 @@ namespace VallaRel.Data.Metadata.Edm
             return _instance.InvokeMethod<global::System.Boolean>( "Contains", ClrUtils.CreateTypeArray( _t ), value  );
         }
         [global::System.Runtime.InteropServices.DispId(14)]
-        public global::System.Boolean Contains( global::VallaRel.Common.ClrObject value )
+        public global::System.Boolean Contains( global::VallaRel.ClrObject value )
         {
             return _instance.InvokeMethod<global::System.Boolean>( "Contains", ClrUtils.CreateTypeArray( _t ), value  );
         }
         [global::System.Runtime.InteropServices.DispId(15)]
-        public void CopyTo( global::VallaRel.Common.GenericArray array, global::System.Int32 index )
+        public void CopyTo( global::VallaRel.GenericArray array, global::System.Int32 index )
         {
             // The target array must have the element type, for example EdmMember[] for a
             // collection of members.
@@ -226,7 +226,7 @@ namespace VallaRel.Data.Metadata.Edm
             return _instance.InvokeMethod<global::System.Boolean>( "Equals", ClrUtils.CreateTypeArray( typeof(global::System.Object) ), obj  );
         }
         [global::System.Runtime.InteropServices.DispId(18)]
-        public global::System.Boolean Equals( global::VallaRel.Common.ClrObject obj )
+        public global::System.Boolean Equals( global::VallaRel.ClrObject obj )
         {
             return _instance.InvokeMethod<global::System.Boolean>( "Equals", ClrUtils.CreateTypeArray( typeof(global::System.Object) ), obj  );
         }
@@ -236,7 +236,7 @@ namespace VallaRel.Data.Metadata.Edm
             return _instance.InvokeMethod<global::System.Int32>( "GetHashCode" );
         }
         [global::System.Runtime.InteropServices.DispId(20)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return ( _instance.GetType() );
         }
@@ -299,13 +299,13 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
 		[global::System.Runtime.InteropServices.DispId(32)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return _instance.AsPointer();
 		}
 
 		[global::System.Runtime.InteropServices.DispId(33)]
-		public global::VallaRel.Common.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
         {
 			return _instance.AsClrObject();
 		}

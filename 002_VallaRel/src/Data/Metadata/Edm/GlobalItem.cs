@@ -157,7 +157,7 @@ namespace VallaRel.Data.Metadata.Edm
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(8)]
-    public System.Type GetType()    
+    public VallaRel.Type GetType()    
     {           
       // Reports the wrapped item's runtime type; GetWrappedType returns the wrapper class.
       return _GlobalItem.GetType();
@@ -182,7 +182,7 @@ namespace VallaRel.Data.Metadata.Edm
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(11)]
-    public System.IntPtr AsPointer()    
+    public VallaRel.IntPtr AsPointer()    
     {           
       return ClrUtils.AsPointer(_GlobalItem);
     }

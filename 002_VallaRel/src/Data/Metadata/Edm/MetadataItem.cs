@@ -140,7 +140,7 @@ namespace VallaRel.Data.Metadata.Edm
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(7)]
-    public System.Type GetType()    
+    public VallaRel.Type GetType()    
     {           
       // Hides object.GetType to report the wrapped item's runtime type, which may be a derived
       // metadata type.
@@ -166,7 +166,7 @@ namespace VallaRel.Data.Metadata.Edm
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(10)]
-    public System.IntPtr AsPointer()    
+    public VallaRel.IntPtr AsPointer()    
     {           
       return ClrUtils.AsPointer(_MetadataItem);
     }

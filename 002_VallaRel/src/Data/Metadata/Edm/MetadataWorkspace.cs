@@ -406,7 +406,7 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
         [DispId(44)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_MetadataWorkspace);
         }
 

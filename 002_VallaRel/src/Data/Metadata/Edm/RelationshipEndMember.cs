@@ -46,14 +46,14 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator global::VallaRel.Data.Metadata.Edm.RelationshipEndMember(global::VallaRel.Common.ClrObject rObject)
+        public static implicit operator global::VallaRel.Data.Metadata.Edm.RelationshipEndMember(global::VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new global::VallaRel.Data.Metadata.Edm.RelationshipEndMember((global::System.Data.Metadata.Edm.RelationshipEndMember)global::VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
-        public static implicit operator global::VallaRel.Common.ClrObject(global::VallaRel.Data.Metadata.Edm.RelationshipEndMember relationshipEndMember )
+        public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Data.Metadata.Edm.RelationshipEndMember relationshipEndMember )
         {
             if (relationshipEndMember != null)
                 return global::VallaRel.Common.ClrUtils.AsClrObject(relationshipEndMember._RelationshipEndMember);
@@ -159,7 +159,7 @@ namespace VallaRel.Data.Metadata.Edm
             return ((global::System.Object)_RelationshipEndMember).Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [global::System.Runtime.InteropServices.DispId(11)]
-        public global::System.Boolean Equals(global::VallaRel.Common.ClrObject obj)
+        public global::System.Boolean Equals(global::VallaRel.ClrObject obj)
         {
             return ((global::System.Object)_RelationshipEndMember).Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -176,7 +176,7 @@ namespace VallaRel.Data.Metadata.Edm
             return global::VallaRel.Common.ClrUtils.Wrap<global::VallaRel.Data.Metadata.Edm.EdmMember>(_RelationshipEndMember);
         }
         [global::System.Runtime.InteropServices.DispId(14)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return ((global::System.Type)((global::System.Object)_RelationshipEndMember).GetType());
         }
@@ -194,13 +194,13 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
 		[global::System.Runtime.InteropServices.DispId(17)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer( this._RelationshipEndMember );
 		}
 
 		[global::System.Runtime.InteropServices.DispId(18)]
-		public global::VallaRel.Common.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
         {
 			return global::VallaRel.Common.ClrUtils.AsClrObject( _RelationshipEndMember );
 		}

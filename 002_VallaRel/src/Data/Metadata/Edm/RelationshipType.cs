@@ -46,7 +46,7 @@ namespace VallaRel.Data.Metadata.Edm
         /// Null handles map to null; otherwise the unwrapped object is cast, which throws
         /// InvalidCastException when the handle holds anything but a relationship type.
         /// </summary>
-        public static implicit operator RelationshipType(VallaRel.Common.ClrObject rObject)
+        public static implicit operator RelationshipType(VallaRel.ClrObject rObject)
         {
             if (rObject != (ClrObject)null)
                 return new RelationshipType((M.RelationshipType)rObject.UnwrapObject());
@@ -54,7 +54,7 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(RelationshipType relationshipType)
+        public static implicit operator VallaRel.ClrObject(RelationshipType relationshipType)
         {
             if (relationshipType != null)
                 return relationshipType._RelationshipType.AsClrObject();
@@ -142,7 +142,7 @@ namespace VallaRel.Data.Metadata.Edm
         /// this wrapper class.
         /// </summary>
         [DispId(17)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return this._RelationshipType.GetType();
         }

@@ -48,14 +48,14 @@ namespace VallaRel.Data.Metadata.Edm
                 return null;
         }
 
-        public static implicit operator global::VallaRel.Data.Metadata.Edm.StructuralType(global::VallaRel.Common.ClrObject rObject)
+        public static implicit operator global::VallaRel.Data.Metadata.Edm.StructuralType(global::VallaRel.ClrObject rObject)
         {
             if (rObject != null)
                 return new global::VallaRel.Data.Metadata.Edm.StructuralType((global::System.Data.Metadata.Edm.StructuralType)global::VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
-        public static implicit operator global::VallaRel.Common.ClrObject(global::VallaRel.Data.Metadata.Edm.StructuralType structuralType )
+        public static implicit operator global::VallaRel.ClrObject(global::VallaRel.Data.Metadata.Edm.StructuralType structuralType )
         {
             if (structuralType != null)
                 return global::VallaRel.Common.ClrUtils.AsClrObject(structuralType._StructuralType);
@@ -172,7 +172,7 @@ namespace VallaRel.Data.Metadata.Edm
             return ((global::System.Object)_StructuralType).Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [global::System.Runtime.InteropServices.DispId(12)]
-        public global::System.Boolean Equals(global::VallaRel.Common.ClrObject obj)
+        public global::System.Boolean Equals(global::VallaRel.ClrObject obj)
         {
             return ((global::System.Object)_StructuralType).Equals(global::VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -189,7 +189,7 @@ namespace VallaRel.Data.Metadata.Edm
             return global::VallaRel.Common.ClrUtils.Wrap<global::VallaRel.Data.Metadata.Edm.EdmType>(_StructuralType);
         }
         [global::System.Runtime.InteropServices.DispId(15)]
-        public new global::System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return ((global::System.Type)((global::System.Object)_StructuralType).GetType());
         }
@@ -205,13 +205,13 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
 		[global::System.Runtime.InteropServices.DispId(18)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return global::VallaRel.Common.ClrUtils.AsPointer( this._StructuralType );
 		}
 
 		[global::System.Runtime.InteropServices.DispId(19)]
-		public global::VallaRel.Common.ClrObject AsClrObject()
+		public global::VallaRel.ClrObject AsClrObject()
         {
 			return global::VallaRel.Common.ClrUtils.AsClrObject( _StructuralType );
 		}

@@ -11,13 +11,10 @@ using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
-using VallaRel.Comparers;
 using VallaRel.Data.Common;
 using VallaRel.Data.EntityClient;
 using VallaRel.Data.Metadata.Edm;
-using VallaRel.Interfaces;
 using VallaRel.Reflection;
-using VallaRel.Services.Discovery;
 
 namespace VallaRel.Data.Metadata.Edm
 {

@@ -6,7 +6,6 @@ using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
-using VallaRel.Comparers;
 using VallaRel.Data.EntityClient;
 using VallaRel.Data.Metadata.Edm;
 

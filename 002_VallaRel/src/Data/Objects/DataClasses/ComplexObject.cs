@@ -173,7 +173,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Hides object.GetType for COM callers and reports the wrapped object's type.
         /// </summary>
         [DispId(19)]
-        public Type GetType()
+        public VallaRel.Type GetType()
             => (Type)_ComplexObject.GetType();
 
         [DispId(20)]
@@ -188,7 +188,7 @@ namespace VallaRel.Data.Objects.DataClasses
             => _ComplexObject;
 
         [DispId(22)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => _ComplexObject.AsPointer();
 
         [DispId(23)]

@@ -27,7 +27,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Lets a wrapper for the base attribute be turned into this type; the object inside must
         /// really be an EdmComplexPropertyAttribute or the cast throws.
         /// </summary>
-        public EdmComplexPropertyAttribute(EdmPropertyAttribute edmpropertyattribute) : this((System.Data.Objects.DataClasses.EdmComplexPropertyAttribute)Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmComplexPropertyAttribute>(edmpropertyattribute))
+        public EdmComplexPropertyAttribute(EdmPropertyAttribute edmpropertyattribute) : this((System.Data.Objects.DataClasses.EdmComplexPropertyAttribute)VallaRel.Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmComplexPropertyAttribute>(edmpropertyattribute))
         { }
 
         public static implicit operator EdmComplexPropertyAttribute(System.Data.Objects.DataClasses.EdmComplexPropertyAttribute edmComplexPropertyAttribute)
@@ -54,7 +54,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator EdmComplexPropertyAttribute(ClrObject rObject)
         {
             if (rObject != null)
-                return new EdmComplexPropertyAttribute((System.Data.Objects.DataClasses.EdmComplexPropertyAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                return new EdmComplexPropertyAttribute((System.Data.Objects.DataClasses.EdmComplexPropertyAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
@@ -62,7 +62,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator ClrObject(EdmComplexPropertyAttribute edmComplexPropertyAttribute)
         {
             if ((object)edmComplexPropertyAttribute != null)
-                return Common.ClrUtils.AsClrObject(edmComplexPropertyAttribute._EdmComplexPropertyAttribute);
+                return VallaRel.Common.ClrUtils.AsClrObject(edmComplexPropertyAttribute._EdmComplexPropertyAttribute);
             else
                 return null;
         }
@@ -81,17 +81,17 @@ namespace VallaRel.Data.Objects.DataClasses
         /// object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public ClrObject TypeId_ => Common.ClrUtils.AsClrObject(_EdmComplexPropertyAttribute.TypeId);
+        public ClrObject TypeId_ => VallaRel.Common.ClrUtils.AsClrObject(_EdmComplexPropertyAttribute.TypeId);
 
         /// <summary>
         /// The argument is unwrapped first so a wrapper and the .NET object it holds compare as
         /// equal.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public override bool Equals(object obj) => _EdmComplexPropertyAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public override bool Equals(object obj) => _EdmComplexPropertyAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         [System.Runtime.InteropServices.DispId(3)]
-        public bool Equals(ClrObject obj) => _EdmComplexPropertyAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public bool Equals(ClrObject obj) => _EdmComplexPropertyAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         /// <summary>
         /// Uses the held attribute's hash so it agrees with the unwrapping Equals above.
@@ -105,13 +105,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(5)]
         public bool Match(object obj)
         {
-            return _EdmComplexPropertyAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmComplexPropertyAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(6)]
         public bool Match(ClrObject obj)
         {
-            return _EdmComplexPropertyAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmComplexPropertyAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(7)]
@@ -133,13 +133,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(9)]
         public EdmPropertyAttribute AsEdmPropertyAttribute()
         {
-            return Common.ClrUtils.Wrap<EdmPropertyAttribute>(_EdmComplexPropertyAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<EdmPropertyAttribute>(_EdmComplexPropertyAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(10)]
         public Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmComplexPropertyAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmComplexPropertyAttribute);
         }
 
         /// <summary>
@@ -169,13 +169,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(14)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_EdmComplexPropertyAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_EdmComplexPropertyAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(15)]
         public ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_EdmComplexPropertyAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_EdmComplexPropertyAttribute);
         }
     }
 }

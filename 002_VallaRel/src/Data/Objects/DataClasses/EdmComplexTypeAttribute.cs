@@ -26,7 +26,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Lets a base-type wrapper be turned into this type; the object inside must be an
         /// EdmComplexTypeAttribute or the cast throws.
         /// </summary>
-        public EdmComplexTypeAttribute(EdmTypeAttribute edmtypeattribute) : this((System.Data.Objects.DataClasses.EdmComplexTypeAttribute)Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmComplexTypeAttribute>(edmtypeattribute))
+        public EdmComplexTypeAttribute(EdmTypeAttribute edmtypeattribute) : this((System.Data.Objects.DataClasses.EdmComplexTypeAttribute)VallaRel.Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmComplexTypeAttribute>(edmtypeattribute))
         { }
 
         public static implicit operator EdmComplexTypeAttribute(System.Data.Objects.DataClasses.EdmComplexTypeAttribute edmComplexTypeAttribute)
@@ -53,7 +53,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator EdmComplexTypeAttribute(ClrObject rObject)
         {
             if (rObject != null)
-                return new EdmComplexTypeAttribute((System.Data.Objects.DataClasses.EdmComplexTypeAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                return new EdmComplexTypeAttribute((System.Data.Objects.DataClasses.EdmComplexTypeAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
@@ -61,7 +61,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator ClrObject(EdmComplexTypeAttribute edmComplexTypeAttribute)
         {
             if ((object)edmComplexTypeAttribute != null)
-                return Common.ClrUtils.AsClrObject(edmComplexTypeAttribute._EdmComplexTypeAttribute);
+                return VallaRel.Common.ClrUtils.AsClrObject(edmComplexTypeAttribute._EdmComplexTypeAttribute);
             else
                 return null;
         }
@@ -109,16 +109,16 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Same value as TypeId, but as a ClrObject handle.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public ClrObject TypeId_ => Common.ClrUtils.AsClrObject(_EdmComplexTypeAttribute.TypeId);
+        public ClrObject TypeId_ => VallaRel.Common.ClrUtils.AsClrObject(_EdmComplexTypeAttribute.TypeId);
 
         /// <summary>
         /// The argument is unwrapped first so a wrapper equals the .NET object it holds.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public override bool Equals(object obj) => _EdmComplexTypeAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public override bool Equals(object obj) => _EdmComplexTypeAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(ClrObject obj) => _EdmComplexTypeAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public bool Equals(ClrObject obj) => _EdmComplexTypeAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         /// <summary>
         /// Uses the held attribute's hash, consistent with the unwrapping Equals.
@@ -129,13 +129,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(7)]
         public bool Match(object obj)
         {
-            return _EdmComplexTypeAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmComplexTypeAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(8)]
         public bool Match(ClrObject obj)
         {
-            return _EdmComplexTypeAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmComplexTypeAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(9)]
@@ -157,13 +157,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(11)]
         public EdmTypeAttribute AsEdmTypeAttribute()
         {
-            return Common.ClrUtils.Wrap<EdmTypeAttribute>(_EdmComplexTypeAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<EdmTypeAttribute>(_EdmComplexTypeAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(12)]
         public Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmComplexTypeAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmComplexTypeAttribute);
         }
 
         /// <summary>
@@ -193,13 +193,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(16)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_EdmComplexTypeAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_EdmComplexTypeAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(17)]
         public ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_EdmComplexTypeAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_EdmComplexTypeAttribute);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Builds a wrapper from an Attribute wrapper; this fails if the object inside is not an
         /// EdmPropertyAttribute.
         /// </summary>
-        public EdmPropertyAttribute(Attribute attribute) : this((System.Data.Objects.DataClasses.EdmPropertyAttribute)Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmPropertyAttribute>(attribute))
+        public EdmPropertyAttribute(Attribute attribute) : this((System.Data.Objects.DataClasses.EdmPropertyAttribute)VallaRel.Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmPropertyAttribute>(attribute))
         { }
 
         public static implicit operator EdmPropertyAttribute(System.Data.Objects.DataClasses.EdmPropertyAttribute edmPropertyAttribute)
@@ -45,7 +45,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator EdmPropertyAttribute(ClrObject rObject)
         {
             if (rObject != null)
-                return new EdmPropertyAttribute((System.Data.Objects.DataClasses.EdmPropertyAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                return new EdmPropertyAttribute((System.Data.Objects.DataClasses.EdmPropertyAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
@@ -53,7 +53,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator ClrObject(EdmPropertyAttribute edmPropertyAttribute)
         {
             if ((object)edmPropertyAttribute != null)
-                return Common.ClrUtils.AsClrObject(edmPropertyAttribute._EdmPropertyAttribute);
+                return VallaRel.Common.ClrUtils.AsClrObject(edmPropertyAttribute._EdmPropertyAttribute);
             else
                 return null;
         }
@@ -71,16 +71,16 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Same value as TypeId, but as a ClrObject handle.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public ClrObject TypeId_ => Common.ClrUtils.AsClrObject(_EdmPropertyAttribute.TypeId);
+        public ClrObject TypeId_ => VallaRel.Common.ClrUtils.AsClrObject(_EdmPropertyAttribute.TypeId);
 
         /// <summary>
         /// The argument is unwrapped first so a wrapper equals the .NET object it holds.
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]
-        public override bool Equals(object obj) => _EdmPropertyAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public override bool Equals(object obj) => _EdmPropertyAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         [System.Runtime.InteropServices.DispId(3)]
-        public bool Equals(ClrObject obj) => _EdmPropertyAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public bool Equals(ClrObject obj) => _EdmPropertyAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         /// <summary>
         /// Uses the held attribute's hash, consistent with the unwrapping Equals.
@@ -91,13 +91,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(5)]
         public bool Match(object obj)
         {
-            return _EdmPropertyAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmPropertyAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(6)]
         public bool Match(ClrObject obj)
         {
-            return _EdmPropertyAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmPropertyAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(7)]
@@ -118,13 +118,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(9)]
         public Attribute AsAttribute()
         {
-            return Common.ClrUtils.Wrap<Attribute>(_EdmPropertyAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<Attribute>(_EdmPropertyAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(10)]
         public Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmPropertyAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmPropertyAttribute);
         }
 
         /// <summary>
@@ -154,13 +154,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(14)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_EdmPropertyAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_EdmPropertyAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(15)]
         public ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_EdmPropertyAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_EdmPropertyAttribute);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Builds a wrapper from an Attribute wrapper; this fails if the object inside is not an
         /// EdmTypeAttribute.
         /// </summary>
-        public EdmTypeAttribute(Attribute attribute) : this((System.Data.Objects.DataClasses.EdmTypeAttribute)Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmTypeAttribute>(attribute))
+        public EdmTypeAttribute(Attribute attribute) : this((System.Data.Objects.DataClasses.EdmTypeAttribute)VallaRel.Common.ClrUtils.UnWrap<System.Data.Objects.DataClasses.EdmTypeAttribute>(attribute))
         { }
 
         public static implicit operator EdmTypeAttribute(System.Data.Objects.DataClasses.EdmTypeAttribute edmTypeAttribute)
@@ -45,7 +45,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator EdmTypeAttribute(ClrObject rObject)
         {
             if (rObject != null)
-                return new EdmTypeAttribute((System.Data.Objects.DataClasses.EdmTypeAttribute)Common.ClrUtils.UnwrapObject(rObject));
+                return new EdmTypeAttribute((System.Data.Objects.DataClasses.EdmTypeAttribute)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             else
                 return null;
         }
@@ -53,7 +53,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public static implicit operator ClrObject(EdmTypeAttribute edmTypeAttribute)
         {
             if ((object)edmTypeAttribute != null)
-                return Common.ClrUtils.AsClrObject(edmTypeAttribute._EdmTypeAttribute);
+                return VallaRel.Common.ClrUtils.AsClrObject(edmTypeAttribute._EdmTypeAttribute);
             else
                 return null;
         }
@@ -101,16 +101,16 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Same value as TypeId, but as a ClrObject handle.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public ClrObject TypeId_ => Common.ClrUtils.AsClrObject(_EdmTypeAttribute.TypeId);
+        public ClrObject TypeId_ => VallaRel.Common.ClrUtils.AsClrObject(_EdmTypeAttribute.TypeId);
 
         /// <summary>
         /// The argument is unwrapped first so a wrapper equals the .NET object it holds.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public override bool Equals(object obj) => _EdmTypeAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public override bool Equals(object obj) => _EdmTypeAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(ClrObject obj) => _EdmTypeAttribute.Equals(Common.ClrUtils.UnwrapObject(obj));
+        public bool Equals(ClrObject obj) => _EdmTypeAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 
         /// <summary>
         /// Uses the held attribute's hash, consistent with the unwrapping Equals.
@@ -121,13 +121,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(7)]
         public bool Match(object obj)
         {
-            return _EdmTypeAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmTypeAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(8)]
         public bool Match(ClrObject obj)
         {
-            return _EdmTypeAttribute.Match(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmTypeAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
         [System.Runtime.InteropServices.DispId(9)]
@@ -148,13 +148,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(11)]
         public Attribute AsAttribute()
         {
-            return Common.ClrUtils.Wrap<Attribute>(_EdmTypeAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<Attribute>(_EdmTypeAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(12)]
         public Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmTypeAttribute);
+            return VallaRel.Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_EdmTypeAttribute);
         }
 
         /// <summary>
@@ -184,13 +184,13 @@ namespace VallaRel.Data.Objects.DataClasses
         [System.Runtime.InteropServices.DispId(16)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_EdmTypeAttribute);
+            return VallaRel.Common.ClrUtils.AsPointer(_EdmTypeAttribute);
         }
 
         [System.Runtime.InteropServices.DispId(17)]
         public ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_EdmTypeAttribute);
+            return VallaRel.Common.ClrUtils.AsClrObject(_EdmTypeAttribute);
         }
     }
 }

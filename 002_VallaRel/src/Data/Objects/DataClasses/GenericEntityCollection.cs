@@ -325,7 +325,7 @@ namespace VallaRel.Data.Objects.DataClasses
             return _instance.InvokeMethod<int>("GetHashCode");
         }
         [System.Runtime.InteropServices.DispId(36)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _instance.GetType();
         }
@@ -376,7 +376,7 @@ namespace VallaRel.Data.Objects.DataClasses
             return _instance.Unwrap();
         }
         [System.Runtime.InteropServices.DispId(45)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }

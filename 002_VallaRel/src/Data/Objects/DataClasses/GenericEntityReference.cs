@@ -282,7 +282,7 @@ namespace VallaRel.Data.Objects.DataClasses
             return _instance.InvokeMethod<int>("GetHashCode");
         }
         [System.Runtime.InteropServices.DispId(28)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return _instance.GetType();
         }
@@ -311,7 +311,7 @@ namespace VallaRel.Data.Objects.DataClasses
             return _instance.Unwrap();
         }
         [System.Runtime.InteropServices.DispId(33)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }

@@ -42,7 +42,7 @@ namespace VallaRel.Data.Objects.DataClasses
         public EntityKey EntityKey { get { return (EntityKey)this._IEntityWithKey.EntityKey; } set { this._IEntityWithKey.EntityKey = (System.Data.EntityKey)value; } }
 
         [System.Runtime.InteropServices.DispId((int)(1))]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._IEntityWithKey.GetType();
         }
@@ -60,7 +60,7 @@ namespace VallaRel.Data.Objects.DataClasses
         }
 
         [System.Runtime.InteropServices.DispId((int)(4))]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._IEntityWithKey);
         }

@@ -159,7 +159,7 @@ namespace VallaRel.Data.Objects.DataClasses
         }
 
         [System.Runtime.InteropServices.DispId((int)(12))]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._RelationshipManager.GetType();
         }
@@ -177,7 +177,7 @@ namespace VallaRel.Data.Objects.DataClasses
         }
 
         [System.Runtime.InteropServices.DispId((int)(15))]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._RelationshipManager);
         }

@@ -162,7 +162,7 @@ namespace VallaRel.Data.Objects.DataClasses
         /// Reports the runtime type of the wrapped object, not of this wrapper.
         /// </summary>
         [DispId(18)]
-        public Type GetType()
+        public VallaRel.Type GetType()
             => (Type)_StructuralObject.GetType();
 
         [DispId(19)]
@@ -177,7 +177,7 @@ namespace VallaRel.Data.Objects.DataClasses
             => _StructuralObject;
 
         [DispId(21)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
             => _StructuralObject.AsPointer();
 
         [DispId(22)]

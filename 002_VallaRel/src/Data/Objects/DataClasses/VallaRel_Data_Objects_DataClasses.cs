@@ -193,13 +193,13 @@ namespace VallaRel.Data.Objects.DataClasses {
 
         #region System.Object
         [System.Runtime.InteropServices.DispId(22)]
-        public System.Type GetType() { return (System.Type) _EntityReference.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type) _EntityReference.GetType(); }
         [System.Runtime.InteropServices.DispId(23)]
         public System.Type GetWrappedType() { return (System.Type) base.GetType(); }
         [System.Runtime.InteropServices.DispId(24)]
         public object Unwrap() { return _EntityReference; }
         [System.Runtime.InteropServices.DispId(25)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_EntityReference); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_EntityReference); }
         [System.Runtime.InteropServices.DispId(26)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_EntityReference); }
         #endregion
@@ -377,13 +377,13 @@ namespace VallaRel.Data.Objects.DataClasses {
 
         #region System.Object
         [System.Runtime.InteropServices.DispId(20)]
-        public System.Type GetType() { return (System.Type) _RelatedEnd.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type) _RelatedEnd.GetType(); }
         [System.Runtime.InteropServices.DispId(21)]
         public System.Type GetWrappedType() { return (System.Type) base.GetType(); }
         [System.Runtime.InteropServices.DispId(22)]
         public object Unwrap() { return _RelatedEnd; }
         [System.Runtime.InteropServices.DispId(23)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_RelatedEnd); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_RelatedEnd); }
         [System.Runtime.InteropServices.DispId(24)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_RelatedEnd); }
         #endregion
@@ -489,13 +489,13 @@ namespace VallaRel.Data.Metadata.Edm {
 
         #region System.Object
         [System.Runtime.InteropServices.DispId(11)]
-        public System.Type GetType() { return (System.Type) _RelationshipSet.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type) _RelationshipSet.GetType(); }
         [System.Runtime.InteropServices.DispId(12)]
         public System.Type GetWrappedType() { return (System.Type) base.GetType(); }
         [System.Runtime.InteropServices.DispId(13)]
         public object Unwrap() { return _RelationshipSet; }
         [System.Runtime.InteropServices.DispId(14)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_RelationshipSet); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_RelationshipSet); }
         [System.Runtime.InteropServices.DispId(15)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_RelationshipSet); }
         #endregion
@@ -641,13 +641,13 @@ namespace VallaRel.Data.Objects.DataClasses {
 
         #region System.Object
         [System.Runtime.InteropServices.DispId(18)]
-        public System.Type GetType() { return (System.Type) _IRelatedEnd.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type) _IRelatedEnd.GetType(); }
         [System.Runtime.InteropServices.DispId(19)]
         public System.Type GetWrappedType() { return (System.Type) base.GetType(); }
         [System.Runtime.InteropServices.DispId(20)]
         public object Unwrap() { return _IRelatedEnd; }
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_IRelatedEnd); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_IRelatedEnd); }
         [System.Runtime.InteropServices.DispId(22)]
         public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_IRelatedEnd); }
         #endregion

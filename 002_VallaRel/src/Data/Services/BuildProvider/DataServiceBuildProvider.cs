@@ -44,7 +44,7 @@ namespace VallaRel.Data.Services.BuildProvider
         /// type. The unwrap goes through ClrUtils and fails there if the held object is another
         /// provider.
         /// </summary>
-        public DataServiceBuildProvider(VallaRel.Web.Compilation.BuildProvider_Comp buildprovider) : this(Common.ClrUtils.UnWrap<System.Data.Services.BuildProvider.DataServiceBuildProvider>(buildprovider)) { }
+        public DataServiceBuildProvider(VallaRel.Web.Compilation.BuildProvider_Comp buildprovider) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Services.BuildProvider.DataServiceBuildProvider>(buildprovider)) { }
 
         #endregion
 
@@ -66,13 +66,13 @@ namespace VallaRel.Data.Services.BuildProvider
         {
             // The direct cast throws InvalidCastException for a ClrObject of another type. A null
             // ClrObject gives null.
-            if (rObject != null) return new DataServiceBuildProvider((System.Data.Services.BuildProvider.DataServiceBuildProvider)(Common.ClrUtils.UnwrapObject(rObject)));
+            if (rObject != null) return new DataServiceBuildProvider((System.Data.Services.BuildProvider.DataServiceBuildProvider)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             else return null;
         }
 
         public static implicit operator ClrObject(DataServiceBuildProvider dataServiceBuildProvider)
         {
-            if (dataServiceBuildProvider != null) return Common.ClrUtils.AsClrObject(dataServiceBuildProvider._DataServiceBuildProvider);
+            if (dataServiceBuildProvider != null) return VallaRel.Common.ClrUtils.AsClrObject(dataServiceBuildProvider._DataServiceBuildProvider);
             else return null;
         }
 
@@ -88,7 +88,7 @@ namespace VallaRel.Data.Services.BuildProvider
         /// and not the raw collection.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public Collections.ICollection VirtualPathDependencies { get{ return Common.ClrUtils.Wrap<Collections.ICollection>(_DataServiceBuildProvider.VirtualPathDependencies); } }
+        public Collections.ICollection VirtualPathDependencies { get{ return VallaRel.Common.ClrUtils.Wrap<Collections.ICollection>(_DataServiceBuildProvider.VirtualPathDependencies); } }
 
         #endregion
 
@@ -117,10 +117,10 @@ namespace VallaRel.Data.Services.BuildProvider
         public override string ToString() { return _DataServiceBuildProvider.ToString(); }
 
         [System.Runtime.InteropServices.DispId(8)]
-        public override bool Equals(object obj) { return _DataServiceBuildProvider.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public override bool Equals(object obj) { return _DataServiceBuildProvider.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public bool Equals(ClrObject obj) { return _DataServiceBuildProvider.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public bool Equals(ClrObject obj) { return _DataServiceBuildProvider.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(10)]
         public override int GetHashCode() { return _DataServiceBuildProvider.GetHashCode(); }
@@ -130,7 +130,7 @@ namespace VallaRel.Data.Services.BuildProvider
         /// AsBuildProvider_ and the constructor taking that type reverse each other.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
-        public VallaRel.Web.Compilation.BuildProvider_Comp AsBuildProvider_() { return Common.ClrUtils.Wrap<VallaRel.Web.Compilation.BuildProvider_Comp>(_DataServiceBuildProvider); }
+        public VallaRel.Web.Compilation.BuildProvider_Comp AsBuildProvider_() { return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.Compilation.BuildProvider_Comp>(_DataServiceBuildProvider); }
 
         /// <summary>
         /// This hides object.GetType to report the held provider type. GetWrappedType returns the
@@ -146,10 +146,10 @@ namespace VallaRel.Data.Services.BuildProvider
         public object Unwrap() { return _DataServiceBuildProvider; }
 
         [System.Runtime.InteropServices.DispId(15)]
-        public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_DataServiceBuildProvider); }
+        public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_DataServiceBuildProvider); }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_DataServiceBuildProvider); }
+        public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_DataServiceBuildProvider); }
         #endregion
 
     }

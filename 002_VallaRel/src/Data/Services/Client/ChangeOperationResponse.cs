@@ -273,7 +273,7 @@ namespace VallaRel.Data.Services.Client
         /// The <see cref="Type"/> of the <see cref="System.Data.Services.Client.ChangeOperationResponse"/> object.
         /// </returns>
         [System.Runtime.InteropServices.DispId(9)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
         	// This hides Object.GetType and reports the native response type, which may be a
         	// derived type.

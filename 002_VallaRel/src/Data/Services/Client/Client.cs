@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Exceptions;
 using System;
 using System.Data.Services.Client;
 using System.Runtime.InteropServices;

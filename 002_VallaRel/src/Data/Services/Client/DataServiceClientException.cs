@@ -463,7 +463,7 @@ namespace VallaRel.Data.Services.Client
         /// <see cref="System.Data.Services.Client.DataServiceClientException"/> object.
         /// </returns>
         [System.Runtime.InteropServices.DispId(18)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
         	// This hides Object.GetType and reports the native exception type.
         	return (Type)_DataServiceClientException.GetType(); 

@@ -55,7 +55,7 @@ namespace VallaRel.Data.Services.Client
 		/// The cast after UnwrapObject throws InvalidCastException when the ClrObject holds some
 		/// other type. A mismatched object never becomes a wrapper around the wrong type.
 		/// </summary>
-		public static implicit operator DataServiceQuery(VallaRel.Common.ClrObject rObject)
+		public static implicit operator DataServiceQuery(VallaRel.ClrObject rObject)
 		{
 			DataServiceQuery result;
 			if (rObject != null)
@@ -66,9 +66,9 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(DataServiceQuery dataServiceQuery)
+		public static implicit operator VallaRel.ClrObject(DataServiceQuery dataServiceQuery)
 		{
-			VallaRel.Common.ClrObject result;
+			VallaRel.ClrObject result;
 			if (dataServiceQuery != null)
 			{
 				// Converts the underlying query, not this wrapper, so a host that unwraps the
@@ -131,7 +131,7 @@ namespace VallaRel.Data.Services.Client
 			}, VallaRel.Common.ClrUtils.UnwrapObject(state)));
 		}
 		[System.Runtime.InteropServices.DispId(6)]
-		public IAsyncResult BeginExecute(AsyncCallback callback, VallaRel.Common.ClrObject state)
+		public IAsyncResult BeginExecute(AsyncCallback callback, VallaRel.ClrObject state)
 		{
 			return VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(this._DataServiceQuery.BeginExecute(delegate(System.IAsyncResult ar)
 			{
@@ -154,7 +154,7 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceQuery.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(10)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._DataServiceQuery.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -194,12 +194,12 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceQuery;
 		}
 		[System.Runtime.InteropServices.DispId(18)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._DataServiceQuery);
 		}
 		[System.Runtime.InteropServices.DispId(19)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._DataServiceQuery);
 		}
@@ -237,7 +237,7 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator DataServiceRequest(VallaRel.Common.ClrObject rObject)
+		public static implicit operator DataServiceRequest(VallaRel.ClrObject rObject)
 		{
 			DataServiceRequest result;
 			if (rObject != null)
@@ -250,9 +250,9 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(DataServiceRequest dataServiceRequest)
+		public static implicit operator VallaRel.ClrObject(DataServiceRequest dataServiceRequest)
 		{
-			VallaRel.Common.ClrObject result;
+			VallaRel.ClrObject result;
 			if (dataServiceRequest != null)
 			{
 				result = VallaRel.Common.ClrUtils.AsClrObject(dataServiceRequest._DataServiceRequest);
@@ -290,7 +290,7 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceRequest.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(4)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._DataServiceRequest.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -315,12 +315,12 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceRequest;
 		}
 		[System.Runtime.InteropServices.DispId(9)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._DataServiceRequest);
 		}
 		[System.Runtime.InteropServices.DispId(10)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._DataServiceRequest);
 		}
@@ -389,7 +389,7 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator DataServiceQueryException(VallaRel.Common.ClrObject rObject)
+		public static implicit operator DataServiceQueryException(VallaRel.ClrObject rObject)
 		{
 			DataServiceQueryException result;
 			if (rObject != null)
@@ -400,9 +400,9 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(DataServiceQueryException dataServiceQueryException)
+		public static implicit operator VallaRel.ClrObject(DataServiceQueryException dataServiceQueryException)
 		{
-			VallaRel.Common.ClrObject result;
+			VallaRel.ClrObject result;
 			if (dataServiceQueryException != null)
 			{
 				result = VallaRel.Common.ClrUtils.AsClrObject(dataServiceQueryException._DataServiceQueryException);
@@ -518,7 +518,7 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceQueryException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(13)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._DataServiceQueryException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -558,12 +558,12 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceQueryException;
 		}
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._DataServiceQueryException);
 		}
 		[System.Runtime.InteropServices.DispId(22)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._DataServiceQueryException);
 		}
@@ -627,7 +627,7 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator DataServiceRequestException(VallaRel.Common.ClrObject rObject)
+		public static implicit operator DataServiceRequestException(VallaRel.ClrObject rObject)
 		{
 			DataServiceRequestException result;
 			if (rObject != null)
@@ -638,9 +638,9 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(DataServiceRequestException dataServiceRequestException)
+		public static implicit operator VallaRel.ClrObject(DataServiceRequestException dataServiceRequestException)
 		{
-			VallaRel.Common.ClrObject result;
+			VallaRel.ClrObject result;
 			if (dataServiceRequestException != null)
 			{
 				result = VallaRel.Common.ClrUtils.AsClrObject(dataServiceRequestException._DataServiceRequestException);
@@ -752,7 +752,7 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceRequestException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(13)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._DataServiceRequestException.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -792,12 +792,12 @@ namespace VallaRel.Data.Services.Client
 			return this._DataServiceRequestException;
 		}
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._DataServiceRequestException);
 		}
 		[System.Runtime.InteropServices.DispId(22)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._DataServiceRequestException);
 		}
@@ -835,7 +835,7 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator EntityChangedParams(VallaRel.Common.ClrObject rObject)
+		public static implicit operator EntityChangedParams(VallaRel.ClrObject rObject)
 		{
 			EntityChangedParams result;
 			if (rObject != null)
@@ -846,9 +846,9 @@ namespace VallaRel.Data.Services.Client
 			result = null;
 			return result;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(EntityChangedParams entityChangedParams)
+		public static implicit operator VallaRel.ClrObject(EntityChangedParams entityChangedParams)
 		{
-			VallaRel.Common.ClrObject result;
+			VallaRel.ClrObject result;
 			if (entityChangedParams != null)
 			{
 				result = VallaRel.Common.ClrUtils.AsClrObject(entityChangedParams._EntityChangedParams);
@@ -878,7 +878,7 @@ namespace VallaRel.Data.Services.Client
 			}
 		}
 		[System.Runtime.InteropServices.DispId(2)]
-		public VallaRel.Common.ClrObject Entity_
+		public VallaRel.ClrObject Entity_
 		{
 			get
 			{
@@ -905,7 +905,7 @@ namespace VallaRel.Data.Services.Client
 			}
 		}
 		[System.Runtime.InteropServices.DispId(5)]
-		public VallaRel.Common.ClrObject PropertyValue_
+		public VallaRel.ClrObject PropertyValue_
 		{
 			get
 			{
@@ -941,7 +941,7 @@ namespace VallaRel.Data.Services.Client
 			return this._EntityChangedParams.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(10)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._EntityChangedParams.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -966,12 +966,12 @@ namespace VallaRel.Data.Services.Client
 			return this._EntityChangedParams;
 		}
 		[System.Runtime.InteropServices.DispId(15)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._EntityChangedParams);
 		}
 		[System.Runtime.InteropServices.DispId(16)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._EntityChangedParams);
 		}

@@ -196,7 +196,7 @@ namespace VallaRel.Data.Services.Client
         /// The <see cref="Type"/> of the <see cref="System.Data.Services.Client.Descriptor"/> object.
         /// </returns>
         [System.Runtime.InteropServices.DispId(5)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
         	// This hides Object.GetType and returns the concrete native descriptor type.
         	return (Type)_Descriptor.GetType(); 

@@ -227,7 +227,7 @@ namespace VallaRel.Data.Services.Client
         }
         
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _EntityCollectionChangedParams.AsPointer();
         }

@@ -733,7 +733,7 @@ namespace VallaRel.Data.Services.Client
         }
         
         [DispId(48)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _instance.AsPointer();
         }

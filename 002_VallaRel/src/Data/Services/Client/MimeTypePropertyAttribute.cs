@@ -39,7 +39,7 @@ namespace VallaRel.Data.Services.Client
         /// This accepts an Attribute wrapper and unwraps it to the concrete attribute type, so a
         /// base-typed wrapper from the host can be narrowed back to this class.
         /// </summary>
-        public MimeTypePropertyAttribute(Attribute attribute) : this(Common.ClrUtils.UnWrap<System.Data.Services.Client.MimeTypePropertyAttribute>(attribute)) { }
+        public MimeTypePropertyAttribute(Attribute attribute) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Services.Client.MimeTypePropertyAttribute>(attribute)) { }
 
         #endregion
 
@@ -65,13 +65,13 @@ namespace VallaRel.Data.Services.Client
         {
             // The cast is a direct cast, so a ClrObject holding any other type throws
             // InvalidCastException instead of giving null.
-            if (rObject != null) return new MimeTypePropertyAttribute((System.Data.Services.Client.MimeTypePropertyAttribute)(Common.ClrUtils.UnwrapObject(rObject)));
+            if (rObject != null) return new MimeTypePropertyAttribute((System.Data.Services.Client.MimeTypePropertyAttribute)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             else return null;
         }
 
         public static implicit operator ClrObject(MimeTypePropertyAttribute mimeTypePropertyAttribute)
         {
-            if (mimeTypePropertyAttribute != null) return Common.ClrUtils.AsClrObject(mimeTypePropertyAttribute._MimeTypePropertyAttribute);
+            if (mimeTypePropertyAttribute != null) return VallaRel.Common.ClrUtils.AsClrObject(mimeTypePropertyAttribute._MimeTypePropertyAttribute);
             else return null;
         }
 
@@ -93,17 +93,17 @@ namespace VallaRel.Data.Services.Client
         /// take a bare object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public ClrObject TypeId_ { get { return Common.ClrUtils.AsClrObject(_MimeTypePropertyAttribute.TypeId); } }
+        public ClrObject TypeId_ { get { return VallaRel.Common.ClrUtils.AsClrObject(_MimeTypePropertyAttribute.TypeId); } }
 
         #endregion
 
         #region Public Methods
 
         [System.Runtime.InteropServices.DispId(4)]
-        public override bool Equals(object obj) { return _MimeTypePropertyAttribute.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public override bool Equals(object obj) { return _MimeTypePropertyAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(ClrObject obj) { return _MimeTypePropertyAttribute.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public bool Equals(ClrObject obj) { return _MimeTypePropertyAttribute.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         /// <summary>
         /// The hash comes from the held attribute, which keeps it consistent with Equals above.
@@ -112,10 +112,10 @@ namespace VallaRel.Data.Services.Client
         public override int GetHashCode() { return _MimeTypePropertyAttribute.GetHashCode(); }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public bool Match(object obj) { return _MimeTypePropertyAttribute.Match(Common.ClrUtils.UnwrapObject(obj)); }
+        public bool Match(object obj) { return _MimeTypePropertyAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(8)]
-        public bool Match(ClrObject obj) { return _MimeTypePropertyAttribute.Match(Common.ClrUtils.UnwrapObject(obj)); }
+        public bool Match(ClrObject obj) { return _MimeTypePropertyAttribute.Match(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(9)]
         public bool IsDefaultAttribute() { return _MimeTypePropertyAttribute.IsDefaultAttribute(); }
@@ -124,10 +124,10 @@ namespace VallaRel.Data.Services.Client
         public override string ToString() { return _MimeTypePropertyAttribute.ToString(); }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public Attribute AsAttribute() { return Common.ClrUtils.Wrap<Attribute>(_MimeTypePropertyAttribute); }
+        public Attribute AsAttribute() { return VallaRel.Common.ClrUtils.Wrap<Attribute>(_MimeTypePropertyAttribute); }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public Runtime.InteropServices._Attribute AsIAttribute() { return Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_MimeTypePropertyAttribute); }
+        public Runtime.InteropServices._Attribute AsIAttribute() { return VallaRel.Common.ClrUtils.Wrap<Runtime.InteropServices._Attribute>(_MimeTypePropertyAttribute); }
 
         /// <summary>
         /// This hides object.GetType and reports the held type. GetWrappedType below gives the
@@ -143,10 +143,10 @@ namespace VallaRel.Data.Services.Client
         public object Unwrap() { return _MimeTypePropertyAttribute; }
 
         [System.Runtime.InteropServices.DispId(16)]
-        public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_MimeTypePropertyAttribute); }
+        public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_MimeTypePropertyAttribute); }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_MimeTypePropertyAttribute); }
+        public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_MimeTypePropertyAttribute); }
         #endregion
 
     }

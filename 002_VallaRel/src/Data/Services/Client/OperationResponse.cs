@@ -230,7 +230,7 @@ namespace VallaRel.Data.Services.Client
         /// The <see cref="Type"/> of the <see cref="System.Data.Services.Client.OperationResponse"/> object.
         /// </returns>
         [System.Runtime.InteropServices.DispId(7)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
         	// This hides Object.GetType; for a derived native response it returns the derived
         	// type.

@@ -34,7 +34,7 @@ namespace VallaRel.Data.Services.Client
         /// <summary>
         /// This accepts the EventArgs wrapper a host may hold and unwraps it to this concrete type.
         /// </summary>
-        public ReadingWritingEntityEventArgs(EventArgs eventargs) : this(Common.ClrUtils.UnWrap<System.Data.Services.Client.ReadingWritingEntityEventArgs>(eventargs)) { }
+        public ReadingWritingEntityEventArgs(EventArgs eventargs) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Services.Client.ReadingWritingEntityEventArgs>(eventargs)) { }
 
         #endregion
 
@@ -56,13 +56,13 @@ namespace VallaRel.Data.Services.Client
         {
             // A ClrObject holding a different type fails the cast with InvalidCastException. A
             // null ClrObject gives null.
-            if (rObject != null) return new ReadingWritingEntityEventArgs((System.Data.Services.Client.ReadingWritingEntityEventArgs)(Common.ClrUtils.UnwrapObject(rObject)));
+            if (rObject != null) return new ReadingWritingEntityEventArgs((System.Data.Services.Client.ReadingWritingEntityEventArgs)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             else return null;
         }
 
         public static implicit operator ClrObject(ReadingWritingEntityEventArgs readingWritingEntityEventArgs)
         {
-            if (readingWritingEntityEventArgs != null) return Common.ClrUtils.AsClrObject(readingWritingEntityEventArgs._ReadingWritingEntityEventArgs);
+            if (readingWritingEntityEventArgs != null) return VallaRel.Common.ClrUtils.AsClrObject(readingWritingEntityEventArgs._ReadingWritingEntityEventArgs);
             else return null;
         }
 
@@ -78,7 +78,7 @@ namespace VallaRel.Data.Services.Client
         /// the wrapped form.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public ClrObject Entity_ { get { return Common.ClrUtils.AsClrObject(_ReadingWritingEntityEventArgs.Entity); } }
+        public ClrObject Entity_ { get { return VallaRel.Common.ClrUtils.AsClrObject(_ReadingWritingEntityEventArgs.Entity); } }
 
         /// <summary>
         /// This hands back the XElement, not a copy, so changes made through it reach the event the
@@ -95,16 +95,16 @@ namespace VallaRel.Data.Services.Client
         public override string ToString() { return _ReadingWritingEntityEventArgs.ToString(); }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public override bool Equals(object obj) { return _ReadingWritingEntityEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public override bool Equals(object obj) { return _ReadingWritingEntityEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(ClrObject obj) { return _ReadingWritingEntityEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public bool Equals(ClrObject obj) { return _ReadingWritingEntityEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(6)]
         public override int GetHashCode() { return _ReadingWritingEntityEventArgs.GetHashCode(); }
 
         [System.Runtime.InteropServices.DispId(7)]
-        public EventArgs AsEventArgs() { return Common.ClrUtils.Wrap<EventArgs>(_ReadingWritingEntityEventArgs); }
+        public EventArgs AsEventArgs() { return VallaRel.Common.ClrUtils.Wrap<EventArgs>(_ReadingWritingEntityEventArgs); }
 
         /// <summary>
         /// This hides object.GetType to report the held type. GetWrappedType returns the wrapper
@@ -120,10 +120,10 @@ namespace VallaRel.Data.Services.Client
         public object Unwrap() { return _ReadingWritingEntityEventArgs; }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_ReadingWritingEntityEventArgs); }
+        public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_ReadingWritingEntityEventArgs); }
 
         [System.Runtime.InteropServices.DispId(12)]
-        public ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_ReadingWritingEntityEventArgs); }
+        public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_ReadingWritingEntityEventArgs); }
 
         #endregion
 

@@ -31,7 +31,7 @@ namespace VallaRel.Data.Services.Client
         /// <summary>
         /// This narrows an EventArgs wrapper held by the host back to this concrete type.
         /// </summary>
-        public SendingRequestEventArgs(EventArgs eventargs) : this(Common.ClrUtils.UnWrap<System.Data.Services.Client.SendingRequestEventArgs>(eventargs)) { }
+        public SendingRequestEventArgs(EventArgs eventargs) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Services.Client.SendingRequestEventArgs>(eventargs)) { }
 
         #endregion
 
@@ -52,13 +52,13 @@ namespace VallaRel.Data.Services.Client
         public static implicit operator SendingRequestEventArgs(ClrObject rObject)
         {
             // The cast is direct, so a ClrObject of any other type throws instead of giving null.
-            if (rObject != null) return new SendingRequestEventArgs((System.Data.Services.Client.SendingRequestEventArgs)(Common.ClrUtils.UnwrapObject(rObject)));
+            if (rObject != null) return new SendingRequestEventArgs((System.Data.Services.Client.SendingRequestEventArgs)(VallaRel.Common.ClrUtils.UnwrapObject(rObject)));
             else return null;
         }
 
         public static implicit operator ClrObject(SendingRequestEventArgs sendingRequestEventArgs)
         {
-            if (sendingRequestEventArgs != null) return Common.ClrUtils.AsClrObject(sendingRequestEventArgs._SendingRequestEventArgs);
+            if (sendingRequestEventArgs != null) return VallaRel.Common.ClrUtils.AsClrObject(sendingRequestEventArgs._SendingRequestEventArgs);
             else return null;
         }
 
@@ -84,16 +84,16 @@ namespace VallaRel.Data.Services.Client
         public override string ToString() { return _SendingRequestEventArgs.ToString(); }
 
         [System.Runtime.InteropServices.DispId(3)]
-        public override bool Equals(object obj) { return _SendingRequestEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public override bool Equals(object obj) { return _SendingRequestEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(4)]
-        public bool Equals(ClrObject obj) { return _SendingRequestEventArgs.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+        public bool Equals(ClrObject obj) { return _SendingRequestEventArgs.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj)); }
 
         [System.Runtime.InteropServices.DispId(5)]
         public override int GetHashCode() { return _SendingRequestEventArgs.GetHashCode(); }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public EventArgs AsEventArgs() { return Common.ClrUtils.Wrap<EventArgs>(_SendingRequestEventArgs); }
+        public EventArgs AsEventArgs() { return VallaRel.Common.ClrUtils.Wrap<EventArgs>(_SendingRequestEventArgs); }
 
         /// <summary>
         /// This hides object.GetType and reports the held type. GetWrappedType returns the wrapper
@@ -109,10 +109,10 @@ namespace VallaRel.Data.Services.Client
         public object Unwrap() { return _SendingRequestEventArgs; }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_SendingRequestEventArgs); }
+        public IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_SendingRequestEventArgs); }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_SendingRequestEventArgs); }
+        public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(_SendingRequestEventArgs); }
 
         #endregion
 

@@ -332,7 +332,7 @@ namespace VallaRel.Data.Services.Common
         /// type of the wrapper class is returned.
         /// </remarks>
         [System.Runtime.InteropServices.DispId(11)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
             { // GetType
             // This hides object.GetType, so calls made through this class return the attribute
             // type.

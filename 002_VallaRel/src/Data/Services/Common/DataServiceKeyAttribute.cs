@@ -354,7 +354,7 @@ namespace VallaRel.Data.Services.Common
         /// type of the wrapper class is returned.
         /// </remarks>
         [System.Runtime.InteropServices.DispId(12)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
             { // GetType
             // This hides object.GetType for calls made through this class only.
             return _DataServiceKeyAttribute.GetType();

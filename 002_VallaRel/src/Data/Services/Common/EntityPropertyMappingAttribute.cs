@@ -219,7 +219,7 @@ namespace VallaRel.Data.Services.Common
         }
 
         [DispId(21)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return ClrUtils.AsPointer(_EntityPropertyMappingAttribute);
         }

@@ -316,7 +316,7 @@ namespace VallaRel.Data.Services.Common
         /// <see cref="System.Data.Services.Common.EntitySetAttribute"/> object.
         /// </returns>
         [System.Runtime.InteropServices.DispId(12)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
         	// This hides Object.GetType, so callers see the native attribute type; GetWrappedType
         	// reports the wrapper type.

@@ -292,7 +292,7 @@ namespace VallaRel.Data.Services.Common
         /// <see cref="System.Data.Services.Common.HasStreamAttribute"/> object.
         /// </returns>
         [System.Runtime.InteropServices.DispId(11)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
         	// This hides Object.GetType and reports the native attribute type; use GetWrappedType
         	// for the wrapper type.

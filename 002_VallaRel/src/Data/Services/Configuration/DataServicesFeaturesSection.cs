@@ -379,7 +379,7 @@ namespace VallaRel.Data.Services.Configuration
         /// type of the wrapper class is returned.
         /// </remarks>
         [System.Runtime.InteropServices.DispId(15)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
             { // GetType
             // This hides object.GetType, so callers through this class see the framework type;
             // code that holds the wrapper as object still gets the wrapper type.

@@ -345,7 +345,7 @@ namespace VallaRel.Data.Services.Configuration
         /// type of the wrapper class is returned.
         /// </remarks>
         [System.Runtime.InteropServices.DispId(14)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
             { // GetType
             // This hides object.GetType, so only calls made through this class return the
             // framework type.

@@ -351,7 +351,7 @@ namespace VallaRel.Data.Services.Configuration
         /// type of the wrapper class is returned.
         /// </remarks>
         [System.Runtime.InteropServices.DispId(15)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
             { // GetType
             // This hides object.GetType for calls made through this class only.
             return _DataServicesSectionGroup.GetType();

@@ -13,7 +13,7 @@ using System.Runtime.Remoting.Contexts;
 using System.Runtime.Remoting.Activation;
 using VallaRel.Web;
 using System.Xml.Serialization;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 
 namespace VallaRel.Data.Services.Design
 {
@@ -56,7 +56,7 @@ namespace VallaRel.Data.Services.Design
         {
             if (rObject != null)
             {
-                return new EdmToObjectNamespaceMap_Services((System.Data.Services.Design.EdmToObjectNamespaceMap)Common.ClrUtils.UnwrapObject(rObject));
+                return new EdmToObjectNamespaceMap_Services((System.Data.Services.Design.EdmToObjectNamespaceMap)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
@@ -65,7 +65,7 @@ namespace VallaRel.Data.Services.Design
         {
             if (edmToObjectNamespaceMap != null)
             {
-                return Common.ClrUtils.AsClrObject(edmToObjectNamespaceMap._EdmToObjectNamespaceMap);
+                return VallaRel.Common.ClrUtils.AsClrObject(edmToObjectNamespaceMap._EdmToObjectNamespaceMap);
             }
             return null;
         }
@@ -76,7 +76,7 @@ namespace VallaRel.Data.Services.Design
             // enumerate it through the wrapper and not as a marshalled copy.
             get
             {
-                return Common.ClrUtils.Wrap<Collections.Generic.GenericICollection>(_EdmToObjectNamespaceMap.EdmNamespaces);
+                return VallaRel.Common.ClrUtils.Wrap<Collections.Generic.GenericICollection>(_EdmToObjectNamespaceMap.EdmNamespaces);
             }
         }
         /// <summary>
@@ -138,12 +138,12 @@ namespace VallaRel.Data.Services.Design
         {
             // The argument is unwrapped before comparison, so this wrapper equals both its raw map
             // and another wrapper around the same map.
-            return _EdmToObjectNamespaceMap.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmToObjectNamespaceMap.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(10)]
         public bool Equals(ClrObject obj)
         {
-            return _EdmToObjectNamespaceMap.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _EdmToObjectNamespaceMap.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(11)]
         public override int GetHashCode()
@@ -169,12 +169,12 @@ namespace VallaRel.Data.Services.Design
         [System.Runtime.InteropServices.DispId(15)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_EdmToObjectNamespaceMap);
+            return VallaRel.Common.ClrUtils.AsPointer(_EdmToObjectNamespaceMap);
         }
         [System.Runtime.InteropServices.DispId(16)]
         public ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_EdmToObjectNamespaceMap);
+            return VallaRel.Common.ClrUtils.AsClrObject(_EdmToObjectNamespaceMap);
         }
     }
 }

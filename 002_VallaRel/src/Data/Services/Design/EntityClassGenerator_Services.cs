@@ -265,7 +265,7 @@ namespace VallaRel.Data.Services.Design
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(18)]
-    public System.Type GetType()    
+    public VallaRel.Type GetType()    
     {           
       // Hides object.GetType and reports the wrapped generator's type, not the wrapper's.
       return _EntityClassGenerator.GetType();
@@ -291,7 +291,7 @@ namespace VallaRel.Data.Services.Design
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(21)]
-    public System.IntPtr AsPointer()    
+    public VallaRel.IntPtr AsPointer()    
     {           
       return ClrUtils.AsPointer(_EntityClassGenerator);
     }

@@ -200,7 +200,7 @@ namespace VallaRel.Data.Services.Design
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(11)]
-    public System.Type GetType()    
+    public VallaRel.Type GetType()    
     {           
       // Reports the wrapped args' type; GetWrappedType returns the wrapper class instead.
       return _PropertyGeneratedEventArgs.GetType();
@@ -225,7 +225,7 @@ namespace VallaRel.Data.Services.Design
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(14)]
-    public System.IntPtr AsPointer()    
+    public VallaRel.IntPtr AsPointer()    
     {           
       return ClrUtils.AsPointer(_PropertyGeneratedEventArgs);
     }

@@ -190,7 +190,7 @@ namespace VallaRel.Data.Services.Design
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(10)]
-    public System.Type GetType()    
+    public VallaRel.Type GetType()    
     {           
       return _TypeGeneratedEventArgs.GetType();
     }
@@ -214,7 +214,7 @@ namespace VallaRel.Data.Services.Design
     // =========================================================================================================================================================================
 
     [System.Runtime.InteropServices.DispId(13)]
-    public System.IntPtr AsPointer()    
+    public VallaRel.IntPtr AsPointer()    
     {           
       return ClrUtils.AsPointer(_TypeGeneratedEventArgs);
     }

@@ -145,7 +145,7 @@ namespace VallaRel.Data.Services.Internal
         }
 
         [DispId(14)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return _instance.AsPointer();
         }

@@ -403,7 +403,7 @@ namespace VallaRel.Data.Services.Internal
         }
 
         [DispId(42)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return _instance.AsPointer();
         }

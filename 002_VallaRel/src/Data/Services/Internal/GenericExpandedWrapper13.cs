@@ -216,13 +216,13 @@ public object ProjectedProperty0
   }
 }
   [DispId(14)]
-public VallaRel.Common.ClrObject ProjectedProperty0_
+public VallaRel.ClrObject ProjectedProperty0_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty0");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty0", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0", value);
   }
 }
   [DispId(15)]
@@ -236,13 +236,13 @@ public object ProjectedProperty1
   }
 }
   [DispId(16)]
-public VallaRel.Common.ClrObject ProjectedProperty1_
+public VallaRel.ClrObject ProjectedProperty1_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty1");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty1", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1", value);
   }
 }
   [DispId(17)]
@@ -256,13 +256,13 @@ public object ProjectedProperty2
   }
 }
   [DispId(18)]
-public VallaRel.Common.ClrObject ProjectedProperty2_
+public VallaRel.ClrObject ProjectedProperty2_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty2");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty2");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty2", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty2", value);
   }
 }
   [DispId(19)]
@@ -276,13 +276,13 @@ public object ProjectedProperty3
   }
 }
   [DispId(20)]
-public VallaRel.Common.ClrObject ProjectedProperty3_
+public VallaRel.ClrObject ProjectedProperty3_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty3");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty3");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty3", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty3", value);
   }
 }
   [DispId(21)]
@@ -296,13 +296,13 @@ public object ProjectedProperty4
   }
 }
   [DispId(22)]
-public VallaRel.Common.ClrObject ProjectedProperty4_
+public VallaRel.ClrObject ProjectedProperty4_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty4");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty4");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty4", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty4", value);
   }
 }
   [DispId(23)]
@@ -316,13 +316,13 @@ public object ProjectedProperty5
   }
 }
   [DispId(24)]
-public VallaRel.Common.ClrObject ProjectedProperty5_
+public VallaRel.ClrObject ProjectedProperty5_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty5");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty5");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty5", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty5", value);
   }
 }
   [DispId(25)]
@@ -336,13 +336,13 @@ public object ProjectedProperty6
   }
 }
   [DispId(26)]
-public VallaRel.Common.ClrObject ProjectedProperty6_
+public VallaRel.ClrObject ProjectedProperty6_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty6");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty6");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty6", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty6", value);
   }
 }
   [DispId(27)]
@@ -356,13 +356,13 @@ public object ProjectedProperty7
   }
 }
   [DispId(28)]
-public VallaRel.Common.ClrObject ProjectedProperty7_
+public VallaRel.ClrObject ProjectedProperty7_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty7");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty7");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty7", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty7", value);
   }
 }
   [DispId(29)]
@@ -376,13 +376,13 @@ public object ProjectedProperty8
   }
 }
   [DispId(30)]
-public VallaRel.Common.ClrObject ProjectedProperty8_
+public VallaRel.ClrObject ProjectedProperty8_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty8");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty8");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty8", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty8", value);
   }
 }
   [DispId(31)]
@@ -396,13 +396,13 @@ public object ProjectedProperty9
   }
 }
   [DispId(32)]
-public VallaRel.Common.ClrObject ProjectedProperty9_
+public VallaRel.ClrObject ProjectedProperty9_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty9");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty9");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty9", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty9", value);
   }
 }
   [DispId(33)]
@@ -416,13 +416,13 @@ public object ProjectedProperty10
   }
 }
   [DispId(34)]
-public VallaRel.Common.ClrObject ProjectedProperty10_
+public VallaRel.ClrObject ProjectedProperty10_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty10");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty10");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty10", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty10", value);
   }
 }
   [DispId(35)]
@@ -436,13 +436,13 @@ public object ProjectedProperty11
   }
 }
   [DispId(36)]
-public VallaRel.Common.ClrObject ProjectedProperty11_
+public VallaRel.ClrObject ProjectedProperty11_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty11");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty11");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty11", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty11", value);
   }
 }
   /// <summary>
@@ -470,13 +470,13 @@ public object ExpandedElement
   }
 }
   [DispId(39)]
-public VallaRel.Common.ClrObject ExpandedElement_
+public VallaRel.ClrObject ExpandedElement_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ExpandedElement");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ExpandedElement", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ExpandedElement", value);
   }
 }
 /// <summary>
@@ -530,9 +530,9 @@ public object GetExpandedPropertyValue(string @name)
   return (object)_instance.InvokeMethod<object>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
 }
   [DispId(41)]
-public VallaRel.Common.ClrObject GetExpandedPropertyValue_(string @name)
+public VallaRel.ClrObject GetExpandedPropertyValue_(string @name)
 {
-  return (VallaRel.Common.ClrObject)_instance.InvokeMethod<VallaRel.Common.ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
+  return (VallaRel.ClrObject)_instance.InvokeMethod<VallaRel.ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
 }
         [DispId(42)]
         public override string ToString()
@@ -561,7 +561,7 @@ public bool Equals(ClrObject @obj)
   /// reports the type of this class.
   /// </summary>
   [DispId(46)]
-public System.Type GetType()
+public VallaRel.Type GetType()
 {
   return (System.Type)_instance.GetType();
 }
@@ -593,9 +593,9 @@ public IntPtr AsPointer()
   return (IntPtr)_instance.AsPointer();
 }
   [DispId(52)]
-public VallaRel.Common.ClrObject AsClrObject()
+public VallaRel.ClrObject AsClrObject()
 {
-  return (VallaRel.Common.ClrObject)_instance.AsClrObject();
+  return (VallaRel.ClrObject)_instance.AsClrObject();
 }
 }
 }

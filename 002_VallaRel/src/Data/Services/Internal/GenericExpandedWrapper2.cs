@@ -86,13 +86,13 @@ public object ProjectedProperty0
   }
 }
   [DispId(3)]
-public VallaRel.Common.ClrObject ProjectedProperty0_
+public VallaRel.ClrObject ProjectedProperty0_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty0");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty0", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0", value);
   }
 }
   [DispId(4)]
@@ -116,13 +116,13 @@ public object ExpandedElement
   }
 }
   [DispId(6)]
-public VallaRel.Common.ClrObject ExpandedElement_
+public VallaRel.ClrObject ExpandedElement_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ExpandedElement");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ExpandedElement", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ExpandedElement", value);
   }
 }
 /// <summary>
@@ -147,9 +147,9 @@ public object GetExpandedPropertyValue(string @name)
   return (object)_instance.InvokeMethod<object>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
 }
   [DispId(8)]
-public VallaRel.Common.ClrObject GetExpandedPropertyValue_(string @name)
+public VallaRel.ClrObject GetExpandedPropertyValue_(string @name)
 {
-  return (VallaRel.Common.ClrObject)_instance.InvokeMethod<VallaRel.Common.ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
+  return (VallaRel.ClrObject)_instance.InvokeMethod<VallaRel.ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
 }
         [DispId(9)]
         public override string ToString()
@@ -172,7 +172,7 @@ public bool Equals(ClrObject @obj)
             return _instance.InvokeMethod<int>("GetHashCode");
 }
   [DispId(13)]
-public System.Type GetType()
+public VallaRel.Type GetType()
 {
   return (System.Type)_instance.GetType();
 }
@@ -203,9 +203,9 @@ public IntPtr AsPointer()
   return (IntPtr)_instance.AsPointer();
 }
   [DispId(19)]
-public VallaRel.Common.ClrObject AsClrObject()
+public VallaRel.ClrObject AsClrObject()
 {
-  return (VallaRel.Common.ClrObject)_instance.AsClrObject();
+  return (VallaRel.ClrObject)_instance.AsClrObject();
 }
 }
 }

@@ -105,13 +105,13 @@ public object ProjectedProperty0
   }
 }
   [DispId(4)]
-public VallaRel.Common.ClrObject ProjectedProperty0_
+public VallaRel.ClrObject ProjectedProperty0_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty0");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty0", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0", value);
   }
 }
   [DispId(5)]
@@ -125,13 +125,13 @@ public object ProjectedProperty1
   }
 }
   [DispId(6)]
-public VallaRel.Common.ClrObject ProjectedProperty1_
+public VallaRel.ClrObject ProjectedProperty1_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty1");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ProjectedProperty1", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1", value);
   }
 }
   [DispId(7)]
@@ -155,13 +155,13 @@ public object ExpandedElement
   }
 }
   [DispId(9)]
-public VallaRel.Common.ClrObject ExpandedElement_
+public VallaRel.ClrObject ExpandedElement_
 {
   get {
-    return (VallaRel.Common.ClrObject)_instance.GetPropertyValue<VallaRel.Common.ClrObject>("ExpandedElement");
+    return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.Common.ClrObject>("ExpandedElement", value);
+    _instance.SetPropertyValue<VallaRel.ClrObject>("ExpandedElement", value);
   }
 }
 /// <summary>
@@ -188,9 +188,9 @@ public object GetExpandedPropertyValue(string @name)
   return (object)_instance.InvokeMethod<object>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
 }
   [DispId(11)]
-public VallaRel.Common.ClrObject GetExpandedPropertyValue_(string @name)
+public VallaRel.ClrObject GetExpandedPropertyValue_(string @name)
 {
-  return (VallaRel.Common.ClrObject)_instance.InvokeMethod<VallaRel.Common.ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
+  return (VallaRel.ClrObject)_instance.InvokeMethod<VallaRel.ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(typeof(string)), @name);
 }
         [DispId(12)]
         public override string ToString()
@@ -217,7 +217,7 @@ public bool Equals(ClrObject @obj)
   /// of this class instead.
   /// </summary>
   [DispId(16)]
-public System.Type GetType()
+public VallaRel.Type GetType()
 {
   return (System.Type)_instance.GetType();
 }
@@ -247,9 +247,9 @@ public IntPtr AsPointer()
   return (IntPtr)_instance.AsPointer();
 }
   [DispId(22)]
-public VallaRel.Common.ClrObject AsClrObject()
+public VallaRel.ClrObject AsClrObject()
 {
-  return (VallaRel.Common.ClrObject)_instance.AsClrObject();
+  return (VallaRel.ClrObject)_instance.AsClrObject();
 }
 }
 }

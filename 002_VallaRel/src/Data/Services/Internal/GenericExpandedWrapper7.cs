@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Reflection;
 using System.ComponentModel;
-using VallaRel.Attributes;
 using VallaRel.Common;
 namespace VallaRel.Data.Services.Internal
 {

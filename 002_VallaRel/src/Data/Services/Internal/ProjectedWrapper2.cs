@@ -203,7 +203,7 @@ using System.Windows.Xps.Serialization;
         /// returns this wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]
-         public new Type GetType()
+         public new VallaRel.Type GetType()
         {
         return _ProjectedWrapper2.GetType();
         }
@@ -228,7 +228,7 @@ using System.Windows.Xps.Serialization;
 
          
         [System.Runtime.InteropServices.DispId(16)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
         return VallaRel.Common.ClrUtils.AsPointer(_ProjectedWrapper2); 
         }

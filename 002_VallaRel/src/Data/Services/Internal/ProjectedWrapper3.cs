@@ -197,7 +197,7 @@ using System.Windows.Xps.Serialization;
         /// this wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(15)]
-         public new Type GetType()
+         public new VallaRel.Type GetType()
         {
         return _ProjectedWrapper3.GetType();
         }
@@ -221,7 +221,7 @@ using System.Windows.Xps.Serialization;
 
          
         [System.Runtime.InteropServices.DispId(18)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
         return VallaRel.Common.ClrUtils.AsPointer(_ProjectedWrapper3); 
         }

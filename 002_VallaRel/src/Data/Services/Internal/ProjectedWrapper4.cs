@@ -214,7 +214,7 @@ using System.Windows.Xps.Serialization;
         /// Reports the inner data-service type. GetWrappedType gives this wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(17)]
-         public new Type GetType()
+         public new VallaRel.Type GetType()
         {
         return _ProjectedWrapper4.GetType();
         }
@@ -241,7 +241,7 @@ using System.Windows.Xps.Serialization;
 
          
         [System.Runtime.InteropServices.DispId(20)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
         return VallaRel.Common.ClrUtils.AsPointer(_ProjectedWrapper4); 
         }

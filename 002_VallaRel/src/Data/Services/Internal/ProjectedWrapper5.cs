@@ -224,7 +224,7 @@ using System.Windows.Xps.Serialization;
         /// Hides object.GetType to report the inner data-service type to clients.
         /// </summary>
         [System.Runtime.InteropServices.DispId(19)]
-         public new Type GetType()
+         public new VallaRel.Type GetType()
         {
         return _ProjectedWrapper5.GetType();
         }
@@ -251,7 +251,7 @@ using System.Windows.Xps.Serialization;
 
          
         [System.Runtime.InteropServices.DispId(22)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
         return VallaRel.Common.ClrUtils.AsPointer(_ProjectedWrapper5); 
         }

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
 using VallaRel.Web;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 namespace VallaRel.Data.Services.Internal
 {
     /// <summary>
@@ -36,7 +36,7 @@ namespace VallaRel.Data.Services.Internal
         /// ProjectedWrapperMany data-service type, so the argument must already hold that type or a
         /// derived one.
         /// </summary>
-        public ProjectedWrapperMany(ProjectedWrapper projectedwrapper) : this(Common.ClrUtils.UnWrap<System.Data.Services.Internal.ProjectedWrapperMany>(projectedwrapper))
+        public ProjectedWrapperMany(ProjectedWrapper projectedwrapper) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Services.Internal.ProjectedWrapperMany>(projectedwrapper))
         {
         }
         
@@ -71,7 +71,7 @@ namespace VallaRel.Data.Services.Internal
         {
             if (rObject != null)
             {
-                return new ProjectedWrapperMany((System.Data.Services.Internal.ProjectedWrapperMany)Common.ClrUtils.UnwrapObject(rObject));
+                return new ProjectedWrapperMany((System.Data.Services.Internal.ProjectedWrapperMany)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
@@ -84,7 +84,7 @@ namespace VallaRel.Data.Services.Internal
         {
             if (projectedWrapperMany != null)
             {
-                return Common.ClrUtils.AsClrObject(projectedWrapperMany._ProjectedWrapperMany);
+                return VallaRel.Common.ClrUtils.AsClrObject(projectedWrapperMany._ProjectedWrapperMany);
             }
             return null;
         }
@@ -110,11 +110,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty0);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty0);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty0 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty0 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(2)]
@@ -134,11 +134,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty1);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty1);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty1 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty1 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(4)]
@@ -158,11 +158,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty2);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty2);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty2 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty2 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(6)]
@@ -182,11 +182,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty3);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty3);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty3 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty3 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(8)]
@@ -206,11 +206,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty4);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty4);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty4 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty4 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(10)]
@@ -230,11 +230,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty5);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty5);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty5 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty5 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(12)]
@@ -254,11 +254,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty6);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty6);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty6 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty6 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(14)]
@@ -278,11 +278,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty7);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.ProjectedProperty7);
             }
             set
             {
-                _ProjectedWrapperMany.ProjectedProperty7 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperMany.ProjectedProperty7 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         /// <summary>
@@ -333,7 +333,7 @@ namespace VallaRel.Data.Services.Internal
         [DispId(20)]
         public ClrObject GetProjectedPropertyValue_(string propertyName)
         {
-            return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.GetProjectedPropertyValue(propertyName));
+            return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany.GetProjectedPropertyValue(propertyName));
         }
         [DispId(21)]
         public override string ToString()
@@ -345,12 +345,12 @@ namespace VallaRel.Data.Services.Internal
         {
             // The argument is unwrapped before the comparison, so a wrapper and the raw object it
             // holds can compare equal. Equality is then whatever the wrapped type defines.
-            return _ProjectedWrapperMany.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ProjectedWrapperMany.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [DispId(23)]
         public bool Equals(ClrObject obj)
         {
-            return _ProjectedWrapperMany.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ProjectedWrapperMany.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [DispId(24)]
         public override int GetHashCode()
@@ -362,7 +362,7 @@ namespace VallaRel.Data.Services.Internal
         [DispId(25)]
         public ProjectedWrapper AsProjectedWrapper()
         {
-            return Common.ClrUtils.Wrap<ProjectedWrapper>(_ProjectedWrapperMany);
+            return VallaRel.Common.ClrUtils.Wrap<ProjectedWrapper>(_ProjectedWrapperMany);
         }
         [DispId(26)]
         public Type GetType()
@@ -382,12 +382,12 @@ namespace VallaRel.Data.Services.Internal
         [DispId(29)]
         public IntPtr AsPointer()
         {
-            return Common.ClrUtils.AsPointer(_ProjectedWrapperMany);
+            return VallaRel.Common.ClrUtils.AsPointer(_ProjectedWrapperMany);
         }
         [DispId(30)]
         public ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_ProjectedWrapperMany);
+            return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperMany);
         }
     }
 }

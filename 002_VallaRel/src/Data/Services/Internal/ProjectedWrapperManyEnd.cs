@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Principal;
 using VallaRel.Web;
-using IClrObject = VallaRel.Common.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 namespace VallaRel.Data.Services.Internal
 {
     /// <summary>
@@ -34,7 +34,7 @@ namespace VallaRel.Data.Services.Internal
         /// Builds this wrapper from a ProjectedWrapperMany wrapper by unwrapping it and casting to
         /// ProjectedWrapperManyEnd. If the held object is not of that type, the cast fails.
         /// </summary>
-        public ProjectedWrapperManyEnd(ProjectedWrapperMany projectedwrappermany) : this(Common.ClrUtils.UnWrap<System.Data.Services.Internal.ProjectedWrapperManyEnd>(projectedwrappermany))
+        public ProjectedWrapperManyEnd(ProjectedWrapperMany projectedwrappermany) : this(VallaRel.Common.ClrUtils.UnWrap<System.Data.Services.Internal.ProjectedWrapperManyEnd>(projectedwrappermany))
         {
         }
         
@@ -68,7 +68,7 @@ namespace VallaRel.Data.Services.Internal
         {
             if (rObject != null)
             {
-                return new ProjectedWrapperManyEnd((System.Data.Services.Internal.ProjectedWrapperManyEnd)Common.ClrUtils.UnwrapObject(rObject));
+                return new ProjectedWrapperManyEnd((System.Data.Services.Internal.ProjectedWrapperManyEnd)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             }
             return null;
         }
@@ -80,7 +80,7 @@ namespace VallaRel.Data.Services.Internal
         {
             if (projectedWrapperManyEnd != null)
             {
-                return Common.ClrUtils.AsClrObject(projectedWrapperManyEnd._ProjectedWrapperManyEnd);
+                return VallaRel.Common.ClrUtils.AsClrObject(projectedWrapperManyEnd._ProjectedWrapperManyEnd);
             }
             return null;
         }
@@ -105,11 +105,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty0);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty0);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty0 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty0 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(2)]
@@ -129,11 +129,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty1);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty1);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty1 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty1 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(4)]
@@ -153,11 +153,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty2);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty2);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty2 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty2 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(6)]
@@ -177,11 +177,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty3);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty3);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty3 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty3 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(8)]
@@ -201,11 +201,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty4);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty4);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty4 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty4 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(10)]
@@ -225,11 +225,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty5);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty5);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty5 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty5 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(12)]
@@ -249,11 +249,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty6);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty6);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty6 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty6 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         [DispId(14)]
@@ -273,11 +273,11 @@ namespace VallaRel.Data.Services.Internal
         {
             get
             {
-                return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty7);
+                return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.ProjectedProperty7);
             }
             set
             {
-                _ProjectedWrapperManyEnd.ProjectedProperty7 = Common.ClrUtils.UnwrapObject(value);
+                _ProjectedWrapperManyEnd.ProjectedProperty7 = VallaRel.Common.ClrUtils.UnwrapObject(value);
             }
         }
         /// <summary>
@@ -328,7 +328,7 @@ namespace VallaRel.Data.Services.Internal
         [DispId(20)]
         public ClrObject GetProjectedPropertyValue_(string propertyName)
         {
-            return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.GetProjectedPropertyValue(propertyName));
+            return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd.GetProjectedPropertyValue(propertyName));
         }
         [DispId(21)]
         public override string ToString()
@@ -340,12 +340,12 @@ namespace VallaRel.Data.Services.Internal
         {
             // The argument is unwrapped first, so a wrapper and its raw object compare equal. The
             // wrapped type's own Equals decides the result.
-            return _ProjectedWrapperManyEnd.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ProjectedWrapperManyEnd.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [DispId(23)]
         public bool Equals(ClrObject obj)
         {
-            return _ProjectedWrapperManyEnd.Equals(Common.ClrUtils.UnwrapObject(obj));
+            return _ProjectedWrapperManyEnd.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [DispId(24)]
         public override int GetHashCode()
@@ -356,7 +356,7 @@ namespace VallaRel.Data.Services.Internal
         [DispId(25)]
         public ProjectedWrapperMany AsProjectedWrapperMany()
         {
-            return Common.ClrUtils.Wrap<ProjectedWrapperMany>(_ProjectedWrapperManyEnd);
+            return VallaRel.Common.ClrUtils.Wrap<ProjectedWrapperMany>(_ProjectedWrapperManyEnd);
         }
         [DispId(26)]
         public Type GetType()
@@ -378,12 +378,12 @@ namespace VallaRel.Data.Services.Internal
         public IntPtr AsPointer()
         {
             // The pointer refers to the wrapped object rather than to the wrapper.
-            return Common.ClrUtils.AsPointer(_ProjectedWrapperManyEnd);
+            return VallaRel.Common.ClrUtils.AsPointer(_ProjectedWrapperManyEnd);
         }
         [DispId(30)]
         public ClrObject AsClrObject()
         {
-            return Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd);
+            return VallaRel.Common.ClrUtils.AsClrObject(_ProjectedWrapperManyEnd);
         }
     }
 }

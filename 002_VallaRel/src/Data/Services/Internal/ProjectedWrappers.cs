@@ -117,7 +117,7 @@ namespace VallaRel.Data.Services.Internal {
         /// Returns the type of the underlying result, not the type of this wrapper.
         /// </summary>
         [DispId(21)]
-        public System.Type GetType() { return (System.Type) _ProjectedWrapper6.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type) _ProjectedWrapper6.GetType(); }
         /// <summary>
         /// base.GetType() is object.GetType on this wrapper, so this returns the wrapper class's
         /// own type.
@@ -130,7 +130,7 @@ namespace VallaRel.Data.Services.Internal {
         [DispId(23)]
         public System.Object Unwrap() { return _ProjectedWrapper6; }
         [DispId(24)]
-        public System.IntPtr AsPointer() { return _ProjectedWrapper6.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _ProjectedWrapper6.AsPointer(); }
         [DispId(25)]
         public ClrObject AsClrObject() { return _ProjectedWrapper6.AsClrObject(); }
     }
@@ -246,7 +246,7 @@ namespace VallaRel.Data.Services.Internal {
         /// class type instead.
         /// </summary>
         [DispId(23)]
-        public System.Type GetType() { return (System.Type) _ProjectedWrapper7.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type) _ProjectedWrapper7.GetType(); }
         [DispId(24)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
         /// <summary>
@@ -255,7 +255,7 @@ namespace VallaRel.Data.Services.Internal {
         [DispId(25)]
         public System.Object Unwrap() { return _ProjectedWrapper7; }
         [DispId(26)]
-        public System.IntPtr AsPointer() { return _ProjectedWrapper7.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _ProjectedWrapper7.AsPointer(); }
         [DispId(27)]
         public ClrObject AsClrObject() { return _ProjectedWrapper7.AsClrObject(); }
     }
@@ -369,7 +369,7 @@ namespace VallaRel.Data.Services.Internal {
         /// Returns the underlying result's type, not the type of this wrapper.
         /// </summary>
         [DispId(25)]
-        public System.Type GetType() { return (System.Type) _ProjectedWrapper8.GetType(); }
+        public VallaRel.Type GetType() { return (System.Type) _ProjectedWrapper8.GetType(); }
         [DispId(26)]
         public System.Type GetWrappedType() { return (System.Type)base.GetType(); }
         /// <summary>
@@ -379,7 +379,7 @@ namespace VallaRel.Data.Services.Internal {
         [DispId(27)]
         public System.Object Unwrap() { return _ProjectedWrapper8; }
         [DispId(28)]
-        public System.IntPtr AsPointer() { return _ProjectedWrapper8.AsPointer(); }
+        public VallaRel.IntPtr AsPointer() { return _ProjectedWrapper8.AsPointer(); }
         /// <summary>
         /// This is the last id, 29. The member count is twenty-two for the wrapped extras plus two
         /// per value, and with ids starting at 0 the last id is one less than the count. For

@@ -141,7 +141,7 @@ namespace VallaRel.Data.Services.Providers
         }
 
         [DispId(13)]
-        public System.IntPtr AsPointer ()
+        public VallaRel.IntPtr AsPointer ()
         {
             return ClrUtils.AsPointer(_ServiceOperationParameter);
         }

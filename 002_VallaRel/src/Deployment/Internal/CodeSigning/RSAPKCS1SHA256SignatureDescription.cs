@@ -174,7 +174,7 @@ namespace VallaRel.Deployment.Internal.CodeSigning
         public System.Object Unwrap() { return _RSAPKCS1SHA256SignatureDescription; }
 
         [DispId(15)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_RSAPKCS1SHA256SignatureDescription); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_RSAPKCS1SHA256SignatureDescription); }
 
         [DispId(16)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_RSAPKCS1SHA256SignatureDescription); }

@@ -45,7 +45,7 @@ namespace VallaRel.Diagnostics.Eventing.Reader {
         }
 
         [System.Runtime.InteropServices.DispId(2)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._EventBookmark.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
@@ -79,12 +79,12 @@ namespace VallaRel.Diagnostics.Eventing.Reader {
         }
 
         [System.Runtime.InteropServices.DispId(8)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._EventBookmark);
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._EventBookmark);
         }
     }

@@ -68,7 +68,7 @@ namespace VallaRel.Diagnostics.Eventing.Reader {
         }
 
         [System.Runtime.InteropServices.DispId(5)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return this._EventLevel.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
 
@@ -96,12 +96,12 @@ namespace VallaRel.Diagnostics.Eventing.Reader {
         }
 
         [System.Runtime.InteropServices.DispId(10)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._EventLevel);
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._EventLevel);
         }
     }

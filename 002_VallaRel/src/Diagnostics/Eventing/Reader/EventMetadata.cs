@@ -209,7 +209,7 @@ namespace VallaRel.Diagnostics.Eventing.Reader
 
 
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_EventMetadata);
         }

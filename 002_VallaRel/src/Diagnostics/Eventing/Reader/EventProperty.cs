@@ -137,7 +137,7 @@ namespace VallaRel.Diagnostics.Eventing.Reader
 
 
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_EventProperty);
         }

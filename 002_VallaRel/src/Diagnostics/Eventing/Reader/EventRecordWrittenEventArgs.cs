@@ -156,7 +156,7 @@ namespace VallaRel.Diagnostics.Eventing.Reader
 
 
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_EventRecordWrittenEventArgs);
         }

@@ -297,14 +297,14 @@ namespace VallaRel.IdentityModel.Services.Configuration
         /// reports the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(20)] 
-        public VallaRel.Reflection.Type GetType()
+        public VallaRel.Type GetType()
         {
-            return (VallaRel.Reflection.Type)_FederationConfigurationElement.GetType();
+            return (VallaRel.Type)_FederationConfigurationElement.GetType();
         }
         [System.Runtime.InteropServices.DispIdAttribute(21)] 
-        public VallaRel.Reflection.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (VallaRel.Reflection.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
         [System.Runtime.InteropServices.DispIdAttribute(22)] 
         public object Unwrap()

@@ -276,14 +276,14 @@ namespace VallaRel.IdentityModel.Services.Configuration
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_FederationConfigurationElementCollection);
         }
         [System.Runtime.InteropServices.DispIdAttribute(24)] 
-        public VallaRel.Reflection.Type GetType()
+        public VallaRel.Type GetType()
         {
-            return (VallaRel.Reflection.Type)_FederationConfigurationElementCollection.GetType();
+            return (VallaRel.Type)_FederationConfigurationElementCollection.GetType();
         }
         [System.Runtime.InteropServices.DispIdAttribute(25)] 
-        public VallaRel.Reflection.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (VallaRel.Reflection.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
         [System.Runtime.InteropServices.DispIdAttribute(26)] 
         public object Unwrap()

@@ -399,14 +399,14 @@ namespace VallaRel.IdentityModel.Services.Configuration
         /// Hides object.GetType to return the wrapped framework type as a library wrapper type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31)] 
-        public VallaRel.Reflection.Type GetType()
+        public VallaRel.Type GetType()
         {
-            return (VallaRel.Reflection.Type)_WSFederationElement.GetType();
+            return (VallaRel.Type)_WSFederationElement.GetType();
         }
         [System.Runtime.InteropServices.DispIdAttribute(32)] 
-        public VallaRel.Reflection.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (VallaRel.Reflection.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
         [System.Runtime.InteropServices.DispIdAttribute(33)] 
         public object Unwrap()

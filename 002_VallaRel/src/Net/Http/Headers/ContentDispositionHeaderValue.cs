@@ -378,7 +378,7 @@ namespace VallaRel.Net.Http.Headers
 		/// Returns a IntPtr result
 		/// </returns>
 		[DispId(17)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// setup the return value
 			System.IntPtr retVal = ClrUtils.AsPointer(_ContentDispositionHeaderValue);

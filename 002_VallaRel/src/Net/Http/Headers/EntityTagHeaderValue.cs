@@ -229,7 +229,7 @@ namespace VallaRel.Net.Http.Headers
 		/// Returns a IntPtr result
 		/// </returns>
 		[DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// setup the return value
 			System.IntPtr retVal = ClrUtils.AsPointer(_EntityTagHeaderValue);

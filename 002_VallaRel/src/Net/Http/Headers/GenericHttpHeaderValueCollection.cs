@@ -9,7 +9,7 @@ namespace VallaRel.Net.Http.Headers
     /// </summary>
     public class GenericHttpHeaderValueCollection : IClrObject
     {
-        private Common.ClrObject _instance;
+        private VallaRel.ClrObject _instance;
         private Type _t;
 
         /// <summary>
@@ -53,12 +53,12 @@ namespace VallaRel.Net.Http.Headers
             "enumerable")
         { }
 
-        public static implicit operator GenericHttpHeaderValueCollection(Common.ClrObject rObject)
+        public static implicit operator GenericHttpHeaderValueCollection(VallaRel.ClrObject rObject)
         {
             // A null ClrObject maps to a null wrapper rather than throwing.
             return rObject != null ? new GenericHttpHeaderValueCollection(Common.ClrUtils.UnwrapObject(rObject), "CorObject") : null;
         }
-        public static implicit operator Common.ClrObject(GenericHttpHeaderValueCollection genericObj)
+        public static implicit operator VallaRel.ClrObject(GenericHttpHeaderValueCollection genericObj)
         {
             return genericObj != null ? genericObj._instance : null;
         }
@@ -94,11 +94,11 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(4)]
-        public void Add(Common.ClrObject item)
+        public void Add(VallaRel.ClrObject item)
         {
             _instance.InvokeMethod("Add",
                 Common.ClrUtils.CreateTypeArray(_t),
-                new object[] { (Common.ClrObject)item });
+                new object[] { (VallaRel.ClrObject)item });
         }
 
         [DispId(5)]
@@ -110,11 +110,11 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(6)]
-        public bool Contains(Common.ClrObject item)
+        public bool Contains(VallaRel.ClrObject item)
         {
             return _instance.InvokeMethod<bool>("Contains",
                 Common.ClrUtils.CreateTypeArray(_t),
-                new object[] { (Common.ClrObject)item });
+                new object[] { (VallaRel.ClrObject)item });
         }
 
         [DispId(7)]
@@ -160,11 +160,11 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(12)]
-        public bool Remove(Common.ClrObject item)
+        public bool Remove(VallaRel.ClrObject item)
         {
             return _instance.InvokeMethod<bool>("Remove",
                 Common.ClrUtils.CreateTypeArray(_t),
-                new object[] { (Common.ClrObject)item });
+                new object[] { (VallaRel.ClrObject)item });
         }
 
         [DispId(13)]
@@ -188,11 +188,11 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(16)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _instance.InvokeMethod<bool>("Equals",
                 Common.ClrUtils.CreateTypeArray(typeof(object)),
-                new object[] { (Common.ClrObject)obj });
+                new object[] { (VallaRel.ClrObject)obj });
         }
 
         [DispId(17)]
@@ -223,6 +223,6 @@ namespace VallaRel.Net.Http.Headers
         [DispId(24)]
         public IntPtr AsPointer() { return _instance.AsPointer(); }
         [DispId(25)]
-        public Common.ClrObject AsClrObject() { return _instance.AsClrObject(); }
+        public VallaRel.ClrObject AsClrObject() { return _instance.AsClrObject(); }
     }
 }

@@ -29,7 +29,7 @@ public class HttpContentHeaders : IClrObject
 		/// Accepts the general headers wrapper, but UnWrap to HttpContentHeaders fails unless the
 		/// headers object underneath is content headers.
 		/// </summary>
-		public HttpContentHeaders(VallaRel.Net.Http.HttpHeaders httpheaders)
+		public HttpContentHeaders(VallaRel.Net.Http.Headers.HttpHeaders httpheaders)
 			: this(VallaRel.Common.ClrUtils.UnWrap<System.Net.Http.Headers.HttpContentHeaders>(httpheaders))
 
 		{
@@ -47,12 +47,12 @@ public class HttpContentHeaders : IClrObject
 		return httpContentHeaders == null? null: httpContentHeaders.__HttpContentHeaders;
 	}
 
-	public static implicit operator HttpContentHeaders(VallaRel.Common.ClrObject rObject)
+	public static implicit operator HttpContentHeaders(VallaRel.ClrObject rObject)
 	{
 		return rObject == null? null: new HttpContentHeaders((System.Net.Http.Headers.HttpContentHeaders)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 	}
 
-	public static implicit operator VallaRel.Common.ClrObject(HttpContentHeaders httpContentHeaders)
+	public static implicit operator VallaRel.ClrObject(HttpContentHeaders httpContentHeaders)
 	{
 		return httpContentHeaders == null? null: VallaRel.Common.ClrUtils.AsClrObject(httpContentHeaders.__HttpContentHeaders);
 	}
@@ -115,7 +115,7 @@ public class HttpContentHeaders : IClrObject
 	}
 
 	[DispId(5)]
-	public VallaRel.Net.Uri ContentLocation
+	public VallaRel.Uri ContentLocation
 	{
 		get
 		{
@@ -128,7 +128,7 @@ public class HttpContentHeaders : IClrObject
 	}
 
 	[DispId(6)]
-	public VallaRel.Common.ByteArray ContentMD5
+	public VallaRel.ByteArray ContentMD5
 	{
 		get
 		{
@@ -278,7 +278,7 @@ public class HttpContentHeaders : IClrObject
 	}
 
 	[DispId(23)]
-	public System.Boolean Equals(VallaRel.Common.ClrObject obj)
+	public System.Boolean Equals(VallaRel.ClrObject obj)
 	{
 		return __HttpContentHeaders.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 	}
@@ -290,11 +290,11 @@ public class HttpContentHeaders : IClrObject
 	}
 
 	[DispId(25)]
-	public VallaRel.Net.Http.HttpHeaders AsHttpHeaders()
+	public VallaRel.Net.Http.Headers.HttpHeaders AsHttpHeaders()
 	{
 		// Returns the same headers object seen through its base-class wrapper, not a copy, so
 		// changes show through both.
-		return VallaRel.Common.ClrUtils.Wrap<VallaRel.Net.Http.HttpHeaders>(__HttpContentHeaders);
+		return VallaRel.Common.ClrUtils.Wrap<VallaRel.Net.Http.Headers.HttpHeaders>(__HttpContentHeaders);
 	}
 
 	[DispId(26)]
@@ -322,13 +322,13 @@ public class HttpContentHeaders : IClrObject
 	}
 
 	[DispId(30)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return VallaRel.Common.ClrUtils.AsPointer(__HttpContentHeaders);
 	}
 
 	[DispId(31)]
-	public VallaRel.Common.ClrObject AsClrObject()
+	public VallaRel.ClrObject AsClrObject()
 	{
 		return VallaRel.Common.ClrUtils.AsClrObject(__HttpContentHeaders);
 	}

@@ -25,11 +25,11 @@ namespace VallaRel.Net.Http.Headers
         {
             return httpHeaders != null ? httpHeaders._HttpHeaders : null;
         }
-        public static implicit operator HttpHeaders(Common.ClrObject rObject)
+        public static implicit operator HttpHeaders(VallaRel.ClrObject rObject)
         {
             return rObject != null ? new HttpHeaders((System.Net.Http.Headers.HttpHeaders)Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
-        public static implicit operator Common.ClrObject(HttpHeaders httpHeaders)
+        public static implicit operator VallaRel.ClrObject(HttpHeaders httpHeaders)
         {
             return httpHeaders != null ? Common.ClrUtils.AsClrObject(httpHeaders._HttpHeaders) : null;
         }
@@ -124,7 +124,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(12)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _HttpHeaders.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -166,7 +166,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(19)]
-        public Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return Common.ClrUtils.AsClrObject(_HttpHeaders);
         }

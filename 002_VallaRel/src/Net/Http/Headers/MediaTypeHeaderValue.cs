@@ -33,12 +33,12 @@ namespace VallaRel.Net.Http.Headers
         {
             return mediaTypeHeaderValue != null ? mediaTypeHeaderValue._MediaTypeHeaderValue : null;
         }
-        public static implicit operator MediaTypeHeaderValue(Common.ClrObject rObject)
+        public static implicit operator MediaTypeHeaderValue(VallaRel.ClrObject rObject)
         {
             // The cast throws if the unwrapped ClrObject holds some other type.
             return rObject != null ? new MediaTypeHeaderValue((System.Net.Http.Headers.MediaTypeHeaderValue)Common.ClrUtils.UnwrapObject(rObject)) : null;                
         }
-        public static implicit operator Common.ClrObject(MediaTypeHeaderValue mediaTypeHeaderValue)
+        public static implicit operator VallaRel.ClrObject(MediaTypeHeaderValue mediaTypeHeaderValue)
         {
             return mediaTypeHeaderValue != null ? Common.ClrUtils.AsClrObject(mediaTypeHeaderValue._MediaTypeHeaderValue) : null;
         }
@@ -77,7 +77,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(5)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _MediaTypeHeaderValue.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -102,6 +102,6 @@ namespace VallaRel.Net.Http.Headers
         [DispId(11)]
         public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_MediaTypeHeaderValue); }
         [DispId(12)]
-        public Common.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_MediaTypeHeaderValue); }
+        public VallaRel.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_MediaTypeHeaderValue); }
     }
 }

@@ -230,7 +230,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             var intPtr = ClrUtils.AsPointer(_MediaTypeWithQualityHeaderValue);
             return intPtr;

@@ -204,7 +204,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             var intPtr = ClrUtils.AsPointer(_NameValueWithParametersHeaderValue);
             return intPtr;

@@ -163,7 +163,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             var intPtr = ClrUtils.AsPointer(_ProductHeaderValue);
             return intPtr;

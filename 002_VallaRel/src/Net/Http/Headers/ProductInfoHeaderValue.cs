@@ -175,7 +175,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             var intPtr = ClrUtils.AsPointer(_ProductInfoHeaderValue);
             return intPtr;

@@ -41,11 +41,11 @@ namespace VallaRel.Net.Http.Headers
         {
             return rangeConditionHeaderValue != null ? rangeConditionHeaderValue._RangeConditionHeaderValue : null;
         }
-        public static implicit operator RangeConditionHeaderValue(Common.ClrObject rObject)
+        public static implicit operator RangeConditionHeaderValue(VallaRel.ClrObject rObject)
         {
             return rObject != null ? new RangeConditionHeaderValue((System.Net.Http.Headers.RangeConditionHeaderValue)Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
-        public static implicit operator Common.ClrObject(RangeConditionHeaderValue rangeConditionHeaderValue)
+        public static implicit operator VallaRel.ClrObject(RangeConditionHeaderValue rangeConditionHeaderValue)
         {
             return rangeConditionHeaderValue != null ? Common.ClrUtils.AsClrObject(rangeConditionHeaderValue._RangeConditionHeaderValue) : null;
         }
@@ -76,7 +76,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(4)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _RangeConditionHeaderValue.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -101,6 +101,6 @@ namespace VallaRel.Net.Http.Headers
         [DispId(10)]
         public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_RangeConditionHeaderValue); }
         [DispId(11)]
-        public Common.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_RangeConditionHeaderValue); }
+        public VallaRel.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_RangeConditionHeaderValue); }
     }
 }

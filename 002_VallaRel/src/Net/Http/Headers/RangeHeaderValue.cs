@@ -38,11 +38,11 @@ namespace VallaRel.Net.Http.Headers
         {
             return rangeHeaderValue != null ? rangeHeaderValue._RangeHeaderValue : null;
         }
-        public static implicit operator RangeHeaderValue(Common.ClrObject rObject)
+        public static implicit operator RangeHeaderValue(VallaRel.ClrObject rObject)
         {
             return rObject != null ? new RangeHeaderValue((System.Net.Http.Headers.RangeHeaderValue)Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
-        public static implicit operator Common.ClrObject(RangeHeaderValue rangeHeaderValue)
+        public static implicit operator VallaRel.ClrObject(RangeHeaderValue rangeHeaderValue)
         {
             return rangeHeaderValue != null ? Common.ClrUtils.AsClrObject(rangeHeaderValue._RangeHeaderValue) : null;
         }
@@ -68,7 +68,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(4)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _RangeHeaderValue.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -93,6 +93,6 @@ namespace VallaRel.Net.Http.Headers
         [DispId(10)]
         public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_RangeHeaderValue); }
         [DispId(11)]
-        public Common.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_RangeHeaderValue); }
+        public VallaRel.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_RangeHeaderValue); }
     }
 }

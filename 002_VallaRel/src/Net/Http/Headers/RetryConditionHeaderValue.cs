@@ -35,11 +35,11 @@ namespace VallaRel.Net.Http.Headers
         {
             return retryConditionHeaderValue != null ? retryConditionHeaderValue._RetryConditionHeaderValue : null;
         }
-        public static implicit operator RetryConditionHeaderValue(Common.ClrObject rObject)
+        public static implicit operator RetryConditionHeaderValue(VallaRel.ClrObject rObject)
         {
             return rObject != null ? new RetryConditionHeaderValue((System.Net.Http.Headers.RetryConditionHeaderValue)Common.ClrUtils.UnwrapObject(rObject)) : null;
         }
-        public static implicit operator Common.ClrObject(RetryConditionHeaderValue retryConditionHeaderValue)
+        public static implicit operator VallaRel.ClrObject(RetryConditionHeaderValue retryConditionHeaderValue)
         {
             return retryConditionHeaderValue != null ? Common.ClrUtils.AsClrObject(retryConditionHeaderValue._RetryConditionHeaderValue) : null;
         }
@@ -70,7 +70,7 @@ namespace VallaRel.Net.Http.Headers
         }
 
         [DispId(4)]
-        public bool Equals(Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return _RetryConditionHeaderValue.Equals(Common.ClrUtils.UnwrapObject(obj));
         }
@@ -95,6 +95,6 @@ namespace VallaRel.Net.Http.Headers
         [DispId(10)]
         public IntPtr AsPointer() { return Common.ClrUtils.AsPointer(_RetryConditionHeaderValue); }
         [DispId(11)]
-        public Common.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_RetryConditionHeaderValue); }
+        public VallaRel.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_RetryConditionHeaderValue); }
     }
 }

@@ -106,7 +106,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         public void Add_SubscriptionListChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SubscriptionListChanged", _ContactManager, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SubscriptionListChanged", _ContactManager, DelphiObject, FunctionPointer);
         }
         
         /// <summary>
@@ -115,97 +115,97 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public void Remove_SubscriptionListChanged(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SubscriptionListChanged", _ContactManager, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SubscriptionListChanged", _ContactManager, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         public void Add_SubscriptionListChanged(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SubscriptionListChanged", _ContactManager, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SubscriptionListChanged", _ContactManager, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         public void Remove_SubscriptionListChanged(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SubscriptionListChanged", _ContactManager, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SubscriptionListChanged", _ContactManager, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public void Add_NameChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NameChanged", _ContactManager, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NameChanged", _ContactManager, DelphiObject, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         public void Remove_NameChanged(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NameChanged", _ContactManager, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NameChanged", _ContactManager, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         public void Add_NameChanged(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("NameChanged", _ContactManager, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("NameChanged", _ContactManager, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         public void Remove_NameChanged(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NameChanged", _ContactManager, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("NameChanged", _ContactManager, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         public void Add_PresenceChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PresenceChanged", _ContactManager, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PresenceChanged", _ContactManager, DelphiObject, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         public void Remove_PresenceChanged(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PresenceChanged", _ContactManager, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PresenceChanged", _ContactManager, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public void Add_PresenceChanged(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PresenceChanged", _ContactManager, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PresenceChanged", _ContactManager, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         public void Remove_PresenceChanged(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PresenceChanged", _ContactManager, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PresenceChanged", _ContactManager, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public void Add_ApplicationChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ApplicationChanged", _ContactManager, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ApplicationChanged", _ContactManager, DelphiObject, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public void Remove_ApplicationChanged(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ApplicationChanged", _ContactManager, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ApplicationChanged", _ContactManager, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public void Add_ApplicationChanged(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ApplicationChanged", _ContactManager, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ApplicationChanged", _ContactManager, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         public void Remove_ApplicationChanged(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ApplicationChanged", _ContactManager, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ApplicationChanged", _ContactManager, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         public void Add_ObjectChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ObjectChanged", _ContactManager, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ObjectChanged", _ContactManager, DelphiObject, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         public void Remove_ObjectChanged(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ObjectChanged", _ContactManager, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ObjectChanged", _ContactManager, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(19)]
         public void Add_ObjectChanged(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ObjectChanged", _ContactManager, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ObjectChanged", _ContactManager, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         public void Remove_ObjectChanged(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ObjectChanged", _ContactManager, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ObjectChanged", _ContactManager, ADelegate);
         }
         
         /// <summary>
@@ -214,22 +214,22 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         public void Add_CreateContactCompleted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CreateContactCompleted", _ContactManager, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CreateContactCompleted", _ContactManager, DelphiObject, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
         public void Remove_CreateContactCompleted(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CreateContactCompleted", _ContactManager, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CreateContactCompleted", _ContactManager, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(23)]
         public void Add_CreateContactCompleted(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("CreateContactCompleted", _ContactManager, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CreateContactCompleted", _ContactManager, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         public void Remove_CreateContactCompleted(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CreateContactCompleted", _ContactManager, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CreateContactCompleted", _ContactManager, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(25)]
@@ -257,7 +257,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        public void CreateContactAsync(PeerNearMe peerNearMe, VallaRel.Common.ClrObject userToken) {
+        public void CreateContactAsync(PeerNearMe peerNearMe, VallaRel.ClrObject userToken) {
             _ContactManager.CreateContactAsync(peerNearMe, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         
@@ -305,7 +305,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(37)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _ContactManager.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -324,7 +324,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         /// wrapper's own type instead.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(40)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_ContactManager.GetType()));
         }
         
@@ -339,12 +339,12 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(43)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_ContactManager);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(44)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(_ContactManager);
         }
     }

@@ -136,7 +136,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
   /// wrapper's own type.
   /// </summary>
   [System.Runtime.InteropServices.DispId(9)]
-  public System.Type GetType()
+  public VallaRel.Type GetType()
   {
           return _PeerApplicationLaunchInfo.GetType();
 

@@ -223,7 +223,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
   /// Returns the wrapped permission's type; GetWrappedType returns the wrapper's own type.
   /// </summary>
   [System.Runtime.InteropServices.DispId(19)]
-  public System.Type GetType()
+  public VallaRel.Type GetType()
   {
           return _PeerCollaborationPermission.GetType();
 

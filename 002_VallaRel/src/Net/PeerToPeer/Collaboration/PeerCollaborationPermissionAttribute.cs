@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using VallaRel.Common;
 using VallaRel.Data;
-using VallaRel.Data.SqlXml;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.Media;
 using VallaRel.Net.Mail;
@@ -243,7 +242,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         /// call through an object reference still reports the wrapper type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(0x0000000e)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return (System.Type)_PeerCollaborationPermissionAttribute.GetType();
         }
 
@@ -261,7 +260,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         }
 
         [System.Runtime.InteropServices.DispId(17)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_PeerCollaborationPermissionAttribute);
         }
 

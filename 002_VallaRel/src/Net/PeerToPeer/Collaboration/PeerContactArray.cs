@@ -1,5 +1,4 @@
 using VallaRel;
-using VallaRel.System;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;

@@ -163,7 +163,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _PeerContactCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -197,7 +197,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         /// this wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(19)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_PeerContactCollection.GetType()));
         }
         
@@ -212,12 +212,12 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_PeerContactCollection);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(23)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(_PeerContactCollection);
         }
     }

@@ -302,7 +302,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
 
 
 		[DispId(65)]
-		public System.IntPtr AsPointer() { return _array.AsPointer(); }
+		public VallaRel.IntPtr AsPointer() { return _array.AsPointer(); }
 
 
 		[DispId(66)]

@@ -118,22 +118,22 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         public void Add_RefreshDataCompleted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, DelphiObject, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public void Remove_RefreshDataCompleted(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         public void Add_RefreshDataCompleted(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         public void Remove_RefreshDataCompleted(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RefreshDataCompleted", _PeerNearMe, ADelegate);
         }
         
         /// <summary>
@@ -142,22 +142,22 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         public void Add_InviteCompleted(System.IntPtr DelphiObject, System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", _PeerNearMe, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", _PeerNearMe, DelphiObject, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         public void Remove_InviteCompleted(System.IntPtr FunctionPointer) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", _PeerNearMe, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", _PeerNearMe, FunctionPointer);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         public void Add_InviteCompleted(System.IntPtr DelphiObject, System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", _PeerNearMe, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("InviteCompleted", _PeerNearMe, DelphiObject, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public void Remove_InviteCompleted(System.Delegate ADelegate) {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", _PeerNearMe, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("InviteCompleted", _PeerNearMe, ADelegate);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(12)]
@@ -185,7 +185,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(16)]
-        public void RefreshDataAsync(VallaRel.Common.ClrObject userToken) {
+        public void RefreshDataAsync(VallaRel.ClrObject userToken) {
             _PeerNearMe.RefreshDataAsync(VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         
@@ -205,7 +205,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(20)]
-        public void InviteAsync(VallaRel.Common.ClrObject userToken) {
+        public void InviteAsync(VallaRel.ClrObject userToken) {
             _PeerNearMe.InviteAsync(VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         
@@ -215,7 +215,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public void InviteAsync(PeerApplication applicationToInvite, string message, ByteArray invitationData, VallaRel.Common.ClrObject userToken) {
+        public void InviteAsync(PeerApplication applicationToInvite, string message, ByteArray invitationData, VallaRel.ClrObject userToken) {
             _PeerNearMe.InviteAsync(applicationToInvite, message, invitationData, VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         
@@ -233,7 +233,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(25)]
-        public bool Equals(VallaRel.Common.ClrObject obj) {
+        public bool Equals(VallaRel.ClrObject obj) {
             return _PeerNearMe.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         
@@ -272,7 +272,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(32)]
-        public void InviteAsyncCancel(VallaRel.Common.ClrObject userToken) {
+        public void InviteAsyncCancel(VallaRel.ClrObject userToken) {
             _PeerNearMe.InviteAsyncCancel(VallaRel.Common.ClrUtils.UnwrapObject(userToken));
         }
         
@@ -309,7 +309,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         /// wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(38)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_PeerNearMe.GetType()));
         }
         
@@ -324,12 +324,12 @@ namespace VallaRel.Net.PeerToPeer.Collaboration {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(41)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_PeerNearMe);
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(42)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(_PeerNearMe);
         }
     }

@@ -218,7 +218,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
   /// Hides object.GetType and reports the wrapped collection's type, not the wrapper's.
   /// </summary>
   [System.Runtime.InteropServices.DispId(19)]
-  public System.Type GetType()
+  public VallaRel.Type GetType()
   {
           return _PeerNearMeCollection.GetType();
 

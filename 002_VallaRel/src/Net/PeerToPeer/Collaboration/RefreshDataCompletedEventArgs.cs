@@ -53,7 +53,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
     /// <summary>
     /// Hides object.GetType so that COM callers see the wrapped .NET type and not this wrapper.
     /// </summary>
-    [DispId(10)] public new System.Type GetType() => _RefreshDataCompletedEventArgs.GetType();
+    [DispId(10)] public new VallaRel.Type GetType() => _RefreshDataCompletedEventArgs.GetType();
 
     /// <summary>
     /// The wrapper's own type, reached through base since GetType is hidden.
@@ -61,7 +61,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
     [DispId(11)] public System.Type GetWrappedType() => base.GetType();
     [DispId(12)] public object Unwrap() => _RefreshDataCompletedEventArgs;
 
-    [DispId(13)] public IntPtr AsPointer() => ClrUtils.AsPointer(_RefreshDataCompletedEventArgs);
+    [DispId(13)] public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_RefreshDataCompletedEventArgs);
     [DispId(14)] public ClrObject AsClrObject() => ClrUtils.AsClrObject(_RefreshDataCompletedEventArgs);
   }
 }

@@ -58,12 +58,12 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
 	/// Hides object.GetType so the client sees the wrapped .NET type; GetWrappedType gives the
 	/// wrapper's type.
 	/// </summary>
-	[DispId(11)] public new System.Type GetType() => _SubscribeCompletedEventArgs.GetType();
+	[DispId(11)] public new VallaRel.Type GetType() => _SubscribeCompletedEventArgs.GetType();
 
     [DispId(12)] public System.Type GetWrappedType() => base.GetType();
     [DispId(13)] public object Unwrap() => _SubscribeCompletedEventArgs;
 
-    [DispId(14)] public IntPtr AsPointer() => ClrUtils.AsPointer(_SubscribeCompletedEventArgs);
+    [DispId(14)] public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_SubscribeCompletedEventArgs);
     [DispId(15)] public ClrObject AsClrObject() => ClrUtils.AsClrObject(_SubscribeCompletedEventArgs);
   }
 }

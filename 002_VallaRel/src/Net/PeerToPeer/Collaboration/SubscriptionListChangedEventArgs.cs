@@ -51,12 +51,12 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
     /// Hides object.GetType so the wrapped type is reported; base.GetType below still gives the
     /// wrapper.
     /// </summary>
-    [DispId(8)] public new System.Type GetType() => _SubscriptionListChangedEventArgs.GetType();
+    [DispId(8)] public new VallaRel.Type GetType() => _SubscriptionListChangedEventArgs.GetType();
 
     [DispId(9)] public System.Type GetWrappedType() => base.GetType();
     [DispId(10)] public object Unwrap() => _SubscriptionListChangedEventArgs;
 
-    [DispId(11)] public IntPtr AsPointer() => ClrUtils.AsPointer(_SubscriptionListChangedEventArgs);
+    [DispId(11)] public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_SubscriptionListChangedEventArgs);
     [DispId(12)] public ClrObject AsClrObject() => ClrUtils.AsClrObject(_SubscriptionListChangedEventArgs);
   }
 }

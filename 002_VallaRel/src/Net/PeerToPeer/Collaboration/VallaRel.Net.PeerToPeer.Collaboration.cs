@@ -188,7 +188,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         // Function AsPointer
         //
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_CreateContactCompletedEventArgs);
         }
@@ -368,7 +368,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         // Function AsPointer
         //
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_InviteCompletedEventArgs);
         }
@@ -486,7 +486,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         // Function AsPointer
         //
         [System.Runtime.InteropServices.DispId(8)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_PeerInvitationResponse);
         }
@@ -641,7 +641,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         // Function AsPointer
         //
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_NameChangedEventArgs);
         }
@@ -807,7 +807,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         // Function AsPointer
         //
         [System.Runtime.InteropServices.DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_ObjectChangedEventArgs);
         }
@@ -1065,7 +1065,7 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         // Function AsPointer
         //
         [System.Runtime.InteropServices.DispId(19)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Gives a host-side pointer to the wrapped framework object, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(_PeerObject);

@@ -160,7 +160,7 @@ namespace VallaRel.Runtime.Caching.Configuration
 	  return	_CachingSectionGroup.Wrap<VallaRel.Configuration.ConfigurationSectionGroup>();
     }
     [System.Runtime.InteropServices.DispId( 15 )]
-    public new System.Type GetType()
+    public new VallaRel.Type GetType()
     {
         return _CachingSectionGroup.GetType();
     }
@@ -178,7 +178,7 @@ namespace VallaRel.Runtime.Caching.Configuration
     }
 
     [System.Runtime.InteropServices.DispId( 18 )]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
         return _CachingSectionGroup.AsPointer();
     }

@@ -173,7 +173,7 @@ namespace VallaRel.Runtime.Caching.Configuration
 	  return	_MemoryCacheSection.Wrap<VallaRel.Configuration.ConfigurationSection>();
     }
     [System.Runtime.InteropServices.DispId( 15 )]
-    public new System.Type GetType()
+    public new VallaRel.Type GetType()
     {
         return _MemoryCacheSection.GetType();
     }
@@ -191,7 +191,7 @@ namespace VallaRel.Runtime.Caching.Configuration
     }
 
     [System.Runtime.InteropServices.DispId( 18 )]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
         return _MemoryCacheSection.AsPointer();
     }

@@ -97,7 +97,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         /// GetWrappedType for the wrapper class itself.
         /// </summary>
         [DispId(6)]
-        public System.Type GetType() { return _ELEMDESC.GetType(); }
+        public VallaRel.Type GetType() { return _ELEMDESC.GetType(); }
         /// <summary>
         /// base.GetType is object.GetType, which yields the runtime type of this wrapper, not of
         /// the wrapped structure.
@@ -112,7 +112,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         [DispId(8)]
         public object Unwrap() { return _ELEMDESC; }
         [DispId(9)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_ELEMDESC); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_ELEMDESC); }
 
 
         [DispId(10)]
@@ -212,14 +212,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         /// This hides object.GetType and reports ComTypes.TYPEDESC, not this class.
         /// </summary>
         [DispId(7)]
-        public System.Type GetType() { return _TYPEDESC.GetType(); }
+        public VallaRel.Type GetType() { return _TYPEDESC.GetType(); }
         [DispId(8)]
         public System.Type GetWrappedType() { return base.GetType(); }
 
         [DispId(9)]
         public object Unwrap() { return _TYPEDESC; }
         [DispId(10)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_TYPEDESC); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_TYPEDESC); }
 
 
         [DispId(11)]
@@ -319,14 +319,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         public System.ValueType AsValueType() { return ClrUtils.Wrap<System.ValueType>(_DESCUNION); }
 
         [DispId(7)]
-        public System.Type GetType() { return _DESCUNION.GetType(); }
+        public VallaRel.Type GetType() { return _DESCUNION.GetType(); }
         [DispId(8)]
         public System.Type GetWrappedType() { return base.GetType(); }
 
         [DispId(9)]
         public object Unwrap() { return _DESCUNION; }
         [DispId(10)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_DESCUNION); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_DESCUNION); }
 
 
         [DispId(11)]
@@ -417,14 +417,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         public System.ValueType AsValueType() { return ClrUtils.Wrap<System.ValueType>(_IDLDESC); }
 
         [DispId(7)]
-        public System.Type GetType() { return _IDLDESC.GetType(); }
+        public VallaRel.Type GetType() { return _IDLDESC.GetType(); }
         [DispId(8)]
         public System.Type GetWrappedType() { return base.GetType(); }
 
         [DispId(9)]
         public object Unwrap() { return _IDLDESC; }
         [DispId(10)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IDLDESC); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IDLDESC); }
 
 
         [DispId(11)]
@@ -515,14 +515,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         public System.ValueType AsValueType() { return ClrUtils.Wrap<System.ValueType>(_PARAMDESC); }
 
         [DispId(7)]
-        public System.Type GetType() { return _PARAMDESC.GetType(); }
+        public VallaRel.Type GetType() { return _PARAMDESC.GetType(); }
         [DispId(8)]
         public System.Type GetWrappedType() { return base.GetType(); }
 
         [DispId(9)]
         public object Unwrap() { return _PARAMDESC; }
         [DispId(10)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_PARAMDESC); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_PARAMDESC); }
 
 
         [DispId(11)]
@@ -668,14 +668,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         public System.ValueType AsValueType() { return ClrUtils.Wrap<System.ValueType>(_EXCEPINFO); }
 
         [DispId(14)]
-        public System.Type GetType() { return _EXCEPINFO.GetType(); }
+        public VallaRel.Type GetType() { return _EXCEPINFO.GetType(); }
         [DispId(15)]
         public System.Type GetWrappedType() { return base.GetType(); }
 
         [DispId(16)]
         public object Unwrap() { return _EXCEPINFO; }
         [DispId(17)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_EXCEPINFO); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_EXCEPINFO); }
 
 
         [DispId(18)]
@@ -766,14 +766,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         public System.ValueType AsValueType() { return ClrUtils.Wrap<System.ValueType>(_FILETIME); }
 
         [DispId(7)]
-        public System.Type GetType() { return _FILETIME.GetType(); }
+        public VallaRel.Type GetType() { return _FILETIME.GetType(); }
         [DispId(8)]
         public System.Type GetWrappedType() { return base.GetType(); }
 
         [DispId(9)]
         public object Unwrap() { return _FILETIME; }
         [DispId(10)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_FILETIME); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_FILETIME); }
 
 
         [DispId(11)]
@@ -893,14 +893,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         public System.ValueType AsValueType() { return ClrUtils.Wrap<System.ValueType>(_FORMATETC); }
 
         [DispId(10)]
-        public System.Type GetType() { return _FORMATETC.GetType(); }
+        public VallaRel.Type GetType() { return _FORMATETC.GetType(); }
         [DispId(11)]
         public System.Type GetWrappedType() { return base.GetType(); }
 
         [DispId(12)]
         public object Unwrap() { return _FORMATETC; }
         [DispId(13)]
-        public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_FORMATETC); }
+        public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_FORMATETC); }
 
 
         [DispId(14)]

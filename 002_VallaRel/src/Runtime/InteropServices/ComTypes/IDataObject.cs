@@ -115,7 +115,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			return result;
 		}
 		[DispId(9)]
-		public new Type GetType() {
+		public new VallaRel.Type GetType() {
 			return _IDataObject.GetType();
 		}
 		[DispId(10)]
@@ -127,7 +127,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			return _IDataObject;
 		}
 		[DispId(12)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_IDataObject);
 		}
 		[DispId(13)]

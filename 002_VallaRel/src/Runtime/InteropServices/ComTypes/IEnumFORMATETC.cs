@@ -63,7 +63,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			newEnum = ClrUtils.Wrap<IEnumFORMATETC>(enumFORMATETC);
 		}
 		[DispId(4)]
-		public new Type GetType() {
+		public new VallaRel.Type GetType() {
 			return _IEnumFORMATETC.GetType();
 		}
 		[DispId(5)]
@@ -75,7 +75,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			return _IEnumFORMATETC;
 		}
 		[DispId(7)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_IEnumFORMATETC);
 		}
 		[DispId(8)]

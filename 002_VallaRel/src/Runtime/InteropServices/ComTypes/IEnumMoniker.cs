@@ -62,7 +62,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			ppenum = ClrUtils.Wrap<IEnumMoniker>(enumMoniker);
 		}
 		[DispId(4)]
-		public new Type GetType() {
+		public new VallaRel.Type GetType() {
 			return _IEnumMoniker.GetType();
 		}
 		[DispId(5)]
@@ -74,7 +74,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			return _IEnumMoniker;
 		}
 		[DispId(7)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_IEnumMoniker);
 		}
 		[DispId(8)]

@@ -62,7 +62,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			newEnum = ClrUtils.Wrap<IEnumSTATDATA>(enumSTATDATA);
 		}
 		[DispId(4)]
-		public new Type GetType() {
+		public new VallaRel.Type GetType() {
 			return _IEnumSTATDATA.GetType();
 		}
 		[DispId(5)]
@@ -74,7 +74,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
 			return _IEnumSTATDATA;
 		}
 		[DispId(7)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_IEnumSTATDATA);
 		}
 		[DispId(8)]

@@ -4,7 +4,7 @@ using VallaRel;
 
 namespace VallaRel.Runtime.InteropServices.ComTypes
 {
-    [CLSCompliant(false)]
+    [global::System.CLSCompliant(false)]
     public class IEnumVARIANT : IClrObject
     {
         private System.Runtime.InteropServices.ComTypes.IEnumVARIANT _IEnumVARIANT;

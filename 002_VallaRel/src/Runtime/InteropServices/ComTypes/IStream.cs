@@ -9,7 +9,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
     /// Every member forwards to the native stream. These methods return void, so failures surface
     /// as exceptions rather than return codes.
     /// </summary>
-    [CLSCompliant(false)]
+    [global::System.CLSCompliant(false)]
     public class IStream : IClrObject
     {
         private System.Runtime.InteropServices.ComTypes.IStream _IStream;

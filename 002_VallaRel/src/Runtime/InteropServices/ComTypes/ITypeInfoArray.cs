@@ -13,7 +13,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
    /// Wraps a managed ITypeInfo array so that scripting clients can reach array operations through
    /// dispatch ids, and the dispatch ids are fixed per member.
    /// </summary>
-   [ComVisible(true)]
+   [global::System.Runtime.InteropServices.ComVisible(true)]
    public class ITypeInfoArray: IClrObject
    {
       public ITypeInfoArray(System.Array array)
@@ -122,41 +122,41 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          }
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(0)]
       public bool IsFixedSize { get { return _array.IsFixedSize; } }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(1)]
       public bool IsReadOnly { get { return _array.IsReadOnly; } }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(2)]
       public bool IsSynchronized { get { return _array.IsSynchronized; } }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(3)]
       public int Length { get { return _array.Length; } }
 
       /// <summary>
       /// Reads Length rather than LongLength, so the value always fits in an int.
       /// </summary>
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(4)]
       public long LongLength { get { return _array.Length; } }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(5)]
       public int Rank { get { return _array.Rank; } }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(6)]
       public object SyncRoot { get { return _array.SyncRoot; } }
 
       /// <summary>
       /// Same lock object as SyncRoot, wrapped for clients that cannot hold a raw managed object.
       /// </summary>
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(7)]
       public ClrObject SyncRoot_ { get { return ClrUtils.AsClrObject(_array.SyncRoot); } }
       
@@ -164,7 +164,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
       /// Both accessors go through the int overloads of GetValue and SetValue, so the elements come
       /// back wrapped and stored values are unwrapped.
       /// </summary>
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(8)]
       public ITypeInfo this[int Index]
       {
@@ -179,7 +179,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          }
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(9)]
       public int BinarySearch(ITypeInfo value)
       {
@@ -188,7 +188,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return System.Array.BinarySearch<object>(_array, value != null ? value.Unwrap() : null);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(10)]
       public int BinarySearch(ITypeInfo value, IComparer comparer)
       {
@@ -197,7 +197,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return System.Array.BinarySearch((System.Array)_array, value != null ? value.Unwrap() : null, comparer == null ? null : comparer.AsObject);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(11)]
       public int BinarySearch(int index, int length, ITypeInfo value)
       {
@@ -206,21 +206,21 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return System.Array.BinarySearch<object>(_array, index, length, value != null ? value.Unwrap() : null);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(12)]
       public int BinarySearch(int index, int length, ITypeInfo value, IComparer comparer)
       {
          return System.Array.BinarySearch((System.Array)_array, index, length, value != null ? value.Unwrap() : null, comparer == null ? null : comparer.AsObject);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(13)]
       public void Clear(int index, int length)
       {
          System.Array.Clear(_array, index, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(14)]
       public ITypeInfoArray Clone()
       {
@@ -229,7 +229,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return (ITypeInfoArray)MemberwiseClone();
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(15)]
       public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)
       {
@@ -238,7 +238,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(16)]
       public void Copy(Array destinationArray, int length)
       {
@@ -246,42 +246,42 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          System.Array.Copy(_array, (System.Array)destinationArray, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(17)]
       public void Copy(Array destinationArray, long length)
       {
          System.Array.Copy(_array, (System.Array)destinationArray, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(18)]
       public void Copy(int sourceIndex, Array destinationArray, int destinationIndex, int length)
       {
          System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(19)]
       public void Copy(long sourceIndex, Array destinationArray, long destinationIndex, long length)
       {
          System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(20)]
       public void CopyTo(Array array, int index)
       {
          _array.CopyTo((System.Array)array, index);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(21)]
       public void CopyTo(Array array, long index)
       {
          _array.CopyTo((System.Array)array, index);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(22)]
       public IEnumerator AsIEnumerator()
       {
@@ -290,7 +290,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return ClrUtils.Wrap<IEnumerator>(_array.GetEnumerator());
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(23)]
       public ICloneable AsICloneable()
       {
@@ -299,49 +299,49 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return ClrUtils.Wrap<ICloneable>(_array);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(24)]
       public IList AsIList()
       {
          return ClrUtils.Wrap<IList>(_array);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(25)]
       public ICollection AsICollection()
       {
          return ClrUtils.Wrap<ICollection>(_array);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(26)]
       public int GetLength(int dimension)
       {
          return _array.GetLength(dimension);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(27)]
       public long GetLongLength(int dimension)
       {
          return _array.GetLongLength(dimension);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(28)]
       public int GetLowerBound(int dimension)
       {
          return _array.GetLowerBound(dimension);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(29)]
       public int GetUpperBound(int dimension)
       {
          return _array.GetUpperBound(dimension);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(30)]
       public ITypeInfo GetValue(int index)
       {
@@ -350,14 +350,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue(index));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(31)]
       public ITypeInfo GetValue(long index)
       {
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue(index));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(32)]
       public ITypeInfo GetValue(Int32Array indices)
       {
@@ -366,14 +366,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue((int[])indices));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(33)]
       public ITypeInfo GetValue(Int64Array indices)
       {
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue((long[])indices));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(34)]
       public ITypeInfo GetValue(int index1, int index2)
       {
@@ -382,28 +382,28 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue(index1, index2));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(35)]
       public ITypeInfo GetValue(long index1, long index2)
       {
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue(index1, index2));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(36)]
       public ITypeInfo GetValue(int index1, int index2, int index3)
       {
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue(index1, index2, index3));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(37)]
       public ITypeInfo GetValue(long index1, long index2, long index3)
       {
          return ClrUtils.Wrap<ITypeInfo>(_array.GetValue(index1, index2, index3));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(38)]
       public int IndexOf(ITypeInfo value)
       {
@@ -412,21 +412,21 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return System.Array.IndexOf<object>(_array, value != null ? value.Unwrap() : null);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(39)]
       public int IndexOf(ITypeInfo value, int startIndex)
       {
          return System.Array.IndexOf<object>(_array, value != null ? value.Unwrap() : null, startIndex);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(40)]
       public int IndexOf(ITypeInfo value, int startIndex, int count)
       {
          return System.Array.IndexOf<object>(_array, value != null ? value.Unwrap() : null, startIndex, count);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(41)]
       public void Initialize()
       {
@@ -434,14 +434,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          _array.Initialize();
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(42)]
       public int LastIndexOf(ITypeInfo value)
       {
          return System.Array.LastIndexOf<object>(_array, value != null ? value.Unwrap() : null);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(43)]
       public int LastIndexOf(ITypeInfo value, int startIndex)
       {
@@ -449,28 +449,28 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return System.Array.LastIndexOf<object>(_array, value != null ? value.Unwrap() : null, startIndex);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(44)]
       public int LastIndexOf(ITypeInfo value, int startIndex, int count)
       {
          return System.Array.LastIndexOf<object>(_array, value != null ? value.Unwrap() : null, startIndex, count);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(45)]
       public void Reverse()
       {
          System.Array.Reverse(_array);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(46)]
       public void Reverse(int index, int length)
       {
          System.Array.Reverse(_array, index, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(47)]
       public void SetValue(ITypeInfo value, int index)
       {
@@ -479,56 +479,56 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          _array.SetValue(value != null ? value.Unwrap() : null, index);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(48)]
       public void SetValue(ITypeInfo value, long index)
       {
          _array.SetValue(value != null ? value.Unwrap() : null, index);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(49)]
       public void SetValue(ITypeInfo value, Int32Array indices)
       {
          _array.SetValue(value != null ? value.Unwrap() : null, (int[])indices);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(50)]
       public void SetValue(ITypeInfo value, Int64Array indices)
       {
          _array.SetValue(value != null ? value.Unwrap() : null, (long[])indices);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(51)]
       public void SetValue(ITypeInfo value, int index1, int index2)
       {
          _array.SetValue(value != null ? value.Unwrap() : null, index1, index2);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(52)]
       public void SetValue(ITypeInfo value, long index1, long index2)
       {
          _array.SetValue(value != null ? value.Unwrap() : null, index1, index2);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(53)]
       public void SetValue(ITypeInfo value, int index1, int index2, int index3)
       {
          _array.SetValue(value != null ? value.Unwrap() : null, index1, index2, index3);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(54)]
       public void SetValue(ITypeInfo value, long index1, long index2, long index3)
       {
          _array.SetValue(value != null ? value.Unwrap() : null, index1, index2, index3);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(55)]
       public void Sort()
       {
@@ -537,7 +537,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          System.Array.Sort(_array);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(56)]
       public void Sort(Array keys, Array items)
       {
@@ -546,49 +546,49 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          System.Array.Sort((System.Array)keys, (System.Array)items);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(57)]
       public void Sort(IComparer comparer)
       {
          System.Array.Sort((System.Array)_array, comparer == null ? null : comparer.AsObject);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(58)]
       public void Sort(Array keys, Array items, IComparer comparer)
       {
          System.Array.Sort((System.Array)keys, (System.Array)items, comparer == null ? null : comparer.AsObject);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(59)]
       public void Sort(int index, int length)
       {
          System.Array.Sort(_array, index, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(60)]
       public void Sort(Array keys, Array items, int index, int length)
       {
          System.Array.Sort((System.Array)keys, (System.Array)items, index, length);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(61)]
       public void Sort(int index, int length, IComparer comparer)
       {
          System.Array.Sort((System.Array)_array, index, length, comparer == null ? null : comparer.AsObject);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(62)]
       public void Sort(Array keys, Array items, int index, int length, IComparer comparer)
       {
          System.Array.Sort((System.Array)keys, (System.Array)items, index, length, comparer == null ? null : comparer.AsObject);
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(63)]
       public new Type GetType()
       {
@@ -597,20 +597,20 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return (Type)_array.GetType();
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(64)]
       public System.Object Unwrap()
       {
          return _array;
       }
 
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(65)]
 		public IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_array);
 		}
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 
 		[DispId(66)]
 		public ClrObject AsClrObject()
@@ -618,14 +618,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			return ClrUtils.AsClrObject(_array);
 		}
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(67)]
       public Array AsArray()
       {
          return (Array)(System.Array)_array;
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(68)]
       public void Resize(int newSize)
       {
@@ -633,20 +633,20 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          // stop seeing this wrapper's changes.
          System.Array.Resize(ref _array, newSize);
       }
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(69)]
       public Type GetWrappedType()
       {
          return (Type)base.GetType();
       }
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(70)]
       public GenericReadOnlyCollection AsReadOnly()
       {
          // Read-only view over the live array: changes made through this wrapper still show in it.
          return ClrUtils.Wrap<GenericReadOnlyCollection>(System.Array.AsReadOnly(_array));
       }
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(71)]
       public bool Exists(GenericPredicate match)
       {
@@ -655,7 +655,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return System.Array.Exists(_array, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(72)]
       public ITypeInfo Find(GenericPredicate match)
       {
@@ -663,7 +663,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return ClrUtils.Wrap<ITypeInfo>(System.Array.Find(_array, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);}));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(73)]
       public ITypeInfoArray FindAll(GenericPredicate match)
       {
@@ -672,56 +672,56 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          return (ITypeInfoArray)System.Array.FindAll(_array, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(74)]
       public int FindIndex(GenericPredicate match)
       {
          return System.Array.FindIndex( _array, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(75)]
       public int FindIndex(int startIndex, GenericPredicate match)
       {
          return System.Array.FindIndex( _array, startIndex, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(76)]
       public int FindIndex(int startIndex, int count, GenericPredicate match)
       {
          return System.Array.FindIndex( _array, startIndex, count, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(77)]
       public ITypeInfo FindLast(GenericPredicate match)
       {
          return ClrUtils.Wrap<ITypeInfo>(System.Array.FindLast(_array, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);}));
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(78)]
       public int FindLastIndex(GenericPredicate match)
       {
          return System.Array.FindLastIndex( _array, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(79)]
       public int FindLastIndex(int startIndex, GenericPredicate match)
       {
          return System.Array.FindLastIndex( _array, startIndex, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(80)]
       public int FindLastIndex(int startIndex, int count,  GenericPredicate match)
       {
          return System.Array.FindLastIndex( _array, startIndex, count, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {return ((System.Predicate<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(match))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(81)]
       public void ForEach(GenericAction action)
       {
@@ -730,7 +730,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
          System.Array.ForEach(_array, (System.Runtime.InteropServices.ComTypes.ITypeInfo a) => {((System.Action<System.Runtime.InteropServices.ComTypes.ITypeInfo>)ClrUtils.UnwrapObject(action))(a);});
       }
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
       [DispId(82)]
       public bool TrueForAll(GenericPredicate match)
       {

@@ -11,7 +11,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 	/// Dispatch wrapper over a COM ITypeLib2 that passes each call straight to the wrapped
 	/// interface.
 	/// </summary>
-	[ComVisible(true)]
+	[global::System.Runtime.InteropServices.ComVisible(true)]
 	public class ITypeLib2: IClrObject
 	{
 		public ITypeLib2(System.Runtime.InteropServices.ComTypes.ITypeLib2 iTypeLib2)
@@ -39,7 +39,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			}
 		}
 
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(0)]
 		public void GetCustData(ref Guid guid, out System.Object pVarVal)
 		{
@@ -50,7 +50,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			guid = (Guid)guid_;
 		}
 
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(1)]
 		public void GetCustData(ref Guid guid, out ClrObject pVarVal)
 		{
@@ -64,14 +64,14 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			pVarVal = ClrUtils.AsClrObject(pVarVal_);
 		}
 
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(2)]
 		public int GetTypeInfoCount()
 		{
 			return _ITypeLib2.GetTypeInfoCount();
 		}
 
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(3)]
 		public void GetTypeInfo(int index, out ITypeInfo ppTI)
 		{
@@ -83,7 +83,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			// A failing COM call throws before this line, so ppTI keeps the default set above.
 			ppTI = ClrUtils.Wrap<ITypeInfo>(iTypeInfo);
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(4)]
 		public void GetTypeInfoType(int index, out System.Runtime.InteropServices.ComTypes.TYPEKIND pTKind)
 		{
@@ -93,7 +93,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			_ITypeLib2.GetTypeInfoType(index, out tYPEKIND);
 			pTKind = tYPEKIND;
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(5)]
 		public void GetTypeInfoOfGuid(ref Guid  guid, out ITypeInfo ppTInfo)
 		{
@@ -110,7 +110,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
       /// The returned pointer must be given back through ReleaseTLibAttr, or the attribute block
       /// leaks.
       /// </summary>
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(6)]
 		public void GetLibAttr(out IntPtr ppTLibAttr)
 		{ 
@@ -121,7 +121,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			ppTLibAttr = (IntPtr)ppTLibAttr_;
 
 		}
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(7)]
 		public void GetTypeComp(out ITypeComp  ppTComp)
 		{ 
@@ -131,19 +131,19 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			_ITypeLib2.GetTypeComp(out ppTComp_);
 			ppTComp = ClrUtils.Wrap<ITypeComp>(ppTComp_);
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(8)]
 		public void GetDocumentation(int index, out System.String strName, out System.String strDocString, out int dwHelpContext, out System.String strHelpFile)
 		{
 			_ITypeLib2.GetDocumentation(index, out strName, out strDocString, out dwHelpContext, out strHelpFile);
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(9)]
 		public bool  IsName(System.String szNameBuf, int lHashVal)
 		{
 			return _ITypeLib2.IsName(szNameBuf, lHashVal);
 		}
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(10)]
 		public void FindName(System.String szNameBuf, int lHashVal, ITypeInfoArray ppTInfo, Int32Array rgMemId, ref System.Int16 pcFound)
 		{
@@ -151,19 +151,19 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			// arrays; pcFound gives their capacity going in and the match count coming out.
 			_ITypeLib2.FindName(szNameBuf, lHashVal, (System.Runtime.InteropServices.ComTypes.ITypeInfo[])ppTInfo, (System.Int32[])rgMemId, ref pcFound);
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(11)]
 		public void ReleaseTLibAttr(IntPtr pTLibAttr)
 		{ 
 			_ITypeLib2.ReleaseTLibAttr((System.IntPtr)pTLibAttr);
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(12)]
 		public void GetDocumentation2(int index, out System.String pbstrHelpString, out int pdwHelpStringContext, out System.String pbstrHelpStringDll)
 		{
 			_ITypeLib2.GetDocumentation2(index, out pbstrHelpString, out pdwHelpStringContext, out pbstrHelpStringDll);
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(13)]
 		public void GetLibStatistics(IntPtr pcUniqueNames, out int pcchUniqueNames)
 		{ 
@@ -171,7 +171,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			// memory.
 			_ITypeLib2.GetLibStatistics((System.IntPtr)pcUniqueNames, out pcchUniqueNames); 
 		}
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(14)]
 		public void GetAllCustData(IntPtr pCustData)
 		{ 
@@ -179,39 +179,39 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			// call.
 			_ITypeLib2.GetAllCustData((System.IntPtr)pCustData); 
 		}
-		[ComVisible(true)]
+		[global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(15)]
 		public VallaRel.Runtime.InteropServices.ComTypes.ITypeLib AsITypeLib()
 		{
 			// Gives the same COM object, viewed through the ITypeLib wrapper.
 			return ClrUtils.Wrap<ITypeLib>(_ITypeLib2);
 		}		
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(16)]
 		public new Type  GetType()
 		{
 			return (Type)_ITypeLib2.GetType();
 		}
 
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(17)]
 		public Type  GetWrappedType()
 		{
 			return (Type)base.GetType();
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(18)]
 		public object Unwrap()
 		{
 			return _ITypeLib2;
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(19)]
 		public IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_ITypeLib2);
 		}
-      [ComVisible(true)]
+      [global::System.Runtime.InteropServices.ComVisible(true)]
 		[DispId(20)]
 		public ClrObject AsClrObject()
 		{

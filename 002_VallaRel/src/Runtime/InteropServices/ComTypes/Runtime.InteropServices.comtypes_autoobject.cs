@@ -21,7 +21,7 @@ public class IRunningObjectTable : IClrObject {
     public IRunningObjectTable(clrcom.IRunningObjectTable iRunningObjectTable) {
         _IRunningObjectTable = iRunningObjectTable;
     }
-    public static implicit operator IRunningObjectTable(VallaRel.Common.ClrObject rObject) {
+    public static implicit operator IRunningObjectTable(VallaRel.ClrObject rObject) {
         if(rObject != null) {
             // A null handle yields a null wrapper. A handle around an object that lacks this
             // interface throws InvalidCastException here, not at the first call.
@@ -29,7 +29,7 @@ public class IRunningObjectTable : IClrObject {
         }
         return null;
     }
-    public static implicit operator VallaRel.Common.ClrObject(IRunningObjectTable iRunningObjectTable) {
+    public static implicit operator VallaRel.ClrObject(IRunningObjectTable iRunningObjectTable) {
         // The null check lets a null wrapper convert to a null handle instead of throwing on field
         // access.
         if(iRunningObjectTable != null) {
@@ -57,7 +57,7 @@ public class IRunningObjectTable : IClrObject {
         return _IRunningObjectTable.Register(grfFlags, VallaRel.Common.ClrUtils.UnwrapObject(punkObject), VallaRel.Common.ClrUtils.UnWrap<clrcom.IMoniker>(pmkObjectName));
     }
     [DispId(1)]
-    public Int32 Register(Int32 grfFlags, VallaRel.Common.ClrObject punkObject, VallaRel.Runtime.InteropServices.ComTypes.IMoniker pmkObjectName) {
+    public Int32 Register(Int32 grfFlags, VallaRel.ClrObject punkObject, VallaRel.Runtime.InteropServices.ComTypes.IMoniker pmkObjectName) {
         return _IRunningObjectTable.Register(grfFlags, VallaRel.Common.ClrUtils.UnwrapObject(punkObject), VallaRel.Common.ClrUtils.UnWrap<clrcom.IMoniker>(pmkObjectName));
     }
     [DispId(2)]
@@ -73,7 +73,7 @@ public class IRunningObjectTable : IClrObject {
         return _IRunningObjectTable.GetObject(VallaRel.Common.ClrUtils.UnWrap<clrcom.IMoniker>(pmkObjectName), out ppunkObject);
     }
     [DispId(5)]
-    public Int32 GetObject(VallaRel.Runtime.InteropServices.ComTypes.IMoniker pmkObjectName, out VallaRel.Common.ClrObject ppunkObject) {
+    public Int32 GetObject(VallaRel.Runtime.InteropServices.ComTypes.IMoniker pmkObjectName, out VallaRel.ClrObject ppunkObject) {
         System.Object p_ppunkObject;
         Int32 r = _IRunningObjectTable.GetObject(VallaRel.Common.ClrUtils.UnWrap<clrcom.IMoniker>(pmkObjectName), out p_ppunkObject);
         ppunkObject = VallaRel.Common.ClrUtils.AsClrObject(p_ppunkObject);
@@ -111,7 +111,7 @@ public class IRunningObjectTable : IClrObject {
         ppenumMoniker = VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices.ComTypes.IEnumMoniker>(p_ppenumMoniker);
     }
     [DispId(9)]
-    public System.Type GetType() {
+    public VallaRel.Type GetType() {
         return _IRunningObjectTable.GetType();
     }
     [DispId(10)]
@@ -126,11 +126,11 @@ public class IRunningObjectTable : IClrObject {
         return _IRunningObjectTable;
     }
     [DispId(12)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
         return VallaRel.Common.ClrUtils.AsPointer(_IRunningObjectTable);
     }
     [DispId(13)]
-    public VallaRel.Common.ClrObject AsClrObject() {
+    public VallaRel.ClrObject AsClrObject() {
         return VallaRel.Common.ClrUtils.AsClrObject(_IRunningObjectTable);
     }
 }
@@ -146,13 +146,13 @@ public class IEnumString : IClrObject {
     public IEnumString(clrcom.IEnumString iEnumString) {
         _IEnumString = iEnumString;
     }
-    public static implicit operator IEnumString(VallaRel.Common.ClrObject rObject) {
+    public static implicit operator IEnumString(VallaRel.ClrObject rObject) {
         if(rObject != null) {
             return new IEnumString((clrcom.IEnumString)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
         return null;
     }
-    public static implicit operator VallaRel.Common.ClrObject(IEnumString iEnumString) {
+    public static implicit operator VallaRel.ClrObject(IEnumString iEnumString) {
         if(iEnumString != null) {
             return VallaRel.Common.ClrUtils.AsClrObject(iEnumString._IEnumString);
         }
@@ -165,7 +165,7 @@ public class IEnumString : IClrObject {
         }
     }
     [DispId(0)]
-    public Int32 Next(Int32 celt, VallaRel.Runtime.InteropServices.ComTypes.StringArray rgelt, System.IntPtr pceltFetched) {
+    public Int32 Next(Int32 celt, VallaRel.StringArray rgelt, System.IntPtr pceltFetched) {
         return _IEnumString.Next(celt, rgelt, pceltFetched);
     }
     [DispId(1)]
@@ -187,7 +187,7 @@ public class IEnumString : IClrObject {
         ppenum = VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices.ComTypes.IEnumString>(p_ppenum);
     }
     [DispId(4)]
-    public System.Type GetType() {
+    public VallaRel.Type GetType() {
         return _IEnumString.GetType();
     }
     [DispId(5)]
@@ -200,11 +200,11 @@ public class IEnumString : IClrObject {
         return _IEnumString;
     }
     [DispId(7)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
         return VallaRel.Common.ClrUtils.AsPointer(_IEnumString);
     }
     [DispId(8)]
-    public VallaRel.Common.ClrObject AsClrObject() {
+    public VallaRel.ClrObject AsClrObject() {
         return VallaRel.Common.ClrUtils.AsClrObject(_IEnumString);
     }
 }
@@ -219,13 +219,13 @@ public class IConnectionPoint : IClrObject {
     public IConnectionPoint(clrcom.IConnectionPoint iConnectionPoint) {
         _IConnectionPoint = iConnectionPoint;
     }
-    public static implicit operator IConnectionPoint(VallaRel.Common.ClrObject rObject) {
+    public static implicit operator IConnectionPoint(VallaRel.ClrObject rObject) {
         if(rObject != null) {
             return new IConnectionPoint((clrcom.IConnectionPoint)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
         return null;
     }
-    public static implicit operator VallaRel.Common.ClrObject(IConnectionPoint iConnectionPoint) {
+    public static implicit operator VallaRel.ClrObject(IConnectionPoint iConnectionPoint) {
         if(iConnectionPoint != null) {
             return VallaRel.Common.ClrUtils.AsClrObject(iConnectionPoint._IConnectionPoint);
         }
@@ -260,7 +260,7 @@ public class IConnectionPoint : IClrObject {
         _IConnectionPoint.Advise(VallaRel.Common.ClrUtils.UnwrapObject(pUnkSink), out pdwCookie);
     }
     [DispId(3)]
-    public void Advise(VallaRel.Common.ClrObject pUnkSink, out System.Int32 pdwCookie) {
+    public void Advise(VallaRel.ClrObject pUnkSink, out System.Int32 pdwCookie) {
         _IConnectionPoint.Advise(VallaRel.Common.ClrUtils.UnwrapObject(pUnkSink), out pdwCookie);
     }
     [DispId(4)]
@@ -275,7 +275,7 @@ public class IConnectionPoint : IClrObject {
         ppEnum = VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices.ComTypes.IEnumConnections>(p_ppEnum);
     }
     [DispId(6)]
-    public System.Type GetType() {
+    public VallaRel.Type GetType() {
         return _IConnectionPoint.GetType();
     }
     [DispId(7)]
@@ -288,11 +288,11 @@ public class IConnectionPoint : IClrObject {
         return _IConnectionPoint;
     }
     [DispId(9)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
         return VallaRel.Common.ClrUtils.AsPointer(_IConnectionPoint);
     }
     [DispId(10)]
-    public VallaRel.Common.ClrObject AsClrObject() {
+    public VallaRel.ClrObject AsClrObject() {
         return VallaRel.Common.ClrUtils.AsClrObject(_IConnectionPoint);
     }
 }
@@ -308,13 +308,13 @@ public class IConnectionPointContainer : IClrObject {
     public IConnectionPointContainer(clrcom.IConnectionPointContainer iConnectionPointContainer) {
         _IConnectionPointContainer = iConnectionPointContainer;
     }
-    public static implicit operator IConnectionPointContainer(VallaRel.Common.ClrObject rObject) {
+    public static implicit operator IConnectionPointContainer(VallaRel.ClrObject rObject) {
         if(rObject != null) {
             return new IConnectionPointContainer((clrcom.IConnectionPointContainer)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
         return null;
     }
-    public static implicit operator VallaRel.Common.ClrObject(IConnectionPointContainer iConnectionPointContainer) {
+    public static implicit operator VallaRel.ClrObject(IConnectionPointContainer iConnectionPointContainer) {
         if(iConnectionPointContainer != null) {
             return VallaRel.Common.ClrUtils.AsClrObject(iConnectionPointContainer._IConnectionPointContainer);
         }
@@ -347,7 +347,7 @@ public class IConnectionPointContainer : IClrObject {
         ppCP = VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices.ComTypes.IConnectionPoint>(p_ppCP);
     }
     [DispId(2)]
-    public System.Type GetType() {
+    public VallaRel.Type GetType() {
         return _IConnectionPointContainer.GetType();
     }
     [DispId(3)]
@@ -360,11 +360,11 @@ public class IConnectionPointContainer : IClrObject {
         return _IConnectionPointContainer;
     }
     [DispId(5)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
         return VallaRel.Common.ClrUtils.AsPointer(_IConnectionPointContainer);
     }
     [DispId(6)]
-    public VallaRel.Common.ClrObject AsClrObject() {
+    public VallaRel.ClrObject AsClrObject() {
         return VallaRel.Common.ClrUtils.AsClrObject(_IConnectionPointContainer);
     }
 }
@@ -379,13 +379,13 @@ public class IEnumConnections : IClrObject {
     public IEnumConnections(clrcom.IEnumConnections iEnumConnections) {
         _IEnumConnections = iEnumConnections;
     }
-    public static implicit operator IEnumConnections(VallaRel.Common.ClrObject rObject) {
+    public static implicit operator IEnumConnections(VallaRel.ClrObject rObject) {
         if(rObject != null) {
             return new IEnumConnections((clrcom.IEnumConnections)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
         }
         return null;
     }
-    public static implicit operator VallaRel.Common.ClrObject(IEnumConnections iEnumConnections) {
+    public static implicit operator VallaRel.ClrObject(IEnumConnections iEnumConnections) {
         if(iEnumConnections != null) {
             return VallaRel.Common.ClrUtils.AsClrObject(iEnumConnections._IEnumConnections);
         }
@@ -420,7 +420,7 @@ public class IEnumConnections : IClrObject {
         ppenum = VallaRel.Common.ClrUtils.Wrap<VallaRel.Runtime.InteropServices.ComTypes.IEnumConnections>(p_ppenum);
     }
     [DispId(4)]
-    public System.Type GetType() {
+    public VallaRel.Type GetType() {
         return _IEnumConnections.GetType();
     }
     [DispId(5)]
@@ -433,11 +433,11 @@ public class IEnumConnections : IClrObject {
         return _IEnumConnections;
     }
     [DispId(7)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
         return VallaRel.Common.ClrUtils.AsPointer(_IEnumConnections);
     }
     [DispId(8)]
-    public VallaRel.Common.ClrObject AsClrObject() {
+    public VallaRel.ClrObject AsClrObject() {
         return VallaRel.Common.ClrUtils.AsClrObject(_IEnumConnections);
     }
 }

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using VallaRel;
 
-[assembly: CLSCompliant(true)]
+[assembly: global::System.CLSCompliant(true)]
 
 namespace VallaRel.Runtime.InteropServices.ComTypes
 {
     /// <summary>
     /// An STATDATA wrapper that wraps an STATDATA[] array
     /// </summary>
-    [CLSCompliant(false)]
+    [global::System.CLSCompliant(false)]
     public class STATDATAArray : IClrObject
     {
         /// <summary>

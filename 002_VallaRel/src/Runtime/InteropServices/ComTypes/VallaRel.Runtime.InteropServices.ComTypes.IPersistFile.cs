@@ -126,7 +126,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
         }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._IPersistFile);
         }
 

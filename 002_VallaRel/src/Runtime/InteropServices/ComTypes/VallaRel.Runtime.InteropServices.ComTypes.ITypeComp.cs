@@ -112,7 +112,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
         }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ITypeComp);
         }
 

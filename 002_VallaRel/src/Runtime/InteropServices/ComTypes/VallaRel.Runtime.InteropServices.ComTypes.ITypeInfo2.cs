@@ -495,7 +495,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
         }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(45)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ITypeInfo2);
         }
 

@@ -274,7 +274,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes {
         }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(19)]
-        public global::System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // The pointer is produced from a copy of the struct, not from this wrapper's field.
             return VallaRel.Common.ClrUtils.AsPointer(this._STATSTG);
         }

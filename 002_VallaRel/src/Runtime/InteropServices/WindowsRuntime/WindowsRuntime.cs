@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.WindowsRuntime;
 using System.Windows;
-using VallaRel._COM;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using VallaRel.Reflection;

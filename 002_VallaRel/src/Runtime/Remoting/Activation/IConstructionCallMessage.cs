@@ -76,7 +76,7 @@ namespace VallaRel.Runtime.Remoting.Activation
         [System.Runtime.InteropServices.DispId(10)]
         public new object Unwrap() { return _IConstructionCallMessage; }
         [System.Runtime.InteropServices.DispId(11)]
-        public new System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IConstructionCallMessage); }
+        public new VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IConstructionCallMessage); }
 
         [System.Runtime.InteropServices.DispId(12)]
         public new ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IConstructionCallMessage); }

@@ -53,7 +53,7 @@ namespace VallaRel.Runtime.Remoting.Activation
         [System.Runtime.InteropServices.DispId(5)]
         public new object Unwrap() { return _IConstructionReturnMessage; }
         [System.Runtime.InteropServices.DispId(6)]
-        public new System.IntPtr AsPointer() { return ClrUtils.AsPointer(_IConstructionReturnMessage); }
+        public new VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_IConstructionReturnMessage); }
 
         [System.Runtime.InteropServices.DispId(7)]
         public new ClrObject AsClrObject() { return ClrUtils.AsClrObject(_IConstructionReturnMessage); }

@@ -214,7 +214,7 @@ namespace VallaRel.Runtime.Remoting.Activation {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._UrlAttribute);
         }
         

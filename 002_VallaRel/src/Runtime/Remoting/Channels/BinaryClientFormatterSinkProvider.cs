@@ -172,7 +172,7 @@ namespace VallaRel.Runtime.Remoting.Channels
         }
     
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_BinaryClientFormatterSinkProvider);
         }

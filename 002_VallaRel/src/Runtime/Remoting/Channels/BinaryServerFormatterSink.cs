@@ -243,7 +243,7 @@ namespace VallaRel.Runtime.Remoting.Channels
         }
     
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_BinaryServerFormatterSink);
         }

@@ -78,7 +78,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(4)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _CommonTransportKeys.GetType();
 		}
@@ -96,7 +96,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(7)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_CommonTransportKeys);
 		}

@@ -50,7 +50,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(2)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return this.AsObject.GetType();
 		}
@@ -68,7 +68,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(5)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(AsObject);
 		}

@@ -53,7 +53,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(4)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return this.AsObject.GetType();
 		}
@@ -71,7 +71,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(7)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(AsObject);
 		}

@@ -104,7 +104,7 @@ namespace VallaRel.Runtime.Remoting.Channels
         }
     
         [DispId(6)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IClientChannelSinkProvider);
         }

@@ -74,7 +74,7 @@ namespace VallaRel.Runtime.Remoting.Channels
         }
     
         [DispId(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IClientFormatterSinkProvider);
         }

@@ -88,7 +88,7 @@ namespace VallaRel.Runtime.Remoting.Channels
         }
     
         [DispId(6)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_IClientResponseChannelSinkStack);
         }

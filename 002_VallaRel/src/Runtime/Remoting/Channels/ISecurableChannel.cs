@@ -36,7 +36,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		public bool IsSecured { get { return AsObject.IsSecured; } set { AsObject.IsSecured = value; } }
 		
 		[System.Runtime.InteropServices.DispId(1)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return this.AsObject.GetType();
 		}
@@ -54,7 +54,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(4)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(AsObject);
 		}

@@ -167,7 +167,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 
 		[System.Runtime.InteropServices.DispId(17)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return this._ServerChannelSinkStack.GetType();
 		}
@@ -185,7 +185,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_ServerChannelSinkStack);
 		}

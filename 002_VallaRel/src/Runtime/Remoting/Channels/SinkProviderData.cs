@@ -85,7 +85,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(7)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return _SinkProviderData.GetType();
 		}
@@ -103,7 +103,7 @@ namespace VallaRel.Runtime.Remoting.Channels
 		}
 		
 		[System.Runtime.InteropServices.DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SinkProviderData);
 		}

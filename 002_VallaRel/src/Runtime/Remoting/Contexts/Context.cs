@@ -4,7 +4,6 @@ using VallaRel.Collections.Concurrent;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.IO;
-using VallaRel.Registry;
 
 namespace VallaRel.Runtime.Remoting.Contexts
 {
@@ -148,7 +147,7 @@ namespace VallaRel.Runtime.Remoting.Contexts
         }
 
         [DispId(10)]
-        public new VallaRel.System_.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType so scripts see the type of the wrapped context; GetWrappedType
             // reports the wrapper class itself.

@@ -13,8 +13,8 @@ using VallaRel.Runtime.Remoting.Channels;
 using VallaRel.Runtime.Remoting.Activation;
 using SZARRAYbyte = System.Byte[];
 using SZARRAYobject = System.Object[];
-using SZARRAYMB = VallaRel.Common.ClrObject[];
-using MBARRAYMB = VallaRel.Common.ClrObject[];
+using SZARRAYMB = VallaRel.ClrObject[];
+using MBARRAYMB = VallaRel.ClrObject[];
 using SZARRAYIDMSI = VallaRel.Runtime.Remoting.Contexts.IDynamicMessageSink[];
 
 namespace VallaRel.Runtime.Remoting.Contexts
@@ -131,7 +131,7 @@ namespace VallaRel.Runtime.Remoting.Contexts
         [DispId(3)]
         public System.Object Unwrap()  { return _IDynamicProperty; } // IDynamicProperty_Unwrap 
         [DispId(4)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IDynamicProperty); } // IDynamicProperty_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IDynamicProperty); } // IDynamicProperty_AsPointer 
         [DispId(5)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IDynamicProperty); } // IDynamicProperty_AsClrObject 
 
@@ -187,7 +187,7 @@ public class ContextProperty : IClrObject
         [DispId(9)]
         public System.Object Unwrap()  { return _ContextProperty; } // ContextProperty_Unwrap 
         [DispId(10)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_ContextProperty); } // ContextProperty_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_ContextProperty); } // ContextProperty_AsPointer 
         [DispId(11)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_ContextProperty); } // ContextProperty_AsClrObject 
 
@@ -224,7 +224,7 @@ public class ContextProperty : IClrObject
         [DispId(7)]
         public System.Object Unwrap()  { return _IContextPropertyActivator; } // IContextPropertyActivator_Unwrap 
         [DispId(8)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContextPropertyActivator); } // IContextPropertyActivator_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContextPropertyActivator); } // IContextPropertyActivator_AsPointer 
         [DispId(9)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IContextPropertyActivator); } // IContextPropertyActivator_AsClrObject 
 
@@ -251,7 +251,7 @@ public class ContextProperty : IClrObject
         [DispId(3)]
         public System.Object Unwrap()  { return _IContributeClientContextSink; } // IContributeClientContextSink_Unwrap 
         [DispId(4)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeClientContextSink); } // IContributeClientContextSink_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeClientContextSink); } // IContributeClientContextSink_AsPointer 
         [DispId(5)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IContributeClientContextSink); } // IContributeClientContextSink_AsClrObject 
 
@@ -277,7 +277,7 @@ public class ContextProperty : IClrObject
         [DispId(3)]
         public System.Object Unwrap()  { return _IContributeDynamicSink; } // IContributeDynamicSink_Unwrap 
         [DispId(4)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeDynamicSink); } // IContributeDynamicSink_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeDynamicSink); } // IContributeDynamicSink_AsPointer 
         [DispId(5)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IContributeDynamicSink); } // IContributeDynamicSink_AsClrObject 
 
@@ -308,7 +308,7 @@ public class IDynamicMessageSink : IClrObject
         [DispId(4)]
         public System.Object Unwrap()  { return _IDynamicMessageSink; } // IDynamicMessageSink_Unwrap 
         [DispId(5)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IDynamicMessageSink); } // IDynamicMessageSink_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IDynamicMessageSink); } // IDynamicMessageSink_AsPointer 
         [DispId(6)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IDynamicMessageSink); } // IDynamicMessageSink_AsClrObject 
 
@@ -334,7 +334,7 @@ public class IDynamicMessageSink : IClrObject
         [DispId(3)]
         public System.Object Unwrap()  { return _IContributeEnvoySink; } // IContributeEnvoySink_Unwrap 
         [DispId(4)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeEnvoySink); } // IContributeEnvoySink_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeEnvoySink); } // IContributeEnvoySink_AsPointer 
         [DispId(5)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IContributeEnvoySink); } // IContributeEnvoySink_AsClrObject 
 
@@ -360,7 +360,7 @@ public class IDynamicMessageSink : IClrObject
         [DispId(3)]
         public System.Object Unwrap()  { return _IContributeObjectSink; } // IContributeObjectSink_Unwrap 
         [DispId(4)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeObjectSink); } // IContributeObjectSink_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeObjectSink); } // IContributeObjectSink_AsPointer 
         [DispId(5)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IContributeObjectSink); } // IContributeObjectSink_AsClrObject 
 
@@ -386,7 +386,7 @@ public class IDynamicMessageSink : IClrObject
         [DispId(3)]
         public System.Object Unwrap()  { return _IContributeServerContextSink; } // IContributeServerContextSink_Unwrap 
         [DispId(4)]
-        public System.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeServerContextSink); } // IContributeServerContextSink_AsPointer 
+        public VallaRel.IntPtr AsPointer()  { return ClrUtils.AsPointer(_IContributeServerContextSink); } // IContributeServerContextSink_AsPointer 
         [DispId(5)]
         public ClrObject AsClrObject()  { return ClrUtils.AsClrObject(_IContributeServerContextSink); } // IContributeServerContextSink_AsClrObject 
 

@@ -301,7 +301,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         }
         #region IClrObject members
         [DispId(36)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Reports the wrapped runtime type, hiding object.GetType for scripting clients.
             return this._ConstructionResponse.GetType();
@@ -317,7 +317,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             return this._ConstructionResponse;
         }
         [DispId(39)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ConstructionResponse);
         }

@@ -146,7 +146,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         }
         #region IClrObject members
         [DispId(9)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Wrapped header's type, shadowing object.GetType for scripting.
             return this._Header.GetType();
@@ -162,7 +162,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             return this._Header;
         }
         [DispId(12)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._Header);
         }

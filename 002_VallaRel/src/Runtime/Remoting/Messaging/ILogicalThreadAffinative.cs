@@ -39,7 +39,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         }
         #region IClrObject members
         [DispId(0)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Returns the runtime type of the implementing object, not the interface type.
             return this._ILogicalThreadAffinative.GetType();
@@ -55,7 +55,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             return this._ILogicalThreadAffinative;
         }
         [DispId(3)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._ILogicalThreadAffinative);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.IO;
-using VallaRel.Models;
 using System.Security.Permissions;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.InteropServices;

@@ -60,12 +60,12 @@ namespace VallaRel.Runtime.Remoting.Messaging
         ///Gets an array of the arguments passed in the method call.
         ///</summary>
         [System.Runtime.InteropServices.DispId(1)]
-        public VallaRel.Runtime.Remoting.Messaging.ObjectArray InArgs
+        public VallaRel.ObjectArray InArgs
         {
             get
             {
                 // Converted through the wrapper array's conversion operator on each read.
-                return (VallaRel.Runtime.Remoting.Messaging.ObjectArray)this._IMethodCallMessage.InArgs;
+                return (VallaRel.ObjectArray)this._IMethodCallMessage.InArgs;
             }
         }
 
@@ -156,7 +156,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         ///Gets the System.IntPtr representation of the ClrObject.
         ///</summary>
         [System.Runtime.InteropServices.DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer((object)this._IMethodCallMessage);
         }

@@ -127,7 +127,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         }
         #region IClrObject members
         [DispId(15)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Hides object.GetType so scripts see the wrapped runtime type; GetWrappedType below
             // gives the wrapper's own type.
@@ -145,7 +145,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             return this._LogicalCallContext;
         }
         [DispId(18)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._LogicalCallContext);
         }

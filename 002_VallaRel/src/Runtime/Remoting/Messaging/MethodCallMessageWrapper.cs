@@ -125,7 +125,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
       /// Setting Args replaces the argument array held by the wrapped message.
       /// </summary>
       [DispId(8)]
-      public VallaRel.Collections.ObjectArray Args {
+      public VallaRel.ObjectArray Args {
          get {
             return _MethodCallMessageWrapper.Args;
             }
@@ -150,7 +150,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             }
          }
       [DispId(11)]
-      public VallaRel.Collections.ObjectArray InArgs {
+      public VallaRel.ObjectArray InArgs {
          get {
             return _MethodCallMessageWrapper.InArgs;
             }

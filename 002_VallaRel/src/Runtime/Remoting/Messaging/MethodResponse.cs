@@ -274,7 +274,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         }
         #region IClrObject members
         [DispId(34)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             // Returns the wrapped type, not the wrapper's; GetWrappedType gives the latter.
             return this._MethodResponse.GetType();
@@ -290,7 +290,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             return this._MethodResponse;
         }
         [DispId(37)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._MethodResponse);
         }

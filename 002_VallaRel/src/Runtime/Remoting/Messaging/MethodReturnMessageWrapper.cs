@@ -117,7 +117,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             }
          }
       [DispId(8)]
-      public VallaRel.Collections.ObjectArray Args {
+      public VallaRel.ObjectArray Args {
          get {
             return _MethodReturnMessageWrapper.Args;
             }
@@ -141,7 +141,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
             }
          }
       [DispId(11)]
-      public VallaRel.Collections.ObjectArray OutArgs {
+      public VallaRel.ObjectArray OutArgs {
          get {
             return _MethodReturnMessageWrapper.OutArgs;
             }

@@ -82,7 +82,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public VallaRel.Runtime.Remoting.Messaging.ObjectArray Args
+        public VallaRel.ObjectArray Args
         {
           get
           {
@@ -100,7 +100,7 @@ namespace VallaRel.Runtime.Remoting.Messaging
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        public VallaRel.Runtime.Remoting.Messaging.ObjectArray InArgs
+        public VallaRel.ObjectArray InArgs
         {
           get
           {

@@ -2,7 +2,6 @@ using System;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.IO;
-using VallaRel.Models;
 using System.Security.Permissions;
 using System.Runtime.Remoting.Metadata;
 using VallaRel.Runtime.Remoting.Metadata;

@@ -2,7 +2,6 @@ namespace VallaRel.Runtime.Remoting.MetadataServices {
     using VallaRel.Common;
     using DisplayName = System.ComponentModel.DisplayNameAttribute;
     using DllImportAttribute = System.Runtime.InteropServices.DllImportAttribute;
-    using DispId = System.Runtime.InteropServices.DispIdAttribute;
     using System.Runtime.InteropServices;
 
     /// <summary>

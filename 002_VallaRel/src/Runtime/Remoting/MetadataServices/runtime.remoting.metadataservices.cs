@@ -101,7 +101,7 @@ namespace VallaRel.Runtime.Remoting.MetadataServices
 	}
 	[DispId(7)
 	]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 		return ClrUtils.AsPointer(_MetaData);
 	}

@@ -57,7 +57,7 @@ namespace VallaRel.Runtime.Remoting.Services
         [System.Runtime.InteropServices.DispId(6)]
         public new object Unwrap() { return _EnterpriseServicesHelper; }
         [System.Runtime.InteropServices.DispId(7)]
-        public new System.IntPtr AsPointer() { return ClrUtils.AsPointer(_EnterpriseServicesHelper); }
+        public new VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_EnterpriseServicesHelper); }
 
         [System.Runtime.InteropServices.DispId(8)]
         public new ClrObject AsClrObject() { return ClrUtils.AsClrObject(_EnterpriseServicesHelper); }

@@ -68,7 +68,7 @@ namespace VallaRel.Runtime.Remoting.Services
         [System.Runtime.InteropServices.DispId(8)]
         public new object Unwrap() { return _ITrackingHandler; }
         [System.Runtime.InteropServices.DispId(9)]
-        public new System.IntPtr AsPointer() { return ClrUtils.AsPointer(_ITrackingHandler); }
+        public new VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_ITrackingHandler); }
 
         [System.Runtime.InteropServices.DispId(10)]
         public new ClrObject AsClrObject() { return ClrUtils.AsClrObject(_ITrackingHandler); }

@@ -267,7 +267,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
         ///Gets the System.IntPtr representation of the ClrObject.
         ///</summary>
         [System.Runtime.InteropServices.DispId(18)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer((object)this._DataContractSerializerSection);
         }

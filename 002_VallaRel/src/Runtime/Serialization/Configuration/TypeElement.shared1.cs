@@ -66,7 +66,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 		/// The unwrapped value is cast directly, so a generic object holding any other type throws
 		/// an invalid cast rather than returning null.
 		/// </summary>
-		public static implicit operator TypeElement(VallaRel.Common.ClrObject rObject)
+		public static implicit operator TypeElement(VallaRel.ClrObject rObject)
 		{
 			if ((rObject != (ClrObject)null))
 			{
@@ -193,7 +193,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 			return _TypeElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
 		[DispId((int)12)]
-		public Boolean Equals(VallaRel.Common.ClrObject compareTo)
+		public Boolean Equals(VallaRel.ClrObject compareTo)
 		{
 			return _TypeElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
 		}
@@ -233,7 +233,7 @@ namespace VallaRel.Runtime.Serialization.Configuration
 			return VallaRel.Common.ClrUtils.AsPointer(_TypeElement);
 		}
 		[DispId((int)20)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(_TypeElement);
 		}

@@ -73,7 +73,7 @@ namespace VallaRel.Runtime.Serialization.Formatters
 		}
 
 		[System.Runtime.InteropServices.DispId(5)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IFieldInfo);
 		}

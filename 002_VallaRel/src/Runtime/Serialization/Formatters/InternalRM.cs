@@ -9,10 +9,7 @@ using VallaRel.IO;
 using VallaRel.Reflection;
 using VallaRel.Runtime.Remoting.Messaging;
 using VallaRel.Security;
-using VallaRel.Services.Protocols;
-using VallaRel.StringManipulation.RegularExpressions;
 using VallaRel.Threading;
-using _System;
 using _sTypes = System.Collections.Generic.List<System.Type>;
 
 namespace VallaRel.Runtime.Serialization.Formatters

@@ -174,7 +174,7 @@ namespace VallaRel.Runtime.Serialization.Json
 		}
 
 		[DispId(16)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_DataContractJsonSerializerSettings);
 		}

@@ -71,7 +71,7 @@ namespace VallaRel.Runtime.Serialization.Json
 		}
 
 		[System.Runtime.InteropServices.DispId(5)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IXmlJsonReaderInitializer);
 		}

@@ -58,7 +58,7 @@ namespace VallaRel.Runtime.Serialization.Json
 		}
 
 		[System.Runtime.InteropServices.DispId(4)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_IXmlJsonWriterInitializer);
 		}

@@ -459,7 +459,7 @@ namespace VallaRel.Security.Authentication.ExtendedProtection
 #endregion
 #region IClrObject    
         [DispId(61)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         { 
             return (System.Type)_ExtendedProtectionPolicyTypeConverter.GetType();
         }

@@ -136,11 +136,11 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 获取OtherKeyAttribute属性的值。
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]         
-        public VallaRel.Security.Cryptography.Pkcs.CryptographicAttributeObject OtherKeyAttribute
+        public VallaRel.Security.Cryptography.CryptographicAttributeObject OtherKeyAttribute
         {
             get
             {
-                return (VallaRel.Security.Cryptography.Pkcs.CryptographicAttributeObject)this._KeyAgreeRecipientInfo.OtherKeyAttribute;
+                return (VallaRel.Security.Cryptography.CryptographicAttributeObject)this._KeyAgreeRecipientInfo.OtherKeyAttribute;
 
             }
 
@@ -164,11 +164,11 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 获取EncryptedKey属性的值。
         /// </summary>
         [System.Runtime.InteropServices.DispId(6)]         
-        public VallaRel.Common.ByteArray EncryptedKey
+        public VallaRel.ByteArray EncryptedKey
         {
             get
             {
-                return (VallaRel.Common.ByteArray)this._KeyAgreeRecipientInfo.EncryptedKey;
+                return (VallaRel.ByteArray)this._KeyAgreeRecipientInfo.EncryptedKey;
 
             }
 
@@ -207,7 +207,7 @@ namespace VallaRel.Security.Cryptography.Pkcs
             
         }
         [System.Runtime.InteropServices.DispId(10)]         
-                public  bool Equals(VallaRel.Common.ClrObject obj)
+                public  bool Equals(VallaRel.ClrObject obj)
         {
             return this._KeyAgreeRecipientInfo.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
             
@@ -233,10 +233,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(13)]         
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the type of the wrapped .NET object, not the type of this wrapper.
-            return (VallaRel.Common.Type)this._KeyAgreeRecipientInfo.GetType();
+            return (VallaRel.Type)this._KeyAgreeRecipientInfo.GetType();
                             
         }
         /// <summary>
@@ -246,10 +246,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(14)]         
-        public VallaRel.Common.Type  GetWrappedType()
+        public VallaRel.Type  GetWrappedType()
         {
             // Reports the wrapper's own class, the counterpart of GetType above.
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         /// <summary>

@@ -119,12 +119,12 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 获取EncryptedKey属性的值。
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]         
-        public VallaRel.Common.ByteArray EncryptedKey
+        public VallaRel.ByteArray EncryptedKey
         {
             get
             {
                 // Converted to the library's byte array wrapper for the host.
-                return (VallaRel.Common.ByteArray)this._KeyTransRecipientInfo.EncryptedKey;
+                return (VallaRel.ByteArray)this._KeyTransRecipientInfo.EncryptedKey;
 
             }
 
@@ -161,7 +161,7 @@ namespace VallaRel.Security.Cryptography.Pkcs
             
         }
         [System.Runtime.InteropServices.DispId(7)]         
-                public  bool Equals(VallaRel.Common.ClrObject obj)
+                public  bool Equals(VallaRel.ClrObject obj)
         {
             return this._KeyTransRecipientInfo.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
             
@@ -187,10 +187,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(10)]         
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped .NET type.
-            return (VallaRel.Common.Type)this._KeyTransRecipientInfo.GetType();
+            return (VallaRel.Type)this._KeyTransRecipientInfo.GetType();
                             
         }
         /// <summary>
@@ -200,10 +200,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(11)]         
-        public VallaRel.Common.Type  GetWrappedType()
+        public VallaRel.Type  GetWrappedType()
         {
             // Reports the wrapper's own class.
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         /// <summary>

@@ -28,8 +28,8 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// The byte array wrapper is converted to a plain byte array before it reaches the .NET
         /// constructor.
         /// </summary>
-        public Pkcs9AttributeObject(string oid, VallaRel.Common.ByteArray encodedData):this(new System.Security.Cryptography.Pkcs.Pkcs9AttributeObject(oid, (byte[])encodedData)){}
-        public Pkcs9AttributeObject(VallaRel.Security.Cryptography.Oid oid, VallaRel.Common.ByteArray encodedData):this(new System.Security.Cryptography.Pkcs.Pkcs9AttributeObject((System.Security.Cryptography.Oid)oid, (byte[])encodedData)){}
+        public Pkcs9AttributeObject(string oid, VallaRel.ByteArray encodedData):this(new System.Security.Cryptography.Pkcs.Pkcs9AttributeObject(oid, (byte[])encodedData)){}
+        public Pkcs9AttributeObject(VallaRel.Security.Cryptography.Oid oid, VallaRel.ByteArray encodedData):this(new System.Security.Cryptography.Pkcs.Pkcs9AttributeObject((System.Security.Cryptography.Oid)oid, (byte[])encodedData)){}
         public Pkcs9AttributeObject(VallaRel.Security.Cryptography.AsnEncodedData asnEncodedData):this(new System.Security.Cryptography.Pkcs.Pkcs9AttributeObject((System.Security.Cryptography.AsnEncodedData)asnEncodedData)){}
 
 
@@ -99,11 +99,11 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 获取RawData属性的值。
         /// </summary>
         [System.Runtime.InteropServices.DispId(1)]         
-        public VallaRel.Common.ByteArray RawData
+        public VallaRel.ByteArray RawData
         {
             get
             {
-                return (VallaRel.Common.ByteArray)this._Pkcs9AttributeObject.RawData;
+                return (VallaRel.ByteArray)this._Pkcs9AttributeObject.RawData;
 
             }
 
@@ -145,7 +145,7 @@ namespace VallaRel.Security.Cryptography.Pkcs
             
         }
         [System.Runtime.InteropServices.DispId(6)]         
-                public  bool Equals(VallaRel.Common.ClrObject obj)
+                public  bool Equals(VallaRel.ClrObject obj)
         {
             return this._Pkcs9AttributeObject.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
             
@@ -171,10 +171,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(9)]         
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped .NET type.
-            return (VallaRel.Common.Type)this._Pkcs9AttributeObject.GetType();
+            return (VallaRel.Type)this._Pkcs9AttributeObject.GetType();
                             
         }
         /// <summary>
@@ -184,10 +184,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(10)]         
-        public VallaRel.Common.Type  GetWrappedType()
+        public VallaRel.Type  GetWrappedType()
         {
             // Reports the wrapper's own class.
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         /// <summary>

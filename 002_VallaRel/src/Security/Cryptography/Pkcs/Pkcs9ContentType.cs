@@ -109,11 +109,11 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 获取RawData属性的值。
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)]         
-        public VallaRel.Common.ByteArray RawData
+        public VallaRel.ByteArray RawData
         {
             get
             {
-                return (VallaRel.Common.ByteArray)this._Pkcs9ContentType.RawData;
+                return (VallaRel.ByteArray)this._Pkcs9ContentType.RawData;
 
             }
 
@@ -154,7 +154,7 @@ namespace VallaRel.Security.Cryptography.Pkcs
             
         }
         [System.Runtime.InteropServices.DispId(7)]         
-                public  bool Equals(VallaRel.Common.ClrObject obj)
+                public  bool Equals(VallaRel.ClrObject obj)
         {
             return this._Pkcs9ContentType.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
             
@@ -180,10 +180,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(10)]         
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped .NET type.
-            return (VallaRel.Common.Type)this._Pkcs9ContentType.GetType();
+            return (VallaRel.Type)this._Pkcs9ContentType.GetType();
                             
         }
         /// <summary>
@@ -193,10 +193,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(11)]         
-        public VallaRel.Common.Type  GetWrappedType()
+        public VallaRel.Type  GetWrappedType()
         {
             // Reports the wrapper's own class.
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         /// <summary>

@@ -8,9 +8,6 @@ using VallaRel.Collections;
 using VallaRel.Globalization;
 using VallaRel.Reflection;
 using VallaRel.Threading;
-using VallaRel.Serialization;
-using VallaRel.DataAccess.LocalEntities.Objects;
-using VallaRel.DataAccess.LocalEntities.Client;
 
 using Assert = System.Diagnostics.Debug;
 using Stopwatch = System.Diagnostics.Stopwatch;

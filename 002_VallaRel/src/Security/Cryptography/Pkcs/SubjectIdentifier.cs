@@ -99,12 +99,12 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 获取Value属性的值。
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)] 
-        public VallaRel.Common.ClrObject Value_
+        public VallaRel.ClrObject Value_
         {
             get
             {
                 // The same value as Value, boxed as a generic host object.
-                return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._SubjectIdentifier.Value);
+                return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._SubjectIdentifier.Value);
             }
         }
 
@@ -126,7 +126,7 @@ namespace VallaRel.Security.Cryptography.Pkcs
             
         }
         [System.Runtime.InteropServices.DispId(5)]         
-                public  bool Equals(VallaRel.Common.ClrObject obj)
+                public  bool Equals(VallaRel.ClrObject obj)
         {
             return this._SubjectIdentifier.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
             
@@ -145,10 +145,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(7)]         
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped .NET type.
-            return (VallaRel.Common.Type)this._SubjectIdentifier.GetType();
+            return (VallaRel.Type)this._SubjectIdentifier.GetType();
                             
         }
         /// <summary>
@@ -158,10 +158,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(8)]         
-        public VallaRel.Common.Type  GetWrappedType()
+        public VallaRel.Type  GetWrappedType()
         {
             // Reports the wrapper's own class.
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         /// <summary>

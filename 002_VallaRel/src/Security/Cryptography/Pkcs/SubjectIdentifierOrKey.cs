@@ -99,13 +99,13 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 获取Value属性的值。
         /// </summary>
         [System.Runtime.InteropServices.DispId(2)] 
-        public VallaRel.Common.ClrObject Value_
+        public VallaRel.ClrObject Value_
         {
             get
             {
                 // The same value as Value, boxed as a generic host object for hosts that cannot
                 // take a plain object.
-                return (VallaRel.Common.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._SubjectIdentifierOrKey.Value);
+                return (VallaRel.ClrObject)VallaRel.Common.ClrUtils.AsClrObject(this._SubjectIdentifierOrKey.Value);
             }
         }
 
@@ -127,7 +127,7 @@ namespace VallaRel.Security.Cryptography.Pkcs
             
         }
         [System.Runtime.InteropServices.DispId(5)]         
-                public  bool Equals(VallaRel.Common.ClrObject obj)
+                public  bool Equals(VallaRel.ClrObject obj)
         {
             return this._SubjectIdentifierOrKey.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
             
@@ -146,10 +146,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(7)]         
-        public VallaRel.Common.Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped .NET type, not this wrapper's type.
-            return (VallaRel.Common.Type)this._SubjectIdentifierOrKey.GetType();
+            return (VallaRel.Type)this._SubjectIdentifierOrKey.GetType();
                             
         }
         /// <summary>
@@ -159,10 +159,10 @@ namespace VallaRel.Security.Cryptography.Pkcs
         /// 返回值：对应的实际返回值为 Type。
         /// </remarks>
         [System.Runtime.InteropServices.DispId(8)]         
-        public VallaRel.Common.Type  GetWrappedType()
+        public VallaRel.Type  GetWrappedType()
         {
             // Reports the wrapper's own class.
-            return (VallaRel.Common.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         /// <summary>

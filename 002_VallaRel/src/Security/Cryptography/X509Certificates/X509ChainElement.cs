@@ -124,7 +124,7 @@ namespace VallaRel.Security.Cryptography.X509Certificates
         }
         
         [DispId(10)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_X509ChainElement);
         }

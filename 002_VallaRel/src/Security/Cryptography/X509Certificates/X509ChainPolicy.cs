@@ -2,7 +2,6 @@ using Result = System.Int32;
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Controls;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using TypeCode = VallaRel.Common.TypeCode;

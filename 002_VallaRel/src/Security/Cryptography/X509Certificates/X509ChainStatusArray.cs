@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Controls;
 using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Collections.ObjectModel;

@@ -76,13 +76,13 @@ namespace VallaRel.Security.Cryptography.X509Certificates
             return array._array;
         }
 
-        public static implicit operator VallaRel.Security.Cryptography.X509Certificates.X509ExtensionArray(VallaRel.Common.ClrObject array)
+        public static implicit operator VallaRel.Security.Cryptography.X509Certificates.X509ExtensionArray(VallaRel.ClrObject array)
         {
             if (array == null) return null;
             return new X509ExtensionArray(array);
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Security.Cryptography.X509Certificates.X509ExtensionArray array)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Security.Cryptography.X509Certificates.X509ExtensionArray array)
         {
             if (array == null) return null;
             // This wraps the wrapper, not the inner array, so Unwrap on the result gives this

@@ -26,14 +26,14 @@ namespace VallaRel.Security.Cryptography.X509Certificates {
             return null;
         }
 
-        public static implicit operator VallaRel.Security.Cryptography.X509Certificates.X509ExtensionEnumerator(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.Security.Cryptography.X509Certificates.X509ExtensionEnumerator(VallaRel.ClrObject rObject) {
             // The unwrapped value must be an X509ExtensionEnumerator, or the cast throws
             // InvalidCastException.
             if (rObject != null) return new X509ExtensionEnumerator((System.Security.Cryptography.X509Certificates.X509ExtensionEnumerator)ClrUtils.UnwrapObject(rObject));
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Security.Cryptography.X509Certificates.X509ExtensionEnumerator x509ExtensionEnumerator) {
+        public static implicit operator VallaRel.ClrObject(VallaRel.Security.Cryptography.X509Certificates.X509ExtensionEnumerator x509ExtensionEnumerator) {
             // Unlike the array wrapper, this wraps the inner enumerator rather than this object.
             if (x509ExtensionEnumerator != null) return ClrUtils.AsClrObject(x509ExtensionEnumerator._X509ExtensionEnumerator);
             return null;

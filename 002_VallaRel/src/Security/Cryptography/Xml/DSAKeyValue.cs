@@ -149,7 +149,7 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DSAKeyValue);
         }

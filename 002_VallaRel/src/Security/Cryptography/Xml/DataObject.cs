@@ -156,7 +156,7 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_DataObject);
         }

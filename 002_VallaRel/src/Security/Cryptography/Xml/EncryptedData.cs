@@ -204,7 +204,7 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [System.Runtime.InteropServices.DispId(19)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_EncryptedData);
         }

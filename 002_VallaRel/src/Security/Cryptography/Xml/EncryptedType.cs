@@ -185,7 +185,7 @@ namespace VallaRel.Security.Cryptography.Xml
     }
 
     [System.Runtime.InteropServices.DispId(18)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_EncryptedType);
     }

@@ -134,7 +134,7 @@ namespace VallaRel.Security.Cryptography.Xml
     }
 
     [System.Runtime.InteropServices.DispId(11)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_EncryptionMethod);
     }

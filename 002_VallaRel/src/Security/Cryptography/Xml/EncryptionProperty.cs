@@ -146,7 +146,7 @@ namespace VallaRel.Security.Cryptography.Xml
     }
 
     [System.Runtime.InteropServices.DispId(12)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_EncryptionProperty);
     }

@@ -266,7 +266,7 @@ namespace VallaRel.Security.Cryptography.Xml
     }
 
     [System.Runtime.InteropServices.DispId(27)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_EncryptionPropertyCollection);
     }

@@ -155,7 +155,7 @@ namespace VallaRel.Security.Cryptography.Xml
     }
 
     [System.Runtime.InteropServices.DispId(15)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       return VallaRel.Common.ClrUtils.AsPointer(_KeyInfo);
     }

@@ -115,7 +115,7 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_KeyInfoClause);
         }

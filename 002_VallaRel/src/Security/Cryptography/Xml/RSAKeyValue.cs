@@ -138,7 +138,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         /// Hides object.GetType so scripts see the native type, not this wrapper's type.
         /// </summary>
         [DispId(8)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return (System.Type)(this._RSAKeyValue.GetType());
         }
 
@@ -156,7 +156,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         }
 
         [DispId(11)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_RSAKeyValue);
         }
 

@@ -171,7 +171,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         /// Reports the native type; GetWrappedType reports this wrapper's type.
         /// </summary>
         [DispId(12)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return (System.Type)(this._Signature.GetType());
         }
 
@@ -186,7 +186,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         }
 
         [DispId(15)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_Signature);
         }
 

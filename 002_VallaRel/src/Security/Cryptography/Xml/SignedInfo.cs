@@ -251,7 +251,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         /// Reports the native type; GetWrappedType reports the wrapper class.
         /// </summary>
         [DispId(22)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return (System.Type)(this._SignedInfo.GetType());
         }
 
@@ -266,7 +266,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         }
 
         [DispId(25)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_SignedInfo);
         }
 

@@ -281,7 +281,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         /// Reports the native type; GetWrappedType reports this wrapper's type.
         /// </summary>
         [DispId(27)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return (System.Type)(this._SignedXml.GetType());
         }
 
@@ -296,7 +296,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         }
 
         [DispId(30)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_SignedXml);
         }
 

@@ -220,7 +220,7 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [System.Runtime.InteropServices.DispId(22)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_Transform);
         }

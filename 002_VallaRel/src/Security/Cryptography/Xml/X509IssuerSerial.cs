@@ -113,7 +113,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         }
 
         [DispId(7)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             return (System.Type)(this._X509IssuerSerial.GetType());
         }
 
@@ -135,7 +135,7 @@ namespace VallaRel.Security.Cryptography.Xml {
         /// Works on a boxed copy made at the time of the call.
         /// </summary>
         [DispId(10)]
-        public IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_X509IssuerSerial);
         }
 

@@ -110,16 +110,16 @@ namespace VallaRel.Security.Cryptography.Xml
         /// member a late-bound caller reaches.
         /// </summary>
         [DispId(0)]
-        public VallaRel.Security.Cryptography.Xml.TypeArray InputTypes {
+        public VallaRel.TypeArray InputTypes {
             get {
-                return (VallaRel.Security.Cryptography.Xml.TypeArray)_XmlDsigXPathTransform.InputTypes;
+                return (VallaRel.TypeArray)_XmlDsigXPathTransform.InputTypes;
             }
         }
 
         [DispId(1)]
-        public VallaRel.Security.Cryptography.Xml.TypeArray OutputTypes {
+        public VallaRel.TypeArray OutputTypes {
             get {
-                return (VallaRel.Security.Cryptography.Xml.TypeArray)_XmlDsigXPathTransform.OutputTypes;
+                return (VallaRel.TypeArray)_XmlDsigXPathTransform.OutputTypes;
             }
         }
 
@@ -212,8 +212,8 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [DispId(14)]
-        public VallaRel.Security.Cryptography.ByteArray GetDigestedOutput(HashAlgorithm hash) {
-            return (VallaRel.Security.Cryptography.ByteArray)_XmlDsigXPathTransform.GetDigestedOutput((System.Security.Cryptography.HashAlgorithm)hash);
+        public VallaRel.ByteArray GetDigestedOutput(HashAlgorithm hash) {
+            return (VallaRel.ByteArray)_XmlDsigXPathTransform.GetDigestedOutput((System.Security.Cryptography.HashAlgorithm)hash);
         }
 
         [DispId(15)]

@@ -120,16 +120,16 @@ namespace VallaRel.Security.Cryptography.Xml
         /// call by number.
         /// </summary>
         [DispId(0)]
-        public VallaRel.Security.Cryptography.Xml.TypeArray InputTypes {
+        public VallaRel.TypeArray InputTypes {
             get {
-                return (VallaRel.Security.Cryptography.Xml.TypeArray)_XmlDsigXsltTransform.InputTypes;
+                return (VallaRel.TypeArray)_XmlDsigXsltTransform.InputTypes;
             }
         }
 
         [DispId(1)]
-        public VallaRel.Security.Cryptography.Xml.TypeArray OutputTypes {
+        public VallaRel.TypeArray OutputTypes {
             get {
-                return (VallaRel.Security.Cryptography.Xml.TypeArray)_XmlDsigXsltTransform.OutputTypes;
+                return (VallaRel.TypeArray)_XmlDsigXsltTransform.OutputTypes;
             }
         }
 
@@ -217,8 +217,8 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [DispId(14)]
-        public VallaRel.Security.Cryptography.ByteArray GetDigestedOutput(HashAlgorithm hash) {
-            return (VallaRel.Security.Cryptography.ByteArray)_XmlDsigXsltTransform.GetDigestedOutput((System.Security.Cryptography.HashAlgorithm)hash);
+        public VallaRel.ByteArray GetDigestedOutput(HashAlgorithm hash) {
+            return (VallaRel.ByteArray)_XmlDsigXsltTransform.GetDigestedOutput((System.Security.Cryptography.HashAlgorithm)hash);
         }
 
         [DispId(15)]

@@ -107,16 +107,16 @@ namespace VallaRel.Security.Cryptography.Xml
         /// Decryptor member, so slot numbers cannot be shared between these classes.
         /// </summary>
         [DispId(0)]
-        public VallaRel.Security.Cryptography.Xml.TypeArray InputTypes {
+        public VallaRel.TypeArray InputTypes {
             get {
-                return (VallaRel.Security.Cryptography.Xml.TypeArray)_XmlLicenseTransform.InputTypes;
+                return (VallaRel.TypeArray)_XmlLicenseTransform.InputTypes;
             }
         }
 
         [DispId(1)]
-        public VallaRel.Security.Cryptography.Xml.TypeArray OutputTypes {
+        public VallaRel.TypeArray OutputTypes {
             get {
-                return (VallaRel.Security.Cryptography.Xml.TypeArray)_XmlLicenseTransform.OutputTypes;
+                return (VallaRel.TypeArray)_XmlLicenseTransform.OutputTypes;
             }
         }
 
@@ -216,8 +216,8 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         [DispId(15)]
-        public VallaRel.Security.Cryptography.ByteArray GetDigestedOutput(HashAlgorithm hash) {
-            return (VallaRel.Security.Cryptography.ByteArray)_XmlLicenseTransform.GetDigestedOutput((System.Security.Cryptography.HashAlgorithm)hash);
+        public VallaRel.ByteArray GetDigestedOutput(HashAlgorithm hash) {
+            return (VallaRel.ByteArray)_XmlLicenseTransform.GetDigestedOutput((System.Security.Cryptography.HashAlgorithm)hash);
         }
 
         [DispId(16)]

@@ -17,7 +17,6 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel.Design.Serialization;
 using System.ComponentModel.Design;
 using System.Diagnostics.CodeAnalysis;
-using System.Instrumentation;
 using System.Diagnostics.Contracts;
 using System.ComponentModel.Composition;
 using System.Web;

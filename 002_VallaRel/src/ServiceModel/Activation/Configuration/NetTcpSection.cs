@@ -293,7 +293,7 @@ namespace VallaRel.ServiceModel.Activation.Configuration
         }
         
         [DispId(23)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_NetTcpSection);
         }

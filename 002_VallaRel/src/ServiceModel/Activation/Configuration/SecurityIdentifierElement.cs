@@ -217,7 +217,7 @@ namespace VallaRel.ServiceModel.Activation.Configuration
         }
         
         [DispId(17)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SecurityIdentifierElement);
         }

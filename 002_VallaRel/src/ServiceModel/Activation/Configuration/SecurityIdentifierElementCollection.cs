@@ -414,7 +414,7 @@ namespace VallaRel.ServiceModel.Activation.Configuration
         }
         
         [DispId(38)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_SecurityIdentifierElementCollection);
         }

@@ -106,7 +106,7 @@ namespace VallaRel.ServiceModel.Activities.Activation
         /// Reports the wrapped factory's type and hides object.GetType. GetWrappedType below
         /// reports this wrapper class.
         /// </summary>
-        [DispId(0x00000006)] public System.Type GetType() => (Type)_WorkflowServiceHostFactory.GetType();
+        [DispId(0x00000006)] public VallaRel.Type GetType() => (Type)_WorkflowServiceHostFactory.GetType();
 
         [DispId(0x00000007)] public System.Type GetWrappedType() => (Type)base.GetType();
 

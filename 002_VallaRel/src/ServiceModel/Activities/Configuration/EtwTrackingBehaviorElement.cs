@@ -211,7 +211,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
 		}
 
 		[DispId(20)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_EtwTrackingBehaviorElement);
 		}
 

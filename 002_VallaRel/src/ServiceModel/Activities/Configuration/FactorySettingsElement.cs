@@ -213,7 +213,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
 		}
 
 		[DispId(19)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_FactorySettingsElement);
 		}
 

@@ -231,7 +231,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
 		/// The pointer refers to the native element, not to this wrapper.
 		/// </summary>
 		[DispId(22)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_SendMessageChannelCacheElement);
 		}
 

@@ -203,7 +203,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration
         { return ClrUtils.AsPointer(_ServiceModelActivitiesSectionGroup);}
 
         [DispId(19)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         { return ClrUtils.AsClrObject(_ServiceModelActivitiesSectionGroup);}
 
     }

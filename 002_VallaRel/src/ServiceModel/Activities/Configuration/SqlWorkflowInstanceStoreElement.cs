@@ -240,7 +240,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration
         { return ClrUtils.AsPointer(_SqlWorkflowInstanceStoreElement);}
 
         [DispId(25)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         { return ClrUtils.AsClrObject(_SqlWorkflowInstanceStoreElement);}
 
     }

@@ -6,7 +6,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
     /// clients. Every member forwards to the single wrapped instance, so changes made here are
     /// changes to that framework object.
     /// </summary>
-    public class WorkflowControlEndpointCollectionElement : VallaRel.Common.IClrObject {
+    public class WorkflowControlEndpointCollectionElement : VallaRel.IClrObject {
         /// <summary>
         /// The wrapped framework object. Only the constructors assign it, and nothing here checks
         /// it for null, so a wrapper built from null throws on its first member call.
@@ -59,14 +59,14 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         /// The cast throws if the ClrObject holds some other type; it does not return null in that
         /// case.
         /// </summary>
-        public static implicit operator VallaRel.ServiceModel.Activities.Configuration.WorkflowControlEndpointCollectionElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.ServiceModel.Activities.Configuration.WorkflowControlEndpointCollectionElement(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new WorkflowControlEndpointCollectionElement(((System.ServiceModel.Activities.Configuration.WorkflowControlEndpointCollectionElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))));
             }
             return null;
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(WorkflowControlEndpointCollectionElement workflowControlEndpointCollectionElement) {
+        public static implicit operator VallaRel.ClrObject(WorkflowControlEndpointCollectionElement workflowControlEndpointCollectionElement) {
             if ((workflowControlEndpointCollectionElement != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(workflowControlEndpointCollectionElement._WorkflowControlEndpointCollectionElement);
             }
@@ -181,7 +181,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._WorkflowControlEndpointCollectionElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
 
@@ -206,7 +206,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         /// own type is available from GetWrappedType.
         /// </summary>
         [System.Runtime.InteropServices.DispId(18)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(this._WorkflowControlEndpointCollectionElement.GetType()));
         }
 
@@ -223,12 +223,12 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._WorkflowControlEndpointCollectionElement);
         }
         
         [System.Runtime.InteropServices.DispId(22)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._WorkflowControlEndpointCollectionElement);
         }
     }

@@ -5,7 +5,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
     /// Wrapper for one workflow control endpoint configuration element. Reads and writes pass
     /// straight through to the wrapped framework element.
     /// </summary>
-    public class WorkflowControlEndpointElement : VallaRel.Common.IClrObject {
+    public class WorkflowControlEndpointElement : VallaRel.IClrObject {
         /// <summary>
         /// Only the constructors assign this field, and it is never checked for null.
         /// </summary>
@@ -47,14 +47,14 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         /// <summary>
         /// Throws on a type mismatch; null input gives null.
         /// </summary>
-        public static implicit operator VallaRel.ServiceModel.Activities.Configuration.WorkflowControlEndpointElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.ServiceModel.Activities.Configuration.WorkflowControlEndpointElement(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new WorkflowControlEndpointElement(((System.ServiceModel.Activities.Configuration.WorkflowControlEndpointElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))));
             }
             return null;
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(WorkflowControlEndpointElement workflowControlEndpointElement) {
+        public static implicit operator VallaRel.ClrObject(WorkflowControlEndpointElement workflowControlEndpointElement) {
             if ((workflowControlEndpointElement != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(workflowControlEndpointElement._WorkflowControlEndpointElement);
             }
@@ -199,7 +199,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(17)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._WorkflowControlEndpointElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
 
@@ -223,7 +223,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         /// class's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(21)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(this._WorkflowControlEndpointElement.GetType()));
         }
 
@@ -238,13 +238,13 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(24)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // The pointer refers to the wrapped managed object, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(this._WorkflowControlEndpointElement);
         }
         
         [System.Runtime.InteropServices.DispId(25)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._WorkflowControlEndpointElement);
         }
     }

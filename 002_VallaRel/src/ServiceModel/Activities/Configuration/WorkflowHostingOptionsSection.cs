@@ -190,7 +190,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration
         { return ClrUtils.AsPointer(_WorkflowHostingOptionsSection);}
 
         [DispId(19)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         { return ClrUtils.AsClrObject(_WorkflowHostingOptionsSection);}
 
     }

@@ -5,7 +5,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
     /// Wrapper for the workflow idle behavior element, which sets how long an idle workflow waits
     /// before it is persisted and before it is unloaded.
     /// </summary>
-    public class WorkflowIdleElement : VallaRel.Common.IClrObject {
+    public class WorkflowIdleElement : VallaRel.IClrObject {
         /// <summary>
         /// The wrapped framework element. It is assigned once, and it is null if the wrapper was
         /// constructed from null.
@@ -44,14 +44,14 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
             return null;
         }
         
-        public static implicit operator VallaRel.ServiceModel.Activities.Configuration.WorkflowIdleElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator VallaRel.ServiceModel.Activities.Configuration.WorkflowIdleElement(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new WorkflowIdleElement(((System.ServiceModel.Activities.Configuration.WorkflowIdleElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))));
             }
             return null;
         }
         
-        public static implicit operator VallaRel.Common.ClrObject(WorkflowIdleElement workflowIdleElement) {
+        public static implicit operator VallaRel.ClrObject(WorkflowIdleElement workflowIdleElement) {
             if ((workflowIdleElement != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(workflowIdleElement._WorkflowIdleElement);
             }
@@ -177,7 +177,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._WorkflowIdleElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
 
@@ -200,7 +200,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         /// Hides object.GetType and reports the wrapped framework type instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(18)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(this._WorkflowIdleElement.GetType()));
         }
 
@@ -216,12 +216,12 @@ namespace VallaRel.ServiceModel.Activities.Configuration {
         }
         
         [System.Runtime.InteropServices.DispId(21)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._WorkflowIdleElement);
         }
         
         [System.Runtime.InteropServices.DispId(22)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._WorkflowIdleElement);
         }
     }

@@ -158,7 +158,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration
         /// <summary>
         /// Hides object.GetType and reports the wrapped element's type, not this wrapper's.
         /// </summary>
-        [DispId(0x00000011)] public System.Type GetType() => (Type)_WorkflowInstanceManagementElement.GetType();
+        [DispId(0x00000011)] public VallaRel.Type GetType() => (Type)_WorkflowInstanceManagementElement.GetType();
 
         /// <summary>
         /// base.GetType() yields this wrapper class, which is the counterpart of GetType above.

@@ -151,7 +151,7 @@ namespace VallaRel.ServiceModel.Activities.Configuration
         /// <summary>
         /// Reports the wrapped element's type and hides object.GetType.
         /// </summary>
-        [DispId(0x00000011)] public System.Type GetType() => (Type)_WorkflowUnhandledExceptionElement.GetType();
+        [DispId(0x00000011)] public VallaRel.Type GetType() => (Type)_WorkflowUnhandledExceptionElement.GetType();
 
         /// <summary>
         /// Reports this wrapper class, because base.GetType() is object.GetType on the wrapper.

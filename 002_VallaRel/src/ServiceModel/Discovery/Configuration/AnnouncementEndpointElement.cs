@@ -8,7 +8,7 @@ using ConfigurationLockCollection = VallaRel.Configuration.ConfigurationLockColl
 using ListenUriMode = System.ServiceModel.Description.ListenUriMode;
 using Object = System.Object;
 using SMDiscoveryConfiguration = System.ServiceModel.Discovery.Configuration;
-using Type = VallaRel.Common.Type;
+using Type = VallaRel.Type;
 
 namespace VallaRel.ServiceModel.Discovery.Configuration
 {
@@ -98,7 +98,7 @@ namespace VallaRel.ServiceModel.Discovery.Configuration
 
 		/// <include file='Documentation/VallaRel.ServiceModel.Discovery.Configuration.AnnouncementEndpointElement.docs.xml' path='//member[@name="AnnouncementEndpointElement.MaxAnnouncementDelay"]/*' />
 		[DispId(0)]
-		public VallaRel.Common.TimeSpan MaxAnnouncementDelay
+		public VallaRel.TimeSpan MaxAnnouncementDelay
 		{
 			get
 			{

@@ -9,7 +9,6 @@ using System.Security.Policy;
 using VallaRel;
 using VallaRel.Common;
 using VallaRel.Collections;
-using VallaRel.ClrMacros;
 
 namespace VallaRel.ServiceModel.Discovery.Configuration
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Configuration;
-using VallaRel.Rpc.DCom;
 
 namespace VallaRel.ServiceModel.Discovery.Configuration
 {

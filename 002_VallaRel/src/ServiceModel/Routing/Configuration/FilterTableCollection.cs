@@ -7,7 +7,6 @@ using System.ServiceModel.Routing.Configuration;
 using VallaRel.Common;
 using System.ServiceModel.Channels;
 using System.Xml.Schema;
-using VallaRel.InteropServices;
 using Microsoft.Win32;
 using System.Resources;
 using System.Timers;

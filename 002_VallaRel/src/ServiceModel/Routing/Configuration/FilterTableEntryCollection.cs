@@ -284,7 +284,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
         /// type must call GetWrappedType.
         /// </summary>
         [DispId(27)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             return _FilterTableEntryCollection.GetType();
         }

@@ -208,7 +208,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
         /// wrapper class.
         /// </summary>
         [DispId(17)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             return _FilterTableEntryElement.GetType();
         }

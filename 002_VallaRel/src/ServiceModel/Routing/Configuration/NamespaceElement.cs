@@ -189,7 +189,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
         /// class.
         /// </summary>
         [DispId(15)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             return _NamespaceElement.GetType();
         }

@@ -277,7 +277,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
         /// type comes from GetWrappedType.
         /// </summary>
         [System.Runtime.InteropServices.DispId(28)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _NamespaceElementCollection.GetType();
         }

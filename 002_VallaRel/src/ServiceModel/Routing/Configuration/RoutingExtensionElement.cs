@@ -209,7 +209,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
         /// This hides object.GetType to report the wrapped element's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(20)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return _RoutingExtensionElement.GetType();
         }

@@ -173,7 +173,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
 		/// keeps access to the wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(18)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _RoutingSection.GetType();
 		}
@@ -194,7 +194,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
 		/// The pointer refers to the inner section, not to this wrapper.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_RoutingSection);
 		}
@@ -371,7 +371,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId(17)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _SoapProcessingExtensionElement.GetType();
 		}
@@ -389,7 +389,7 @@ namespace VallaRel.ServiceModel.Routing.Configuration
 		}
 
 		[System.Runtime.InteropServices.DispId(20)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_SoapProcessingExtensionElement);
 		}

@@ -3,8 +3,6 @@ using VallaRel.Common;
 using VallaRel.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 using SysObject = System.Object;
-using VallaRel.Common.Types;
-using VallaRel.Common.Interfaces;
 
 namespace VallaRel.ServiceModel.Security.Tokens
 {

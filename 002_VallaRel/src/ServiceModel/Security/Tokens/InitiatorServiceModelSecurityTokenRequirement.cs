@@ -482,7 +482,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(29)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return ClrUtils.AsClrObject(_InitiatorServiceModelSecurityTokenRequirement);
     }

@@ -239,7 +239,7 @@ namespace VallaRel.ServiceModel.Security.Tokens {
 		}
 
     [System.Runtime.InteropServices.DispId(17)]
-    public bool Equals (VallaRel.Common.ClrObject obj) {
+    public bool Equals (VallaRel.ClrObject obj) {
       return _IssuedSecurityTokenParameters.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 
@@ -254,7 +254,7 @@ namespace VallaRel.ServiceModel.Security.Tokens {
 		}
 		// Common methods
     [System.Runtime.InteropServices.DispId(20)]
-		new public System.Type GetType () {
+		new public VallaRel.Type GetType () {
 			return _IssuedSecurityTokenParameters.GetType();
 		}
     [System.Runtime.InteropServices.DispId(21)]
@@ -268,11 +268,11 @@ namespace VallaRel.ServiceModel.Security.Tokens {
 			return _IssuedSecurityTokenParameters;
 		}
     [System.Runtime.InteropServices.DispId(23)]
-		public System.IntPtr AsPointer () {
+		public VallaRel.IntPtr AsPointer () {
 			return VallaRel.Common.ClrUtils.AsPointer(_IssuedSecurityTokenParameters);
 		}
     [System.Runtime.InteropServices.DispId(24)]
-		public VallaRel.Common.ClrObject AsClrObject () {
+		public VallaRel.ClrObject AsClrObject () {
 			return VallaRel.Common.ClrUtils.AsClrObject(_IssuedSecurityTokenParameters);
 		}
 	}

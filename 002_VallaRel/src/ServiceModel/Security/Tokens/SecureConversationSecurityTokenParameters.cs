@@ -1,12 +1,10 @@
 using VallaRel.Common;
-using VallaRel.Data.DataSetCode;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Tokens;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Xml;
 using VallaRel.IO.Log;
 using VallaRel.ServiceModel.Activation;
-using VallaRel.ServiceModel.Webhttp;
 using System;
 using System.Messaging;
 using System.Transactions;
@@ -25,11 +23,8 @@ using System.IdentityModel.Selectors;
 using System.Web;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
-using CSScriptLibrary;
 
-using Common.Logging;
 using VallaRel.Common;
-using VallaRel.Data.DataSetCode;
 using System.Resources;
 
 namespace VallaRel.ServiceModel.Security.Tokens
@@ -237,7 +232,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
      /// reports the wrapper's own type, which is the reverse of what the two names suggest.
      /// </summary>
      [DispId(13)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
       { return ((System.Type ) ((System.ServiceModel.Security.Tokens.SecureConversationSecurityTokenParameters )_SecureConversationSecurityTokenParameters).GetType() ); }
 
      [DispId(14)]

@@ -1,12 +1,10 @@
 using VallaRel.Common;
-using VallaRel.Data.DataSetCode;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Tokens;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Xml;
 using VallaRel.IO.Log;
 using VallaRel.ServiceModel.Activation;
-using VallaRel.ServiceModel.Webhttp;
 using System;
 using System.Messaging;
 using System.Transactions;
@@ -24,11 +22,8 @@ using System.IdentityModel.Selectors;
 using System.Web;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
-using CSScriptLibrary;
 
-using Common.Logging;
 using VallaRel.Common;
-using VallaRel.Data.DataSetCode;
 using System.Resources;
 
 namespace VallaRel.ServiceModel.Security.Tokens
@@ -140,7 +135,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
      /// Reports the wrapped library type. GetWrappedType returns this wrapper's own type instead.
      /// </summary>
      [DispId(7)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
       { return ((System.Type ) ((System.ServiceModel.Security.Tokens.SecurityContextSecurityTokenAuthenticator )_SecurityContextSecurityTokenAuthenticator).GetType() ); }
 
      [DispId(8)]

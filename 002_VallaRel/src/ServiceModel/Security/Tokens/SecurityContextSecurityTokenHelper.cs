@@ -15,9 +15,6 @@ using System.IdentityModel.Selectors;
 using System.Web;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
-using CSScriptLibrary;
-using CSScriptLibrary;
-using CSScriptLibrary;
 using System.IdentityModel.Policy;
 using System.IdentityModel.Selectors;
 using System.ComponentModel.DataAnnotations;
@@ -29,12 +26,9 @@ using System.ServiceModel.PeerResolvers;
 
 
 
-using Common.Logging;
 using VallaRel.Common;
-using VallaRel.Data.DataSetCode;
 using System.Resources;
 using System.ServiceModel;
-using VallaRel.ServiceModel.ServiceModel;
 using VallaRel.Xml;
 using VallaRel.Runtime.Serialization;
 using VallaRel.IdentityModel.Tokens;

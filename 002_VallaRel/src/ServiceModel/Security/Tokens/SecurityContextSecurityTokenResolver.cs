@@ -1,12 +1,10 @@
 using VallaRel.Common;
-using VallaRel.Data.DataSetCode;
 using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Tokens;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Xml;
 using VallaRel.IO.Log;
 using VallaRel.ServiceModel.Activation;
-using VallaRel.ServiceModel.Webhttp;
 using System;
 using System.Messaging;
 using System.Transactions;
@@ -25,11 +23,8 @@ using System.IdentityModel.Selectors;
 using System.Web;
 using System.ServiceModel;
 using System.ServiceModel.Activation;
-using CSScriptLibrary;
 
-using Common.Logging;
 using VallaRel.Common;
-using VallaRel.Data.DataSetCode;
 using System.Resources;
 
 namespace VallaRel.ServiceModel.Security.Tokens
@@ -112,10 +107,10 @@ namespace VallaRel.ServiceModel.Security.Tokens
         
 
      [DispId(1)]
-		public VallaRel.ServiceModel.Security.Tokens.TimeSpan ClockSkew
+		public VallaRel.TimeSpan ClockSkew
 		{
          // The library TimeSpan is returned through a cast to this namespace's TimeSpan type.
-         get {   return (VallaRel.ServiceModel.Security.Tokens.TimeSpan) _SecurityContextSecurityTokenResolver.ClockSkew ;}
+         get {   return (VallaRel.TimeSpan) _SecurityContextSecurityTokenResolver.ClockSkew ;}
 		}
         
 
@@ -256,7 +251,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
      /// Reports the wrapped library type; GetWrappedType returns this wrapper's own type.
      /// </summary>
      [DispId(25)]
-		public new System.Type GetType()
+		public new VallaRel.Type GetType()
       { return ((System.Type ) ((System.ServiceModel.Security.Tokens.SecurityContextSecurityTokenResolver )_SecurityContextSecurityTokenResolver).GetType() ); }
 
      [DispId(26)]

@@ -94,7 +94,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
         public object Unwrap() => _SecurityTokenParameters;
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer() => _SecurityTokenParameters.AsPointer();
+        public VallaRel.IntPtr AsPointer() => _SecurityTokenParameters.AsPointer();
 
         [System.Runtime.InteropServices.DispId(12)]
         public ClrObject AsClrObject() => _SecurityTokenParameters.AsClrObject();

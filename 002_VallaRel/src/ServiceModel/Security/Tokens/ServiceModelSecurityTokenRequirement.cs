@@ -412,7 +412,7 @@ namespace VallaRel.ServiceModel.Security.Tokens
     }
 
     [System.Runtime.InteropServices.DispIdAttribute(27)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return ClrUtils.AsClrObject(_ServiceModelSecurityTokenRequirement);
     }

@@ -26,7 +26,6 @@ using System.Windows.Forms;
 using  VallaRel.Collections;
 using  VallaRel.Collections.ObjectModel;
 using  VallaRel.Common;
-using  VallaRel.Description;
 using  VallaRel.Device.Location;
 using  VallaRel.Diagnostics;
 using  VallaRel.Runtime.Serialization;
@@ -136,7 +135,7 @@ public SecurityTokenParameters AsSecurityTokenParameters() { return ClrUtils.Wra
 
 #region Base Extension Methods and Properties 
 [DispId(10)]
-public System.Type GetType( ) {
+public VallaRel.Type GetType( ) {
   return (System.Type)(_SspiSecurityTokenParameters).GetType( ); 
 } 
 [DispId(11)]
@@ -153,7 +152,7 @@ public System.Object Unwrap( ) {
 } 
 
 [DispId(13)]
-   public System.IntPtr AsPointer( ) {
+   public VallaRel.IntPtr AsPointer( ) {
      return ClrUtils.AsPointer(_SspiSecurityTokenParameters);
    } 
 

@@ -29,7 +29,6 @@ using System.Windows.Forms;
 using  VallaRel.Collections;
 using  VallaRel.Collections.ObjectModel;
 using  VallaRel.Common;
-using  VallaRel.Description;
 using  VallaRel.Device.Location;
 using  VallaRel.Diagnostics;
 using  VallaRel.Runtime.Serialization.Json; 
@@ -117,7 +116,7 @@ public override System.Int32 GetHashCode( ) {
 
 #region Base Extension Methods and Properties 
 [DispId(10)]
-public System.Type GetType( ) {
+public VallaRel.Type GetType( ) {
   return (System.Type)(_SupportingTokenParameters).GetType( ); 
 } 
 [DispId(11)]
@@ -133,7 +132,7 @@ public System.Object Unwrap( ) {
 } 
 
 [DispId(13)]
-   public System.IntPtr AsPointer( ) {
+   public VallaRel.IntPtr AsPointer( ) {
      return ClrUtils.AsPointer(_SupportingTokenParameters);
    } 
 

@@ -26,7 +26,6 @@ using System.Windows.Forms;
 using  VallaRel.Collections;
 using  VallaRel.Collections.ObjectModel;
 using  VallaRel.Common;
-using  VallaRel.Description;
 using  VallaRel.Device.Location;
 using  VallaRel.Diagnostics;
 using  VallaRel.Runtime.Serialization;
@@ -113,7 +112,7 @@ public SecurityTokenParameters AsSecurityTokenParameters() { return ClrUtils.Wra
 
 #region Base Extension Methods and Properties 
 [DispId(9)]
-public System.Type GetType( ) {
+public VallaRel.Type GetType( ) {
   return (System.Type)(_UserNameSecurityTokenParameters).GetType( ); 
 } 
 [DispId(10)]
@@ -130,7 +129,7 @@ public System.Object Unwrap( ) {
 } 
 
 [DispId(12)]
-   public System.IntPtr AsPointer( ) {
+   public VallaRel.IntPtr AsPointer( ) {
      return ClrUtils.AsPointer(_UserNameSecurityTokenParameters);
    } 
 

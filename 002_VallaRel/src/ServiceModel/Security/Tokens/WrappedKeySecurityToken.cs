@@ -27,7 +27,6 @@ using System.Windows.Forms;
 using  VallaRel.Collections;
 using  VallaRel.Collections.ObjectModel;
 using  VallaRel.Common;
-using  VallaRel.Description;
 using  VallaRel.Device.Location;
 using  VallaRel.Diagnostics;
 using  VallaRel.Runtime.Serialization;
@@ -169,7 +168,7 @@ public VallaRel.IdentityModel.Tokens.SecurityToken AsSecurityToken() { return Cl
 
 #region Base Extension Methods and Properties 
 [DispId(18)]
-public System.Type GetType( ) {
+public VallaRel.Type GetType( ) {
   return (System.Type)(_WrappedKeySecurityToken).GetType( ); 
 } 
 [DispId(19)]
@@ -186,7 +185,7 @@ public System.Object Unwrap( ) {
 } 
 
 [DispId(21)]
-   public System.IntPtr AsPointer( ) {
+   public VallaRel.IntPtr AsPointer( ) {
      return ClrUtils.AsPointer(_WrappedKeySecurityToken);
    } 
 

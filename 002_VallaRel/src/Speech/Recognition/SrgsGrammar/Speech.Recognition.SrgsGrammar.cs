@@ -265,7 +265,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 
         #region [DispId(13)]public System.Type GetType()
         [System.Runtime.InteropServices.DispId(13)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
             {
             return _SrgsNameValueTag.GetType();
             }
@@ -290,7 +290,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         #endregion
         #region [DispId(16)]public IntPtr AsPointer()
         [System.Runtime.InteropServices.DispId(16)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
            {
            return VallaRel.Common.ClrUtils.AsPointer(_SrgsNameValueTag);
            }
@@ -514,7 +514,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 
         #region [DispId(12)]public System.Type GetType()
         [System.Runtime.InteropServices.DispId(12)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
             {
             return _SrgsOneOf.GetType();
             }
@@ -538,7 +538,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         #endregion
         #region [DispId(15)]public IntPtr AsPointer()
         [System.Runtime.InteropServices.DispId(15)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
            {
            return VallaRel.Common.ClrUtils.AsPointer(_SrgsOneOf);
            }

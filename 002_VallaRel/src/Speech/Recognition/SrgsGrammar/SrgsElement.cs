@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Scripting;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.Speech.Recognition.SrgsGrammar
@@ -115,7 +114,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 			return Common.ClrUtils.AsPointer(_SrgsElement);
 		}
 		[DispId(14)]
-		public VallaRel.Scripting.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_SrgsElement);
 		}

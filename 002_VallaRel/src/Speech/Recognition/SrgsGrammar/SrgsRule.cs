@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Scripting;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.Speech.Recognition.SrgsGrammar
@@ -219,7 +218,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 			return Common.ClrUtils.AsPointer(_SrgsRule);
 		}
 		[DispId(18)]
-		public VallaRel.Scripting.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_SrgsRule);
 		}

@@ -37,7 +37,6 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
     using VallaRel.ServiceModel.Web;
     using VallaRel.Speech.Recognition;
     using VallaRel.Speech.Recognition.SrgsGrammar;
-    using VallaRel.Data.EntityModel;
     using VallaRel.Data.Services;
     using VallaRel.Data.Services.Common;
     using VallaRel.Data.Services.Design;
@@ -719,7 +718,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         /// wrapper's own type.
         /// </summary>
         [DispId(63)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_array.GetType();
         }
@@ -731,7 +730,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         }
 
         [DispId(65)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _array.AsPointer();
         }

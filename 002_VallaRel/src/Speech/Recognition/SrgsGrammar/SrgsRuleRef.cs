@@ -37,7 +37,6 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
     using VallaRel.ServiceModel.Web;
     using VallaRel.Speech.Recognition;
     using VallaRel.Speech.Recognition.SrgsGrammar;
-    using VallaRel.Data.EntityModel;
     using VallaRel.Data.Services;
     using VallaRel.Data.Services.Common;
     using VallaRel.Data.Services.Design;
@@ -327,7 +326,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         /// class.
         /// </summary>
         [DispId(13)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return (Type)_SrgsRuleRef.GetType();
         }
@@ -345,7 +344,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         }
 
         [DispId(16)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return _SrgsRuleRef.AsPointer();
         }

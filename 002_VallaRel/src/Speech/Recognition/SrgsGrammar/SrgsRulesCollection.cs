@@ -1,5 +1,4 @@
 using System;
-using VallaRel.Scripting;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.Speech.Recognition.SrgsGrammar
@@ -258,7 +257,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 			return Common.ClrUtils.AsPointer(_SrgsRulesCollection);
 		}
 		[DispId(28)]
-		public VallaRel.Scripting.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject(_SrgsRulesCollection);
 		}

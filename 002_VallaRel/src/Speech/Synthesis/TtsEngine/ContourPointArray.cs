@@ -19,7 +19,7 @@ namespace VallaRel.Speech.Synthesis.TtsEngine
 /// here are seen by whoever else holds the same array, and the reverse.
 /// </summary>
 [ClassInterface(ClassInterfaceType.None)]
-[Serializable]
+[global::System.Serializable]
 [ComVisible(true)]
 public class ContourPointArray : IClrObject
 {

@@ -79,7 +79,7 @@ namespace VallaRel.Speech.Synthesis.TtsEngine
         /// still returns this wrapper's own type.
         /// </summary>
         [DispId(10)]
-        public new System.Type GetType() => _ProsodyNumber.GetType();
+        public new VallaRel.Type GetType() => _ProsodyNumber.GetType();
 
         [DispId(11)]
         public System.Type GetWrappedType() => base.GetType();

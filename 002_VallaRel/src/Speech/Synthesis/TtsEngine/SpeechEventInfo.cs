@@ -75,7 +75,7 @@ namespace VallaRel.Speech.Synthesis.TtsEngine
         public ValueType AsValueType() => ClrUtils.Wrap<ValueType>(_SpeechEventInfo);
 
         [DispId(10)]
-        public new System.Type GetType() => _SpeechEventInfo.GetType();
+        public new VallaRel.Type GetType() => _SpeechEventInfo.GetType();
 
         [DispId(11)]
         public System.Type GetWrappedType() => base.GetType();

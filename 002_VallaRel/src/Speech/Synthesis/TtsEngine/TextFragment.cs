@@ -113,7 +113,7 @@ namespace VallaRel.Speech.Synthesis.TtsEngine
         public override int GetHashCode() => _TextFragment.GetHashCode();
 
         [DispId(8)]
-        public new System.Type GetType() => _TextFragment.GetType();
+        public new VallaRel.Type GetType() => _TextFragment.GetType();
 
         [DispId(9)]
         public System.Type GetWrappedType() => base.GetType();
@@ -122,7 +122,7 @@ namespace VallaRel.Speech.Synthesis.TtsEngine
         public object Unwrap() => _TextFragment;
 
         [DispId(11)]
-        public System.IntPtr AsPointer() => ClrUtils.AsPointer(_TextFragment);
+        public VallaRel.IntPtr AsPointer() => ClrUtils.AsPointer(_TextFragment);
 
         [DispId(12)]
         public ClrObject AsClrObject() => ClrUtils.AsClrObject(_TextFragment);

@@ -1,7 +1,6 @@
 using System;
 using System.Web.Services.Description;
 using VallaRel.Collections;
-using VallaRel.GeneralInterfaces;
 using VallaRel.Xml;
 using VallaRel.Xml.Serialization;
 using System.Runtime.InteropServices;

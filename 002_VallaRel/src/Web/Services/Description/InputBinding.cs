@@ -1,8 +1,6 @@
 using System;
 using VallaRel.Xml;
 using VallaRel.Xml.Serialization;
-using VallaRel.XsdTypes;
-using VallaRel.Design;
 using VallaRel.Collections;
 using VallaRel.Common;
 
@@ -175,7 +173,7 @@ namespace VallaRel.Web.Services.Description {
     /// This hides object.GetType and reports the wrapped binding's type rather than the wrapper's.
     /// </summary>
     [System.Runtime.InteropServices.DispId (12)]
-    public System.Type GetType ()
+    public VallaRel.Type GetType ()
     {
       return (System.Type) _InputBinding.GetType();
     }

@@ -1,8 +1,6 @@
 using System;
 using VallaRel.Xml;
 using VallaRel.Xml.Serialization;
-using VallaRel.XsdTypes;
-using VallaRel.Design;
 using VallaRel.Collections;
 using VallaRel.Common;
 
@@ -199,7 +197,7 @@ namespace VallaRel.Web.Services.Description {
     /// This hides object.GetType and returns the type of the wrapped message.
     /// </summary>
     [System.Runtime.InteropServices.DispId (15)]
-    public System.Type GetType ()
+    public VallaRel.Type GetType ()
     {
       return (System.Type) _Message.GetType();
     }

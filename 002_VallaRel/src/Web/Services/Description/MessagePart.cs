@@ -376,7 +376,7 @@ namespace VallaRel.Web.Services.Description
 		/// </summary>
 		/// 
 		[System.Runtime.InteropServices.DispIdAttribute(17)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer( _MessagePart );
 		}

@@ -1266,7 +1266,7 @@ namespace VallaRel.Web.Services.Description
 		/// </summary>
 		/// 
 		[System.Runtime.InteropServices.DispIdAttribute(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer( _array );
 		}

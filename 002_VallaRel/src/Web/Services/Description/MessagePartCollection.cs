@@ -1,8 +1,6 @@
 using System;
 using VallaRel.Xml;
 using VallaRel.Xml.Serialization;
-using VallaRel.XsdTypes;
-using VallaRel.Design;
 using VallaRel.Collections;
 using VallaRel.Common;
 
@@ -232,7 +230,7 @@ namespace VallaRel.Web.Services.Description {
     /// reports the wrapper's type.
     /// </summary>
     [System.Runtime.InteropServices.DispId (21)]
-    public System.Type GetType ()
+    public VallaRel.Type GetType ()
     {
       return (System.Type) _MessagePartCollection.GetType();
     }

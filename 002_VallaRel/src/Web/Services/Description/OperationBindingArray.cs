@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Collections;
-using VallaRel.Common.TypeEnums;
 using System.Web.Services.Description;
 namespace VallaRel.Web.Services.Description
 {

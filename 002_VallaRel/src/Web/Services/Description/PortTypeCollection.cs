@@ -260,7 +260,7 @@ namespace VallaRel.Web.Services.Description
         }
 
         [DispId(24)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_PortTypeCollection);
         }

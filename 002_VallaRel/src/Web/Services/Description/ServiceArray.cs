@@ -1,10 +1,10 @@
 using System.Runtime.InteropServices;
 using System;
 using System.Collections.Generic;
-using ClrObject = VallaRel.Common.ClrObject;
-using GenericAction = VallaRel.Common.GenericAction;
-using GenericPredicate = VallaRel.Common.GenericPredicate;
-using IClrObject = VallaRel.Common.IClrObject;
+using ClrObject = VallaRel.ClrObject;
+using GenericAction = VallaRel.GenericAction;
+using GenericPredicate = VallaRel.GenericPredicate;
+using IClrObject = VallaRel.IClrObject;
 using ClrUtils = VallaRel.Common.ClrUtils;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
@@ -552,7 +552,7 @@ namespace VallaRel.Web.Services.Description
         }
 
         [DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_array);
         }

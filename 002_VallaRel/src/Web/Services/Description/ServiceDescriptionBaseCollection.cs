@@ -1,7 +1,6 @@
 using System;
 using System.Web.Services.Description;
 using VallaRel.Collections;
-using VallaRel.GeneralInterfaces;
 using System.Runtime.InteropServices;
 
 namespace VallaRel.Web.Services.Description

@@ -533,7 +533,7 @@ namespace VallaRel.Web.Services.Description {
 		}
 
 		[DispId(63)]
-		public Type GetType() {
+		public VallaRel.Type GetType() {
 			return _array.GetType();
 		}
 
@@ -543,7 +543,7 @@ namespace VallaRel.Web.Services.Description {
 		}
 
 		[DispId(65)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_array);
 		}
 

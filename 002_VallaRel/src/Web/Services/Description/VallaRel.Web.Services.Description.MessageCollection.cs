@@ -209,7 +209,7 @@ namespace VallaRel.Web.Services.Description {
 		}
 
 		[DispId(21)]
-		public Type GetType() {
+		public VallaRel.Type GetType() {
 			return _MessageCollection.GetType();
 		}
 
@@ -227,7 +227,7 @@ namespace VallaRel.Web.Services.Description {
 		}
 
 		[DispId(24)]
-		public IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_MessageCollection);
 		}
 

@@ -8,7 +8,6 @@ using System.Web.Services.Description;
 
 using VallaRel; 
 using VallaRel.Xml.Schema;
-using VallaRel.Message;
 using VallaRel.Xml;
 using VallaRel.IO;
 

@@ -94,7 +94,7 @@ namespace VallaRel.Web.UI.Adapters {
 	/// COM wrapper around a framework control adapter; it has no public parameterless constructor,
 	/// so it is only obtained by wrapping an existing adapter.
 	/// </summary>
-	[ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("594CD167-E229-41E9-AE94-46ABEC32A01C")]
+	[global::System.Runtime.InteropServices.ComVisible(true), global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None), global::System.Runtime.InteropServices.Guid("594CD167-E229-41E9-AE94-46ABEC32A01C")]
 	public class ControlAdapter : IClrObject {
 		/// <summary>
 		/// Holds the adapter being wrapped; every member below forwards to it.

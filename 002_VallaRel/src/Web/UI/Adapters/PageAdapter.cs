@@ -226,7 +226,7 @@ namespace VallaRel.Web.UI.Adapters
 		}
 
 		[System.Runtime.InteropServices.DispId(21)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return this._PageAdapter.AsPointer();
 		}

@@ -18,7 +18,7 @@ namespace VallaRel.Web.UI.Design
     /// type.
     /// </summary>
     [ClassInterface(ClassInterfaceType.AutoDispatch)]
-    [VallaRel.Common.ComClassAttribute("VallaRel.ControlPersister")]
+    [global::Microsoft.VisualBasic.ComClassAttribute("VallaRel.ControlPersister")]
     public class ControlPersister
     {
         /// <summary>

@@ -21,7 +21,7 @@ namespace VallaRel.Web.UI.Design
     /// native code, wrapper code and ClrObject handles be used interchangeably.
     /// </summary>
     [ClassInterface(ClassInterfaceType.AutoDispatch)]
-    [VallaRel.Common.ComClassAttribute("VallaRel.DataBindingValueUIHandler")]
+    [global::Microsoft.VisualBasic.ComClassAttribute("VallaRel.DataBindingValueUIHandler")]
     public class DataBindingValueUIHandler: IClrObject
     {
         /// <summary>

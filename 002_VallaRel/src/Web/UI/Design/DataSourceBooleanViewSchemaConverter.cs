@@ -516,7 +516,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [System.Runtime.InteropServices.DispId(65)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the wrapped converter. Whether it stays valid after this
             // wrapper goes away depends on ClrUtils.AsPointer.

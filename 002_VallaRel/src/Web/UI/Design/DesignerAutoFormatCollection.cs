@@ -162,7 +162,7 @@ namespace VallaRel.Web.UI.Design {
         /// Hides Object.GetType to report the wrapped type; GetWrappedType returns the wrapper's
         /// own type.
         /// </summary>
-        [DispId(19)]public new Type GetType() {
+        [DispId(19)]public new VallaRel.Type GetType() {
             return _DesignerAutoFormatCollection.GetType();
         }
 
@@ -174,7 +174,7 @@ namespace VallaRel.Web.UI.Design {
             return _DesignerAutoFormatCollection;
         }
 
-        [DispId(22)]public IntPtr AsPointer() {
+        [DispId(22)]public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_DesignerAutoFormatCollection);
         }
 

@@ -467,7 +467,7 @@ namespace VallaRel.Web.UI.Design {
     /// The pointer refers to the inner converter, not to this wrapper.
     /// </summary>
     [System.Runtime.InteropServices.DispId(64)]
-    public System.IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
     	return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_ExpressionsCollectionConverter);
     }
 

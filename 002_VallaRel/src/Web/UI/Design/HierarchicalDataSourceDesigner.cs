@@ -273,7 +273,7 @@ namespace VallaRel.Web.UI.Design
 			[System.Runtime.InteropServices.DispId( 16 )]
 			public void Add_DataSourceChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, DelphiObject, FunctionPointer);
+				VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, DelphiObject, FunctionPointer);
 			}
 		
 			/// <summary>
@@ -283,7 +283,7 @@ namespace VallaRel.Web.UI.Design
 			[System.Runtime.InteropServices.DispId( 17 )]
 			public void Remove_DataSourceChanged(System.IntPtr FunctionPointer)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, FunctionPointer);
+				VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, FunctionPointer);
 			}
 		
 			/// <summary>
@@ -293,13 +293,13 @@ namespace VallaRel.Web.UI.Design
 			[System.Runtime.InteropServices.DispId( 18 )]
 			public void Add_DataSourceChanged(System.IntPtr DelphiObject, System.Delegate ADelegate)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, DelphiObject, ADelegate);
+				VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, DelphiObject, ADelegate);
 			}
 		
 			[System.Runtime.InteropServices.DispId( 19 )]
 			public void Remove_DataSourceChanged(System.Delegate ADelegate)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, ADelegate);
+				VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataSourceChanged", _HierarchicalDataSourceDesigner, ADelegate);
 			}
 			
 			/// <summary>
@@ -337,25 +337,25 @@ namespace VallaRel.Web.UI.Design
 			[System.Runtime.InteropServices.DispId( 22 )]
 			public void Add_SchemaRefreshed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, DelphiObject, FunctionPointer);
+				VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, DelphiObject, FunctionPointer);
 			}
 		
 			[System.Runtime.InteropServices.DispId( 23 )]
 			public void Remove_SchemaRefreshed(System.IntPtr FunctionPointer)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, FunctionPointer);
+				VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, FunctionPointer);
 			}
 		
 			[System.Runtime.InteropServices.DispId( 24 )]
 			public void Add_SchemaRefreshed(System.IntPtr DelphiObject, System.Delegate ADelegate)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, DelphiObject, ADelegate);
+				VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, DelphiObject, ADelegate);
 			}
 		
 			[System.Runtime.InteropServices.DispId( 25 )]
 			public void Remove_SchemaRefreshed(System.Delegate ADelegate)
 			{
-				VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, ADelegate);
+				VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SchemaRefreshed", _HierarchicalDataSourceDesigner, ADelegate);
 			}
 				
    		
@@ -476,7 +476,7 @@ namespace VallaRel.Web.UI.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 43 )]
-		public void OnComponentChanged( VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce )
+		public void OnComponentChanged( VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce )
 		{
 			 ((System.Web.UI.Design.ControlDesigner)_HierarchicalDataSourceDesigner).OnComponentChanged( (object)ClrUtils.UnwrapObject( sender ) , (System.ComponentModel.Design.ComponentChangedEventArgs)ce );
 		}
@@ -488,7 +488,7 @@ namespace VallaRel.Web.UI.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 45 )]
-		public void OnComponentChanging( VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce )
+		public void OnComponentChanging( VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce )
 		{
 			 ((System.Web.UI.Design.ControlDesigner)_HierarchicalDataSourceDesigner).OnComponentChanging( (object)ClrUtils.UnwrapObject( sender ) , (System.ComponentModel.Design.ComponentChangingEventArgs)ce );
 		}
@@ -500,7 +500,7 @@ namespace VallaRel.Web.UI.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 47 )]
-		public void RegisterClone( VallaRel.Common.ClrObject original, VallaRel.Common.ClrObject clone )
+		public void RegisterClone( VallaRel.ClrObject original, VallaRel.ClrObject clone )
 		{
 			 ((System.Web.UI.Design.ControlDesigner)_HierarchicalDataSourceDesigner).RegisterClone( (object)ClrUtils.UnwrapObject( original ) , (object)ClrUtils.UnwrapObject( clone ) );
 		}
@@ -564,7 +564,7 @@ namespace VallaRel.Web.UI.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 57 )]
-		public bool Equals( VallaRel.Common.ClrObject obj )
+		public bool Equals( VallaRel.ClrObject obj )
 		{
 			 return (bool)((object)_HierarchicalDataSourceDesigner).Equals( (object)ClrUtils.UnwrapObject( obj ) );
 		}
@@ -620,7 +620,7 @@ namespace VallaRel.Web.UI.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 66 )]
-		public System.Type GetType(  )
+		public VallaRel.Type GetType(  )
 		{
 			 // Hides the usual GetType, so callers see the wrapped designer's runtime type.
 			 return (System.Type)((object)_HierarchicalDataSourceDesigner).GetType( );
@@ -642,7 +642,7 @@ namespace VallaRel.Web.UI.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 69 )]
-		public System.IntPtr AsPointer(  )
+		public VallaRel.IntPtr AsPointer(  )
 		{
 			 // Gives the host a native handle for the inner designer. How long the handle stays
 			 // valid is decided by ClrUtils.
@@ -650,7 +650,7 @@ namespace VallaRel.Web.UI.Design
 		}
 			
 		[System.Runtime.InteropServices.DispId( 70 )]
-		public VallaRel.Common.ClrObject AsClrObject(  )
+		public VallaRel.ClrObject AsClrObject(  )
 		{
 			 return ClrUtils.AsClrObject( _HierarchicalDataSourceDesigner );
 		}

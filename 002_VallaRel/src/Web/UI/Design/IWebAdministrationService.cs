@@ -47,7 +47,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(1)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             // Returns the type of the wrapped service, not of this wrapper; GetWrappedType gives
             // the wrapper's type instead.
@@ -67,7 +67,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(4)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IWebAdministrationService);
         }

@@ -65,7 +65,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(4)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             // Reports the runtime type of the wrapped application, hiding object.GetType on this
             // wrapper.
@@ -85,7 +85,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(7)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IWebApplication);
         }

@@ -50,7 +50,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(2)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             // Gives the type of the wrapped service instead of the wrapper's own type.
             return (System.Type)((System.Object)_IWebFormsBuilderUIService).GetType();
@@ -69,7 +69,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(5)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_IWebFormsBuilderUIService);
         }

@@ -178,7 +178,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(17)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             // Reports the wrapped editor's type; GetWrappedType gives this wrapper's type.
             return (System.Type)((System.Object)_MailFileEditor).GetType();
@@ -197,7 +197,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_MailFileEditor);
         }

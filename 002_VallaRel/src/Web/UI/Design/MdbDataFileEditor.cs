@@ -175,7 +175,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(17)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             // Returns the wrapped editor's type rather than the wrapper's.
             return (System.Type)((System.Object)_MdbDataFileEditor).GetType();
@@ -194,7 +194,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_MdbDataFileEditor);
         }

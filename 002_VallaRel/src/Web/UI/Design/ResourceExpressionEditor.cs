@@ -115,7 +115,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(9)]
-        new public System.Type GetType()
+        new public VallaRel.Type GetType()
         {
             // Reports the wrapped editor's type rather than the wrapper's.
             return (System.Type)((System.Object)_ResourceExpressionEditor).GetType();
@@ -134,7 +134,7 @@ namespace VallaRel.Web.UI.Design
         }
 
         [DispId(12)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ResourceExpressionEditor);
         }

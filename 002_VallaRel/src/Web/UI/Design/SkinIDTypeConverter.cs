@@ -445,7 +445,7 @@ namespace VallaRel.Web.UI.Design {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(61)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             // This hides object.GetType and returns the held converter's type, not this wrapper's
             // type.
             return ((System.Type)(this._SkinIDTypeConverter.GetType()));
@@ -466,7 +466,7 @@ namespace VallaRel.Web.UI.Design {
         }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(64)]
-        public new System.IntPtr AsPointer() {
+        public new VallaRel.IntPtr AsPointer() {
             // The pointer refers to the held converter, not to this wrapper object.
             return VallaRel.Common.ClrUtils.AsPointer(this._SkinIDTypeConverter);
         }

@@ -178,7 +178,7 @@ namespace VallaRel.Web.UI.Design
 		}
 
 		[DispId(0x0000000F)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._SupportsPreviewControlAttribute);
 		}

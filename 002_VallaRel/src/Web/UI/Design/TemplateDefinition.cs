@@ -264,7 +264,7 @@ namespace VallaRel.Web.UI.Design {
         /// The pointer comes from ClrUtils for the inner definition, not for this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TemplateDefinition); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TemplateDefinition); }
 
         /// <summary>
         /// Matches the implicit conversion to ClrObject: the result wraps the inner definition.

@@ -152,7 +152,7 @@ namespace VallaRel.Web.UI.Design {
         /// <summary>
         /// Hides Object.GetType so scripts see the wrapped framework type.
         /// </summary>
-        [DispId(18)]public new Type GetType() {
+        [DispId(18)]public new VallaRel.Type GetType() {
             return _TemplateGroupCollection.GetType();
         }
 
@@ -164,7 +164,7 @@ namespace VallaRel.Web.UI.Design {
             return _TemplateGroupCollection;
         }
 
-        [DispId(21)]public IntPtr AsPointer() {
+        [DispId(21)]public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(_TemplateGroupCollection);
         }
 

@@ -453,7 +453,7 @@ namespace VallaRel.Web.UI.Design
 		/// Returns a pointer for the wrapped designer, not for this wrapper.
 		/// </summary>
 		[DispId(0x00000032)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._TemplatedControlDesigner);
 		}

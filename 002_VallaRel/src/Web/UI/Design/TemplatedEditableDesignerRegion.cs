@@ -284,7 +284,7 @@ namespace VallaRel.Web.UI.Design {
         /// The pointer is produced by ClrUtils for the inner region, not for this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(27)]
-        public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TemplatedEditableDesignerRegion); }
+        public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(_TemplatedEditableDesignerRegion); }
 
         /// <summary>
         /// Builds the generic wrapper from the inner region. This matches the implicit conversion

@@ -59,7 +59,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public static implicit operator TextControlDesigner(VallaRel.Common.ClrObject rObject)
+        public static implicit operator TextControlDesigner(VallaRel.ClrObject rObject)
         {
             // The unwrapped handle is cast directly, so a handle to anything other than a
             // TextControlDesigner throws InvalidCastException here.
@@ -70,7 +70,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(TextControlDesigner textControlDesigner)
+        public static implicit operator VallaRel.ClrObject(TextControlDesigner textControlDesigner)
         {
             // The handle is built from the wrapped designer, not from this wrapper, so converting
             // it back creates a new wrapper around the same designer.
@@ -291,7 +291,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public void OnComponentChanged(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
+        public void OnComponentChanged(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
         {
             ((System.Web.UI.Design.ControlDesigner)this._TextControlDesigner).OnComponentChanged(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangedEventArgs)ce);
         }
@@ -307,7 +307,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public void OnComponentChanging(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
+        public void OnComponentChanging(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
         {
             ((System.Web.UI.Design.ControlDesigner)this._TextControlDesigner).OnComponentChanging(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangingEventArgs)ce);
         }
@@ -327,7 +327,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public void RegisterClone(VallaRel.Common.ClrObject original, VallaRel.Common.ClrObject clone)
+        public void RegisterClone(VallaRel.ClrObject original, VallaRel.ClrObject clone)
         {
             ((System.Web.UI.Design.ControlDesigner)this._TextControlDesigner).RegisterClone(VallaRel.Common.ClrUtils.UnwrapObject(original), VallaRel.Common.ClrUtils.UnwrapObject(clone));
         }
@@ -415,7 +415,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return (System.Boolean)this._TextControlDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -488,7 +488,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type)this._TextControlDesigner.GetType();
         }
@@ -514,7 +514,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._TextControlDesigner);
         }
@@ -522,7 +522,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._TextControlDesigner);
         }

@@ -54,7 +54,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public static implicit operator TextDataBindingHandler(VallaRel.Common.ClrObject rObject)
+        public static implicit operator TextDataBindingHandler(VallaRel.ClrObject rObject)
         {
             // The unwrapped handle is cast directly, so a handle to another type throws
             // InvalidCastException.
@@ -65,7 +65,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(TextDataBindingHandler textDataBindingHandler)
+        public static implicit operator VallaRel.ClrObject(TextDataBindingHandler textDataBindingHandler)
         {
             // The handle wraps the inner handler, not this wrapper, so converting it back creates
             // a new wrapper over the same handler.
@@ -108,7 +108,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return (System.Boolean)this._TextDataBindingHandler.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -132,7 +132,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // GetType is hidden so that callers get the wrapped handler's type. GetWrappedType
             // returns the wrapper's own type.
@@ -159,7 +159,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._TextDataBindingHandler);
         }
@@ -167,7 +167,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._TextDataBindingHandler);
         }

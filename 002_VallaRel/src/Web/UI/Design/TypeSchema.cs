@@ -48,7 +48,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public static implicit operator TypeSchema(VallaRel.Common.ClrObject rObject)
+        public static implicit operator TypeSchema(VallaRel.ClrObject rObject)
         {
             // The unwrapped handle is cast directly, so a handle to a non-TypeSchema throws
             // InvalidCastException.
@@ -59,7 +59,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(TypeSchema typeSchema)
+        public static implicit operator VallaRel.ClrObject(TypeSchema typeSchema)
         {
             // The handle wraps the inner schema, so converting it back creates a new wrapper over
             // the same schema.
@@ -102,7 +102,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return (System.Boolean)this._TypeSchema.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -126,7 +126,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             // GetType is hidden so that callers get the schema's type. GetWrappedType returns this
             // wrapper's type.
@@ -152,7 +152,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._TypeSchema);
         }
@@ -160,7 +160,7 @@ namespace VallaRel.Web.UI.Design
         /// <summary>
         /// CompactFramework does not support this class or unmanaged calls.
         /// </summary>
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._TypeSchema);
         }

@@ -73,7 +73,7 @@ namespace VallaRel.Web.UI.Design
 		}
 
 		[System.Runtime.InteropServices.DispId(6)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_IDataSourceViewSchema);
 		}

@@ -43,13 +43,13 @@ namespace VallaRel.Web.UI.HtmlControls {
 			return htmlControl == null ? null : htmlControl._HtmlControl;
 		}
 
-		public static implicit operator HtmlControl(Common.ClrObject rObject){
+		public static implicit operator HtmlControl(VallaRel.ClrObject rObject){
 			// The direct cast throws InvalidCastException when the ClrObject holds something other
 			// than an HtmlControl.
 			return rObject == null ? null : new HtmlControl((System.Web.UI.HtmlControls.HtmlControl)Common.ClrUtils.UnwrapObject(rObject));
 		}
 		
-		public static implicit operator Common.ClrObject(HtmlControl htmlControl){
+		public static implicit operator VallaRel.ClrObject(HtmlControl htmlControl){
 			return htmlControl == null ? null : VallaRel.Common.ClrUtils.AsClrObject(htmlControl._HtmlControl);
 		}		
 
@@ -655,7 +655,7 @@ namespace VallaRel.Web.UI.HtmlControls {
 		/// <summary>
 		/// Appends trace information to the System.Web.UI.Control.Trace log.
 		/// </summary>
-		public void SetTraceData(Common.ClrObject traceDataKey, Common.ClrObject traceDataValue) {
+		public void SetTraceData(VallaRel.ClrObject traceDataKey, VallaRel.ClrObject traceDataValue) {
 			_HtmlControl.SetTraceData(Common.ClrUtils.UnwrapObject(traceDataKey), Common.ClrUtils.UnwrapObject(traceDataValue));
 		}
 		
@@ -671,7 +671,7 @@ namespace VallaRel.Web.UI.HtmlControls {
 		/// <summary>
 		/// Appends trace information to the System.Web.UI.Control.Trace log.
 		/// </summary>
-		public void SetTraceData(Common.ClrObject tracedObject, Common.ClrObject traceDataKey, Common.ClrObject traceDataValue) {
+		public void SetTraceData(VallaRel.ClrObject tracedObject, VallaRel.ClrObject traceDataKey, VallaRel.ClrObject traceDataValue) {
 			_HtmlControl.SetTraceData(Common.ClrUtils.UnwrapObject(tracedObject), Common.ClrUtils.UnwrapObject(traceDataKey), Common.ClrUtils.UnwrapObject(traceDataValue));
 		}
 		
@@ -777,7 +777,7 @@ namespace VallaRel.Web.UI.HtmlControls {
 		/// <summary>
 		/// Returns a URL that is the result of getting route information that is returned by the <code>Route</code> object matching the specified route parameter value dictionary.
 		/// </summary>
-		public string GetRouteUrl(Common.ClrObject routeParameters) {
+		public string GetRouteUrl(VallaRel.ClrObject routeParameters) {
 			return _HtmlControl.GetRouteUrl(Common.ClrUtils.UnwrapObject(routeParameters));
 		}
 		
@@ -793,7 +793,7 @@ namespace VallaRel.Web.UI.HtmlControls {
 		/// <summary>
 		/// Returns a URL, given the specified route name and a dictionary of route values.
 		/// </summary>
-		public string GetRouteUrl(string routeName, Common.ClrObject routeParameters) {
+		public string GetRouteUrl(string routeName, VallaRel.ClrObject routeParameters) {
 			return _HtmlControl.GetRouteUrl(routeName, Common.ClrUtils.UnwrapObject(routeParameters));
 		}
 		
@@ -854,7 +854,7 @@ namespace VallaRel.Web.UI.HtmlControls {
 		/// <remarks>
 		/// Also see the Developer Network (MSDN) library.
 		/// </remarks>
-		public bool Equals(Common.ClrObject obj) {
+		public bool Equals(VallaRel.ClrObject obj) {
 			return _HtmlControl.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
 		
@@ -997,7 +997,7 @@ namespace VallaRel.Web.UI.HtmlControls {
 		/// <summary>
 		/// Returns the current instance as a <code>ClrObject</code>.
 		/// </summary>
-		public Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return Common.ClrUtils.AsClrObject(_HtmlControl);
 		}
 	}

@@ -20,8 +20,8 @@ namespace VallaRel.Web.UI.HtmlControls
         /// never equals an earlier one and "-=" with it would leave the old handler attached.
         /// Entries are never taken out, so a pair reuses one handler for the life of this wrapper.
         /// </summary>
-        private readonly System.Collections.Generic.Dictionary<System.Tuple<string, VallaRel.Web.UI.HtmlControls.EventHandler>, System.EventHandler> _EventHandlers =
-            new System.Collections.Generic.Dictionary<System.Tuple<string, VallaRel.Web.UI.HtmlControls.EventHandler>, System.EventHandler>();
+        private readonly System.Collections.Generic.Dictionary<System.Tuple<string, VallaRel.EventHandler>, System.EventHandler> _EventHandlers =
+            new System.Collections.Generic.Dictionary<System.Tuple<string, VallaRel.EventHandler>, System.EventHandler>();
 
         public HtmlForm(System.Web.UI.HtmlControls.HtmlForm htmlForm)
         {
@@ -102,7 +102,7 @@ namespace VallaRel.Web.UI.HtmlControls
         /// has no effect. Adding the same pair twice attaches the one handler twice, so it fires
         /// twice and needs two removes.
         /// </summary>
-        private System.EventHandler GetEventHandler(string eventName, VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        private System.EventHandler GetEventHandler(string eventName, VallaRel.EventHandler Event)
         {
             var key = System.Tuple.Create(eventName, Event);
             System.EventHandler handler;
@@ -560,7 +560,7 @@ namespace VallaRel.Web.UI.HtmlControls
         /// overload.
         /// </summary>
         [System.Runtime.InteropServices.DispId(36)]
-        public void Add_Disposed(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -569,7 +569,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(37)]
-        public void Remove_Disposed(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -586,14 +586,14 @@ namespace VallaRel.Web.UI.HtmlControls
         [System.Runtime.InteropServices.DispId(38)]
         public void Add_Disposed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _HtmlForm, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _HtmlForm, DelphiObject, FunctionPointer);
 
         }
 
         [System.Runtime.InteropServices.DispId(39)]
         public void Remove_Disposed(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _HtmlForm, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _HtmlForm, FunctionPointer);
         }
 
         /// <summary>
@@ -603,17 +603,17 @@ namespace VallaRel.Web.UI.HtmlControls
         [System.Runtime.InteropServices.DispId(40)]
         public void Add_Disposed(System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _HtmlForm, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _HtmlForm, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(41)]
         public void Remove_Disposed(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _HtmlForm, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _HtmlForm, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(42)]
-        public void Add_DataBinding(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Add_DataBinding(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -622,7 +622,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(43)]
-        public void Remove_DataBinding(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Remove_DataBinding(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -633,30 +633,30 @@ namespace VallaRel.Web.UI.HtmlControls
         [System.Runtime.InteropServices.DispId(44)]
         public void Add_DataBinding(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DataBinding", _HtmlForm, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DataBinding", _HtmlForm, DelphiObject, FunctionPointer);
 
         }
 
         [System.Runtime.InteropServices.DispId(45)]
         public void Remove_DataBinding(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataBinding", _HtmlForm, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataBinding", _HtmlForm, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(46)]
         public void Add_DataBinding(System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DataBinding", _HtmlForm, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DataBinding", _HtmlForm, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(47)]
         public void Remove_DataBinding(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataBinding", _HtmlForm, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataBinding", _HtmlForm, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(48)]
-        public void Add_Init(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Add_Init(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -665,7 +665,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(49)]
-        public void Remove_Init(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Remove_Init(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -676,30 +676,30 @@ namespace VallaRel.Web.UI.HtmlControls
         [System.Runtime.InteropServices.DispId(50)]
         public void Add_Init(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Init", _HtmlForm, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Init", _HtmlForm, DelphiObject, FunctionPointer);
 
         }
 
         [System.Runtime.InteropServices.DispId(51)]
         public void Remove_Init(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Init", _HtmlForm, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Init", _HtmlForm, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(52)]
         public void Add_Init(System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Init", _HtmlForm, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Init", _HtmlForm, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(53)]
         public void Remove_Init(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Init", _HtmlForm, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Init", _HtmlForm, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(54)]
-        public void Add_Load(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Add_Load(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -708,7 +708,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(55)]
-        public void Remove_Load(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Remove_Load(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -719,30 +719,30 @@ namespace VallaRel.Web.UI.HtmlControls
         [System.Runtime.InteropServices.DispId(56)]
         public void Add_Load(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlForm, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlForm, DelphiObject, FunctionPointer);
 
         }
 
         [System.Runtime.InteropServices.DispId(57)]
         public void Remove_Load(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlForm, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlForm, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(58)]
         public void Add_Load(System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlForm, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Load", _HtmlForm, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(59)]
         public void Remove_Load(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlForm, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Load", _HtmlForm, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(60)]
-        public void Add_PreRender(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Add_PreRender(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -751,7 +751,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(61)]
-        public void Remove_PreRender(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Remove_PreRender(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -762,30 +762,30 @@ namespace VallaRel.Web.UI.HtmlControls
         [System.Runtime.InteropServices.DispId(62)]
         public void Add_PreRender(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreRender", _HtmlForm, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreRender", _HtmlForm, DelphiObject, FunctionPointer);
 
         }
 
         [System.Runtime.InteropServices.DispId(63)]
         public void Remove_PreRender(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreRender", _HtmlForm, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreRender", _HtmlForm, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(64)]
         public void Add_PreRender(System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreRender", _HtmlForm, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreRender", _HtmlForm, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(65)]
         public void Remove_PreRender(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreRender", _HtmlForm, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreRender", _HtmlForm, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(66)]
-        public void Add_Unload(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Add_Unload(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -794,7 +794,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(67)]
-        public void Remove_Unload(VallaRel.Web.UI.HtmlControls.EventHandler Event)
+        public void Remove_Unload(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
@@ -805,26 +805,26 @@ namespace VallaRel.Web.UI.HtmlControls
         [System.Runtime.InteropServices.DispId(68)]
         public void Add_Unload(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlForm, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlForm, DelphiObject, FunctionPointer);
 
         }
 
         [System.Runtime.InteropServices.DispId(69)]
         public void Remove_Unload(System.IntPtr FunctionPointer)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlForm, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlForm, FunctionPointer);
         }
 
         [System.Runtime.InteropServices.DispId(70)]
         public void Add_Unload(System.IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlForm, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Unload", _HtmlForm, DelphiObject, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(71)]
         public void Remove_Unload(Delegate ADelegate)
         {
-            VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlForm, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unload", _HtmlForm, ADelegate);
         }
 
         [System.Runtime.InteropServices.DispId(72)]
@@ -860,7 +860,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(77)]
-        public void ApplyStyleSheetSkin(VallaRel.Web.UI.HtmlControls.Page page)
+        public void ApplyStyleSheetSkin(VallaRel.Web.UI.Page page)
         {
             _HtmlForm.ApplyStyleSheetSkin((System.Web.UI.Page)page);
         }
@@ -959,7 +959,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(92)]
-        public string GetUniqueIDRelativeTo(VallaRel.Web.UI.HtmlControls.Control control)
+        public string GetUniqueIDRelativeTo(VallaRel.Web.UI.Control control)
         {
             // The argument is converted back to the framework Control before the relative ID is
             // computed.

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using VariantStruct = VallaRel.Common.ClrUtils.VariantStruct;
 using VallaRel.Web.UI;
-using VallaRel.COMAdapters.Foundation;
 using System.Web.UI.HtmlControls;
 using System.Web.UI;
 using System.ComponentModel;

@@ -1337,7 +1337,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[DispId(129)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(this._BaseDataBoundControl);
 		}

@@ -108,7 +108,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// This property is read-only.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(3)]
-		public VallaRel.Web.AttributeCollection_Web InputAttributes
+		public VallaRel.Web.UI.AttributeCollection_Web InputAttributes
 		{
 			// The control's collection has a different type from the declared return type, so this
 			// getter relies on an implicit conversion to VallaRel.Web.AttributeCollection_Web. No
@@ -123,7 +123,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// This property is read-only.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(4)]
-		public VallaRel.Web.AttributeCollection_Web LabelAttributes
+		public VallaRel.Web.UI.AttributeCollection_Web LabelAttributes
 		{
 			get { return _CheckBox.LabelAttributes; }
 		}
@@ -156,7 +156,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Gets a collection of attribute name and value pairs for the Web server control that are not directly supported as properties.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(9)]
-		public VallaRel.Web.AttributeCollection_Web Attributes
+		public VallaRel.Web.UI.AttributeCollection_Web Attributes
 		{
 			get { return _CheckBox.Attributes; }
 		}
@@ -177,7 +177,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Gets or sets the border width of the Web server control.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(12)]
-		public VallaRel.Web.Unit BorderWidth { get { return _CheckBox.BorderWidth; } set { _CheckBox.BorderWidth = value; } }
+		public VallaRel.Web.UI.WebControls.Unit BorderWidth { get { return _CheckBox.BorderWidth; } set { _CheckBox.BorderWidth = value; } }
 
 		/// <summary>
 		/// Gets or sets the border style of the Web server control.
@@ -212,7 +212,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Gets the collection of all cascading style sheet (CSS) properties that are applied to the specified Web server control.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(17)]
-		public VallaRel.Web.CssStyleCollection Style
+		public VallaRel.Web.UI.CssStyleCollection Style
 		{
 			get { return _CheckBox.Style; }
 		}
@@ -233,7 +233,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Gets font information for the text in a Web server control.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(20)]
-		public VallaRel.Web.FontInfo Font
+		public VallaRel.Web.UI.WebControls.FontInfo Font
 		{
 			get { return _CheckBox.Font; }
 		}
@@ -254,7 +254,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Gets or sets the height of the Web server control.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(23)]
-		public VallaRel.Web.Unit Height { get { return _CheckBox.Height; } set { _CheckBox.Height = value; } }
+		public VallaRel.Web.UI.WebControls.Unit Height { get { return _CheckBox.Height; } set { _CheckBox.Height = value; } }
 
 		/// <summary>
 		/// Gets a value indicating whether the control adds the HTML `disabled` attribute when it is rendered.
@@ -284,7 +284,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Gets or sets the width of the Web server control.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(28)]
-		public VallaRel.Web.Unit Width { get { return _CheckBox.Width; } set { _CheckBox.Width = value; } }
+		public VallaRel.Web.UI.WebControls.Unit Width { get { return _CheckBox.Width; } set { _CheckBox.Width = value; } }
 
 		/// <summary>
 		/// Gets or sets the algorithm that is used to generate the value of the ClientID property.
@@ -1355,9 +1355,9 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[System.Runtime.InteropServices.DispId(128)]
-		public VallaRel.Web.UI.Design.IControlDesignerAccessor AsIControlDesignerAccessor()
+		public VallaRel.Web.UI.IControlDesignerAccessor AsIControlDesignerAccessor()
 		{
-			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.Design.IControlDesignerAccessor>(_CheckBox);
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.IControlDesignerAccessor>(_CheckBox);
 		}
 
 		[System.Runtime.InteropServices.DispId(129)]

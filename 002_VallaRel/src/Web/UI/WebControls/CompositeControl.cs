@@ -82,11 +82,11 @@ namespace VallaRel.Web.UI.WebControls
 		/// Each overload has its own number so a caller can choose one without name resolution.
 		/// </summary>
 		[DispId(0)]
-        public VallaRel.Web.UI.WebControls.ControlCollection Controls
+        public VallaRel.Web.UI.ControlCollection Controls
         {
           // Collection and style getters convert the control's live objects into wrapper types.
           // They do not build detached snapshots, so edits through them reach the control.
-          get { return (VallaRel.Web.UI.WebControls.ControlCollection) _CompositeControl.Controls; }
+          get { return (VallaRel.Web.UI.ControlCollection) _CompositeControl.Controls; }
         }
 
         [DispId(1)]
@@ -103,9 +103,9 @@ namespace VallaRel.Web.UI.WebControls
         }
 
         [DispId(3)]
-        public VallaRel.Web.UI.WebControls.AttributeCollection_Web Attributes
+        public VallaRel.Web.UI.AttributeCollection_Web Attributes
         {
-          get { return (VallaRel.Web.UI.WebControls.AttributeCollection_Web) _CompositeControl.Attributes; }
+          get { return (VallaRel.Web.UI.AttributeCollection_Web) _CompositeControl.Attributes; }
         }
 
         /// <summary>
@@ -160,9 +160,9 @@ namespace VallaRel.Web.UI.WebControls
         }
 
         [DispId(11)]
-        public VallaRel.Web.UI.WebControls.CssStyleCollection Style
+        public VallaRel.Web.UI.CssStyleCollection Style
         {
-          get { return (VallaRel.Web.UI.WebControls.CssStyleCollection) _CompositeControl.Style; }
+          get { return (VallaRel.Web.UI.CssStyleCollection) _CompositeControl.Style; }
         }
 
         [DispId(12)]
@@ -276,33 +276,33 @@ namespace VallaRel.Web.UI.WebControls
         }
 
         [DispId(27)]
-        public VallaRel.Web.UI.WebControls.Control NamingContainer
+        public VallaRel.Web.UI.Control NamingContainer
         {
-          get { return (VallaRel.Web.UI.WebControls.Control) _CompositeControl.NamingContainer; }
+          get { return (VallaRel.Web.UI.Control) _CompositeControl.NamingContainer; }
         }
 
         [DispId(28)]
-        public VallaRel.Web.UI.WebControls.Control BindingContainer
+        public VallaRel.Web.UI.Control BindingContainer
         {
-          get { return (VallaRel.Web.UI.WebControls.Control) _CompositeControl.BindingContainer; }
+          get { return (VallaRel.Web.UI.Control) _CompositeControl.BindingContainer; }
         }
 
         [DispId(29)]
-        public VallaRel.Web.UI.WebControls.Control DataItemContainer
+        public VallaRel.Web.UI.Control DataItemContainer
         {
-          get { return (VallaRel.Web.UI.WebControls.Control) _CompositeControl.DataItemContainer; }
+          get { return (VallaRel.Web.UI.Control) _CompositeControl.DataItemContainer; }
         }
 
         [DispId(30)]
-        public VallaRel.Web.UI.WebControls.Control DataKeysContainer
+        public VallaRel.Web.UI.Control DataKeysContainer
         {
-          get { return (VallaRel.Web.UI.WebControls.Control) _CompositeControl.DataKeysContainer; }
+          get { return (VallaRel.Web.UI.Control) _CompositeControl.DataKeysContainer; }
         }
 
         [DispId(31)]
-        public VallaRel.Web.UI.WebControls.Page Page
+        public VallaRel.Web.UI.Page Page
         {
-          get { return (VallaRel.Web.UI.WebControls.Page) _CompositeControl.Page; }
+          get { return (VallaRel.Web.UI.Page) _CompositeControl.Page; }
           set { _CompositeControl.Page = (System.Web.UI.Page) value; }
         }
 
@@ -314,16 +314,16 @@ namespace VallaRel.Web.UI.WebControls
         }
 
         [DispId(33)]
-        public VallaRel.Web.UI.WebControls.TemplateControl TemplateControl
+        public VallaRel.Web.UI.TemplateControl TemplateControl
         {
-          get { return (VallaRel.Web.UI.WebControls.TemplateControl) _CompositeControl.TemplateControl; }
+          get { return (VallaRel.Web.UI.TemplateControl) _CompositeControl.TemplateControl; }
           set { _CompositeControl.TemplateControl = (System.Web.UI.TemplateControl) value; }
         }
 
         [DispId(34)]
-        public VallaRel.Web.UI.WebControls.Control Parent
+        public VallaRel.Web.UI.Control Parent
         {
-          get { return (VallaRel.Web.UI.WebControls.Control) _CompositeControl.Parent; }
+          get { return (VallaRel.Web.UI.Control) _CompositeControl.Parent; }
         }
 
         [DispId(35)]
@@ -698,7 +698,7 @@ namespace VallaRel.Web.UI.WebControls
 
 
 		[DispId(87)]
-		public void ApplyStyleSheetSkin(VallaRel.Web.UI.WebControls.Page page)
+		public void ApplyStyleSheetSkin(VallaRel.Web.UI.Page page)
 		{
 			_CompositeControl.ApplyStyleSheetSkin((System.Web.UI.Page) page);
 		}
@@ -738,9 +738,9 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[DispId(93)]
-		public VallaRel.Web.UI.WebControls.Control FindControl(string id)
+		public VallaRel.Web.UI.Control FindControl(string id)
 		{
-			return (VallaRel.Web.UI.WebControls.Control) _CompositeControl.FindControl(id);
+			return (VallaRel.Web.UI.Control) _CompositeControl.FindControl(id);
 		}
 
 		[DispId(94)]
@@ -757,7 +757,7 @@ namespace VallaRel.Web.UI.WebControls
 		[DispId(95)]
 		public void SetRenderMethodDelegate(VallaRel.Web.UI.WebControls.RenderMethod renderMethod)
 		{
-			_CompositeControl.SetRenderMethodDelegate((output, container) => renderMethod.Invoke((VallaRel.Web.UI.HtmlTextWriter) output, (VallaRel.Web.UI.WebControls.Control) container));
+			_CompositeControl.SetRenderMethodDelegate((output, container) => renderMethod.Invoke((VallaRel.Web.UI.HtmlTextWriter) output, (VallaRel.Web.UI.Control) container));
 		}
 
 		/// <summary>
@@ -805,7 +805,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[DispId(102)]
-		public string GetUniqueIDRelativeTo(VallaRel.Web.UI.WebControls.Control control)
+		public string GetUniqueIDRelativeTo(VallaRel.Web.UI.Control control)
 		{
 			return _CompositeControl.GetUniqueIDRelativeTo((System.Web.UI.Control) control);
 		}
@@ -914,9 +914,9 @@ namespace VallaRel.Web.UI.WebControls
         }
 
 		[DispId(118)]
-		public VallaRel.Web.UI.ICompositeControlDesignerAccessor AsICompositeControlDesignerAccessor()
+		public VallaRel.Web.UI.WebControls.ICompositeControlDesignerAccessor AsICompositeControlDesignerAccessor()
         {
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.ICompositeControlDesignerAccessor>(_CompositeControl);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.WebControls.ICompositeControlDesignerAccessor>(_CompositeControl);
         }
 
 		/// <summary>
@@ -953,7 +953,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// The pointer refers to the wrapped control, not to this wrapper.
 		/// </summary>
 		[DispId(122)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_CompositeControl);
 		}

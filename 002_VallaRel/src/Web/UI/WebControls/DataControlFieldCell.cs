@@ -804,7 +804,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 		
 		[System.Runtime.InteropServices.DispId(125)]
-		public System.Type GetType()
+		public VallaRel.Type GetType()
 		{
 			return (System.Type)_DataControlFieldCell.GetType();
 		}
@@ -825,7 +825,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 		
 		[System.Runtime.InteropServices.DispId(128)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_DataControlFieldCell);
 		}

@@ -10,7 +10,6 @@ using VallaRel.Common;
 using VallaRel.Runtime.CompilerServices;
 using VallaRel.Diagnostics;
 using VallaRel.Windows.Forms;
-using VallaRel.Forms;
 namespace VallaRel.Web.UI.WebControls
 {
 	/// <summary>

@@ -29,7 +29,7 @@ namespace VallaRel.Web.UI.WebControls {
 		/// <summary>
 		/// Only succeeds when the DataSourceView wrapper holds a SiteMapDataSourceView.
 		/// </summary>
-		public SiteMapDataSourceView( VallaRel.Web.UI.WebControls.DataSourceView datasourceview ) : this(VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.WebControls.SiteMapDataSourceView>( datasourceview )) {
+		public SiteMapDataSourceView( VallaRel.Web.UI.DataSourceView datasourceview ) : this(VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.WebControls.SiteMapDataSourceView>( datasourceview )) {
 		}
 
 		public static implicit operator SiteMapDataSourceView( System.Web.UI.WebControls.SiteMapDataSourceView siteMapDataSourceView ) {
@@ -132,7 +132,7 @@ namespace VallaRel.Web.UI.WebControls {
 		}
 
 		[System.Runtime.InteropServices.DispId(0x0000000D)]
-		public VallaRel.Collections.IEnumerable Select( VallaRel.Web.UI.WebControls.DataSourceSelectArguments arguments ) {
+		public VallaRel.Collections.IEnumerable Select( VallaRel.Web.UI.DataSourceSelectArguments arguments ) {
 			// This synchronous Select returns the data wrapped as IEnumerable. The callback
 			// overload with id 0x12 delivers the data through the callback instead.
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(_SiteMapDataSourceView.Select( (System.Web.UI.DataSourceSelectArguments)arguments) );
@@ -163,7 +163,7 @@ namespace VallaRel.Web.UI.WebControls {
 		}
 
 		[System.Runtime.InteropServices.DispId(0x00000012)]
-		public void Select( VallaRel.Web.UI.WebControls.DataSourceSelectArguments arguments, VallaRel.Web.UI.WebControls.DataSourceViewSelectCallback callback ) {
+		public void Select( VallaRel.Web.UI.DataSourceSelectArguments arguments, VallaRel.Web.UI.WebControls.DataSourceViewSelectCallback callback ) {
 			// The data is rewrapped before it reaches callback, so the host never handles a raw
 			// IEnumerable.
 			_SiteMapDataSourceView.Select( (System.Web.UI.DataSourceSelectArguments)arguments, (System.Collections.IEnumerable data) => { callback(VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerable>(data)); } );
@@ -180,8 +180,8 @@ namespace VallaRel.Web.UI.WebControls {
 		/// These ids start at 0x18, after the HandMerged ids 0x14 to 0x17, so the set stays unique.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(0x00000018)]
-		public VallaRel.Web.UI.WebControls.DataSourceView AsDataSourceView() {
-			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.WebControls.DataSourceView>( _SiteMapDataSourceView );
+		public VallaRel.Web.UI.DataSourceView AsDataSourceView() {
+			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.DataSourceView>( _SiteMapDataSourceView );
 		}
 
 		[System.Runtime.InteropServices.DispId(0x00000019)]
@@ -201,7 +201,7 @@ namespace VallaRel.Web.UI.WebControls {
 		}
 
 		[System.Runtime.InteropServices.DispId(0x0000001C)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer( _SiteMapDataSourceView );
 		}
 

@@ -24,7 +24,6 @@ using VallaRel.Threading;
 using VallaRel.Web;
 using VallaRel.Web.Caching;
 using VallaRel.Web.Configuration;
-using VallaRel.Web.Hosting;
 using VallaRel.Web.Security;
 using VallaRel.Web.SessionState;
 using VallaRel.Web.UI;
@@ -41,7 +40,6 @@ using VallaRel.Xml.XPath;
 using VallaRel.Data.Common;
 using VallaRel.Web.Compilation;
 using VallaRel.Xml.Serialization.Configuration;
-using VallaRel.Internal;
 using telerik = VallaRel.Web.UI.WebControls;
 using VallaRel.Common;
 using System.Runtime.InteropServices;
@@ -546,9 +544,9 @@ namespace VallaRel.Web.UI.WebControls
         }
 
         [DispId(30)]
-        public VallaRel.Web.UI.WebControls.IDataSourceViewSchemaAccessor AsIDataSourceViewSchemaAccessor()
+        public VallaRel.Web.UI.IDataSourceViewSchemaAccessor AsIDataSourceViewSchemaAccessor()
         {
-            return ClrUtils.Wrap<VallaRel.Web.UI.WebControls.IDataSourceViewSchemaAccessor>(_TemplateField);
+            return ClrUtils.Wrap<VallaRel.Web.UI.IDataSourceViewSchemaAccessor>(_TemplateField);
         }
 
         #region IClrObject

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
-using VallaRel.CLR;
 using VallaRel.Common;
 using VallaRel.Collections;
 

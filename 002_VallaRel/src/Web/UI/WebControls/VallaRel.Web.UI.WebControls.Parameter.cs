@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Data;
 using System.Web.UI;
-using VallaRel.CLR;
 using VallaRel.Common;
 
 namespace VallaRel.Web.UI.WebControls

@@ -14,7 +14,6 @@ using VallaRel.ComponentModel;
 using VallaRel.Collections;
 using VallaRel.Data;
 using VallaRel.Drawing;
-using VallaRel.GenericCollections;
 namespace VallaRel.Web.UI.WebControls
 {
     /// <summary>

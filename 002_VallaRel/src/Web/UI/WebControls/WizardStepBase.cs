@@ -960,7 +960,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[global::System.Runtime.InteropServices.DispId(109)]
-		public new global::System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _WizardStepBase.GetType();
 		}
@@ -980,7 +980,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[global::System.Runtime.InteropServices.DispId(112)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// Turns the step into a native pointer the host can hold between calls.
 			return VallaRel.Common.ClrUtils.AsPointer(_WizardStepBase);

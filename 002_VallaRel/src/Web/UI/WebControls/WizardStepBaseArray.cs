@@ -2,7 +2,7 @@ using System.Web.UI.WebControls;
 
 namespace VallaRel.Web.UI.WebControls
 {
-	public class WizardStepBaseArray : VallaRel.Common.IClrObject
+	public class WizardStepBaseArray : VallaRel.IClrObject
 	{
 		private System.Web.UI.WebControls.WizardStepBase[] _array;
 
@@ -34,7 +34,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// is unwrapped and cast. Anything else becomes a one-element array holding that object. A
 		/// null argument throws on the first Unwrap call.
 		/// </summary>
-		public WizardStepBaseArray(VallaRel.Common.ClrObject array)
+		public WizardStepBaseArray(VallaRel.ClrObject array)
 		{
 			if (array.Unwrap() is WizardStepBaseArray)
 				this._array = (array.Unwrap() as WizardStepBaseArray)._array;
@@ -66,7 +66,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// <summary>
 		/// Null maps to null here, so a null ClrObject never reaches the constructor.
 		/// </summary>
-		public static implicit operator WizardStepBaseArray(VallaRel.Common.ClrObject array)
+		public static implicit operator WizardStepBaseArray(VallaRel.ClrObject array)
 		{
 			return array == null ? null : new WizardStepBaseArray(array);
 		}
@@ -75,9 +75,9 @@ namespace VallaRel.Web.UI.WebControls
 		/// Wraps this wrapper itself rather than the raw array. The ClrObject constructor at 355
 		/// relies on this and gets the same backing array back without copying.
 		/// </summary>
-		public static implicit operator VallaRel.Common.ClrObject(WizardStepBaseArray array)
+		public static implicit operator VallaRel.ClrObject(WizardStepBaseArray array)
 		{
-			return array == null ? null : new VallaRel.Common.ClrObject(array);
+			return array == null ? null : new VallaRel.ClrObject(array);
 		}
 
 		[System.Runtime.InteropServices.DispId(0)]
@@ -144,7 +144,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[System.Runtime.InteropServices.DispId(7)]
-		public VallaRel.Common.ClrObject SyncRoot_
+		public VallaRel.ClrObject SyncRoot_
 		{
 			get
 			{
@@ -538,13 +538,13 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[System.Runtime.InteropServices.DispId(65)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._array);
 		}
 
 		[System.Runtime.InteropServices.DispId(66)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._array);
 		}
@@ -583,7 +583,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Predicate&lt;WizardStepBase&gt; throws if it holds any other delegate type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(71)]
-		public bool Exists(VallaRel.Collections.GenericPredicate match)
+		public bool Exists(VallaRel.GenericPredicate match)
 		{
 			return System.Array.Exists<System.Web.UI.WebControls.WizardStepBase>(this._array, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
@@ -592,7 +592,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Returns null both when no element matches and when the matching element is itself null.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(72)]
-		public WizardStepBase Find(VallaRel.Collections.GenericPredicate match)
+		public WizardStepBase Find(VallaRel.GenericPredicate match)
 		{
 			return (WizardStepBase)System.Array.Find<System.Web.UI.WebControls.WizardStepBase>(this._array, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
@@ -602,49 +602,49 @@ namespace VallaRel.Web.UI.WebControls
 		/// null, when nothing matches.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(73)]
-		public WizardStepBaseArray FindAll(VallaRel.Collections.GenericPredicate match)
+		public WizardStepBaseArray FindAll(VallaRel.GenericPredicate match)
 		{
 			return (WizardStepBaseArray)System.Array.FindAll<System.Web.UI.WebControls.WizardStepBase>(this._array, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
 
 		[System.Runtime.InteropServices.DispId(74)]
-		public int FindIndex(VallaRel.Collections.GenericPredicate match)
+		public int FindIndex(VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindIndex(this._array, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
 
 		[System.Runtime.InteropServices.DispId(75)]
-		public int FindIndex(int startIndex, VallaRel.Collections.GenericPredicate match)
+		public int FindIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindIndex(this._array, startIndex, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
 
 		[System.Runtime.InteropServices.DispId(76)]
-		public int FindIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match)
+		public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindIndex(this._array, startIndex, count, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
 
 		[System.Runtime.InteropServices.DispId(77)]
-		public WizardStepBase FindLast(VallaRel.Collections.GenericPredicate match)
+		public WizardStepBase FindLast(VallaRel.GenericPredicate match)
 		{
 			return (WizardStepBase)System.Array.FindLast<System.Web.UI.WebControls.WizardStepBase>(this._array, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
 
 		[System.Runtime.InteropServices.DispId(78)]
-		public int FindLastIndex(VallaRel.Collections.GenericPredicate match)
+		public int FindLastIndex(VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(this._array, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
 
 		[System.Runtime.InteropServices.DispId(79)]
-		public int FindLastIndex(int startIndex, VallaRel.Collections.GenericPredicate match)
+		public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(this._array, startIndex, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
 
 		[System.Runtime.InteropServices.DispId(80)]
-		public int FindLastIndex(int startIndex, int count, VallaRel.Collections.GenericPredicate match)
+		public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(this._array, startIndex, count, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}
@@ -660,7 +660,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[System.Runtime.InteropServices.DispId(82)]
-		public bool TrueForAll(VallaRel.Collections.GenericPredicate match)
+		public bool TrueForAll(VallaRel.GenericPredicate match)
 		{
 			return System.Array.TrueForAll(this._array, (_) => { return ((System.Predicate<System.Web.UI.WebControls.WizardStepBase>)VallaRel.Common.ClrUtils.UnwrapObject(match))(_); });
 		}

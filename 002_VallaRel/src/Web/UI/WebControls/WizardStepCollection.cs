@@ -6,7 +6,7 @@ namespace VallaRel.Web.UI.WebControls
 	/// A COM-visible wrapper around a Web Forms WizardStepCollection. It forwards every call to
 	/// that collection, so it shares the collection's state and does not hold its own.
 	/// </summary>
-	public class WizardStepCollection : VallaRel.Common.IClrObject
+	public class WizardStepCollection : VallaRel.IClrObject
 	{
 		private System.Web.UI.WebControls.WizardStepCollection _WizardStepCollection;
 		
@@ -37,12 +37,12 @@ namespace VallaRel.Web.UI.WebControls
 		/// The cast throws InvalidCastException if the ClrObject wraps anything other than a
 		/// WizardStepCollection.
 		/// </summary>
-		public static implicit operator WizardStepCollection(VallaRel.Common.ClrObject rObject)
+		public static implicit operator WizardStepCollection(VallaRel.ClrObject rObject)
 		{
 			return rObject == null ? null : new WizardStepCollection((System.Web.UI.WebControls.WizardStepCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 		}
 
-		public static implicit operator VallaRel.Common.ClrObject(WizardStepCollection wizardStepCollection)
+		public static implicit operator VallaRel.ClrObject(WizardStepCollection wizardStepCollection)
 		{
 			return wizardStepCollection == null ? null : VallaRel.Common.ClrUtils.AsClrObject(wizardStepCollection._WizardStepCollection);
 		}
@@ -84,7 +84,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[System.Runtime.InteropServices.DispId(4)]
-		public VallaRel.Common.ClrObject SyncRoot_
+		public VallaRel.ClrObject SyncRoot_
 		{
 			get
 			{
@@ -185,7 +185,7 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[System.Runtime.InteropServices.DispId(18)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._WizardStepCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -237,13 +237,13 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		[System.Runtime.InteropServices.DispId(26)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(this._WizardStepCollection);
 		}
 
 		[System.Runtime.InteropServices.DispId(27)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._WizardStepCollection);
 		}

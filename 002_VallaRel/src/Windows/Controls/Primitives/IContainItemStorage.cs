@@ -6,7 +6,6 @@ using VallaRel.Common;
 using VallaRel.Windows;
 using VallaRel.Windows.Markup;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.Media.Imaging;
 using VallaRel.Windows.Media.Media3D;
 
 namespace VallaRel.Windows.Controls.Primitives

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using VallaRel.StaticMetods;
 using VallaRel;
 
 namespace VallaRel.Windows.Controls.Primitives

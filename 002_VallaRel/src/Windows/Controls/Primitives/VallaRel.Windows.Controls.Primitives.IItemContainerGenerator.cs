@@ -158,7 +158,7 @@ namespace VallaRel.Windows.Controls.Primitives
 
         #region Methods
         [DispId(0)]
-        public VallaRel.Windows.Controls.Primitives.ItemContainerGenerator GetItemContainerGeneratorForPanel(
+        public VallaRel.Windows.Controls.ItemContainerGenerator GetItemContainerGeneratorForPanel(
            VallaRel.Windows.Controls.Panel_Controls panel)
         {
             // Panel_Controls converts implicitly to the framework Panel, and the generator that

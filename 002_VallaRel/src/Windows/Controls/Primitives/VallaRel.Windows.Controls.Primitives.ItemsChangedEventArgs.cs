@@ -32,7 +32,7 @@ namespace VallaRel.Windows.Controls.Primitives
         /// Accepts the library's generic EventArgs wrapper and unwraps it first, letting an event
         /// handler rebuild the specific args type from its base form.
         /// </summary>
-        public ItemsChangedEventArgs(VallaRel.Windows.EventArgs eventargs) : this(ClrUtils.UnWrap<System.Windows.Controls.Primitives.ItemsChangedEventArgs>(eventargs)) { }
+        public ItemsChangedEventArgs(VallaRel.EventArgs eventargs) : this(ClrUtils.UnWrap<System.Windows.Controls.Primitives.ItemsChangedEventArgs>(eventargs)) { }
 
 
         public static implicit operator VallaRel.Windows.Controls.Primitives.ItemsChangedEventArgs(System.Windows.Controls.Primitives.ItemsChangedEventArgs itemsChangedEventArgs)
@@ -164,11 +164,11 @@ namespace VallaRel.Windows.Controls.Primitives
         }
 
         [DispId(9)]
-        public VallaRel.Windows.EventArgs AsEventArgs()
+        public VallaRel.EventArgs AsEventArgs()
         {
             // Returns the same event data typed as the base EventArgs wrapper for callers that
             // only know the general form.
-            return ClrUtils.Wrap<VallaRel.Windows.EventArgs>(_ItemsChangedEventArgs);
+            return ClrUtils.Wrap<VallaRel.EventArgs>(_ItemsChangedEventArgs);
         }
 
 

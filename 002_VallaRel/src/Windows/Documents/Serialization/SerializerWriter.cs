@@ -37,7 +37,7 @@ public class SerializerWriter : IClrObject {
 		}
 	}
 
-	public static implicit operator SerializerWriter( Common.ClrObject rObject){
+	public static implicit operator SerializerWriter( VallaRel.ClrObject rObject){
 		if ((rObject != null)){
 			// Unwraps the host object and casts it to the library writer type; the cast throws if
 			// the host object holds anything else.
@@ -48,7 +48,7 @@ public class SerializerWriter : IClrObject {
 		}
 	}
 
-	public static implicit operator Common.ClrObject( SerializerWriter serializerWriter){
+	public static implicit operator VallaRel.ClrObject( SerializerWriter serializerWriter){
 		if ((serializerWriter != null)){
 			// Null maps to null here too, so the conversion can be chained without a check.
 			return Common.ClrUtils.AsClrObject(serializerWriter._SerializerWriter);
@@ -85,23 +85,23 @@ public class SerializerWriter : IClrObject {
 	[System.Runtime.InteropServices.DispId(2)] public void Add_WritingPrintTicketRequired( System.IntPtr DelphiObject, System.IntPtr FunctionPointer){
 		// Registration is keyed by the event name, the wrapped writer and the function pointer.
 		// The event name must match the library event exactly, since it is passed as a string.
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, DelphiObject, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, DelphiObject, FunctionPointer);
 	}
 	// Method Remove_WritingPrintTicketRequired
 	[System.Runtime.InteropServices.DispId(3)] public void Remove_WritingPrintTicketRequired( System.IntPtr FunctionPointer){
 		// Looks the callback up by event name, wrapped writer and function pointer, so the same
 		// pointer that was passed to the matching Add must be passed here.
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, FunctionPointer);
 	}
 	// Method Add_WritingPrintTicketRequired
 	[System.Runtime.InteropServices.DispId(4)] public void Add_WritingPrintTicketRequired( System.IntPtr DelphiObject, System.Delegate ADelegate){
 		// Same registration as the pointer overload, but the host supplies a managed delegate;
 		// removal must then go through the delegate overload with that same delegate.
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, DelphiObject, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, DelphiObject, ADelegate);
 	}
 	// Method Remove_WritingPrintTicketRequired
 	[System.Runtime.InteropServices.DispId(5)] public void Remove_WritingPrintTicketRequired( System.Delegate ADelegate){
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingPrintTicketRequired", _SerializerWriter, ADelegate);
 	}
 	// Method Add
 	[System.Runtime.InteropServices.DispId(6)] public void Add_WritingProgressChanged( WritingProgressChangedEventHandler Event){
@@ -125,19 +125,19 @@ public class SerializerWriter : IClrObject {
 	}
 	// Method Add_WritingProgressChanged
 	[System.Runtime.InteropServices.DispId(8)] public void Add_WritingProgressChanged( System.IntPtr DelphiObject, System.IntPtr FunctionPointer){
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingProgressChanged", _SerializerWriter, DelphiObject, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingProgressChanged", _SerializerWriter, DelphiObject, FunctionPointer);
 	}
 	// Method Remove_WritingProgressChanged
 	[System.Runtime.InteropServices.DispId(9)] public void Remove_WritingProgressChanged( System.IntPtr FunctionPointer){
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingProgressChanged", _SerializerWriter, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingProgressChanged", _SerializerWriter, FunctionPointer);
 	}
 	// Method Add_WritingProgressChanged
 	[System.Runtime.InteropServices.DispId(10)] public void Add_WritingProgressChanged( System.IntPtr DelphiObject, System.Delegate ADelegate){
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingProgressChanged", _SerializerWriter, DelphiObject, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingProgressChanged", _SerializerWriter, DelphiObject, ADelegate);
 	}
 	// Method Remove_WritingProgressChanged
 	[System.Runtime.InteropServices.DispId(11)] public void Remove_WritingProgressChanged( System.Delegate ADelegate){
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingProgressChanged", _SerializerWriter, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingProgressChanged", _SerializerWriter, ADelegate);
 	}
 	// Method Add
 	[System.Runtime.InteropServices.DispId(12)] public void Add_WritingCompleted( WritingCompletedEventHandler Event){
@@ -161,19 +161,19 @@ public class SerializerWriter : IClrObject {
 	}
 	// Method Add_WritingCompleted
 	[System.Runtime.InteropServices.DispId(14)] public void Add_WritingCompleted( System.IntPtr DelphiObject, System.IntPtr FunctionPointer){
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCompleted", _SerializerWriter, DelphiObject, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCompleted", _SerializerWriter, DelphiObject, FunctionPointer);
 	}
 	// Method Remove_WritingCompleted
 	[System.Runtime.InteropServices.DispId(15)] public void Remove_WritingCompleted( System.IntPtr FunctionPointer){
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCompleted", _SerializerWriter, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCompleted", _SerializerWriter, FunctionPointer);
 	}
 	// Method Add_WritingCompleted
 	[System.Runtime.InteropServices.DispId(16)] public void Add_WritingCompleted( System.IntPtr DelphiObject, System.Delegate ADelegate){
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCompleted", _SerializerWriter, DelphiObject, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCompleted", _SerializerWriter, DelphiObject, ADelegate);
 	}
 	// Method Remove_WritingCompleted
 	[System.Runtime.InteropServices.DispId(17)] public void Remove_WritingCompleted( System.Delegate ADelegate){
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCompleted", _SerializerWriter, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCompleted", _SerializerWriter, ADelegate);
 	}
 	// Method Add
 	[System.Runtime.InteropServices.DispId(18)] public void Add_WritingCancelled( WritingCancelledEventHandler Event){
@@ -196,19 +196,19 @@ public class SerializerWriter : IClrObject {
 	}
 	// Method Add_WritingCancelled
 	[System.Runtime.InteropServices.DispId(20)] public void Add_WritingCancelled( System.IntPtr DelphiObject, System.IntPtr FunctionPointer){
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCancelled", _SerializerWriter, DelphiObject, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCancelled", _SerializerWriter, DelphiObject, FunctionPointer);
 	}
 	// Method Remove_WritingCancelled
 	[System.Runtime.InteropServices.DispId(21)] public void Remove_WritingCancelled( System.IntPtr FunctionPointer){
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCancelled", _SerializerWriter, FunctionPointer);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCancelled", _SerializerWriter, FunctionPointer);
 	}
 	// Method Add_WritingCancelled
 	[System.Runtime.InteropServices.DispId(22)] public void Add_WritingCancelled( System.IntPtr DelphiObject, System.Delegate ADelegate){
-		Common.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCancelled", _SerializerWriter, DelphiObject, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("WritingCancelled", _SerializerWriter, DelphiObject, ADelegate);
 	}
 	// Method Remove_WritingCancelled
 	[System.Runtime.InteropServices.DispId(23)] public void Remove_WritingCancelled( System.Delegate ADelegate){
-		Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCancelled", _SerializerWriter, ADelegate);
+		VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("WritingCancelled", _SerializerWriter, ADelegate);
 	}
 
 	// Public methods
@@ -243,7 +243,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(28)] public void WriteAsync( VallaRel.Windows.Media.Visual visual, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(28)] public void WriteAsync( VallaRel.Windows.Media.Visual visual, VallaRel.ClrObject userState){
 		// Overload for hosts that hold the user state as a ClrObject; it is unwrapped the same way
 		// as the object overload so both reach the library with the same value.
 		_SerializerWriter.WriteAsync(visual, Common.ClrUtils.UnwrapObject(userState));
@@ -260,7 +260,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(31)] public void WriteAsync( VallaRel.Windows.Media.Visual visual, VallaRel.Printing.PrintTicket printTicket, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(31)] public void WriteAsync( VallaRel.Windows.Media.Visual visual, VallaRel.Printing.PrintTicket printTicket, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(visual, printTicket, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -291,7 +291,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(37)] public void WriteAsync( VallaRel.Windows.Documents.DocumentPaginator documentPaginator, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(37)] public void WriteAsync( VallaRel.Windows.Documents.DocumentPaginator documentPaginator, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(documentPaginator, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -301,7 +301,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(39)] public void WriteAsync( VallaRel.Windows.Documents.DocumentPaginator documentPaginator, VallaRel.Printing.PrintTicket printTicket, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(39)] public void WriteAsync( VallaRel.Windows.Documents.DocumentPaginator documentPaginator, VallaRel.Printing.PrintTicket printTicket, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(documentPaginator, printTicket, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -331,7 +331,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(45)] public void WriteAsync( VallaRel.Windows.Documents.FixedPage fixedPage, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(45)] public void WriteAsync( VallaRel.Windows.Documents.FixedPage fixedPage, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(fixedPage, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -341,7 +341,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(47)] public void WriteAsync( VallaRel.Windows.Documents.FixedPage fixedPage, VallaRel.Printing.PrintTicket printTicket, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(47)] public void WriteAsync( VallaRel.Windows.Documents.FixedPage fixedPage, VallaRel.Printing.PrintTicket printTicket, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(fixedPage, printTicket, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -371,7 +371,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(53)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocument fixedDocument, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(53)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocument fixedDocument, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(fixedDocument, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -381,7 +381,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(55)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocument fixedDocument, VallaRel.Printing.PrintTicket printTicket, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(55)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocument fixedDocument, VallaRel.Printing.PrintTicket printTicket, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(fixedDocument, printTicket, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -411,7 +411,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(61)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocumentSequence fixedDocumentSequence, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(61)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocumentSequence fixedDocumentSequence, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(fixedDocumentSequence, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -421,7 +421,7 @@ public class SerializerWriter : IClrObject {
 		return;
 	}
 	// Method WriteAsync
-	[System.Runtime.InteropServices.DispId(63)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocumentSequence fixedDocumentSequence, VallaRel.Printing.PrintTicket printTicket, Common.ClrObject userState){
+	[System.Runtime.InteropServices.DispId(63)] public void WriteAsync( VallaRel.Windows.Documents.FixedDocumentSequence fixedDocumentSequence, VallaRel.Printing.PrintTicket printTicket, VallaRel.ClrObject userState){
 		_SerializerWriter.WriteAsync(fixedDocumentSequence, printTicket, Common.ClrUtils.UnwrapObject(userState));
 		return;
 	}
@@ -456,7 +456,7 @@ public class SerializerWriter : IClrObject {
 		return _SerializerWriter.Equals(Common.ClrUtils.UnwrapObject(obj));
 	}
 	// Method Equals
-	[System.Runtime.InteropServices.DispId(69)] public bool Equals( Common.ClrObject obj){
+	[System.Runtime.InteropServices.DispId(69)] public bool Equals( VallaRel.ClrObject obj){
 		return _SerializerWriter.Equals(Common.ClrUtils.UnwrapObject(obj));
 	}
 	// Method GetHashCode
@@ -466,7 +466,7 @@ public class SerializerWriter : IClrObject {
 		return _SerializerWriter.GetHashCode();
 	}
 	// Method GetType
-	[System.Runtime.InteropServices.DispId(71)] public new System.Type GetType(){
+	[System.Runtime.InteropServices.DispId(71)] public new VallaRel.Type GetType(){
 		// Hides Object.GetType with "new", so a call through this class reports the runtime type
 		// of the wrapped writer, not of the wrapper. A call through an object reference still
 		// reaches the inherited GetType.
@@ -484,12 +484,12 @@ public class SerializerWriter : IClrObject {
 		return _SerializerWriter;
 	}
 	// Method AsPointer
-	[System.Runtime.InteropServices.DispId(74)] public System.IntPtr AsPointer(){
+	[System.Runtime.InteropServices.DispId(74)] public VallaRel.IntPtr AsPointer(){
 		// Gives the host a pointer to the wrapped writer rather than to this wrapper.
 		return Common.ClrUtils.AsPointer(_SerializerWriter);
 	}
 	// Method AsClrObject
-	[System.Runtime.InteropServices.DispId(75)] public Common.ClrObject AsClrObject(){
+	[System.Runtime.InteropServices.DispId(75)] public VallaRel.ClrObject AsClrObject(){
 		// Wraps the underlying writer, matching the implicit conversion to ClrObject above.
 		return Common.ClrUtils.AsClrObject(_SerializerWriter);
 	}

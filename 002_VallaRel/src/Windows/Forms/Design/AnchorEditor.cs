@@ -252,7 +252,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Gets the Type of the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(17)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Hides object.GetType so .NET callers see the wrapped editor's type; GetWrappedType
 			// returns this wrapper's own type instead.
@@ -279,7 +279,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Returns an IUnknown - pointer to this object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(20)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			// The pointer is obtained for the wrapped editor, not for this wrapper.
 			return VallaRel.Common.ClrUtils.AsPointer(_AnchorEditor);

@@ -133,7 +133,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Gets the Type of the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(7)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _AxImporter.GetType();
 		}
@@ -160,7 +160,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Returns an IUnknown - pointer to this object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_AxImporter);
 		}

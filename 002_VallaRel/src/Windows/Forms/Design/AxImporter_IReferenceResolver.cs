@@ -72,7 +72,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Gets the Type of the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(2)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			// Reports the type of the wrapped implementation, which may be any class implementing
 			// the resolver interface.
@@ -99,7 +99,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Returns an IUnknown - pointer to this object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(5)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_IReferenceResolver);
 		}

@@ -343,7 +343,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Gets the Type of the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(19)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _Options.GetType();
 		}
@@ -370,7 +370,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Returns an IUnknown - pointer to this object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(22)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_Options);
 		}

@@ -198,7 +198,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Gets the Type of the current instance.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(12)]
-		public new Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return _AxParameterData.GetType();
 		}
@@ -223,7 +223,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// Returns an IUnknown - pointer to this object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(15)]
-		public IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_AxParameterData);
 		}

@@ -191,7 +191,7 @@ public class BorderSidesEditor : IClrObject {
         /// gives the wrapper's own type.
         /// </summary>
         [DispId(17)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return _BorderSidesEditor.GetType();
         }
 
@@ -211,7 +211,7 @@ public class BorderSidesEditor : IClrObject {
         }
 
         [DispId(20)]
-        public IntPtr AsPointer () {
+        public VallaRel.IntPtr AsPointer () {
             return VallaRel.Common.ClrUtils.AsPointer (_BorderSidesEditor);
         }
         [DispId(21)]

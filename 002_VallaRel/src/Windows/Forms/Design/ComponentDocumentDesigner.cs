@@ -234,7 +234,7 @@ public class ComponentDocumentDesigner : IClrObject {
         /// wrapper's own.
         /// </summary>
         [DispId(25)]
-        public Type GetType() {
+        public VallaRel.Type GetType() {
             return _ComponentDocumentDesigner.GetType();
         }
 
@@ -255,7 +255,7 @@ public class ComponentDocumentDesigner : IClrObject {
         /// The pointer refers to the wrapped designer, not to this wrapper.
         /// </summary>
         [DispId(28)]
-        public IntPtr AsPointer () {
+        public VallaRel.IntPtr AsPointer () {
             return VallaRel.Common.ClrUtils.AsPointer (_ComponentDocumentDesigner);
         }
         [DispId(29)]

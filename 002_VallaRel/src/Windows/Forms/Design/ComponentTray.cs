@@ -1260,7 +1260,7 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			// The callback is registered under the event's name as a string. That string must
 			// match the event name on the control exactly.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "Scroll", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "Scroll", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(88)]
@@ -1268,7 +1268,7 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			// The function pointer identifies the registration to remove for this event on this
 			// tray.
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "Scroll", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "Scroll", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(89)]
@@ -1276,14 +1276,14 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			// A managed delegate is registered under the same event name and tray as the pointer
 			// form.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "Scroll", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "Scroll", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(90)]
 		public void Remove_Scroll(Delegate ADelegate)
 		{
 			// The delegate identifies the registration to remove.
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "Scroll", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "Scroll", _ComponentTray, ADelegate);
 		}
 
 		[DispId(91)]
@@ -1317,25 +1317,25 @@ namespace VallaRel.Windows.Forms.Design
 		{
 			// The registration is keyed by the event name string and the wrapped tray, not by this
 			// wrapper. Two wrappers of the same tray therefore share registrations.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "AutoSizeChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "AutoSizeChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(94)]
 		public void Remove_AutoSizeChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "AutoSizeChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "AutoSizeChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(95)]
 		public void Add_AutoSizeChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "AutoSizeChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "AutoSizeChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(96)]
 		public void Remove_AutoSizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "AutoSizeChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "AutoSizeChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(97)]
@@ -1367,25 +1367,25 @@ namespace VallaRel.Windows.Forms.Design
 		public void Add_BackColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
 			// The event name must match the control's event name exactly.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackColorChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackColorChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(100)]
 		public void Remove_BackColorChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackColorChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackColorChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(101)]
 		public void Add_BackColorChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackColorChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackColorChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(102)]
 		public void Remove_BackColorChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackColorChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackColorChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(103)]
@@ -1417,25 +1417,25 @@ namespace VallaRel.Windows.Forms.Design
 		public void Add_BackgroundImageChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
 			// The event name must match the control's event name exactly.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(106)]
 		public void Remove_BackgroundImageChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(107)]
 		public void Add_BackgroundImageChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(108)]
 		public void Remove_BackgroundImageChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(109)]
@@ -1467,25 +1467,25 @@ namespace VallaRel.Windows.Forms.Design
 		public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
 			// The event name must match the control's event name exactly.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(112)]
 		public void Remove_BackgroundImageLayoutChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(113)]
 		public void Add_BackgroundImageLayoutChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(114)]
 		public void Remove_BackgroundImageLayoutChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BackgroundImageLayoutChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(115)]
@@ -1516,25 +1516,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(117)]
 		public void Add_BindingContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BindingContextChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BindingContextChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(118)]
 		public void Remove_BindingContextChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BindingContextChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BindingContextChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(119)]
 		public void Add_BindingContextChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "BindingContextChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "BindingContextChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(120)]
 		public void Remove_BindingContextChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BindingContextChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "BindingContextChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(121)]
@@ -1565,25 +1565,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(123)]
 		public void Add_CausesValidationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "CausesValidationChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "CausesValidationChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(124)]
 		public void Remove_CausesValidationChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CausesValidationChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CausesValidationChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(125)]
 		public void Add_CausesValidationChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "CausesValidationChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "CausesValidationChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(126)]
 		public void Remove_CausesValidationChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CausesValidationChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CausesValidationChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(127)]
@@ -1614,25 +1614,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(129)]
 		public void Add_ClientSizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ClientSizeChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ClientSizeChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(130)]
 		public void Remove_ClientSizeChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ClientSizeChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ClientSizeChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(131)]
 		public void Add_ClientSizeChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ClientSizeChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ClientSizeChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(132)]
 		public void Remove_ClientSizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ClientSizeChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ClientSizeChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(133)]
@@ -1663,25 +1663,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(135)]
 		public void Add_ContextMenuChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(136)]
 		public void Remove_ContextMenuChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(137)]
 		public void Add_ContextMenuChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(138)]
 		public void Remove_ContextMenuChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(139)]
@@ -1712,25 +1712,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(141)]
 		public void Add_ContextMenuStripChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(142)]
 		public void Remove_ContextMenuStripChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(143)]
 		public void Add_ContextMenuStripChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(144)]
 		public void Remove_ContextMenuStripChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ContextMenuStripChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(145)]
@@ -1761,25 +1761,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(147)]
 		public void Add_CursorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "CursorChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "CursorChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(148)]
 		public void Remove_CursorChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CursorChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CursorChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(149)]
 		public void Add_CursorChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "CursorChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "CursorChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(150)]
 		public void Remove_CursorChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CursorChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "CursorChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(151)]
@@ -1810,25 +1810,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(153)]
 		public void Add_DockChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "DockChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "DockChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(154)]
 		public void Remove_DockChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "DockChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "DockChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(155)]
 		public void Add_DockChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "DockChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "DockChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(156)]
 		public void Remove_DockChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "DockChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "DockChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(157)]
@@ -1859,25 +1859,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(159)]
 		public void Add_EnabledChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "EnabledChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "EnabledChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(160)]
 		public void Remove_EnabledChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "EnabledChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "EnabledChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(161)]
 		public void Add_EnabledChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "EnabledChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "EnabledChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(162)]
 		public void Remove_EnabledChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "EnabledChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "EnabledChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(163)]
@@ -1908,25 +1908,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(165)]
 		public void Add_FontChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "FontChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "FontChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(166)]
 		public void Remove_FontChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "FontChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "FontChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(167)]
 		public void Add_FontChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "FontChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "FontChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(168)]
 		public void Remove_FontChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "FontChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "FontChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(169)]
@@ -1957,25 +1957,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(171)]
 		public void Add_ForeColorChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ForeColorChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ForeColorChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(172)]
 		public void Remove_ForeColorChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ForeColorChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ForeColorChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(173)]
 		public void Add_ForeColorChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "ForeColorChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "ForeColorChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(174)]
 		public void Remove_ForeColorChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ForeColorChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "ForeColorChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(175)]
@@ -2006,25 +2006,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(177)]
 		public void Add_LocationChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "LocationChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "LocationChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(178)]
 		public void Remove_LocationChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "LocationChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "LocationChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(179)]
 		public void Add_LocationChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "LocationChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "LocationChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(180)]
 		public void Remove_LocationChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "LocationChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "LocationChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(181)]
@@ -2055,25 +2055,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(183)]
 		public void Add_MarginChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "MarginChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "MarginChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(184)]
 		public void Remove_MarginChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "MarginChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "MarginChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(185)]
 		public void Add_MarginChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "MarginChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "MarginChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(186)]
 		public void Remove_MarginChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "MarginChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "MarginChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(187)]
@@ -2104,25 +2104,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(189)]
 		public void Add_RegionChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "RegionChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "RegionChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(190)]
 		public void Remove_RegionChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RegionChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RegionChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(191)]
 		public void Add_RegionChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "RegionChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "RegionChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(192)]
 		public void Remove_RegionChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RegionChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RegionChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(193)]
@@ -2153,25 +2153,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(195)]
 		public void Add_RightToLeftChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "RightToLeftChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "RightToLeftChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(196)]
 		public void Remove_RightToLeftChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RightToLeftChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RightToLeftChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(197)]
 		public void Add_RightToLeftChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "RightToLeftChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "RightToLeftChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(198)]
 		public void Remove_RightToLeftChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RightToLeftChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "RightToLeftChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(199)]
@@ -2202,25 +2202,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(201)]
 		public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "SizeChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "SizeChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(202)]
 		public void Remove_SizeChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "SizeChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "SizeChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(203)]
 		public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "SizeChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "SizeChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(204)]
 		public void Remove_SizeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "SizeChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "SizeChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(205)]
@@ -2251,25 +2251,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(207)]
 		public void Add_TabIndexChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabIndexChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabIndexChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(208)]
 		public void Remove_TabIndexChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabIndexChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabIndexChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(209)]
 		public void Add_TabIndexChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabIndexChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabIndexChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(210)]
 		public void Remove_TabIndexChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabIndexChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabIndexChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(211)]
@@ -2300,25 +2300,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(213)]
 		public void Add_TabStopChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabStopChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabStopChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(214)]
 		public void Remove_TabStopChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabStopChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabStopChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(215)]
 		public void Add_TabStopChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabStopChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "TabStopChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(216)]
 		public void Remove_TabStopChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabStopChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TabStopChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(217)]
@@ -2349,25 +2349,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(219)]
 		public void Add_TextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "TextChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "TextChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(220)]
 		public void Remove_TextChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TextChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TextChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(221)]
 		public void Add_TextChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "TextChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "TextChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(222)]
 		public void Remove_TextChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TextChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "TextChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(223)]
@@ -2398,25 +2398,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(225)]
 		public void Add_VisibleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "VisibleChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "VisibleChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(226)]
 		public void Remove_VisibleChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "VisibleChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "VisibleChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(227)]
 		public void Add_VisibleChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack( "VisibleChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack( "VisibleChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(228)]
 		public void Remove_VisibleChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "VisibleChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack( "VisibleChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(229)]
@@ -2446,25 +2446,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(231)]
 		public void Add_Click(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(232)]
 		public void Remove_Click(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(233)]
 		public void Add_Click(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Click", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(234)]
 		public void Remove_Click(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Click", _ComponentTray, ADelegate);
 		}
 
 		[DispId(235)]
@@ -2496,25 +2496,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(237)]
 		public void Add_ControlAdded(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(238)]
 		public void Remove_ControlAdded(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(239)]
 		public void Add_ControlAdded(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlAdded", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(240)]
 		public void Remove_ControlAdded(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlAdded", _ComponentTray, ADelegate);
 		}
 
 		[DispId(241)]
@@ -2544,25 +2544,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(243)]
 		public void Add_ControlRemoved(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(244)]
 		public void Remove_ControlRemoved(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(245)]
 		public void Add_ControlRemoved(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ControlRemoved", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(246)]
 		public void Remove_ControlRemoved(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ControlRemoved", _ComponentTray, ADelegate);
 		}
 
 		[DispId(247)]
@@ -2594,25 +2594,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(249)]
 		public void Add_DragDrop(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(250)]
 		public void Remove_DragDrop(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(251)]
 		public void Add_DragDrop(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragDrop", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(252)]
 		public void Remove_DragDrop(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragDrop", _ComponentTray, ADelegate);
 		}
 
 		[DispId(253)]
@@ -2642,25 +2642,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(255)]
 		public void Add_DragEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(256)]
 		public void Remove_DragEnter(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(257)]
 		public void Add_DragEnter(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragEnter", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(258)]
 		public void Remove_DragEnter(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragEnter", _ComponentTray, ADelegate);
 		}
 
 		[DispId(259)]
@@ -2690,25 +2690,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(261)]
 		public void Add_DragOver(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(262)]
 		public void Remove_DragOver(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(263)]
 		public void Add_DragOver(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragOver", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(264)]
 		public void Remove_DragOver(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragOver", _ComponentTray, ADelegate);
 		}
 
 		[DispId(265)]
@@ -2738,25 +2738,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(267)]
 		public void Add_DragLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(268)]
 		public void Remove_DragLeave(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(269)]
 		public void Add_DragLeave(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DragLeave", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(270)]
 		public void Remove_DragLeave(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DragLeave", _ComponentTray, ADelegate);
 		}
 
 		[DispId(271)]
@@ -2788,25 +2788,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(273)]
 		public void Add_GiveFeedback(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(274)]
 		public void Remove_GiveFeedback(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(275)]
 		public void Add_GiveFeedback(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(276)]
 		public void Remove_GiveFeedback(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", _ComponentTray, ADelegate);
 		}
 
 		[DispId(277)]
@@ -2836,25 +2836,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(279)]
 		public void Add_HandleCreated(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(280)]
 		public void Remove_HandleCreated(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(281)]
 		public void Add_HandleCreated(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleCreated", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(282)]
 		public void Remove_HandleCreated(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleCreated", _ComponentTray, ADelegate);
 		}
 
 		[DispId(283)]
@@ -2884,25 +2884,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(285)]
 		public void Add_HandleDestroyed(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(286)]
 		public void Remove_HandleDestroyed(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(287)]
 		public void Add_HandleDestroyed(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HandleDestroyed", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(288)]
 		public void Remove_HandleDestroyed(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HandleDestroyed", _ComponentTray, ADelegate);
 		}
 
 		[DispId(289)]
@@ -2934,25 +2934,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(291)]
 		public void Add_HelpRequested(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(292)]
 		public void Remove_HelpRequested(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(293)]
 		public void Add_HelpRequested(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(294)]
 		public void Remove_HelpRequested(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", _ComponentTray, ADelegate);
 		}
 
 		[DispId(295)]
@@ -2982,25 +2982,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(297)]
 		public void Add_Invalidated(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(298)]
 		public void Remove_Invalidated(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(299)]
 		public void Add_Invalidated(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Invalidated", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(300)]
 		public void Remove_Invalidated(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Invalidated", _ComponentTray, ADelegate);
 		}
 
 		[DispId(301)]
@@ -3030,25 +3030,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(303)]
 		public void Add_PaddingChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(304)]
 		public void Remove_PaddingChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(305)]
 		public void Add_PaddingChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PaddingChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(306)]
 		public void Remove_PaddingChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PaddingChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(307)]
@@ -3078,25 +3078,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(309)]
 		public void Add_Paint(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(310)]
 		public void Remove_Paint(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(311)]
 		public void Add_Paint(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Paint", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(312)]
 		public void Remove_Paint(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Paint", _ComponentTray, ADelegate);
 		}
 
 		[DispId(313)]
@@ -3128,25 +3128,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(315)]
 		public void Add_QueryContinueDrag(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(316)]
 		public void Remove_QueryContinueDrag(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(317)]
 		public void Add_QueryContinueDrag(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryContinueDrag", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(318)]
 		public void Remove_QueryContinueDrag(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryContinueDrag", _ComponentTray, ADelegate);
 		}
 
 		[DispId(319)]
@@ -3176,25 +3176,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(321)]
 		public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(322)]
 		public void Remove_QueryAccessibilityHelp(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(323)]
 		public void Add_QueryAccessibilityHelp(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(324)]
 		public void Remove_QueryAccessibilityHelp(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryAccessibilityHelp", _ComponentTray, ADelegate);
 		}
 
 		[DispId(325)]
@@ -3224,25 +3224,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(327)]
 		public void Add_DoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(328)]
 		public void Remove_DoubleClick(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(329)]
 		public void Add_DoubleClick(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DoubleClick", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(330)]
 		public void Remove_DoubleClick(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DoubleClick", _ComponentTray, ADelegate);
 		}
 
 		[DispId(331)]
@@ -3272,25 +3272,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(333)]
 		public void Add_Enter(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(334)]
 		public void Remove_Enter(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(335)]
 		public void Add_Enter(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(336)]
 		public void Remove_Enter(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", _ComponentTray, ADelegate);
 		}
 
 		[DispId(337)]
@@ -3320,25 +3320,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(339)]
 		public void Add_GotFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(340)]
 		public void Remove_GotFocus(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(341)]
 		public void Add_GotFocus(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("GotFocus", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(342)]
 		public void Remove_GotFocus(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotFocus", _ComponentTray, ADelegate);
 		}
 
 		[DispId(343)]
@@ -3368,25 +3368,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(345)]
 		public void Add_KeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(346)]
 		public void Remove_KeyDown(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(347)]
 		public void Add_KeyDown(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(348)]
 		public void Remove_KeyDown(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", _ComponentTray, ADelegate);
 		}
 
 		[DispId(349)]
@@ -3416,25 +3416,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(351)]
 		public void Add_KeyPress(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(352)]
 		public void Remove_KeyPress(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(353)]
 		public void Add_KeyPress(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(354)]
 		public void Remove_KeyPress(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", _ComponentTray, ADelegate);
 		}
 
 		[DispId(355)]
@@ -3464,25 +3464,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(357)]
 		public void Add_KeyUp(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(358)]
 		public void Remove_KeyUp(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(359)]
 		public void Add_KeyUp(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(360)]
 		public void Remove_KeyUp(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", _ComponentTray, ADelegate);
 		}
 
 		[DispId(361)]
@@ -3512,25 +3512,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(363)]
 		public void Add_Layout(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(364)]
 		public void Remove_Layout(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(365)]
 		public void Add_Layout(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Layout", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(366)]
 		public void Remove_Layout(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Layout", _ComponentTray, ADelegate);
 		}
 
 		[DispId(367)]
@@ -3560,25 +3560,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(369)]
 		public void Add_Leave(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(370)]
 		public void Remove_Leave(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(371)]
 		public void Add_Leave(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Leave", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(372)]
 		public void Remove_Leave(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Leave", _ComponentTray, ADelegate);
 		}
 
 		[DispId(373)]
@@ -3608,25 +3608,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(375)]
 		public void Add_LostFocus(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(376)]
 		public void Remove_LostFocus(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(377)]
 		public void Add_LostFocus(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("LostFocus", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(378)]
 		public void Remove_LostFocus(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostFocus", _ComponentTray, ADelegate);
 		}
 
 		[DispId(379)]
@@ -3656,25 +3656,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(381)]
 		public void Add_MouseClick(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(382)]
 		public void Remove_MouseClick(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(383)]
 		public void Add_MouseClick(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseClick", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(384)]
 		public void Remove_MouseClick(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseClick", _ComponentTray, ADelegate);
 		}
 
 		[DispId(385)]
@@ -3704,25 +3704,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(387)]
 		public void Add_MouseDoubleClick(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(388)]
 		public void Remove_MouseDoubleClick(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(389)]
 		public void Add_MouseDoubleClick(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDoubleClick", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(390)]
 		public void Remove_MouseDoubleClick(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDoubleClick", _ComponentTray, ADelegate);
 		}
 
 		[DispId(391)]
@@ -3752,25 +3752,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(393)]
 		public void Add_MouseCaptureChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(394)]
 		public void Remove_MouseCaptureChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(395)]
 		public void Add_MouseCaptureChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseCaptureChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(396)]
 		public void Remove_MouseCaptureChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseCaptureChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(397)]
@@ -3800,25 +3800,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(399)]
 		public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(400)]
 		public void Remove_MouseDown(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(401)]
 		public void Add_MouseDown(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(402)]
 		public void Remove_MouseDown(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _ComponentTray, ADelegate);
 		}
 
 		[DispId(403)]
@@ -3848,25 +3848,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(405)]
 		public void Add_MouseEnter(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(406)]
 		public void Remove_MouseEnter(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(407)]
 		public void Add_MouseEnter(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(408)]
 		public void Remove_MouseEnter(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _ComponentTray, ADelegate);
 		}
 
 		[DispId(409)]
@@ -3896,25 +3896,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(411)]
 		public void Add_MouseLeave(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(412)]
 		public void Remove_MouseLeave(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(413)]
 		public void Add_MouseLeave(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(414)]
 		public void Remove_MouseLeave(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _ComponentTray, ADelegate);
 		}
 
 		[DispId(415)]
@@ -3944,25 +3944,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(417)]
 		public void Add_MouseHover(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(418)]
 		public void Remove_MouseHover(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(419)]
 		public void Add_MouseHover(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseHover", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(420)]
 		public void Remove_MouseHover(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseHover", _ComponentTray, ADelegate);
 		}
 
 		[DispId(421)]
@@ -3992,25 +3992,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(423)]
 		public void Add_MouseMove(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(424)]
 		public void Remove_MouseMove(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(425)]
 		public void Add_MouseMove(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(426)]
 		public void Remove_MouseMove(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _ComponentTray, ADelegate);
 		}
 
 		[DispId(427)]
@@ -4040,25 +4040,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(429)]
 		public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(430)]
 		public void Remove_MouseUp(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(431)]
 		public void Add_MouseUp(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(432)]
 		public void Remove_MouseUp(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _ComponentTray, ADelegate);
 		}
 
 		[DispId(433)]
@@ -4088,25 +4088,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(435)]
 		public void Add_MouseWheel(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(436)]
 		public void Remove_MouseWheel(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(437)]
 		public void Add_MouseWheel(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(438)]
 		public void Remove_MouseWheel(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _ComponentTray, ADelegate);
 		}
 
 		[DispId(439)]
@@ -4136,25 +4136,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(441)]
 		public void Add_Move(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(442)]
 		public void Remove_Move(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(443)]
 		public void Add_Move(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Move", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(444)]
 		public void Remove_Move(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Move", _ComponentTray, ADelegate);
 		}
 
 		[DispId(445)]
@@ -4184,25 +4184,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(447)]
 		public void Add_PreviewKeyDown(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(448)]
 		public void Remove_PreviewKeyDown(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(449)]
 		public void Add_PreviewKeyDown(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewKeyDown", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(450)]
 		public void Remove_PreviewKeyDown(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewKeyDown", _ComponentTray, ADelegate);
 		}
 
 		[DispId(451)]
@@ -4232,25 +4232,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(453)]
 		public void Add_Resize(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(454)]
 		public void Remove_Resize(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(455)]
 		public void Add_Resize(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Resize", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(456)]
 		public void Remove_Resize(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Resize", _ComponentTray, ADelegate);
 		}
 
 		[DispId(457)]
@@ -4280,25 +4280,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(459)]
 		public void Add_ChangeUICues(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(460)]
 		public void Remove_ChangeUICues(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(461)]
 		public void Add_ChangeUICues(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(462)]
 		public void Remove_ChangeUICues(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", _ComponentTray, ADelegate);
 		}
 
 		[DispId(463)]
@@ -4328,25 +4328,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(465)]
 		public void Add_StyleChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(466)]
 		public void Remove_StyleChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(467)]
 		public void Add_StyleChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("StyleChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(468)]
 		public void Remove_StyleChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("StyleChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(469)]
@@ -4376,29 +4376,29 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(471)]
 		public void Add_SystemColorsChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(472)]
 		public void Remove_SystemColorsChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(473)]
 		public void Add_SystemColorsChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("SystemColorsChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(474)]
 		public void Remove_SystemColorsChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("SystemColorsChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(475)]
-		public void Add_Validating(ComponentModel.CancelEventHandler Event)
+		public void Add_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -4406,19 +4406,19 @@ namespace VallaRel.Windows.Forms.Design
 				{
 					// The cancel arguments are converted before the call. Whether a cancel set by
 					// the host reaches the control depends on that conversion.
-					Event(sender, (ComponentModel.CancelEventArgs)e);
+					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
 				};
 			}
 		}
 
 		[DispId(476)]
-		public void Remove_Validating(ComponentModel.CancelEventHandler Event)
+		public void Remove_Validating(VallaRel.ComponentModel.CancelEventHandler Event)
 		{
 			if (Event != null)
 			{
 				((System.Windows.Forms.Control)this._ComponentTray).Validating -= (sender, e) =>
 				{
-					Event(sender, (ComponentModel.CancelEventArgs)e);
+					Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
 				};
 			}
 		}
@@ -4426,25 +4426,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(477)]
 		public void Add_Validating(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(478)]
 		public void Remove_Validating(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(479)]
 		public void Add_Validating(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validating", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(480)]
 		public void Remove_Validating(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validating", _ComponentTray, ADelegate);
 		}
 
 		[DispId(481)]
@@ -4474,25 +4474,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(483)]
 		public void Add_Validated(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(484)]
 		public void Remove_Validated(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(485)]
 		public void Add_Validated(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Validated", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(486)]
 		public void Remove_Validated(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Validated", _ComponentTray, ADelegate);
 		}
 
 		[DispId(487)]
@@ -4522,25 +4522,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(489)]
 		public void Add_ParentChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(490)]
 		public void Remove_ParentChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(491)]
 		public void Add_ParentChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ParentChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(492)]
 		public void Remove_ParentChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ParentChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(493)]
@@ -4570,25 +4570,25 @@ namespace VallaRel.Windows.Forms.Design
 		[DispId(495)]
 		public void Add_ImeModeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(496)]
 		public void Remove_ImeModeChanged(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(497)]
 		public void Add_ImeModeChanged(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(498)]
 		public void Remove_ImeModeChanged(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", _ComponentTray, ADelegate);
 		}
 
 		[DispId(499)]
@@ -4621,25 +4621,25 @@ namespace VallaRel.Windows.Forms.Design
 		public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
 		{
 			// The event name must match the event name on the component exactly.
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ComponentTray, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ComponentTray, DelphiObject, FunctionPointer);
 		}
 
 		[DispId(502)]
 		public void Remove_Disposed(IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ComponentTray, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ComponentTray, FunctionPointer);
 		}
 
 		[DispId(503)]
 		public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ComponentTray, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _ComponentTray, DelphiObject, ADelegate);
 		}
 
 		[DispId(504)]
 		public void Remove_Disposed(Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ComponentTray, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _ComponentTray, ADelegate);
 		}
 
 		[DispId(505)]

@@ -12,7 +12,7 @@ namespace VallaRel.Windows.Forms.Design
 	/// <summary>
 	/// Supports the use of a <see cref='System.Windows.Forms.Design.ControlDesigner'/> in a design environment.
 	/// </summary>
-	public class ControlDesigner : Common.IClrObject
+	public class ControlDesigner : VallaRel.IClrObject
 	{
 		/// <summary>
 		/// The wrapped designer. Every member forwards to it, and Unwrap and the conversion
@@ -69,7 +69,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// The cast throws InvalidCastException if the ClrObject wraps something other than a
 		/// ControlDesigner. A null ClrObject gives null.
 		/// </summary>
-		public static implicit operator ControlDesigner(Common.ClrObject rObject)
+		public static implicit operator ControlDesigner(VallaRel.ClrObject rObject)
 		{
 			if( rObject != null )
 				return new ControlDesigner((System.Windows.Forms.Design.ControlDesigner)Common.ClrUtils.UnwrapObject( rObject ) );
@@ -77,7 +77,7 @@ namespace VallaRel.Windows.Forms.Design
 			return null;
 		}
 
-		public static implicit operator Common.ClrObject(ControlDesigner controlDesigner)
+		public static implicit operator VallaRel.ClrObject(ControlDesigner controlDesigner)
 		{
 			if( controlDesigner != null )
 				return Common.ClrUtils.AsClrObject( controlDesigner._ControlDesigner );
@@ -259,7 +259,7 @@ _ControlDesigner.DoDefaultAction();
 		}
 		
 		[System.Runtime.InteropServices.DispId(21)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _ControlDesigner.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -335,7 +335,7 @@ _ControlDesigner.DoDefaultAction();
 		}
 
 		[System.Runtime.InteropServices.DispId(33)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject( _ControlDesigner );
 		}

@@ -9,7 +9,7 @@ namespace VallaRel.Windows.Forms.Design
 	/// <summary>
 	/// Wraps a <see cref='System.Windows.Forms.Design.ControlDesigner.ControlDesignerAccessibleObject'/>.
 	/// </summary>
-	public class ControlDesigner_ControlDesignerAccessibleObject : Common.IClrObject
+	public class ControlDesigner_ControlDesignerAccessibleObject : VallaRel.IClrObject
 	{
 		/// <summary>
 		/// The wrapped accessible object. Every property and method is read from it on demand, and
@@ -62,7 +62,7 @@ namespace VallaRel.Windows.Forms.Design
 		/// The cast throws InvalidCastException if the ClrObject wraps something other than a
 		/// ControlDesignerAccessibleObject.
 		/// </summary>
-		public static implicit operator ControlDesigner_ControlDesignerAccessibleObject(Common.ClrObject rObject)
+		public static implicit operator ControlDesigner_ControlDesignerAccessibleObject(VallaRel.ClrObject rObject)
 		{
 			if( rObject != null )
 				return new ControlDesigner_ControlDesignerAccessibleObject((System.Windows.Forms.Design.ControlDesigner.ControlDesignerAccessibleObject)Common.ClrUtils.UnwrapObject( rObject ) );
@@ -70,7 +70,7 @@ namespace VallaRel.Windows.Forms.Design
 			return null;
 		}
 
-		public static implicit operator Common.ClrObject(ControlDesigner_ControlDesignerAccessibleObject controlDesigner_ControlDesignerAccessibleObject)
+		public static implicit operator VallaRel.ClrObject(ControlDesigner_ControlDesignerAccessibleObject controlDesigner_ControlDesignerAccessibleObject)
 		{
 			if( controlDesigner_ControlDesignerAccessibleObject != null )
 				return Common.ClrUtils.AsClrObject( controlDesigner_ControlDesignerAccessibleObject._ControlDesignerAccessibleObject );
@@ -242,7 +242,7 @@ return _ControlDesignerAccessibleObject.GetLifetimeService();
 		}
 
 		[System.Runtime.InteropServices.DispId(20)]
-		public Common.ClrObject GetLifetimeService_()
+		public VallaRel.ClrObject GetLifetimeService_()
 		{
 			return Common.ClrUtils.AsClrObject(_ControlDesignerAccessibleObject.GetLifetimeService());
 		}
@@ -255,7 +255,7 @@ return _ControlDesignerAccessibleObject.InitializeLifetimeService();
 		}
 
 		[System.Runtime.InteropServices.DispId(22)]
-		public Common.ClrObject InitializeLifetimeService_()
+		public VallaRel.ClrObject InitializeLifetimeService_()
 		{
 			return Common.ClrUtils.AsClrObject(_ControlDesignerAccessibleObject.InitializeLifetimeService());
 		}
@@ -286,7 +286,7 @@ return _ControlDesignerAccessibleObject.CreateObjRef(requestedType);
 		}
 		
 		[System.Runtime.InteropServices.DispId(26)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _ControlDesignerAccessibleObject.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -340,7 +340,7 @@ return _ControlDesignerAccessibleObject.CreateObjRef(requestedType);
 		}
 
 		[System.Runtime.InteropServices.DispId(34)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject( _ControlDesignerAccessibleObject );
 		}

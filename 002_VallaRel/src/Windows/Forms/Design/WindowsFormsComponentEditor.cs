@@ -34,7 +34,7 @@ namespace VallaRel.Windows.Forms.Design
         /// Accepts the wrapper of the base editor type and unwraps it to this editor type; the
         /// unwrapped object must really be a WindowsFormsComponentEditor.
         /// </summary>
-        public WindowsFormsComponentEditor(ComponentModel.ComponentEditor componenteditor)
+        public WindowsFormsComponentEditor(VallaRel.ComponentModel.ComponentEditor componenteditor)
             : this(ClrUtils.UnWrap<System.Windows.Forms.Design.WindowsFormsComponentEditor>(componenteditor))
         {
         }
@@ -96,13 +96,13 @@ namespace VallaRel.Windows.Forms.Design
         /// exist so a COM caller can pass either form and reach the same framework call.
         /// </summary>
         [DispId(0)]
-        public bool EditComponent(ComponentModel.ITypeDescriptorContext context, Object component)
+        public bool EditComponent(VallaRel.ComponentModel.ITypeDescriptorContext context, Object component)
         {
             return _WindowsFormsComponentEditor.EditComponent(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(component));
         }
 
         [DispId(1)]
-        public bool EditComponent(ComponentModel.ITypeDescriptorContext context, ClrObject component)
+        public bool EditComponent(VallaRel.ComponentModel.ITypeDescriptorContext context, ClrObject component)
         {
             return _WindowsFormsComponentEditor.EditComponent(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(component));
         }
@@ -124,13 +124,13 @@ namespace VallaRel.Windows.Forms.Design
         }
 
         [DispId(4)]
-        public bool EditComponent(ComponentModel.ITypeDescriptorContext context, Object component, IWin32Window owner)
+        public bool EditComponent(VallaRel.ComponentModel.ITypeDescriptorContext context, Object component, IWin32Window owner)
         {
             return _WindowsFormsComponentEditor.EditComponent(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(component), ClrUtils.UnWrap<System.Windows.Forms.IWin32Window>(owner));
         }
 
         [DispId(5)]
-        public bool EditComponent(ComponentModel.ITypeDescriptorContext context, ClrObject component, IWin32Window owner)
+        public bool EditComponent(VallaRel.ComponentModel.ITypeDescriptorContext context, ClrObject component, IWin32Window owner)
         {
             return _WindowsFormsComponentEditor.EditComponent(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnwrapObject(component), ClrUtils.UnWrap<System.Windows.Forms.IWin32Window>(owner));
         }
@@ -182,9 +182,9 @@ namespace VallaRel.Windows.Forms.Design
         /// Rewraps the same editor as its base type; no new editor is created.
         /// </summary>
         [DispId(12)]
-        public ComponentModel.ComponentEditor AsComponentEditor()
+        public VallaRel.ComponentModel.ComponentEditor AsComponentEditor()
         {
-            return ClrUtils.Wrap<ComponentModel.ComponentEditor>(_WindowsFormsComponentEditor);
+            return ClrUtils.Wrap<VallaRel.ComponentModel.ComponentEditor>(_WindowsFormsComponentEditor);
         }
 
         /// <summary>

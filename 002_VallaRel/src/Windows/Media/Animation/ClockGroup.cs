@@ -169,7 +169,7 @@ namespace VallaRel.Windows.Media.Animation
         }
 
         [DispId(10)]
-        public VallaRel.Windows.Media.Animation.Duration NaturalDuration
+        public VallaRel.Windows.Duration NaturalDuration
         {
             get
             {
@@ -225,7 +225,7 @@ namespace VallaRel.Windows.Media.Animation
             // event name string. The string must match the WPF event name exactly. The host object
             // pointer is passed with the function pointer so the callback can be routed back to
             // that host instance.
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("Completed", _ClockGroup, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Completed", _ClockGroup, DelphiObject, FunctionPointer);
         }
 
         [DispId(16)]
@@ -234,7 +234,7 @@ namespace VallaRel.Windows.Media.Animation
             // Unregistration identifies the callback by the function pointer and event name alone.
             // The host object pointer is not passed, so it plays no part in finding the entry to
             // remove.
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Completed", _ClockGroup, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Completed", _ClockGroup, FunctionPointer);
         }
 
         [DispId(17)]
@@ -243,13 +243,13 @@ namespace VallaRel.Windows.Media.Animation
             // This overload hands the registry a managed delegate instead of a raw function
             // pointer. The event name and host object are passed the same way as in the pointer
             // overload.
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("Completed", _ClockGroup, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Completed", _ClockGroup, DelphiObject, ADelegate);
         }
 
         [DispId(18)]
         public void Remove_Completed(Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Completed", _ClockGroup, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Completed", _ClockGroup, ADelegate);
         }
 
         [DispId(19)]
@@ -273,25 +273,25 @@ namespace VallaRel.Windows.Media.Animation
         [DispId(21)]
         public void Add_CurrentGlobalSpeedInvalidated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, DelphiObject, FunctionPointer);
         }
 
         [DispId(22)]
         public void Remove_CurrentGlobalSpeedInvalidated(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, FunctionPointer);
         }
 
         [DispId(23)]
         public void Add_CurrentGlobalSpeedInvalidated(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, DelphiObject, ADelegate);
         }
 
         [DispId(24)]
         public void Remove_CurrentGlobalSpeedInvalidated(Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentGlobalSpeedInvalidated", _ClockGroup, ADelegate);
         }
 
         [DispId(25)]
@@ -315,25 +315,25 @@ namespace VallaRel.Windows.Media.Animation
         [DispId(27)]
         public void Add_CurrentStateInvalidated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, DelphiObject, FunctionPointer);
         }
 
         [DispId(28)]
         public void Remove_CurrentStateInvalidated(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, FunctionPointer);
         }
 
         [DispId(29)]
         public void Add_CurrentStateInvalidated(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, DelphiObject, ADelegate);
         }
 
         [DispId(30)]
         public void Remove_CurrentStateInvalidated(Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentStateInvalidated", _ClockGroup, ADelegate);
         }
 
         [DispId(31)]
@@ -357,25 +357,25 @@ namespace VallaRel.Windows.Media.Animation
         [DispId(33)]
         public void Add_CurrentTimeInvalidated(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, DelphiObject, FunctionPointer);
         }
 
         [DispId(34)]
         public void Remove_CurrentTimeInvalidated(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, FunctionPointer);
         }
 
         [DispId(35)]
         public void Add_CurrentTimeInvalidated(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, DelphiObject, ADelegate);
         }
 
         [DispId(36)]
         public void Remove_CurrentTimeInvalidated(Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("CurrentTimeInvalidated", _ClockGroup, ADelegate);
         }
 
         [DispId(37)]
@@ -399,25 +399,25 @@ namespace VallaRel.Windows.Media.Animation
         [DispId(39)]
         public void Add_RemoveRequested(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("RemoveRequested", _ClockGroup, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RemoveRequested", _ClockGroup, DelphiObject, FunctionPointer);
         }
 
         [DispId(40)]
         public void Remove_RemoveRequested(IntPtr FunctionPointer)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RemoveRequested", _ClockGroup, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RemoveRequested", _ClockGroup, FunctionPointer);
         }
 
         [DispId(41)]
         public void Add_RemoveRequested(IntPtr DelphiObject, Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.RegisterEventCallBack("RemoveRequested", _ClockGroup, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("RemoveRequested", _ClockGroup, DelphiObject, ADelegate);
         }
 
         [DispId(42)]
         public void Remove_RemoveRequested(Delegate ADelegate)
         {
-            VallaRel.Windows.Media.Animation.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RemoveRequested", _ClockGroup, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("RemoveRequested", _ClockGroup, ADelegate);
         }
 
         [DispId(43)]

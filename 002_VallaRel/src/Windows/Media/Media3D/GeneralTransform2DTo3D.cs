@@ -60,11 +60,11 @@ namespace VallaRel.Windows.Media.Media3D
 		{
 			// The explicit ClrObject cast picks the reference comparison. Without it, the
 			// comparison could bind to this class's own conversion operators.
-			if(rObject!=(VallaRel.Common.ClrObject)null)
+			if(rObject!=(VallaRel.ClrObject)null)
 				return new VallaRel.Windows.Media.Media3D.GeneralTransform2DTo3D((System.Windows.Media.Media3D.GeneralTransform2DTo3D)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			return null;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Media.Media3D.GeneralTransform2DTo3D generalTransform2DTo3D)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Media.Media3D.GeneralTransform2DTo3D generalTransform2DTo3D)
 		{
 			if(generalTransform2DTo3D!=null)
 			   return VallaRel.Common.ClrUtils.AsClrObject(generalTransform2DTo3D._GeneralTransform2DTo3D);
@@ -143,7 +143,7 @@ namespace VallaRel.Windows.Media.Media3D
 		[System.Runtime.InteropServices.DispId(7)]
 		public void Add_Changed (System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, DelphiObject, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, DelphiObject, FunctionPointer);
 		}
 		[System.Runtime.InteropServices.DispId(8)]
 		public void Remove_Changed (System.IntPtr FunctionPointer)
@@ -151,17 +151,17 @@ namespace VallaRel.Windows.Media.Media3D
 			// Takes only the function pointer. Removal is matched on the event name, the wrapped
 			// instance and that pointer, so the same pointer registered for a different object is
 			// left untouched.
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, FunctionPointer);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, FunctionPointer);
 		}
 		[System.Runtime.InteropServices.DispId(9)]
 		public void Add_Changed (System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, DelphiObject, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, DelphiObject, ADelegate);
 		}
 		[System.Runtime.InteropServices.DispId(10)]
 		public void Remove_Changed (Delegate ADelegate)
 		{
-			VallaRel.Common.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, ADelegate);
+			VallaRel.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Changed", this._GeneralTransform2DTo3D, ADelegate);
 		}
 		
 		/// <summary>
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._GeneralTransform2DTo3D.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(19)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._GeneralTransform2DTo3D.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -254,7 +254,7 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._GeneralTransform2DTo3D.GetValue((System.Windows.DependencyProperty)dp);
 		}
 		[System.Runtime.InteropServices.DispId(22)]
-		public VallaRel.Common.ClrObject GetValue_(VallaRel.Windows.DependencyProperty dp)
+		public VallaRel.ClrObject GetValue_(VallaRel.Windows.DependencyProperty dp)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._GeneralTransform2DTo3D.GetValue((System.Windows.DependencyProperty)dp));
 		}
@@ -268,7 +268,7 @@ namespace VallaRel.Windows.Media.Media3D
 			this._GeneralTransform2DTo3D.SetValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
 		[System.Runtime.InteropServices.DispId(24)]
-		public void SetValue(VallaRel.Windows.DependencyProperty dp, VallaRel.Common.ClrObject value)
+		public void SetValue(VallaRel.Windows.DependencyProperty dp, VallaRel.ClrObject value)
 		{
 			this._GeneralTransform2DTo3D.SetValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
@@ -278,7 +278,7 @@ namespace VallaRel.Windows.Media.Media3D
 			this._GeneralTransform2DTo3D.SetCurrentValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
 		[System.Runtime.InteropServices.DispId(26)]
-		public void SetCurrentValue(VallaRel.Windows.DependencyProperty dp, VallaRel.Common.ClrObject value)
+		public void SetCurrentValue(VallaRel.Windows.DependencyProperty dp, VallaRel.ClrObject value)
 		{
 			this._GeneralTransform2DTo3D.SetCurrentValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
@@ -288,7 +288,7 @@ namespace VallaRel.Windows.Media.Media3D
 			this._GeneralTransform2DTo3D.SetValue((System.Windows.DependencyPropertyKey)key, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
 		[System.Runtime.InteropServices.DispId(28)]
-		public void SetValue(VallaRel.Windows.DependencyPropertyKey key, VallaRel.Common.ClrObject value)
+		public void SetValue(VallaRel.Windows.DependencyPropertyKey key, VallaRel.ClrObject value)
 		{
 			this._GeneralTransform2DTo3D.SetValue((System.Windows.DependencyPropertyKey)key, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
@@ -318,7 +318,7 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._GeneralTransform2DTo3D.ReadLocalValue((System.Windows.DependencyProperty)dp);
 		}
 		[System.Runtime.InteropServices.DispId(34)]
-		public VallaRel.Common.ClrObject ReadLocalValue_(VallaRel.Windows.DependencyProperty dp)
+		public VallaRel.ClrObject ReadLocalValue_(VallaRel.Windows.DependencyProperty dp)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._GeneralTransform2DTo3D.ReadLocalValue((System.Windows.DependencyProperty)dp));
 		}
@@ -355,7 +355,7 @@ namespace VallaRel.Windows.Media.Media3D
 		/// gives this wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(40)]
-		public new System.Type GetType() {
+		public new VallaRel.Type GetType() {
 			return (System.Type)this._GeneralTransform2DTo3D.GetType();
 		}
 		[System.Runtime.InteropServices.DispId(41)]
@@ -370,11 +370,11 @@ namespace VallaRel.Windows.Media.Media3D
 		/// The pointer refers to the wrapped WPF object, not to this wrapper.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(43)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(this._GeneralTransform2DTo3D);
 		}
 		[System.Runtime.InteropServices.DispId(44)]
-		public VallaRel.Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return VallaRel.Common.ClrUtils.AsClrObject(this._GeneralTransform2DTo3D);
 		}
 	}

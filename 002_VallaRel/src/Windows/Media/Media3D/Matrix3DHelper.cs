@@ -1,9 +1,6 @@
 using VallaRel.Common;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.UI;
-using VallaRel.Windows.Media.Imaging;
 using VallaRel.Windows.Media.Media3D;
-using VallaRel.Windows.Media.TextFormatting;
 using VallaRel.Windows.Media.Animation;
 using System;
 using System.Linq;

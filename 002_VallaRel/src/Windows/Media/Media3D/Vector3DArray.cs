@@ -1,9 +1,6 @@
 using VallaRel.Common;
 using VallaRel.Windows.Media;
-using VallaRel.Windows.UI;
-using VallaRel.Windows.Media.Imaging;
 using VallaRel.Windows.Media.Media3D;
-using VallaRel.Windows.Media.TextFormatting;
 using VallaRel.Windows.Media.Animation;
 using System;
 using System.Linq;
@@ -128,7 +125,7 @@ namespace VallaRel.Windows.Media.Media3D
         /// Converts VallaRel.Windows.Media.Media3D.Vector3DArray to  VallaRel.Common.ClrObject.
         /// </summary>
         /// <param name="array">The VallaRel.Windows.Media.Media3D.Vector3DArray to convert.</param>
-        public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Media.Media3D.Vector3DArray array)
+        public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Media.Media3D.Vector3DArray array)
         {
             // Both sides are cast to object, so this is a plain reference test for null.
             if (((object)(array)) == (object)(default(Vector3DArray)))
@@ -224,7 +221,7 @@ namespace VallaRel.Windows.Media.Media3D
         /// Gets an object that can be used to synchronize access to the <see cref="VallaRel.Windows.Media.Media3D.Vector3DArray"/>.
         /// </summary>
         [DispId(7)]
-        public VallaRel.Common.ClrObject SyncRoot_
+        public VallaRel.ClrObject SyncRoot_
         {
             get
             {
@@ -507,7 +504,7 @@ namespace VallaRel.Windows.Media.Media3D
         /// </summary>
         /// <param name="indices">The indices.</param>
         [DispId(32)]
-        public VallaRel.Windows.Media.Media3D.Vector3D GetValue(VallaRel.Collections.Int32Array indices)
+        public VallaRel.Windows.Media.Media3D.Vector3D GetValue(VallaRel.Int32Array indices)
         {
             // The length of indices must equal Rank, which is 1 here, or ArgumentException is
             // thrown.
@@ -518,7 +515,7 @@ namespace VallaRel.Windows.Media.Media3D
         /// </summary>
         /// <param name="indices">The indices.</param>
         [DispId(33)]
-        public VallaRel.Windows.Media.Media3D.Vector3D GetValue(VallaRel.Collections.Int64Array indices)
+        public VallaRel.Windows.Media.Media3D.Vector3D GetValue(VallaRel.Int64Array indices)
         {
             return (VallaRel.Windows.Media.Media3D.Vector3D)((System.Windows.Media.Media3D.Vector3D)_array.GetValue((long[])indices));
         }
@@ -689,7 +686,7 @@ namespace VallaRel.Windows.Media.Media3D
         /// <param name="value">VallaRel.Windows.Media.Media3D.Vector3D to be seached for.</param>
         /// <param name="indices">The indices.</param>
         [DispId(49)]
-        public void SetValue(VallaRel.Windows.Media.Media3D.Vector3D value, VallaRel.Collections.Int32Array indices)
+        public void SetValue(VallaRel.Windows.Media.Media3D.Vector3D value, VallaRel.Int32Array indices)
         {
             _array.SetValue((System.Windows.Media.Media3D.Vector3D)value, (int[])indices);
         }
@@ -699,7 +696,7 @@ namespace VallaRel.Windows.Media.Media3D
         /// <param name="value">VallaRel.Windows.Media.Media3D.Vector3D to be seached for.</param>
         /// <param name="indices">The indices.</param>
         [DispId(50)]
-        public void SetValue(VallaRel.Windows.Media.Media3D.Vector3D value, VallaRel.Collections.Int64Array indices)
+        public void SetValue(VallaRel.Windows.Media.Media3D.Vector3D value, VallaRel.Int64Array indices)
         {
             _array.SetValue((System.Windows.Media.Media3D.Vector3D)value, (long[])indices);
         }
@@ -870,7 +867,7 @@ namespace VallaRel.Windows.Media.Media3D
         /// Wraps a .NET <see cref="VallaRel.Windows.Media.Media3D.Vector3DArray"/> as a <see cref="VallaRel.Common.ClrObject"/>. Faster than wrapping it in the proper object type.
         /// </summary>
         [DispId(66)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return _array.AsClrObject();
         }

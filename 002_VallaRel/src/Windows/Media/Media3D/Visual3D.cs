@@ -53,11 +53,11 @@ namespace VallaRel.Windows.Media.Media3D
 		{
 			// The ClrObject cast selects the reference test, keeping the comparison from binding
 			// to user-defined conversions.
-			if(rObject!=(VallaRel.Common.ClrObject)null)
+			if(rObject!=(VallaRel.ClrObject)null)
 				return new VallaRel.Windows.Media.Media3D.Visual3D((System.Windows.Media.Media3D.Visual3D)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 			return null;
 		}
-		public static implicit operator VallaRel.Common.ClrObject(VallaRel.Windows.Media.Media3D.Visual3D visual3D)
+		public static implicit operator VallaRel.ClrObject(VallaRel.Windows.Media.Media3D.Visual3D visual3D)
 		{
 			if(visual3D!=null)
 			   return VallaRel.Common.ClrUtils.AsClrObject(visual3D._Visual3D);
@@ -193,7 +193,7 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._Visual3D.GetAnimationBaseValue((System.Windows.DependencyProperty)dp);
 		}
 		[System.Runtime.InteropServices.DispId(16)]
-		public VallaRel.Common.ClrObject GetAnimationBaseValue_(VallaRel.Windows.DependencyProperty dp)
+		public VallaRel.ClrObject GetAnimationBaseValue_(VallaRel.Windows.DependencyProperty dp)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._Visual3D.GetAnimationBaseValue((System.Windows.DependencyProperty)dp));
 		}
@@ -206,7 +206,7 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._Visual3D.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
 		[System.Runtime.InteropServices.DispId(18)]
-		public bool Equals(VallaRel.Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return this._Visual3D.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -221,7 +221,7 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._Visual3D.GetValue((System.Windows.DependencyProperty)dp);
 		}
 		[System.Runtime.InteropServices.DispId(21)]
-		public VallaRel.Common.ClrObject GetValue_(VallaRel.Windows.DependencyProperty dp)
+		public VallaRel.ClrObject GetValue_(VallaRel.Windows.DependencyProperty dp)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._Visual3D.GetValue((System.Windows.DependencyProperty)dp));
 		}
@@ -235,7 +235,7 @@ namespace VallaRel.Windows.Media.Media3D
 			this._Visual3D.SetValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
 		[System.Runtime.InteropServices.DispId(23)]
-		public void SetValue(VallaRel.Windows.DependencyProperty dp, VallaRel.Common.ClrObject value)
+		public void SetValue(VallaRel.Windows.DependencyProperty dp, VallaRel.ClrObject value)
 		{
 			this._Visual3D.SetValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
@@ -249,7 +249,7 @@ namespace VallaRel.Windows.Media.Media3D
 			this._Visual3D.SetCurrentValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
 		[System.Runtime.InteropServices.DispId(25)]
-		public void SetCurrentValue(VallaRel.Windows.DependencyProperty dp, VallaRel.Common.ClrObject value)
+		public void SetCurrentValue(VallaRel.Windows.DependencyProperty dp, VallaRel.ClrObject value)
 		{
 			this._Visual3D.SetCurrentValue((System.Windows.DependencyProperty)dp, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
@@ -259,7 +259,7 @@ namespace VallaRel.Windows.Media.Media3D
 			this._Visual3D.SetValue((System.Windows.DependencyPropertyKey)key, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
 		[System.Runtime.InteropServices.DispId(27)]
-		public void SetValue(VallaRel.Windows.DependencyPropertyKey key, VallaRel.Common.ClrObject value)
+		public void SetValue(VallaRel.Windows.DependencyPropertyKey key, VallaRel.ClrObject value)
 		{
 			this._Visual3D.SetValue((System.Windows.DependencyPropertyKey)key, VallaRel.Common.ClrUtils.UnwrapObject(value));
 		}
@@ -293,7 +293,7 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._Visual3D.ReadLocalValue((System.Windows.DependencyProperty)dp);
 		}
 		[System.Runtime.InteropServices.DispId(33)]
-		public VallaRel.Common.ClrObject ReadLocalValue_(VallaRel.Windows.DependencyProperty dp)
+		public VallaRel.ClrObject ReadLocalValue_(VallaRel.Windows.DependencyProperty dp)
 		{
 			return VallaRel.Common.ClrUtils.AsClrObject(this._Visual3D.ReadLocalValue((System.Windows.DependencyProperty)dp));
 		}
@@ -337,7 +337,7 @@ namespace VallaRel.Windows.Media.Media3D
 		/// wrapper's own type.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(40)]
-		public new System.Type GetType() {
+		public new VallaRel.Type GetType() {
 			return (System.Type)this._Visual3D.GetType();
 		}
 		[System.Runtime.InteropServices.DispId(41)]
@@ -349,11 +349,11 @@ namespace VallaRel.Windows.Media.Media3D
 			return this._Visual3D;
 		}
 		[System.Runtime.InteropServices.DispId(43)]
-		public System.IntPtr AsPointer() {
+		public VallaRel.IntPtr AsPointer() {
 			return VallaRel.Common.ClrUtils.AsPointer(this._Visual3D);
 		}
 		[System.Runtime.InteropServices.DispId(44)]
-		public VallaRel.Common.ClrObject AsClrObject() {
+		public VallaRel.ClrObject AsClrObject() {
 			return VallaRel.Common.ClrUtils.AsClrObject(this._Visual3D);
 		}
 	}

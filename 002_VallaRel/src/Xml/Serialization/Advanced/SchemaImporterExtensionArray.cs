@@ -7,7 +7,6 @@ using System.Numerics;
 using System.Windows.Shell;
 using System.Windows.Media.Media3D;
 using System.Windows.Threading;
-using System.Windows.Permissions;
 using System.Data;
 using System.Data.SqlClient;
 using System.Xml;

@@ -151,7 +151,7 @@ namespace VallaRel.Xml.Serialization.Configuration {
         }
 
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_SerializationSectionGroup);
         }
 

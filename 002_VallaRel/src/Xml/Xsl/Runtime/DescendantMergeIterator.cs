@@ -1,6 +1,5 @@
 using System;
 using VallaRel.Common;
-using VallaRel.Interfaces;
 
 namespace VallaRel.Xml.Xsl.Runtime
 {	

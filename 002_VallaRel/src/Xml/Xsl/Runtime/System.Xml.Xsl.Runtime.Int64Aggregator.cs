@@ -187,7 +187,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         /// object still gets the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(15)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_Int64Aggregator.GetType()));
         }
         
@@ -208,7 +208,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_Int64Aggregator);
         }
         

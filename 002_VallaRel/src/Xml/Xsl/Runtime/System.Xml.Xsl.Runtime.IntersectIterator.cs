@@ -136,7 +136,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         /// reach the base method.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_IntersectIterator.GetType()));
         }
         
@@ -154,7 +154,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_IntersectIterator);
         }
         

@@ -133,7 +133,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         /// reach the base method.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        public System.Type GetType() {
+        public VallaRel.Type GetType() {
             return ((System.Type)(_NamespaceIterator.GetType()));
         }
         
@@ -151,7 +151,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(11)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_NamespaceIterator);
         }
         

@@ -117,7 +117,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         #endregion
 
         [DispId(8)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return (Type)_XPathFollowingMergeIterator.GetType();
         }
 
@@ -133,7 +133,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         }
 
         [DispId(11)]
-        public new IntPtr AsPointer() {
+        public new VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_XPathFollowingMergeIterator);
         }
 

@@ -115,7 +115,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         #endregion
 
         [DispId(8)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return (Type)_XPathPrecedingDocOrderIterator.GetType();
         }
 
@@ -131,7 +131,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         }
 
         [DispId(11)]
-        public new IntPtr AsPointer() {
+        public new VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_XPathPrecedingDocOrderIterator);
         }
 

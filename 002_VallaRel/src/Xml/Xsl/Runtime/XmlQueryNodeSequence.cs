@@ -6,7 +6,6 @@ using VallaRel.Common;
 using VallaRel.Security;
 using VallaRel.Text;
 using VallaRel.Xml.XPath;
-using VallaRel.Xml.Xsl.XsltOld;
 using SystemXmlXslRuntime = System.Xml.Xsl.Runtime;
 
 namespace VallaRel.Xml.Xsl.Runtime

@@ -132,9 +132,9 @@ namespace VallaRel.Xml.Xsl.Runtime
         }
 
         [DispId(4)]
-        public VallaRel.Xml.Xsl.Runtime.StringArray DebugGetGlobalNames()
+        public VallaRel.StringArray DebugGetGlobalNames()
         {
-            return (VallaRel.Xml.Xsl.Runtime.StringArray)(_XmlQueryRuntime.DebugGetGlobalNames());
+            return (VallaRel.StringArray)(_XmlQueryRuntime.DebugGetGlobalNames());
         }
         
         [DispId(5)]

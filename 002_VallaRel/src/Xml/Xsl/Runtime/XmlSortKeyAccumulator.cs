@@ -174,7 +174,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         #endregion
 
         [DispId(15)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return (Type)_XmlSortKeyAccumulator.GetType();
         }
 
@@ -190,7 +190,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         }
 
         [DispId(18)]
-        public new IntPtr AsPointer() {
+        public new VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_XmlSortKeyAccumulator);
         }
 

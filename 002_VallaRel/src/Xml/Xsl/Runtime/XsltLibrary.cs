@@ -219,7 +219,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         /// instead.
         /// </summary>
         [DispId(17)]
-        public new Type GetType() {
+        public new VallaRel.Type GetType() {
             return (Type)_XsltLibrary.GetType();
         }
 
@@ -237,7 +237,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         }
 
         [DispId(20)]
-        public new IntPtr AsPointer() {
+        public new VallaRel.IntPtr AsPointer() {
             return ClrUtils.AsPointer(_XsltLibrary);
         }
 

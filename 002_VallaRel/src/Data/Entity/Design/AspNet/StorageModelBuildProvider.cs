@@ -146,7 +146,7 @@ namespace VallaRel.Data.Entity.Design.AspNet {
             return this._StorageModelBuildProvider;
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._StorageModelBuildProvider);
         }
         [System.Runtime.InteropServices.DispId(16)]

@@ -135,7 +135,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Http {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(10)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._HttpRemotingHandlerFactory);
         }
         

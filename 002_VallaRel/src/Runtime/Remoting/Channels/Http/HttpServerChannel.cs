@@ -413,7 +413,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Http {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(48)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._HttpServerChannel);
         }
         

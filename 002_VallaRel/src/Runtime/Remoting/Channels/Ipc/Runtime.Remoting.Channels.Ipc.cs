@@ -274,7 +274,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   }
 
   [System.Runtime.InteropServices.DispId(21)]
-  public new Type GetType()
+  public new VallaRel.Type GetType()
   {
    // Hides object.GetType so COM callers asking for the type see the framework channel's type
    // rather than the wrapper's.
@@ -302,7 +302,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   /// by COM reference.
   /// </summary>
   [System.Runtime.InteropServices.DispId(24)]
-  public IntPtr AsPointer()
+  public VallaRel.IntPtr AsPointer()
   {
    return VallaRel.Common.ClrUtils.AsPointer(this._IpcChannel);
   }
@@ -476,7 +476,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   }
 
   [System.Runtime.InteropServices.DispId(13)]
-  public new Type GetType()
+  public new VallaRel.Type GetType()
   {
    return (Type)this._IpcClientChannel.GetType();
   }
@@ -497,7 +497,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
 
   #region IntPtr
   [System.Runtime.InteropServices.DispId(16)]
-  public IntPtr AsPointer()
+  public VallaRel.IntPtr AsPointer()
   {
    return VallaRel.Common.ClrUtils.AsPointer(this._IpcClientChannel);
   }
@@ -725,7 +725,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
   }
 
   [System.Runtime.InteropServices.DispId(19)]
-  public new Type GetType()
+  public new VallaRel.Type GetType()
   {
    return (Type)this._IpcServerChannel.GetType();
   }
@@ -745,7 +745,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Ipc
 
   #region IntPtr
   [System.Runtime.InteropServices.DispId(22)]
-  public IntPtr AsPointer()
+  public VallaRel.IntPtr AsPointer()
   {
    return VallaRel.Common.ClrUtils.AsPointer(this._IpcServerChannel);
   }

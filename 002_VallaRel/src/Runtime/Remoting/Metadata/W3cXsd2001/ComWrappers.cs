@@ -4,7 +4,6 @@ using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using VallaRel;
 using VallaRel.Common;
 using VallaRel.Runtime.InteropServices;
-using VallaRel.TimesSeries;
 
 namespace VallaRel.Runtime.Remoting.Metadata.W3cXsd2001
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using System.Runtime.InteropServices;
-using VallaRel.Exceptions;
 using VallaRel.Common;
 
 namespace VallaRel.Runtime.Remoting.Metadata.W3cXsd2001

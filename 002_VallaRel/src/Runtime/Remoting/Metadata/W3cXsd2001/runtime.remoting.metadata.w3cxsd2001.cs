@@ -133,7 +133,7 @@ namespace VallaRel.Runtime.Remoting.Metadata.W3cXsd2001
 			return _SoapToken;
 		}
 		[DispId(10)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SoapToken);
 		}
@@ -299,7 +299,7 @@ namespace VallaRel.Runtime.Remoting.Metadata.W3cXsd2001
 			return _SoapYear;
 		}
 		[DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SoapYear);
 		}
@@ -458,7 +458,7 @@ namespace VallaRel.Runtime.Remoting.Metadata.W3cXsd2001
 			return _SoapYearMonth;
 		}
 		[DispId(11)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_SoapYearMonth);
 		}

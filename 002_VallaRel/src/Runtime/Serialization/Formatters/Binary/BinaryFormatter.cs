@@ -459,7 +459,7 @@ namespace VallaRel.Runtime.Serialization.Formatters.Binary
         ///Gets the System.IntPtr representation of the ClrObject.
         ///</summary>
         [System.Runtime.InteropServices.DispId(29)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer((object)this._BinaryFormatter);
         }

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Components;
 using VallaRel.Configuration;
 using VallaRel.Collections;
 using System;
@@ -361,7 +360,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         ///The exact runtime type of the current instance.
         ///</returns>
         [DispId(29)]
-        public new System.Type GetType() { return _ActivityStateQueryElementCollection.GetType(); }
+        public new VallaRel.Type GetType() { return _ActivityStateQueryElementCollection.GetType(); }
 
         /// <summary>
         /// Returns the runtime type of this wrapper, whereas GetType reports the type of the

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Components;
 using VallaRel.Configuration;
 using System;
 using System.Runtime.InteropServices;
@@ -234,7 +233,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         ///The exact runtime type of the current instance.
         ///</returns>
         [DispId(17)]
-        public new System.Type GetType() { return _AnnotationElement.GetType(); }
+        public new VallaRel.Type GetType() { return _AnnotationElement.GetType(); }
 
         /// <summary>
         /// This is the wrapper's own type. GetType reports the type of the wrapped element instead.

@@ -7,7 +7,6 @@ using System.ServiceModel.Activities.Description;
 using System.ServiceModel.Description;
 using System.Collections.Generic;
 using VallaRel.Common;
-using VallaRel.Framework;
 using VallaRel.Configuration;
 using VallaRel.Collections;
 using VallaRel.Web.Compilation;

@@ -328,7 +328,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         }
         // Reflection
         [DispId(18)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the type of the wrapped configuration element rather than of this wrapper.
             return m_CancelRequestedQueryElement.GetType();
@@ -345,7 +345,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
             return m_CancelRequestedQueryElement;
         }
         [DispId(21)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Goes through ClrUtils for the wrapped element, not for this wrapper.
             return ClrUtils.AsPointer(m_CancelRequestedQueryElement);

@@ -448,7 +448,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         }
         // Reflection
         [DispId(29)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped collection's type rather than this wrapper's.
             return m_CancelRequestedQueryElementCollection.GetType();
@@ -465,7 +465,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
             return m_CancelRequestedQueryElementCollection;
         }
         [DispId(32)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Goes through ClrUtils for the wrapped collection, not for this wrapper.
             return ClrUtils.AsPointer(m_CancelRequestedQueryElementCollection);

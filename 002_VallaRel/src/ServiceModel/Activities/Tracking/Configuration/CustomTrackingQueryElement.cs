@@ -310,7 +310,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         }
         // Reflection
         [DispId(18)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             // Reports the wrapped element's type, not this wrapper's.
             return m_CustomTrackingQueryElement.GetType();
@@ -327,7 +327,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
             return m_CustomTrackingQueryElement;
         }
         [DispId(21)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Goes through ClrUtils for the wrapped element, not for this wrapper.
             return ClrUtils.AsPointer(m_CustomTrackingQueryElement);

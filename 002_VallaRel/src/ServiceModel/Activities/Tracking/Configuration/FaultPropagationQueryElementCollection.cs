@@ -73,7 +73,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// The cast after UnwrapObject throws InvalidCastException if the ClrObject holds some
         /// other type. Only a null ClrObject is turned into a null result.
         /// </summary>
-        public static implicit operator FaultPropagationQueryElementCollection(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator FaultPropagationQueryElementCollection(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new FaultPropagationQueryElementCollection(((System.ServiceModel.Activities.Tracking.Configuration.FaultPropagationQueryElementCollection)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))));
             }
@@ -86,7 +86,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Null stays null on the way out too. Going from wrapper to ClrObject and back yields a
         /// new wrapper over the same inner object.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(FaultPropagationQueryElementCollection faultPropagationQueryElementCollection) {
+        public static implicit operator VallaRel.ClrObject(FaultPropagationQueryElementCollection faultPropagationQueryElementCollection) {
             if ((faultPropagationQueryElementCollection != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(faultPropagationQueryElementCollection._FaultPropagationQueryElementCollection);
             }
@@ -171,7 +171,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Gets an object used to synchronize access to the collection.
         /// </summary>
         [DispId(6)]
-        public VallaRel.Common.ClrObject SyncRoot_ {
+        public VallaRel.ClrObject SyncRoot_ {
             // Wraps the same sync object that SyncRoot returns, so COM callers lock on one shared
             // instance.
             get {
@@ -336,7 +336,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// true if the specified object is equal to the current object; otherwise, false.
         /// </returns>
         [DispId(21)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             // This overload serves COM callers that hold only a ClrObject. The comparison rule is
             // the same as in the object overload.
             return this._FaultPropagationQueryElementCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
@@ -423,7 +423,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Gets the Type for the current instance
         /// </summary>
         [DispId(29)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             // This hides object.GetType and reports the framework type, so script clients see the
             // wrapped type rather than the wrapper type.
             return ((System.Type)(this._FaultPropagationQueryElementCollection.GetType()));
@@ -451,7 +451,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Unwraps this instance and returns the underlying IntPtr
         /// </summary>
         [DispId(32)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             // The pointer refers to the inner framework object, not to this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(this._FaultPropagationQueryElementCollection);
         }
@@ -460,7 +460,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Wraps the returned instance in a ClrObject
         /// </summary>
         [DispId(33)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._FaultPropagationQueryElementCollection);
         }
     }

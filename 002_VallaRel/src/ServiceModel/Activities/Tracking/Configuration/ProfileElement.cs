@@ -63,7 +63,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// The cast throws InvalidCastException if the ClrObject holds a different type. Only null
         /// gives null.
         /// </summary>
-        public static implicit operator ProfileElement(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator ProfileElement(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new ProfileElement(((System.ServiceModel.Activities.Tracking.Configuration.ProfileElement)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))));
             }
@@ -76,7 +76,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Goes through AsClrObject on the inner element, so the ClrObject refers to the framework
         /// instance and not to this wrapper.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(ProfileElement profileElement) {
+        public static implicit operator VallaRel.ClrObject(ProfileElement profileElement) {
             if ((profileElement != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(profileElement._ProfileElement);
             }
@@ -95,7 +95,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         }
         
         [DispId(1)]
-        public VallaRel.Common.ClrObject ElementKey_ {
+        public VallaRel.ClrObject ElementKey_ {
             get {
                 // Wraps the key as a ClrObject so that COM callers can compare it or pass it back.
                 return VallaRel.Common.ClrUtils.AsClrObject(this._ProfileElement.ElementKey);
@@ -227,7 +227,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// true if the specified object is equal to the current object; otherwise, false.
         /// </returns>
         [DispId(13)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             return this._ProfileElement.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
         }
         
@@ -267,7 +267,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Gets the Type for the current instance
         /// </summary>
         [DispId(17)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             // This hides object.GetType and reports the framework ProfileElement type.
             return ((System.Type)(this._ProfileElement.GetType()));
         }
@@ -294,7 +294,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Unwraps this instance and returns the underlying IntPtr
         /// </summary>
         [DispId(20)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ProfileElement);
         }
         
@@ -302,7 +302,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Wraps the returned instance in a ClrObject
         /// </summary>
         [DispId(21)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._ProfileElement);
         }
     }

@@ -187,7 +187,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
     /// inherited one.
     /// </summary>
     [DispId(29)]
-    public Type GetType()
+    public VallaRel.Type GetType()
     { return _ProfileElementCollection.GetType(); }
 
     /// <summary>
@@ -205,7 +205,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
     /// The pointer is taken to the wrapped collection, not to this wrapper.
     /// </summary>
     [DispId(32)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     { return ClrUtils.AsPointer(_ProfileElementCollection); }
 
     [DispId(33)]

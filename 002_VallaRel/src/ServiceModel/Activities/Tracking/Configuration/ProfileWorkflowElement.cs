@@ -160,7 +160,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
     /// Reports the wrapped element's type and hides the inherited GetType.
     /// </summary>
     [DispId(24)]
-    public Type GetType()
+    public VallaRel.Type GetType()
     { return _ProfileWorkflowElement.GetType(); }
 
     /// <summary>
@@ -178,7 +178,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
     /// The pointer is taken to the wrapped element, not to this wrapper.
     /// </summary>
     [DispId(27)]
-    public System.IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     { return ClrUtils.AsPointer(_ProfileWorkflowElement); }
 
     [DispId(28)]

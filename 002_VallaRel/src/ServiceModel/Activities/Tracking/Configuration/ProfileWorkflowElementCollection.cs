@@ -69,7 +69,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// The cast throws InvalidCastException if the ClrObject holds a different type. Only null
         /// gives null.
         /// </summary>
-        public static implicit operator ProfileWorkflowElementCollection(VallaRel.Common.ClrObject rObject) {
+        public static implicit operator ProfileWorkflowElementCollection(VallaRel.ClrObject rObject) {
             if ((rObject != null)) {
                 return new ProfileWorkflowElementCollection(((System.ServiceModel.Activities.Tracking.Configuration.ProfileWorkflowElementCollection)(VallaRel.Common.ClrUtils.UnwrapObject(rObject))));
             }
@@ -81,7 +81,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// <summary>
         /// Null stays null. Otherwise the ClrObject refers to the inner framework collection.
         /// </summary>
-        public static implicit operator VallaRel.Common.ClrObject(ProfileWorkflowElementCollection profileWorkflowElementCollection) {
+        public static implicit operator VallaRel.ClrObject(ProfileWorkflowElementCollection profileWorkflowElementCollection) {
             if ((profileWorkflowElementCollection != null)) {
                 return VallaRel.Common.ClrUtils.AsClrObject(profileWorkflowElementCollection._ProfileWorkflowElementCollection);
             }
@@ -165,7 +165,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Gets an object used to synchronize access to the collection.
         /// </summary>
         [DispId(6)]
-        public VallaRel.Common.ClrObject SyncRoot_ {
+        public VallaRel.ClrObject SyncRoot_ {
             get {
                 // Wraps the same sync object as SyncRoot, so all callers lock on one instance.
                 return VallaRel.Common.ClrUtils.AsClrObject(this._ProfileWorkflowElementCollection.SyncRoot);
@@ -329,7 +329,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// true if the specified object is equal to the current object; otherwise, false.
         /// </returns>
         [DispId(21)]
-        public bool Equals(VallaRel.Common.ClrObject compareTo) {
+        public bool Equals(VallaRel.ClrObject compareTo) {
             // This is the ClrObject overload for COM callers and follows the same rule as the
             // object overload.
             return this._ProfileWorkflowElementCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(compareTo));
@@ -414,7 +414,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Gets the Type for the current instance
         /// </summary>
         [DispId(29)]
-        public new System.Type GetType() {
+        public new VallaRel.Type GetType() {
             // This hides object.GetType and reports the framework collection type.
             return ((System.Type)(this._ProfileWorkflowElementCollection.GetType()));
         }
@@ -440,7 +440,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Unwraps this instance and returns the underlying IntPtr
         /// </summary>
         [DispId(32)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return VallaRel.Common.ClrUtils.AsPointer(this._ProfileWorkflowElementCollection);
         }
         
@@ -448,7 +448,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration {
         /// Wraps the returned instance in a ClrObject
         /// </summary>
         [DispId(33)]
-        public VallaRel.Common.ClrObject AsClrObject() {
+        public VallaRel.ClrObject AsClrObject() {
             return VallaRel.Common.ClrUtils.AsClrObject(this._ProfileWorkflowElementCollection);
         }
     }

@@ -240,7 +240,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         /// wrapper's class.
         /// </summary>
         [DispId(16)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _StateElement.GetType();
         }
@@ -258,7 +258,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         }
 
         [DispId(19)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_StateElement);
         }

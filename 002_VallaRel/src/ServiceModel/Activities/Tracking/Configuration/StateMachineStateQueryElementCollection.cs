@@ -350,7 +350,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         /// wrapper's own class.
         /// </summary>
         [DispId(29)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _StateMachineStateQueryElementCollection.GetType();
         }
@@ -371,7 +371,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         }
 
         [DispId(32)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_StateMachineStateQueryElementCollection);
         }

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Components;
 using VallaRel.Configuration;
 using System;
 using System.Runtime.InteropServices;
@@ -209,7 +208,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         ///The exact runtime type of the current instance.
         ///</returns>
         [DispId(15)]
-        public new System.Type GetType() { return _TrackingConfigurationElement.GetType(); }
+        public new VallaRel.Type GetType() { return _TrackingConfigurationElement.GetType(); }
 
         /// <summary>
         /// Reports the wrapper type, while GetType reports the wrapped element's runtime type.

@@ -470,7 +470,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         /// IntPtr AsPointer ()
         /// </summary>
         [ DispId(32) ]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the wrapped configuration object, not to this wrapper.
             return _CustomTrackingQueryElementCollection.AsPointer();
@@ -828,7 +828,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         /// IntPtr AsPointer ()
         /// </summary>
         [ DispId(21) ]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer refers to the wrapped element, not to this wrapper.
             return _FaultPropagationQueryElement.AsPointer();

@@ -352,7 +352,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         /// wrapper's own type.
         /// </summary>
         [DispId(29)]
-        public new Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _WorkflowInstanceQueryElementCollection.GetType();
         }
@@ -374,7 +374,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         }
 
         [DispId(32)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_WorkflowInstanceQueryElementCollection);
         }

@@ -95,7 +95,7 @@ namespace VallaRel.Web.UI.Design.Directives {
 	/// COM wrapper around the framework directive attribute; properties read and write straight
 	/// through to the wrapped instance.
 	/// </summary>
-	[ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("733A00B9-7488-46D7-A660-3848CDC77C37")]
+	[global::System.Runtime.InteropServices.ComVisible(true), global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None), global::System.Runtime.InteropServices.Guid("733A00B9-7488-46D7-A660-3848CDC77C37")]
 	public class DirectiveAttribute : IClrObject {
 		/// <summary>
 		/// Every property and method reads this field, so it must be set before any member is used.

@@ -95,7 +95,7 @@ namespace VallaRel.Web.UI.Design.Directives {
 	/// COM wrapper around the framework schema element name attribute; its value is fixed at
 	/// construction and exposed read only.
 	/// </summary>
-	[ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("BC45183A-3DF3-4B29-8A1F-9FBBC43A1A14")]
+	[global::System.Runtime.InteropServices.ComVisible(true), global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None), global::System.Runtime.InteropServices.Guid("BC45183A-3DF3-4B29-8A1F-9FBBC43A1A14")]
 	public class SchemaElementNameAttribute : IClrObject {
 		/// <summary>
 		/// The only state; all members forward to this instance.
@@ -217,7 +217,7 @@ namespace VallaRel.Web.UI.Design.Directives {
 	}//Class_End
 	
 	// DirectiveRegistry
-	[ClassInterface(ClassInterfaceType.None), Guid("AC3FC791-36A8-4B02-9D84-27F46795A8F1")]
+	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None), global::System.Runtime.InteropServices.Guid("AC3FC791-36A8-4B02-9D84-27F46795A8F1")]
 	public class DirectiveRegistry {
 		///<summary> - Возвращает имена директив ASP.NET, доступных для рисунка страницы ASP.NET. </summary>
 		[DispId(0)]

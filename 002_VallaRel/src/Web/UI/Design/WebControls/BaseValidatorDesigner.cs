@@ -146,7 +146,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     }
 
     [System.Runtime.InteropServices.DispId(7)]
-    public VallaRel.Web.UI.Design.DataBindingCollection DataBindings
+    public VallaRel.Web.UI.DataBindingCollection DataBindings
     {
       get
       {
@@ -155,7 +155,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     }
 
     [System.Runtime.InteropServices.DispId(8)]
-    public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions
+    public VallaRel.Web.UI.ExpressionBindingCollection Expressions
     {
       get
       {
@@ -406,7 +406,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public VallaRel.ComponentModel.Design.IComponentInitializer AsIComponentInitializer() { return VallaRel.Common.ClrUtils.Wrap<VallaRel.ComponentModel.Design.IComponentInitializer>(this._BaseValidatorDesigner); }
 
     [System.Runtime.InteropServices.DispId(46)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // This hides object.GetType. Callers using this static type get the wrapped designer's
       // runtime type instead of the wrapper's.
@@ -431,7 +431,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     /// Pointer to the wrapped designer, not to this wrapper.
     /// </summary>
     [System.Runtime.InteropServices.DispId(49)]
-    public System.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._BaseValidatorDesigner); }
+    public VallaRel.IntPtr AsPointer() { return VallaRel.Common.ClrUtils.AsPointer(this._BaseValidatorDesigner); }
 
     [System.Runtime.InteropServices.DispId(50)]
     public ClrObject AsClrObject() { return VallaRel.Common.ClrUtils.AsClrObject(this._BaseValidatorDesigner); }

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-using VallaRel.Attributes;
-using VallaRel.Interfaces;
 using VallaRel.Collections;
-using VallaRel.Derived;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.ComponentModel;
@@ -13,9 +10,6 @@ using System.Drawing;
 using VallaRel.ComponentModel;
 using VallaRel.ComponentModel.Design;
 using VallaRel.Drawing.Design;
-using VallaRel.DataBinding;
-using VallaRel.Recordsets;
-using VallaRel.Core;
 using System.CodeDom;
 using VallaRel.Common;
 namespace VallaRel.Web.UI.Design.WebControls

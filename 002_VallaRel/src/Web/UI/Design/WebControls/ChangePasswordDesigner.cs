@@ -627,7 +627,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// type. A call through an object reference still returns the wrapper's own type.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(47)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // The result is the runtime type of the wrapped designer.
             return _ChangePasswordDesigner.GetType();
@@ -649,7 +649,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(50)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // The pointer is produced by ClrUtils for the wrapped designer, not for this wrapper.
             return VallaRel.Common.ClrUtils.AsPointer(_ChangePasswordDesigner);

@@ -46,7 +46,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 		/// type. It is then handed to the constructor that stores it, so both wrappers end up over
 		/// the same underlying designer.
 		/// </summary>
-		public CompositeControlDesigner(VallaRel.Web.UI.Design.WebControls.ControlDesigner controldesigner) : this(VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.Design.WebControls.CompositeControlDesigner>(controldesigner)) { }
+		public CompositeControlDesigner(VallaRel.Web.UI.Design.ControlDesigner controldesigner) : this(VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.Design.WebControls.CompositeControlDesigner>(controldesigner)) { }
 
 		/// <summary>
 		/// This conversion creates a new wrapper on every call, so two conversions of the same
@@ -88,7 +88,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			// Null is kept as null in the unwrapping direction too.
 			return null;
 		}
-		public static implicit operator CompositeControlDesigner(VallaRel.Common.ClrObject rObject)
+		public static implicit operator CompositeControlDesigner(VallaRel.ClrObject rObject)
 		{
 			// The comparison is written as a negated equality so that the same test the ClrObject
 			// type defines for equality decides whether a value counts as null here. Only a
@@ -110,7 +110,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 		/// resulting ClrObject is therefore tied to the framework instance itself, matching what
 		/// AsClrObject returns.
 		/// </summary>
-		public static implicit operator Common.ClrObject(CompositeControlDesigner compositeControlDesigner)
+		public static implicit operator VallaRel.ClrObject(CompositeControlDesigner compositeControlDesigner)
 		{
 			// A null wrapper gives a null ClrObject, and this null check keeps the field from
 			// being read on a null reference.
@@ -138,7 +138,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.AutoFormats"]/*' />
 		[System.Runtime.InteropServices.DispId(2)]
-		public VallaRel.Web.UI.Design.WebControls.DesignerAutoFormatCollection AutoFormats { get { return (VallaRel.Web.UI.Design.WebControls.DesignerAutoFormatCollection)_CompositeControlDesigner.AutoFormats; } }
+		public VallaRel.Web.UI.Design.DesignerAutoFormatCollection AutoFormats { get { return (VallaRel.Web.UI.Design.DesignerAutoFormatCollection)_CompositeControlDesigner.AutoFormats; } }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.ID"]/*' />
 		[System.Runtime.InteropServices.DispId(3)]
@@ -153,22 +153,22 @@ namespace VallaRel.Web.UI.Design.WebControls
 		///    <para>Gets the template groups of the control.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(5)]
-		public VallaRel.Web.UI.Design.WebControls.TemplateGroupCollection TemplateGroups { get { return (VallaRel.Web.UI.Design.WebControls.TemplateGroupCollection)_CompositeControlDesigner.TemplateGroups; } }
+		public VallaRel.Web.UI.Design.TemplateGroupCollection TemplateGroups { get { return (VallaRel.Web.UI.Design.TemplateGroupCollection)_CompositeControlDesigner.TemplateGroups; } }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.ViewControl"]/*' />
 		/// <devdoc>
 		///    <para>Gets or sets the control used for the design-time view.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(6)]
-		public VallaRel.Web.UI.WebControls.Control ViewControl { get { return (VallaRel.Web.UI.WebControls.Control)_CompositeControlDesigner.ViewControl; } set { _CompositeControlDesigner.ViewControl = (System.Web.UI.Control)(value); } }
+		public VallaRel.Web.UI.Control ViewControl { get { return (VallaRel.Web.UI.Control)_CompositeControlDesigner.ViewControl; } set { _CompositeControlDesigner.ViewControl = (System.Web.UI.Control)(value); } }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.DataBindings"]/*' />
 		[System.Runtime.InteropServices.DispId(7)]
-		public VallaRel.Web.UI.Design.WebControls.DataBindingCollection DataBindings { get { return (VallaRel.Web.UI.Design.WebControls.DataBindingCollection)_CompositeControlDesigner.DataBindings; } }
+		public VallaRel.Web.UI.DataBindingCollection DataBindings { get { return (VallaRel.Web.UI.DataBindingCollection)_CompositeControlDesigner.DataBindings; } }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.Expressions"]/*' />
 		[System.Runtime.InteropServices.DispId(8)]
-		public VallaRel.Web.UI.Design.WebControls.ExpressionBindingCollection Expressions { get { return (VallaRel.Web.UI.Design.WebControls.ExpressionBindingCollection)_CompositeControlDesigner.Expressions; } }
+		public VallaRel.Web.UI.ExpressionBindingCollection Expressions { get { return (VallaRel.Web.UI.ExpressionBindingCollection)_CompositeControlDesigner.Expressions; } }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.AssociatedComponents"]/*' />
 		/// <devdoc>
@@ -208,14 +208,14 @@ namespace VallaRel.Web.UI.Design.WebControls
 		///       html.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(15)]
-		public string GetDesignTimeHtml(VallaRel.Web.UI.Design.WebControls.DesignerRegionCollection regions) { return _CompositeControlDesigner.GetDesignTimeHtml((System.Web.UI.Design.DesignerRegionCollection)(regions)); }
+		public string GetDesignTimeHtml(VallaRel.Web.UI.Design.DesignerRegionCollection regions) { return _CompositeControlDesigner.GetDesignTimeHtml((System.Web.UI.Design.DesignerRegionCollection)(regions)); }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.GetEditableDesignerRegionContent"]/*' />
 		/// <devdoc>
 		///    <para>Gets the content of the specified editable region.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(16)]
-		public string GetEditableDesignerRegionContent(VallaRel.Web.UI.Design.WebControls.EditableDesignerRegion region) { return _CompositeControlDesigner.GetEditableDesignerRegionContent((System.Web.UI.Design.EditableDesignerRegion)(region)); }
+		public string GetEditableDesignerRegionContent(VallaRel.Web.UI.Design.EditableDesignerRegion region) { return _CompositeControlDesigner.GetEditableDesignerRegionContent((System.Web.UI.Design.EditableDesignerRegion)(region)); }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.GetPersistenceContent"]/*' />
 		/// <devdoc>
@@ -232,11 +232,11 @@ namespace VallaRel.Web.UI.Design.WebControls
 		///       <paramref name="resourceWriter"/>.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(18)]
-		public void Localize(VallaRel.Web.UI.Design.WebControls.IDesignTimeResourceWriter resourceWriter) { _CompositeControlDesigner.Localize(VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.Design.IDesignTimeResourceWriter>(resourceWriter)); }
+		public void Localize(VallaRel.Web.UI.Design.IDesignTimeResourceWriter resourceWriter) { _CompositeControlDesigner.Localize(VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.Design.IDesignTimeResourceWriter>(resourceWriter)); }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.GetViewRendering"]/*' />
 		[System.Runtime.InteropServices.DispId(19)]
-		public VallaRel.Web.UI.Design.WebControls.ViewRendering GetViewRendering() { return (VallaRel.Web.UI.Design.WebControls.ViewRendering)_CompositeControlDesigner.GetViewRendering(); }
+		public VallaRel.Web.UI.Design.ViewRendering GetViewRendering() { return (VallaRel.Web.UI.Design.ViewRendering)_CompositeControlDesigner.GetViewRendering(); }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.Invalidate"]/*' />
 		/// <devdoc>
@@ -258,7 +258,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 		///    <para> The auto format was accepted by the user and applied to the control.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(22)]
-		public void OnAutoFormatApplied(VallaRel.Web.UI.Design.WebControls.DesignerAutoFormat appliedAutoFormat) { _CompositeControlDesigner.OnAutoFormatApplied((System.Web.UI.Design.DesignerAutoFormat)(appliedAutoFormat)); }
+		public void OnAutoFormatApplied(VallaRel.Web.UI.Design.DesignerAutoFormat appliedAutoFormat) { _CompositeControlDesigner.OnAutoFormatApplied((System.Web.UI.Design.DesignerAutoFormat)(appliedAutoFormat)); }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.OnComponentChanged"]/*' />
 		/// <devdoc>
@@ -303,7 +303,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 		///    <para>Sets the content of the specified editable region.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(29)]
-		public void SetEditableDesignerRegionContent(VallaRel.Web.UI.Design.WebControls.EditableDesignerRegion region, string content) { _CompositeControlDesigner.SetEditableDesignerRegionContent((System.Web.UI.Design.EditableDesignerRegion)(region), (System.String)(content)); }
+		public void SetEditableDesignerRegionContent(VallaRel.Web.UI.Design.EditableDesignerRegion region, string content) { _CompositeControlDesigner.SetEditableDesignerRegionContent((System.Web.UI.Design.EditableDesignerRegion)(region), (System.String)(content)); }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.UpdateDesignTimeHtml"]/*' />
 		/// <devdoc>
@@ -361,7 +361,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.Equals"]/*' />
 		[System.Runtime.InteropServices.DispId(38)]
-		public bool Equals(VallaRel.Common.ClrObject obj) { return _CompositeControlDesigner.Equals(Common.ClrUtils.UnwrapObject(obj)); }
+		public bool Equals(VallaRel.ClrObject obj) { return _CompositeControlDesigner.Equals(Common.ClrUtils.UnwrapObject(obj)); }
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.GetHashCode"]/*' />
 		[System.Runtime.InteropServices.DispId(39)]
@@ -369,7 +369,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 
 		/// <include file='doc\CompositeControlDesigner.uex' path='docs/doc[@for="CompositeControlDesigner.AsControlDesigner"]/*' />
 		[System.Runtime.InteropServices.DispId(40)]
-		public VallaRel.Web.UI.Design.WebControls.ControlDesigner AsControlDesigner() { return Common.ClrUtils.Wrap<ControlDesigner>(_CompositeControlDesigner); }
+		public VallaRel.Web.UI.Design.ControlDesigner AsControlDesigner() { return Common.ClrUtils.Wrap<ControlDesigner>(_CompositeControlDesigner); }
 
 
 
@@ -439,7 +439,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 		///       wrapped.</para>
 		/// </devdoc>
 		[System.Runtime.InteropServices.DispId(50)]
-		public Common.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_CompositeControlDesigner); }
+		public VallaRel.ClrObject AsClrObject() { return Common.ClrUtils.AsClrObject(_CompositeControlDesigner); }
 
 
 		#endregion

@@ -549,7 +549,7 @@ namespace VallaRel.Web.UI.Design.WebControls
               }
 
               [System.Runtime.InteropServices.DispId(49)]
-              public System.IntPtr AsPointer()
+              public VallaRel.IntPtr AsPointer()
               {
                    // The pointer refers to the wrapped designer, not to this wrapper.
                    return VallaRel.Common.ClrUtils.AsPointer(_ContentDesigner);

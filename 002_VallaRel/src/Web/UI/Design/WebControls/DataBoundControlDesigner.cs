@@ -122,8 +122,8 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(10)]
-		public VallaRel.Web.UI.TemplateGroupCollection TemplateGroups {
-			get { return (VallaRel.Web.UI.TemplateGroupCollection)_DataBoundControlDesigner.TemplateGroups; }
+		public VallaRel.Web.UI.Design.TemplateGroupCollection TemplateGroups {
+			get { return (VallaRel.Web.UI.Design.TemplateGroupCollection)_DataBoundControlDesigner.TemplateGroups; }
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(11)]
@@ -133,13 +133,13 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(12)]
-		public VallaRel.Web.UI.Design.DataBindingCollection DataBindings {
-			get { return (VallaRel.Web.UI.Design.DataBindingCollection)_DataBoundControlDesigner.DataBindings; }
+		public VallaRel.Web.UI.DataBindingCollection DataBindings {
+			get { return (VallaRel.Web.UI.DataBindingCollection)_DataBoundControlDesigner.DataBindings; }
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(13)]
-		public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions {
-			get { return (VallaRel.Web.UI.Design.ExpressionBindingCollection)_DataBoundControlDesigner.Expressions; }
+		public VallaRel.Web.UI.ExpressionBindingCollection Expressions {
+			get { return (VallaRel.Web.UI.ExpressionBindingCollection)_DataBoundControlDesigner.Expressions; }
 		}
 		
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
@@ -266,7 +266,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public VallaRel.Web.UI.Design.IDataSourceProvider AsIDataSourceProvider() { return ClrUtils.Wrap<IDataSourceProvider>(_DataBoundControlDesigner); }
 		
 		[System.Runtime.InteropServices.DispIdAttribute(53)]
-		public new System.Type GetType() { return (System.Type)_DataBoundControlDesigner.GetType(); }
+		public new VallaRel.Type GetType() { return (System.Type)_DataBoundControlDesigner.GetType(); }
 		
 		/// <summary>
 		/// Returns the type of this wrapper, not of the wrapped designer; GetType is hidden by the
@@ -280,7 +280,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
 		public object Unwrap() { return _DataBoundControlDesigner; }
 		
 		[System.Runtime.InteropServices.DispIdAttribute(56)]
-		public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_DataBoundControlDesigner); }
+		public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_DataBoundControlDesigner); }
 		
 		[System.Runtime.InteropServices.DispIdAttribute(57)]
 		public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_DataBoundControlDesigner); }

@@ -130,7 +130,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// This hides object.GetType and returns the wrapped designer's runtime type.
         /// </summary>
         [DispId(11)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._DataControlFieldDesigner.GetType();
         }
@@ -152,7 +152,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
 
         [DispId(14)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._DataControlFieldDesigner);
         }

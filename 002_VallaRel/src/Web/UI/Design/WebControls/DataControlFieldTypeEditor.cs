@@ -211,7 +211,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// Hides object.GetType and reports the wrapped editor's type.
         /// </summary>
         [DispId(17)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._DataControlFieldTypeEditor.GetType();
         }
@@ -233,7 +233,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
 
         [DispId(20)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._DataControlFieldTypeEditor);
         }

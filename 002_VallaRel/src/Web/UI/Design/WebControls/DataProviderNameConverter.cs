@@ -8,7 +8,6 @@ namespace VallaRel.Web.UI.Design.WebControls
 	using Collections;
 	using Common;
 	using Drawing;
-	using Gauges;
 	using Globalization;
 	using Reflection;
 	using Runtime;

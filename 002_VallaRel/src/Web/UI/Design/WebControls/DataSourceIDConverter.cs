@@ -430,7 +430,7 @@ namespace VallaRel.Web.UI.Design.WebControls
                 /// converter's type. A call made through object still sees the wrapper type.
                 /// </summary>
                 [System.Runtime.InteropServices.DispId(61)]
-                public System.Type GetType() {
+                public VallaRel.Type GetType() {
             return (System.Type)((System.Web.UI.Design.WebControls.DataSourceIDConverter)_DataSourceIDConverter).GetType();
         }
 
@@ -456,7 +456,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// The pointer comes from the held converter, not from this wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(64)]
-        public System.IntPtr AsPointer() {
+        public VallaRel.IntPtr AsPointer() {
             return (System.IntPtr)VallaRel.Common.ClrUtils.AsPointer(_DataSourceIDConverter);
         }
 

@@ -141,14 +141,14 @@ namespace VallaRel.Web.UI.Design.WebControls
 			set { _DetailsViewDesigner.ViewControl = (global::System.Web.UI.Control)value; }
 		}
 		[DispId(12)]		
-		public VallaRel.Web.UI.Design.DataBindingCollection DataBindings
+		public VallaRel.Web.UI.DataBindingCollection DataBindings
 		{
-			get { return (VallaRel.Web.UI.Design.DataBindingCollection)_DetailsViewDesigner.DataBindings; }
+			get { return (VallaRel.Web.UI.DataBindingCollection)_DetailsViewDesigner.DataBindings; }
 		}
 		[DispId(13)]		
-		public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions
+		public VallaRel.Web.UI.ExpressionBindingCollection Expressions
 		{
-			get { return (VallaRel.Web.UI.Design.ExpressionBindingCollection)_DetailsViewDesigner.Expressions; }
+			get { return (VallaRel.Web.UI.ExpressionBindingCollection)_DetailsViewDesigner.Expressions; }
 		}
 		[DispId(14)]		
 		public VallaRel.Collections.ICollection AssociatedComponents
@@ -219,7 +219,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			_DetailsViewDesigner.OnComponentChanged(ClrUtils.UnwrapObject(sender), (global::System.ComponentModel.Design.ComponentChangedEventArgs)ce);
 		}
 		[DispId(30)]		
-		public void OnComponentChanged(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce) {
+		public void OnComponentChanged(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce) {
 			_DetailsViewDesigner.OnComponentChanged(ClrUtils.UnwrapObject(sender), (global::System.ComponentModel.Design.ComponentChangedEventArgs)ce);
 		}
 		[DispId(31)]		
@@ -227,7 +227,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			_DetailsViewDesigner.OnComponentChanging(ClrUtils.UnwrapObject(sender), (global::System.ComponentModel.Design.ComponentChangingEventArgs)ce);
 		}
 		[DispId(32)]		
-		public void OnComponentChanging(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce) {
+		public void OnComponentChanging(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce) {
 			_DetailsViewDesigner.OnComponentChanging(ClrUtils.UnwrapObject(sender), (global::System.ComponentModel.Design.ComponentChangingEventArgs)ce);
 		}
 
@@ -236,7 +236,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			_DetailsViewDesigner.RegisterClone(ClrUtils.UnwrapObject(original), ClrUtils.UnwrapObject(clone));
 		}
 		[DispId(34)]		
-		public void RegisterClone(VallaRel.Common.ClrObject original, VallaRel.Common.ClrObject clone) {
+		public void RegisterClone(VallaRel.ClrObject original, VallaRel.ClrObject clone) {
 			_DetailsViewDesigner.RegisterClone(ClrUtils.UnwrapObject(original), ClrUtils.UnwrapObject(clone));
 		}
 		[DispId(35)]		
@@ -306,7 +306,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     	/// Hides object.GetType and reports the wrapped designer's type, not the wrapper's.
     	/// </summary>
     	[DispId(53)]
-    	public System.Type GetType() { return _DetailsViewDesigner.GetType(); }    	
+    	public VallaRel.Type GetType() { return _DetailsViewDesigner.GetType(); }    	
     	/// <summary>
     	/// base.GetType gives the wrapper's own type, which is the reverse of what the two names
     	/// suggest.
@@ -319,7 +319,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     	[DispId(55)]
     	public object Unwrap() { return _DetailsViewDesigner; }
     	[DispId(56)]
-    	public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_DetailsViewDesigner); }
+    	public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_DetailsViewDesigner); }
     	[DispId(57)]
     	public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_DetailsViewDesigner); }
     	

@@ -78,10 +78,10 @@ namespace VallaRel.Web.UI.Design.WebControls
 			return (object)_EmbeddedMailObjectCollectionEditor.EditValue(ClrUtils.UnWrap<global::System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<global::System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
 		}
 		[DispId(2)]		
-		public VallaRel.Common.ClrObject EditValue(VallaRel.ComponentModel.ITypeDescriptorContext context, System.IServiceProvider provider, VallaRel.Common.ClrObject value) {
+		public VallaRel.ClrObject EditValue(VallaRel.ComponentModel.ITypeDescriptorContext context, System.IServiceProvider provider, VallaRel.ClrObject value) {
 			// The edited result may be a new object, so it is wrapped afresh rather than reusing
 			// the input wrapper.
-			return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_EmbeddedMailObjectCollectionEditor.EditValue(ClrUtils.UnWrap<global::System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<global::System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
+			return (VallaRel.ClrObject)ClrUtils.AsClrObject(_EmbeddedMailObjectCollectionEditor.EditValue(ClrUtils.UnWrap<global::System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<global::System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
 		}
 		[DispId(3)]		
 		public global::System.Drawing.Design.UITypeEditorEditStyle GetEditStyle(VallaRel.ComponentModel.ITypeDescriptorContext context) {
@@ -92,8 +92,8 @@ namespace VallaRel.Web.UI.Design.WebControls
 			return (object)_EmbeddedMailObjectCollectionEditor.EditValue(ClrUtils.UnWrap<global::System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
 		}
 		[DispId(5)]		
-		public VallaRel.Common.ClrObject EditValue(System.IServiceProvider provider, VallaRel.Common.ClrObject value) {
-			return (VallaRel.Common.ClrObject)ClrUtils.AsClrObject(_EmbeddedMailObjectCollectionEditor.EditValue(ClrUtils.UnWrap<global::System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
+		public VallaRel.ClrObject EditValue(System.IServiceProvider provider, VallaRel.ClrObject value) {
+			return (VallaRel.ClrObject)ClrUtils.AsClrObject(_EmbeddedMailObjectCollectionEditor.EditValue(ClrUtils.UnWrap<global::System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
 		}
 		[DispId(6)]		
 		public global::System.Drawing.Design.UITypeEditorEditStyle GetEditStyle() {
@@ -114,7 +114,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 			_EmbeddedMailObjectCollectionEditor.PaintValue(ClrUtils.UnwrapObject(value), (global::System.Drawing.Graphics)canvas, (global::System.Drawing.Rectangle)rectangle);
 		}
 		[DispId(10)]		
-		public void PaintValue(VallaRel.Common.ClrObject value, VallaRel.Drawing.Graphics canvas, VallaRel.Drawing.Rectangle rectangle) {
+		public void PaintValue(VallaRel.ClrObject value, VallaRel.Drawing.Graphics canvas, VallaRel.Drawing.Rectangle rectangle) {
 			_EmbeddedMailObjectCollectionEditor.PaintValue(ClrUtils.UnwrapObject(value), (global::System.Drawing.Graphics)canvas, (global::System.Drawing.Rectangle)rectangle);
 		}
 		[DispId(11)]		
@@ -146,7 +146,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     	/// Hides object.GetType to report the wrapped editor's type.
     	/// </summary>
     	[DispId(17)]
-    	public System.Type GetType() { return _EmbeddedMailObjectCollectionEditor.GetType(); }    	
+    	public VallaRel.Type GetType() { return _EmbeddedMailObjectCollectionEditor.GetType(); }    	
     	/// <summary>
     	/// Returns the wrapper's own type through base.GetType, the reverse of what the two names
     	/// suggest.
@@ -156,7 +156,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     	[DispId(19)]
     	public object Unwrap() { return _EmbeddedMailObjectCollectionEditor; }
     	[DispId(20)]
-    	public System.IntPtr AsPointer() { return ClrUtils.AsPointer(_EmbeddedMailObjectCollectionEditor); }
+    	public VallaRel.IntPtr AsPointer() { return ClrUtils.AsPointer(_EmbeddedMailObjectCollectionEditor); }
     	[DispId(21)]
     	public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_EmbeddedMailObjectCollectionEditor); }
     	

@@ -470,7 +470,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 	/// The pointer refers to the wrapped designer, not to this wrapper.
 	/// </summary>
 	[System.Runtime.InteropServices.DispId(57)]
-	public System.IntPtr AsPointer()
+	public VallaRel.IntPtr AsPointer()
 	{
 	    return Common.ClrUtils.AsPointer(_FormViewDesigner);
 	}

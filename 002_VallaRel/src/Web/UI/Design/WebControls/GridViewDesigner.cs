@@ -18,7 +18,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     /// forwards to that instance. The DispId values are the dispatch contract: renumbering or
     /// reusing one changes which member existing late-bound clients invoke.
     /// </summary>
-    public class GridViewDesigner: VallaRel.Common.IClrObject
+    public class GridViewDesigner: VallaRel.IClrObject
     {
         /// <summary>
         /// Set only by the constructors and never reassigned. Members dereference it without a

@@ -31,7 +31,7 @@ public class LinkButtonDesigner : IClrObject
 	/// LinkButtonDesigner; any other text control designer fails in the unwrap rather than
 	/// producing a mismatched wrapper.
 	/// </summary>
-	public LinkButtonDesigner(VallaRel.Web.UI.Design.WebControls.TextControlDesigner textcontroldesigner)
+	public LinkButtonDesigner(VallaRel.Web.UI.Design.TextControlDesigner textcontroldesigner)
 		: this(VallaRel.Common.ClrUtils.UnWrap<System.Web.UI.Design.WebControls.LinkButtonDesigner>(textcontroldesigner))
 	{
 	}
@@ -124,10 +124,10 @@ public class LinkButtonDesigner : IClrObject
 	}
 
 	[System.Runtime.InteropServices.DispId(7)]
-	public VallaRel.Web.UI.Design.DataBindingCollection? DataBindings => (VallaRel.Web.UI.Design.DataBindingCollection?)((System.Web.UI.Design.HtmlControlDesigner)this._LinkButtonDesigner).DataBindings;
+	public VallaRel.Web.UI.DataBindingCollection? DataBindings => (VallaRel.Web.UI.DataBindingCollection?)((System.Web.UI.Design.HtmlControlDesigner)this._LinkButtonDesigner).DataBindings;
 
 	[System.Runtime.InteropServices.DispId(8)]
-	public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions => (VallaRel.Web.UI.Design.ExpressionBindingCollection)((System.Web.UI.Design.HtmlControlDesigner)this._LinkButtonDesigner).Expressions;
+	public VallaRel.Web.UI.ExpressionBindingCollection Expressions => (VallaRel.Web.UI.ExpressionBindingCollection)((System.Web.UI.Design.HtmlControlDesigner)this._LinkButtonDesigner).Expressions;
 
 	/// <summary>
 	/// The raw collection is wrapped as a handle, not copied, so later changes to the designer's
@@ -327,7 +327,7 @@ public class LinkButtonDesigner : IClrObject
 	/// new designer is created.
 	/// </summary>
 	[System.Runtime.InteropServices.DispId(40)]
-	public VallaRel.Web.UI.Design.WebControls.TextControlDesigner AsTextControlDesigner() => VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.Design.WebControls.TextControlDesigner>(this._LinkButtonDesigner);
+	public VallaRel.Web.UI.Design.TextControlDesigner AsTextControlDesigner() => VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.Design.TextControlDesigner>(this._LinkButtonDesigner);
 
 	[System.Runtime.InteropServices.DispId(41)]
 	public VallaRel.ComponentModel.Design.ITreeDesigner AsITreeDesigner() => VallaRel.Common.ClrUtils.Wrap<VallaRel.ComponentModel.Design.ITreeDesigner>(this._LinkButtonDesigner);
@@ -368,7 +368,7 @@ public class LinkButtonDesigner : IClrObject
 	public object? Unwrap() => this._LinkButtonDesigner;
 
 	[System.Runtime.InteropServices.DispId(49)]
-	public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(this._LinkButtonDesigner);
+	public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(this._LinkButtonDesigner);
 
 	[System.Runtime.InteropServices.DispId(50)]
 	public ClrObject? AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(this._LinkButtonDesigner);

@@ -131,7 +131,7 @@ public class ListControlDataBindingHandler : IClrObject
 	public object? Unwrap() => this._ListControlDataBindingHandler;
 
 	[System.Runtime.InteropServices.DispId(9)]
-	public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(this._ListControlDataBindingHandler);
+	public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(this._ListControlDataBindingHandler);
 
 	[System.Runtime.InteropServices.DispId(10)]
 	public ClrObject? AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(this._ListControlDataBindingHandler);

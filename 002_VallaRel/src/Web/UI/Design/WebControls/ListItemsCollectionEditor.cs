@@ -215,7 +215,7 @@ public class ListItemsCollectionEditor : IClrObject
 	public object? Unwrap() => this._ListItemsCollectionEditor;
 
 	[System.Runtime.InteropServices.DispId(20)]
-	public System.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(this._ListItemsCollectionEditor);
+	public VallaRel.IntPtr AsPointer() => VallaRel.Common.ClrUtils.AsPointer(this._ListItemsCollectionEditor);
 
 	[System.Runtime.InteropServices.DispId(21)]
 	public ClrObject? AsClrObject() => VallaRel.Common.ClrUtils.AsClrObject(this._ListItemsCollectionEditor);

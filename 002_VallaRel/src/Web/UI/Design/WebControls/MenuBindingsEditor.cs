@@ -4,7 +4,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     /// Scripting and COM wrapper around a single designer-side MenuBindingsEditor. Every member
     /// forwards to that one instance, so the wrapper itself holds no state beyond the reference.
     /// </summary>
-    public class MenuBindingsEditor : VallaRel.Common.IClrObject
+    public class MenuBindingsEditor : VallaRel.IClrObject
     {
         /// <summary>
         /// This is set once by the constructor and never reassigned. Nothing checks it for null, so
@@ -38,17 +38,17 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null wrapper converts back to a null editor instead of throwing.
             return (menuBindingsEditor != null ? menuBindingsEditor._MenuBindingsEditor : (System.Web.UI.Design.WebControls.MenuBindingsEditor)null);
         }
-        public static implicit operator MenuBindingsEditor(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MenuBindingsEditor(VallaRel.ClrObject rObject)
         {
             // The reference cast throws InvalidCastException when the unwrapped object is not a
             // MenuBindingsEditor. A null ClrObject skips the cast and returns null.
-            return (rObject != (VallaRel.Common.ClrObject)null ? new MenuBindingsEditor((System.Web.UI.Design.WebControls.MenuBindingsEditor)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : (MenuBindingsEditor)null);
+            return (rObject != (VallaRel.ClrObject)null ? new MenuBindingsEditor((System.Web.UI.Design.WebControls.MenuBindingsEditor)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : (MenuBindingsEditor)null);
         }
-        public static implicit operator VallaRel.Common.ClrObject(MenuBindingsEditor menuBindingsEditor)
+        public static implicit operator VallaRel.ClrObject(MenuBindingsEditor menuBindingsEditor)
         {
             // This goes through the wrapped editor rather than this wrapper, so the ClrObject
             // refers to the inner instance.
-            return (menuBindingsEditor != null ? VallaRel.Common.ClrUtils.AsClrObject(menuBindingsEditor._MenuBindingsEditor) : (VallaRel.Common.ClrObject)null);
+            return (menuBindingsEditor != null ? VallaRel.Common.ClrUtils.AsClrObject(menuBindingsEditor._MenuBindingsEditor) : (VallaRel.ClrObject)null);
         }
         /// <summary>
         /// DispIds are the stable numbers late-bound clients call by. Renumbering or reordering
@@ -76,7 +76,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             return ((System.Drawing.Design.UITypeEditor)_MenuBindingsEditor).EditValue(VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(2)]
-        public VallaRel.Common.ClrObject EditValue(VallaRel.ComponentModel.ITypeDescriptorContext context, System.IServiceProvider provider, VallaRel.Common.ClrObject value)
+        public VallaRel.ClrObject EditValue(VallaRel.ComponentModel.ITypeDescriptorContext context, System.IServiceProvider provider, VallaRel.ClrObject value)
         {
             // Same call as the object overload, but the result is wrapped as a ClrObject so it
             // stays usable by wrapper-aware clients.
@@ -95,7 +95,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             return ((System.Drawing.Design.UITypeEditor)_MenuBindingsEditor).EditValue(VallaRel.Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(5)]
-        public VallaRel.Common.ClrObject EditValue(System.IServiceProvider provider, VallaRel.Common.ClrObject value)
+        public VallaRel.ClrObject EditValue(System.IServiceProvider provider, VallaRel.ClrObject value)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.Drawing.Design.UITypeEditor)_MenuBindingsEditor).EditValue(VallaRel.Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), VallaRel.Common.ClrUtils.UnwrapObject(value)));
         }
@@ -120,7 +120,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             ((System.Drawing.Design.UITypeEditor)_MenuBindingsEditor).PaintValue(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Drawing.Graphics)canvas, (System.Drawing.Rectangle)rectangle);
         }
         [System.Runtime.InteropServices.DispId(10)]
-        public void PaintValue(VallaRel.Common.ClrObject value, VallaRel.Drawing.Graphics canvas, VallaRel.Drawing.Rectangle rectangle)
+        public void PaintValue(VallaRel.ClrObject value, VallaRel.Drawing.Graphics canvas, VallaRel.Drawing.Rectangle rectangle)
         {
             ((System.Drawing.Design.UITypeEditor)_MenuBindingsEditor).PaintValue(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Drawing.Graphics)canvas, (System.Drawing.Rectangle)rectangle);
         }
@@ -143,7 +143,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             return ((object)_MenuBindingsEditor).Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(14)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return ((object)_MenuBindingsEditor).Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -162,7 +162,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Drawing.Design.UITypeEditor>(_MenuBindingsEditor);
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // This hides object.GetType and reports the type of the inner editor, not of this
             // wrapper.
@@ -183,12 +183,12 @@ namespace VallaRel.Web.UI.Design.WebControls
             return this._MenuBindingsEditor;
         }
         [System.Runtime.InteropServices.DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._MenuBindingsEditor);
         }
         [System.Runtime.InteropServices.DispId(21)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._MenuBindingsEditor);
         }

@@ -4,7 +4,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     /// Scripting and COM wrapper around one MenuDesigner. Members forward to that instance through
     /// casts to the base designer types that declare them.
     /// </summary>
-    public class MenuDesigner : VallaRel.Common.IClrObject
+    public class MenuDesigner : VallaRel.IClrObject
     {
         /// <summary>
         /// This is set only by the constructor. A null here makes every forwarded member throw
@@ -39,16 +39,16 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             return (menuDesigner != null ? menuDesigner._MenuDesigner : (System.Web.UI.Design.WebControls.MenuDesigner)null);
         }
-        public static implicit operator MenuDesigner(VallaRel.Common.ClrObject rObject)
+        public static implicit operator MenuDesigner(VallaRel.ClrObject rObject)
         {
             // The reference cast throws InvalidCastException if the unwrapped object is another
             // designer type. A null input returns null without unwrapping.
-            return (rObject != (VallaRel.Common.ClrObject)null ? new MenuDesigner((System.Web.UI.Design.WebControls.MenuDesigner)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : (MenuDesigner)null);
+            return (rObject != (VallaRel.ClrObject)null ? new MenuDesigner((System.Web.UI.Design.WebControls.MenuDesigner)VallaRel.Common.ClrUtils.UnwrapObject(rObject)) : (MenuDesigner)null);
         }
-        public static implicit operator VallaRel.Common.ClrObject(MenuDesigner menuDesigner)
+        public static implicit operator VallaRel.ClrObject(MenuDesigner menuDesigner)
         {
             // This wraps the inner designer, not this wrapper object.
-            return (menuDesigner != null ? VallaRel.Common.ClrUtils.AsClrObject(menuDesigner._MenuDesigner) : (VallaRel.Common.ClrObject)null);
+            return (menuDesigner != null ? VallaRel.Common.ClrUtils.AsClrObject(menuDesigner._MenuDesigner) : (VallaRel.ClrObject)null);
         }
         /// <summary>
         /// DispIds are the numbers late-bound clients bind to. Changing or reordering them breaks
@@ -173,19 +173,19 @@ namespace VallaRel.Web.UI.Design.WebControls
             }
         }
         [System.Runtime.InteropServices.DispId(11)]
-        public VallaRel.Web.UI.Design.DataBindingCollection DataBindings
+        public VallaRel.Web.UI.DataBindingCollection DataBindings
         {
             get
             {
-                return (VallaRel.Web.UI.Design.DataBindingCollection)((System.Web.UI.Design.HtmlControlDesigner)_MenuDesigner).DataBindings;
+                return (VallaRel.Web.UI.DataBindingCollection)((System.Web.UI.Design.HtmlControlDesigner)_MenuDesigner).DataBindings;
             }
         }
         [System.Runtime.InteropServices.DispId(12)]
-        public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions
+        public VallaRel.Web.UI.ExpressionBindingCollection Expressions
         {
             get
             {
-                return (VallaRel.Web.UI.Design.ExpressionBindingCollection)((System.Web.UI.Design.HtmlControlDesigner)_MenuDesigner).Expressions;
+                return (VallaRel.Web.UI.ExpressionBindingCollection)((System.Web.UI.Design.HtmlControlDesigner)_MenuDesigner).Expressions;
             }
         }
         [System.Runtime.InteropServices.DispId(13)]
@@ -277,7 +277,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             ((System.Web.UI.Design.ControlDesigner)_MenuDesigner).OnComponentChanged(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangedEventArgs)(ce));
         }
         [System.Runtime.InteropServices.DispId(28)]
-        public void OnComponentChanged(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
+        public void OnComponentChanged(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
         {
             ((System.Web.UI.Design.ControlDesigner)_MenuDesigner).OnComponentChanged(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangedEventArgs)(ce));
         }
@@ -287,7 +287,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             ((System.Web.UI.Design.ControlDesigner)_MenuDesigner).OnComponentChanging(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangingEventArgs)(ce));
         }
         [System.Runtime.InteropServices.DispId(30)]
-        public void OnComponentChanging(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
+        public void OnComponentChanging(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
         {
             ((System.Web.UI.Design.ControlDesigner)_MenuDesigner).OnComponentChanging(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangingEventArgs)(ce));
         }
@@ -297,7 +297,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             ((System.Web.UI.Design.ControlDesigner)_MenuDesigner).RegisterClone(VallaRel.Common.ClrUtils.UnwrapObject(original), VallaRel.Common.ClrUtils.UnwrapObject(clone));
         }
         [System.Runtime.InteropServices.DispId(32)]
-        public void RegisterClone(VallaRel.Common.ClrObject original, VallaRel.Common.ClrObject clone)
+        public void RegisterClone(VallaRel.ClrObject original, VallaRel.ClrObject clone)
         {
             ((System.Web.UI.Design.ControlDesigner)_MenuDesigner).RegisterClone(VallaRel.Common.ClrUtils.UnwrapObject(original), VallaRel.Common.ClrUtils.UnwrapObject(clone));
         }
@@ -349,7 +349,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             return ((object)_MenuDesigner).Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(42)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             return ((object)_MenuDesigner).Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -397,7 +397,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.Design.IDataBindingSchemaProvider>(_MenuDesigner);
         }
         [System.Runtime.InteropServices.DispId(51)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             // This hides object.GetType and returns the inner designer's runtime type.
             return (System.Type)((object)_MenuDesigner).GetType();
@@ -415,12 +415,12 @@ namespace VallaRel.Web.UI.Design.WebControls
             return this._MenuDesigner;
         }
         [System.Runtime.InteropServices.DispId(54)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(this._MenuDesigner);
         }
         [System.Runtime.InteropServices.DispId(55)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(this._MenuDesigner);
         }

@@ -152,7 +152,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// GetWrappedType for the wrapper class itself.
         /// </summary>
         [System.Runtime.InteropServices.DispId(17)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {return (System.Type)this._MenuItemCollectionEditor.GetType();}
         /// <summary>
         /// Calls base.GetType, which bypasses the hiding member above and returns this wrapper's
@@ -165,7 +165,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         public System.Object Unwrap()
         {/*68*/return this._MenuItemCollectionEditor;}
         [System.Runtime.InteropServices.DispId(20)] //@AsInterface
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {/*68*/return VallaRel.Common.ClrUtils.AsPointer(this._MenuItemCollectionEditor);}
         [System.Runtime.InteropServices.DispId(21)] //@AsInterface
         public VallaRel.ClrObject AsClrObject()

@@ -163,7 +163,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// this wrapper's type.
         /// </summary>
         [System.Runtime.InteropServices.DispId(17)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {return (System.Type)this._MenuItemStyleCollectionEditor.GetType();}
         [System.Runtime.InteropServices.DispId(18)]
         public System.Type GetWrappedType()
@@ -176,7 +176,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         public System.Object Unwrap()
         {/*68*/return this._MenuItemStyleCollectionEditor;}
         [System.Runtime.InteropServices.DispId(20)] //@AsInterface
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {/*68*/return VallaRel.Common.ClrUtils.AsPointer(this._MenuItemStyleCollectionEditor);}
         [System.Runtime.InteropServices.DispId(21)] //@AsInterface
         public VallaRel.ClrObject AsClrObject()

@@ -318,14 +318,14 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Your C# method that will handle the event.</param>
         [DispId(392)]
-        public void Add_Leave(VallaRel.System.EventHandler Event)
+        public void Add_Leave(VallaRel.EventHandler Event)
         {
             // This method only subscribes when the handler is not null.
             if(Event != null)
             {
                 // Leave uses the plain System.EventHandler shape. The arguments are converted to
                 // VallaRel EventArgs before the handler is called.
-                _ParameterEditorUserControl.Leave += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.Leave += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -334,13 +334,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Must be the exact same value that was passed to Add_Leave.</param>
         [DispId(393)]
-        public void Remove_Leave(VallaRel.System.EventHandler Event)
+        public void Remove_Leave(VallaRel.EventHandler Event)
         {
             // Null is a no-op here.
             if(Event != null)
             {
                 // Subtracting a delegate that is absent from Leave's list does not throw.
-                _ParameterEditorUserControl.Leave -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.Leave -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -401,14 +401,14 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Your C# method that will handle the event.</param>
         [DispId(398)]
-        public void Add_LostFocus(VallaRel.System.EventHandler Event)
+        public void Add_LostFocus(VallaRel.EventHandler Event)
         {
             // A null handler leaves LostFocus unchanged.
             if(Event != null)
             {
                 // Each call adds another wrapper, so repeated registration of one handler leads to
                 // repeated calls per LostFocus.
-                _ParameterEditorUserControl.LostFocus += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.LostFocus += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -417,13 +417,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Must be the exact same value that was passed to Add_LostFocus.</param>
         [DispId(399)]
-        public void Remove_LostFocus(VallaRel.System.EventHandler Event)
+        public void Remove_LostFocus(VallaRel.EventHandler Event)
         {
             // Null is ignored, as in Add_LostFocus.
             if(Event != null)
             {
                 // No exception is raised if the list holds no equal delegate.
-                _ParameterEditorUserControl.LostFocus -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.LostFocus -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -649,14 +649,14 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Your C# method that will handle the event.</param>
         [DispId(416)]
-        public void Add_MouseCaptureChanged(VallaRel.System.EventHandler Event)
+        public void Add_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             // Null input does nothing.
             if(Event != null)
             {
                 // MouseCaptureChanged uses System.EventHandler. The arguments are converted to
                 // VallaRel EventArgs per raise.
-                _ParameterEditorUserControl.MouseCaptureChanged += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseCaptureChanged += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -665,13 +665,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Must be the exact same value that was passed to Add_MouseCaptureChanged.</param>
         [DispId(417)]
-        public void Remove_MouseCaptureChanged(VallaRel.System.EventHandler Event)
+        public void Remove_MouseCaptureChanged(VallaRel.EventHandler Event)
         {
             // Null is a no-op here.
             if(Event != null)
             {
                 // No exception is raised when the delegate is not found in the list.
-                _ParameterEditorUserControl.MouseCaptureChanged -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseCaptureChanged -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -812,14 +812,14 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Your C# method that will handle the event.</param>
         [DispId(428)]
-        public void Add_MouseEnter(VallaRel.System.EventHandler Event)
+        public void Add_MouseEnter(VallaRel.EventHandler Event)
         {
             // A null handler is skipped without error.
             if(Event != null)
             {
                 // MouseEnter arguments are converted to VallaRel EventArgs before the handler
                 // runs.
-                _ParameterEditorUserControl.MouseEnter += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseEnter += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -828,13 +828,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Must be the exact same value that was passed to Add_MouseEnter.</param>
         [DispId(429)]
-        public void Remove_MouseEnter(VallaRel.System.EventHandler Event)
+        public void Remove_MouseEnter(VallaRel.EventHandler Event)
         {
             // Null input is a no-op.
             if(Event != null)
             {
                 // The list is left unchanged if no match exists.
-                _ParameterEditorUserControl.MouseEnter -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseEnter -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -894,13 +894,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Your C# method that will handle the event.</param>
         [DispId(434)]
-        public void Add_MouseLeave(VallaRel.System.EventHandler Event)
+        public void Add_MouseLeave(VallaRel.EventHandler Event)
         {
             // Null is ignored, so nothing is subscribed.
             if(Event != null)
             {
                 // Subscribing the same handler twice makes it run twice per MouseLeave.
-                _ParameterEditorUserControl.MouseLeave += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseLeave += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -909,13 +909,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Must be the exact same value that was passed to Add_MouseLeave.</param>
         [DispId(435)]
-        public void Remove_MouseLeave(VallaRel.System.EventHandler Event)
+        public void Remove_MouseLeave(VallaRel.EventHandler Event)
         {
             // Null is a no-op, as in Add_MouseLeave.
             if(Event != null)
             {
                 // Removing an absent delegate does not throw.
-                _ParameterEditorUserControl.MouseLeave -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseLeave -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -974,13 +974,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Your C# method that will handle the event.</param>
         [DispId(440)]
-        public void Add_MouseHover(VallaRel.System.EventHandler Event)
+        public void Add_MouseHover(VallaRel.EventHandler Event)
         {
             // A null handler subscribes nothing.
             if(Event != null)
             {
                 // MouseHover arguments are converted to VallaRel EventArgs on each raise.
-                _ParameterEditorUserControl.MouseHover += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseHover += new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         
@@ -989,13 +989,13 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// </summary>
         /// <param name="Event">Must be the exact same value that was passed to Add_MouseHover.</param>
         [DispId(441)]
-        public void Remove_MouseHover(VallaRel.System.EventHandler Event)
+        public void Remove_MouseHover(VallaRel.EventHandler Event)
         {
             // Null input is ignored.
             if(Event != null)
             {
                 // The list changes only when an equal delegate is present.
-                _ParameterEditorUserControl.MouseHover -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.System.EventArgs)e));
+                _ParameterEditorUserControl.MouseHover -= new global::System.EventHandler((sender, e) => Event(sender, (VallaRel.EventArgs)e));
             }
         }
         

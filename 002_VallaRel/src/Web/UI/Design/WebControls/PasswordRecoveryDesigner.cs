@@ -10,7 +10,6 @@ using VallaRel.Drawing;
 using System.Web.UI.Design;
 using System.Drawing.Design;
 using VallaRel.Web.UI;
-using VallaRel.Design;
 using VallaRel.ComponentModel.Design;
 
 namespace VallaRel.Web.UI.Design.WebControls

@@ -4,7 +4,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
-using VallaRel.Design;
 using VallaRel.Drawing;
 using VallaRel.Drawing.Drawing2D;
 using VallaRel.Windows.Forms;
@@ -81,19 +80,19 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// <summary>
         /// A null wrapped object gives a null wrapper, matching the other conversions.
         /// </summary>
-        public static implicit operator RegexEditorDialog(VallaRel.Common.ClrObject rObject)
+        public static implicit operator RegexEditorDialog(VallaRel.ClrObject rObject)
         {
             if (rObject != (ClrObject) null)
                 return new RegexEditorDialog((System.Web.UI.Design.WebControls.RegexEditorDialog) VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             return null;
         }
 
-        public static implicit operator VallaRel.Common.ClrObject(RegexEditorDialog regexEditorDialog)
+        public static implicit operator VallaRel.ClrObject(RegexEditorDialog regexEditorDialog)
         {
             // The cast to object makes this a reference test, so no user-defined equality operator
             // runs.
             if ((object)regexEditorDialog != null)
-                return (VallaRel.Common.ClrObject) VallaRel.Common.ClrUtils.AsClrObject(regexEditorDialog._RegexEditorDialog);
+                return (VallaRel.ClrObject) VallaRel.Common.ClrUtils.AsClrObject(regexEditorDialog._RegexEditorDialog);
             return null;
         }
         

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using FendeDorLib.BaseTypes;
 
 namespace VallaRel.Web.UI.Design.WebControls
 {

@@ -13,7 +13,7 @@ namespace VallaRel.Web.UI.Design.WebControls
 	/// to those numbers, so reordering members breaks them. Every call forwards to the single
 	/// wrapped instance.
 	/// </summary>
-	public class RegexTypeEditor : VallaRel.Common.IClrObject
+	public class RegexTypeEditor : VallaRel.IClrObject
 	{
 		private System.Web.UI.Design.WebControls.RegexTypeEditor _RegexTypeEditor;
 

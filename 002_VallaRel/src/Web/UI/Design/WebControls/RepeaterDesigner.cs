@@ -7,7 +7,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using VallaRel.Web.UI.Design.ComponentModel;
 using VallaRel.Web.UI.Design.WebControls;
 
 namespace VallaRel.Web.UI.Design.WebControls
@@ -160,11 +159,11 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
 
         [DispId(5)]
-        public VallaRel.Web.UI.Design.WebControls.DesignerDataSourceView DesignerView
+        public VallaRel.Web.UI.Design.DesignerDataSourceView DesignerView
         {
             get
             {
-                return ((VallaRel.Web.UI.Design.WebControls.DesignerDataSourceView)this._RepeaterDesigner.DesignerView);
+                return ((VallaRel.Web.UI.Design.DesignerDataSourceView)this._RepeaterDesigner.DesignerView);
             }
         }
 
@@ -235,20 +234,20 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
 
         [DispId(12)]
-        public VallaRel.Web.UI.Design.DataBindingCollection DataBindings
+        public VallaRel.Web.UI.DataBindingCollection DataBindings
         {
             get
             {
-                return ((VallaRel.Web.UI.Design.DataBindingCollection)this._RepeaterDesigner.DataBindings);
+                return ((VallaRel.Web.UI.DataBindingCollection)this._RepeaterDesigner.DataBindings);
             }
         }
 
         [DispId(13)]
-        public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions
+        public VallaRel.Web.UI.ExpressionBindingCollection Expressions
         {
             get
             {
-                return ((VallaRel.Web.UI.Design.ExpressionBindingCollection)this._RepeaterDesigner.Expressions);
+                return ((VallaRel.Web.UI.ExpressionBindingCollection)this._RepeaterDesigner.Expressions);
             }
         }
 
@@ -566,7 +565,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
 
         [DispId(59)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._RepeaterDesigner.AsPointer();
         }

@@ -223,7 +223,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
 
         [DispId(20)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return this._RoleGroupCollectionEditor.AsPointer();
         }

@@ -1,6 +1,4 @@
 using System;
-using System.ClrUtils;
-using System.IComUtils;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -922,13 +920,13 @@ namespace VallaRel.Web.UI.Design.WebControls
 		}
 		
 		[DispId(77)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return this._SqlDataSourceDesigner.AsPointer();
 		}
 		
 		[DispId(78)]
-		public System.ClrUtils.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return this._SqlDataSourceDesigner.AsClrObject();
 		}

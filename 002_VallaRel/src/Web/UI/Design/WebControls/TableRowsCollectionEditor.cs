@@ -1,8 +1,5 @@
 using System;
 using System.Drawing.Design;
-using comComponentModelmscorlibSystem;
-using comDrawingmscorlibSystem;
-using comDrawingsystemSystem;
 
 namespace VallaRel.Web.UI.Design.WebControls
 {

@@ -55,15 +55,15 @@ namespace VallaRel.Web.UI.Design.WebControls {
                 return treeNodeBindingDepthConverter._TreeNodeBindingDepthConverter;
             return null;
         }
-        public static implicit operator TreeNodeBindingDepthConverter(VallaRel.Common.ClrObject rObject)
+        public static implicit operator TreeNodeBindingDepthConverter(VallaRel.ClrObject rObject)
         {
             // The null is cast to ClrObject so the comparison is resolved on ClrObject. A bare
             // null here could also match this class's own conversions.
-            if (rObject!=(VallaRel.Common.ClrObject)null)
+            if (rObject!=(VallaRel.ClrObject)null)
                 return new TreeNodeBindingDepthConverter((System.Web.UI.Design.WebControls.TreeNodeBindingDepthConverter)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
             return null;
         }
-        public static implicit operator VallaRel.Common.ClrObject(TreeNodeBindingDepthConverter treeNodeBindingDepthConverter)
+        public static implicit operator VallaRel.ClrObject(TreeNodeBindingDepthConverter treeNodeBindingDepthConverter)
         {
             if (treeNodeBindingDepthConverter!=null)
                 return VallaRel.Common.ClrUtils.AsClrObject(treeNodeBindingDepthConverter._TreeNodeBindingDepthConverter);
@@ -81,7 +81,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
                                     (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(1)]
-        public VallaRel.Common.ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value)
+        public VallaRel.ClrObject ConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value)
         {
             // The same conversion as the object-returning overload, with the result wrapped as a
             // ClrObject for hosts that need a handle rather than a marshalled value.
@@ -97,7 +97,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
                                     (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType);
         }
         [System.Runtime.InteropServices.DispId(3)]
-        public VallaRel.Common.ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value, Type destinationType)
+        public VallaRel.ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value, Type destinationType)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertTo((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), 
                                     (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType));
@@ -132,7 +132,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFrom(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(9)]
-        public VallaRel.Common.ClrObject ConvertFrom(VallaRel.Common.ClrObject value)
+        public VallaRel.ClrObject ConvertFrom(VallaRel.ClrObject value)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFrom(VallaRel.Common.ClrUtils.UnwrapObject(value)));
         }
@@ -149,7 +149,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
         /// underscore-suffixed members.
         /// </summary>
         [System.Runtime.InteropServices.DispId(11)]
-        public VallaRel.Common.ClrObject ConvertFromInvariantString_(string text)
+        public VallaRel.ClrObject ConvertFromInvariantString_(string text)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromInvariantString(text));
         }
@@ -159,7 +159,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromInvariantString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text);
         }
         [System.Runtime.InteropServices.DispId(13)]
-        public VallaRel.Common.ClrObject ConvertFromInvariantString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
+        public VallaRel.ClrObject ConvertFromInvariantString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromInvariantString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text));
         }
@@ -171,7 +171,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromString(text);
         }
         [System.Runtime.InteropServices.DispId(15)]
-        public VallaRel.Common.ClrObject ConvertFromString_(string text)
+        public VallaRel.ClrObject ConvertFromString_(string text)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromString(text));
         }
@@ -181,7 +181,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text);
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public VallaRel.Common.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
+        public VallaRel.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, string text)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), text));
         }
@@ -194,7 +194,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
                                     (System.Globalization.CultureInfo)culture, text);
         }
         [System.Runtime.InteropServices.DispId(19)]
-        public VallaRel.Common.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, string text)
+        public VallaRel.ClrObject ConvertFromString_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, string text)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertFromString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), 
                                     (System.Globalization.CultureInfo)culture, text));
@@ -205,7 +205,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertTo(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType);
         }
         [System.Runtime.InteropServices.DispId(21)]
-        public VallaRel.Common.ClrObject ConvertTo(VallaRel.Common.ClrObject value, Type destinationType)
+        public VallaRel.ClrObject ConvertTo(VallaRel.ClrObject value, Type destinationType)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertTo(VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Type)destinationType));
         }
@@ -217,7 +217,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToInvariantString(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(23)]
-        public string ConvertToInvariantString(VallaRel.Common.ClrObject value)
+        public string ConvertToInvariantString(VallaRel.ClrObject value)
         {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToInvariantString(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -227,7 +227,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToInvariantString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(25)]
-        public string ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        public string ConvertToInvariantString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToInvariantString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -239,7 +239,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToString(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(27)]
-        public string ConvertToString(VallaRel.Common.ClrObject value)
+        public string ConvertToString(VallaRel.ClrObject value)
         {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToString(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -249,7 +249,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(29)]
-        public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -260,7 +260,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
                                     (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(31)]
-        public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.Common.ClrObject value)
+        public string ConvertToString(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, VallaRel.ClrObject value)
         {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).ConvertToString((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), 
                                     (System.Globalization.CultureInfo)culture, VallaRel.Common.ClrUtils.UnwrapObject(value));
@@ -274,7 +274,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues));
         }
         [System.Runtime.InteropServices.DispId(33)]
-        public VallaRel.Common.ClrObject CreateInstance_(VallaRel.Collections.IDictionary propertyValues)
+        public VallaRel.ClrObject CreateInstance_(VallaRel.Collections.IDictionary propertyValues)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).CreateInstance(VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues)));
         }
@@ -284,7 +284,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).CreateInstance((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues));
         }
         [System.Runtime.InteropServices.DispId(35)]
-        public VallaRel.Common.ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Collections.IDictionary propertyValues)
+        public VallaRel.ClrObject CreateInstance_(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Collections.IDictionary propertyValues)
         {
             return VallaRel.Common.ClrUtils.AsClrObject(((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).CreateInstance((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnWrap<System.Collections.IDictionary>(propertyValues)));
         }
@@ -308,7 +308,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return (VallaRel.ComponentModel.PropertyDescriptorCollection)((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).GetProperties(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(39)]
-        public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.Common.ClrObject value)
+        public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ClrObject value)
         {
             return (VallaRel.ComponentModel.PropertyDescriptorCollection)((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).GetProperties(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -318,7 +318,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return (VallaRel.ComponentModel.PropertyDescriptorCollection)((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).GetProperties((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(41)]
-        public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         {
             return (VallaRel.ComponentModel.PropertyDescriptorCollection)((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).GetProperties((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -331,7 +331,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
                                     VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Attribute[])attributes);
         }
         [System.Runtime.InteropServices.DispId(43)]
-        public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value, AttributeArray attributes)
+        public VallaRel.ComponentModel.PropertyDescriptorCollection GetProperties(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value, AttributeArray attributes)
         {
             return (VallaRel.ComponentModel.PropertyDescriptorCollection)((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).GetProperties((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), 
                                     VallaRel.Common.ClrUtils.UnwrapObject(value), (System.Attribute[])attributes);
@@ -391,7 +391,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).IsValid(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(53)]
-        public bool IsValid(VallaRel.Common.ClrObject value)
+        public bool IsValid(VallaRel.ClrObject value)
         {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).IsValid(VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -401,7 +401,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).IsValid((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [System.Runtime.InteropServices.DispId(55)]
-        public bool IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Common.ClrObject value)
+        public bool IsValid(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.ClrObject value)
         {
             return ((System.ComponentModel.TypeConverter)_TreeNodeBindingDepthConverter).IsValid((System.ComponentModel.ITypeDescriptorContext)VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
@@ -421,7 +421,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return _TreeNodeBindingDepthConverter.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(58)]
-        public bool Equals(VallaRel.Common.ClrObject obj)
+        public bool Equals(VallaRel.ClrObject obj)
         {
             // Same rule as the object overload, for callers that already hold a ClrObject.
             return _TreeNodeBindingDepthConverter.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
@@ -472,7 +472,7 @@ namespace VallaRel.Web.UI.Design.WebControls {
             return VallaRel.Common.ClrUtils.AsPointer(_TreeNodeBindingDepthConverter);
         }
         [System.Runtime.InteropServices.DispId(65)]
-        public VallaRel.Common.ClrObject AsClrObject()
+        public VallaRel.ClrObject AsClrObject()
         {
             // Wraps the inner converter as a generic ClrObject. Converting that ClrObject back
             // through the operator at the top yields a new wrapper over the same instance.

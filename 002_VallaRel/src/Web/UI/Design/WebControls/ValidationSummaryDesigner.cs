@@ -337,7 +337,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             return _ValidationSummaryDesigner;
         }
         [System.Runtime.InteropServices.DispId(49)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ValidationSummaryDesigner);
         }

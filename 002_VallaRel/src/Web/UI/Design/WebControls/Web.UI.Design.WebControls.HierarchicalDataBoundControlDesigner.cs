@@ -89,17 +89,17 @@ namespace VallaRel.Web.UI.Design.WebControls
 		}
 
 		[DispId(1)]
-		public VallaRel.Web.UI.Design.WebControls.IHierarchicalDataSourceDesigner DataSourceDesigner
+		public VallaRel.Web.UI.Design.IHierarchicalDataSourceDesigner DataSourceDesigner
 		{
 			// Interface-typed results go through Wrap rather than a cast because the concrete
 			// framework type behind the interface varies.
-			get { return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.Design.WebControls.IHierarchicalDataSourceDesigner>(_HierarchicalDataBoundControlDesigner.DataSourceDesigner); }
+			get { return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.UI.Design.IHierarchicalDataSourceDesigner>(_HierarchicalDataBoundControlDesigner.DataSourceDesigner); }
 		}
 
 		[DispId(2)]
-		public VallaRel.Web.UI.Design.WebControls.DesignerHierarchicalDataSourceView DesignerView
+		public VallaRel.Web.UI.Design.DesignerHierarchicalDataSourceView DesignerView
 		{
-			get { return (VallaRel.Web.UI.Design.WebControls.DesignerHierarchicalDataSourceView)_HierarchicalDataBoundControlDesigner.DesignerView; }
+			get { return (VallaRel.Web.UI.Design.DesignerHierarchicalDataSourceView)_HierarchicalDataBoundControlDesigner.DesignerView; }
 		}
 
 		[DispId(3)]
@@ -158,15 +158,15 @@ namespace VallaRel.Web.UI.Design.WebControls
 		}
 
 		[DispId(11)]
-		public VallaRel.Web.UI.Design.DataBindingCollection DataBindings
+		public VallaRel.Web.UI.DataBindingCollection DataBindings
 		{
-			get { return (VallaRel.Web.UI.Design.DataBindingCollection)_HierarchicalDataBoundControlDesigner.DataBindings; }
+			get { return (VallaRel.Web.UI.DataBindingCollection)_HierarchicalDataBoundControlDesigner.DataBindings; }
 		}
 
 		[DispId(12)]
-		public VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions
+		public VallaRel.Web.UI.ExpressionBindingCollection Expressions
 		{
-			get { return (VallaRel.Web.UI.Design.ExpressionBindingCollection)_HierarchicalDataBoundControlDesigner.Expressions; }
+			get { return (VallaRel.Web.UI.ExpressionBindingCollection)_HierarchicalDataBoundControlDesigner.Expressions; }
 		}
 
 		[DispId(13)]

@@ -508,7 +508,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     /// This hides object.GetType and reports the type of the wrapped designer.
     /// </summary>
     [DispId(69)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       return (System.Type) _ObjectDataSourceDesigner.GetType();
     }
@@ -691,7 +691,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     }
 
     [DispId(15)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // This hides object.GetType and reports the wrapped view's type.
       return (System.Type) _ObjectDesignerDataSourceView.GetType();

@@ -215,7 +215,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// reports this wrapper's own type.
         /// </summary>
         [DispId(17)]
-        public Type GetType()
+        public VallaRel.Type GetType()
         {
             return this._WizardStepCollectionEditor.GetType();
         }
@@ -238,7 +238,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         }
 
         [DispId(20)]
-        public IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(this._WizardStepCollectionEditor);
         }

@@ -568,7 +568,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     }
         
     [System.Runtime.InteropServices.DispId(72)]
-    public System.Type GetType()
+    public VallaRel.Type GetType()
     {
       // This member hides object.GetType and reports the wrapped designer's type. A call through
       // an object-typed reference still returns the wrapper class.

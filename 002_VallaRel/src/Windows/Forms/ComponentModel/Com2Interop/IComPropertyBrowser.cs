@@ -118,7 +118,7 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop
         /// type.
         /// </summary>
         [DispId(12)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return _IComPropertyBrowser.GetType();
         }

@@ -134,7 +134,7 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(4)]
-    public new Type GetType() {
+    public new VallaRel.Type GetType() {
       // This hides object.GetType and reports the wrapped framework type, but only through a
       // Com2Variant-typed reference.
       return (Type)this._Com2Variant.GetType();
@@ -161,7 +161,7 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     /// Gets the System.Windows.Forms.ComponentModel.Com2Interop.Com2Variant pointer.
     /// </summary>
     [DispId(7)]
-    public IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(this._Com2Variant);
     }
 
@@ -265,7 +265,7 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(2)]
-    public new Type GetType() {
+    public new VallaRel.Type GetType() {
       // This hides object.GetType and reports the runtime type of the implementing service, not
       // the interface type.
       return (Type)this._ICom2PropertyPageDisplayService.GetType();
@@ -292,7 +292,7 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     /// Gets the System.Windows.Forms.ComponentModel.Com2Interop.ICom2PropertyPageDisplayService pointer.
     /// </summary>
     [DispId(5)]
-    public IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(this._ICom2PropertyPageDisplayService);
     }
 

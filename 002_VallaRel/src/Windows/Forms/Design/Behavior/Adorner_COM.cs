@@ -6,7 +6,6 @@ using System.Drawing;
 using VallaRel.Common;
 using VallaRel;
 using VallaRel.Drawing;
-using VallaRel.Interfaces;
 using VallaRel.Windows.Forms;
 namespace VallaRel.Windows.Forms.Design.Behavior {
   #pragma warning disable IDE1006 // Naming Styles

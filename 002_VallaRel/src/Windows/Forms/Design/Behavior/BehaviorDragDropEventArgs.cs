@@ -144,7 +144,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
         }
 
         [System.Runtime.InteropServices.DispId(9)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_BehaviorDragDropEventArgs);
         }

@@ -295,7 +295,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
         }
 
         [System.Runtime.InteropServices.DispId(25)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_BehaviorServiceAdornerCollection);
         }

@@ -155,7 +155,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
         }
 
         [System.Runtime.InteropServices.DispId(11)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_BehaviorServiceAdornerCollectionEnumerator);
         }

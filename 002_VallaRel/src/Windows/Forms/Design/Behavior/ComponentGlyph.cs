@@ -186,7 +186,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
         }
 
         [System.Runtime.InteropServices.DispId(13)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return ClrUtils.AsPointer(_ComponentGlyph);
         }

@@ -272,7 +272,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
 
 		public void Sort(Array keys, Array items, int index, int length, IComparer comparer) { System.Array.Sort((System.Array)keys, (System.Array)items,index,length, comparer == null ? null : comparer.AsObject); }
         [System.Runtime.InteropServices.DispIdAttribute(63)]
-		public new System.Type GetType() { return this._array.GetType(); }
+		public new VallaRel.Type GetType() { return this._array.GetType(); }
         [System.Runtime.InteropServices.DispIdAttribute(64)]
 		public object Unwrap() { return this._array; }
         [System.Runtime.InteropServices.DispIdAttribute(65)]

@@ -7,7 +7,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
 	/// <summary>
 	/// Represents a strongly typed collection of <see cref='VallaRel.Windows.Forms.Design.Behavior.Glyph'/> objects.
 	/// </summary>
-	public class GlyphCollection : Common.IClrObject
+	public class GlyphCollection : VallaRel.IClrObject
 	{
 		/// <summary>
 		/// The wrapped collection. Indexer and list calls go straight to it, so index and argument
@@ -72,7 +72,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
 		/// The cast throws InvalidCastException if the ClrObject wraps something other than a
 		/// GlyphCollection.
 		/// </summary>
-		public static implicit operator GlyphCollection(Common.ClrObject rObject)
+		public static implicit operator GlyphCollection(VallaRel.ClrObject rObject)
 		{
 			if( rObject != null )
 				return new GlyphCollection((System.Windows.Forms.Design.Behavior.GlyphCollection)Common.ClrUtils.UnwrapObject( rObject ) );
@@ -80,7 +80,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
 			return null;
 		}
 
-		public static implicit operator Common.ClrObject(GlyphCollection glyphCollection)
+		public static implicit operator VallaRel.ClrObject(GlyphCollection glyphCollection)
 		{
 			if( glyphCollection != null )
 				return Common.ClrUtils.AsClrObject( glyphCollection._GlyphCollection );
@@ -215,7 +215,7 @@ return Common.ClrUtils.Wrap<Collections.IEnumerator>(_GlyphCollection.GetEnumera
 		}
 		
 		[System.Runtime.InteropServices.DispId(16)]
-		public bool Equals(Common.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			return _GlyphCollection.Equals(Common.ClrUtils.UnwrapObject(obj));
 		}
@@ -279,7 +279,7 @@ return Common.ClrUtils.Wrap<Collections.IEnumerator>(_GlyphCollection.GetEnumera
 		}
 
 		[System.Runtime.InteropServices.DispId(26)]
-		public Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return Common.ClrUtils.AsClrObject( _GlyphCollection );
 		}

@@ -245,7 +245,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(11)]
-    public new Type GetType() {
+    public new VallaRel.Type GetType() {
       // This hides object.GetType with new. Through a SnapLine-typed reference it reports the
       // wrapped framework type, while a call through object still reports the wrapper type.
       return (Type)((object)this._SnapLine).GetType();
@@ -274,7 +274,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     /// Gets the System.Windows.Forms.Design.Behavior.SnapLine pointer.
     /// </summary>
     [DispId(14)]
-    public IntPtr AsPointer() {
+    public VallaRel.IntPtr AsPointer() {
       return ClrUtils.AsPointer(this._SnapLine);
     }
 

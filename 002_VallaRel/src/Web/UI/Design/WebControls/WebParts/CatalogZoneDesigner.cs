@@ -444,7 +444,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
         }
 
         [System.Runtime.InteropServices.DispId(46)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return (System.Type) _CatalogZoneDesigner.GetType();
         }

@@ -7,7 +7,6 @@ using VallaRel.Drawing;
 using VallaRel.Collections;
 using VallaRel.Threading;
 using VallaRel.Timers;
-using VallaRel.Web.Services.Configuration;
 using VallaRel.Text;
 using System.Windows.Forms;
 using VallaRel.IO;

@@ -12,14 +12,11 @@ using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Windows;
 using VallaRel.ComponentModel;
-using VallaRel.ComponentModel.Data;
 using VallaRel.ComponentModel.Design;
-using VallaRel.ComponentModel.Serialization;
 using VallaRel.Collections;
 using VallaRel.Diagnostics;
 using VallaRel.IO;
-using Data = VallaRel.ComponentModel.Data;
-using VallaRel.Conversion;
+using Data = VallaRel.Data;
 using VallaRel.Drawing;
 
 namespace VallaRel.Web.UI.Design.WebControls.WebParts 
@@ -29,7 +26,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     /// it, so outside callers work with the wrapper while the designer keeps the real state. Values
     /// cross the boundary by cast or by ClrUtils Wrap/UnWrap, depending on the member.
     /// </summary>
-    public class DeclarativeCatalogPartDesigner : VallaRel.Common.IClrObject
+    public class DeclarativeCatalogPartDesigner : VallaRel.IClrObject
     {
         /// <summary>
         /// The single wrapped designer. Every member except the conversion operators dereferences
@@ -545,7 +542,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
         }
 
         [System.Runtime.InteropServices.DispId(46)]
-        public System.Type GetType()
+        public VallaRel.Type GetType()
         {
             return (System.Type)
                 _DeclarativeCatalogPartDesigner.GetType();

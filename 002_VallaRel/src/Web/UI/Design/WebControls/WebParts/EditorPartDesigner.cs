@@ -8,7 +8,6 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     using VallaRel.Web.UI;
     using VallaRel.Web.UI.Design;
     using VallaRel.Web.UI.WebControls;
-    using VallaRel.Web.UI.WebControls.WebParts;
     using System;
     using System.Runtime.InteropServices;
     using ClrUtils = VallaRel.Common.ClrUtils;
@@ -474,7 +473,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
         /// this wrapper. Callers that need the wrapper's own type must use GetWrappedType.
         /// </summary>
         [DispId(46)]
-        public new System.Type GetType()
+        public new VallaRel.Type GetType()
         {
             return ((System.Type)(((object)(this._EditorPartDesigner)).GetType()));
         }
@@ -498,7 +497,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
         }
 
         [DispId(49)]
-        public System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             // Gives a raw pointer to the held designer for hosts that pass objects by address.
             return ClrUtils.AsPointer(this._EditorPartDesigner);

@@ -9,7 +9,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
   /// to the single held instance, so all wrappers built over one designer share its state.
   /// </summary>
   public class EditorZoneDesigner
-    : VallaRel.Common.IClrObject
+    : VallaRel.IClrObject
   {
     
     /// <summary>
@@ -79,7 +79,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
       }
     }
     
-    public static implicit operator EditorZoneDesigner(VallaRel.Common.ClrObject rObject)
+    public static implicit operator EditorZoneDesigner(VallaRel.ClrObject rObject)
     {
       if((rObject != null))
       {
@@ -92,7 +92,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
       }
     }
     
-    public static implicit operator VallaRel.Common.ClrObject(EditorZoneDesigner editorZoneDesigner)
+    public static implicit operator VallaRel.ClrObject(EditorZoneDesigner editorZoneDesigner)
     {
       if((editorZoneDesigner != null))
       {
@@ -314,7 +314,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     }    
 
     [DispId(25)]
-    public void OnComponentChanged(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
+    public void OnComponentChanged(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
     {
       _EditorZoneDesigner.OnComponentChanged(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangedEventArgs)ce);
     }    
@@ -326,7 +326,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     }    
 
     [DispId(27)]
-    public void OnComponentChanging(VallaRel.Common.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
+    public void OnComponentChanging(VallaRel.ClrObject sender, VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
     {
       _EditorZoneDesigner.OnComponentChanging(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangingEventArgs)ce);
     }    
@@ -340,7 +340,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     }    
 
     [DispId(29)]
-    public void RegisterClone(VallaRel.Common.ClrObject original, VallaRel.Common.ClrObject clone)
+    public void RegisterClone(VallaRel.ClrObject original, VallaRel.ClrObject clone)
     {
       _EditorZoneDesigner.RegisterClone(VallaRel.Common.ClrUtils.UnwrapObject(original), VallaRel.Common.ClrUtils.UnwrapObject(clone));
     }    
@@ -400,7 +400,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     }    
 
     [DispId(38)]
-    public bool Equals(VallaRel.Common.ClrObject obj)
+    public bool Equals(VallaRel.ClrObject obj)
     {
       return _EditorZoneDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
     }    
@@ -452,7 +452,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     }    
 
     [DispId(46)]
-    public Type GetType()
+    public VallaRel.Type GetType()
     {
       return (Type)_EditorZoneDesigner.GetType();
     }    
@@ -474,14 +474,14 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
     }    
 
     [DispId(49)]
-    public IntPtr AsPointer()
+    public VallaRel.IntPtr AsPointer()
     {
       // The pointer refers to the wrapped designer, not to this wrapper.
       return VallaRel.Common.ClrUtils.AsPointer(_EditorZoneDesigner);
     }    
 
     [DispId(50)]
-    public VallaRel.Common.ClrObject AsClrObject()
+    public VallaRel.ClrObject AsClrObject()
     {
       return VallaRel.Common.ClrUtils.AsClrObject(_EditorZoneDesigner);
     }    

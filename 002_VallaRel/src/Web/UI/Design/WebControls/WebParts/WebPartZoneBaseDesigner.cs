@@ -346,7 +346,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
 		/// this wrapper's type.
 		/// </summary>
 		[global::System.Runtime.InteropServices.DispId(46)]
-		public new global::System.Type GetType()
+		public new VallaRel.Type GetType()
 		{
 			return (global::System.Type)_WebPartZoneBaseDesigner.GetType();
 		}
@@ -371,12 +371,12 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
 		}
 
 		[global::System.Runtime.InteropServices.DispId(49)]
-		public global::System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return ClrUtils.AsPointer(_WebPartZoneBaseDesigner);
 		}
 		[global::System.Runtime.InteropServices.DispId(50)]
-		public VallaRel.Common.ClrObject AsClrObject()
+		public VallaRel.ClrObject AsClrObject()
 		{
 			return ClrUtils.AsClrObject(_WebPartZoneBaseDesigner);
 		}

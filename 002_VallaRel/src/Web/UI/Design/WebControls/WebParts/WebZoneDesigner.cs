@@ -108,14 +108,14 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
             set { _WebZoneDesigner.ViewControl = (System.Web.UI.Control)value; }
         }
         [System.Runtime.InteropServices.DispId(7)]
-        public global::VallaRel.Web.UI.Design.DataBindingCollection DataBindings
+        public global::VallaRel.Web.UI.DataBindingCollection DataBindings
         {
-            get { return (global::VallaRel.Web.UI.Design.DataBindingCollection)_WebZoneDesigner.DataBindings; }
+            get { return (global::VallaRel.Web.UI.DataBindingCollection)_WebZoneDesigner.DataBindings; }
         }
         [System.Runtime.InteropServices.DispId(8)]
-        public global::VallaRel.Web.UI.Design.ExpressionBindingCollection Expressions
+        public global::VallaRel.Web.UI.ExpressionBindingCollection Expressions
         {
-            get { return (global::VallaRel.Web.UI.Design.ExpressionBindingCollection)_WebZoneDesigner.Expressions; }
+            get { return (global::VallaRel.Web.UI.ExpressionBindingCollection)_WebZoneDesigner.Expressions; }
         }
         [System.Runtime.InteropServices.DispId(9)]
         public global::VallaRel.Collections.ICollection AssociatedComponents
@@ -206,7 +206,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
             _WebZoneDesigner.OnComponentChanged(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangedEventArgs)ce);
         }
         [System.Runtime.InteropServices.DispId(24)]
-        public void OnComponentChanged(global::VallaRel.Common.ClrObject sender, global::VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
+        public void OnComponentChanged(global::VallaRel.ClrObject sender, global::VallaRel.ComponentModel.Design.ComponentChangedEventArgs ce)
         {
             _WebZoneDesigner.OnComponentChanged(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangedEventArgs)ce);
         }
@@ -216,7 +216,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
             _WebZoneDesigner.OnComponentChanging(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangingEventArgs)ce);
         }
         [System.Runtime.InteropServices.DispId(26)]
-        public void OnComponentChanging(global::VallaRel.Common.ClrObject sender, global::VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
+        public void OnComponentChanging(global::VallaRel.ClrObject sender, global::VallaRel.ComponentModel.Design.ComponentChangingEventArgs ce)
         {
             _WebZoneDesigner.OnComponentChanging(VallaRel.Common.ClrUtils.UnwrapObject(sender), (System.ComponentModel.Design.ComponentChangingEventArgs)ce);
         }
@@ -230,7 +230,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
             _WebZoneDesigner.RegisterClone(VallaRel.Common.ClrUtils.UnwrapObject(original), VallaRel.Common.ClrUtils.UnwrapObject(clone));
         }
         [System.Runtime.InteropServices.DispId(28)]
-        public void RegisterClone(global::VallaRel.Common.ClrObject original, global::VallaRel.Common.ClrObject clone)
+        public void RegisterClone(global::VallaRel.ClrObject original, global::VallaRel.ClrObject clone)
         {
             _WebZoneDesigner.RegisterClone(VallaRel.Common.ClrUtils.UnwrapObject(original), VallaRel.Common.ClrUtils.UnwrapObject(clone));
         }
@@ -283,7 +283,7 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
             return _WebZoneDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
         [System.Runtime.InteropServices.DispId(38)]
-        public bool Equals(global::VallaRel.Common.ClrObject obj)
+        public bool Equals(global::VallaRel.ClrObject obj)
         {
             return _WebZoneDesigner.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -344,12 +344,12 @@ namespace VallaRel.Web.UI.Design.WebControls.WebParts
             return _WebZoneDesigner;
         }
         [System.Runtime.InteropServices.DispId(49)]
-        public global::System.IntPtr AsPointer()
+        public VallaRel.IntPtr AsPointer()
         {
             return VallaRel.Common.ClrUtils.AsPointer(_WebZoneDesigner);
         }
         [System.Runtime.InteropServices.DispId(50)]
-        public global::VallaRel.Common.ClrObject AsClrObject()
+        public global::VallaRel.ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_WebZoneDesigner);
         }
