@@ -807,11 +807,15 @@ namespace VallaRel.Windows.Threading
 namespace VallaRel.Xml
 {
     public delegate void XmlNodeChangedEventHandler(object sender, global::VallaRel.Xml.XmlNodeChangedEventArgs e);
+
+    public delegate void OnXmlDictionaryReaderClose(global::VallaRel.Xml.XmlDictionaryReader reader);
 }
 
 namespace VallaRel.Xml.Schema
 {
     public delegate void ValidationEventHandler(object sender, global::VallaRel.Xml.Schema.ValidationEventArgs e);
+
+    public delegate object XmlValueGetter();
 }
 
 namespace VallaRel.Xml.Serialization

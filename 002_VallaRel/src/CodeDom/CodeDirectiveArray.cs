@@ -250,9 +250,9 @@ namespace VallaRel.CodeDom
             return ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_array.GetEnumerator());
         }
         [DispId(23)]
-        public ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
-            return ClrUtils.Wrap<ICloneable>(_array);
+            return ClrUtils.Wrap<VallaRel.ICloneable>(_array);
         }
         [DispId(24)]
         public VallaRel.Collections.IList AsIList()

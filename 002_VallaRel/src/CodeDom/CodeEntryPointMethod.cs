@@ -246,7 +246,7 @@ namespace VallaRel.CodeDom
 			}
 		}
 
-		[DispId(15)] public void Add_PopulateParameters(VallaRel.Delegates.EventHandler Event)
+		[DispId(15)] public void Add_PopulateParameters(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -256,7 +256,7 @@ namespace VallaRel.CodeDom
 			}
 		}
 
-		[DispId(16)] public void Remove_PopulateParameters(VallaRel.Delegates.EventHandler Event)
+		[DispId(16)] public void Remove_PopulateParameters(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -294,7 +294,7 @@ namespace VallaRel.CodeDom
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PopulateParameters", _CodeEntryPointMethod, ADelegate);
 		}
 
-		[DispId(21)] public void Add_PopulateStatements(VallaRel.Delegates.EventHandler Event)
+		[DispId(21)] public void Add_PopulateStatements(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -302,7 +302,7 @@ namespace VallaRel.CodeDom
 			}
 		}
 
-		[DispId(22)] public void Remove_PopulateStatements(VallaRel.Delegates.EventHandler Event)
+		[DispId(22)] public void Remove_PopulateStatements(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -330,7 +330,7 @@ namespace VallaRel.CodeDom
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PopulateStatements", _CodeEntryPointMethod, ADelegate);
 		}
 
-		[DispId(27)] public void Add_PopulateImplementationTypes(VallaRel.Delegates.EventHandler Event)
+		[DispId(27)] public void Add_PopulateImplementationTypes(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -338,7 +338,7 @@ namespace VallaRel.CodeDom
 			}
 		}
 
-		[DispId(28)] public void Remove_PopulateImplementationTypes(VallaRel.Delegates.EventHandler Event)
+		[DispId(28)] public void Remove_PopulateImplementationTypes(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{

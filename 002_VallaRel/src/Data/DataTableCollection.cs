@@ -15,7 +15,6 @@ namespace VallaRel.Data
     /// </summary>
     [Guid("5828C06C-F794-4629-84CF-A3FAAB7ECE78")]
     [ProgId("VallaRel.Data.DataTableCollection")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
     public class DataTableCollection : IClrObject
     {

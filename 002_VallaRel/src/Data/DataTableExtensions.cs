@@ -31,7 +31,7 @@ namespace VallaRel.Data
 				// may each create a handle.
 				if (_Instance == null)
 				{
-					_Instance = new ClrObject(typeof(System.Data.DataTableExtensions), IntPtr.Zero);
+					_Instance = new ClrObject(typeof(System.Data.DataTableExtensions), System.IntPtr.Zero);
 				}
 				return _Instance;
 			}

@@ -14,7 +14,6 @@ namespace VallaRel.Data
     /// </summary>
     [Guid("07721DF4-D737-48FF-A809-F6BBF2AC61D0")]
     [ProgId("VallaRel.Data.DataViewManager")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
     public class DataViewManager : IClrObject
     {

@@ -8,7 +8,7 @@ namespace VallaRel.Data
     /// Exposes the two static sentinel EntityKey values as instance properties, because COM and
     /// script clients cannot reach static members.
     /// </summary>
-    [ComProgId("ValvoRix.Data.EntityKeyHelper")]
+    [ProgId("ValvoRix.Data.EntityKeyHelper")]
     [ClassInterface(ClassInterfaceType.None)]
     public  class EntityKeyHelper
     {

@@ -9,7 +9,7 @@ namespace VallaRel.Data {
     /// COM-visible wrapper around an EntityKeyMember, a single key name and value pair, with the
     /// same conversion and pass-through pattern as the other wrappers.
     /// </summary>
-    [ComProgId("ValvoRix.Data.EntityKeyMember")]
+    [ProgId("ValvoRix.Data.EntityKeyMember")]
     [ClassInterface(ClassInterfaceType.None)]
     public class EntityKeyMember : IClrObject {
         private System.Data.EntityKeyMember _EntityKeyMember;

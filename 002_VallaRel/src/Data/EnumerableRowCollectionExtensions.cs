@@ -31,7 +31,7 @@ public class EnumerableRowCollectionExtensions
     {
         if (_Instance == null)
         {
-           _Instance = new ClrObject(typeof(System.Data.EnumerableRowCollectionExtensions), IntPtr.Zero);
+           _Instance = new ClrObject(typeof(System.Data.EnumerableRowCollectionExtensions), System.IntPtr.Zero);
         }
       return _Instance;
     }

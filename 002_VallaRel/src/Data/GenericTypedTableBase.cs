@@ -301,7 +301,7 @@ namespace VallaRel.Data
             // The managed-delegate overload passes IntPtr.Zero as the native object. This
             // separates the registration from the native-caller overloads, which pass their own
             // object pointer.
-            ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnChanging", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnChanging", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x00000018)]
@@ -346,7 +346,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x0000001D)]
         public void Add_ColumnChanged(DataColumnChangeEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnChanged", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnChanged", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x0000001E)]
@@ -382,7 +382,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x00000023)]
         public void Add_Initialized(EventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x00000024)]
@@ -418,7 +418,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x00000029)]
         public void Add_RowChanged(DataRowChangeEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("RowChanged", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("RowChanged", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x0000002A)]
@@ -454,7 +454,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x0000002F)]
         public void Add_RowChanging(DataRowChangeEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("RowChanging", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("RowChanging", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x00000030)]
@@ -490,7 +490,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x00000035)]
         public void Add_RowDeleting(DataRowChangeEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("RowDeleting", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("RowDeleting", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x00000036)]
@@ -526,7 +526,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x0000003B)]
         public void Add_RowDeleted(DataRowChangeEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("RowDeleted", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("RowDeleted", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x0000003C)]
@@ -562,7 +562,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x00000041)]
         public void Add_TableClearing(DataTableClearEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("TableClearing", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("TableClearing", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x00000042)]
@@ -598,7 +598,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x00000047)]
         public void Add_TableCleared(DataTableClearEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("TableCleared", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("TableCleared", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x00000048)]
@@ -634,7 +634,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x0000004D)]
         public void Add_TableNewRow(DataTableNewRowEventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("TableNewRow", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("TableNewRow", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x0000004E)]
@@ -670,7 +670,7 @@ namespace VallaRel.Data
         [SRInterop.DispId(0x00000053)]
         public void Add_Disposed(EventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [SRInterop.DispId(0x00000054)]

@@ -11,7 +11,6 @@ namespace VallaRel.Data
     /// </summary>
     [Guid("811BE558-902B-4C44-98FA-7B447081BE90")]
     [ProgId("VallaRel.Data.IDataReader")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
     public class IDataReader: IClrObject
     {

@@ -11,7 +11,6 @@ namespace VallaRel.Data
     /// </summary>
     [Guid("D1DD10F5-8621-4CD2-A461-E2032EFCA516")]
     [ProgId("VallaRel.Data.MergeFailedEventArgs")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterface(ClassInterfaceType.None), ComVisible(true)]
     public class MergeFailedEventArgs: IClrObject
 

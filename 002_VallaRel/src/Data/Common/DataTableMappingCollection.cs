@@ -44,14 +44,14 @@ namespace VallaRel.Data.Common
             return dataTableMappingCollection != null ? dataTableMappingCollection._DataTableMappingCollection : null;
         }
 
-        public static implicit operator DataTableMappingCollection(IClrObject.ClrObject rObject)
+        public static implicit operator DataTableMappingCollection(ClrObject rObject)
         {
             // The cast throws if the ClrObject holds anything but a DataTableMappingCollection;
             // only a null ClrObject yields null.
             return rObject != null ? new DataTableMappingCollection((System.Data.Common.DataTableMappingCollection)ClrUtils.UnwrapObject(rObject)) : null;
         }
         
-        public static implicit operator IClrObject.ClrObject(DataTableMappingCollection dataTableMappingCollection)
+        public static implicit operator ClrObject(DataTableMappingCollection dataTableMappingCollection)
         {
             return dataTableMappingCollection != null ? ClrUtils.AsClrObject(dataTableMappingCollection._DataTableMappingCollection) : null;
         }
@@ -87,7 +87,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(4)]
-        public int Add(IClrObject.ClrObject value)
+        public int Add(ClrObject value)
         {
             return _DataTableMappingCollection.Add(ClrUtils.UnwrapObject(value));
         }
@@ -142,7 +142,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(11)]
-        public bool Contains(IClrObject.ClrObject value)
+        public bool Contains(ClrObject value)
         {
             return _DataTableMappingCollection.Contains(ClrUtils.UnwrapObject(value));
         }
@@ -186,7 +186,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(17)]
-        public int IndexOf(IClrObject.ClrObject value)
+        public int IndexOf(ClrObject value)
         {
             return _DataTableMappingCollection.IndexOf(ClrUtils.UnwrapObject(value));
         }
@@ -217,7 +217,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(21)]
-        public void Insert(int index, IClrObject.ClrObject value)
+        public void Insert(int index, ClrObject value)
         {
             _DataTableMappingCollection.Insert(index, ClrUtils.UnwrapObject(value));
         }
@@ -253,7 +253,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(26)]
-        public void Remove(IClrObject.ClrObject value)
+        public void Remove(ClrObject value)
         {
             _DataTableMappingCollection.Remove(ClrUtils.UnwrapObject(value));
         }
@@ -274,7 +274,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(29)]
-        public IClrObject.ClrObject GetLifetimeService_()
+        public ClrObject GetLifetimeService_()
         {
             // The underscore variants return the same lifetime object wrapped as a ClrObject, for
             // callers that cannot take a raw object.
@@ -290,7 +290,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(31)]
-        public IClrObject.ClrObject InitializeLifetimeService_()
+        public ClrObject InitializeLifetimeService_()
         {
             return ClrUtils.AsClrObject(_DataTableMappingCollection.InitializeLifetimeService());
         }
@@ -319,7 +319,7 @@ namespace VallaRel.Data.Common
 
         [ComVisible(true)]
         [DispId(35)]
-        public bool Equals(IClrObject.ClrObject obj)
+        public bool Equals(ClrObject obj)
         {
             return _DataTableMappingCollection.Equals(ClrUtils.UnwrapObject(obj));
         }

@@ -79,8 +79,10 @@ namespace VallaRel.Data.Common {
         [DispId(7)]
         public bool SupportsEscapingLikeArgument(out Char escapeCharacter)
         { 
-            escapeCharacter = ClrUtils.GetDefault<Char>();
-            return _DbXmlEnabledProviderManifest.SupportsEscapingLikeArgument(out escapeCharacter); 
+            char escape;
+            bool supported = _DbXmlEnabledProviderManifest.SupportsEscapingLikeArgument(out escape);
+            escapeCharacter = (Char)escape;
+            return supported;
         }
         [DispId(8)]
         public string EscapeLikeArgument(string argument)

@@ -82,9 +82,9 @@ namespace VallaRel.Data.Linq
         {
             Type linkType = typeof(System.Data.Linq.Link<>).MakeGenericType(t);
             if(args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(linkType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(linkType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(linkType));
+                _instance = new ClrObject(System.Activator.CreateInstance(linkType));
             // _t is set only after creation succeeds, so a failed constructor leaves _t unset.
             _t = t;
         }

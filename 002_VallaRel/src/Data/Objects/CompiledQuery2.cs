@@ -11,7 +11,6 @@ using VallaRel.Data.SqlTypes;
 using VallaRel.Data.Mapping;
 using VallaRel.Data.Metadata;
 using VallaRel.Data.Objects.DataClasses;
-using VallaRel.Data.Objects.ObjectQuery;
 using VallaRel.Data.Services;
 using VallaRel.Data.Services.Client;
 using VallaRel.IO;

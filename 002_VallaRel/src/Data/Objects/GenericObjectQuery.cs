@@ -202,11 +202,11 @@ namespace VallaRel.Data.Objects
 			// pass two or three arguments.
 			if (args.Length != 0)
 			{
-				this._instance = new ClrObject(Activator.CreateInstance(type, args));
+				this._instance = new ClrObject(System.Activator.CreateInstance(type, args));
 			}
 			else
 			{
-				this._instance = new ClrObject(Activator.CreateInstance(type));
+				this._instance = new ClrObject(System.Activator.CreateInstance(type));
 			}
 			this._t = t;
 		}
@@ -216,7 +216,7 @@ namespace VallaRel.Data.Objects
         {
             // The result is converted back to the wrapper through the implicit ClrObject operator,
             // which reapplies the ObjectQuery<> check.
-            return this._instance.InvokeMethod<GenericObjectQuery>("Distinct", new object[0]);
+            return this._instance.InvokeMethod<GenericObjectQuery>("Distinct");
         }
 
         [DispId(8)]
@@ -276,7 +276,7 @@ namespace VallaRel.Data.Objects
         [DispId(11)]
         public GenericObjectQuery OfType()
         {
-            return this._instance.InvokeMethod<GenericObjectQuery>("OfType", new object[0]);
+            return this._instance.InvokeMethod<GenericObjectQuery>("OfType");
         }
 
         [DispId(12)]
@@ -430,19 +430,19 @@ namespace VallaRel.Data.Objects
         [DispId(22)]
         public string ToTraceString()
         {
-            return this._instance.InvokeMethod<string>("ToTraceString", new object[0]);
+            return this._instance.InvokeMethod<string>("ToTraceString");
         }
 
         [DispId(23)]
         public TypeUsage GetResultType()
         {
-            return this._instance.InvokeMethod<TypeUsage>("GetResultType", new object[0]);
+            return this._instance.InvokeMethod<TypeUsage>("GetResultType");
         }
 
         [DispId(24)]
         public override string ToString()
         {
-            return this._instance.InvokeMethod<string>("ToString", new object[0]);
+            return this._instance.InvokeMethod<string>("ToString");
         }
 
         /// <summary>
@@ -479,7 +479,7 @@ namespace VallaRel.Data.Objects
         [DispId(27)]
         public override int GetHashCode()
         {
-            return this._instance.InvokeMethod<int>("GetHashCode", new object[0]);
+            return this._instance.InvokeMethod<int>("GetHashCode");
         }
 
         [DispId(28)]

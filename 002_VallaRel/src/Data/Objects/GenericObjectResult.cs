@@ -27,7 +27,7 @@ namespace VallaRel.Data.Objects
             if ( genericObject == null ) { throw new ArgumentNullException(paramName); }
             var type = genericObject.GetType();
             if (!type.IsGenericType) { throw new ApplicationException(paramName + " is not a generic type");}
-            if (!type.ValidateGenericType(typeof(System.Data.Objects.ObjectResult<>))) { throw new ApplicationException(paramName + " object is not of generic type 'System.Data.Objects.ObjectResult<>'");}
+            if (!ClrUtils.ValidateGenericType(type, typeof(System.Data.Objects.ObjectResult<>))) { throw new ApplicationException(paramName + " object is not of generic type 'System.Data.Objects.ObjectResult<>'");}
             _instance = genericObject.AsClrObject();
             // ObjectResult<> has one type argument, so index 0 is always the element type recorded
             // as T.

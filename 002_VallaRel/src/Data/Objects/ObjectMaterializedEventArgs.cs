@@ -6,7 +6,7 @@ using System.Data.Objects;
 namespace VallaRel.Data.Objects
 {
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(GenericIObjectMaterializedEventArgs))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ComVisible(true)] 
     public class ObjectMaterializedEventArgs : IClrObject
     {

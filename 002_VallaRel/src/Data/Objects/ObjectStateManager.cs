@@ -157,7 +157,7 @@ namespace VallaRel.Data.Objects
             return _ObjectStateManager.ChangeRelationshipState(ClrUtils.UnwrapObject(sourceEntity), ClrUtils.UnwrapObject(targetEntity), navigationProperty, relationshipState);
         }
         [System.Runtime.InteropServices.DispId(12)]
-        public ObjectStateEntry ChangeRelationshipState(Type TEntity, object sourceEntity, object targetEntity, Linq.Expressions.GenericExpression navigationPropertySelector, System.Data.EntityState relationshipState)
+        public ObjectStateEntry ChangeRelationshipState(Type TEntity, object sourceEntity, object targetEntity, VallaRel.Linq.Expressions.GenericExpression navigationPropertySelector, System.Data.EntityState relationshipState)
         {
             // Calls the generic ChangeRelationshipState of TEntity on the framework manager. The
             // first array gives the type argument, and the second gives the parameter types used
@@ -166,7 +166,7 @@ namespace VallaRel.Data.Objects
             return _instance.InvokeGenericMethod<ObjectStateEntry>("ChangeRelationshipState", ClrUtils.CreateTypeArray((System.Type)TEntity), ClrUtils.CreateTypeArray((System.Type)TEntity, typeof(object), typeof(System.Linq.Expressions.Expression<>), typeof(System.Data.EntityState)), ClrUtils.UnwrapObject(sourceEntity), ClrUtils.UnwrapObject(targetEntity), navigationPropertySelector, relationshipState);
         }
         [System.Runtime.InteropServices.DispId(13)]
-        public ObjectStateEntry ChangeRelationshipState(Type TEntity, ClrObject sourceEntity, ClrObject targetEntity, Linq.Expressions.GenericExpression navigationPropertySelector, System.Data.EntityState relationshipState)
+        public ObjectStateEntry ChangeRelationshipState(Type TEntity, ClrObject sourceEntity, ClrObject targetEntity, VallaRel.Linq.Expressions.GenericExpression navigationPropertySelector, System.Data.EntityState relationshipState)
         {
             return _instance.InvokeGenericMethod<ObjectStateEntry>("ChangeRelationshipState", ClrUtils.CreateTypeArray((System.Type)TEntity), ClrUtils.CreateTypeArray((System.Type)TEntity, typeof(object), typeof(System.Linq.Expressions.Expression<>), typeof(System.Data.EntityState)), ClrUtils.UnwrapObject(sourceEntity), ClrUtils.UnwrapObject(targetEntity), navigationPropertySelector, relationshipState);
         }

@@ -13,7 +13,6 @@ using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 
 using Common = VallaRel.Common;
-using Serialization = VallaRel.Serialization;
 using VallaRel.Data.Common;
 using Task = VallaRel.Threading.Tasks.Task;
 using VallaRel.ComponentModel;

@@ -129,7 +129,7 @@ namespace VallaRel.Data.OracleClient
         [DispId(11)]
         public System.IComparable AsIComparable()
         {
-            return _OracleString.Wrap<IComparable>();
+            return _OracleString.Wrap<System.IComparable>();
         }
 
         [DispId(12)]

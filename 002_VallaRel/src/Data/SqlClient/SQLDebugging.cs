@@ -36,14 +36,14 @@ namespace VallaRel.Data.SqlClient
             return sQLDebugging != null ? sQLDebugging._SQLDebugging : null;
         }
 
-        public static implicit operator SQLDebugging(IClrObject.ClrObject rObject)
+        public static implicit operator SQLDebugging(ClrObject rObject)
         {
             // The cast throws if the ClrObject wraps a different type; a null ClrObject gives
             // null.
             return rObject != null ? new SQLDebugging((System.Data.SqlClient.SQLDebugging)ClrUtils.UnwrapObject(rObject)) : null;
         }
 
-        public static implicit operator IClrObject.ClrObject(SQLDebugging sQLDebugging)
+        public static implicit operator ClrObject(SQLDebugging sQLDebugging)
         {
             return sQLDebugging != null ? ClrUtils.AsClrObject(sQLDebugging._SQLDebugging) : null;
         }
@@ -66,7 +66,7 @@ namespace VallaRel.Data.SqlClient
 
         [ComVisible(true)]
         [DispId(2)]
-        public bool Equals(IClrObject.ClrObject obj)
+        public bool Equals(ClrObject obj)
         {
             return _SQLDebugging.Equals(ClrUtils.UnwrapObject(obj));
         }

@@ -1,10 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using delegates = VallaRel.EventDelegates;
 using components = VallaRel.ComponentModel;
 using threading = VallaRel.Threading;
 using tasks = VallaRel.Threading.Tasks;
-using system = VallaRel.System;
+using system = VallaRel;
 using collections = VallaRel.Collections;
 using VallaRel.Reflection;
 using clrw = VallaRel.Common.ClrUtils;
@@ -265,7 +264,7 @@ namespace VallaRel.Data.SqlClient
         }
     
         [DispId(12)]
-        public void Add_StatementCompleted(delegates.StatementCompletedEventHandler Event)
+        public void Add_StatementCompleted(VallaRel.Data.StatementCompletedEventHandler Event)
         {
             // A null handler is ignored. A non-null handler is subscribed through a new lambda
             // that forwards sender and event args.
@@ -275,7 +274,7 @@ namespace VallaRel.Data.SqlClient
             
     
         [DispId(13)]
-        public void Remove_StatementCompleted(delegates.StatementCompletedEventHandler Event)
+        public void Remove_StatementCompleted(VallaRel.Data.StatementCompletedEventHandler Event)
         {
             if (Event != null)
             _SqlCommand.StatementCompleted -= (sender, e) => Event(sender, e);
@@ -312,7 +311,7 @@ namespace VallaRel.Data.SqlClient
         }
     
         [DispId(18)]
-        public void Add_Disposed(delegates.EventHandler Event)
+        public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
             _SqlCommand.Disposed += (sender, e) => Event(sender, e);
@@ -320,7 +319,7 @@ namespace VallaRel.Data.SqlClient
             
     
         [DispId(19)]
-        public void Remove_Disposed(delegates.EventHandler Event)
+        public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
             _SqlCommand.Disposed -= (sender, e) => Event(sender, e);
@@ -601,31 +600,31 @@ namespace VallaRel.Data.SqlClient
         {
             // The inner SqlCommand derives from Component, which is a MarshalByRefObject, so this
             // cast succeeds for any non-null inner command.
-            return ((MarshalByRefObject)_SqlCommand).GetLifetimeService();
+            return ((System.MarshalByRefObject)_SqlCommand).GetLifetimeService();
         }
              
         [DispId(63)]
         public ClrObject GetLifetimeService_()
         {
-            return ((MarshalByRefObject)_SqlCommand).GetLifetimeService().AsClrObject();
+            return ((System.MarshalByRefObject)_SqlCommand).GetLifetimeService().AsClrObject();
         }
              
         [DispId(64)]
         public Object InitializeLifetimeService()
         {
-            return (_SqlCommand as MarshalByRefObject).InitializeLifetimeService();
+            return (_SqlCommand as System.MarshalByRefObject).InitializeLifetimeService();
         }
              
         [DispId(65)]
         public ClrObject InitializeLifetimeService_()
         {
-            return (_SqlCommand as MarshalByRefObject).InitializeLifetimeService().AsClrObject();
+            return (_SqlCommand as System.MarshalByRefObject).InitializeLifetimeService().AsClrObject();
         }
              
         [DispId(66)]
         public VallaRel.Runtime.Remoting.ObjRef CreateObjRef(Type requestedType)
         {
-            return (VallaRel.Runtime.Remoting.ObjRef)(((MarshalByRefObject)_SqlCommand).CreateObjRef((System.Type)requestedType));
+            return (VallaRel.Runtime.Remoting.ObjRef)(((System.MarshalByRefObject)_SqlCommand).CreateObjRef((System.Type)requestedType));
         }
              
         [DispId(67)]

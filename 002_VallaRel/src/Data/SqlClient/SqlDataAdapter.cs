@@ -646,7 +646,7 @@ namespace VallaRel.Data.SqlClient
         [DispId(74)]
         public IntPtr AsPointer()
         {
-            return (IntPtr)(_SqlDataAdapter.AsPointer<System.Data.SqlClient.SqlDataAdapter>());
+            return (IntPtr)(_SqlDataAdapter.AsPointer());
         }
 
         [DispId(75)]
@@ -825,7 +825,7 @@ namespace VallaRel.Data.SqlClient
         [DispId(11)]
         public IntPtr AsPointer()
         {
-            return (IntPtr)(_SqlInfoMessageEventArgs.AsPointer<System.Data.SqlClient.SqlInfoMessageEventArgs>());
+            return (IntPtr)(_SqlInfoMessageEventArgs.AsPointer());
         }
 
         [DispId(12)]

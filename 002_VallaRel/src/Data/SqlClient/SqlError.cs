@@ -29,13 +29,13 @@ namespace VallaRel.Data.SqlClient
             return sqlError != null ? sqlError._SqlError : null;
         }
 
-        public static implicit operator SqlError(IClrObject.ClrObject rObject)
+        public static implicit operator SqlError(ClrObject rObject)
         {
             // The cast throws if the ClrObject holds another type; a null ClrObject returns null.
             return rObject != null ? new SqlError((System.Data.SqlClient.SqlError)ClrUtils.UnwrapObject(rObject)) : null;
         }
 
-        public static implicit operator IClrObject.ClrObject(SqlError sqlError)
+        public static implicit operator ClrObject(SqlError sqlError)
         {
             return sqlError != null ? ClrUtils.AsClrObject(sqlError._SqlError) : null;
         }
@@ -108,7 +108,7 @@ namespace VallaRel.Data.SqlClient
 
         [ComVisible(true)]
         [DispId(10)]
-        public bool Equals(IClrObject.ClrObject obj)
+        public bool Equals(ClrObject obj)
         {
             return _SqlError.Equals(ClrUtils.UnwrapObject(obj));
         }

@@ -57,14 +57,14 @@ namespace VallaRel.Data.SqlClient
             return sqlRowUpdatingEventArgs != null ? sqlRowUpdatingEventArgs._SqlRowUpdatingEventArgs : null;
         }
 
-        public static implicit operator SqlRowUpdatingEventArgs(IClrObject.ClrObject rObject)
+        public static implicit operator SqlRowUpdatingEventArgs(ClrObject rObject)
         {
             // Direct cast of the unwrapped object; a ClrObject holding another type throws
             // InvalidCastException instead of returning null.
             return rObject != null ? new SqlRowUpdatingEventArgs((System.Data.SqlClient.SqlRowUpdatingEventArgs)ClrUtils.UnwrapObject(rObject)) : null;
         }
 
-        public static implicit operator IClrObject.ClrObject(SqlRowUpdatingEventArgs sqlRowUpdatingEventArgs)
+        public static implicit operator ClrObject(SqlRowUpdatingEventArgs sqlRowUpdatingEventArgs)
         {
             return sqlRowUpdatingEventArgs != null ? ClrUtils.AsClrObject(sqlRowUpdatingEventArgs._SqlRowUpdatingEventArgs) : null;
         }
@@ -123,7 +123,7 @@ namespace VallaRel.Data.SqlClient
 
         [ComVisible(true)]
         [DispId(8)]
-        public bool Equals(IClrObject.ClrObject obj)
+        public bool Equals(ClrObject obj)
         {
             return _SqlRowUpdatingEventArgs.Equals(ClrUtils.UnwrapObject(obj));
         }

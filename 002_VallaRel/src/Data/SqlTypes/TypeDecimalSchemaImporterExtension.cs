@@ -94,7 +94,7 @@ namespace VallaRel.Data.SqlTypes
         [DispId(0)]
         public string ImportSchemaType(string name, string xmlNamespace, VallaRel.Xml.Schema.XmlSchemaObject context, VallaRel.Xml.Serialization.XmlSchemas schemas, VallaRel.Xml.Serialization.XmlSchemaImporter importer, VallaRel.CodeDom.CodeCompileUnit compileUnit, VallaRel.CodeDom.CodeNamespace mainNamespace, CodeGenerationOptions options, VallaRel.CodeDom.Compiler.CodeDomProvider codeProvider)
         {
-            return ((SchemaImporterExtension)_TypeDecimalSchemaImporterExtension).ImportSchemaType(name: name, xmlNamespace: xmlNamespace, context: (XmlSchemaObject)context, schemas: (XmlSchemas)schemas, importer: (XmlSchemaImporter)importer, compileUnit: (CodeCompileUnit)compileUnit, mainNamespace: (CodeNamespace)mainNamespace, options: options, codeProvider: (CodeDomProvider)codeProvider);
+            return ((SchemaImporterExtension)_TypeDecimalSchemaImporterExtension).ImportSchemaType(name: name, ns: xmlNamespace, context: (XmlSchemaObject)context, schemas: (XmlSchemas)schemas, importer: (XmlSchemaImporter)importer, compileUnit: (CodeCompileUnit)compileUnit, mainNamespace: (CodeNamespace)mainNamespace, options: options, codeProvider: (CodeDomProvider)codeProvider);
         }
 
         [DispId(1)]

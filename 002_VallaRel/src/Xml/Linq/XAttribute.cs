@@ -344,25 +344,25 @@ namespace VallaRel.Xml.Linq
         /// ClrObject for hosts that need a handle.
         /// </summary>
         [DispId(23)]
-        public object Annotation(BelmeZo.Type type)
+        public object Annotation(VallaRel.Type type)
         {
             return this._XAttribute.Annotation((System.Type)type);
         }
 
         [DispId(24)]
-        public ClrObject Annotation_(BelmeZo.Type type)
+        public ClrObject Annotation_(VallaRel.Type type)
         {
             return ClrUtils.AsClrObject(this._XAttribute.Annotation((System.Type)type));
         }
 
         [DispId(25)]
-        public VallaRel.Collections.Generic.GenericIEnumerable Annotations(BelmeZo.Type type)
+        public VallaRel.Collections.Generic.GenericIEnumerable Annotations(VallaRel.Type type)
         {
             return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(this._XAttribute.Annotations((System.Type)type));
         }
 
         [DispId(26)]
-        public void RemoveAnnotations(BelmeZo.Type type)
+        public void RemoveAnnotations(VallaRel.Type type)
         {
             this._XAttribute.RemoveAnnotations((System.Type)type);
         }
@@ -416,7 +416,7 @@ namespace VallaRel.Xml.Linq
         }
 
         [DispId(33)]
-        public BelmeZo.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             return base.GetType();
         }

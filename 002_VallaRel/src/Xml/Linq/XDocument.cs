@@ -683,25 +683,25 @@ namespace VallaRel.Xml.Linq
         }
 
         [DispId(71)]
-        public object Annotation(BelmeZo.Type type)
+        public object Annotation(VallaRel.Type type)
         {
             return this._XDocument.Annotation((System.Type)type);
         }
 
         [DispId(72)]
-        public ClrObject Annotation_(BelmeZo.Type type)
+        public ClrObject Annotation_(VallaRel.Type type)
         {
             return ClrUtils.AsClrObject(this._XDocument.Annotation((System.Type)type));
         }
 
         [DispId(73)]
-        public VallaRel.Collections.Generic.GenericIEnumerable Annotations(BelmeZo.Type type)
+        public VallaRel.Collections.Generic.GenericIEnumerable Annotations(VallaRel.Type type)
         {
             return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(this._XDocument.Annotations((System.Type)type));
         }
 
         [DispId(74)]
-        public void RemoveAnnotations(BelmeZo.Type type)
+        public void RemoveAnnotations(VallaRel.Type type)
         {
             this._XDocument.RemoveAnnotations((System.Type)type);
         }
@@ -754,7 +754,7 @@ namespace VallaRel.Xml.Linq
         }
 
         [DispId(81)]
-        public BelmeZo.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             return base.GetType();
         }

@@ -258,7 +258,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public Type GetWrappedType(
+        public VallaRel.Type GetWrappedType(
         ) {
             // Returns this wrapper class.
             return base.GetType();

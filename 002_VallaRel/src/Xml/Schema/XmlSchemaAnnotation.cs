@@ -256,7 +256,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(14)]
-        public Type GetWrappedType(
+        public VallaRel.Type GetWrappedType(
         ) {
             // Returns this wrapper class, via object.GetType.
             return base.GetType();

@@ -314,7 +314,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(19)]
-        public Type GetWrappedType(
+        public VallaRel.Type GetWrappedType(
         ) {
             // base.GetType reaches object.GetType and so returns this wrapper class, despite the
             // method name.

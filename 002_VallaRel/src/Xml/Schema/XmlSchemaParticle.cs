@@ -294,7 +294,7 @@ namespace VallaRel.Xml.Schema {
         }
 
         [System.Runtime.InteropServices.DispId(18)]
-        public Type GetWrappedType(
+        public VallaRel.Type GetWrappedType(
         ) {
             // object.GetType via base, so the result is this wrapper class.
             return base.GetType();

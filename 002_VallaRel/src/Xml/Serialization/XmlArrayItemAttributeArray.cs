@@ -16,22 +16,22 @@ namespace VallaRel.Xml.Serialization
 	/// </summary>
 	public class XmlArrayItemAttributeArray : IClrObject
 	{
-		XmlArrayItemAttribute[] _array;
+		System.Xml.Serialization.XmlArrayItemAttribute[] _array;
 
 		public XmlArrayItemAttributeArray(Array array)
 		{
 			// Throws InvalidCastException unless the argument is an XmlArrayItemAttribute[] or
 			// null. A null argument leaves the wrapper empty, and most members then throw
 			// NullReferenceException.
-			_array = (XmlArrayItemAttribute[])array;
+			_array = (System.Xml.Serialization.XmlArrayItemAttribute[])array;
 		}
-		public XmlArrayItemAttributeArray(XmlArrayItemAttribute[] array)
+		public XmlArrayItemAttributeArray(System.Xml.Serialization.XmlArrayItemAttribute[] array)
 		{
 			_array = array;
 		}
 		public XmlArrayItemAttributeArray(int Capacity)
 		{
-			_array = new XmlArrayItemAttribute [Capacity];
+			_array = new System.Xml.Serialization.XmlArrayItemAttribute [Capacity];
 		}
 		public XmlArrayItemAttributeArray(ClrObject array)
 		{
@@ -46,27 +46,27 @@ namespace VallaRel.Xml.Serialization
 			// Only when the object is not a wrapper is it treated as an array to unwrap.
 			if(array.IsArray)
 			{
-				_array = (XmlArrayItemAttribute[])ClrUtils.UnWrapArray((object)array);
+				_array = (System.Xml.Serialization.XmlArrayItemAttribute[])ClrUtils.UnWrapArray((object)array);
 				return;
 			}
 
 			// Any other single value becomes a one-element array. It throws if that value is not
 			// an XmlArrayItemAttribute.
-			_array = new XmlArrayItemAttribute[] {(XmlArrayItemAttribute)array.Unwrap()};
+			_array = new System.Xml.Serialization.XmlArrayItemAttribute[] {(System.Xml.Serialization.XmlArrayItemAttribute)array.Unwrap()};
 		}
 
         ~XmlArrayItemAttributeArray()
         {
             _array = null;
         }
-		public static implicit operator XmlArrayItemAttributeArray(XmlArrayItemAttribute[] array)
+		public static implicit operator XmlArrayItemAttributeArray(System.Xml.Serialization.XmlArrayItemAttribute[] array)
 		{
 			if (array == null)
 				return null;
 
 			return new XmlArrayItemAttributeArray(array);
 		}
-		public static implicit operator XmlArrayItemAttribute[] (XmlArrayItemAttributeArray array)
+		public static implicit operator System.Xml.Serialization.XmlArrayItemAttribute[] (XmlArrayItemAttributeArray array)
 		{
 			if (array == null)
 				return null;
@@ -143,7 +143,7 @@ namespace VallaRel.Xml.Serialization
 		}
 
 		[System.Runtime.InteropServices.DispId(8)]
-		public XmlArrayItemAttribute this[int Index]
+		public System.Xml.Serialization.XmlArrayItemAttribute this[int Index]
 		{
 			// The indexer goes through GetValue and SetValue, so an out-of-range index throws just
 			// as those do.
@@ -152,34 +152,34 @@ namespace VallaRel.Xml.Serialization
 		}
 
 		[System.Runtime.InteropServices.DispId(9)]
-		public Int32 BinarySearch(XmlArrayItemAttribute value)
+		public Int32 BinarySearch(System.Xml.Serialization.XmlArrayItemAttribute value)
 		{
 			// The array must already be sorted under the same comparison, or the result is
 			// undefined. A miss returns the bitwise complement of the insertion point: for an
 			// insertion point of 2 that is -3. With no comparer, the elements must implement
 			// IComparable.
-			return Array.BinarySearch(_array, value);
+			return System.Array.BinarySearch(_array, value);
 		}
 		[System.Runtime.InteropServices.DispId(10)]
-		public Int32 BinarySearch(XmlArrayItemAttribute value, IComparer comparer)
+		public Int32 BinarySearch(System.Xml.Serialization.XmlArrayItemAttribute value, IComparer comparer)
 		{
 			// A null comparer is passed through as null, which makes the default comparison apply.
-			return Array.BinarySearch(_array, value, comparer == null ? null : comparer.AsObject);
+			return System.Array.BinarySearch(_array, value, comparer == null ? null : comparer.AsObject);
 		}
 		[System.Runtime.InteropServices.DispId(11)]
-		public Int32 BinarySearch(Int32 index, Int32 length, XmlArrayItemAttribute value)
+		public Int32 BinarySearch(Int32 index, Int32 length, System.Xml.Serialization.XmlArrayItemAttribute value)
 		{
-			return Array.BinarySearch(_array, index, length, value);
+			return System.Array.BinarySearch(_array, index, length, value);
 		}
 		[System.Runtime.InteropServices.DispId(12)]
-		public Int32 BinarySearch(Int32 index, Int32 length, XmlArrayItemAttribute value, IComparer comparer)
+		public Int32 BinarySearch(Int32 index, Int32 length, System.Xml.Serialization.XmlArrayItemAttribute value, IComparer comparer)
 		{
-			return Array.BinarySearch(_array, index, length, value, comparer == null ? null : comparer.AsObject);
+			return System.Array.BinarySearch(_array, index, length, value, comparer == null ? null : comparer.AsObject);
 		}
 		[System.Runtime.InteropServices.DispId(13)]
 		public void Clear(Int32 index, Int32 length)
 		{
-			Array.Clear(_array, index, length);
+			System.Array.Clear(_array, index, length);
 		}
 		[System.Runtime.InteropServices.DispId(14)]
 		public XmlArrayItemAttributeArray Clone()
@@ -192,29 +192,29 @@ namespace VallaRel.Xml.Serialization
 		public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)
 		{
 			// Either every element is copied or the destination is left unchanged.
-			Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
+			System.Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
 		}
 		[System.Runtime.InteropServices.DispId(16)]
 		public void Copy(Array destinationArray, Int32 length)
 		{
 			// Copies the first length elements. The destination must hold at least that many
 			// compatible elements.
-			Array.Copy(_array, destinationArray, length);
+			System.Array.Copy(_array, destinationArray, length);
 		}
 		[System.Runtime.InteropServices.DispId(17)]
 		public void Copy(Array destinationArray, Int64 length)
 		{
-			Array.Copy(_array, destinationArray, length);
+			System.Array.Copy(_array, destinationArray, length);
 		}
 		[System.Runtime.InteropServices.DispId(18)]
 		public void Copy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)
 		{
-			Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+			System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
 		}
 		[System.Runtime.InteropServices.DispId(19)]
 		public void Copy(Int64 sourceIndex, Array destinationArray, Int64 destinationIndex, Int64 length)
 		{
-			Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+			System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
 		}
 		[System.Runtime.InteropServices.DispId(20)]
 		public void CopyTo(Array array, Int32 index)
@@ -267,62 +267,62 @@ namespace VallaRel.Xml.Serialization
 			return _array.GetUpperBound(dimension);
 		}
 		[System.Runtime.InteropServices.DispId(30)]
-		public XmlArrayItemAttribute GetValue(Int32 index)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int32 index)
 		{
-			return (XmlArrayItemAttribute)_array.GetValue(index);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue(index);
 		}
 		[System.Runtime.InteropServices.DispId(31)]
-		public XmlArrayItemAttribute GetValue(Int64 index)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int64 index)
 		{
-			return (XmlArrayItemAttribute)_array.GetValue(index);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue(index);
 		}
 		[System.Runtime.InteropServices.DispId(32)]
-		public XmlArrayItemAttribute GetValue(Int32Array indices)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int32Array indices)
 		{
 			// This wrapped type is always a one-dimensional array, so the multi-index forms
 			// succeed only with a single index. Passing two or three indices throws
 			// ArgumentException.
-			return (XmlArrayItemAttribute)_array.GetValue((int[])indices);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue((int[])indices);
 		}
 		[System.Runtime.InteropServices.DispId(33)]
-		public XmlArrayItemAttribute GetValue(Int64Array indices)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int64Array indices)
 		{
-			return (XmlArrayItemAttribute)_array.GetValue((long[])indices);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue((long[])indices);
 		}
 		[System.Runtime.InteropServices.DispId(34)]
-		public XmlArrayItemAttribute GetValue(Int32 index1, Int32 index2)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int32 index1, Int32 index2)
 		{
-			return (XmlArrayItemAttribute)_array.GetValue(index1, index2);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue(index1, index2);
 		}
 		[System.Runtime.InteropServices.DispId(35)]
-		public XmlArrayItemAttribute GetValue(Int64 index1, Int64 index2)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int64 index1, Int64 index2)
 		{
-			return (XmlArrayItemAttribute)_array.GetValue(index1, index2);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue(index1, index2);
 		}
 		[System.Runtime.InteropServices.DispId(36)]
-		public XmlArrayItemAttribute GetValue(Int32 index1, Int32 index2, Int32 index3)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int32 index1, Int32 index2, Int32 index3)
 		{
-			return (XmlArrayItemAttribute)_array.GetValue(index1, index2, index3);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue(index1, index2, index3);
 		}
 		[System.Runtime.InteropServices.DispId(37)]
-		public XmlArrayItemAttribute GetValue(Int64 index1, Int64 index2, Int64 index3)
+		public System.Xml.Serialization.XmlArrayItemAttribute GetValue(Int64 index1, Int64 index2, Int64 index3)
 		{
-			return (XmlArrayItemAttribute)_array.GetValue(index1, index2, index3);
+			return (System.Xml.Serialization.XmlArrayItemAttribute)_array.GetValue(index1, index2, index3);
 		}
 		[System.Runtime.InteropServices.DispId(38)]
-		public Int32 IndexOf(XmlArrayItemAttribute value)
+		public Int32 IndexOf(System.Xml.Serialization.XmlArrayItemAttribute value)
 		{
-			return Array.IndexOf(_array, value);
+			return System.Array.IndexOf(_array, value);
 		}
 		[System.Runtime.InteropServices.DispId(39)]
-		public Int32 IndexOf(XmlArrayItemAttribute value, Int32 startIndex)
+		public Int32 IndexOf(System.Xml.Serialization.XmlArrayItemAttribute value, Int32 startIndex)
 		{
-			return Array.IndexOf(_array, value, startIndex);
+			return System.Array.IndexOf(_array, value, startIndex);
 		}
 		[System.Runtime.InteropServices.DispId(40)]
-		public Int32 IndexOf(XmlArrayItemAttribute value, Int32 startIndex, Int32 count)
+		public Int32 IndexOf(System.Xml.Serialization.XmlArrayItemAttribute value, Int32 startIndex, Int32 count)
 		{
-			return Array.IndexOf(_array, value, startIndex, count);
+			return System.Array.IndexOf(_array, value, startIndex, count);
 		}
 		[System.Runtime.InteropServices.DispId(41)]
 		public void Initialize()
@@ -331,111 +331,111 @@ namespace VallaRel.Xml.Serialization
 			_array.Initialize();
 		}
 		[System.Runtime.InteropServices.DispId(42)]
-		public int LastIndexOf(XmlArrayItemAttribute value)
+		public int LastIndexOf(System.Xml.Serialization.XmlArrayItemAttribute value)
 		{
-			return Array.LastIndexOf(_array, value);
+			return System.Array.LastIndexOf(_array, value);
 		}
 		[System.Runtime.InteropServices.DispId(43)]
-		public int LastIndexOf(XmlArrayItemAttribute value, Int32 startIndex)
+		public int LastIndexOf(System.Xml.Serialization.XmlArrayItemAttribute value, Int32 startIndex)
 		{
 			// The search runs backward from startIndex toward index 0.
-			return Array.LastIndexOf(_array, value, startIndex);
+			return System.Array.LastIndexOf(_array, value, startIndex);
 		}
 		[System.Runtime.InteropServices.DispId(44)]
-		public int LastIndexOf(XmlArrayItemAttribute value, Int32 startIndex, Int32 count)
+		public int LastIndexOf(System.Xml.Serialization.XmlArrayItemAttribute value, Int32 startIndex, Int32 count)
 		{
-			return Array.LastIndexOf(_array, value, startIndex, count);
+			return System.Array.LastIndexOf(_array, value, startIndex, count);
 		}
 		[System.Runtime.InteropServices.DispId(45)]
 		public void Reverse()
 		{
-			Array.Reverse(_array);
+			System.Array.Reverse(_array);
 		}
 		[System.Runtime.InteropServices.DispId(46)]
 		public void Reverse(int index, int length)
 		{
-			Array.Reverse(_array, index, length);
+			System.Array.Reverse(_array, index, length);
 		}
 		[System.Runtime.InteropServices.DispId(47)]
-		public void SetValue(XmlArrayItemAttribute value, Int32 index)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int32 index)
 		{
 			_array.SetValue(value, index);
 		}
 		[System.Runtime.InteropServices.DispId(48)]
-		public void SetValue(XmlArrayItemAttribute value, Int64 index)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int64 index)
 		{
 			_array.SetValue(value, index);
 		}
 		[System.Runtime.InteropServices.DispId(49)]
-		public void SetValue(XmlArrayItemAttribute value, Int32Array indices)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int32Array indices)
 		{
 			_array.SetValue(value, (int[])indices);
 		}
 		[System.Runtime.InteropServices.DispId(50)]
-		public void SetValue(XmlArrayItemAttribute value, Int64Array indices)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int64Array indices)
 		{
 			_array.SetValue(value, (long[])indices);
 		}
 		[System.Runtime.InteropServices.DispId(51)]
-		public void SetValue(XmlArrayItemAttribute value, Int32 index1, Int32 index2)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int32 index1, Int32 index2)
 		{
 			_array.SetValue(value, index1, index2);
 		}
 		[System.Runtime.InteropServices.DispId(52)]
-		public void SetValue(XmlArrayItemAttribute value, Int64 index1, Int64 index2)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int64 index1, Int64 index2)
 		{
 			_array.SetValue(value, index1, index2);
 		}
 		[System.Runtime.InteropServices.DispId(53)]
-		public void SetValue(XmlArrayItemAttribute value, Int32 index1, Int32 index2, Int32 index3)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int32 index1, Int32 index2, Int32 index3)
 		{
 			_array.SetValue(value, index1, index2, index3);
 		}
 		[System.Runtime.InteropServices.DispId(54)]
-		public void SetValue(XmlArrayItemAttribute value, Int64 index1, Int64 index2, Int64 index3)
+		public void SetValue(System.Xml.Serialization.XmlArrayItemAttribute value, Int64 index1, Int64 index2, Int64 index3)
 		{
 			_array.SetValue(value, index1, index2, index3);
 		}
 		[System.Runtime.InteropServices.DispId(55)]
 		public void Sort()
 		{
-			Array.Sort(_array);
+			System.Array.Sort(_array);
 		}
 		[System.Runtime.InteropServices.DispId(56)]
 		public void Sort(Array keys, Array items)
 		{
 			// The keys/items overloads sort only the two arrays passed in.
-			Array.Sort(keys, items);
+			System.Array.Sort(keys, items);
 		}
 		[System.Runtime.InteropServices.DispId(57)]
 		public void Sort(IComparer comparer)
 		{
-			Array.Sort(_array, comparer == null ? null : comparer.AsObject);
+			System.Array.Sort(_array, comparer == null ? null : comparer.AsObject);
 		}
 		[System.Runtime.InteropServices.DispId(58)]
 		public void Sort(Array keys, Array items, IComparer comparer)
 		{
-			Array.Sort(keys, items, comparer == null ? null : comparer.AsObject);
+			System.Array.Sort(keys, items, comparer == null ? null : comparer.AsObject);
 		}
 		[System.Runtime.InteropServices.DispId(59)]
 		public void Sort(Int32 index, Int32 length)
 		{
-			Array.Sort(_array, index, length);
+			System.Array.Sort(_array, index, length);
 		}
 		[System.Runtime.InteropServices.DispId(60)]
 		public void Sort(Array keys, Array items, Int32 index, Int32 length)
 		{
-			Array.Sort(keys, items, index, length);
+			System.Array.Sort(keys, items, index, length);
 		}
 		[System.Runtime.InteropServices.DispId(61)]
 		public void Sort(Int32 index, Int32 length, IComparer comparer)
 		{
-			Array.Sort(_array, index, length, comparer == null ? null : comparer.AsObject);
+			System.Array.Sort(_array, index, length, comparer == null ? null : comparer.AsObject);
 		}
 		[System.Runtime.InteropServices.DispId(62)]
 		public void Sort(Array keys, Array items, Int32 index, Int32 length, IComparer comparer)
 		{
-			Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
+			System.Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
 		}
 		[System.Runtime.InteropServices.DispId(63)]
 		public Type GetType()
@@ -452,7 +452,7 @@ namespace VallaRel.Xml.Serialization
 		[System.Runtime.InteropServices.DispId(65)]
 		public IntPtr AsPointer()
 		{
-			return ClrUtils.AsPointer<XmlArrayItemAttribute []>(_array);
+			return ClrUtils.AsPointer(_array);
 		}
 		[System.Runtime.InteropServices.DispId(66)]
 		public ClrObject AsClrObject()
@@ -472,7 +472,7 @@ namespace VallaRel.Xml.Serialization
 			// keeps indices 0 to 2 and leaves 3 and 4 null. A negative size throws. References
 			// obtained earlier through the implicit conversion, AsArray or AsReadOnly keep the old
 			// array.
-			Array.Resize(ref _array, newSize);
+			System.Array.Resize(ref _array, newSize);
 		}
 		[System.Runtime.InteropServices.DispId(69)]
 		public Type GetWrappedType()
@@ -484,7 +484,7 @@ namespace VallaRel.Xml.Serialization
 		{
 			// The read-only view tracks element writes to the current array but not a later
 			// Resize.
-			return VallaRel.Common.ClrUtils.Wrap<GenericReadOnlyCollection>(Array.AsReadOnly(_array));
+			return VallaRel.Common.ClrUtils.Wrap<GenericReadOnlyCollection>(System.Array.AsReadOnly(_array));
 		}
 		[System.Runtime.InteropServices.DispId(71)]
 		public bool Exists(GenericPredicate match)
@@ -492,69 +492,69 @@ namespace VallaRel.Xml.Serialization
 			// The match object is unwrapped and cast on every element call. An object that is not
 			// a Predicate<XmlArrayItemAttribute> throws InvalidCastException at the first element.
 			// On an empty array it is never touched, so nothing throws.
-			return Array.Exists(_array, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.Exists(_array, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(72)]
-		public XmlArrayItemAttribute Find(GenericPredicate match)
+		public System.Xml.Serialization.XmlArrayItemAttribute Find(GenericPredicate match)
 		{
-			return (XmlArrayItemAttribute)Array.Find(_array, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return (System.Xml.Serialization.XmlArrayItemAttribute)System.Array.Find(_array, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(73)]
 		public XmlArrayItemAttributeArray FindAll(GenericPredicate match)
 		{
 			// The result array goes through the implicit conversion into a new wrapper. If nothing
 			// matches, the wrapper holds an empty array, not null.
-			return (XmlArrayItemAttributeArray)Array.FindAll(_array, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return (XmlArrayItemAttributeArray)System.Array.FindAll(_array, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(74)]
 		public int FindIndex(GenericPredicate match)
 		{
-			return Array.FindIndex(_array, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.FindIndex(_array, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(75)]
 		public int FindIndex(int startIndex, GenericPredicate match)
 		{
-			return Array.FindIndex(_array, startIndex, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.FindIndex(_array, startIndex, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(76)]
 		public int FindIndex(int startIndex, int count, GenericPredicate match)
 		{
-			return Array.FindIndex(_array, startIndex, count, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.FindIndex(_array, startIndex, count, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(77)]
-		public XmlArrayItemAttribute FindLast(GenericPredicate match)
+		public System.Xml.Serialization.XmlArrayItemAttribute FindLast(GenericPredicate match)
 		{
 			// Returns null when nothing matches, which cannot be told apart from a matching null
 			// element.
-			return (XmlArrayItemAttribute)Array.FindLast(_array, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return (System.Xml.Serialization.XmlArrayItemAttribute)System.Array.FindLast(_array, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(78)]
 		public int FindLastIndex(GenericPredicate match)
 		{
-			return Array.FindLastIndex(_array, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.FindLastIndex(_array, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(79)]
 		public int FindLastIndex(int startIndex, GenericPredicate match)
 		{
-			return Array.FindLastIndex(_array, startIndex, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.FindLastIndex(_array, startIndex, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(80)]
 		public int FindLastIndex(int startIndex, int count, GenericPredicate match)
 		{
-			return Array.FindLastIndex(_array, startIndex, count, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.FindLastIndex(_array, startIndex, count, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(81)]
 		public void ForEach(GenericAction action)
 		{
 			// The action must unwrap to an Action<XmlArrayItemAttribute>. Elements before a
 			// throwing call have already been visited.
-			Array.ForEach(_array, (a) => ((Action<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(action)).Invoke(a));
+			System.Array.ForEach(_array, (a) => ((Action<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(action)).Invoke(a));
 		}
 		[System.Runtime.InteropServices.DispId(82)]
 		public bool TrueForAll(GenericPredicate match)
 		{
 			// Returns true for an empty array without calling the predicate.
-			return Array.TrueForAll(_array, (a) => ((Predicate<XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
+			return System.Array.TrueForAll(_array, (a) => ((Predicate<System.Xml.Serialization.XmlArrayItemAttribute>)ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 	}
 }

@@ -11,8 +11,6 @@ using VallaRel.Common;
 using VallaRel.Data;
 using VallaRel.Diagnostics;
 using VallaRel.IO;
-using VallaRel.Int32Array;
-using VallaRel.Int64Array;
 using VallaRel.Xml;
 using Microsoft.Win32.SafeHandles;
 
@@ -290,14 +288,14 @@ namespace VallaRel.Xml.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(32)]
-        public SoapSchemaMember GetValue(VallaRel.Int32Array.Int32Array indices)
+        public SoapSchemaMember GetValue(VallaRel.Int32Array indices)
         {
             // The number of indices must equal Rank, which is 1 here.
             return (SoapSchemaMember)(System.Xml.Serialization.SoapSchemaMember)_array.GetValue((int[])indices);
         }
 
         [System.Runtime.InteropServices.DispId(33)]
-        public SoapSchemaMember GetValue(VallaRel.Int64Array.Int64Array indices)
+        public SoapSchemaMember GetValue(VallaRel.Int64Array indices)
         {
             return (SoapSchemaMember)(System.Xml.Serialization.SoapSchemaMember)_array.GetValue((long[])indices);
         }
@@ -400,13 +398,13 @@ namespace VallaRel.Xml.Serialization
         }
 
         [System.Runtime.InteropServices.DispId(49)]
-        public void SetValue(SoapSchemaMember value, VallaRel.Int32Array.Int32Array indices)
+        public void SetValue(SoapSchemaMember value, VallaRel.Int32Array indices)
         {
             _array.SetValue((System.Xml.Serialization.SoapSchemaMember)value, (int[])indices);
         }
 
         [System.Runtime.InteropServices.DispId(50)]
-        public void SetValue(SoapSchemaMember value, VallaRel.Int64Array.Int64Array indices)
+        public void SetValue(SoapSchemaMember value, VallaRel.Int64Array indices)
         {
             _array.SetValue((System.Xml.Serialization.SoapSchemaMember)value, (long[])indices);
         }

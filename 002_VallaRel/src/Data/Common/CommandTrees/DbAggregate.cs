@@ -2,8 +2,6 @@ using System;
 using VallaRel.Common;
 using VallaRel.Globalization;
 using System.Runtime.InteropServices;
-using Rels = VallaRel.Sinkhole.Relations;
-using CRels = VallaRel.Collections.Relations;
 
 namespace VallaRel.Data.Common.CommandTrees
 {

@@ -115,7 +115,7 @@ namespace VallaRel.Data.Common.CommandTrees
         [DispId(3)]
         public object Accept(Type TResultType, GenericDbExpressionVisitor visitor)
         {
-            return _instance.InvokeGenericMethod<object>("Accept", new System.Type[] { (System.Type)TResultType }.CreateTypeArray(), new System.Type[] { typeof(System.Data.Common.CommandTrees.DbExpressionVisitor<>) }.CreateTypeArray(), visitor);
+            return _instance.InvokeGenericMethod<object>("Accept", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)TResultType }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.Data.Common.CommandTrees.DbExpressionVisitor<>) }), visitor);
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace VallaRel.Data.Common.CommandTrees
         [DispId(4)]
         public ClrObject Accept_(Type TResultType, GenericDbExpressionVisitor visitor)
         {
-            return _instance.InvokeGenericMethod<ClrObject>("Accept", new System.Type[] { (System.Type)TResultType }.CreateTypeArray(), new System.Type[] { typeof(System.Data.Common.CommandTrees.DbExpressionVisitor<>) }.CreateTypeArray(), visitor);
+            return _instance.InvokeGenericMethod<ClrObject>("Accept", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)TResultType }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.Data.Common.CommandTrees.DbExpressionVisitor<>) }), visitor);
         }
 
         [DispId(5)]

@@ -245,7 +245,7 @@ namespace VallaRel.Data.Common.CommandTrees
         /// also refuses conversions that could fail partway, such as down-casts.
         /// </summary>
         [System.Runtime.InteropServices.DispId(15)]
-        public void ConstrainedCopy(int sourceIndex, VallaRel.Core.System.Array destinationArray, int destinationIndex, int length)
+        public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             System.Array.ConstrainedCopy((Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
         }
@@ -253,32 +253,32 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Copies from index 0 of both arrays. The destination must have room for the given length.
         /// </summary>
         [System.Runtime.InteropServices.DispId(16)]
-        public void Copy(VallaRel.Core.System.Array destinationArray, int length)
+        public void Copy(VallaRel.Array destinationArray, int length)
         {
             System.Array.Copy((Array)_array, (System.Array)destinationArray, length);
         }
         [System.Runtime.InteropServices.DispId(17)]
-        public void Copy(VallaRel.Core.System.Array destinationArray, long length)
+        public void Copy(VallaRel.Array destinationArray, long length)
         {
             System.Array.Copy((Array)_array, (System.Array)destinationArray, length);
         }
         [System.Runtime.InteropServices.DispId(18)]
-        public void Copy(int sourceIndex, VallaRel.Core.System.Array destinationArray, int destinationIndex, int length)
+        public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             System.Array.Copy((Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(19)]
-        public void Copy(long sourceIndex, VallaRel.Core.System.Array destinationArray, long destinationIndex, long length)
+        public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length)
         {
             System.Array.Copy((Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(20)]
-        public void CopyTo(VallaRel.Core.System.Array array, int index)
+        public void CopyTo(VallaRel.Array array, int index)
         {
             _array.CopyTo((System.Array)array, index);
         }
         [System.Runtime.InteropServices.DispId(21)]
-        public void CopyTo(VallaRel.Core.System.Array array, long index)
+        public void CopyTo(VallaRel.Array array, long index)
         {
             _array.CopyTo((System.Array)array, index);
         }
@@ -288,9 +288,9 @@ namespace VallaRel.Data.Common.CommandTrees
             return ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_array.GetEnumerator());
         }
         [System.Runtime.InteropServices.DispId(23)]
-        public VallaRel.Core.System.ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
-            return ClrUtils.Wrap<VallaRel.Core.System.ICloneable>(_array);
+            return ClrUtils.Wrap<VallaRel.ICloneable>(_array);
         }
         [System.Runtime.InteropServices.DispId(24)]
         public VallaRel.Collections.IList AsIList()
@@ -491,7 +491,7 @@ namespace VallaRel.Data.Common.CommandTrees
         /// change this wrapper's array.
         /// </summary>
         [System.Runtime.InteropServices.DispId(56)]
-        public void Sort(VallaRel.Core.System.Array keys, VallaRel.Core.System.Array items)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items);
         }
@@ -501,7 +501,7 @@ namespace VallaRel.Data.Common.CommandTrees
             System.Array.Sort((Array)_array, comparer == null ? null : comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispId(58)]
-        public void Sort(VallaRel.Core.System.Array keys, VallaRel.Core.System.Array items, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items, comparer == null ? null : comparer.AsObject);
         }
@@ -511,7 +511,7 @@ namespace VallaRel.Data.Common.CommandTrees
             System.Array.Sort(_array, index, length);
         }
         [System.Runtime.InteropServices.DispId(60)]
-        public void Sort(VallaRel.Core.System.Array keys, VallaRel.Core.System.Array items, int index, int length)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items, index, length);
         }
@@ -521,7 +521,7 @@ namespace VallaRel.Data.Common.CommandTrees
             System.Array.Sort((Array)_array, index, length, comparer == null ? null : comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispId(62)]
-        public void Sort(VallaRel.Core.System.Array keys, VallaRel.Core.System.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items, index, length, comparer == null ? null : comparer.AsObject);
         }
@@ -534,7 +534,7 @@ namespace VallaRel.Data.Common.CommandTrees
         [System.Runtime.InteropServices.DispId(63)]
         public new VallaRel.Type GetType()
         {
-            return (VallaRel.Core.System.Type)_array.GetType();
+            return (VallaRel.Type)_array.GetType();
         }
         [System.Runtime.InteropServices.DispId(64)]
         public object Unwrap(){return _array;}
@@ -543,7 +543,7 @@ namespace VallaRel.Data.Common.CommandTrees
         [System.Runtime.InteropServices.DispId(66)]
         public ClrObject AsClrObject(){return ClrUtils.AsClrObject(_array);}
         [System.Runtime.InteropServices.DispId(67)]
-        public VallaRel.Core.System.Array AsArray(){return (VallaRel.Core.System.Array)(System.Array)_array;}
+        public VallaRel.Array AsArray(){return (VallaRel.Array)(System.Array)_array;}
         #endregion
         #region IntrinsicMethods
         /// <summary>
@@ -560,7 +560,7 @@ namespace VallaRel.Data.Common.CommandTrees
         #endregion
         #region IClrObject Implementation
         [System.Runtime.InteropServices.DispId(69)]
-        public VallaRel.Core.System.Type GetWrappedType(){return (VallaRel.Core.System.Type)base.GetType();}
+        public VallaRel.Type GetWrappedType(){return (VallaRel.Type)base.GetType();}
         #endregion
         #region Array Predicate Methods
         [System.Runtime.InteropServices.DispId(70)]

@@ -24,7 +24,6 @@ namespace VallaRel.Data.Common.CommandTrees
 
         #region constructors
 
-        [ComVisible(false)]
         public DbNullExpression(System.Data.Common.CommandTrees.DbNullExpression dbNullExpression)
         {
             _DbNullExpression = dbNullExpression;
@@ -34,7 +33,6 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Accepts the generic DbExpression wrapper and unwraps it to the framework node. This only
         /// succeeds when the wrapped node really is a DbNullExpression.
         /// </summary>
-        [ComVisible(false)]
         public DbNullExpression(DbExpression dbexpression)
             : this(ClrUtils.UnWrap<System.Data.Common.CommandTrees.DbNullExpression>(dbexpression))
         {

@@ -23,7 +23,6 @@ namespace VallaRel.Data.Common.CommandTrees
 
         #region constructors
 
-        [ComVisible(false)]
         public DbOfTypeExpression(System.Data.Common.CommandTrees.DbOfTypeExpression dbOfTypeExpression)
         {
             _DbOfTypeExpression = dbOfTypeExpression;
@@ -33,7 +32,6 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Takes the DbUnaryExpression wrapper, since a type filter is a unary node over Argument.
         /// Unwrapping fails when the node is a different unary kind.
         /// </summary>
-        [ComVisible(false)]
         public DbOfTypeExpression(DbUnaryExpression dbunaryexpression)
             : this(ClrUtils.UnWrap<System.Data.Common.CommandTrees.DbOfTypeExpression>(dbunaryexpression))
         {

@@ -22,7 +22,6 @@ namespace VallaRel.Data.Common.CommandTrees
 
         #region constructors
 
-        [ComVisible(false)]
         public DbOrExpression(System.Data.Common.CommandTrees.DbOrExpression dbOrExpression)
         {
             _DbOrExpression = dbOrExpression;
@@ -32,7 +31,6 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Built from the binary-expression wrapper. Unwrapping fails unless the underlying node is
         /// an OR.
         /// </summary>
-        [ComVisible(false)]
         public DbOrExpression(DbBinaryExpression dbbinaryexpression)
             : this(ClrUtils.UnWrap<System.Data.Common.CommandTrees.DbOrExpression>(dbbinaryexpression))
         {

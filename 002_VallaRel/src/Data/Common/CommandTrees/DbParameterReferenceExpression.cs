@@ -22,7 +22,6 @@ namespace VallaRel.Data.Common.CommandTrees
 
         #region constructors
 
-        [ComVisible(false)]
         public DbParameterReferenceExpression(System.Data.Common.CommandTrees.DbParameterReferenceExpression dbParameterReferenceExpression)
         {
             _DbParameterReferenceExpression = dbParameterReferenceExpression;
@@ -32,7 +31,6 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Unwraps the generic DbExpression wrapper. This throws or fails when the node is not a
         /// parameter reference.
         /// </summary>
-        [ComVisible(false)]
         public DbParameterReferenceExpression(DbExpression dbexpression)
             : this(ClrUtils.UnWrap<System.Data.Common.CommandTrees.DbParameterReferenceExpression>(dbexpression))
         {

@@ -23,7 +23,6 @@ namespace VallaRel.Data.Common.CommandTrees
 
         #region constructors
 
-        [ComVisible(false)]
         public DbProjectExpression(System.Data.Common.CommandTrees.DbProjectExpression dbProjectExpression)
         {
             _DbProjectExpression = dbProjectExpression;
@@ -33,7 +32,6 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Unwraps the generic DbExpression wrapper. Success depends on the node actually being a
         /// projection.
         /// </summary>
-        [ComVisible(false)]
         public DbProjectExpression(DbExpression dbexpression)
             : this(ClrUtils.UnWrap<System.Data.Common.CommandTrees.DbProjectExpression>(dbexpression))
         {

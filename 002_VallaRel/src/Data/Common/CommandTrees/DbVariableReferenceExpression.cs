@@ -124,7 +124,7 @@ namespace VallaRel.Data.Common.CommandTrees
         /// its parameter.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public object Accept(VallaRel.Core.System.Type TResultType, GenericDbExpressionVisitor visitor)
+        public object Accept(VallaRel.Type TResultType, GenericDbExpressionVisitor visitor)
         {
             return _instance.InvokeGenericMethod<object>(nameof(Accept), ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)TResultType }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.Data.Common.CommandTrees.DbExpressionVisitor<>) }), new object[] { visitor });
         }
@@ -132,7 +132,7 @@ namespace VallaRel.Data.Common.CommandTrees
         /// Does the same as the Accept above but returns the result wrapped as a ClrObject.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public ClrObject Accept_(VallaRel.Core.System.Type TResultType, GenericDbExpressionVisitor visitor)
+        public ClrObject Accept_(VallaRel.Type TResultType, GenericDbExpressionVisitor visitor)
         {
             return _instance.InvokeGenericMethod<ClrObject>(nameof(Accept), ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)TResultType }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.Data.Common.CommandTrees.DbExpressionVisitor<>) }), new object[] { visitor });
         }
@@ -180,10 +180,10 @@ namespace VallaRel.Data.Common.CommandTrees
         [System.Runtime.InteropServices.DispId(11)]
         public new VallaRel.Type GetType()
         {
-            return (VallaRel.Core.System.Type)_DbVariableReferenceExpression.GetType();
+            return (VallaRel.Type)_DbVariableReferenceExpression.GetType();
         }
         [System.Runtime.InteropServices.DispId(12)]
-        public VallaRel.Core.System.Type GetWrappedType(){return (VallaRel.Core.System.Type)base.GetType();}
+        public VallaRel.Type GetWrappedType(){return (VallaRel.Type)base.GetType();}
         [System.Runtime.InteropServices.DispId(13)]
         public object Unwrap(){return _DbVariableReferenceExpression;}
         [System.Runtime.InteropServices.DispId(14)]

@@ -271,9 +271,9 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(21)]
-        public _Attribute AsIAttribute()
+        public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return _ColumnAttribute.Wrap<_Attribute>();
+            return _ColumnAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
         }
         /// <summary>
         /// Hides object.GetType to report the wrapped attribute's type. GetWrappedType gives the

@@ -145,9 +145,9 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(12)]
-        public _Attribute AsIAttribute()
+        public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return _DataAttribute.Wrap<_Attribute>();
+            return _DataAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
         }
         /// <summary>
         /// Hides object.GetType so the host sees the wrapped attribute's type. Use GetWrappedType

@@ -138,9 +138,9 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(11)]
-        public _Attribute AsIAttribute()
+        public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return _DatabaseAttribute.Wrap<_Attribute>();
+            return _DatabaseAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
         }
         /// <summary>
         /// Hides object.GetType to report the wrapped attribute's type instead of the wrapper's

@@ -152,9 +152,9 @@ namespace VallaRel.Data.Linq.Mapping
         }
 
         [DispId(12)]
-        public _Attribute AsIAttribute()
+        public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return _FunctionAttribute.Wrap<_Attribute>();
+            return _FunctionAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
         }
         /// <summary>
         /// Hides object.GetType to report the wrapped attribute's type. GetWrappedType returns this

@@ -16,7 +16,7 @@ namespace VallaRel.Data.Metadata.Edm
     /// call to the wrapped instance and returns a wrapper type, so script and COM clients never
     /// handle the native type directly.
     /// </summary>
-    [ComProgId("ValvoRix.Data.Metadata.Edm.MetadataWorkspace")]
+    [ProgId("ValvoRix.Data.Metadata.Edm.MetadataWorkspace")]
     [ClassInterface(ClassInterfaceType.None)]
     public class MetadataWorkspace : IClrObject
     {

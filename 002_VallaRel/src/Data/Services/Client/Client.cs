@@ -277,7 +277,7 @@ namespace VallaRel.Data.Services.Client
 			// index 0 below always exists when it is read.
 			if (!type.IsGenericType)
 				throw new ApplicationException(paramName + " is not a generic type");
-			if (!type.ValidateGenericType(typeof(DataServiceQuery<>)))
+			if (!ClrUtils.ValidateGenericType(type, typeof(DataServiceQuery<>)))
 				throw new ApplicationException(paramName + " object is not of generic type 'System.Data.Services.Client.DataServiceQuery<>'");
 			_instance = genericObject.AsClrObject();
 			// The first generic argument is cached as T. For example, a DataServiceQuery<Customer>

@@ -44,7 +44,7 @@ namespace VallaRel.Data.Services.Client
             if(t.IsGenericType == false)
                 throw new System.ApplicationException(paramName + " is not a generic type");
             
-            if(t.ValidateGenericType(typeof(System.Data.Services.Client.DataServiceCollection<>)) == false)
+            if(ClrUtils.ValidateGenericType(t, typeof(System.Data.Services.Client.DataServiceCollection<>)) == false)
                 throw new System.ApplicationException(paramName + " object is not of generic type 'System.Data.Services.Client.DataServiceCollection<>'");
             
             _instance = genericObject.AsClrObject();

@@ -529,7 +529,7 @@ namespace VallaRel.Data.Services.Internal
 			// MakeGenericType throws if any argument is null or breaks a constraint of the generic
 			// definition.
 			Type type = typeof(ExpandedWrapper<, , , , , , , , , , >).MakeGenericType(t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11);
-			_instance = ((args.Length == 0) ? new ClrObject(Activator.CreateInstance(type)) : new ClrObject(Activator.CreateInstance(type, args)));
+			_instance = ((args.Length == 0) ? new ClrObject(System.Activator.CreateInstance(type)) : new ClrObject(System.Activator.CreateInstance(type, args)));
 			_t1 = t1;
 			_t2 = t2;
 			_t3 = t3;
@@ -548,7 +548,7 @@ namespace VallaRel.Data.Services.Internal
 		{
 			// The parameter type list pins the string overload, so the lookup stays unambiguous if
 			// other overloads exist.
-			return _instance.InvokeMethod<object>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new Type[1] { typeof(string) }), new object[1]
+			return _instance.InvokeMethod<object>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(string) }), new object[1]
 			{
 				name
 			});
@@ -557,7 +557,7 @@ namespace VallaRel.Data.Services.Internal
 		[DispId(35)]
 		public ClrObject GetExpandedPropertyValue_(string name)
 		{
-			return _instance.InvokeMethod<ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new Type[1] { typeof(string) }), new object[1]
+			return _instance.InvokeMethod<ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(string) }), new object[1]
 			{
 				name
 			});
@@ -576,7 +576,7 @@ namespace VallaRel.Data.Services.Internal
 		[DispId(37)]
 		public override bool Equals(object obj)
 		{
-			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new Type[1] { typeof(object) }), new object[1]
+			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(object) }), new object[1]
 			{
 				obj
 			});
@@ -589,7 +589,7 @@ namespace VallaRel.Data.Services.Internal
 		[DispId(38)]
 		public bool Equals(ClrObject obj)
 		{
-			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new Type[1] { typeof(object) }), new object[1]
+			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(object) }), new object[1]
 			{
 				obj
 			});

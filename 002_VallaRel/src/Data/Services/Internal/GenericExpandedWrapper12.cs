@@ -561,7 +561,7 @@ namespace VallaRel.Data.Services.Internal
 			// MakeGenericType throws for a null type or one that breaks a constraint of the
 			// definition.
 			Type type = typeof(ExpandedWrapper<, , , , , , , , , , , >).MakeGenericType(t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12);
-			_instance = ((args.Length == 0) ? new ClrObject(Activator.CreateInstance(type)) : new ClrObject(Activator.CreateInstance(type, args)));
+			_instance = ((args.Length == 0) ? new ClrObject(System.Activator.CreateInstance(type)) : new ClrObject(System.Activator.CreateInstance(type, args)));
 			_t1 = t1;
 			_t2 = t2;
 			_t3 = t3;
@@ -581,7 +581,7 @@ namespace VallaRel.Data.Services.Internal
 		{
 			// The explicit string parameter type selects that overload when the method is looked
 			// up by reflection.
-			return _instance.InvokeMethod<object>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new Type[1] { typeof(string) }), new object[1]
+			return _instance.InvokeMethod<object>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(string) }), new object[1]
 			{
 				name
 			});
@@ -590,7 +590,7 @@ namespace VallaRel.Data.Services.Internal
 		[DispId(38)]
 		public ClrObject GetExpandedPropertyValue_(string name)
 		{
-			return _instance.InvokeMethod<ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new Type[1] { typeof(string) }), new object[1]
+			return _instance.InvokeMethod<ClrObject>("GetExpandedPropertyValue", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(string) }), new object[1]
 			{
 				name
 			});
@@ -609,7 +609,7 @@ namespace VallaRel.Data.Services.Internal
 		[DispId(40)]
 		public override bool Equals(object obj)
 		{
-			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new Type[1] { typeof(object) }), new object[1]
+			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(object) }), new object[1]
 			{
 				obj
 			});
@@ -618,7 +618,7 @@ namespace VallaRel.Data.Services.Internal
 		[DispId(41)]
 		public bool Equals(ClrObject obj)
 		{
-			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new Type[1] { typeof(object) }), new object[1]
+			return _instance.InvokeMethod<bool>("Equals", ClrUtils.CreateTypeArray(new System.Type[1] { typeof(object) }), new object[1]
 			{
 				obj
 			});

@@ -212,7 +212,7 @@ public object ProjectedProperty0
     return _instance.GetPropertyValue<object>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty0", value);
+    _instance.SetPropertyValue("ProjectedProperty0", value);
   }
 }
   [DispId(14)]
@@ -222,7 +222,7 @@ public VallaRel.ClrObject ProjectedProperty0_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0", value);
+    _instance.SetPropertyValue("ProjectedProperty0", value);
   }
 }
   [DispId(15)]
@@ -232,7 +232,7 @@ public object ProjectedProperty1
     return _instance.GetPropertyValue<object>("ProjectedProperty1");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty1", value);
+    _instance.SetPropertyValue("ProjectedProperty1", value);
   }
 }
   [DispId(16)]
@@ -242,7 +242,7 @@ public VallaRel.ClrObject ProjectedProperty1_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1", value);
+    _instance.SetPropertyValue("ProjectedProperty1", value);
   }
 }
   [DispId(17)]
@@ -252,7 +252,7 @@ public object ProjectedProperty2
     return _instance.GetPropertyValue<object>("ProjectedProperty2");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty2", value);
+    _instance.SetPropertyValue("ProjectedProperty2", value);
   }
 }
   [DispId(18)]
@@ -262,7 +262,7 @@ public VallaRel.ClrObject ProjectedProperty2_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty2");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty2", value);
+    _instance.SetPropertyValue("ProjectedProperty2", value);
   }
 }
   [DispId(19)]
@@ -272,7 +272,7 @@ public object ProjectedProperty3
     return _instance.GetPropertyValue<object>("ProjectedProperty3");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty3", value);
+    _instance.SetPropertyValue("ProjectedProperty3", value);
   }
 }
   [DispId(20)]
@@ -282,7 +282,7 @@ public VallaRel.ClrObject ProjectedProperty3_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty3");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty3", value);
+    _instance.SetPropertyValue("ProjectedProperty3", value);
   }
 }
   [DispId(21)]
@@ -292,7 +292,7 @@ public object ProjectedProperty4
     return _instance.GetPropertyValue<object>("ProjectedProperty4");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty4", value);
+    _instance.SetPropertyValue("ProjectedProperty4", value);
   }
 }
   [DispId(22)]
@@ -302,7 +302,7 @@ public VallaRel.ClrObject ProjectedProperty4_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty4");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty4", value);
+    _instance.SetPropertyValue("ProjectedProperty4", value);
   }
 }
   [DispId(23)]
@@ -312,7 +312,7 @@ public object ProjectedProperty5
     return _instance.GetPropertyValue<object>("ProjectedProperty5");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty5", value);
+    _instance.SetPropertyValue("ProjectedProperty5", value);
   }
 }
   [DispId(24)]
@@ -322,7 +322,7 @@ public VallaRel.ClrObject ProjectedProperty5_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty5");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty5", value);
+    _instance.SetPropertyValue("ProjectedProperty5", value);
   }
 }
   [DispId(25)]
@@ -332,7 +332,7 @@ public object ProjectedProperty6
     return _instance.GetPropertyValue<object>("ProjectedProperty6");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty6", value);
+    _instance.SetPropertyValue("ProjectedProperty6", value);
   }
 }
   [DispId(26)]
@@ -342,7 +342,7 @@ public VallaRel.ClrObject ProjectedProperty6_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty6");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty6", value);
+    _instance.SetPropertyValue("ProjectedProperty6", value);
   }
 }
   [DispId(27)]
@@ -352,7 +352,7 @@ public object ProjectedProperty7
     return _instance.GetPropertyValue<object>("ProjectedProperty7");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty7", value);
+    _instance.SetPropertyValue("ProjectedProperty7", value);
   }
 }
   [DispId(28)]
@@ -362,7 +362,7 @@ public VallaRel.ClrObject ProjectedProperty7_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty7");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty7", value);
+    _instance.SetPropertyValue("ProjectedProperty7", value);
   }
 }
   [DispId(29)]
@@ -372,7 +372,7 @@ public object ProjectedProperty8
     return _instance.GetPropertyValue<object>("ProjectedProperty8");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty8", value);
+    _instance.SetPropertyValue("ProjectedProperty8", value);
   }
 }
   [DispId(30)]
@@ -382,7 +382,7 @@ public VallaRel.ClrObject ProjectedProperty8_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty8");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty8", value);
+    _instance.SetPropertyValue("ProjectedProperty8", value);
   }
 }
   [DispId(31)]
@@ -392,7 +392,7 @@ public object ProjectedProperty9
     return _instance.GetPropertyValue<object>("ProjectedProperty9");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty9", value);
+    _instance.SetPropertyValue("ProjectedProperty9", value);
   }
 }
   [DispId(32)]
@@ -402,7 +402,7 @@ public VallaRel.ClrObject ProjectedProperty9_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty9");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty9", value);
+    _instance.SetPropertyValue("ProjectedProperty9", value);
   }
 }
   [DispId(33)]
@@ -412,7 +412,7 @@ public object ProjectedProperty10
     return _instance.GetPropertyValue<object>("ProjectedProperty10");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty10", value);
+    _instance.SetPropertyValue("ProjectedProperty10", value);
   }
 }
   [DispId(34)]
@@ -422,7 +422,7 @@ public VallaRel.ClrObject ProjectedProperty10_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty10");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty10", value);
+    _instance.SetPropertyValue("ProjectedProperty10", value);
   }
 }
   [DispId(35)]
@@ -432,7 +432,7 @@ public object ProjectedProperty11
     return _instance.GetPropertyValue<object>("ProjectedProperty11");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty11", value);
+    _instance.SetPropertyValue("ProjectedProperty11", value);
   }
 }
   [DispId(36)]
@@ -442,7 +442,7 @@ public VallaRel.ClrObject ProjectedProperty11_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty11");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty11", value);
+    _instance.SetPropertyValue("ProjectedProperty11", value);
   }
 }
   /// <summary>
@@ -466,7 +466,7 @@ public object ExpandedElement
     return _instance.GetPropertyValue<object>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<object>("ExpandedElement", value);
+    _instance.SetPropertyValue("ExpandedElement", value);
   }
 }
   [DispId(39)]
@@ -476,7 +476,7 @@ public VallaRel.ClrObject ExpandedElement_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ExpandedElement", value);
+    _instance.SetPropertyValue("ExpandedElement", value);
   }
 }
 /// <summary>
@@ -571,11 +571,11 @@ public VallaRel.Data.Services.Internal.GenericExpandedWrapper AsGenericExpandedW
   return (VallaRel.Data.Services.Internal.GenericExpandedWrapper)ClrUtils.Wrap<VallaRel.Data.Services.Internal.GenericExpandedWrapper>(_instance);
 }
   [DispId(48)]
-public System.Data.Services.Internal.IExpandedResult AsIExpandedResult()
+public System.Data.Services.IExpandedResult AsIExpandedResult()
 {
   // This goes through Unwrap instead of passing the handle, so the interface view is built over
   // the raw ExpandedWrapper object.
-  return (System.Data.Services.Internal.IExpandedResult)ClrUtils.Wrap<System.Data.Services.Internal.IExpandedResult>(this.Unwrap());
+  return (System.Data.Services.IExpandedResult)ClrUtils.Wrap<System.Data.Services.IExpandedResult>(this.Unwrap());
 }
   [DispId(49)]
 public Type GetWrappedType()

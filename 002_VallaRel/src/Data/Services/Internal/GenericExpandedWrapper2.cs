@@ -82,7 +82,7 @@ public object ProjectedProperty0
     return _instance.GetPropertyValue<object>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty0", value);
+    _instance.SetPropertyValue("ProjectedProperty0", value);
   }
 }
   [DispId(3)]
@@ -92,7 +92,7 @@ public VallaRel.ClrObject ProjectedProperty0_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0", value);
+    _instance.SetPropertyValue("ProjectedProperty0", value);
   }
 }
   [DispId(4)]
@@ -112,7 +112,7 @@ public object ExpandedElement
     return _instance.GetPropertyValue<object>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<object>("ExpandedElement", value);
+    _instance.SetPropertyValue("ExpandedElement", value);
   }
 }
   [DispId(6)]
@@ -122,7 +122,7 @@ public VallaRel.ClrObject ExpandedElement_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ExpandedElement", value);
+    _instance.SetPropertyValue("ExpandedElement", value);
   }
 }
 /// <summary>
@@ -182,10 +182,10 @@ public VallaRel.Data.Services.Internal.GenericExpandedWrapper AsGenericExpandedW
   return (VallaRel.Data.Services.Internal.GenericExpandedWrapper)ClrUtils.Wrap<VallaRel.Data.Services.Internal.GenericExpandedWrapper>(_instance);
 }
   [DispId(15)]
-public System.Data.Services.Internal.IExpandedResult AsIExpandedResult()
+public System.Data.Services.IExpandedResult AsIExpandedResult()
 {
   // The interface view is built over the raw object returned by Unwrap, not over the handle.
-  return (System.Data.Services.Internal.IExpandedResult)ClrUtils.Wrap<System.Data.Services.Internal.IExpandedResult>(this.Unwrap());
+  return (System.Data.Services.IExpandedResult)ClrUtils.Wrap<System.Data.Services.IExpandedResult>(this.Unwrap());
 }
   [DispId(16)]
 public Type GetWrappedType()

@@ -101,7 +101,7 @@ public object ProjectedProperty0
     return _instance.GetPropertyValue<object>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty0", value);
+    _instance.SetPropertyValue("ProjectedProperty0", value);
   }
 }
   [DispId(4)]
@@ -111,7 +111,7 @@ public VallaRel.ClrObject ProjectedProperty0_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty0", value);
+    _instance.SetPropertyValue("ProjectedProperty0", value);
   }
 }
   [DispId(5)]
@@ -121,7 +121,7 @@ public object ProjectedProperty1
     return _instance.GetPropertyValue<object>("ProjectedProperty1");
   }
   set {
-    _instance.SetPropertyValue<object>("ProjectedProperty1", value);
+    _instance.SetPropertyValue("ProjectedProperty1", value);
   }
 }
   [DispId(6)]
@@ -131,7 +131,7 @@ public VallaRel.ClrObject ProjectedProperty1_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ProjectedProperty1", value);
+    _instance.SetPropertyValue("ProjectedProperty1", value);
   }
 }
   [DispId(7)]
@@ -151,7 +151,7 @@ public object ExpandedElement
     return _instance.GetPropertyValue<object>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<object>("ExpandedElement", value);
+    _instance.SetPropertyValue("ExpandedElement", value);
   }
 }
   [DispId(9)]
@@ -161,7 +161,7 @@ public VallaRel.ClrObject ExpandedElement_
     return (VallaRel.ClrObject)_instance.GetPropertyValue<VallaRel.ClrObject>("ExpandedElement");
   }
   set {
-    _instance.SetPropertyValue<VallaRel.ClrObject>("ExpandedElement", value);
+    _instance.SetPropertyValue("ExpandedElement", value);
   }
 }
 /// <summary>
@@ -227,9 +227,9 @@ public VallaRel.Data.Services.Internal.GenericExpandedWrapper AsGenericExpandedW
   return (VallaRel.Data.Services.Internal.GenericExpandedWrapper)ClrUtils.Wrap<VallaRel.Data.Services.Internal.GenericExpandedWrapper>(_instance);
 }
   [DispId(18)]
-public System.Data.Services.Internal.IExpandedResult AsIExpandedResult()
+public System.Data.Services.IExpandedResult AsIExpandedResult()
 {
-  return (System.Data.Services.Internal.IExpandedResult)ClrUtils.Wrap<System.Data.Services.Internal.IExpandedResult>(this.Unwrap());
+  return (System.Data.Services.IExpandedResult)ClrUtils.Wrap<System.Data.Services.IExpandedResult>(this.Unwrap());
 }
   [DispId(19)]
 public Type GetWrappedType()

@@ -260,12 +260,12 @@ namespace VallaRel.Data.Services.Internal
         /// </summary>
         private void CreateGenericExpandedWrapper4(Type t1, Type t2, Type t3, Type t4, params object[] args)
         {
-            Type oType = typeof(System.Data.Services.Internal.ExpandedWrapper<,,,>).MakeGenericType(new Type[] { (Type)t1, (Type)t2, (Type)t3, (Type)t4 });
+            Type oType = typeof(System.Data.Services.Internal.ExpandedWrapper<,,,>).MakeGenericType(new System.Type[] { (Type)t1, (Type)t2, (Type)t3, (Type)t4 });
             // An empty args array selects the parameterless constructor.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(oType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(oType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(oType));
+                _instance = new ClrObject(System.Activator.CreateInstance(oType));
             // The cached types are set only after the instance exists, so they always describe
             // _instance.
             _t1 = t1;

@@ -296,13 +296,13 @@ namespace VallaRel.Data.Services.Internal
         /// </summary>
         private void CreateGenericExpandedWrapper5(Type t1, Type t2, Type t3, Type t4, Type t5, params object[] args)
         {
-            Type oType = typeof(System.Data.Services.Internal.ExpandedWrapper<,,,,>).MakeGenericType(new Type[] { (Type)t1, (Type)t2, (Type)t3, (Type)t4, (Type)t5 });
+            Type oType = typeof(System.Data.Services.Internal.ExpandedWrapper<,,,,>).MakeGenericType(new System.Type[] { (Type)t1, (Type)t2, (Type)t3, (Type)t4, (Type)t5 });
             // The args array is empty from the public constructor, so only the parameterless
             // constructor is used there.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(oType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(oType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(oType));
+                _instance = new ClrObject(System.Activator.CreateInstance(oType));
             // The type fields are assigned after creation succeeds, which keeps them consistent
             // with _instance.
             _t1 = t1;

@@ -333,13 +333,13 @@ namespace VallaRel.Data.Services.Internal
         /// </summary>
         private void CreateGenericExpandedWrapper6(Type t1, Type t2, Type t3, Type t4, Type t5, Type t6, params object[] args)
         {
-            Type oType = typeof(System.Data.Services.Internal.ExpandedWrapper<,,,,,>).MakeGenericType(new Type[] { (Type)t1, (Type)t2, (Type)t3, (Type)t4, (Type)t5, (Type)t6 });
+            Type oType = typeof(System.Data.Services.Internal.ExpandedWrapper<,,,,,>).MakeGenericType(new System.Type[] { (Type)t1, (Type)t2, (Type)t3, (Type)t4, (Type)t5, (Type)t6 });
             // An empty args array, which the public constructor always passes, goes to the
             // parameterless constructor.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(oType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(oType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(oType));
+                _instance = new ClrObject(System.Activator.CreateInstance(oType));
             // The type fields are written only after the instance is created, so they always match
             // _instance.
             _t1 = t1;

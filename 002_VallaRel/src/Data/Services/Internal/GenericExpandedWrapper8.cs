@@ -201,7 +201,7 @@ namespace VallaRel.Data.Services.Internal
       Type type = typeof (System.Data.Services.Internal.ExpandedWrapper<,,,,,,,>).MakeGenericType(t1, t2, t3, t4, t5, t6, t7, t8);
       // An empty argument list uses the parameterless constructor; otherwise a constructor
       // matching the arguments must exist.
-      _instance = args.Length == 0 ? new ClrObject(Activator.CreateInstance(type)) : new ClrObject(Activator.CreateInstance(type, args));
+      _instance = args.Length == 0 ? new ClrObject(System.Activator.CreateInstance(type)) : new ClrObject(System.Activator.CreateInstance(type, args));
       _t1 = t1;
       _t2 = t2;
       _t3 = t3;

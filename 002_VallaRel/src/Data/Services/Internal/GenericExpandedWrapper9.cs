@@ -115,117 +115,117 @@ namespace VallaRel.Data.Services.Internal
         public object ProjectedProperty0
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty0"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty0", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty0", value); }
         }
         [DispId(10)]
         public ClrObject ProjectedProperty0_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty0"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty0", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty0", value); }
         }
         [DispId(11)]
         public object ProjectedProperty1
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty1"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty1", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty1", value); }
         }
         [DispId(12)]
         public ClrObject ProjectedProperty1_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty1"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty1", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty1", value); }
         }
         [DispId(13)]
         public object ProjectedProperty2
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty2"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty2", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty2", value); }
         }
         [DispId(14)]
         public ClrObject ProjectedProperty2_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty2"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty2", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty2", value); }
         }
         [DispId(15)]
         public object ProjectedProperty3
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty3"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty3", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty3", value); }
         }
         [DispId(16)]
         public ClrObject ProjectedProperty3_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty3"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty3", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty3", value); }
         }
         [DispId(17)]
         public object ProjectedProperty4
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty4"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty4", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty4", value); }
         }
         [DispId(18)]
         public ClrObject ProjectedProperty4_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty4"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty4", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty4", value); }
         }
         [DispId(19)]
         public object ProjectedProperty5
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty5"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty5", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty5", value); }
         }
         [DispId(20)]
         public ClrObject ProjectedProperty5_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty5"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty5", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty5", value); }
         }
         [DispId(21)]
         public object ProjectedProperty6
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty6"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty6", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty6", value); }
         }
         [DispId(22)]
         public ClrObject ProjectedProperty6_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty6"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty6", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty6", value); }
         }
         [DispId(23)]
         public object ProjectedProperty7
         {
             get { return _instance.GetPropertyValue<object>("ProjectedProperty7"); }
-            set { _instance.SetPropertyValue<object>("ProjectedProperty7", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty7", value); }
         }
         [DispId(24)]
         public ClrObject ProjectedProperty7_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ProjectedProperty7"); }
-            set { _instance.SetPropertyValue<ClrObject>("ProjectedProperty7", value); }
+            set { _instance.SetPropertyValue("ProjectedProperty7", value); }
         }
         [DispId(25)]
         public string Description
         {
             get { return _instance.GetPropertyValue<string>("Description"); }
-            // The setter writes through SetPropertyValue<object> while the getter reads a string,
+            // The setter writes through the object overload of SetPropertyValue while the getter reads a string,
             // so a non-string value is passed on unchecked here.
-            set { _instance.SetPropertyValue<object>("Description", value); }
+            set { _instance.SetPropertyValue("Description", value); }
         }
         [DispId(26)]
         public object ExpandedElement
         {
             get { return _instance.GetPropertyValue<object>("ExpandedElement"); }
-            set { _instance.SetPropertyValue<object>("ExpandedElement", value); }
+            set { _instance.SetPropertyValue("ExpandedElement", value); }
         }
         [DispId(27)]
         public ClrObject ExpandedElement_
         {
             get { return _instance.GetPropertyValue<ClrObject>("ExpandedElement"); }
-            set { _instance.SetPropertyValue<ClrObject>("ExpandedElement", value); }
+            set { _instance.SetPropertyValue("ExpandedElement", value); }
         }
         /// <summary>
         /// args is never supplied by the only caller shown, so the parameterless Activator path is
@@ -235,9 +235,9 @@ namespace VallaRel.Data.Services.Internal
         {
             Type genType = typeof(ExpandedWrapper<,,,,,,,,>).MakeGenericType(t1, t2, t3, t4, t5, t6, t7, t8, t9);
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(genType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(genType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(genType));
+                _instance = new ClrObject(System.Activator.CreateInstance(genType));
             
             _t1 = t1;
             _t2 = t2;

@@ -29,7 +29,7 @@ namespace VallaRel.Data.Services.Providers
                 // The ClrObject is built with a Type and IntPtr.Zero, so it stands for the type
                 // itself and not for an instance. Static generic methods are invoked through it.
                 if (_Instance == null)
-                    _Instance = new ClrObject(typeof(System.Data.Services.Providers.DataServiceProviderMethods), IntPtr.Zero);
+                    _Instance = new ClrObject(typeof(System.Data.Services.Providers.DataServiceProviderMethods), System.IntPtr.Zero);
                 return _Instance; 
             }
         }

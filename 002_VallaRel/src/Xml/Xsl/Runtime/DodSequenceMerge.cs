@@ -20,7 +20,6 @@ namespace VallaRel.Xml.Xsl.Runtime
         /// </summary>
         private System.Xml.Xsl.Runtime.DodSequenceMerge _DodSequenceMerge;
         
-        [ComVisible(false)]
         public DodSequenceMerge(System.Xml.Xsl.Runtime.DodSequenceMerge dodSequenceMerge)
         {
             this._DodSequenceMerge = dodSequenceMerge;

@@ -20,7 +20,6 @@ namespace VallaRel.Xml.Xsl.Runtime
         /// </summary>
         private System.Xml.Xsl.Runtime.DoubleAggregator _DoubleAggregator;
         
-        [ComVisible(false)]
         public DoubleAggregator(System.Xml.Xsl.Runtime.DoubleAggregator doubleAggregator)
         {
             this._DoubleAggregator = doubleAggregator;

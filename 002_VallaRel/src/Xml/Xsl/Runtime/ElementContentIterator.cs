@@ -19,7 +19,6 @@ namespace VallaRel.Xml.Xsl.Runtime
         /// </summary>
         private System.Xml.Xsl.Runtime.ElementContentIterator _ElementContentIterator;
         
-        [ComVisible(false)]
         public ElementContentIterator(System.Xml.Xsl.Runtime.ElementContentIterator elementContentIterator)
         {
             this._ElementContentIterator = elementContentIterator;

@@ -20,7 +20,7 @@ namespace VallaRel.Xml.Xsl.Runtime
         {
             // No instance pointer is given, so the handle stands for the closed generic type and
             // is used only for the static field and methods below.
-            _instance = new ClrObject(typeof(XmlQuerySequence<>).MakeGenericType(t), IntPtr.Zero);
+            _instance = new ClrObject(typeof(XmlQuerySequence<>).MakeGenericType(t), System.IntPtr.Zero);
             _t = t;
         }
 

@@ -22,7 +22,6 @@ namespace VallaRel.Xml.Xsl.Runtime
         /// Hidden from COM because COM clients cannot pass a native runtime. Managed code builds
         /// wrappers through this constructor or the implicit conversions below.
         /// </summary>
-        [ComVisible(false)]
         public XmlQueryRuntime(System.Xml.Xsl.Runtime.XmlQueryRuntime xmlQueryRuntime)
         {
             this._XmlQueryRuntime = xmlQueryRuntime;

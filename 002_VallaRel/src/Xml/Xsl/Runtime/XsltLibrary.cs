@@ -145,7 +145,7 @@ namespace VallaRel.Xml.Xsl.Runtime {
         public String NumberFormat(VallaRel.Collections.Generic.GenericIList value, String formatString, Double lang, String letterValue, String groupingSeparator, Double groupingSize) {
             // The value list must unwrap to IList<XPathItem>, as must both operand lists of the
             // comparison operators below.
-            return (_XsltLibrary.NumberFormat((System.Collections.Generic.IList<XPathItem>)ClrUtils.UnwrapObject(value), formatString, lang, letterValue, groupingSeparator, groupingSize));
+            return (_XsltLibrary.NumberFormat((System.Collections.Generic.IList<System.Xml.XPath.XPathItem>)ClrUtils.UnwrapObject(value), formatString, lang, letterValue, groupingSeparator, groupingSize));
         }
         #endregion
 
@@ -163,14 +163,14 @@ namespace VallaRel.Xml.Xsl.Runtime {
         /// </summary>
         [DispId(10)]
         public Boolean EqualityOperator(Double opCode, VallaRel.Collections.Generic.GenericIList left, VallaRel.Collections.Generic.GenericIList right) {
-            return (_XsltLibrary.EqualityOperator(opCode, (System.Collections.Generic.IList<XPathItem>)ClrUtils.UnwrapObject(left), (System.Collections.Generic.IList<XPathItem>)ClrUtils.UnwrapObject(right)));
+            return (_XsltLibrary.EqualityOperator(opCode, (System.Collections.Generic.IList<System.Xml.XPath.XPathItem>)ClrUtils.UnwrapObject(left), (System.Collections.Generic.IList<System.Xml.XPath.XPathItem>)ClrUtils.UnwrapObject(right)));
         }
         #endregion
 
         #region DECLARATION:Boolean RelationalOperator(Double opCode, VallaRel.Collections.Generic.GenericIList left, VallaRel.Collections.Generic.GenericIList right);
         [DispId(11)]
         public Boolean RelationalOperator(Double opCode, VallaRel.Collections.Generic.GenericIList left, VallaRel.Collections.Generic.GenericIList right) {
-            return (_XsltLibrary.RelationalOperator(opCode, (System.Collections.Generic.IList<XPathItem>)ClrUtils.UnwrapObject(left), (System.Collections.Generic.IList<XPathItem>)ClrUtils.UnwrapObject(right)));
+            return (_XsltLibrary.RelationalOperator(opCode, (System.Collections.Generic.IList<System.Xml.XPath.XPathItem>)ClrUtils.UnwrapObject(left), (System.Collections.Generic.IList<System.Xml.XPath.XPathItem>)ClrUtils.UnwrapObject(right)));
         }
         #endregion
 

@@ -753,7 +753,7 @@ namespace VallaRel.Data.Common.CommandTrees.ExpressionBuilder{
                 if (_Instance == default(ClrObject)) { 
                     // Built over the type itself with IntPtr.Zero, because the methods it calls
                     // are static and have no instance to bind to.
-                    _Instance = new ClrObject(typeof(System.Data.Common.CommandTrees.ExpressionBuilder.DbExpressionBuilder), IntPtr.Zero);
+                    _Instance = new ClrObject(typeof(System.Data.Common.CommandTrees.ExpressionBuilder.DbExpressionBuilder), System.IntPtr.Zero);
                 }
                 return _Instance;
             }

@@ -183,11 +183,11 @@ namespace VallaRel.Data.Linq.SqlClient.Implementation
    global::System.Type typ = typeof(ObjectMaterializer<>).MakeGenericType(t);
    if (args.Length > 0)
    {
-    _instance = new ClrObject(Activator.CreateInstance(typ,args));
+    _instance = new ClrObject(System.Activator.CreateInstance(typ,args));
    }
    else
    {
-    _instance = new ClrObject(Activator.CreateInstance(typ));
+    _instance = new ClrObject(System.Activator.CreateInstance(typ));
    }
    _t = t;
   }
