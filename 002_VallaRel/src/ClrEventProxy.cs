@@ -14,7 +14,7 @@ namespace VallaRel
 	/// reference.
 	/// </summary>
 	[global::System.Serializable]
-	internal sealed class ClrEventProxy : MarshalByRefObject
+	internal sealed class ClrEventProxy : System.MarshalByRefObject
 	{
 		private ClrEventHander m_handler;
 		private ClrEventHanderR m_handlerR;

@@ -14,7 +14,7 @@ namespace VallaRel
 {
     [global::System.Serializable()]
     [ComVisible(true)]
-    public class ClrObject : MarshalByRefObject, IClrObject
+    public class ClrObject : System.MarshalByRefObject, IClrObject
     {
         private bool m_isOwner;
 
@@ -131,7 +131,7 @@ namespace VallaRel
 
             m_type = null;
             m_genericTypes = null;
-            m_unmanagedObject = IntPtr.Zero;
+            m_unmanagedObject = System.IntPtr.Zero;
         }
 
         /// <summary>
@@ -237,15 +237,15 @@ namespace VallaRel
                 {
                     if ((parameters == null) || (parameters.Length == 0))
                     {
-                        m_object = Activator.CreateInstance(m_type);
+                        m_object = System.Activator.CreateInstance(m_type);
                     }
                     else
                     {
-                        m_object = Activator.CreateInstance(m_type, (object[])parameters);
+                        m_object = System.Activator.CreateInstance(m_type, (object[])parameters);
                     }
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // All failures, including the ones raised just above, are passed through
                 // ClrUtils.ThrowException.
@@ -269,26 +269,26 @@ namespace VallaRel
 
                     if ((parameters == null) || (parameters.Length == 0))
                     {
-                        m_object = Activator.CreateInstance(m_type);
+                        m_object = System.Activator.CreateInstance(m_type);
                     }
                     else
                     {
-                        m_object = Activator.CreateInstance(m_type, (object[])parameters);
+                        m_object = System.Activator.CreateInstance(m_type, (object[])parameters);
                     }
                 }
                 else
                 {
                     if ((parameters == null) || (parameters.Length == 0))
                     {
-                        m_object = Activator.CreateInstance(m_type);
+                        m_object = System.Activator.CreateInstance(m_type);
                     }
                     else
                     {
-                        m_object = Activator.CreateInstance(m_type, (object[])parameters);
+                        m_object = System.Activator.CreateInstance(m_type, (object[])parameters);
                     }
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -586,7 +586,7 @@ namespace VallaRel
                 result = paramsMethodInfo.Invoke(this.m_object, (ObjectArray)ParameterAndArguments);
                 return true;
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 // Any failure here reports false, so the caller rethrows the original
                 // NotSupportedException instead of this error.
@@ -722,7 +722,7 @@ namespace VallaRel
 
             m_type = null;
             m_genericTypes = null;
-            m_unmanagedObject = IntPtr.Zero;
+            m_unmanagedObject = System.IntPtr.Zero;
 
             // Forces a full collection on every call, which costs time in proportion to the
             // managed heap.
@@ -830,7 +830,7 @@ namespace VallaRel
             {
                 return (bool)m_object;
             }
-            return Convert.ToBoolean(m_object);
+            return System.Convert.ToBoolean(m_object);
         }
 
         [DispId(38)]
@@ -843,7 +843,7 @@ namespace VallaRel
             {
                 return (byte)m_object;
             }
-            return Convert.ToByte(m_object);
+            return System.Convert.ToByte(m_object);
         }
 
         [DispId(39)]
@@ -856,7 +856,7 @@ namespace VallaRel
             {
                 return (sbyte)m_object;
             }
-            return Convert.ToSByte(m_object);
+            return System.Convert.ToSByte(m_object);
         }
 
         [DispId(40)]
@@ -873,7 +873,7 @@ namespace VallaRel
             {
                 return (Char)(char)m_object;
             }
-            return (Char)Convert.ToChar(m_object);
+            return (Char)System.Convert.ToChar(m_object);
         }
 
         [DispId(41)]
@@ -891,7 +891,7 @@ namespace VallaRel
                 return (Decimal)m_object;
             }
 
-            return (Decimal)Convert.ToDecimal(m_object);
+            return (Decimal)System.Convert.ToDecimal(m_object);
         }
 
         [DispId(42)]
@@ -904,7 +904,7 @@ namespace VallaRel
             {
                 return (double)m_object;
             }
-            return Convert.ToDouble(m_object);
+            return System.Convert.ToDouble(m_object);
         }
 
         [DispId(43)]
@@ -917,7 +917,7 @@ namespace VallaRel
             {
                 return (float)m_object;
             }
-            return Convert.ToSingle(m_object);
+            return System.Convert.ToSingle(m_object);
         }
 
         [DispId(44)]
@@ -930,7 +930,7 @@ namespace VallaRel
             {
                 return (int)m_object;
             }
-            return Convert.ToInt32(m_object);
+            return System.Convert.ToInt32(m_object);
         }
 
         [DispId(45)]
@@ -943,7 +943,7 @@ namespace VallaRel
             {
                 return (uint)m_object;
             }
-            return Convert.ToUInt32(m_object);
+            return System.Convert.ToUInt32(m_object);
         }
 
         [DispId(46)]
@@ -956,7 +956,7 @@ namespace VallaRel
             {
                 return (long)m_object;
             }
-            return Convert.ToInt64(m_object);
+            return System.Convert.ToInt64(m_object);
         }
 
         [DispId(47)]
@@ -969,7 +969,7 @@ namespace VallaRel
             {
                 return (ulong)m_object;
             }
-            return Convert.ToUInt64(m_object);
+            return System.Convert.ToUInt64(m_object);
         }
 
         [DispId(48)]
@@ -1010,7 +1010,7 @@ namespace VallaRel
             {
                 return (short)m_object;
             }
-            return Convert.ToInt16(m_object);
+            return System.Convert.ToInt16(m_object);
         }
 
         [DispId(52)]
@@ -1023,7 +1023,7 @@ namespace VallaRel
             {
                 return (ushort)m_object;
             }
-            return Convert.ToUInt16(m_object);
+            return System.Convert.ToUInt16(m_object);
         }
 
         [DispId(53)]
@@ -1036,7 +1036,7 @@ namespace VallaRel
             {
                 return (string)m_object;
             }
-            return Convert.ToString(m_object);
+            return System.Convert.ToString(m_object);
         }
 
         [DispId(54)]
@@ -1047,7 +1047,7 @@ namespace VallaRel
 
             // The value is widened to a 64-bit integer first, so any numeric type that Convert can
             // handle becomes the pointer value.
-            return new IntPtr(Convert.ToInt64(m_object));
+            return new IntPtr(System.Convert.ToInt64(m_object));
         }
 
         [DispId(55)]
@@ -1293,7 +1293,7 @@ namespace VallaRel
                 }
                 return pi.GetValue(m_object, null);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1347,7 +1347,7 @@ namespace VallaRel
                     return pi.GetValue(m_object, (ObjectArray)new object[] { ClrUtils.UnwrapObject(Index) });
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1400,7 +1400,7 @@ namespace VallaRel
                 }
                 return pi.GetValue(m_object, (ObjectArray)new object[] { ClrUtils.UnwrapObject(Index) });
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1418,7 +1418,7 @@ namespace VallaRel
                 }
                 return pi.GetValue(m_object, Index);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1444,7 +1444,7 @@ namespace VallaRel
                 // it is set.
                 pi.SetValue(m_object, ClrUtils.WrapObject(Value, pi.PropertyType), null);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1506,7 +1506,7 @@ namespace VallaRel
                     pi.SetValue(m_object, val, (ObjectArray)new object[] { Index });
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1524,7 +1524,7 @@ namespace VallaRel
                 }
                 pi.SetValue(m_object, ClrUtils.WrapObject(Value, pi.PropertyType), Index);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1580,7 +1580,7 @@ namespace VallaRel
                     }
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1610,7 +1610,7 @@ namespace VallaRel
                 }
                 pi.SetValue(m_object, ClrUtils.WrapObject(Value, pi.PropertyType), Index);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1646,7 +1646,7 @@ namespace VallaRel
                 }
                 return mi.Invoke(m_object, null);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1695,7 +1695,7 @@ namespace VallaRel
                 // never reaches the conversion.
                 return pm.Invoke(m_object, ClrUtils.GetMethodParameterTypedObjectArray(Parameters, ParameterTypes, this, (System.Reflection.MethodInfo)pm));
             }
-            catch (NotSupportedException nsex) //Probable params Parameter
+            catch (System.NotSupportedException nsex) //Probable params Parameter
             {
                 object result;
 
@@ -1712,7 +1712,7 @@ namespace VallaRel
                     throw nsex;
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1754,7 +1754,7 @@ namespace VallaRel
                 }
                 return mi.Invoke(m_object, null);
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1790,7 +1790,7 @@ namespace VallaRel
                 }
                 return mi.Invoke(m_object, ClrUtils.GetMethodParameterTypedObjectArray(Parameters, ParameterTypes, this, (System.Reflection.MethodInfo)mi));
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1837,7 +1837,7 @@ namespace VallaRel
                     m_callBacks.Add(callBack);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1863,7 +1863,7 @@ namespace VallaRel
                     UnhookEvent(callBack);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1890,7 +1890,7 @@ namespace VallaRel
                     m_callBacks.Add(callBack);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1914,7 +1914,7 @@ namespace VallaRel
                     UnhookEvent(callBack);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1947,7 +1947,7 @@ namespace VallaRel
                     ei.AddEventHandler(this, (Delegate)delEventHandler);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1977,7 +1977,7 @@ namespace VallaRel
                     ei.RemoveEventHandler(this, (Delegate)delEventHandler);
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -1998,7 +1998,7 @@ namespace VallaRel
                 // attached.
                 ei.AddEventHandler(m_object, ConvertDelegate(EventHandler, (Type)ei.EventHandlerType));
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -2017,7 +2017,7 @@ namespace VallaRel
 
                 ei.RemoveEventHandler(this, (Delegate)ConvertDelegate(EventHandler, ei.EventHandlerType));
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -2184,7 +2184,7 @@ namespace VallaRel
 
                 return (Delegate)del;
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 throw ClrUtils.ThrowException(ex);
             }
@@ -2209,7 +2209,7 @@ namespace VallaRel
             {
                 return DateTime.FromOADate((double)m_object);
             }
-            return Convert.ToDateTime(m_object);
+            return System.Convert.ToDateTime(m_object);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using VallaRel.Runtime.Serialization;
 using VallaRel.Collections;
 using VallaRel.Reflection;

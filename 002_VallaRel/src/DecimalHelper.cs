@@ -18,7 +18,7 @@ namespace VallaRel
         {
             // The explicit cast is redundant; Convert.ToDecimal already yields decimal and returns
             // 0 for null.
-            return (Decimal)Convert.ToDecimal(Value);
+            return (Decimal)System.Convert.ToDecimal(Value);
         }
 
         [DispId(1)]

@@ -222,13 +222,13 @@ namespace VallaRel
             {
                 // With arguments, the delegate's (object, IntPtr) constructor binds the target
                 // instance and the method pointer; the array holds exactly two entries here.
-                this._instance = new ClrObject(Activator.CreateInstance(genericType, args));
+                this._instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
             }
             else
             {
                 // Reached only when no arguments are passed; the public constructors always pass
                 // two, so they never take this path.
-                this._instance = new ClrObject(Activator.CreateInstance(genericType));
+                this._instance = new ClrObject(System.Activator.CreateInstance(genericType));
             }
             
             // Type fields are set only after the instance was created, so a failing CreateInstance
@@ -612,11 +612,11 @@ namespace VallaRel
             {
                 // The delegate's (object, IntPtr) constructor binds target and method pointer; the
                 // public constructors always pass these two values.
-                this._instance = new ClrObject(Activator.CreateInstance(genericType, args));
+                this._instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
             }
             else
             {
-                this._instance = new ClrObject(Activator.CreateInstance(genericType));
+                this._instance = new ClrObject(System.Activator.CreateInstance(genericType));
             }
             
             this._t1 = t1;

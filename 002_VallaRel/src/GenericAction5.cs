@@ -110,8 +110,8 @@ namespace VallaRel {
             System.Type generic = typeof(Action<,,,,>).MakeGenericType(t1, t2, t3, t4, t5);
             // Callers always pass two arguments, so the parameterless branch runs only if the
             // helper is called with none.
-            if (args.Length > 0) { _instance = new ClrObject(Activator.CreateInstance(generic, args)); }
-            else { _instance = new ClrObject(Activator.CreateInstance(generic)); }
+            if (args.Length > 0) { _instance = new ClrObject(System.Activator.CreateInstance(generic, args)); }
+            else { _instance = new ClrObject(System.Activator.CreateInstance(generic)); }
             _t1 = t1; _t2 = t2; _t3 = t3; _t4 = t4; _t5 = t5;
         }
         #endregion;

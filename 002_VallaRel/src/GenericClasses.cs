@@ -167,9 +167,9 @@ namespace VallaRel {
             // With no arguments, the parameterless overload is used. Both public callers always
             // pass the target and the method pointer.
             if (args.Length != 0)
-                _instance = new ClrObject(Activator.CreateInstance(typeFunc, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(typeFunc, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(typeFunc));
+                _instance = new ClrObject(System.Activator.CreateInstance(typeFunc));
 
             _t1 = t1;
             _t2 = t2;
@@ -454,9 +454,9 @@ namespace VallaRel {
         private void CreateGenericFunc13(Type t1, Type t2, Type t3, Type t4, Type t5, Type t6, Type t7, Type t8, Type t9, Type t10, Type t11, Type t12, Type t13, params object[] args) {
             Type typeFunc = typeof(Func<,,,,,,,,,,,,>).MakeGenericType((Type)t1, (Type)t2, (Type)t3, (Type)t4, (Type)t5, (Type)t6, (Type)t7, (Type)t8, (Type)t9, (Type)t10, (Type)t11, (Type)t12, (Type)t13);
             if (args.Length != 0)
-                _instance = new ClrObject(Activator.CreateInstance(typeFunc, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(typeFunc, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(typeFunc));
+                _instance = new ClrObject(System.Activator.CreateInstance(typeFunc));
 
             _t1 = t1;
             _t2 = t2;

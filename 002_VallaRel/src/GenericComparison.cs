@@ -175,10 +175,10 @@ namespace VallaRel
 				// create the object
 				if(args.Length > 0)
 					// create the generic comparison object
-					_instance = new ClrObject(Activator.CreateInstance(type, args));
+					_instance = new ClrObject(System.Activator.CreateInstance(type, args));
 				else
 					// create the generic comparison object
-					_instance = new ClrObject(Activator.CreateInstance(type));
+					_instance = new ClrObject(System.Activator.CreateInstance(type));
 				// set the T
 				_t = t;
 			}

@@ -105,11 +105,11 @@ namespace VallaRel
             // arguments the parameterless constructor is tried.
             if (args.Length != 0)
             {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type, args));
             }
             else
             {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type));
             }
             // T1 and T2 are assigned only after construction succeeds, so a failed build leaves no
             // half-set type arguments behind.

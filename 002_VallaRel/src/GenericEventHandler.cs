@@ -94,11 +94,11 @@ namespace VallaRel
             System.Type type = typeof(EventHandler<>).MakeGenericType(new System.Type[] { (System.Type)t });
             if (args.Length != 0)
             {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type, args));
             }
             else
             {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type));
             }
             // Set only after the delegate exists, so T never describes a delegate that failed to
             // build.

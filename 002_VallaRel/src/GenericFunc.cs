@@ -93,11 +93,11 @@ namespace VallaRel
             System.Type type = typeof(Func<>).MakeGenericType(new System.Type[] { (System.Type)t });
             if (args.Length != 0)
             {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type, args));
             }
             else
             {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type));
             }
             // T is recorded only after Activator succeeds.
             _t = t;

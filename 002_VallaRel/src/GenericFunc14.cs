@@ -233,11 +233,11 @@ namespace VallaRel
             // constructor, so that branch throws at run time.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(type, args)); 
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args)); 
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(type)); 
+                _instance = new ClrObject(System.Activator.CreateInstance(type)); 
             }
             
             this._t1 = t1;

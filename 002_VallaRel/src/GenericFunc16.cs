@@ -269,11 +269,11 @@ namespace VallaRel
 			// parameterless path applies only when no extra arguments are given.
 			if (args.Length > 0)
 			{
-				_instance = new ClrObject(Activator.CreateInstance(objectType, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(objectType, args));
 			}
 			else
 			{
-				_instance = new ClrObject(Activator.CreateInstance(objectType));
+				_instance = new ClrObject(System.Activator.CreateInstance(objectType));
 			}
 
 			// Type fields are set only after the instance is created, so a failed creation leaves

@@ -115,8 +115,8 @@ namespace VallaRel
 
             // An empty args array falls back to the parameterless constructor; both public
             // constructors always pass one item per type.
-            if (args.Length != 0) _instance = new ClrObject(Activator.CreateInstance(instanceType, args));
-            else _instance = new ClrObject(Activator.CreateInstance(instanceType));
+            if (args.Length != 0) _instance = new ClrObject(System.Activator.CreateInstance(instanceType, args));
+            else _instance = new ClrObject(System.Activator.CreateInstance(instanceType));
 
             // Types are stored only after creation succeeds, so a failed constructor leaves them
             // unset.
@@ -314,8 +314,8 @@ namespace VallaRel
         {
             var instanceType = typeof(Tuple<,,>).MakeGenericType(t1, t2, t3);
 
-            if (args.Length != 0) _instance = new ClrObject(Activator.CreateInstance(instanceType, args));
-            else _instance = new ClrObject(Activator.CreateInstance(instanceType));
+            if (args.Length != 0) _instance = new ClrObject(System.Activator.CreateInstance(instanceType, args));
+            else _instance = new ClrObject(System.Activator.CreateInstance(instanceType));
 
             _t1 = t1;
             _t2 = t2;
@@ -507,8 +507,8 @@ namespace VallaRel
         {
             var instanceType = typeof(Tuple<,,,>).MakeGenericType(t1, t2, t3, t4);
 
-            if (args.Length != 0) _instance = new ClrObject(Activator.CreateInstance(instanceType, args));
-            else _instance = new ClrObject(Activator.CreateInstance(instanceType));
+            if (args.Length != 0) _instance = new ClrObject(System.Activator.CreateInstance(instanceType, args));
+            else _instance = new ClrObject(System.Activator.CreateInstance(instanceType));
 
             _t1 = t1;
             _t2 = t2;
@@ -710,8 +710,8 @@ namespace VallaRel
         {
             var instanceType = typeof(Tuple<,,,,>).MakeGenericType(t1, t2, t3, t4, t5);
 
-            if (args.Length != 0) _instance = new ClrObject(Activator.CreateInstance(instanceType, args));
-            else _instance = new ClrObject(Activator.CreateInstance(instanceType));
+            if (args.Length != 0) _instance = new ClrObject(System.Activator.CreateInstance(instanceType, args));
+            else _instance = new ClrObject(System.Activator.CreateInstance(instanceType));
 
             _t1 = t1;
             _t2 = t2;

@@ -170,9 +170,9 @@ namespace VallaRel
             // With six params always passed, args has six entries here even when they are null;
             // Activator then picks the constructor that matches those values.
             if (args.Length > 0)
-                this._instance = new ClrObject(Activator.CreateInstance(type, args));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                this._instance = new ClrObject(Activator.CreateInstance(type));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type));
 
             this._t1 = t1;
             this._t2 = t2;

@@ -176,9 +176,9 @@ namespace VallaRel
             // args always has seven entries from the constructors, so the first branch is the one
             // normally taken.
             if (args.Length > 0)
-                this._instance = new ClrObject(Activator.CreateInstance(type, args));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                this._instance = new ClrObject(Activator.CreateInstance(type));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type));
 
             this._t1 = t1;
             this._t2 = t2;

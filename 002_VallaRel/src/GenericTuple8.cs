@@ -195,9 +195,9 @@ namespace VallaRel
             // args always carries eight entries from the constructors, so Activator matches the
             // eight-argument constructor.
             if (args.Length > 0)
-                this._instance = new ClrObject(Activator.CreateInstance(type, args));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                this._instance = new ClrObject(Activator.CreateInstance(type));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type));
 
             this._t1 = t1;
             this._t2 = t2;

@@ -23,7 +23,6 @@ namespace VallaRel
         /// Hidden from COM because GenericUriParserOptions is a framework enum; COM clients reach a
         /// parser through the other constructors or the conversions.
         /// </summary>
-        [ComVisible(false)]
         public GenericUriParser(System.GenericUriParserOptions options)
         {
             _GenericUriParser = new System.GenericUriParser(options);

@@ -90,9 +90,9 @@ namespace VallaRel
             // target must be assignable to t or creation fails.
             System.Type weakReference = typeof (System.WeakReference<>).MakeGenericType(t);
             if (args.Length > 0)
-                this._instance = new ClrObject(Activator.CreateInstance(weakReference, args));
+                this._instance = new ClrObject(System.Activator.CreateInstance(weakReference, args));
             else
-                this._instance = new ClrObject(Activator.CreateInstance(weakReference));
+                this._instance = new ClrObject(System.Activator.CreateInstance(weakReference));
             this._t = t;
         }
         [ComVisible(true)]

@@ -172,9 +172,9 @@ namespace VallaRel
 			var newType = typeof(Predicate<>).MakeGenericType(t);
 
 			if (args.Length > 0)
-				_instance = new ClrObject(Activator.CreateInstance(newType, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(newType, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(newType));
+				_instance = new ClrObject(System.Activator.CreateInstance(newType));
 
 			_t = t;
 		}
@@ -518,9 +518,9 @@ namespace VallaRel
 			var newType = typeof(Func<,>).MakeGenericType(t1, t2);
 
 			if (args.Length > 0)
-				_instance = new ClrObject(Activator.CreateInstance(newType, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(newType, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(newType));
+				_instance = new ClrObject(System.Activator.CreateInstance(newType));
 
 			_t1 = t1;
 			_t2 = t2;

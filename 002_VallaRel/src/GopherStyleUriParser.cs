@@ -14,7 +14,6 @@ namespace VallaRel
             this._GopherStyleUriParser = gopherStyleUriParser;
         }
 
-        [ComVisible(false)]
         public GopherStyleUriParser()
         {
             _GopherStyleUriParser = new System.GopherStyleUriParser();

@@ -19,7 +19,6 @@ namespace VallaRel
         }
 
         #region Constructors
-        [ComVisible(false)]
         public Guid(ByteArray b)
         {
             this._Guid = new System.Guid(b);
@@ -29,20 +28,17 @@ namespace VallaRel
         /// Marked not CLS-compliant because of the unsigned parameters; the signed overload below
         /// is the compliant alternative.
         /// </summary>
-        [ComVisible(false)]
         [global::System.CLSCompliant(false)]
         public Guid(uint a, ushort b, ushort c, byte d, byte e, byte f, byte g, byte h, byte i, byte j, byte k)
         {
             _Guid = new System.Guid(a, b, c, d, e, f, g, h, i, j, k);
         }
 
-        [ComVisible(false)]
         public Guid(int a, short b, short c, ByteArray d)
         {
             _Guid = new System.Guid(a, b, c, d);
         }
 
-        [ComVisible(false)]
         public Guid(int a, short b, short c, byte d, byte e, byte f, byte g, byte h, byte i, byte j, byte k)
         {
             _Guid = new System.Guid(a, b, c, d, e, f, g, h, i, j, k);

@@ -57,11 +57,11 @@ namespace VallaRel
             }
         }
 
-        public static implicit operator IntPtr(System.IntPtr intPtr) {
+        public static implicit operator IntPtr(nint intPtr) {
             return new IntPtr(intPtr);
         }
         
-        public static implicit operator System.IntPtr(IntPtr intPtr) {
+        public static implicit operator nint(IntPtr intPtr) {
             if (intPtr != null){
                 return intPtr._IntPtr;
             }

@@ -30,7 +30,7 @@ namespace VallaRel
                 {
                     // IntPtr.Zero is passed as the instance pointer because only static methods of
                     // string are invoked through this wrapper.
-                    _Instance = new ClrObject(typeof(string), IntPtr.Zero);
+                    _Instance = new ClrObject(typeof(string), System.IntPtr.Zero);
                 }
                 return _Instance;
             }
@@ -442,7 +442,7 @@ namespace VallaRel
         public string GetString(object Value)
         {
             // Convert.ToString returns an empty string for a null value.
-            return Convert.ToString(Value);
+            return System.Convert.ToString(Value);
         }
 
         [DispId(57)]

@@ -803,7 +803,7 @@ namespace VallaRel.Threading
         /// callback is not checked here; it only fails when cancellation fires.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public CancellationTokenRegistration Register(Action callback)
+        public System.Threading.CancellationTokenRegistration Register(Action callback)
         {
             return _CancellationToken.Register(() =>
             {
@@ -816,7 +816,7 @@ namespace VallaRel.Threading
         /// registration time rather than on the thread that cancels.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public CancellationTokenRegistration Register(Action callback, bool useSynchronizationContext)
+        public System.Threading.CancellationTokenRegistration Register(Action callback, bool useSynchronizationContext)
         {
             return _CancellationToken.Register(() =>
             {
@@ -831,7 +831,7 @@ namespace VallaRel.Threading
         /// what the callback receives.
         /// </summary>
         [System.Runtime.InteropServices.DispId(5)]
-        public CancellationTokenRegistration Register(GenericAction callback, object state)
+        public System.Threading.CancellationTokenRegistration Register(GenericAction callback, object state)
         {
             return _CancellationToken.Register((obj) =>
             {
@@ -844,7 +844,7 @@ namespace VallaRel.Threading
         /// ClrObject state.
         /// </summary>
         [System.Runtime.InteropServices.DispId(6)]
-        public CancellationTokenRegistration Register(GenericAction callback, ClrObject state)
+        public System.Threading.CancellationTokenRegistration Register(GenericAction callback, ClrObject state)
         {
             return _CancellationToken.Register((obj) =>
             {
@@ -857,7 +857,7 @@ namespace VallaRel.Threading
         /// through unchanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(7)]
-        public CancellationTokenRegistration Register(GenericAction callback, object state, bool useSynchronizationContext)
+        public System.Threading.CancellationTokenRegistration Register(GenericAction callback, object state, bool useSynchronizationContext)
         {
             return _CancellationToken.Register((obj) =>
             {
@@ -866,7 +866,7 @@ namespace VallaRel.Threading
             , ClrUtils.UnwrapObject(state), useSynchronizationContext);
         }
         [System.Runtime.InteropServices.DispId(8)]
-        public CancellationTokenRegistration Register(GenericAction callback, ClrObject state,
+        public System.Threading.CancellationTokenRegistration Register(GenericAction callback, ClrObject state,
             bool useSynchronizationContext)
         {
             return _CancellationToken.Register((obj) =>

@@ -487,7 +487,7 @@ namespace VallaRel.Common
         {
             return Enumerable.Range(0, hex.Length)
                      .Where(x => x % 2 == 0)
-                     .Select(x => Convert.ToByte(hex.Substring(x, 2), 16))
+                     .Select(x => System.Convert.ToByte(hex.Substring(x, 2), 16))
                      .ToArray();
         }
 
@@ -620,7 +620,7 @@ namespace VallaRel.Common
         /// interface, or has a base class equal to it or built from it. The walk stops before
         /// object.
         /// </summary>
-        internal static bool ValidateGenericType(System.Type objType, System.Type validatedType)
+        internal static bool ValidateGenericType(this System.Type objType, System.Type validatedType)
         {
             System.Type thisType = objType.GetGenericTypeDefinition();
 
@@ -681,7 +681,7 @@ namespace VallaRel.Common
 
             try
             {
-                int int32Value = Convert.ToInt32(value);
+                int int32Value = System.Convert.ToInt32(value);
                 color = new VallaRel.Drawing.Color(System.Drawing.ColorTranslator.FromWin32(int32Value));
                 return true;
             }
@@ -741,7 +741,7 @@ namespace VallaRel.Common
             color = null;
             try
             {
-                int argb = Convert.ToInt32(value);
+                int argb = System.Convert.ToInt32(value);
                 System.Drawing.Color systemColor = System.Drawing.Color.FromArgb(argb);
                 color = new VallaRel.Drawing.Color(systemColor);
                 return true;
@@ -762,7 +762,7 @@ namespace VallaRel.Common
             color = null;
             try
             {
-                byte[] colorBytes = BitConverter.GetBytes(Convert.ToInt64(value));
+                byte[] colorBytes = System.BitConverter.GetBytes(System.Convert.ToInt64(value));
                 byte red = colorBytes[0];
                 byte green = colorBytes[1];
                 byte blue = colorBytes[2];
@@ -966,12 +966,12 @@ namespace VallaRel.Common
             }
             catch (TargetParameterCountException) { }
             catch (TargetException) { }
-            catch (InvalidOperationException) { }
-            catch (MethodAccessException) { }
-            catch (MemberAccessException) { }
-            catch (NotSupportedException) { }
-            catch (InvalidCastException) { }
-            catch (ArgumentException) { }
+            catch (System.InvalidOperationException) { }
+            catch (System.MethodAccessException) { }
+            catch (System.MemberAccessException) { }
+            catch (System.NotSupportedException) { }
+            catch (System.InvalidCastException) { }
+            catch (System.ArgumentException) { }
             catch (TargetInvocationException ex)
             {
                 if (ex.InnerException != null)
@@ -997,11 +997,11 @@ namespace VallaRel.Common
             }
             catch (TargetParameterCountException) { }
             catch (TargetException) { }
-            catch (InvalidOperationException) { }
-            catch (MethodAccessException) { }
-            catch (MemberAccessException) { }
-            catch (NotSupportedException) { }
-            catch (ArgumentException) { }
+            catch (System.InvalidOperationException) { }
+            catch (System.MethodAccessException) { }
+            catch (System.MemberAccessException) { }
+            catch (System.NotSupportedException) { }
+            catch (System.ArgumentException) { }
             catch (TargetInvocationException ex)
             {
                 if (ex.InnerException != null)

@@ -146,7 +146,7 @@ namespace VallaRel.Common
 
         internal static dynamic ChangeType(object rObject, Type type)
         {
-            return Convert.ChangeType(rObject, (System.Type)type);
+            return System.Convert.ChangeType(rObject, (System.Type)type);
         }
 
         /// <summary>
@@ -269,7 +269,7 @@ namespace VallaRel.Common
 
                 uint ucolorValue;
                 if(uint.TryParse(obj.ToString(), out ucolorValue))
-                    return new VallaRel.Drawing.Color(System.Drawing.Color.FromArgb(Convert.ToInt32(ucolorValue)));
+                    return new VallaRel.Drawing.Color(System.Drawing.Color.FromArgb(System.Convert.ToInt32(ucolorValue)));
             }
 
             var returnValue = CreateTypeCast(obj, type);
@@ -835,7 +835,7 @@ namespace VallaRel.Common
             if (elementTypes == null || elementTypes.Length == 0)
                 return objectArray;
 
-            if (objectArray.GetType().GetElementType() != typeof(object))
+            if ((System.Type)objectArray.GetType().GetElementType() != typeof(object))
                 return objectArray;
 
             //make sure the element array does not exceed the length of object array.
@@ -971,6 +971,18 @@ namespace VallaRel.Common
                 return null;
             
             return new TypeArray(array);
+        }
+    }
+
+    /// <summary>
+    /// The extension form of ClrUtils.CreateTypeArray that callers use on a framework type array:
+    /// new System.Type[] { ... }.CreateTypeArray().
+    /// </summary>
+    internal static class ClrTypeArrayExtensions
+    {
+        internal static TypeArray CreateTypeArray(this System.Type[] array)
+        {
+            return ClrUtils.CreateTypeArray(array);
         }
     }
 }

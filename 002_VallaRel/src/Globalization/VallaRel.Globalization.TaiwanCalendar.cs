@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using MapAlias = VallaRel.Common.CNSingleton<VallaRel.Common.ClrObjectMap>;
 using VallaRel.Security;
 
 namespace VallaRel.Globalization

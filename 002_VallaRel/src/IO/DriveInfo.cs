@@ -46,7 +46,7 @@ namespace VallaRel.IO
 		{
 			if (rObject == null)
 				return null;
-			return new DriveInfo(rObject.UnwrapObject<System.IO.DriveInfo>());
+			return new DriveInfo(rObject.UnWrap<System.IO.DriveInfo>());
 		}
 		public static implicit operator ClrObject(DriveInfo driveInfo)
 		{

@@ -183,7 +183,7 @@ namespace VallaRel.IO
 		{
 			if (rObject == null)
 				return null;
-			return new IOException(rObject.UnwrapObject<System.IO.IOException>());
+			return new IOException(rObject.UnWrap<System.IO.IOException>());
 		}
 		public static implicit operator ClrObject(IOException iOException)
 		{

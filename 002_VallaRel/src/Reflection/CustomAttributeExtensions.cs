@@ -66,7 +66,7 @@ namespace VallaRel.Reflection
                 {
                     // IntPtr.Zero is passed alongside the type because there is no target
                     // instance: every method invoked through this wrapper is static.
-                    _Instance = new ClrObject(typeof(System.Reflection.CustomAttributeExtensions), IntPtr.Zero);
+                    _Instance = new ClrObject(typeof(System.Reflection.CustomAttributeExtensions), System.IntPtr.Zero);
                 }
 
                 return _Instance;

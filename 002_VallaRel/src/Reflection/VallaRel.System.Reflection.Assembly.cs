@@ -10,7 +10,6 @@ namespace VallaRel.Reflection {
     using VallaRel.Security;
     using VallaRel.Security.Policy;
 
-    public delegate Module ModuleResolveEventHandler(object sender, VallaRel.ResolveEventArgs e);
 
 
 

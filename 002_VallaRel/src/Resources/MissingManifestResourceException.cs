@@ -6,10 +6,11 @@ using VallaRel.Collections;
 using VallaRel.Common;
 using VallaRel.Runtime.Serialization;
 
-using MS = System.Resources;
 
 namespace VallaRel.Resources
 {
+    using MS = System.Resources;
+
     /// <summary>
     /// Wraps System.Resources.MissingManifestResourceException for COM and scripting clients. The
     /// wrapper is not itself an exception, so it carries the wrapped instance rather than being

@@ -109,12 +109,12 @@ namespace VallaRel.Threading
             return _AutoResetEvent.Set();
         }
         [DispId(3)]
-        public EventWaitHandleSecurity GetAccessControl()
+        public System.Security.AccessControl.EventWaitHandleSecurity GetAccessControl()
         {
             return _AutoResetEvent.GetAccessControl();
         }
         [DispId(4)]
-        public void SetAccessControl(EventWaitHandleSecurity eventSecurity)
+        public void SetAccessControl(System.Security.AccessControl.EventWaitHandleSecurity eventSecurity)
         {
             _AutoResetEvent.SetAccessControl(eventSecurity);
         }

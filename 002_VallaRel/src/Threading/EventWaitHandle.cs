@@ -52,7 +52,7 @@ namespace VallaRel.Threading
         /// <summary>
         /// eventSecurity only takes effect when the named event is newly created.
         /// </summary>
-        public EventWaitHandle(bool initialState, System.Threading.EventResetMode mode, string name, out bool createdNew, EventWaitHandleSecurity eventSecurity)
+        public EventWaitHandle(bool initialState, System.Threading.EventResetMode mode, string name, out bool createdNew, System.Security.AccessControl.EventWaitHandleSecurity eventSecurity)
         {
             _EventWaitHandle = new System.Threading.EventWaitHandle(initialState, mode, name, out createdNew, eventSecurity);
         }
@@ -129,12 +129,12 @@ namespace VallaRel.Threading
             return _EventWaitHandle.Set();
         }
         [DispId(3)]
-        public EventWaitHandleSecurity GetAccessControl()
+        public System.Security.AccessControl.EventWaitHandleSecurity GetAccessControl()
         {
             return _EventWaitHandle.GetAccessControl();
         }
         [DispId(4)]
-        public void SetAccessControl(EventWaitHandleSecurity eventSecurity)
+        public void SetAccessControl(System.Security.AccessControl.EventWaitHandleSecurity eventSecurity)
         {
             _EventWaitHandle.SetAccessControl(eventSecurity);
         }

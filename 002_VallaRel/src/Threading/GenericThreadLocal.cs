@@ -140,8 +140,8 @@ namespace VallaRel.Threading
 
             // With no args the parameterless constructor is used, leaving values at T's default.
             _instance = args.Length > 0?
-                    new ClrObject(Activator.CreateInstance(gType, args)):
-                    new ClrObject(Activator.CreateInstance(gType));
+                    new ClrObject(System.Activator.CreateInstance(gType, args)):
+                    new ClrObject(System.Activator.CreateInstance(gType));
 
             _t = t;
         }

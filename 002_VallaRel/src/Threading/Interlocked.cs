@@ -29,7 +29,7 @@ namespace VallaRel.Threading
             get
             {
                 return _Instance??
-                (_Instance = new ClrObject(typeof(System.Threading.Interlocked), IntPtr.Zero));
+                (_Instance = new ClrObject(typeof(System.Threading.Interlocked), System.IntPtr.Zero));
             }
         }
 

@@ -119,13 +119,13 @@ namespace VallaRel.Threading
 		}
 
 		[DispId(3)]
-		public EventWaitHandleSecurity GetAccessControl()
+		public System.Security.AccessControl.EventWaitHandleSecurity GetAccessControl()
 		{
 			return _ManualResetEvent.GetAccessControl();
 		}
 
 		[DispId(4)]
-		public void SetAccessControl(EventWaitHandleSecurity eventSecurity)
+		public void SetAccessControl(System.Security.AccessControl.EventWaitHandleSecurity eventSecurity)
 		{
 			_ManualResetEvent.SetAccessControl(eventSecurity);
 		}

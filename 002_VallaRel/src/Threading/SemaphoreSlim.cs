@@ -12,7 +12,7 @@ namespace VallaRel.Threading
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("04dd4efc-c080-49f9-a5a1-c53dcdc35f6f")]
     [ProgId("VallaRel.Threading.SemaphoreSlim")]
-    [ComSourceInterfaces(typeof(VallaRel.Object._Object)), ComVisible(true)]
+    [ComSourceInterfaces(typeof(IClrObject)), ComVisible(true)]
     public class SemaphoreSlim: IClrObject
     {
         /// <summary>

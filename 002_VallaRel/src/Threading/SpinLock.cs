@@ -11,7 +11,7 @@ namespace VallaRel.Threading
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("9f494f02-d8d6-4b91-b929-f6274edba8e0")]
     [ProgId("VallaRel.Threading.SpinLock")]
-    [ComSourceInterfaces(typeof(VallaRel.Object._Object)), ComVisible(true)]
+    [ComSourceInterfaces(typeof(IClrObject)), ComVisible(true)]
     public class SpinLock: IClrObject
     {
         private System.Threading.SpinLock _SpinLock;

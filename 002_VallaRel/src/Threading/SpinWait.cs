@@ -11,7 +11,7 @@ namespace VallaRel.Threading
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("01722c30-13b6-49b8-b853-8546bdc1ae73")]
     [ProgId("VallaRel.Threading.SpinWait")]
-    [ComSourceInterfaces(typeof(VallaRel.Object._Object)), ComVisible(true)]
+    [ComSourceInterfaces(typeof(IClrObject)), ComVisible(true)]
     public class SpinWait: IClrObject
     {
         private System.Threading.SpinWait _SpinWait;

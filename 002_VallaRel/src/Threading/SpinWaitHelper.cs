@@ -11,7 +11,7 @@ namespace VallaRel.Threading
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("a06c2625-5c26-4f86-b513-5b0acfc3b3de")]
     [ProgId("VallaRel.Threading.SpinWaitHelper")]
-    [ComSourceInterfaces(typeof(VallaRel.Object._Object)), ComVisible(true)]
+    [ComSourceInterfaces(typeof(IClrObject)), ComVisible(true)]
     public class SpinWaitHelper
     {
         [DispId(0)]

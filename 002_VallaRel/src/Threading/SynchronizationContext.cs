@@ -11,7 +11,7 @@ namespace VallaRel.Threading
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("035a4396-ab2b-4af4-986b-e967af7b60b7")]
     [ProgId("VallaRel.Threading.SynchronizationContext")]
-    [ComSourceInterfaces(typeof(VallaRel.Object._Object)), ComVisible(true)]
+    [ComSourceInterfaces(typeof(IClrObject)), ComVisible(true)]
     public class SynchronizationContext: IClrObject
     {
         private System.Threading.SynchronizationContext _SynchronizationContext;

@@ -11,7 +11,7 @@ namespace VallaRel.Threading
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("5145919d-9a51-49a2-9444-f4c0a8e25132")]
     [ProgId("VallaRel.Threading.SynchronizationContextHelper")]
-    [ComSourceInterfaces(typeof(VallaRel.Object._Object)), ComVisible(true)]
+    [ComSourceInterfaces(typeof(IClrObject)), ComVisible(true)]
     public class SynchronizationContextHelper
     {
         [DispId(0)]

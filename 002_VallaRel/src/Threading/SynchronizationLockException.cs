@@ -12,8 +12,8 @@ namespace VallaRel.Threading
     [ClassInterface(ClassInterfaceType.AutoDual)]
     [Guid("021df2e2-3c81-41c1-a86f-df936e3f51bb")]
     [ProgId("VallaRel.Threading.SynchronizationLockException")]
-    [ComDefaultInterface(typeof(_SynchronizationLockException))]
-    [ComSourceInterfaces(typeof(VallaRel.Object._Object), typeof(VallaRel.Runtime.InteropServices._Exception)), ComVisible(true)]
+    [ComDefaultInterface(typeof(IClrObject))]
+    [ComSourceInterfaces(typeof(IClrObject), typeof(VallaRel.Runtime.InteropServices._Exception)), ComVisible(true)]
     public class SynchronizationLockException: IClrObject
     {
         private System.Threading.SynchronizationLockException _SynchronizationLockException;

@@ -36,7 +36,7 @@ namespace VallaRel.Threading
         /// The inner exception wrapper is cast to the runtime type before it is handed to the
         /// runtime constructor, so the inner exception is stored in runtime form.
         /// </summary>
-        public ThreadInterruptedException(string message, VallaRel.System_.Exception innerException)
+        public ThreadInterruptedException(string message, VallaRel.Exception innerException)
         {
             this._ThreadInterruptedException = new System.Threading.ThreadInterruptedException(message, (System.Exception)innerException);
         }
@@ -45,7 +45,7 @@ namespace VallaRel.Threading
         /// Accepts a SystemException wrapper and unwraps it as a ThreadInterruptedException, so it
         /// only fits when the wrapped object really has that type.
         /// </summary>
-        public ThreadInterruptedException(VallaRel.System_.SystemException systemexception): this(ClrUtils.UnWrap<System.Threading.ThreadInterruptedException>(systemexception))
+        public ThreadInterruptedException(VallaRel.SystemException systemexception): this(ClrUtils.UnWrap<System.Threading.ThreadInterruptedException>(systemexception))
         {
 
         }
@@ -112,11 +112,11 @@ namespace VallaRel.Threading
         }
 
         [DispId(2)]
-        public VallaRel.System_.Exception InnerException
+        public VallaRel.Exception InnerException
         {
             // InnerException may be null; the cast passes that through, and callers should check
             // for it.
-            get { return (VallaRel.System_.Exception)this._ThreadInterruptedException.InnerException; }
+            get { return (VallaRel.Exception)this._ThreadInterruptedException.InnerException; }
         }
 
         [DispId(3)]
@@ -157,11 +157,11 @@ namespace VallaRel.Threading
         }
 
         [DispId(8)]
-        public VallaRel.System_.Exception GetBaseException()
+        public VallaRel.Exception GetBaseException()
         {
             // Walks InnerException to the innermost exception, and returns the wrapped one itself
             // if it has no inner exception.
-            return (VallaRel.System_.Exception)this._ThreadInterruptedException.GetBaseException();
+            return (VallaRel.Exception)this._ThreadInterruptedException.GetBaseException();
         }
 
         [DispId(9)]
@@ -197,11 +197,11 @@ namespace VallaRel.Threading
         }
 
         [DispId(14)]
-        public VallaRel.System_.SystemException AsSystemException()
+        public VallaRel.SystemException AsSystemException()
         {
             // The As* methods re-wrap the same runtime object under another interface, with no
             // copy, so state stays shared.
-            return ClrUtils.Wrap<VallaRel.System_.SystemException>(this._ThreadInterruptedException);
+            return ClrUtils.Wrap<VallaRel.SystemException>(this._ThreadInterruptedException);
         }
 
         [DispId(15)]
@@ -220,13 +220,13 @@ namespace VallaRel.Threading
         public new VallaRel.Type GetType()
         {
             // Reports the runtime exception type; GetWrappedType gives the wrapper class.
-            return (VallaRel.System_.Type)this._ThreadInterruptedException.GetType();
+            return (VallaRel.Type)this._ThreadInterruptedException.GetType();
         }
 
         [DispId(18)]
-        public VallaRel.System_.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (VallaRel.System_.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         [DispId(19)]

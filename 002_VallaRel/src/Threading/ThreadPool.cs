@@ -136,7 +136,7 @@ namespace VallaRel.Threading
         }
 
         [DispId(17)]
-        public RegisteredWaitHandle RegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, object state, VallaRel.System_.TimeSpan timeout, bool executeOnlyOnce)
+        public RegisteredWaitHandle RegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, object state, VallaRel.TimeSpan timeout, bool executeOnlyOnce)
         {
             // The TimeSpan is converted to the runtime form; the runtime accepts -1 ms for
             // infinite and rejects other negative spans.
@@ -144,19 +144,19 @@ namespace VallaRel.Threading
         }
 
         [DispId(18)]
-        public RegisteredWaitHandle RegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, ClrObject state, VallaRel.System_.TimeSpan timeout, bool executeOnlyOnce)
+        public RegisteredWaitHandle RegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, ClrObject state, VallaRel.TimeSpan timeout, bool executeOnlyOnce)
         {
             return (RegisteredWaitHandle)System.Threading.ThreadPool.RegisterWaitForSingleObject(waitObject, delegate (object state_, bool timedOut) { callBack(state_, timedOut); }, ClrUtils.UnwrapObject(state), (System.TimeSpan)timeout, executeOnlyOnce);
         }
 
         [DispId(19)]
-        public RegisteredWaitHandle UnsafeRegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, object state, VallaRel.System_.TimeSpan timeout, bool executeOnlyOnce)
+        public RegisteredWaitHandle UnsafeRegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, object state, VallaRel.TimeSpan timeout, bool executeOnlyOnce)
         {
             return (RegisteredWaitHandle)System.Threading.ThreadPool.UnsafeRegisterWaitForSingleObject(waitObject, delegate (object state_, bool timedOut) { callBack(state_, timedOut); }, ClrUtils.UnwrapObject(state), (System.TimeSpan)timeout, executeOnlyOnce);
         }
 
         [DispId(20)]
-        public RegisteredWaitHandle UnsafeRegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, ClrObject state, VallaRel.System_.TimeSpan timeout, bool executeOnlyOnce)
+        public RegisteredWaitHandle UnsafeRegisterWaitForSingleObject(WaitHandle waitObject, WaitOrTimerCallback callBack, ClrObject state, VallaRel.TimeSpan timeout, bool executeOnlyOnce)
         {
             return (RegisteredWaitHandle)System.Threading.ThreadPool.UnsafeRegisterWaitForSingleObject(waitObject, delegate (object state_, bool timedOut) { callBack(state_, timedOut); }, ClrUtils.UnwrapObject(state), (System.TimeSpan)timeout, executeOnlyOnce);
         }

@@ -132,11 +132,11 @@ namespace VallaRel.Collections.Concurrent
             // the parameterless case explicit.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(genericType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(genericType));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericType));
             }
             _t = t;
         }

@@ -129,11 +129,11 @@ namespace VallaRel.Collections.Concurrent
             System.Type gtype = typeof(System.Collections.Concurrent.ConcurrentBag<>).MakeGenericType(t);
             if (args.Length == 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(gtype));
+                _instance = new ClrObject(System.Activator.CreateInstance(gtype));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(gtype, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(gtype, args));
             }
             _t = t;
         }

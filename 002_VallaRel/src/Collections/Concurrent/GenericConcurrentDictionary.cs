@@ -185,11 +185,11 @@ namespace VallaRel.Collections.Concurrent
         /// </summary>
         private void CreateGenericConcurrentDictionary(Type t1, Type t2, params Object[] args)
         {
-            Type type = typeof(ConcurrentDictionary<,>).MakeGenericType(new Type[] { t1, t2 });
+            Type type = typeof(ConcurrentDictionary<,>).MakeGenericType(new System.Type[] { t1, t2 });
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
             // The type fields are set only after the instance is created, so a failed construction
             // leaves them unset.
             _t1 = t1;
@@ -268,14 +268,14 @@ namespace VallaRel.Collections.Concurrent
             // The Func type is built from the factory's own T1 and T2, not from _t1 and _t2. A
             // factory whose types do not match the dictionary's key and value types finds no
             // overload.
-            Object result = _instance.InvokeMethod<Object>("GetOrAdd", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new Type[] { valueFactory.T1, valueFactory.T2 })), key, ClrUtils.UnwrapObject(valueFactory));
+            Object result = _instance.InvokeMethod<Object>("GetOrAdd", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new System.Type[] { valueFactory.T1, valueFactory.T2 })), key, ClrUtils.UnwrapObject(valueFactory));
             return result;
         }
 
         [DispId(16)]
         public ClrObject GetOrAdd(ClrObject key, GenericFunc2 valueFactory)
         {
-            ClrObject result = _instance.InvokeMethod<ClrObject>("GetOrAdd", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new Type[] { valueFactory.T1, valueFactory.T2 })), ClrUtils.UnwrapObject(key), ClrUtils.UnwrapObject(valueFactory));
+            ClrObject result = _instance.InvokeMethod<ClrObject>("GetOrAdd", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new System.Type[] { valueFactory.T1, valueFactory.T2 })), ClrUtils.UnwrapObject(key), ClrUtils.UnwrapObject(valueFactory));
             return result;
         }
 
@@ -346,28 +346,28 @@ namespace VallaRel.Collections.Concurrent
         {
             // Both delegate types come from the factories' own type arguments, so each factory
             // must be declared with exactly the key and value types of this dictionary.
-            Object result = _instance.InvokeMethod<Object>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new Type[] { addValueFactory.T1, addValueFactory.T2 }), typeof(Func<,,>).MakeGenericType(new Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, ClrUtils.UnwrapObject(addValueFactory), ClrUtils.UnwrapObject(updateValueFactory));
+            Object result = _instance.InvokeMethod<Object>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new System.Type[] { addValueFactory.T1, addValueFactory.T2 }), typeof(Func<,,>).MakeGenericType(new System.Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, ClrUtils.UnwrapObject(addValueFactory), ClrUtils.UnwrapObject(updateValueFactory));
             return result;
         }
 
         [DispId(25)]
         public ClrObject AddOrUpdate(ClrObject key, GenericFunc2 addValueFactory, GenericFunc3 updateValueFactory)
         {
-            ClrObject result = _instance.InvokeMethod<ClrObject>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new Type[] { addValueFactory.T1, addValueFactory.T2 }), typeof(Func<,,>).MakeGenericType(new Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, ClrUtils.UnwrapObject(addValueFactory), ClrUtils.UnwrapObject(updateValueFactory));
+            ClrObject result = _instance.InvokeMethod<ClrObject>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, typeof(Func<,>).MakeGenericType(new System.Type[] { addValueFactory.T1, addValueFactory.T2 }), typeof(Func<,,>).MakeGenericType(new System.Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, ClrUtils.UnwrapObject(addValueFactory), ClrUtils.UnwrapObject(updateValueFactory));
             return result;
         }
 
         [DispId(26)]
         public Object AddOrUpdate(Object key, Object addValue, GenericFunc3 updateValueFactory)
         {
-            Object result = _instance.InvokeMethod<Object>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, _t2, typeof(Func<,,>).MakeGenericType(new Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, addValue, ClrUtils.UnwrapObject(updateValueFactory));
+            Object result = _instance.InvokeMethod<Object>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, _t2, typeof(Func<,,>).MakeGenericType(new System.Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, addValue, ClrUtils.UnwrapObject(updateValueFactory));
             return result;
         }
 
         [DispId(27)]
         public ClrObject AddOrUpdate(ClrObject key, ClrObject addValue, GenericFunc3 updateValueFactory)
         {
-            ClrObject result = _instance.InvokeMethod<ClrObject>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, _t2, typeof(Func<,,>).MakeGenericType(new Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, addValue, ClrUtils.UnwrapObject(updateValueFactory));
+            ClrObject result = _instance.InvokeMethod<ClrObject>("AddOrUpdate", ClrUtils.CreateTypeArray(_t1, _t2, typeof(Func<,,>).MakeGenericType(new System.Type[] { updateValueFactory.T1, updateValueFactory.T2, updateValueFactory.T3 })), key, addValue, ClrUtils.UnwrapObject(updateValueFactory));
             return result;
         }
 

@@ -119,11 +119,11 @@ namespace VallaRel.Collections.Concurrent
 
         private void CreateGenericConcurrentQueue(Type t, params Object[] args)
         {
-            Type type = typeof(ConcurrentQueue<>).MakeGenericType(new Type[] { t });
+            Type type = typeof(ConcurrentQueue<>).MakeGenericType(new System.Type[] { t });
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
             _t = t;
         }
 

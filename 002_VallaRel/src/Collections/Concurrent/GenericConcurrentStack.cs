@@ -116,11 +116,11 @@ namespace VallaRel.Collections.Concurrent
             System.Type type = typeof(System.Collections.Concurrent.ConcurrentStack<>).MakeGenericType(new System.Type[] { t });
             if (args.Length != 0)
             {
-                this._instance = new ClrObject(Activator.CreateInstance(type, args));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type, args));
             }
             else
             {
-                this._instance = new ClrObject(Activator.CreateInstance(type));
+                this._instance = new ClrObject(System.Activator.CreateInstance(type));
             }
 
             this._t = t;

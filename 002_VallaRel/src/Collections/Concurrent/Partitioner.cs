@@ -26,7 +26,7 @@ namespace VallaRel.Collections.Concurrent
             {
                 if (Partitioner._Instance == null)
                 {
-                    Partitioner._Instance = new ClrObject(typeof(System.Collections.Concurrent.Partitioner), IntPtr.Zero);
+                    Partitioner._Instance = new ClrObject(typeof(System.Collections.Concurrent.Partitioner), System.IntPtr.Zero);
                 }
                 return Partitioner._Instance;
             }

@@ -145,9 +145,9 @@ namespace VallaRel.Collections.Generic
 			// _t1 and _t2 are set only after creation succeeds; if Activator throws, the wrapper
 			// keeps no type information.
 			if (args.Length > 0)
-				_instance = new ClrObject(Activator.CreateInstance(type, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(type, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(type));
+				_instance = new ClrObject(System.Activator.CreateInstance(type));
 
 			_t1 = t1;
 			_t2 = t2;

@@ -127,11 +127,11 @@ namespace VallaRel.Collections.Generic
             // none it looks for a parameterless constructor.
             if (args.Length != 0)
                 this._instance = new ClrObject(
-                    Activator.CreateInstance(
+                    System.Activator.CreateInstance(
                         dicType
                         , args));
             else
-                this._instance = new ClrObject(Activator.CreateInstance(dicType));
+                this._instance = new ClrObject(System.Activator.CreateInstance(dicType));
             _t1 = t1;
             _t2 = t2;
         }

@@ -158,9 +158,9 @@ namespace VallaRel.Collections.Generic
             Type type = typeof(System.Collections.Generic.HashSet<>).MakeGenericType(t);
     
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
     
             _t = t;
         }
@@ -459,7 +459,7 @@ namespace VallaRel.Collections.Generic
         [DispId(36)]
         public new System.Collections.IEnumerable AsIEnumerable()
         {
-            return ClrUtils.Wrap<IEnumerable>(Unwrap());
+            return ClrUtils.Wrap<System.Collections.IEnumerable>(Unwrap());
         }
 
         /// <summary>

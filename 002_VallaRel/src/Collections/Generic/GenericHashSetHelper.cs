@@ -19,7 +19,7 @@ namespace VallaRel.Collections.Generic
             // type itself and not to an instance.
             _instance =
                 new ClrObject(typeof (System.Collections.Generic.HashSet<>).MakeGenericType(t),
-                              IntPtr.Zero);
+                              System.IntPtr.Zero);
 
             _t = t;
         }

@@ -98,7 +98,7 @@ namespace VallaRel.Collections.Generic
             Type T = array.GetType().GetElementType();
             // The non-generic IList view allows adding boxed elements without knowing T at compile
             // time.
-            System.Collections.IList _list = (System.Collections.IList) Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(T));
+            System.Collections.IList _list = (System.Collections.IList) System.Activator.CreateInstance(typeof(System.Collections.Generic.List<>).MakeGenericType(T));
             for (int i = 0; i < array.Length; i++)
             {
                 _list.Add(array.GetValue(i));
@@ -133,11 +133,11 @@ namespace VallaRel.Collections.Generic
             Type gList = typeof(System.Collections.Generic.List<>).MakeGenericType(t);
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(gList, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(gList, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(gList));
+                _instance = new ClrObject(System.Activator.CreateInstance(gList));
             }
             _t = t;
         }

@@ -42,7 +42,7 @@ namespace VallaRel.Collections.Generic
 
             // The type must match IReadOnlyDictionary<,> so that the first two generic arguments
             // can be read as key and value types below.
-            if (!ValidateGenericType(t, typeof(System.Collections.Generic.IReadOnlyDictionary<,>)))
+            if (!ClrUtils.ValidateGenericType(t, typeof(System.Collections.Generic.IReadOnlyDictionary<,>)))
                 throw new System.ApplicationException(paramName + " object is not of generic type 'System.Collections.Generic.IReadOnlyDictionary<,>'");
             _instance = genericObject.AsClrObject();
             // T1 is the key type and T2 the value type; the reflected calls use them to select

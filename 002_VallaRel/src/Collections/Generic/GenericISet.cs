@@ -222,7 +222,7 @@ namespace VallaRel.Collections.Generic
         [DispId(15)]
         public new System.Collections.IEnumerable AsIEnumerable()
         {
-            return ClrUtils.Wrap<IEnumerable>(Unwrap());
+            return ClrUtils.Wrap<System.Collections.IEnumerable>(Unwrap());
         }
 
         [DispId(16)]

@@ -194,11 +194,11 @@ namespace VallaRel.Collections.Generic
             // so Activator can match a constructor by its argument types.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(concreteType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(concreteType, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(concreteType));
+                _instance = new ClrObject(System.Activator.CreateInstance(concreteType));
             }
             // T is set only after the instance is created, so a failed creation leaves no T
             // recorded.

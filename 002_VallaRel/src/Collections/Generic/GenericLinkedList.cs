@@ -178,10 +178,10 @@ namespace VallaRel.Collections.Generic
 			// to a constructor by Activator at run time.
 			if (args.Length != 0)
 			{
-				_instance = new ClrObject(Activator.CreateInstance(constructed,args));
+				_instance = new ClrObject(System.Activator.CreateInstance(constructed,args));
 			} else
 			{
-				_instance = new ClrObject(Activator.CreateInstance(constructed));
+				_instance = new ClrObject(System.Activator.CreateInstance(constructed));
 			}
 			// _t is set only after creation succeeds, so a failed construction leaves the wrapper
 			// without an element type.

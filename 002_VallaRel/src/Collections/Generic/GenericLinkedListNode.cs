@@ -150,10 +150,10 @@ namespace VallaRel.Collections.Generic
 			System.Type constructed = generic.MakeGenericType((System.Type)t);
 			if (args.Length != 0)
 			{
-				_instance = new ClrObject(Activator.CreateInstance(constructed,args));
+				_instance = new ClrObject(System.Activator.CreateInstance(constructed,args));
 			} else
 			{
-				_instance = new ClrObject(Activator.CreateInstance(constructed));
+				_instance = new ClrObject(System.Activator.CreateInstance(constructed));
 			}
             _t = t;
 		}

@@ -223,9 +223,9 @@ namespace VallaRel.Collections.Generic {
             // The args are forwarded to a List<T> constructor. The only caller passing args
             // supplies one int, which selects the capacity constructor.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
             // _t is set last, so if creation throws, _t is left as it was.
             _t = t;
         }

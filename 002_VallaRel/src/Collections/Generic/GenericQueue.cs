@@ -134,11 +134,11 @@ namespace VallaRel.Collections.Generic
 
       if(args.Length > 0)
       {
-        _instance = new ClrObject(Activator.CreateInstance(type, args));
+        _instance = new ClrObject(System.Activator.CreateInstance(type, args));
       }
       else
       {
-        _instance = new ClrObject(Activator.CreateInstance(type));
+        _instance = new ClrObject(System.Activator.CreateInstance(type));
       }
       
       _t = t;

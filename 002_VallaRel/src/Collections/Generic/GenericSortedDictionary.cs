@@ -227,11 +227,11 @@ namespace VallaRel.Collections.Generic
       System.Type t = typeof(SortedDictionary<,>).MakeGenericType(t1, t2);
       if (args.Length > 0)
       {
-        _instance = new ClrObject(Activator.CreateInstance(t, args));
+        _instance = new ClrObject(System.Activator.CreateInstance(t, args));
       }
       else
       {
-        _instance = new ClrObject(Activator.CreateInstance(t));
+        _instance = new ClrObject(System.Activator.CreateInstance(t));
       }
 
       _t1 = t1;

@@ -67,7 +67,6 @@ namespace VallaRel.Collections.Generic
         }
 
         //ComVisible false as this alows us to overload without risk of breaking VBScript
-        [ComVisible(false)]
         public GenericSortedList(object genericObject) : this(genericObject.UnwrapObject(), "genericObject") { }
 
         /// <summary>
@@ -75,16 +74,12 @@ namespace VallaRel.Collections.Generic
         /// Type-based ones. Each unwraps its argument and then revalidates it as a
         /// SortedList&lt;,&gt;.
         /// </summary>
-        [ComVisible(false)]
         public GenericSortedList(GenericICollection collection) : this(collection.UnwrapObject(), "collection") { }
 
-        [ComVisible(false)]
         public GenericSortedList(GenericIEnumerable enumerable) : this(enumerable.UnwrapObject(), "enumerable") { }
 
-        [ComVisible(false)]
         public GenericSortedList(GenericIReadOnlyDictionary readonlydictionary) : this(readonlydictionary.UnwrapObject(), "readonlydictionary") { }
 
-        [ComVisible(false)]
         public GenericSortedList(GenericIReadOnlyCollection readonlycollection) : this(readonlycollection.UnwrapObject(), "readonlycollection") { }
 
         /// <summary>
@@ -303,9 +298,9 @@ namespace VallaRel.Collections.Generic
             // example, (int) maps to capacity and (IDictionary) maps to dictionary copy. A null
             // argument inside args could make that choice ambiguous.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(constructed, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(constructed, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(constructed));
+                _instance = new ClrObject(System.Activator.CreateInstance(constructed));
 
             // The types are recorded only after construction succeeds, so a failed create never
             // leaves the types set without an instance.

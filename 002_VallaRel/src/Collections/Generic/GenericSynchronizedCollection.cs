@@ -282,11 +282,11 @@ namespace VallaRel.Collections.Generic
             // selects the parameterless constructor explicitly.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(gType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(gType, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(gType));
+                _instance = new ClrObject(System.Activator.CreateInstance(gType));
             }
 
             // _t is set only after construction succeeds, so a failed Activator call leaves this

@@ -130,9 +130,9 @@ namespace VallaRel.Collections.Generic {
             // MakeGenericType throws if t1 or t2 is null or not a valid type argument.
             System.Type type = typeof(System.Collections.Generic.KeyValuePair<,>).MakeGenericType(new System.Type[] { (System.Type)t1, (System.Type)t2 });
             if (args.Length > 0) {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type, args));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type, args));
             } else {
-                _instance = new VallaRel.ClrObject(Activator.CreateInstance(type));
+                _instance = new VallaRel.ClrObject(System.Activator.CreateInstance(type));
             }
             _t1 = t1;
             _t2 = t2;

@@ -151,9 +151,9 @@ namespace VallaRel.Collections.ObjectModel
             System.Type type = typeof(System.Collections.ObjectModel.Collection<>).MakeGenericType(t);
 
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
 
             _t = t;
         }

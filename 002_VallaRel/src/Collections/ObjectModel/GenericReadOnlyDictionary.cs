@@ -252,9 +252,9 @@ namespace VallaRel.Collections.ObjectModel
 			// With no arguments the default constructor is used; otherwise the arguments must
 			// match a ReadOnlyDictionary constructor or Activator throws.
 			if (args.Length > 0)
-				_instance = new ClrObject(Activator.CreateInstance(u, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(u, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(u));
+				_instance = new ClrObject(System.Activator.CreateInstance(u));
 
 			// The type fields are set after the instance is created, so a failed construction
 			// leaves them unset.

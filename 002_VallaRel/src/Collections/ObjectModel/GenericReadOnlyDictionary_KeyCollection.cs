@@ -37,7 +37,7 @@ namespace VallaRel.Collections.ObjectModel
 
             // The nested KeyCollection is generic over both outer parameters, so exactly two
             // generic arguments are read below.
-            if (!ValidateGenericType(t, typeof(System.Collections.ObjectModel.ReadOnlyDictionary<,>.KeyCollection)))
+            if (!ClrUtils.ValidateGenericType(t, typeof(System.Collections.ObjectModel.ReadOnlyDictionary<,>.KeyCollection)))
                 throw new System.ApplicationException(paramName + " object is not of generic type 'System.Collections.ObjectModel.ReadOnlyDictionary<,>.KeyCollection'");
             _instance = genericObject.AsClrObject();
             _t1 = t.GetGenericArguments()[0];

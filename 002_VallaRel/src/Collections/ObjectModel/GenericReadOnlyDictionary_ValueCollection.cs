@@ -39,7 +39,7 @@ namespace VallaRel.Collections.ObjectModel
 
             // The nested ValueCollection carries both outer type parameters, so the indexes 0 and
             // 1 below are always present after this check.
-            if (!ValidateGenericType(t, typeof(System.Collections.ObjectModel.ReadOnlyDictionary<,>.ValueCollection)))
+            if (!ClrUtils.ValidateGenericType(t, typeof(System.Collections.ObjectModel.ReadOnlyDictionary<,>.ValueCollection)))
                 throw new System.ApplicationException(paramName + " object is not of generic type 'System.Collections.ObjectModel.ReadOnlyDictionary<,>.ValueCollection'");
             _instance = genericObject.AsClrObject();
             _t1 = t.GetGenericArguments()[0];

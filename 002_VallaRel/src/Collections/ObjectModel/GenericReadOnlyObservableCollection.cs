@@ -127,11 +127,11 @@ namespace VallaRel.Collections.ObjectModel
       Type generictype = typeof(ReadOnlyObservableCollection<>).MakeGenericType(t);
       if (args.Length > 0)
       {
-        _instance = new ClrObject(Activator.CreateInstance(generictype, args));
+        _instance = new ClrObject(System.Activator.CreateInstance(generictype, args));
       }
       else
       {
-        _instance = new ClrObject(Activator.CreateInstance(generictype));
+        _instance = new ClrObject(System.Activator.CreateInstance(generictype));
       }
       _t = t;
     }

@@ -42,7 +42,7 @@ namespace VallaRel.Collections.Specialized
         {
             if (rObject != null)
             {
-                return new NameObjectCollectionBase((System.Collections.Specialized.NameObjectCollectionBase)rObject.unwrapObject());
+                return new NameObjectCollectionBase((System.Collections.Specialized.NameObjectCollectionBase)rObject.UnwrapObject());
             }
             else return null;
         }
@@ -50,7 +50,7 @@ namespace VallaRel.Collections.Specialized
         public static implicit operator ClrObject(NameObjectCollectionBase nameObjectCollectionBase)
         {
             if (nameObjectCollectionBase != null)
-                return nameObjectCollectionBase._NameObjectCollectionBase.asClrObject();
+                return nameObjectCollectionBase._NameObjectCollectionBase.AsClrObject();
             else return null;
         }
 
@@ -92,13 +92,13 @@ namespace VallaRel.Collections.Specialized
         public void OnDeserialization(Object sender)
         {
             // The sender is unwrapped, so either a raw object or a wrapper can be passed.
-            _NameObjectCollectionBase.OnDeserialization(sender.unwrapObject());
+            _NameObjectCollectionBase.OnDeserialization(sender.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(4)]
         public void OnDeserialization(ClrObject sender)
         {
-            _NameObjectCollectionBase.OnDeserialization(sender.unwrapObject());
+            _NameObjectCollectionBase.OnDeserialization(sender.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(5)]
@@ -106,7 +106,7 @@ namespace VallaRel.Collections.Specialized
         {
             // This IEnumerator is the library wrapper type imported through the
             // VallaRel.Collections namespace, not System.Collections.
-            return _NameObjectCollectionBase.GetEnumerator().wrap<IEnumerator>();
+            return _NameObjectCollectionBase.GetEnumerator().Wrap<IEnumerator>();
         }
 
         #endregion
@@ -122,13 +122,13 @@ namespace VallaRel.Collections.Specialized
         [System.Runtime.InteropServices.DispId(7)]
         public override bool Equals(object obj)
         {
-            return _NameObjectCollectionBase.Equals(obj.unwrapObject());
+            return _NameObjectCollectionBase.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(8)]
         public bool Equals(ClrObject obj)
         {
-            return _NameObjectCollectionBase.Equals(obj.unwrapObject());
+            return _NameObjectCollectionBase.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(9)]
@@ -144,25 +144,25 @@ namespace VallaRel.Collections.Specialized
         [System.Runtime.InteropServices.DispId(10)]
         public ICollection AsICollection()
         {
-            return _NameObjectCollectionBase.wrap<ICollection>();
+            return _NameObjectCollectionBase.Wrap<ICollection>();
         }
 
         [System.Runtime.InteropServices.DispId(11)]
         public IEnumerable AsIEnumerable()
         {
-            return _NameObjectCollectionBase.wrap<IEnumerable>();
+            return _NameObjectCollectionBase.Wrap<IEnumerable>();
         }
 
         [System.Runtime.InteropServices.DispId(12)]
         public VallaRel.Runtime.Serialization.ISerializable AsISerializable()
         {
-            return _NameObjectCollectionBase.wrap<VallaRel.Runtime.Serialization.ISerializable>();
+            return _NameObjectCollectionBase.Wrap<VallaRel.Runtime.Serialization.ISerializable>();
         }
 
         [System.Runtime.InteropServices.DispId(13)]
         public VallaRel.Runtime.Serialization.IDeserializationCallback AsIDeserializationCallback()
         {
-            return _NameObjectCollectionBase.wrap<VallaRel.Runtime.Serialization.IDeserializationCallback>();
+            return _NameObjectCollectionBase.Wrap<VallaRel.Runtime.Serialization.IDeserializationCallback>();
         }
 
         #endregion

@@ -39,7 +39,7 @@ namespace VallaRel.Collections.Specialized
         {
             if (rObject != null)
             {
-                return new NameObjectCollectionBase_KeysCollection((System.Collections.Specialized.NameObjectCollectionBase.KeysCollection)rObject.unwrapObject());
+                return new NameObjectCollectionBase_KeysCollection((System.Collections.Specialized.NameObjectCollectionBase.KeysCollection)rObject.UnwrapObject());
             }
             else return null;
         }
@@ -47,7 +47,7 @@ namespace VallaRel.Collections.Specialized
         public static implicit operator ClrObject(NameObjectCollectionBase_KeysCollection nameObjectCollectionBase_KeysCollection)
         {
             if (nameObjectCollectionBase_KeysCollection != null)
-                return nameObjectCollectionBase_KeysCollection._KeysCollection.asClrObject();
+                return nameObjectCollectionBase_KeysCollection._KeysCollection.AsClrObject();
             else return null;
         }
 
@@ -83,7 +83,7 @@ namespace VallaRel.Collections.Specialized
         {
             // Enumerating while the owning collection changes makes the underlying enumerator
             // throw.
-            return _KeysCollection.GetEnumerator().wrap<IEnumerator>();
+            return _KeysCollection.GetEnumerator().Wrap<IEnumerator>();
         }
 
         #endregion
@@ -101,13 +101,13 @@ namespace VallaRel.Collections.Specialized
         {
             // The argument is unwrapped, so a wrapper around the same KeysCollection compares
             // equal.
-            return _KeysCollection.Equals(obj.unwrapObject());
+            return _KeysCollection.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(6)]
         public bool Equals(ClrObject obj)
         {
-            return _KeysCollection.Equals(obj.unwrapObject());
+            return _KeysCollection.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(7)]
@@ -123,13 +123,13 @@ namespace VallaRel.Collections.Specialized
         [System.Runtime.InteropServices.DispId(8)]
         public ICollection AsICollection()
         {
-            return _KeysCollection.wrap<ICollection>();
+            return _KeysCollection.Wrap<ICollection>();
         }
 
         [System.Runtime.InteropServices.DispId(9)]
         public IEnumerable AsIEnumerable()
         {
-            return _KeysCollection.wrap<IEnumerable>();
+            return _KeysCollection.Wrap<IEnumerable>();
         }
 
         #endregion

@@ -8,6 +8,7 @@ namespace VallaRel.Reflection.Emit
 	using SysRefEmit = System.Reflection.Emit;
 
 	using static VallaRel.Common.ClrUtils;
+	using ClrUtils = VallaRel.Common.ClrUtils;
 
 	#endregion
 
@@ -35,7 +36,7 @@ namespace VallaRel.Reflection.Emit
 		/// The TypeInfo wrapper is unwrapped to the emit builder it holds. If that object is not a
 		/// TypeBuilder, UnWrap decides the outcome, not this constructor.
 		/// </summary>
-		public TypeBuilder(TypeInfo typeinfo) : this(UnWrap<SysRefEmit.TypeBuilder>(typeinfo)) { }
+		public TypeBuilder(TypeInfo typeinfo) : this(ClrUtils.UnWrap<SysRefEmit.TypeBuilder>(typeinfo)) { }
 
 		/// <summary>
 		/// Null maps to null, so methods returning a builder, such as DefineNestedType, hand
@@ -51,7 +52,7 @@ namespace VallaRel.Reflection.Emit
 		/// The direct cast throws InvalidCastException when the ClrObject holds anything other than
 		/// a TypeBuilder; only a null ClrObject is let through as null.
 		/// </summary>
-		public static implicit operator TypeBuilder(ClrObject rObject) { if (rObject == null) return null; else return new TypeBuilder((SysRefEmit.TypeBuilder)UnwrapObject(rObject)); }
+		public static implicit operator TypeBuilder(ClrObject rObject) { if (rObject == null) return null; else return new TypeBuilder((SysRefEmit.TypeBuilder)ClrUtils.UnwrapObject(rObject)); }
 		/// <summary>
 		/// Converts the inner builder, not this wrapper, so the resulting ClrObject refers to the
 		/// framework object.
@@ -93,14 +94,14 @@ namespace VallaRel.Reflection.Emit
 		/// The same applies to the other Declared* members, ImplementedInterfaces and
 		/// CustomAttributes.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(26)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredConstructors	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredConstructors);	} }
-		[System.Runtime.InteropServices.DispId(27)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredEvents	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredEvents);	} }
-		[System.Runtime.InteropServices.DispId(28)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredFields	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredFields);	} }
-		[System.Runtime.InteropServices.DispId(29)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredMembers	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredMembers);	} }
-		[System.Runtime.InteropServices.DispId(30)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredMethods	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredMethods);	} }
-		[System.Runtime.InteropServices.DispId(31)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredNestedTypes	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredNestedTypes);	} }
-		[System.Runtime.InteropServices.DispId(32)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredProperties	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredProperties);	} }
-		[System.Runtime.InteropServices.DispId(33)]	public VallaRel.Collections.Generic.GenericIEnumerable ImplementedInterfaces	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.ImplementedInterfaces);	} }
+		[System.Runtime.InteropServices.DispId(26)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredConstructors	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredConstructors);	} }
+		[System.Runtime.InteropServices.DispId(27)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredEvents	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredEvents);	} }
+		[System.Runtime.InteropServices.DispId(28)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredFields	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredFields);	} }
+		[System.Runtime.InteropServices.DispId(29)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredMembers	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredMembers);	} }
+		[System.Runtime.InteropServices.DispId(30)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredMethods	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredMethods);	} }
+		[System.Runtime.InteropServices.DispId(31)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredNestedTypes	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredNestedTypes);	} }
+		[System.Runtime.InteropServices.DispId(32)]	public VallaRel.Collections.Generic.GenericIEnumerable DeclaredProperties	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.DeclaredProperties);	} }
+		[System.Runtime.InteropServices.DispId(33)]	public VallaRel.Collections.Generic.GenericIEnumerable ImplementedInterfaces	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.ImplementedInterfaces);	} }
 		[System.Runtime.InteropServices.DispId(34)]	public SysRef.MemberTypes MemberType	{	get { return _TypeBuilder.MemberType;	} }
 		[System.Runtime.InteropServices.DispId(35)]	public StructLayoutAttribute StructLayoutAttribute	{	get { return _TypeBuilder.StructLayoutAttribute;	} }
 		[System.Runtime.InteropServices.DispId(36)]	public ConstructorInfo TypeInitializer	{	get { return _TypeBuilder.TypeInitializer;	} }
@@ -140,7 +141,7 @@ namespace VallaRel.Reflection.Emit
 		[System.Runtime.InteropServices.DispId(70)]	public bool IsContextful	{	get { return _TypeBuilder.IsContextful;	} }
 		[System.Runtime.InteropServices.DispId(71)]	public bool IsMarshalByRef	{	get { return _TypeBuilder.IsMarshalByRef;	} }
 		[System.Runtime.InteropServices.DispId(72)]	public TypeArray GenericTypeArguments	{	get { return _TypeBuilder.GenericTypeArguments;	} }
-		[System.Runtime.InteropServices.DispId(73)]	public VallaRel.Collections.Generic.GenericIEnumerable CustomAttributes	{	get { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.CustomAttributes);	} }
+		[System.Runtime.InteropServices.DispId(73)]	public VallaRel.Collections.Generic.GenericIEnumerable CustomAttributes	{	get { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.CustomAttributes);	} }
 		[System.Runtime.InteropServices.DispId(74)]	public int MetadataToken	{	get { return _TypeBuilder.MetadataToken;	} }
 		/// <summary>
 		/// The TypeInfo argument is converted implicitly before the call. Overload choice between
@@ -157,12 +158,12 @@ namespace VallaRel.Reflection.Emit
 		/// The target is unwrapped so the framework sees the real instance. The result goes back
 		/// raw; the ClrObject overload below wraps it instead.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(78)]	public object InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, object target, ObjectArray args, ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, StringArray namedParameters) { return _TypeBuilder.InvokeMember(name, invokeAttr, binder, UnwrapObject(target), args, modifiers, culture, namedParameters); }
+		[System.Runtime.InteropServices.DispId(78)]	public object InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, object target, ObjectArray args, ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, StringArray namedParameters) { return _TypeBuilder.InvokeMember(name, invokeAttr, binder, ClrUtils.UnwrapObject(target), args, modifiers, culture, namedParameters); }
 		/// <summary>
 		/// Same call as the object overload, but the result is wrapped with AsClrObject so a client
 		/// holding ClrObjects gets one back.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(79)]	public ClrObject InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, ClrObject target, ObjectArray args, ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, StringArray namedParameters) { return VallaRel.Common.ClrUtils.AsClrObject(_TypeBuilder.InvokeMember(name, invokeAttr, binder, UnwrapObject(target), args, modifiers, culture, namedParameters)); }
+		[System.Runtime.InteropServices.DispId(79)]	public ClrObject InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, ClrObject target, ObjectArray args, ParameterModifierArray modifiers, VallaRel.Globalization.CultureInfo culture, StringArray namedParameters) { return VallaRel.Common.ClrUtils.AsClrObject(_TypeBuilder.InvokeMember(name, invokeAttr, binder, ClrUtils.UnwrapObject(target), args, modifiers, culture, namedParameters)); }
 		[System.Runtime.InteropServices.DispId(80)]	public ConstructorInfoArray GetConstructors(SysRef.BindingFlags bindingAttr) { return _TypeBuilder.GetConstructors(bindingAttr); }
 		[System.Runtime.InteropServices.DispId(81)]	public MethodInfoArray GetMethods(SysRef.BindingFlags bindingAttr) { return _TypeBuilder.GetMethods(bindingAttr); }
 		[System.Runtime.InteropServices.DispId(82)]	public FieldInfo GetField(string name, SysRef.BindingFlags bindingAttr) { return _TypeBuilder.GetField(name, bindingAttr); }
@@ -270,26 +271,26 @@ namespace VallaRel.Reflection.Emit
 		[System.Runtime.InteropServices.DispId(146)]	public EventInfo GetDeclaredEvent(string name) { return _TypeBuilder.GetDeclaredEvent(name); }
 		[System.Runtime.InteropServices.DispId(147)]	public FieldInfo GetDeclaredField(string name) { return _TypeBuilder.GetDeclaredField(name); }
 		[System.Runtime.InteropServices.DispId(148)]	public MethodInfo GetDeclaredMethod(string name) { return _TypeBuilder.GetDeclaredMethod(name); }
-		[System.Runtime.InteropServices.DispId(149)]	public VallaRel.Collections.Generic.GenericIEnumerable GetDeclaredMethods(string name) { return Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.GetDeclaredMethods(name)); }
+		[System.Runtime.InteropServices.DispId(149)]	public VallaRel.Collections.Generic.GenericIEnumerable GetDeclaredMethods(string name) { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIEnumerable>(_TypeBuilder.GetDeclaredMethods(name)); }
 		[System.Runtime.InteropServices.DispId(150)]	public TypeInfo GetDeclaredNestedType(string name) { return _TypeBuilder.GetDeclaredNestedType(name); }
 		[System.Runtime.InteropServices.DispId(151)]	public PropertyInfo GetDeclaredProperty(string name) { return _TypeBuilder.GetDeclaredProperty(name); }
 		/// <summary>
 		/// The target is unwrapped first so a wrapper passed as the target is not mistaken for the
 		/// instance to invoke on. The result is returned unwrapped.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(152)]	public object InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, object target, ObjectArray args, VallaRel.Globalization.CultureInfo culture) { return _TypeBuilder.InvokeMember(name, invokeAttr, binder, UnwrapObject(target), args, culture); }
+		[System.Runtime.InteropServices.DispId(152)]	public object InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, object target, ObjectArray args, VallaRel.Globalization.CultureInfo culture) { return _TypeBuilder.InvokeMember(name, invokeAttr, binder, ClrUtils.UnwrapObject(target), args, culture); }
 		/// <summary>
 		/// Wrapped-result variant of the overload above.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(153)]	public ClrObject InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, ClrObject target, ObjectArray args, VallaRel.Globalization.CultureInfo culture) { return VallaRel.Common.ClrUtils.AsClrObject(_TypeBuilder.InvokeMember(name, invokeAttr, binder, UnwrapObject(target), args, culture)); }
+		[System.Runtime.InteropServices.DispId(153)]	public ClrObject InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, ClrObject target, ObjectArray args, VallaRel.Globalization.CultureInfo culture) { return VallaRel.Common.ClrUtils.AsClrObject(_TypeBuilder.InvokeMember(name, invokeAttr, binder, ClrUtils.UnwrapObject(target), args, culture)); }
 		/// <summary>
 		/// Overload without a culture; target and result handling match the culture overload.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(154)]	public object InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, object target, ObjectArray args) { return _TypeBuilder.InvokeMember(name, invokeAttr, binder, UnwrapObject(target), args); }
+		[System.Runtime.InteropServices.DispId(154)]	public object InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, object target, ObjectArray args) { return _TypeBuilder.InvokeMember(name, invokeAttr, binder, ClrUtils.UnwrapObject(target), args); }
 		/// <summary>
 		/// Wrapped-result variant without a culture.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(155)]	public ClrObject InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, ClrObject target, ObjectArray args) { return VallaRel.Common.ClrUtils.AsClrObject(_TypeBuilder.InvokeMember(name, invokeAttr, binder, UnwrapObject(target), args)); }
+		[System.Runtime.InteropServices.DispId(155)]	public ClrObject InvokeMember(string name, SysRef.BindingFlags invokeAttr, Binder binder, ClrObject target, ObjectArray args) { return VallaRel.Common.ClrUtils.AsClrObject(_TypeBuilder.InvokeMember(name, invokeAttr, binder, ClrUtils.UnwrapObject(target), args)); }
 		[System.Runtime.InteropServices.DispId(156)]	public int GetArrayRank() { return _TypeBuilder.GetArrayRank(); }
 		[System.Runtime.InteropServices.DispId(157)]	public ConstructorInfo GetConstructor(SysRef.BindingFlags bindingAttr, Binder binder, SysRef.CallingConventions callConvention, TypeArray types, ParameterModifierArray modifiers) { return _TypeBuilder.GetConstructor(bindingAttr, binder, callConvention, types, modifiers); }
 		[System.Runtime.InteropServices.DispId(158)]	public ConstructorInfo GetConstructor(SysRef.BindingFlags bindingAttr, Binder binder, TypeArray types, ParameterModifierArray modifiers) { return _TypeBuilder.GetConstructor(bindingAttr, binder, types, modifiers); }
@@ -310,12 +311,12 @@ namespace VallaRel.Reflection.Emit
 		/// delegate. The criteria are unwrapped before the framework sees them, so the client
 		/// filter receives the raw criteria object rather than the wrapper it passed.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(171)]	public TypeArray FindInterfaces(TypeFilter filter, object filterCriteria) { return _TypeBuilder.FindInterfaces(delegate (System.Type m, object filterCriteria_) { return filter(m, filterCriteria_); }, UnwrapObject(filterCriteria)); }
+		[System.Runtime.InteropServices.DispId(171)]	public TypeArray FindInterfaces(TypeFilter filter, object filterCriteria) { return _TypeBuilder.FindInterfaces(delegate (System.Type m, object filterCriteria_) { return filter(m, filterCriteria_); }, ClrUtils.UnwrapObject(filterCriteria)); }
 		/// <summary>
 		/// The ClrObject overload only differs in how the criteria arrive; both are unwrapped the
 		/// same way before filtering.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(172)]	public TypeArray FindInterfaces(TypeFilter filter, ClrObject filterCriteria) { return _TypeBuilder.FindInterfaces(delegate (System.Type m, object filterCriteria_) { return filter(m, filterCriteria_); }, UnwrapObject(filterCriteria)); }
+		[System.Runtime.InteropServices.DispId(172)]	public TypeArray FindInterfaces(TypeFilter filter, ClrObject filterCriteria) { return _TypeBuilder.FindInterfaces(delegate (System.Type m, object filterCriteria_) { return filter(m, filterCriteria_); }, ClrUtils.UnwrapObject(filterCriteria)); }
 		[System.Runtime.InteropServices.DispId(173)]	public EventInfo GetEvent(string name) { return _TypeBuilder.GetEvent(name); }
 		[System.Runtime.InteropServices.DispId(174)]	public PropertyInfo GetProperty(string name, SysRef.BindingFlags bindingAttr, Binder binder, Type returnType, TypeArray types, ParameterModifierArray modifiers) { return _TypeBuilder.GetProperty(name, bindingAttr, binder, returnType, types, modifiers); }
 		[System.Runtime.InteropServices.DispId(175)]	public PropertyInfo GetProperty(string name, Type returnType, TypeArray types, ParameterModifierArray modifiers) { return _TypeBuilder.GetProperty(name, returnType, types, modifiers); }
@@ -335,11 +336,11 @@ namespace VallaRel.Reflection.Emit
 		/// As with FindInterfaces, the library MemberFilter is adapted through a delegate and the
 		/// criteria are unwrapped. The filter runs once per candidate member.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(188)]	public MemberInfoArray FindMembers(SysRef.MemberTypes memberType, SysRef.BindingFlags bindingAttr, MemberFilter filter, object filterCriteria) { return _TypeBuilder.FindMembers(memberType, bindingAttr, delegate (SysRef.MemberInfo m, object filterCriteria_) { return filter(m, filterCriteria_); }, UnwrapObject(filterCriteria)); }
+		[System.Runtime.InteropServices.DispId(188)]	public MemberInfoArray FindMembers(SysRef.MemberTypes memberType, SysRef.BindingFlags bindingAttr, MemberFilter filter, object filterCriteria) { return _TypeBuilder.FindMembers(memberType, bindingAttr, delegate (SysRef.MemberInfo m, object filterCriteria_) { return filter(m, filterCriteria_); }, ClrUtils.UnwrapObject(filterCriteria)); }
 		/// <summary>
 		/// ClrObject criteria variant; unwrapping makes both overloads pass the same raw value.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(189)]	public MemberInfoArray FindMembers(SysRef.MemberTypes memberType, SysRef.BindingFlags bindingAttr, MemberFilter filter, ClrObject filterCriteria) { return _TypeBuilder.FindMembers(memberType, bindingAttr, delegate (SysRef.MemberInfo m, object filterCriteria_) { return filter(m, filterCriteria_); }, UnwrapObject(filterCriteria)); }
+		[System.Runtime.InteropServices.DispId(189)]	public MemberInfoArray FindMembers(SysRef.MemberTypes memberType, SysRef.BindingFlags bindingAttr, MemberFilter filter, ClrObject filterCriteria) { return _TypeBuilder.FindMembers(memberType, bindingAttr, delegate (SysRef.MemberInfo m, object filterCriteria_) { return filter(m, filterCriteria_); }, ClrUtils.UnwrapObject(filterCriteria)); }
 		[System.Runtime.InteropServices.DispId(190)]	public TypeArray GetGenericParameterConstraints() { return _TypeBuilder.GetGenericParameterConstraints(); }
 		[System.Runtime.InteropServices.DispId(191)]	public StringArray GetEnumNames() { return _TypeBuilder.GetEnumNames(); }
 		/// <summary>
@@ -352,34 +353,34 @@ namespace VallaRel.Reflection.Emit
 		/// The value is unwrapped so a wrapped enum value or integer is checked as the raw value.
 		/// The framework throws if this type is not an enum.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(194)]	public bool IsEnumDefined(object value) { return _TypeBuilder.IsEnumDefined(UnwrapObject(value)); }
+		[System.Runtime.InteropServices.DispId(194)]	public bool IsEnumDefined(object value) { return _TypeBuilder.IsEnumDefined(ClrUtils.UnwrapObject(value)); }
         /// <summary>
         /// Same check for a value that arrives as a ClrObject.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(195)]	public bool IsEnumDefined(ClrObject value) { return _TypeBuilder.IsEnumDefined(UnwrapObject(value)); }
+        [System.Runtime.InteropServices.DispId(195)]	public bool IsEnumDefined(ClrObject value) { return _TypeBuilder.IsEnumDefined(ClrUtils.UnwrapObject(value)); }
 		/// <summary>
 		/// Unwrapping matters here too; a wrapper would not match any enum constant.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(196)]	public string GetEnumName(object value) { return _TypeBuilder.GetEnumName(UnwrapObject(value)); }
-		[System.Runtime.InteropServices.DispId(197)]	public string GetEnumName(ClrObject value) { return _TypeBuilder.GetEnumName(UnwrapObject(value)); }
+		[System.Runtime.InteropServices.DispId(196)]	public string GetEnumName(object value) { return _TypeBuilder.GetEnumName(ClrUtils.UnwrapObject(value)); }
+		[System.Runtime.InteropServices.DispId(197)]	public string GetEnumName(ClrObject value) { return _TypeBuilder.GetEnumName(ClrUtils.UnwrapObject(value)); }
 		/// <summary>
 		/// The object is unwrapped, so a wrapper around an instance tests as that instance and not
 		/// as the wrapper class.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(198)]	public bool IsInstanceOfType(object o) { return _TypeBuilder.IsInstanceOfType(UnwrapObject(o)); }
-        [System.Runtime.InteropServices.DispId(199)]	public bool IsInstanceOfType(ClrObject o) { return _TypeBuilder.IsInstanceOfType(UnwrapObject(o)); }
+		[System.Runtime.InteropServices.DispId(198)]	public bool IsInstanceOfType(object o) { return _TypeBuilder.IsInstanceOfType(ClrUtils.UnwrapObject(o)); }
+        [System.Runtime.InteropServices.DispId(199)]	public bool IsInstanceOfType(ClrObject o) { return _TypeBuilder.IsInstanceOfType(ClrUtils.UnwrapObject(o)); }
 		[System.Runtime.InteropServices.DispId(200)]	public bool IsEquivalentTo(Type other) { return _TypeBuilder.IsEquivalentTo(other); }
 		/// <summary>
 		/// Equality is delegated to the inner builder after unwrapping. A wrapper therefore equals
 		/// another wrapper or a raw reference to the same builder, and GetHashCode below stays
 		/// consistent with it.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(201)]	public override bool Equals(object o) { return _TypeBuilder.Equals(UnwrapObject(o)); }
+		[System.Runtime.InteropServices.DispId(201)]	public override bool Equals(object o) { return _TypeBuilder.Equals(ClrUtils.UnwrapObject(o)); }
 		/// <summary>
 		/// Overload for ClrObject arguments; unwrapping gives the same result as the object
 		/// overload.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(202)]	public bool Equals(ClrObject o) { return _TypeBuilder.Equals(UnwrapObject(o)); }
+		[System.Runtime.InteropServices.DispId(202)]	public bool Equals(ClrObject o) { return _TypeBuilder.Equals(ClrUtils.UnwrapObject(o)); }
 		[System.Runtime.InteropServices.DispId(203)]	public bool Equals(Type o) { return _TypeBuilder.Equals(o); }
 		/// <summary>
 		/// Uses the inner builder's hash so two wrappers of one builder hash alike, matching
@@ -389,18 +390,18 @@ namespace VallaRel.Reflection.Emit
 		/// <summary>
 		/// Wrapped as a list so clients can index the attribute data as well as enumerate it.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(205)]	public VallaRel.Collections.Generic.GenericIList GetCustomAttributesData() { return Wrap<VallaRel.Collections.Generic.GenericIList>(_TypeBuilder.GetCustomAttributesData()); }
+		[System.Runtime.InteropServices.DispId(205)]	public VallaRel.Collections.Generic.GenericIList GetCustomAttributesData() { return ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIList>(_TypeBuilder.GetCustomAttributesData()); }
 		/// <summary>
 		/// Returns another view of the same builder, not a copy; changes made through it show up
 		/// here. The same holds for the other As* members.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(206)]	public TypeInfo AsTypeInfo() { return Wrap<TypeInfo>(_TypeBuilder); }
-		[System.Runtime.InteropServices.DispId(207)]	public ICustomAttributeProvider AsICustomAttributeProvider() { return Wrap<ICustomAttributeProvider>(_TypeBuilder); }
-		[System.Runtime.InteropServices.DispId(208)]	public VallaRel.Runtime.InteropServices._MemberInfo AsIMemberInfo() { return Wrap<VallaRel.Runtime.InteropServices._MemberInfo>(_TypeBuilder); }
-		[System.Runtime.InteropServices.DispId(209)]	public VallaRel.Runtime.InteropServices._Type AsIType() { return Wrap<VallaRel.Runtime.InteropServices._Type>(_TypeBuilder); }
-		[System.Runtime.InteropServices.DispId(210)]	public IReflect AsIReflect() { return Wrap<IReflect>(_TypeBuilder); }
-		[System.Runtime.InteropServices.DispId(211)]	public IReflectableType AsIReflectableType() { return Wrap<IReflectableType>(_TypeBuilder); }
-		[System.Runtime.InteropServices.DispId(212)]	public VallaRel.Runtime.InteropServices._TypeBuilder AsITypeBuilder() { return Wrap<VallaRel.Runtime.InteropServices._TypeBuilder>(_TypeBuilder); }
+		[System.Runtime.InteropServices.DispId(206)]	public TypeInfo AsTypeInfo() { return ClrUtils.Wrap<TypeInfo>(_TypeBuilder); }
+		[System.Runtime.InteropServices.DispId(207)]	public ICustomAttributeProvider AsICustomAttributeProvider() { return ClrUtils.Wrap<ICustomAttributeProvider>(_TypeBuilder); }
+		[System.Runtime.InteropServices.DispId(208)]	public VallaRel.Runtime.InteropServices._MemberInfo AsIMemberInfo() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._MemberInfo>(_TypeBuilder); }
+		[System.Runtime.InteropServices.DispId(209)]	public VallaRel.Runtime.InteropServices._Type AsIType() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Type>(_TypeBuilder); }
+		[System.Runtime.InteropServices.DispId(210)]	public IReflect AsIReflect() { return ClrUtils.Wrap<IReflect>(_TypeBuilder); }
+		[System.Runtime.InteropServices.DispId(211)]	public IReflectableType AsIReflectableType() { return ClrUtils.Wrap<IReflectableType>(_TypeBuilder); }
+		[System.Runtime.InteropServices.DispId(212)]	public VallaRel.Runtime.InteropServices._TypeBuilder AsITypeBuilder() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._TypeBuilder>(_TypeBuilder); }
 		/// <summary>
 		/// This hides object.GetType rather than overriding it, because object.GetType cannot be
 		/// overridden. Through this class it reports the emit builder's runtime type, while a call

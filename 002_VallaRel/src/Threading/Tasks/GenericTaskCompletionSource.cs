@@ -105,7 +105,7 @@ namespace VallaRel.Threading.Tasks
         /// </summary>
         /// <returns>A System.Threading.Tasks.Task that represents the System.Threading.Tasks.TaskCompletionSource.</returns>
         [DispId(1)]
-        public GenericTask Task => _instance.GetPropertyValue<GenericTask>();
+        public GenericTask Task => _instance.GetPropertyValue<GenericTask>("Task");
 
         /// <summary>
         /// Activator selects the constructor from the runtime types of args. A null state therefore
@@ -118,11 +118,11 @@ namespace VallaRel.Threading.Tasks
             // With no arguments, the parameterless constructor is used.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(genericType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(genericType));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericType));
             }
             // _t is set last, so if the constructor throws, T stays unset.
             _t = t;

@@ -135,11 +135,11 @@ namespace VallaRel.Threading.Tasks
 			// their count and order must follow one of those constructors.
 			if (args.Length > 0)
 			{
-				_instance = new ClrObject(Activator.CreateInstance(generic, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(generic, args));
 			}
 			else
 			{
-				_instance = new ClrObject(Activator.CreateInstance(generic));
+				_instance = new ClrObject(System.Activator.CreateInstance(generic));
 			}
 			// _t is set only after construction succeeds, so a failed Activator call leaves no
 			// type recorded.

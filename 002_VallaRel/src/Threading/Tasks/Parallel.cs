@@ -37,7 +37,7 @@ namespace VallaRel.Threading.Tasks
                 if (_Instance == null)
                 {
                     // IntPtr.Zero here means no native pointer is attached to this wrapper.
-                    _Instance = new ClrObject(typeof(System.Threading.Tasks.Parallel), IntPtr.Zero);                    
+                    _Instance = new ClrObject(typeof(System.Threading.Tasks.Parallel), System.IntPtr.Zero);                    
                 }
 
                 return _Instance;

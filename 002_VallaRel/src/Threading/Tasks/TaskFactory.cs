@@ -397,7 +397,7 @@ namespace VallaRel.Threading.Tasks
             // when TPL invokes them. TPL calls the begin method synchronously within this
             // FromAsync call, so a bad begin delegate throws here.
             return _TaskFactory.FromAsync(
-                (arg1, arg2) => ((Func<AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
+                (arg1, arg2) => ((Func<System.AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
                 obj => ((Action<System.IAsyncResult>)ClrUtils.UnwrapObject(endMethod)).Invoke(obj),
                 ClrUtils.UnwrapObject(state)
             );
@@ -406,7 +406,7 @@ namespace VallaRel.Threading.Tasks
         public Task FromAsync(GenericFunc3 beginMethod, GenericAction endMethod, ClrObject state)
         {
             return _TaskFactory.FromAsync(
-                (arg1, arg2) => ((Func<AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
+                (arg1, arg2) => ((Func<System.AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
                 obj => ((Action<System.IAsyncResult>)ClrUtils.UnwrapObject(endMethod)).Invoke(obj),
                 ClrUtils.UnwrapObject(state)
             );
@@ -415,7 +415,7 @@ namespace VallaRel.Threading.Tasks
         public Task FromAsync(GenericFunc3 beginMethod, GenericAction endMethod, object state, System.Threading.Tasks.TaskCreationOptions creationOptions)
         {
             return _TaskFactory.FromAsync(
-                (arg1, arg2) => ((Func<AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
+                (arg1, arg2) => ((Func<System.AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
                 obj => ((Action<System.IAsyncResult>)ClrUtils.UnwrapObject(endMethod)).Invoke(obj),
                 ClrUtils.UnwrapObject(state), creationOptions
             );
@@ -424,7 +424,7 @@ namespace VallaRel.Threading.Tasks
         public Task FromAsync(GenericFunc3 beginMethod, GenericAction endMethod, ClrObject state, System.Threading.Tasks.TaskCreationOptions creationOptions)
         {
             return _TaskFactory.FromAsync(
-                (arg1, arg2) => ((Func<AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
+                (arg1, arg2) => ((Func<System.AsyncCallback, object, System.IAsyncResult>)ClrUtils.UnwrapObject(beginMethod)).Invoke(arg1, arg2),
                 obj => ((Action<System.IAsyncResult>)ClrUtils.UnwrapObject(endMethod)).Invoke(obj),
                 ClrUtils.UnwrapObject(state), creationOptions
             );
