@@ -1944,7 +1944,7 @@ namespace VallaRel
 
                 if (delEventHandler != null)
                 {
-                    ei.AddEventHandler(this, (Delegate)delEventHandler);
+                    ei.AddEventHandler(m_object, (Delegate)delEventHandler);
                 }
             }
             catch (System.Exception ex)
@@ -1974,7 +1974,7 @@ namespace VallaRel
 
                 if (delEventHandler != null)
                 {
-                    ei.RemoveEventHandler(this, (Delegate)delEventHandler);
+                    ei.RemoveEventHandler(m_object, (Delegate)delEventHandler);
                 }
             }
             catch (System.Exception ex)
@@ -2015,7 +2015,7 @@ namespace VallaRel
                     throw new Exception(string.Format("{0} cannot be found: {1}", "EventInfo", EventName));
                 }
 
-                ei.RemoveEventHandler(this, (Delegate)ConvertDelegate(EventHandler, ei.EventHandlerType));
+                ei.RemoveEventHandler(m_object, (Delegate)ConvertDelegate(EventHandler, ei.EventHandlerType));
             }
             catch (System.Exception ex)
             {
