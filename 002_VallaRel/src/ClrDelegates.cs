@@ -806,9 +806,8 @@ namespace VallaRel.Windows.Threading
 
 namespace VallaRel.Xml
 {
-    public delegate void XmlNodeChangedEventHandler(object sender, global::VallaRel.Xml.XmlNodeChangedEventArgs e);
-
     public delegate void OnXmlDictionaryReaderClose(global::VallaRel.Xml.XmlDictionaryReader reader);
+    public delegate void XmlNodeChangedEventHandler(object sender, global::VallaRel.Xml.XmlNodeChangedEventArgs e);
 }
 
 namespace VallaRel.Xml.Schema

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace VallaRel.Data.SqlTypes
 {
     /// <summary>
-    /// COM-visible wrapper around System.Data.SqlTypes.SqlDecimal, held by value; the reader, record and
-    /// helper wrappers hand it out and take it back through the implicit conversions.
+    /// COM-visible wrapper around System.Data.SqlTypes.SqlDecimal, the form in which SqlDataRecord,
+    /// SqlMetaData and the other SqlTypes wrappers hand the value to the host and back.
     /// </summary>
     public class SqlDecimal : IClrObject
     {
@@ -25,6 +25,17 @@ namespace VallaRel.Data.SqlTypes
         {
             // A null wrapper becomes the default struct rather than throwing.
             return sqlDecimal == null ? default : sqlDecimal._SqlDecimal;
+        }
+
+        public static implicit operator SqlDecimal(ClrObject rObject)
+        {
+            if (rObject == null) return null;
+            return new SqlDecimal((System.Data.SqlTypes.SqlDecimal)ClrUtils.UnwrapObject(rObject));
+        }
+
+        public static implicit operator ClrObject(SqlDecimal sqlDecimal)
+        {
+            return sqlDecimal == null ? null : ClrUtils.AsClrObject(sqlDecimal._SqlDecimal);
         }
 
         [DispId(0)]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace VallaRel.Data.SqlTypes
 {
     /// <summary>
-    /// COM-visible wrapper around System.Data.SqlTypes.SqlSingle, held by value; the reader, record and
-    /// helper wrappers hand it out and take it back through the implicit conversions.
+    /// COM-visible wrapper around System.Data.SqlTypes.SqlSingle, the form in which SqlDataRecord,
+    /// SqlMetaData and the other SqlTypes wrappers hand the value to the host and back.
     /// </summary>
     public class SqlSingle : IClrObject
     {
@@ -25,6 +25,17 @@ namespace VallaRel.Data.SqlTypes
         {
             // A null wrapper becomes the default struct rather than throwing.
             return sqlSingle == null ? default : sqlSingle._SqlSingle;
+        }
+
+        public static implicit operator SqlSingle(ClrObject rObject)
+        {
+            if (rObject == null) return null;
+            return new SqlSingle((System.Data.SqlTypes.SqlSingle)ClrUtils.UnwrapObject(rObject));
+        }
+
+        public static implicit operator ClrObject(SqlSingle sqlSingle)
+        {
+            return sqlSingle == null ? null : ClrUtils.AsClrObject(sqlSingle._SqlSingle);
         }
 
         [DispId(0)]

@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace VallaRel.Data.SqlTypes
 {
     /// <summary>
-    /// COM-visible wrapper around System.Data.SqlTypes.SqlString, held by value; the reader, record and
-    /// helper wrappers hand it out and take it back through the implicit conversions.
+    /// COM-visible wrapper around System.Data.SqlTypes.SqlString, the form in which SqlDataRecord,
+    /// SqlMetaData and the other SqlTypes wrappers hand the value to the host and back.
     /// </summary>
     public class SqlString : IClrObject
     {
@@ -25,6 +25,17 @@ namespace VallaRel.Data.SqlTypes
         {
             // A null wrapper becomes the default struct rather than throwing.
             return sqlString == null ? default : sqlString._SqlString;
+        }
+
+        public static implicit operator SqlString(ClrObject rObject)
+        {
+            if (rObject == null) return null;
+            return new SqlString((System.Data.SqlTypes.SqlString)ClrUtils.UnwrapObject(rObject));
+        }
+
+        public static implicit operator ClrObject(SqlString sqlString)
+        {
+            return sqlString == null ? null : ClrUtils.AsClrObject(sqlString._SqlString);
         }
 
         [DispId(0)]
