@@ -73,8 +73,7 @@ namespace VallaRel.Data.Common {
         public CN.Xml.XmlReader GetInformation(String informationType)
         { return _DbXmlEnabledProviderManifest.GetInformation(informationType); }
         /// <summary>
-        /// escapeCharacter is first set to its default, and the wrapped call then sets it again
-        /// through the same out parameter.
+        /// The wrapped call fills a local char, which is then copied out as the wrapper Char.
         /// </summary>
         [DispId(7)]
         public bool SupportsEscapingLikeArgument(out Char escapeCharacter)
