@@ -712,7 +712,13 @@ namespace VallaRel.Windows.Forms
     public delegate void ConvertEventHandler(object sender, global::VallaRel.Windows.Forms.ConvertEventArgs e);
     public delegate void DataGridViewAutoSizeColumnsModeEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewAutoSizeColumnsModeEventArgs e);
     public delegate void DataGridViewAutoSizeModeEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewAutoSizeModeEventArgs e);
+    public delegate void DataGridViewCellErrorTextNeededEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e);
     public delegate void DataGridViewCellEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellEventArgs e);
+    public delegate void DataGridViewCellFormattingEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellFormattingEventArgs e);
+    public delegate void DataGridViewCellMouseEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellMouseEventArgs e);
+    public delegate void DataGridViewCellPaintingEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellPaintingEventArgs e);
+    public delegate void DataGridViewCellParsingEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellParsingEventArgs e);
+    public delegate void DataGridViewCellStateChangedEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellStateChangedEventArgs e);
     public delegate void DataGridViewCellStyleContentChangedEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellStyleContentChangedEventArgs e);
     public delegate void DataGridViewCellToolTipTextNeededEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellToolTipTextNeededEventArgs e);
     public delegate void DataGridViewCellValidatingEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewCellValidatingEventArgs e);
@@ -720,12 +726,12 @@ namespace VallaRel.Windows.Forms
     public delegate void DataGridViewColumnDividerDoubleClickEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewColumnDividerDoubleClickEventArgs e);
     public delegate void DataGridViewColumnEventHandler(object sender, global::VallaRel.Windows.Forms.DataGridViewColumnEventArgs e);
     public delegate void DateRangeEventHandler(object sender, global::VallaRel.Windows.Forms.DateRangeEventArgs e);
-    public delegate void DragEventHandler_Forms(object sender, global::System.Windows.Forms.DragEventArgs e);
+    public delegate void DragEventHandler_Forms(object sender, global::VallaRel.Windows.Forms.DragEventArgs_Forms e);
     public delegate void DrawToolTipEventHandler(object sender, global::VallaRel.Windows.Forms.DrawToolTipEventArgs e);
     public delegate void DrawTreeNodeEventHandler(object sender, global::VallaRel.Windows.Forms.DrawTreeNodeEventArgs e);
     public delegate void FormClosedEventHandler(object sender, global::VallaRel.Windows.Forms.FormClosedEventArgs e);
     public delegate void FormClosingEventHandler(object sender, global::VallaRel.Windows.Forms.FormClosingEventArgs e);
-    public delegate void GiveFeedbackEventHandler_Forms(object sender, global::System.Windows.Forms.GiveFeedbackEventArgs e);
+    public delegate void GiveFeedbackEventHandler_Forms(object sender, global::VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms e);
     public delegate void HelpEventHandler(object sender, global::VallaRel.Windows.Forms.HelpEventArgs hlpevent);
     public delegate void HtmlElementErrorEventHandler(object sender, global::VallaRel.Windows.Forms.HtmlElementErrorEventArgs e);
     public delegate void HtmlElementEventHandler(object sender, global::VallaRel.Windows.Forms.HtmlElementEventArgs e);
@@ -749,7 +755,7 @@ namespace VallaRel.Windows.Forms
     public delegate void PropertyTabChangedEventHandler(object s, global::VallaRel.Windows.Forms.PropertyTabChangedEventArgs e);
     public delegate void PropertyValueChangedEventHandler(object s, global::VallaRel.Windows.Forms.PropertyValueChangedEventArgs e);
     public delegate void QueryAccessibilityHelpEventHandler(object sender, global::VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs e);
-    public delegate void QueryContinueDragEventHandler_Forms(object sender, global::System.Windows.Forms.QueryContinueDragEventArgs e);
+    public delegate void QueryContinueDragEventHandler_Forms(object sender, global::VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms e);
     public delegate void ScrollEventHandler(object sender, global::VallaRel.Windows.Forms.ScrollEventArgs e);
     public delegate void TableLayoutCellPaintEventHandler(object sender, global::VallaRel.Windows.Forms.TableLayoutCellPaintEventArgs e);
     public delegate void ToolBarButtonClickEventHandler(object sender, global::VallaRel.Windows.Forms.ToolBarButtonClickEventArgs e);

@@ -53,7 +53,7 @@ namespace VallaRel
 			m_HostContainerInternal.VisibleChanged += DoVisibleChanged;
 		}
 
-		void DoVisibleChanged(Object sender, EventArgs e)
+		void DoVisibleChanged(Object sender, System.EventArgs e)
 		{
 			if (m_IsDesignMode)
 			{
@@ -69,7 +69,7 @@ namespace VallaRel
 			}
 		}
 
-		void DoSizeChanged(Object sender, EventArgs e)
+		void DoSizeChanged(Object sender, System.EventArgs e)
 		{
 			if (m_IsDesignMode == false)
 			{
@@ -87,12 +87,12 @@ namespace VallaRel
 			}
 		}
 
-		void DoLoad(Object sender, EventArgs e)
+		void DoLoad(Object sender, System.EventArgs e)
 		{
 			SetChildControlBounds();
 		}
 
-		void DoEnabledChanged(Object sender, EventArgs e)
+		void DoEnabledChanged(Object sender, System.EventArgs e)
 		{
 			if (m_IsDesignMode == false)
 			{
@@ -574,7 +574,7 @@ namespace VallaRel
 					m_DesignControl.Update();
 				}
 			}
-			catch(Exception)
+			catch(System.Exception)
 			{
 			}
 		}

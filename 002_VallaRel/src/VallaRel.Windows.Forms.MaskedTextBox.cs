@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ColumnClickEventArgs = System.Windows.Forms.ColumnClickEventArgs;
-using ImageIndexChangedEventArgs = System.Windows.Forms.ImageIndexChangedEventArgs;
-using InsertingEventArgs = System.Windows.Forms.InsertingEventArgs;
 using KeyPressEventArgs = System.Windows.Forms.KeyPressEventArgs;
 using PreviewKeyDownEventArgs = System.Windows.Forms.PreviewKeyDownEventArgs;
 
@@ -62,7 +60,7 @@ namespace VallaRel
 				{
 				// The closure holds the caller's handler, which stays reachable for as long as the
 				// text box keeps this subscription.
-				_MaskedTextBox.TextChanged+=delegate(object sender, EventArgs e)
+				_MaskedTextBox.TextChanged+=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -77,7 +75,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.TextChanged-=delegate(object sender, EventArgs e)
+				_MaskedTextBox.TextChanged-=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -129,7 +127,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.VisibleChanged+=delegate(object sender, EventArgs e)
+				_MaskedTextBox.VisibleChanged+=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -144,7 +142,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.VisibleChanged-=delegate(object sender, EventArgs e)
+				_MaskedTextBox.VisibleChanged-=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -466,7 +464,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragLeave+=delegate(object sender, EventArgs e)
+				_MaskedTextBox.DragLeave+=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -478,7 +476,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DragLeave-=delegate(object sender, EventArgs e)
+				_MaskedTextBox.DragLeave-=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -575,7 +573,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleCreated+=delegate(object sender, EventArgs e)
+				_MaskedTextBox.HandleCreated+=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -587,7 +585,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleCreated-=delegate(object sender, EventArgs e)
+				_MaskedTextBox.HandleCreated-=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -629,7 +627,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleDestroyed+=delegate(object sender, EventArgs e)
+				_MaskedTextBox.HandleDestroyed+=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -641,7 +639,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.HandleDestroyed-=delegate(object sender, EventArgs e)
+				_MaskedTextBox.HandleDestroyed-=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -900,7 +898,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DoubleClick+=delegate(object sender, EventArgs e)
+				_MaskedTextBox.DoubleClick+=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};
@@ -912,7 +910,7 @@ namespace VallaRel
 			{
 				if (Event!=null)
 				{
-				_MaskedTextBox.DoubleClick-=delegate(object sender, EventArgs e)
+				_MaskedTextBox.DoubleClick-=delegate(object sender, System.EventArgs e)
 				{
 				Event(sender, e);
 				};

@@ -28,4 +28,12 @@ namespace VallaRel.Drawing
 
         #endregion Methods
     };
+
+    /// <summary>
+    /// The class id BitmapHelper is registered under for COM.
+    /// </summary>
+    internal static class CNAssemblyInfo
+    {
+        internal const string clsidHelper = "9BCE724B-F21D-43BE-81D0-A27E1406D1D7";
+    }
 }

@@ -41,7 +41,7 @@ namespace VallaRel.Drawing
                 _Color = (System.Drawing.Color)_clr;
             }
             else
-                _Color = System.Drawing.Color.FromArgb(Convert.ToInt32(color));
+                _Color = System.Drawing.Color.FromArgb(System.Convert.ToInt32(color));
         }
 
         public static implicit operator Color(System.Drawing.Color color)

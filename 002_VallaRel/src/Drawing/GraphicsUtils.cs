@@ -34,7 +34,7 @@ namespace VallaRel.Drawing
         /// System.Drawing.Brush. A script that passes the wrong kind of object fails here, not
         /// later during drawing.
         /// </summary>
-        public static implicit operator Brush(ClrObject rObject) { return (rObject != null) ? new Brush((System.Drawing.Brush)UnwrapObject(rObject)) : null; }
+        public static implicit operator Brush(ClrObject rObject) { return (rObject != null) ? new Brush((System.Drawing.Brush)rObject.UnwrapObject()) : null; }
         /// <summary>
         /// Converts the underlying brush, not this wrapper, so the receiver gets the raw brush
         /// inside a ClrObject.
@@ -86,12 +86,12 @@ namespace VallaRel.Drawing
         [DispId(8)]
         public override string ToString() { return _Brush.ToString(); }
         [DispId(9)]
-        public override bool Equals(object obj) { return _Brush.Equals(UnwrapObject(obj)); }
+        public override bool Equals(object obj) { return _Brush.Equals(obj.UnwrapObject()); }
         /// <summary>
         /// Overload for hosts that pass a ClrObject, with the same unwrapping as DispId 9.
         /// </summary>
         [DispId(10)]
-        public bool Equals(ClrObject obj) { return _Brush.Equals(UnwrapObject(obj)); }
+        public bool Equals(ClrObject obj) { return _Brush.Equals(obj.UnwrapObject()); }
         /// <summary>
         /// Taken from the brush so it stays consistent with Equals, which also compares the
         /// underlying brush. Two wrappers around one brush hash alike.
@@ -103,11 +103,11 @@ namespace VallaRel.Drawing
         /// declared type.
         /// </summary>
         [DispId(12)]
-        public MarshalByRefObject AsMarshalByRefObject() { return Wrap<MarshalByRefObject>(_Brush); }
+        public MarshalByRefObject AsMarshalByRefObject() { return _Brush.Wrap<MarshalByRefObject>(); }
         [DispId(13)]
-        public ICloneable AsICloneable() { return Wrap<ICloneable>(_Brush); }
+        public ICloneable AsICloneable() { return _Brush.Wrap<ICloneable>(); }
         [DispId(14)]
-        public IDisposable AsIDisposable() { return Wrap<IDisposable>(_Brush); }
+        public IDisposable AsIDisposable() { return _Brush.Wrap<IDisposable>(); }
         /// <summary>
         /// Hides object.GetType and reports the wrapped brush's type, such as SolidBrush. Code that
         /// calls GetType through an object reference still gets the wrapper's type.

@@ -84,7 +84,7 @@ namespace VallaRel.Drawing.Design
         [DispId(0x00000001)]
         public object EditValue(IServiceProvider provider, object value)
         {
-            return _UITypeEditor.EditValue(ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
+            return _UITypeEditor.EditValue(ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
         }
 
         /// <summary>
@@ -94,19 +94,19 @@ namespace VallaRel.Drawing.Design
         [DispId(0x00000002)]
         public ClrObject EditValue(IServiceProvider provider, ClrObject value)
         {
-            return ClrUtils.AsClrObject(_UITypeEditor.EditValue(ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
+            return ClrUtils.AsClrObject(_UITypeEditor.EditValue(ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
         }
 
         [DispId(0x00000003)]
         public object EditValue(VallaRel.ComponentModel.ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            return _UITypeEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
+            return _UITypeEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
         }
 
         [DispId(0x00000004)]
         public ClrObject EditValue(VallaRel.ComponentModel.ITypeDescriptorContext context, IServiceProvider provider, ClrObject value)
         {
-            return ClrUtils.AsClrObject(_UITypeEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
+            return ClrUtils.AsClrObject(_UITypeEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
         }
 
         [DispId(0x00000005)]

@@ -11,6 +11,8 @@ using VallaRel.Windows.Forms.Layout;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
+    using Size = VallaRel.Drawing.Size;
     /// <summary>
     /// This is a scripting-facing wrapper around a Windows Forms ButtonBase. Every property and
     /// method forwards to the wrapped control. Events can be delivered either to managed handlers

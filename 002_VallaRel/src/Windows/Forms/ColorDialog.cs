@@ -10,7 +10,6 @@ namespace VallaRel.Windows.Forms
     /// existing COM callers.
     /// </summary>
     [Guid("EEA69020-1ECF-4663-B63F-B3238A326D1A")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ProgId("VallaRel.Windows.Forms.ColorDialog")]
     [ComDefaultInterface(typeof(IClrObject))]
     public class ColorDialog : IClrObject

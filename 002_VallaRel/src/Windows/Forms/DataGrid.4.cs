@@ -1,6 +1,5 @@
 namespace VallaRel.Windows.Forms
 {
-  using System;
   using System.Runtime.InteropServices;
   using System.Windows.Forms;
   using VallaRel;

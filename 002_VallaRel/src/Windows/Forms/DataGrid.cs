@@ -10,6 +10,8 @@ using WFClrLibrary = System.Windows.Forms;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
+    using Size = VallaRel.Drawing.Size;
     public partial class DataGrid : IClrObject
     {
        

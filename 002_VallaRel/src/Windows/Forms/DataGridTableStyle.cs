@@ -1396,7 +1396,7 @@ namespace VallaRel.Windows.Forms
         [DispId(175)]
         public System.IDisposable AsIDisposable()
         {
-          return _DataGridTableStyle.Wrap<IDisposable>();
+          return _DataGridTableStyle.Wrap<System.IDisposable>();
         }
         [DispId(176)]
         public VallaRel.Windows.Forms.IDataGridEditingService AsIDataGridEditingService()

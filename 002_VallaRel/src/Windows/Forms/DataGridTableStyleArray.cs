@@ -22,7 +22,7 @@ using System;
 using System.Collections;
 
 using System.Runtime.InteropServices;
-using Array = VallaRel.Unspecified.Array;
+using Array = VallaRel.Array;
 
 /// <include file='doc\Array.uex' path='docs/doc[@for="Array"]/*' />
 /// <devdoc>
@@ -487,7 +487,7 @@ public class DataGridTableStyleArray : IClrObject {
 
    //CG: made public overload to return the typed value
    [DispId(32)]  public
-   VallaRel.Windows.Forms.DataGridTableStyle GetValue(VallaRel.Unspecified.Int32Array
+   VallaRel.Windows.Forms.DataGridTableStyle GetValue(VallaRel.Int32Array
                                                           indices) {
       // The indices length must equal Rank, which is 1 here, so only one-element index arrays
       // succeed.
@@ -503,7 +503,7 @@ public class DataGridTableStyleArray : IClrObject {
 
    //CG: made public overload to return the typed value
    [DispId(33)]  public
-   VallaRel.Windows.Forms.DataGridTableStyle GetValue(VallaRel.Unspecified.Int64Array
+   VallaRel.Windows.Forms.DataGridTableStyle GetValue(VallaRel.Int64Array
                                                           indices) {
       return (VallaRel.Windows.Forms.DataGridTableStyle)(System.Windows.Forms.DataGridTableStyle)_array.GetValue((System.Int64[])indices);
    }
@@ -684,7 +684,7 @@ public class DataGridTableStyleArray : IClrObject {
    /// </devdoc>
    [DispId(49)]  public
    void SetValue(VallaRel.Windows.Forms.DataGridTableStyle value,
-                 VallaRel.Unspecified.Int32Array indices) {
+                 VallaRel.Int32Array indices) {
       _array.SetValue((System.Windows.Forms.DataGridTableStyle)value,
                       (System.Int32[])indices);
    }
@@ -697,7 +697,7 @@ public class DataGridTableStyleArray : IClrObject {
    /// </devdoc>
    [DispId(50)]  public
    void SetValue(VallaRel.Windows.Forms.DataGridTableStyle value,
-                 VallaRel.Unspecified.Int64Array indices) {
+                 VallaRel.Int64Array indices) {
       _array.SetValue((System.Windows.Forms.DataGridTableStyle)value,
                       (System.Int64[])indices);
    }
@@ -766,8 +766,8 @@ public class DataGridTableStyleArray : IClrObject {
    // Elements in the keys array specify the sort keys for corresponding
    // elements in the items array.
    [DispId(56)]  public
-   void Sort(VallaRel.Unspecified.Array keys,
-             VallaRel.Unspecified.Array items) {
+   void Sort(VallaRel.Array keys,
+             VallaRel.Array items) {
       // Sorts the caller's arrays, not this instance's array.
       System.Array.Sort((System.Array)keys, (System.Array)items);
    }
@@ -858,7 +858,7 @@ public class DataGridTableStyleArray : IClrObject {
 
    #endregion
    #endregion
-   #region From: VallaRel.Unspecified.Array
+   #region From: VallaRel.Array
 
    #region Methods
 

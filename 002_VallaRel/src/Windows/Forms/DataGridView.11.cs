@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace VallaRel.Windows.Forms
 {
+	using Size = VallaRel.Drawing.Size;
 	/// <summary>
 	/// Provides a customizable table for displaying data.
 	/// </summary>

@@ -48,21 +48,21 @@ namespace VallaRel.Windows.Forms
         /// overload because COM dispatch cannot tell C# overloads apart by signature alone.
         /// </summary>
         [System.Runtime.InteropServices.DispId(419)]
-        public void Add_CellEnter(CallBack.DataGridViewCellEventHandler Event)
+        public void Add_CellEnter(DataGridViewCellEventHandler Event)
         {
             // A null handler adds nothing. Without this check, a wrapper around a null Event would
             // be attached and would throw a NullReferenceException each time the grid raised the
             // event, not here at subscription time.
             if (Event != null)
-                this._DataGridView.CellEnter += (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e);
+                this._DataGridView.CellEnter += (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e);
         }
 
         [System.Runtime.InteropServices.DispId(420)]
-        public void Remove_CellEnter(CallBack.DataGridViewCellEventHandler Event)
+        public void Remove_CellEnter(DataGridViewCellEventHandler Event)
         {
             // A null handler leaves the grid's subscriptions untouched.
             if (Event != null)
-                this._DataGridView.CellEnter -= (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e);
+                this._DataGridView.CellEnter -= (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e);
         }
 
         /// <summary>
@@ -112,22 +112,22 @@ namespace VallaRel.Windows.Forms
         #region CellErrorTextChanged
 
         [System.Runtime.InteropServices.DispId(425)]
-        public void Add_CellErrorTextChanged(CallBack.DataGridViewCellEventHandler Event)
+        public void Add_CellErrorTextChanged(DataGridViewCellEventHandler Event)
         {
             // A null handler adds nothing, which keeps a null invocation out of the grid's event
             // list.
             if (Event != null)
                 this._DataGridView.CellErrorTextChanged += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(426)]
-        public void Remove_CellErrorTextChanged(CallBack.DataGridViewCellEventHandler Event)
+        public void Remove_CellErrorTextChanged(DataGridViewCellEventHandler Event)
         {
             // A null handler leaves CellErrorTextChanged untouched.
             if (Event != null)
                 this._DataGridView.CellErrorTextChanged -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         /// <summary>
@@ -168,21 +168,21 @@ namespace VallaRel.Windows.Forms
         /// event, so the conversion must keep referring to the same request.
         /// </summary>
         [System.Runtime.InteropServices.DispId(431)]
-        public void Add_CellErrorTextNeeded(CallBack.DataGridViewCellErrorTextNeededEventHandler Event)
+        public void Add_CellErrorTextNeeded(DataGridViewCellErrorTextNeededEventHandler Event)
         {
             // Without this check, a null handler would be wrapped and fail only when the grid
             // asked for error text.
             if (Event != null)
                 this._DataGridView.CellErrorTextNeeded += new System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (CallBack.DataGridViewCellErrorTextNeededEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (DataGridViewCellErrorTextNeededEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(432)]
-        public void Remove_CellErrorTextNeeded(CallBack.DataGridViewCellErrorTextNeededEventHandler Event)
+        public void Remove_CellErrorTextNeeded(DataGridViewCellErrorTextNeededEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellErrorTextNeeded -= new System.Windows.Forms.DataGridViewCellErrorTextNeededEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (CallBack.DataGridViewCellErrorTextNeededEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellErrorTextNeededEventArgs e) => Event(sender, (DataGridViewCellErrorTextNeededEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(433)]
@@ -219,20 +219,20 @@ namespace VallaRel.Windows.Forms
         /// more than one wrapper.
         /// </summary>
         [System.Runtime.InteropServices.DispId(437)]
-        public void Add_CellFormatting(CallBack.DataGridViewCellFormattingEventHandler Event)
+        public void Add_CellFormatting(DataGridViewCellFormattingEventHandler Event)
         {
             // A null handler adds nothing to CellFormatting.
             if (Event != null)
                 this._DataGridView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (CallBack.DataGridViewCellFormattingEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (DataGridViewCellFormattingEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(438)]
-        public void Remove_CellFormatting(CallBack.DataGridViewCellFormattingEventHandler Event)
+        public void Remove_CellFormatting(DataGridViewCellFormattingEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellFormatting -= new System.Windows.Forms.DataGridViewCellFormattingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (CallBack.DataGridViewCellFormattingEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellFormattingEventArgs e) => Event(sender, (DataGridViewCellFormattingEventArgs)e));
         }
 
         /// <summary>
@@ -272,20 +272,20 @@ namespace VallaRel.Windows.Forms
         /// handler can be given to either.
         /// </summary>
         [System.Runtime.InteropServices.DispId(443)]
-        public void Add_CellLeave(CallBack.DataGridViewCellEventHandler Event)
+        public void Add_CellLeave(DataGridViewCellEventHandler Event)
         {
             // A null handler adds nothing to CellLeave.
             if (Event != null)
                 this._DataGridView.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(444)]
-        public void Remove_CellLeave(CallBack.DataGridViewCellEventHandler Event)
+        public void Remove_CellLeave(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellLeave -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(445)]
@@ -322,20 +322,20 @@ namespace VallaRel.Windows.Forms
         /// CellMouseEnter and CellMouseLeave use the plain cell event type instead.
         /// </summary>
         [System.Runtime.InteropServices.DispId(449)]
-        public void Add_CellMouseClick(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Add_CellMouseClick(DataGridViewCellMouseEventHandler Event)
         {
             // A null handler adds nothing to CellMouseClick.
             if (Event != null)
                 this._DataGridView.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(450)]
-        public void Remove_CellMouseClick(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Remove_CellMouseClick(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseClick -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(451)]
@@ -371,19 +371,19 @@ namespace VallaRel.Windows.Forms
         /// dispatch numbers continue at 455.
         /// </summary>
         [System.Runtime.InteropServices.DispId(455)]
-        public void Add_CellMouseDoubleClick(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Add_CellMouseDoubleClick(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(456)]
-        public void Remove_CellMouseDoubleClick(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Remove_CellMouseDoubleClick(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseDoubleClick -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(457)]
@@ -419,19 +419,19 @@ namespace VallaRel.Windows.Forms
         /// in the order Add then Remove for each overload pair.
         /// </summary>
         [System.Runtime.InteropServices.DispId(461)]
-        public void Add_CellMouseDown(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Add_CellMouseDown(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(462)]
-        public void Remove_CellMouseDown(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Remove_CellMouseDown(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseDown -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(463)]
@@ -467,19 +467,19 @@ namespace VallaRel.Windows.Forms
         /// handler will not compile against this overload.
         /// </summary>
         [System.Runtime.InteropServices.DispId(467)]
-        public void Add_CellMouseEnter(CallBack.DataGridViewCellEventHandler Event)
+        public void Add_CellMouseEnter(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(468)]
-        public void Remove_CellMouseEnter(CallBack.DataGridViewCellEventHandler Event)
+        public void Remove_CellMouseEnter(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseEnter -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(469)]
@@ -514,19 +514,19 @@ namespace VallaRel.Windows.Forms
         /// CellMouseLeave takes the cell event handler type, matching CellMouseEnter.
         /// </summary>
         [System.Runtime.InteropServices.DispId(473)]
-        public void Add_CellMouseLeave(CallBack.DataGridViewCellEventHandler Event)
+        public void Add_CellMouseLeave(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(474)]
-        public void Remove_CellMouseLeave(CallBack.DataGridViewCellEventHandler Event)
+        public void Remove_CellMouseLeave(DataGridViewCellEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseLeave -= new System.Windows.Forms.DataGridViewCellEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (CallBack.DataGridViewCellEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellEventArgs e) => Event(sender, (DataGridViewCellEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(475)]
@@ -562,19 +562,19 @@ namespace VallaRel.Windows.Forms
         /// for each move.
         /// </summary>
         [System.Runtime.InteropServices.DispId(479)]
-        public void Add_CellMouseMove(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Add_CellMouseMove(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseMove += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(480)]
-        public void Remove_CellMouseMove(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Remove_CellMouseMove(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseMove -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(481)]
@@ -609,19 +609,19 @@ namespace VallaRel.Windows.Forms
         /// CellMouseUp uses the same mouse argument conversion as the other mouse events.
         /// </summary>
         [System.Runtime.InteropServices.DispId(485)]
-        public void Add_CellMouseUp(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Add_CellMouseUp(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(486)]
-        public void Remove_CellMouseUp(CallBack.DataGridViewCellMouseEventHandler Event)
+        public void Remove_CellMouseUp(DataGridViewCellMouseEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellMouseUp -= new System.Windows.Forms.DataGridViewCellMouseEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (CallBack.DataGridViewCellMouseEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e) => Event(sender, (DataGridViewCellMouseEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(487)]
@@ -658,20 +658,20 @@ namespace VallaRel.Windows.Forms
         /// that converted object.
         /// </summary>
         [System.Runtime.InteropServices.DispId(491)]
-        public void Add_CellPainting(CallBack.DataGridViewCellPaintingEventHandler Event)
+        public void Add_CellPainting(DataGridViewCellPaintingEventHandler Event)
         {
             // A null handler adds nothing to CellPainting.
             if (Event != null)
                 this._DataGridView.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (CallBack.DataGridViewCellPaintingEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (DataGridViewCellPaintingEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(492)]
-        public void Remove_CellPainting(CallBack.DataGridViewCellPaintingEventHandler Event)
+        public void Remove_CellPainting(DataGridViewCellPaintingEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellPainting -= new System.Windows.Forms.DataGridViewCellPaintingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (CallBack.DataGridViewCellPaintingEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellPaintingEventArgs e) => Event(sender, (DataGridViewCellPaintingEventArgs)e));
         }
 
         /// <summary>
@@ -711,20 +711,20 @@ namespace VallaRel.Windows.Forms
         /// seen by the grid only through the object the cast produces.
         /// </summary>
         [System.Runtime.InteropServices.DispId(497)]
-        public void Add_CellParsing(CallBack.DataGridViewCellParsingEventHandler Event)
+        public void Add_CellParsing(DataGridViewCellParsingEventHandler Event)
         {
             // A null handler adds nothing to CellParsing.
             if (Event != null)
                 this._DataGridView.CellParsing += new System.Windows.Forms.DataGridViewCellParsingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (CallBack.DataGridViewCellParsingEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (DataGridViewCellParsingEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(498)]
-        public void Remove_CellParsing(CallBack.DataGridViewCellParsingEventHandler Event)
+        public void Remove_CellParsing(DataGridViewCellParsingEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellParsing -= new System.Windows.Forms.DataGridViewCellParsingEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (CallBack.DataGridViewCellParsingEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellParsingEventArgs e) => Event(sender, (DataGridViewCellParsingEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(499)]
@@ -760,20 +760,20 @@ namespace VallaRel.Windows.Forms
         /// used in this file.
         /// </summary>
         [System.Runtime.InteropServices.DispId(503)]
-        public void Add_CellStateChanged(CallBack.DataGridViewCellStateChangedEventHandler Event)
+        public void Add_CellStateChanged(DataGridViewCellStateChangedEventHandler Event)
         {
             // A null handler adds nothing to CellStateChanged.
             if (Event != null)
                 this._DataGridView.CellStateChanged += new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (CallBack.DataGridViewCellStateChangedEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (DataGridViewCellStateChangedEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(504)]
-        public void Remove_CellStateChanged(CallBack.DataGridViewCellStateChangedEventHandler Event)
+        public void Remove_CellStateChanged(DataGridViewCellStateChangedEventHandler Event)
         {
             if (Event != null)
                 this._DataGridView.CellStateChanged -= new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(
-                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (CallBack.DataGridViewCellStateChangedEventArgs)e));
+                    (object sender, System.Windows.Forms.DataGridViewCellStateChangedEventArgs e) => Event(sender, (DataGridViewCellStateChangedEventArgs)e));
         }
 
         [System.Runtime.InteropServices.DispId(505)]

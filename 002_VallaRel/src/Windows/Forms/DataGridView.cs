@@ -15,8 +15,6 @@ namespace VallaRel.Windows.Forms
         /// </summary>
         private System.Windows.Forms.DataGridView _DataGridView;
 
-        public VallaRel.Drawing.Size Size { get; set;}
-
         /// <summary>
         /// Adopts an existing grid rather than copying it, so changes made through the wrapper show
         /// on that grid. No null check is made here; a null grid fails only later, on first member

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using PackageAttribute = VallaRel.Common.PackageAttribute;
 using System.Drawing.Design;
 
 namespace VallaRel.Windows.Forms

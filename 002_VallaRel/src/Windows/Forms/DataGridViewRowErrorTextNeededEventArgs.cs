@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using PackageAttribute = VallaRel.Common.PackageAttribute;
 
 namespace VallaRel.Windows.Forms
 {

@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace VallaRel.Windows.Forms
 {
+    using Size = VallaRel.Drawing.Size;
     /// <summary>
     /// Scripting wrapper that forwards every member to a single inner WinForms text box cell. The
     /// DispId numbers are what late-bound COM clients bind to. Renumbering or reusing one breaks

@@ -17,7 +17,7 @@ namespace VallaRel.Windows.Forms {
 			if(Event != null) {
 				// Each call attaches a new wrapper around the handler. Adding the same handler
 				// twice therefore makes it run twice for one event.
-				_DataGridViewTextBoxEditingControl.Enter += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Enter += delegate(object sender, System.EventArgs e) {
 					// The sender and arguments are passed through unchanged, so the handler sees
 					// the editing control itself as the sender, not this wrapper.
 					Event(sender, e);
@@ -30,7 +30,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(396)]
 		public void Remove_Enter(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.Enter -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Enter -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {
@@ -87,7 +87,7 @@ namespace VallaRel.Windows.Forms {
 		public void Add_GotFocus(EventHandler Event) {
 			// A null handler returns without attaching anything.
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.GotFocus += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.GotFocus += delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				};
 			} else {
@@ -98,7 +98,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(402)]
 		public void Remove_GotFocus(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.GotFocus -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.GotFocus -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {
@@ -320,7 +320,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(431)]
 		public void Add_Leave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.Leave += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Leave += delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				};
 			} else {
@@ -331,7 +331,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(432)]
 		public void Remove_Leave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.Leave -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.Leave -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {
@@ -365,7 +365,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(437)]
 		public void Add_LostFocus(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.LostFocus += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.LostFocus += delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				};
 			} else {
@@ -376,7 +376,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(438)]
 		public void Remove_LostFocus(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.LostFocus -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.LostFocus -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {
@@ -456,7 +456,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(449)]
 		public void Add_MouseCaptureChanged(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseCaptureChanged += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseCaptureChanged += delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				};
 			} else {
@@ -467,7 +467,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(450)]
 		public void Remove_MouseCaptureChanged(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseCaptureChanged -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseCaptureChanged -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {
@@ -547,7 +547,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(461)]
 		public void Add_MouseEnter(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseEnter += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseEnter += delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				};
 			} else {
@@ -558,7 +558,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(462)]
 		public void Remove_MouseEnter(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseEnter -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseEnter -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {
@@ -589,7 +589,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(467)]
 		public void Add_MouseLeave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseLeave += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseLeave += delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				};
 			} else {
@@ -600,7 +600,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(468)]
 		public void Remove_MouseLeave(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseLeave -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseLeave -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {
@@ -631,7 +631,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(473)]
 		public void Add_MouseHover(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseHover += delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseHover += delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				};
 			} else {
@@ -642,7 +642,7 @@ namespace VallaRel.Windows.Forms {
 		[System.Runtime.InteropServices.DispId(474)]
 		public void Remove_MouseHover(EventHandler Event) {
 			if(Event != null) {
-				_DataGridViewTextBoxEditingControl.MouseHover -= new System.EventHandler(delegate(object sender, EventArgs e) {
+				_DataGridViewTextBoxEditingControl.MouseHover -= new System.EventHandler(delegate(object sender, System.EventArgs e) {
 					Event(sender, e);
 				});
 			} else {

@@ -14,7 +14,7 @@ namespace VallaRel.Windows.Forms {
     /// callers bind to by number, so renumbering, reusing or reordering them breaks existing
     /// callers even when the member names stay the same.
     /// </summary>
-    public class DataGridViewTextBoxEditingControl : IClrObject {
+    public partial class DataGridViewTextBoxEditingControl : IClrObject {
         /// <summary>
         /// The wrapped control. Every member dereferences it without a check, so a wrapper built
         /// around null throws NullReferenceException on its first property access.

@@ -12,9 +12,9 @@ namespace VallaRel.Windows.Forms
     /// COM-visible wrapper around DrawItemEventArgs. Hosts bind through the default interface, and
     /// the DispIds below must stay stable.
     /// </summary>
-    [Guid("{31D6882E-4A65-4c8b-9AF6-49A789E52E0D}")]
+    [Guid("31D6882E-4A65-4c8b-9AF6-49A789E52E0D")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ISMDrawItemEventArgs))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class DrawItemEventArgs : IClrObject
     {
         #region _DrawItemEventArgs

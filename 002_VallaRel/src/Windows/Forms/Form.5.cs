@@ -127,7 +127,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseEnter +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -140,7 +140,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseEnter -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -177,7 +177,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseLeave +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -190,7 +190,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseLeave -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -227,7 +227,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseHover +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -240,7 +240,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.MouseHover -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -431,7 +431,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Move +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -444,7 +444,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Move -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -540,7 +540,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Resize +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -553,7 +553,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Resize -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -644,7 +644,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.StyleChanged +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -657,7 +657,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.StyleChanged -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -694,7 +694,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.SystemColorsChanged +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -707,7 +707,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.SystemColorsChanged -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -807,7 +807,7 @@ namespace VallaRel.Windows.Forms
                 // Ids 648 to 653. Validated carries only EventArgs, so there is nothing to cancel
                 // here.
                 _Form.Validated +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -820,7 +820,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Validated -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -857,7 +857,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ParentChanged +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -870,7 +870,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ParentChanged -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -910,7 +910,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ImeModeChanged +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -923,7 +923,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.ImeModeChanged -=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };
@@ -970,7 +970,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 _Form.Disposed +=
-                    delegate(System.Object sender, EventArgs e)
+                    delegate(System.Object sender, System.EventArgs e)
                         {
                             Event(sender, (EventArgs)e);
                         };

@@ -922,7 +922,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(71)]
-		public bool Exists(VallaRel.Common.Generics.GenericPredicate match)
+		public bool Exists(VallaRel.GenericPredicate match)
 		{
 			// The predicate is unwrapped and cast again on every element. A payload that is not a
 			// Predicate<System.Windows.Forms.Form> throws InvalidCastException on the first
@@ -931,7 +931,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(72)]
-		public VallaRel.Windows.Forms.Form Find(VallaRel.Common.Generics.GenericPredicate match)
+		public VallaRel.Windows.Forms.Form Find(VallaRel.GenericPredicate match)
 		{
 			// When nothing matches, the result is the default, null, which then goes through the
 			// wrapper Form conversion.
@@ -939,7 +939,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(73)]
-		public VallaRel.Windows.Forms.FormArray FindAll(VallaRel.Common.Generics.GenericPredicate match)
+		public VallaRel.Windows.Forms.FormArray FindAll(VallaRel.GenericPredicate match)
 		{
 			// Always gives a new array holding only the matches, and an empty one if none match.
 			// Writes to the result do not reach this array.
@@ -947,13 +947,13 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(74)]
-		public int FindIndex(VallaRel.Common.Generics.GenericPredicate match)
+		public int FindIndex(VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindIndex(_array, a => ((System.Predicate<System.Windows.Forms.Form>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 
 		[System.Runtime.InteropServices.DispId(75)]
-		public int FindIndex(int startIndex, VallaRel.Common.Generics.GenericPredicate match)
+		public int FindIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			// The search covers startIndex to the end. startIndex may equal Length and then
 			// returns -1.
@@ -961,40 +961,40 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(76)]
-		public int FindIndex(int startIndex, int count, VallaRel.Common.Generics.GenericPredicate match)
+		public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			// Searches startIndex .. startIndex+count-1, and both must stay inside the array.
 			return System.Array.FindIndex(_array, startIndex, count, a => ((System.Predicate<System.Windows.Forms.Form>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 
 		[System.Runtime.InteropServices.DispId(77)]
-		public VallaRel.Windows.Forms.Form FindLast(VallaRel.Common.Generics.GenericPredicate match)
+		public VallaRel.Windows.Forms.Form FindLast(VallaRel.GenericPredicate match)
 		{
 			return (VallaRel.Windows.Forms.Form)System.Array.FindLast(_array, a => ((System.Predicate<System.Windows.Forms.Form>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 
 		[System.Runtime.InteropServices.DispId(78)]
-		public int FindLastIndex(VallaRel.Common.Generics.GenericPredicate match)
+		public int FindLastIndex(VallaRel.GenericPredicate match)
 		{
 			return System.Array.FindLastIndex(_array, a => ((System.Predicate<System.Windows.Forms.Form>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 
 		[System.Runtime.InteropServices.DispId(79)]
-		public int FindLastIndex(int startIndex, VallaRel.Common.Generics.GenericPredicate match)
+		public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match)
 		{
 			// The search runs backward from startIndex to 0.
 			return System.Array.FindLastIndex(_array, startIndex, a => ((System.Predicate<System.Windows.Forms.Form>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 
 		[System.Runtime.InteropServices.DispId(80)]
-		public int FindLastIndex(int startIndex, int count, VallaRel.Common.Generics.GenericPredicate match)
+		public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match)
 		{
 			// Searches startIndex-count+1 .. startIndex, going backward.
 			return System.Array.FindLastIndex(_array, startIndex, count, a => ((System.Predicate<System.Windows.Forms.Form>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
 		}
 
 		[System.Runtime.InteropServices.DispId(81)]
-		public void ForEach(VallaRel.Common.Generics.GenericAction action)
+		public void ForEach(VallaRel.GenericAction action)
 		{
 			// The action runs once per element in index order, null slots included. An exception
 			// from the action stops the loop partway.
@@ -1002,7 +1002,7 @@ namespace VallaRel.Windows.Forms
 		}
 
 		[System.Runtime.InteropServices.DispId(82)]
-		public bool TrueForAll(VallaRel.Common.Generics.GenericPredicate match)
+		public bool TrueForAll(VallaRel.GenericPredicate match)
 		{
 			// An empty array returns true without checking match.
 			return System.Array.TrueForAll(_array, a => ((System.Predicate<System.Windows.Forms.Form>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));

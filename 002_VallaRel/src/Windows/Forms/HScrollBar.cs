@@ -8,6 +8,8 @@ using VallaRel.Windows.Forms.Layout;
 
 namespace VallaRel.Windows.Forms
 {
+  using Point = VallaRel.Drawing.Point;
+  using Size = VallaRel.Drawing.Size;
   /// <summary>
   /// Exposes one framework horizontal scroll bar to the native host. Every member forwards to the
   /// wrapped control, so state lives only in that control and never in this wrapper. The host calls

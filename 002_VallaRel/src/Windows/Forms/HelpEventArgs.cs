@@ -4,6 +4,7 @@ using VallaRel.Drawing;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 namespace VallaRel.Windows.Forms {
+    using Point = VallaRel.Drawing.Point;
     /// <summary>
     /// Wraps a framework help event so script and COM clients can read the mouse position and mark
     /// the request handled; every member forwards to the held instance.

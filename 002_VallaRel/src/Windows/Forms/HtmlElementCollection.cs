@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using ClrObject = VallaRel.ClrBase.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using CNCollections = VallaRel.Collections;
 using CNCommon = VallaRel.Common;
-using CNInterfaces = VallaRel.Interfaces;
+using CNInterfaces = VallaRel;
 
 namespace VallaRel.Windows.Forms
 {

@@ -1,7 +1,7 @@
 using System;
-using ClrObject = VallaRel.ClrBase.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using CNCommon = VallaRel.Common;
-using CNInterfaces = VallaRel.Interfaces;
+using CNInterfaces = VallaRel;
 
 namespace VallaRel.Windows.Forms
 {

@@ -7,6 +7,7 @@ using VallaRel.Drawing;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
     public class HtmlElementEventArgs: IClrObject
 	{	
 		private System.Windows.Forms.HtmlElementEventArgs _HtmlElementEventArgs;

@@ -1,9 +1,9 @@
 using System;
-using ClrObject = VallaRel.ClrBase.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 using CNDrawingPoint = VallaRel.Drawing.Point;
 using CNDrawingSize = VallaRel.Drawing.Size;
 using CNCommon = VallaRel.Common;
-using CNInterfaces = VallaRel.Interfaces;
+using CNInterfaces = VallaRel;
 
 namespace VallaRel.Windows.Forms
 {

@@ -12,9 +12,9 @@ namespace VallaRel.Windows.Forms
     /// bind through the default interface named here, and the DispIds below are the dispatch
     /// contract.
     /// </summary>
-    [Guid("{899F1CF2-C9AF-498f-9690-5CEF8CC742FC}")]
+    [Guid("899F1CF2-C9AF-498f-9690-5CEF8CC742FC")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ISMItemCheckEventArgs))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class ItemCheckEventArgs : IClrObject
     {
         #region _ItemCheckEventArgs

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ClrObject = VallaRel.Windows.Forms.Primitives.ClrObject;
+using ClrObject = VallaRel.ClrObject;
 
 namespace VallaRel.Windows.Forms
 {

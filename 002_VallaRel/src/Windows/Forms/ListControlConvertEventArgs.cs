@@ -11,9 +11,9 @@ namespace VallaRel.Windows.Forms
     /// COM-visible wrapper around ListControlConvertEventArgs. Hosts bind through the default
     /// interface, and the DispIds below must stay stable.
     /// </summary>
-    [Guid("{C8D3E929-D7B8-4061-968E-FBCB0B9936D1}")]
+    [Guid("C8D3E929-D7B8-4061-968E-FBCB0B9936D1")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ISMListControlConvertEventArgs))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class ListControlConvertEventArgs : IClrObject
     {
         #region _ListControlConvertEventArgs

@@ -59,7 +59,7 @@ namespace VallaRel.Windows.Forms
         {
             // The first pointer identifies the caller's own object and the second is the routine
             // to invoke. The registry pairs them with "AfterLabelEdit" on this control.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("AfterLabelEdit", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AfterLabelEdit", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace VallaRel.Windows.Forms
         {
             // Same registration as the pointer overload, but the callback is a delegate. The
             // matching removal is Remove_AfterLabelEdit(Delegate), which needs this same delegate.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("AfterLabelEdit", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("AfterLabelEdit", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace VallaRel.Windows.Forms
         {
             // The event name string is how the registry finds BeforeLabelEdit on the control.
             // Renaming it here without matching the control's event breaks the subscription.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("BeforeLabelEdit", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BeforeLabelEdit", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace VallaRel.Windows.Forms
         {
             // Registers a delegate callback under the same event name as the pointer overload
             // above.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("BeforeLabelEdit", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("BeforeLabelEdit", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace VallaRel.Windows.Forms
         {
             // Registers the native callback for CacheVirtualItems by event name on the wrapped
             // control.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("CacheVirtualItems", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CacheVirtualItems", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace VallaRel.Windows.Forms
         public void Add_CacheVirtualItems(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for CacheVirtualItems through the shared registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("CacheVirtualItems", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("CacheVirtualItems", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace VallaRel.Windows.Forms
         {
             // Registers the native callback for ColumnClick. The object pointer and the function
             // pointer are stored together by the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnClick", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnClick", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ColumnClick(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ColumnClick by event name.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnClick", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnClick", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace VallaRel.Windows.Forms
         {
             // Registers the native callback for ColumnReordered by event name on the wrapped
             // control.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnReordered", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnReordered", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ColumnReordered(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ColumnReordered through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnReordered", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnReordered", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -403,7 +403,7 @@ namespace VallaRel.Windows.Forms
         {
             // Registers the native callback for ColumnWidthChanged. The name must match the
             // control's event.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanged", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanged", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -423,7 +423,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ColumnWidthChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ColumnWidthChanged through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanged", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanged", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -470,7 +470,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ColumnWidthChanging(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             // Registers the native callback for ColumnWidthChanging by event name.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanging", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanging", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ColumnWidthChanging(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ColumnWidthChanging through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanging", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ColumnWidthChanging", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -538,7 +538,7 @@ namespace VallaRel.Windows.Forms
         {
             // Registers the native callback for DrawColumnHeader by event name on the wrapped
             // control.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawColumnHeader", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawColumnHeader", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -558,7 +558,7 @@ namespace VallaRel.Windows.Forms
         public void Add_DrawColumnHeader(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for DrawColumnHeader through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawColumnHeader", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawColumnHeader", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -604,7 +604,7 @@ namespace VallaRel.Windows.Forms
         public void Add_DrawItem(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             // Registers the native callback for DrawItem by event name on the wrapped control.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawItem", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawItem", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -624,7 +624,7 @@ namespace VallaRel.Windows.Forms
         public void Add_DrawItem(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for DrawItem through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawItem", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawItem", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace VallaRel.Windows.Forms
         public void Add_DrawSubItem(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             // Registers the native callback for DrawSubItem by event name.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawSubItem", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawSubItem", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -690,7 +690,7 @@ namespace VallaRel.Windows.Forms
         public void Add_DrawSubItem(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for DrawSubItem through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawSubItem", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("DrawSubItem", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -737,7 +737,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemActivate(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             // Registers the native callback for ItemActivate by event name on the wrapped control.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemActivate", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemActivate", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -757,7 +757,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemActivate(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ItemActivate through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemActivate", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemActivate", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -805,7 +805,7 @@ namespace VallaRel.Windows.Forms
         {
             // Registers the native callback for ItemCheck. Note that "ItemCheck" and "ItemChecked"
             // are separate names in the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemCheck", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemCheck", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -825,7 +825,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemCheck(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ItemCheck through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemCheck", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemCheck", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -871,7 +871,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemChecked(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             // Registers the native callback for ItemChecked by event name.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemChecked", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemChecked", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -891,7 +891,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemChecked(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ItemChecked through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemChecked", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemChecked", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -937,7 +937,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemDrag(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             // Registers the native callback for ItemDrag by event name on the wrapped control.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemDrag", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemDrag", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -957,7 +957,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemDrag(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ItemDrag through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemDrag", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemDrag", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -1003,7 +1003,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemMouseHover(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
             // Registers the native callback for ItemMouseHover by event name.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemMouseHover", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemMouseHover", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>
@@ -1023,7 +1023,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemMouseHover(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Registers a delegate callback for ItemMouseHover through the registry.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemMouseHover", this._ListView, DelphiObject, ADelegate);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemMouseHover", this._ListView, DelphiObject, ADelegate);
         }
 
         /// <summary>
@@ -1074,7 +1074,7 @@ namespace VallaRel.Windows.Forms
             // remove pointer, add delegate, remove delegate; for this event the ids begin at 224.
             // The numbers are the COM contract, so inserting an event in between shifts every
             // later id.
-            VallaRel.WinForms.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemSelectionChanged", this._ListView, DelphiObject, FunctionPointer);
+            VallaRel.ClrEventCallbacks.Instance.RegisterEventCallBack("ItemSelectionChanged", this._ListView, DelphiObject, FunctionPointer);
         }
 
         /// <summary>

@@ -12,9 +12,9 @@ namespace VallaRel.Windows.Forms
     /// COM-visible wrapper around MeasureItemEventArgs. Hosts bind through the default interface,
     /// and the DispIds below are the dispatch contract.
     /// </summary>
-    [Guid("{17AA4D6E-3BC3-476d-B877-81A9EE7B29D9}")]
+    [Guid("17AA4D6E-3BC3-476d-B877-81A9EE7B29D9")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(ISMMeasureItemEventArgs))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class MeasureItemEventArgs : IClrObject
     {
         #region _MeasureItemEventArgs

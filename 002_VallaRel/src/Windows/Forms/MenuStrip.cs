@@ -127,7 +127,7 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored without error.
             if (Event!=null)
-                _MenuStrip.ControlAdded += delegate(Object sender, ControlEventArgs e)
+                _MenuStrip.ControlAdded += delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -138,7 +138,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_ControlAdded(ControlEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ControlAdded -= delegate(Object sender, ControlEventArgs e)
+                _MenuStrip.ControlAdded -= delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -231,7 +231,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ControlRemoved(ControlEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ControlRemoved += delegate(Object sender, ControlEventArgs e)
+                _MenuStrip.ControlRemoved += delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -242,7 +242,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_ControlRemoved(ControlEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ControlRemoved -= delegate(Object sender, ControlEventArgs e)
+                _MenuStrip.ControlRemoved -= delegate(Object sender, System.Windows.Forms.ControlEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -386,7 +386,7 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemAdded(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemAdded += delegate(Object sender, ToolStripItemEventArgs e)
+                _MenuStrip.ItemAdded += delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -397,7 +397,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_ItemAdded(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemAdded -= delegate(Object sender, ToolStripItemEventArgs e)
+                _MenuStrip.ItemAdded -= delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -440,7 +440,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored. Each non-null call adds another wrapper, so repeated
             // calls produce repeated click notifications.
             if (Event!=null)
-                _MenuStrip.ItemClicked += delegate(Object sender, ToolStripItemClickedEventArgs e)
+                _MenuStrip.ItemClicked += delegate(Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -451,7 +451,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_ItemClicked(ToolStripItemClickedEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemClicked -= delegate(Object sender, ToolStripItemClickedEventArgs e)
+                _MenuStrip.ItemClicked -= delegate(Object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -491,14 +491,14 @@ namespace VallaRel.Windows.Forms
         public void Add_ItemRemoved(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemRemoved += delegate(Object sender, ToolStripItemEventArgs e){Event(sender, e);};
+                _MenuStrip.ItemRemoved += delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e){Event(sender, e);};
         }
         
         [DispId(178)]
         public void Remove_ItemRemoved(ToolStripItemEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.ItemRemoved -=  delegate(Object sender, ToolStripItemEventArgs e){Event(sender, e);};
+                _MenuStrip.ItemRemoved -=  delegate(Object sender, System.Windows.Forms.ToolStripItemEventArgs e){Event(sender, e);};
         }
         
 
@@ -631,7 +631,7 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored without error.
             if (Event!=null)
-                _MenuStrip.PaintGrip += delegate(Object sender, PaintEventArgs e)
+                _MenuStrip.PaintGrip += delegate(Object sender, System.Windows.Forms.PaintEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -642,7 +642,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_PaintGrip(PaintEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.PaintGrip -= delegate(Object sender, PaintEventArgs e)
+                _MenuStrip.PaintGrip -= delegate(Object sender, System.Windows.Forms.PaintEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -727,7 +727,7 @@ namespace VallaRel.Windows.Forms
         {
             // A null handler is ignored. Each call adds one more wrapper around the handler.
             if (Event!=null)
-                _MenuStrip.Scroll += delegate(Object sender, ScrollEventArgs e)
+                _MenuStrip.Scroll += delegate(Object sender, System.Windows.Forms.ScrollEventArgs e)
                  {
                  Event(sender, e);
                  }
@@ -738,7 +738,7 @@ namespace VallaRel.Windows.Forms
         public void Remove_Scroll(ScrollEventHandler Event)
         {
             if (Event!=null)
-                _MenuStrip.Scroll -= delegate(Object sender, ScrollEventArgs e)
+                _MenuStrip.Scroll -= delegate(Object sender, System.Windows.Forms.ScrollEventArgs e)
                  {
                  Event(sender, e);
                  }

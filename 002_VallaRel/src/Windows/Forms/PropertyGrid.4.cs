@@ -13,34 +13,8 @@ namespace VallaRel.Windows.Forms
     /// types. Each event has three ways to subscribe: a managed handler, a native object with a
     /// function pointer, or a native object with a delegate.
     /// </summary>
-    public class PropertyGrid : IClrObject
+    public partial class PropertyGrid : IClrObject
     {
-        /// <summary>
-        /// The wrapped control that every member forwards to. It must be set before any member is
-        /// called, because nothing here checks it for null.
-        /// </summary>
-        private System.Windows.Forms.PropertyGrid _PropertyGrid;
-
-        /// <summary>
-        /// Auto-property held by the wrapper itself. Reading or writing it never touches the Region
-        /// of the wrapped control.
-        /// </summary>
-        public VallaRel.Drawing.Region Region
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Auto-property held by the wrapper itself. It is not kept in step with the size of the
-        /// wrapped control.
-        /// </summary>
-        public VallaRel.Drawing.Size Size
-        {
-            get;
-            set;
-        }
-
         [DispId(524)]
         public void Remove_PreviewKeyDown(Delegate ADelegate)
         {

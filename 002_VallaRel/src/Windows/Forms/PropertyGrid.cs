@@ -15,6 +15,8 @@ using layout = VallaRel.Windows.Forms.Layout;
 
 namespace VallaRel.Windows.Forms
 {
+	using Point = VallaRel.Drawing.Point;
+	using Size = VallaRel.Drawing.Size;
 	/// <summary>
 	/// Wraps one Windows Forms property grid so a host application can script it. Every member
 	/// forwards to the wrapped grid and keeps no state of its own, so two wrappers around the same
@@ -22,7 +24,7 @@ namespace VallaRel.Windows.Forms
 	/// late-bound callers bind to. Renumbering or reusing a DispId silently reroutes existing
 	/// scripts to a different member, so new members should take fresh numbers.
 	/// </summary>
-	public class PropertyGrid
+	public partial class PropertyGrid
 		:IClrObject
 	{
 		/// <summary>

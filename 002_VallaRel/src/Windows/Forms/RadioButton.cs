@@ -8,6 +8,7 @@ using System.Runtime.InteropServices;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
     /// <summary>
     /// Exposes one Windows Forms option button to a host that calls members by dispatch number
     /// rather than by name. Every member forwards to the single wrapped control held in

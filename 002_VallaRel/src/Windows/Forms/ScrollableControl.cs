@@ -13,6 +13,8 @@ using System.Windows.Forms;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
+    using Size = VallaRel.Drawing.Size;
     /// <summary>
     /// Wraps a Windows Forms ScrollableControl so native desktop callers can drive it through
     /// automation. Every member forwards to the single wrapped instance. The DispId numbers are

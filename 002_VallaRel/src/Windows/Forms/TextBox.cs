@@ -8,7 +8,7 @@ namespace VallaRel.Windows.Forms
 	/// dispatch ids. Hosts bind by these ids, so an existing id must never be renumbered or reused
 	/// for another member; new members take ids after the highest in use.
 	/// </summary>
-	public class TextBox : PInvoke.IClrObject
+	public class TextBox : IClrObject
 	{
 		#region Wrapper
 

@@ -8,6 +8,7 @@ using ContentAlignment = System.Drawing.ContentAlignment;
 
 namespace VallaRel.Windows.Forms
 {
+    using Size = VallaRel.Drawing.Size;
     /// <summary>
     /// Wraps one System.Windows.Forms.ToolStripButton so a Delphi host can reach it by DispId.
     /// Every member forwards to the single wrapped instance held in _ToolStripButton.

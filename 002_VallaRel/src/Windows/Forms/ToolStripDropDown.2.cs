@@ -19,7 +19,7 @@ namespace VallaRel.Windows.Forms
 			// exception crossing the interop boundary.
 			if (Event != null)
 			{
-				_ToolStripDropDown.Leave -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.Leave -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -141,7 +141,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Opened += (object sender, EventArgs e) =>
+				_ToolStripDropDown.Opened += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -153,7 +153,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Opened -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.Opened -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -194,7 +194,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.RegionChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.RegionChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -206,7 +206,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.RegionChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.RegionChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -246,7 +246,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Scroll += (object sender, ScrollEventArgs e) =>
+				_ToolStripDropDown.Scroll += (object sender, System.Windows.Forms.ScrollEventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -258,7 +258,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Scroll -= (object sender, ScrollEventArgs e) =>
+				_ToolStripDropDown.Scroll -= (object sender, System.Windows.Forms.ScrollEventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -294,7 +294,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.StyleChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.StyleChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -306,7 +306,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.StyleChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.StyleChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -346,7 +346,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabStopChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.TabStopChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -358,7 +358,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabStopChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.TabStopChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -394,7 +394,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TextChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.TextChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -406,7 +406,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TextChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.TextChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -442,7 +442,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabIndexChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.TabIndexChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -454,7 +454,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.TabIndexChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.TabIndexChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -494,7 +494,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Validated += (object sender, EventArgs e) =>
+				_ToolStripDropDown.Validated += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -506,7 +506,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.Validated -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.Validated -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -594,7 +594,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.AutoSizeChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.AutoSizeChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -606,7 +606,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.AutoSizeChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.AutoSizeChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -642,7 +642,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.BeginDrag += (object sender, EventArgs e) =>
+				_ToolStripDropDown.BeginDrag += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -654,7 +654,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.BeginDrag -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.BeginDrag -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -690,7 +690,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CausesValidationChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.CausesValidationChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -702,7 +702,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CausesValidationChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.CausesValidationChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -742,7 +742,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlAdded += (object sender, ControlEventArgs e) =>
+				_ToolStripDropDown.ControlAdded += (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -754,7 +754,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlAdded -= (object sender, ControlEventArgs e) =>
+				_ToolStripDropDown.ControlAdded -= (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -790,7 +790,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CursorChanged += (object sender, EventArgs e) =>
+				_ToolStripDropDown.CursorChanged += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -802,7 +802,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.CursorChanged -= (object sender, EventArgs e) =>
+				_ToolStripDropDown.CursorChanged -= (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -838,7 +838,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlRemoved += (object sender, ControlEventArgs e) =>
+				_ToolStripDropDown.ControlRemoved += (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -850,7 +850,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.ControlRemoved -= (object sender, ControlEventArgs e) =>
+				_ToolStripDropDown.ControlRemoved -= (object sender, System.Windows.Forms.ControlEventArgs e) =>
 				{
 					Event(sender, e);
 				};
@@ -890,7 +890,7 @@ namespace VallaRel.Windows.Forms
 		{
 			if (Event != null)
 			{
-				_ToolStripDropDown.EndDrag += (object sender, EventArgs e) =>
+				_ToolStripDropDown.EndDrag += (object sender, System.EventArgs e) =>
 				{
 					Event(sender, e);
 				};

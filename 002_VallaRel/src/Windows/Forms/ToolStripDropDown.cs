@@ -28,7 +28,7 @@ namespace VallaRel.Windows.Forms
 			// The event name string must match the Windows Forms event name exactly. It is the
 			// only thing that tells the callback registry which event on the wrapped control to
 			// hook.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("BackgroundImageLayoutChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		/// <summary>
@@ -40,7 +40,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// Removal passes only the delegate and no host object, so the registry must find the
 			// entry by event name, control and delegate alone.
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("BackgroundImageLayoutChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -83,7 +83,7 @@ namespace VallaRel.Windows.Forms
 			// This is the native route. The host passes its own object pointer and a function
 			// pointer, and the registry keeps both so the callback can be called against that host
 			// object.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -95,7 +95,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// Removal is keyed by the same function pointer given to the matching Add call. A
 			// pointer that was never registered has nothing to match.
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -107,7 +107,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// This is the managed route with a host object: the same registry and the same event
 			// name as the function-pointer overload, but the target is a delegate.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -119,7 +119,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// This undoes only a registration made through the delegate overload with the same
 			// delegate.
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("BindingContextChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -157,7 +157,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// The native callback for ChangeUICues is registered under the exact Windows Forms
 			// event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -167,7 +167,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ChangeUICues(System.IntPtr FunctionPointer)
 		{
 			// Removal must use the same function pointer that was registered for ChangeUICues.
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -176,7 +176,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(133)]
 		public void Add_ChangeUICues(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -186,7 +186,7 @@ namespace VallaRel.Windows.Forms
 		public void Remove_ChangeUICues(Delegate ADelegate)
 		{
 			// Removal must use the same delegate that was registered for ChangeUICues.
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ChangeUICues", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -224,7 +224,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// ContextMenuChanged and ContextMenuStripChanged are separate events with separate
 			// registry names.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -234,7 +234,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(138)]
 		public void Remove_ContextMenuChanged(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -244,7 +244,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(139)]
 		public void Add_ContextMenuChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -254,7 +254,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(140)]
 		public void Remove_ContextMenuChanged(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -292,7 +292,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// This is the registry key for the ContextMenuStrip property change, distinct from
 			// ContextMenuChanged.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -302,7 +302,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(144)]
 		public void Remove_ContextMenuStripChanged(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -312,7 +312,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(145)]
 		public void Add_ContextMenuStripChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -322,7 +322,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(146)]
 		public void Remove_ContextMenuStripChanged(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuStripChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -356,7 +356,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_DockChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// Dock changes go through the same registry under the name DockChanged.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -365,7 +365,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(150)]
 		public void Remove_DockChanged(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -374,7 +374,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(151)]
 		public void Add_DockChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("DockChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -383,7 +383,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(152)]
 		public void Remove_DockChanged(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("DockChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -420,7 +420,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_Closed(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// The registry key Closed must stay distinct from Closing.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -429,7 +429,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(156)]
 		public void Remove_Closed(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -438,7 +438,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(157)]
 		public void Add_Closed(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -447,7 +447,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(158)]
 		public void Remove_Closed(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closed", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -485,7 +485,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// Closing is registered under its own name, separate from Closed, so host code that
 			// wants both must add each one.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -494,7 +494,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(162)]
 		public void Remove_Closing(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -503,7 +503,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(163)]
 		public void Add_Closing(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -512,7 +512,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(164)]
 		public void Remove_Closing(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Closing", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -546,7 +546,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_Enter(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// Enter is registered by its Windows Forms event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -555,7 +555,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(168)]
 		public void Remove_Enter(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -564,7 +564,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(169)]
 		public void Add_Enter(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("Enter", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -573,7 +573,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(170)]
 		public void Remove_Enter(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("Enter", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -607,7 +607,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_FontChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// FontChanged is registered by its Windows Forms event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -616,7 +616,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(174)]
 		public void Remove_FontChanged(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -625,7 +625,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(175)]
 		public void Add_FontChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("FontChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -634,7 +634,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(176)]
 		public void Remove_FontChanged(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("FontChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -668,7 +668,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_ForeColorChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// ForeColorChanged is registered by its Windows Forms event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -677,7 +677,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(180)]
 		public void Remove_ForeColorChanged(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -686,7 +686,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(181)]
 		public void Add_ForeColorChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -695,7 +695,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(182)]
 		public void Remove_ForeColorChanged(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ForeColorChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -736,7 +736,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// GiveFeedback is raised repeatedly during a drag, so a registered native callback
 			// runs many times per drag operation.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -746,7 +746,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(186)]
 		public void Remove_GiveFeedback(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -756,7 +756,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(187)]
 		public void Add_GiveFeedback(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -766,7 +766,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(188)]
 		public void Remove_GiveFeedback(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("GiveFeedback", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -803,7 +803,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_HelpRequested(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// HelpRequested is registered by its Windows Forms event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -812,7 +812,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(192)]
 		public void Remove_HelpRequested(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -821,7 +821,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(193)]
 		public void Add_HelpRequested(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("HelpRequested", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -830,7 +830,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(194)]
 		public void Remove_HelpRequested(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("HelpRequested", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -867,7 +867,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_ImeModeChanged(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// ImeModeChanged is registered by its Windows Forms event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -877,7 +877,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(198)]
 		public void Remove_ImeModeChanged(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -887,7 +887,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(199)]
 		public void Add_ImeModeChanged(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -897,7 +897,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(200)]
 		public void Remove_ImeModeChanged(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("ImeModeChanged", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -934,7 +934,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyDown(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// KeyDown is registered by its Windows Forms event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -943,7 +943,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(204)]
 		public void Remove_KeyDown(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -952,7 +952,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(205)]
 		public void Add_KeyDown(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("KeyDown", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -961,7 +961,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(206)]
 		public void Remove_KeyDown(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyDown", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -999,7 +999,7 @@ namespace VallaRel.Windows.Forms
 		{
 			// KeyPress has its own registry name, separate from KeyDown and KeyUp, even though the
 			// summaries describe it the same way.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -1008,7 +1008,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(210)]
 		public void Remove_KeyPress(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -1017,7 +1017,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(211)]
 		public void Add_KeyPress(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("KeyPress", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -1026,7 +1026,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(212)]
 		public void Remove_KeyPress(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyPress", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//
@@ -1061,7 +1061,7 @@ namespace VallaRel.Windows.Forms
 		public void Add_KeyUp(System.IntPtr DelphiObject, System.IntPtr FunctionPointer)
 		{
 			// KeyUp is registered by its Windows Forms event name.
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripDropDown, DelphiObject, FunctionPointer);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripDropDown, DelphiObject, FunctionPointer);
 		}
 		
 		//
@@ -1070,7 +1070,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(216)]
 		public void Remove_KeyUp(System.IntPtr FunctionPointer)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripDropDown, FunctionPointer);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripDropDown, FunctionPointer);
 		}
 		
 		//
@@ -1079,7 +1079,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(217)]
 		public void Add_KeyUp(System.IntPtr DelphiObject, Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripDropDown, DelphiObject, ADelegate);
+			ClrEventCallbacks.Instance.RegisterEventCallBack("KeyUp", this._ToolStripDropDown, DelphiObject, ADelegate);
 		}
 		
 		//
@@ -1088,7 +1088,7 @@ namespace VallaRel.Windows.Forms
 		[DispId(218)]
 		public void Remove_KeyUp(Delegate ADelegate)
 		{
-			GarviNor.ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripDropDown, ADelegate);
+			ClrEventCallbacks.Instance.UnRegisterEventCallBack("KeyUp", this._ToolStripDropDown, ADelegate);
 		}
 		
 		//

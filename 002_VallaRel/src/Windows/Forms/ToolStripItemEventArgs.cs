@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using VallaRel.Common;
 namespace VallaRel.Windows.Forms
 {
     /// <summary>

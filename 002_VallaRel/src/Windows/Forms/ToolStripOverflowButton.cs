@@ -1889,7 +1889,7 @@ namespace VallaRel.Windows.Forms
 		public System.IDisposable AsIDisposable()
 		{
 			// Calling Dispose through this view disposes the same control as Dispose above.
-			return VallaRel.Common.ClrUtils.Wrap<IDisposable>(_ToolStripOverflowButton);
+			return VallaRel.Common.ClrUtils.Wrap<System.IDisposable>(_ToolStripOverflowButton);
 		}
 		[DispId(282)]
 		public VallaRel.Windows.Forms.IDropTarget AsIDropTarget()

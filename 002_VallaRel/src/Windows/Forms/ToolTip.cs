@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace VallaRel.Windows.Forms
 {
+	using Point = VallaRel.Drawing.Point;
 	/// <summary>
 	/// COM-visible wrapper around a Windows Forms ToolTip. The host binds by the DispId numbers
 	/// below, so renumbering or reordering them breaks existing callers.

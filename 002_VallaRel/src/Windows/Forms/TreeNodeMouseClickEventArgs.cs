@@ -8,6 +8,7 @@ using VallaRel.Drawing.Design;
 
 namespace VallaRel.Windows.Forms
 {
+	using Point = VallaRel.Drawing.Point;
 	public class TreeNodeMouseClickEventArgs : IClrObject
 	{
 		private win.TreeNodeMouseClickEventArgs _TreeNodeMouseClickEventArgs;

@@ -10,6 +10,8 @@ using VallaRel.Security.Principal;
 
 namespace VallaRel.Windows.Forms
 {
+	using Point = VallaRel.Drawing.Point;
+	using Size = VallaRel.Drawing.Size;
 	/// <summary>
 	/// This is a thin wrapper in which every member forwards to the single framework UserControl it
 	/// holds. Each DispId must stay unique and unchanged, because native callers bind to these

@@ -8,7 +8,6 @@ namespace VallaRel.Windows.Forms
   using System.Runtime.InteropServices;
 
   using IClrObject = VallaRel.IClrObject;
-  using BindingFlags = VallaRel.Common.BindingFlags;
 
   using DRectangle = System.Drawing.Rectangle;
   using DGraphics = System.Drawing.Graphics;

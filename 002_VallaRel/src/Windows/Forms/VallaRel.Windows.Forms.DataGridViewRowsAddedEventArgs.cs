@@ -7,7 +7,6 @@ namespace VallaRel.Windows.Forms
   using System.Runtime.InteropServices;
 
   using IClrObject = VallaRel.IClrObject;
-  using BindingFlags = VallaRel.Common.BindingFlags;
 
   /// <summary>
   /// AutoDual COM class; the DispIds fix the late-bound member numbers, so new members belong at

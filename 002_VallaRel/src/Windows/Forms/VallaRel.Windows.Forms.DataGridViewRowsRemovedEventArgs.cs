@@ -7,7 +7,6 @@ namespace VallaRel.Windows.Forms
   using System.Runtime.InteropServices;
 
   using IClrObject = VallaRel.IClrObject;
-  using BindingFlags = VallaRel.Common.BindingFlags;
 
   /// <summary>
   /// AutoDual COM class; the DispIds are the late-bound contract and must stay stable for existing

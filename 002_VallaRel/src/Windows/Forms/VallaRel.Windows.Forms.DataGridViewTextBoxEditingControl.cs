@@ -65,7 +65,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(113)]
-      public void Add_AcceptsTabChanged(EventHandler Event)
+      public void Add_AcceptsTabChanged(System.EventHandler Event)
       {
           // The null guard means a null handler from the host returns without touching the
           // editor's event. Adding the same handler twice makes it run twice per event, and it
@@ -77,7 +77,7 @@
       //************************************************************************//
 
       [DispId(114)]
-      public void Remove_AcceptsTabChanged(EventHandler Event)
+      public void Remove_AcceptsTabChanged(System.EventHandler Event)
       {
           // Removing a handler that was never added leaves the event unchanged. Managed removal
           // matches on delegate equality, meaning the same target and method. Only one occurrence
@@ -132,7 +132,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(119)]
-      public void Add_AutoSizeChanged(EventHandler Event)
+      public void Add_AutoSizeChanged(System.EventHandler Event)
       {
           // A null handler is ignored. Repeated adds stack, so each one needs its own remove.
           if (Event != null)
@@ -142,7 +142,7 @@
       //************************************************************************//
 
       [DispId(120)]
-      public void Remove_AutoSizeChanged(EventHandler Event)
+      public void Remove_AutoSizeChanged(System.EventHandler Event)
       {
           // A handler that is not attached is ignored. Only one attached copy is removed per call.
           if (Event != null)
@@ -192,7 +192,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(125)]
-      public void Add_BackgroundImageChanged(EventHandler Event)
+      public void Add_BackgroundImageChanged(System.EventHandler Event)
       {
           // A null handler makes this a no-op. Duplicate adds each fire.
           if (Event != null)
@@ -202,7 +202,7 @@
       //************************************************************************//
 
       [DispId(126)]
-      public void Remove_BackgroundImageChanged(EventHandler Event)
+      public void Remove_BackgroundImageChanged(System.EventHandler Event)
       {
           // Removal of an absent handler is a no-op.
           if (Event != null)
@@ -252,7 +252,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(131)]
-      public void Add_BackgroundImageLayoutChanged(EventHandler Event)
+      public void Add_BackgroundImageLayoutChanged(System.EventHandler Event)
       {
           // A null handler is ignored. Duplicate adds fire once per add.
           if (Event != null)
@@ -262,7 +262,7 @@
       //************************************************************************//
 
       [DispId(132)]
-      public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
+      public void Remove_BackgroundImageLayoutChanged(System.EventHandler Event)
       {
           // Only one matching copy is removed per call. An absent handler is ignored.
           if (Event != null)
@@ -312,7 +312,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(137)]
-      public void Add_BorderStyleChanged(EventHandler Event)
+      public void Add_BorderStyleChanged(System.EventHandler Event)
       {
           // A null handler is ignored. Each add needs a matching remove.
           if (Event != null)
@@ -322,7 +322,7 @@
       //************************************************************************//
 
       [DispId(138)]
-      public void Remove_BorderStyleChanged(EventHandler Event)
+      public void Remove_BorderStyleChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -372,7 +372,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(143)]
-      public void Add_Click(EventHandler Event)
+      public void Add_Click(System.EventHandler Event)
       {
           // Click is the general click event. MouseClick further down is a separate event with its
           // own registrations, so subscribing to one does not subscribe to the other.
@@ -383,7 +383,7 @@
       //************************************************************************//
 
       [DispId(144)]
-      public void Remove_Click(EventHandler Event)
+      public void Remove_Click(System.EventHandler Event)
       {
           // Removing an absent handler does nothing. One copy is removed per call.
           if (Event != null)
@@ -433,7 +433,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(149)]
-      public void Add_MouseClick(MouseEventHandler Event)
+      public void Add_MouseClick(System.Windows.Forms.MouseEventHandler Event)
       {
           // This takes MouseEventHandler rather than EventHandler, so host handlers receive mouse
           // event arguments. A null handler is ignored.
@@ -444,7 +444,7 @@
       //************************************************************************//
 
       [DispId(150)]
-      public void Remove_MouseClick(MouseEventHandler Event)
+      public void Remove_MouseClick(System.Windows.Forms.MouseEventHandler Event)
       {
           // The handler must be the same MouseEventHandler that was added. Removing an absent
           // handler does nothing.
@@ -495,7 +495,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(155)]
-      public void Add_HideSelectionChanged(EventHandler Event)
+      public void Add_HideSelectionChanged(System.EventHandler Event)
       {
           // A null handler is ignored. Duplicate adds each fire.
           if (Event != null)
@@ -505,7 +505,7 @@
       //************************************************************************//
 
       [DispId(156)]
-      public void Remove_HideSelectionChanged(EventHandler Event)
+      public void Remove_HideSelectionChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -555,7 +555,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(161)]
-      public void Add_ModifiedChanged(EventHandler Event)
+      public void Add_ModifiedChanged(System.EventHandler Event)
       {
           // A null handler is ignored.
           if (Event != null)
@@ -565,7 +565,7 @@
       //************************************************************************//
 
       [DispId(162)]
-      public void Remove_ModifiedChanged(EventHandler Event)
+      public void Remove_ModifiedChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -615,7 +615,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(167)]
-      public void Add_MultilineChanged(EventHandler Event)
+      public void Add_MultilineChanged(System.EventHandler Event)
       {
           // A null handler is ignored.
           if (Event != null)
@@ -625,7 +625,7 @@
       //************************************************************************//
 
       [DispId(168)]
-      public void Remove_MultilineChanged(EventHandler Event)
+      public void Remove_MultilineChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -675,7 +675,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(173)]
-      public void Add_PaddingChanged(EventHandler Event)
+      public void Add_PaddingChanged(System.EventHandler Event)
       {
           // A null handler is ignored.
           if (Event != null)
@@ -685,7 +685,7 @@
       //************************************************************************//
 
       [DispId(174)]
-      public void Remove_PaddingChanged(EventHandler Event)
+      public void Remove_PaddingChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -735,7 +735,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(179)]
-      public void Add_ReadOnlyChanged(EventHandler Event)
+      public void Add_ReadOnlyChanged(System.EventHandler Event)
       {
           // A null handler is ignored.
           if (Event != null)
@@ -745,7 +745,7 @@
       //************************************************************************//
 
       [DispId(180)]
-      public void Remove_ReadOnlyChanged(EventHandler Event)
+      public void Remove_ReadOnlyChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -795,7 +795,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(185)]
-      public void Add_Paint(PaintEventHandler Event)
+      public void Add_Paint(System.Windows.Forms.PaintEventHandler Event)
       {
           // Paint handlers take PaintEventHandler, whose arguments carry the drawing surface for
           // that paint pass. A null handler is ignored.
@@ -806,7 +806,7 @@
       //************************************************************************//
 
       [DispId(186)]
-      public void Remove_Paint(PaintEventHandler Event)
+      public void Remove_Paint(System.Windows.Forms.PaintEventHandler Event)
       {
           // The handler must be the same PaintEventHandler that was added. Removing an absent
           // handler does nothing.
@@ -857,7 +857,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(191)]
-      public void Add_BackColorChanged(EventHandler Event)
+      public void Add_BackColorChanged(System.EventHandler Event)
       {
           // A null handler is ignored.
           if (Event != null)
@@ -867,7 +867,7 @@
       //************************************************************************//
 
       [DispId(192)]
-      public void Remove_BackColorChanged(EventHandler Event)
+      public void Remove_BackColorChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -917,7 +917,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(197)]
-      public void Add_BindingContextChanged(EventHandler Event)
+      public void Add_BindingContextChanged(System.EventHandler Event)
       {
           // A null handler is ignored.
           if (Event != null)
@@ -927,7 +927,7 @@
       //************************************************************************//
 
       [DispId(198)]
-      public void Remove_BindingContextChanged(EventHandler Event)
+      public void Remove_BindingContextChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing.
           if (Event != null)
@@ -977,7 +977,7 @@
       //-----------------------------------------------------------------//
 
       [DispId(203)]
-      public void Add_CausesValidationChanged(EventHandler Event)
+      public void Add_CausesValidationChanged(System.EventHandler Event)
       {
           // A null handler is ignored. Duplicate adds each fire.
           if (Event != null)
@@ -987,7 +987,7 @@
       //************************************************************************//
 
       [DispId(204)]
-      public void Remove_CausesValidationChanged(EventHandler Event)
+      public void Remove_CausesValidationChanged(System.EventHandler Event)
       {
           // Removing an absent handler does nothing. One copy is removed per call.
           if (Event != null)

@@ -5,6 +5,8 @@ using System.Windows.Forms;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
+    using Size = VallaRel.Drawing.Size;
     /// <summary>
     /// Wraps one System.Windows.Forms.LinkLabel so a COM host can drive it through late-bound
     /// calls. Every member forwards to the wrapped control and converts arguments and results

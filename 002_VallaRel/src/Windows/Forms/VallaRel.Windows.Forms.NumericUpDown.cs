@@ -39,7 +39,7 @@ namespace VallaRel.Windows.Forms
         /// Unwraps the host-side UpDownBase to the underlying NumericUpDown and wraps that. This
         /// relies on the object behind updownbase actually being a NumericUpDown.
         /// </summary>
-        public NumericUpDown(UpDownBase updownbase) : this(ClrUtils.UnWrap<System.Windows.Forms.NumericUpDown>(updownbase)) { }
+        public NumericUpDown(System.Windows.Forms.UpDownBase updownbase) : this(ClrUtils.UnWrap<System.Windows.Forms.NumericUpDown>(updownbase)) { }
 
 
         /// <summary>
@@ -2366,7 +2366,7 @@ namespace VallaRel.Windows.Forms
         /// is made; the wrapper is new but the control is shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(613)]
-        public UpDownBase AsUpDownBase() => ClrUtils.Wrap<UpDownBase>(_NumericUpDown);
+        public System.Windows.Forms.UpDownBase AsUpDownBase() => ClrUtils.Wrap<System.Windows.Forms.UpDownBase>(_NumericUpDown);
 
         [System.Runtime.InteropServices.DispId(614)]
         public VallaRel.ComponentModel.IComponent AsIComponent() => ClrUtils.Wrap<VallaRel.ComponentModel.IComponent>(_NumericUpDown);

@@ -3,13 +3,13 @@ using VallaRel.Windows.Forms;
 using VallaRel.Drawing;
 using VallaRel.Common;
 using SWF = System.Windows.Forms;
-using Size = VallaRel.Drawing.Size;
 using Rectangle = VallaRel.Drawing.Rectangle;
 using Font = VallaRel.Drawing.Font;
 using Point = VallaRel.Drawing.Point;
 
 namespace VallaRel.Windows.Forms
 {
+    using Size = VallaRel.Drawing.Size;
     /// <summary>
     /// Read-only facade over System.Windows.Forms.SystemInformation for scripting hosts that bind
     /// by dispatch id. Every member reads the live system value on each call, so nothing is cached

@@ -5,6 +5,7 @@ using SWF = System.Windows.Forms;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
     /// <summary>
     /// Facade over System.Windows.Forms.TextRenderer for scripting hosts. Bridge Font, Size, Point,
     /// Rectangle and Color values are converted to their System.Drawing equivalents on each call,

@@ -44,7 +44,7 @@ namespace VallaRel.Windows.Forms
                 // The handler is wrapped in a new anonymous method on every call. Calling this
                 // twice with the same handler subscribes two wrappers, and the handler then runs
                 // twice per double click.
-                _TreeView.DoubleClick += delegate (object sender, EventArgs e)
+                _TreeView.DoubleClick += delegate (object sender, System.EventArgs e)
                 {
                     // The cast only restates the declared type. The event arguments are passed
                     // through unchanged, along with the control as sender.
@@ -59,7 +59,7 @@ namespace VallaRel.Windows.Forms
             // A null handler is ignored here, just as it is in Add_DoubleClick.
             if (Event != null)
             {
-                _TreeView.DoubleClick -= delegate (object sender, EventArgs e)
+                _TreeView.DoubleClick -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -111,7 +111,7 @@ namespace VallaRel.Windows.Forms
             {
                 // Each call adds a separate wrapper. Repeated calls therefore stack, and the
                 // handler runs once for each call made.
-                _TreeView.Enter += delegate (object sender, EventArgs e)
+                _TreeView.Enter += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -123,7 +123,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Enter -= delegate (object sender, EventArgs e)
+                _TreeView.Enter -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -169,7 +169,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A new wrapper is created on each call, so duplicate registrations run the
                 // handler more than once.
-                _TreeView.GotFocus += delegate (object sender, EventArgs e)
+                _TreeView.GotFocus += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -181,7 +181,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.GotFocus -= delegate (object sender, EventArgs e)
+                _TreeView.GotFocus -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -227,7 +227,7 @@ namespace VallaRel.Windows.Forms
             {
                 // A new wrapper is added on each call. The original handler itself is never
                 // subscribed directly.
-                _TreeView.KeyDown += delegate (object sender, KeyEventArgs e)
+                _TreeView.KeyDown += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
                 };
@@ -239,7 +239,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyDown -= delegate (object sender, KeyEventArgs e)
+                _TreeView.KeyDown -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
                 };
@@ -283,7 +283,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A new wrapper is added on each call, so duplicates stack.
-                _TreeView.KeyPress += delegate (object sender, KeyPressEventArgs e)
+                _TreeView.KeyPress += delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event(sender, (KeyPressEventArgs)e);
                 };
@@ -295,7 +295,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyPress -= delegate (object sender, KeyPressEventArgs e)
+                _TreeView.KeyPress -= delegate (object sender, System.Windows.Forms.KeyPressEventArgs e)
                 {
                     Event(sender, (KeyPressEventArgs)e);
                 };
@@ -338,7 +338,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyUp += delegate (object sender, KeyEventArgs e)
+                _TreeView.KeyUp += delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
                 };
@@ -350,7 +350,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.KeyUp -= delegate (object sender, KeyEventArgs e)
+                _TreeView.KeyUp -= delegate (object sender, System.Windows.Forms.KeyEventArgs e)
                 {
                     Event(sender, (KeyEventArgs)e);
                 };
@@ -394,7 +394,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A new wrapper is created on each call.
-                _TreeView.Layout += delegate (object sender, LayoutEventArgs e)
+                _TreeView.Layout += delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, (LayoutEventArgs)e);
                 };
@@ -406,7 +406,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Layout -= delegate (object sender, LayoutEventArgs e)
+                _TreeView.Layout -= delegate (object sender, System.Windows.Forms.LayoutEventArgs e)
                 {
                     Event(sender, (LayoutEventArgs)e);
                 };
@@ -448,7 +448,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Leave += delegate (object sender, EventArgs e)
+                _TreeView.Leave += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -460,7 +460,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.Leave -= delegate (object sender, EventArgs e)
+                _TreeView.Leave -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -502,7 +502,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.LostFocus += delegate (object sender, EventArgs e)
+                _TreeView.LostFocus += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -514,7 +514,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.LostFocus -= delegate (object sender, EventArgs e)
+                _TreeView.LostFocus -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -558,7 +558,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // Each call adds its own wrapper, so duplicate calls stack.
-                _TreeView.MouseClick += delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -570,7 +570,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseClick -= delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -613,7 +613,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDoubleClick += delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseDoubleClick += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -625,7 +625,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDoubleClick -= delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseDoubleClick -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -668,7 +668,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseCaptureChanged += delegate (object sender, EventArgs e)
+                _TreeView.MouseCaptureChanged += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -680,7 +680,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseCaptureChanged -= delegate (object sender, EventArgs e)
+                _TreeView.MouseCaptureChanged -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -722,7 +722,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDown += delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseDown += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -734,7 +734,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseDown -= delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseDown -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -776,7 +776,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseEnter += delegate (object sender, EventArgs e)
+                _TreeView.MouseEnter += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -788,7 +788,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseEnter -= delegate (object sender, EventArgs e)
+                _TreeView.MouseEnter -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -830,7 +830,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseLeave += delegate (object sender, EventArgs e)
+                _TreeView.MouseLeave += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -842,7 +842,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseLeave -= delegate (object sender, EventArgs e)
+                _TreeView.MouseLeave -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -884,7 +884,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseHover += delegate (object sender, EventArgs e)
+                _TreeView.MouseHover += delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -896,7 +896,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseHover -= delegate (object sender, EventArgs e)
+                _TreeView.MouseHover -= delegate (object sender, System.EventArgs e)
                 {
                     Event(sender, (EventArgs)e);
                 };
@@ -939,7 +939,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseMove += delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseMove += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -951,7 +951,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseMove -= delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseMove -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -994,7 +994,7 @@ namespace VallaRel.Windows.Forms
             if (Event != null)
             {
                 // A new wrapper is added on each call, so duplicates stack.
-                _TreeView.MouseUp += delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseUp += delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };
@@ -1006,7 +1006,7 @@ namespace VallaRel.Windows.Forms
         {
             if (Event != null)
             {
-                _TreeView.MouseUp -= delegate (object sender, MouseEventArgs e)
+                _TreeView.MouseUp -= delegate (object sender, System.Windows.Forms.MouseEventArgs e)
                 {
                     Event(sender, (MouseEventArgs)e);
                 };

@@ -7,6 +7,8 @@ using System.Runtime.InteropServices;
 
 namespace VallaRel.Windows.Forms
 {
+    using Point = VallaRel.Drawing.Point;
+    using Size = VallaRel.Drawing.Size;
     /// <summary>
     /// Wraps one Windows Forms label so a host in another language can drive it through numbered
     /// dispatch entries. Every member forwards to the wrapped label, so the label holds all the

@@ -80,14 +80,14 @@ public class BorderSidesEditor : IClrObject {
         /// forms differ only in how the result is handed back.
         /// </summary>
         [DispId(1)]
-        public Object EditValue (VallaRel.ComponentModel.ITypeDescriptorContext context, IServiceProvider provider, Object value) {
+        public Object EditValue (VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.IServiceProvider provider, Object value) {
             return ((System.Drawing.Design.UITypeEditor) _BorderSidesEditor)
                     .EditValue (VallaRel.Common.ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), 
                                 VallaRel.Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), 
                                 VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [DispId(2)]
-        public ClrObject EditValue (VallaRel.ComponentModel.ITypeDescriptorContext context, IServiceProvider provider, ClrObject value) {
+        public ClrObject EditValue (VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.IServiceProvider provider, ClrObject value) {
             // The result is rewrapped as a ClrObject so the caller gets a handle it can pass back
             // into other wrappers.
             return VallaRel.Common.ClrUtils.AsClrObject (((System.Drawing.Design.UITypeEditor) _BorderSidesEditor)
@@ -103,13 +103,13 @@ public class BorderSidesEditor : IClrObject {
         }
 
         [DispId(4)]
-        public Object EditValue (IServiceProvider provider, Object value) {
+        public Object EditValue (VallaRel.IServiceProvider provider, Object value) {
             return ((System.Drawing.Design.UITypeEditor) _BorderSidesEditor)
                     .EditValue (VallaRel.Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), 
                                 VallaRel.Common.ClrUtils.UnwrapObject(value));
         }
         [DispId(5)]
-        public ClrObject EditValue (IServiceProvider provider, ClrObject value) {
+        public ClrObject EditValue (VallaRel.IServiceProvider provider, ClrObject value) {
             return   VallaRel.Common.ClrUtils.AsClrObject (((System.Drawing.Design.UITypeEditor) _BorderSidesEditor)
                                                                     .EditValue (VallaRel.Common.ClrUtils.UnWrap<System.IServiceProvider>(provider), 
                                                                                 VallaRel.Common.ClrUtils.UnwrapObject(value)));
@@ -196,7 +196,7 @@ public class BorderSidesEditor : IClrObject {
         }
 
         [DispId(18)]
-        public Type GetWrappedType() {
+        public VallaRel.Type GetWrappedType() {
             // base.GetType runs object.GetType on this wrapper, not the member above.
             return base.GetType();
         }

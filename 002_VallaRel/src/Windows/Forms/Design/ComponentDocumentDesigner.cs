@@ -205,8 +205,8 @@ public class ComponentDocumentDesigner : IClrObject {
             return VallaRel.Common.ClrUtils.Wrap< VallaRel.ComponentModel.Design.IDesigner> (_ComponentDocumentDesigner);
         }
         [DispId(19)]
-        public IDisposable AsIDisposable () {
-            return VallaRel.Common.ClrUtils.Wrap< IDisposable> (_ComponentDocumentDesigner);
+        public VallaRel.IDisposable AsIDisposable () {
+            return VallaRel.Common.ClrUtils.Wrap< VallaRel.IDisposable> (_ComponentDocumentDesigner);
         }
         [DispId(20)]
         public VallaRel.ComponentModel.Design.IDesignerFilter AsIDesignerFilter () {
@@ -239,7 +239,7 @@ public class ComponentDocumentDesigner : IClrObject {
         }
 
         [DispId(26)]
-        public Type GetWrappedType() {
+        public VallaRel.Type GetWrappedType() {
             return base.GetType();
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using RExc = VallaRel.Exceptions;
 using RDrw = VallaRel.Drawing;
 using RDrwD = VallaRel.Drawing.Design;
 using RIo = VallaRel.IO;

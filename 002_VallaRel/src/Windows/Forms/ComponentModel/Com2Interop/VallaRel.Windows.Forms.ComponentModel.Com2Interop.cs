@@ -137,16 +137,16 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     public new VallaRel.Type GetType() {
       // This hides object.GetType and reports the wrapped framework type, but only through a
       // Com2Variant-typed reference.
-      return (Type)this._Com2Variant.GetType();
+      return (VallaRel.Type)this._Com2Variant.GetType();
     }
 
     /// <summary>
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(5)]
-    public Type GetWrappedType() {
+    public VallaRel.Type GetWrappedType() {
       // This reports the wrapper class itself, the opposite of GetType above.
-      return (Type)base.GetType();
+      return (VallaRel.Type)base.GetType();
     }
 
     /// <summary>
@@ -240,7 +240,7 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     /// <param name="pageGuid">The unique identifier for the property page.</param>
     /// <param name="parentHandle">The window handle for the parent of the dialog.</param>
     [DispId(0)]
-    public void ShowPropertyPage(string title, object component, int dispid, Guid pageGuid, IntPtr parentHandle) {
+    public void ShowPropertyPage(string title, object component, int dispid, VallaRel.Guid pageGuid, VallaRel.IntPtr parentHandle) {
       // The component is unwrapped before the call, so the service receives the raw object and not
       // a wrapper. The other arguments are passed on unchanged.
       this._ICom2PropertyPageDisplayService.ShowPropertyPage(title, ClrUtils.UnwrapObject(component), dispid, pageGuid, parentHandle);
@@ -255,7 +255,7 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     /// <param name="pageGuid">The unique identifier for the property page.</param>
     /// <param name="parentHandle">The window handle for the parent of the dialog.</param>
     [DispId(1)]
-    public void ShowPropertyPage(string title, ClrObject component, int dispid, Guid pageGuid, IntPtr parentHandle) {
+    public void ShowPropertyPage(string title, ClrObject component, int dispid, VallaRel.Guid pageGuid, VallaRel.IntPtr parentHandle) {
       // This ClrObject overload unwraps in the same way, so both overloads reach the service with
       // the same raw component.
       this._ICom2PropertyPageDisplayService.ShowPropertyPage(title, ClrUtils.UnwrapObject(component), dispid, pageGuid, parentHandle);
@@ -268,16 +268,16 @@ namespace VallaRel.Windows.Forms.ComponentModel.Com2Interop {
     public new VallaRel.Type GetType() {
       // This hides object.GetType and reports the runtime type of the implementing service, not
       // the interface type.
-      return (Type)this._ICom2PropertyPageDisplayService.GetType();
+      return (VallaRel.Type)this._ICom2PropertyPageDisplayService.GetType();
     }
 
     /// <summary>
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(3)]
-    public Type GetWrappedType() {
+    public VallaRel.Type GetWrappedType() {
       // This reports the wrapper class, the opposite of GetType above.
-      return (Type)base.GetType();
+      return (VallaRel.Type)base.GetType();
     }
 
     /// <summary>

@@ -248,17 +248,17 @@ namespace VallaRel.Windows.Forms.Design.Behavior {
     public new VallaRel.Type GetType() {
       // This hides object.GetType with new. Through a SnapLine-typed reference it reports the
       // wrapped framework type, while a call through object still reports the wrapper type.
-      return (Type)((object)this._SnapLine).GetType();
+      return (VallaRel.Type)((object)this._SnapLine).GetType();
     }
 
     /// <summary>
     /// Gets the Type of the current instance.
     /// </summary>
     [DispId(12)]
-    public Type GetWrappedType() {
+    public VallaRel.Type GetWrappedType() {
       // base.GetType here is object.GetType, so this reports the wrapper class, the opposite of
       // the GetType member above.
-      return (Type)base.GetType();
+      return (VallaRel.Type)base.GetType();
     }
 
     /// <summary>
