@@ -95,7 +95,7 @@ namespace VallaRel.Windows.Forms
         /// EventHandler type because the control raises this event with ordinary event arguments.
         /// </summary>
         [System.Runtime.InteropServices.DispId(225)]
-        public void Add_SelectedObjectsChanged(EventHandler Event)
+        public void Add_SelectedObjectsChanged(System.EventHandler Event)
         {
             // A null handler is ignored.
             if (Event != null)
@@ -105,7 +105,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(226)]
-        public void Remove_SelectedObjectsChanged(EventHandler Event)
+        public void Remove_SelectedObjectsChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -145,7 +145,7 @@ namespace VallaRel.Windows.Forms
         /// previous event, so the next free number after this file is 321.
         /// </summary>
         [System.Runtime.InteropServices.DispId(231)]
-        public void Add_AutoValidateChanged(EventHandler Event)
+        public void Add_AutoValidateChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -154,7 +154,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(232)]
-        public void Remove_AutoValidateChanged(EventHandler Event)
+        public void Remove_AutoValidateChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -195,7 +195,7 @@ namespace VallaRel.Windows.Forms
         /// forwards for this event.
         /// </summary>
         [System.Runtime.InteropServices.DispId(237)]
-        public void Add_Scroll(ScrollEventHandler Event)
+        public void Add_Scroll(System.Windows.Forms.ScrollEventHandler Event)
         {
             // A null handler is ignored.
             if (Event != null)
@@ -205,7 +205,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(238)]
-        public void Remove_Scroll(ScrollEventHandler Event)
+        public void Remove_Scroll(System.Windows.Forms.ScrollEventHandler Event)
         {
             if (Event != null)
             {
@@ -244,7 +244,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for AutoSizeChanged, with a standard EventHandler.
         /// </summary>
         [System.Runtime.InteropServices.DispId(243)]
-        public void Add_AutoSizeChanged(EventHandler Event)
+        public void Add_AutoSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -253,7 +253,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(244)]
-        public void Remove_AutoSizeChanged(EventHandler Event)
+        public void Remove_AutoSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -290,7 +290,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for BackColorChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(249)]
-        public void Add_BackColorChanged(EventHandler Event)
+        public void Add_BackColorChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -299,7 +299,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(250)]
-        public void Remove_BackColorChanged(EventHandler Event)
+        public void Remove_BackColorChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -336,7 +336,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for BindingContextChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(255)]
-        public void Add_BindingContextChanged(EventHandler Event)
+        public void Add_BindingContextChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -345,7 +345,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(256)]
-        public void Remove_BindingContextChanged(EventHandler Event)
+        public void Remove_BindingContextChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -382,7 +382,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for CausesValidationChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(261)]
-        public void Add_CausesValidationChanged(EventHandler Event)
+        public void Add_CausesValidationChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -391,7 +391,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(262)]
-        public void Remove_CausesValidationChanged(EventHandler Event)
+        public void Remove_CausesValidationChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -428,7 +428,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for ClientSizeChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(267)]
-        public void Add_ClientSizeChanged(EventHandler Event)
+        public void Add_ClientSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -437,7 +437,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(268)]
-        public void Remove_ClientSizeChanged(EventHandler Event)
+        public void Remove_ClientSizeChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -475,7 +475,7 @@ namespace VallaRel.Windows.Forms
         /// ContextMenuStripChanged because the control exposes the two as distinct events.
         /// </summary>
         [System.Runtime.InteropServices.DispId(273)]
-        public void Add_ContextMenuChanged(EventHandler Event)
+        public void Add_ContextMenuChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -484,7 +484,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(274)]
-        public void Remove_ContextMenuChanged(EventHandler Event)
+        public void Remove_ContextMenuChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -521,7 +521,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for ContextMenuStripChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(279)]
-        public void Add_ContextMenuStripChanged(EventHandler Event)
+        public void Add_ContextMenuStripChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -530,7 +530,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(280)]
-        public void Remove_ContextMenuStripChanged(EventHandler Event)
+        public void Remove_ContextMenuStripChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -568,7 +568,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for CursorChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(285)]
-        public void Add_CursorChanged(EventHandler Event)
+        public void Add_CursorChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -577,7 +577,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(286)]
-        public void Remove_CursorChanged(EventHandler Event)
+        public void Remove_CursorChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -614,7 +614,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for DockChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(291)]
-        public void Add_DockChanged(EventHandler Event)
+        public void Add_DockChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -623,7 +623,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(292)]
-        public void Remove_DockChanged(EventHandler Event)
+        public void Remove_DockChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -660,7 +660,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for EnabledChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(297)]
-        public void Add_EnabledChanged(EventHandler Event)
+        public void Add_EnabledChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -669,7 +669,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(298)]
-        public void Remove_EnabledChanged(EventHandler Event)
+        public void Remove_EnabledChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -706,7 +706,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for FontChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(303)]
-        public void Add_FontChanged(EventHandler Event)
+        public void Add_FontChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -715,7 +715,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(304)]
-        public void Remove_FontChanged(EventHandler Event)
+        public void Remove_FontChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -752,7 +752,7 @@ namespace VallaRel.Windows.Forms
         /// This is the pattern for LocationChanged.
         /// </summary>
         [System.Runtime.InteropServices.DispId(309)]
-        public void Add_LocationChanged(EventHandler Event)
+        public void Add_LocationChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -761,7 +761,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(310)]
-        public void Remove_LocationChanged(EventHandler Event)
+        public void Remove_LocationChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -799,7 +799,7 @@ namespace VallaRel.Windows.Forms
         /// 320.
         /// </summary>
         [System.Runtime.InteropServices.DispId(315)]
-        public void Add_MarginChanged(EventHandler Event)
+        public void Add_MarginChanged(System.EventHandler Event)
         {
             if (Event != null)
             {
@@ -808,7 +808,7 @@ namespace VallaRel.Windows.Forms
         }
 
         [System.Runtime.InteropServices.DispId(316)]
-        public void Remove_MarginChanged(EventHandler Event)
+        public void Remove_MarginChanged(System.EventHandler Event)
         {
             if (Event != null)
             {

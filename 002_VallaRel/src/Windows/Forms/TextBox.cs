@@ -5222,7 +5222,7 @@ namespace VallaRel.Windows.Forms
 		/// valid is decided by ClrUtils.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(651)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_TextBox);
 		}
