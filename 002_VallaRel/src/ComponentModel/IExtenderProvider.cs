@@ -3,46 +3,60 @@ using VallaRel.Common;
 
 namespace VallaRel.ComponentModel {
 	/// <summary>
-	/// Wraps a System.ComponentModel.IExtenderProvider, as handed out by the AsIExtenderProvider
-	/// members of the Windows Forms wrappers.
+	/// Defines the interface for extending properties to other components in a container.
 	/// </summary>
 	public class IExtenderProvider : IClrObject {
 
-		private System.ComponentModel.IExtenderProvider _IExtenderProvider;
-
-		public IExtenderProvider(System.ComponentModel.IExtenderProvider iExtenderProvider) {
+			#region Constructors
+			internal System.ComponentModel.IExtenderProvider AsObject
+					{
+						get{return _IExtenderProvider;}
+					}
+		public IExtenderProvider(System.ComponentModel.IExtenderProvider  iExtenderProvider) {
 			_IExtenderProvider = iExtenderProvider;
 		}
+		#endregion Constructors
 
-		[System.Runtime.InteropServices.DispId(0)]
+			#region Public methods
+		/// <summary>
+		/// Specifies whether this object can provide its extender properties to the specified object.
+		/// </summary>
+        [System.Runtime.InteropServices.DispId(0)]
 		public bool CanExtend(object extendee) {
 			return _IExtenderProvider.CanExtend(ClrUtils.UnwrapObject(extendee));
 		}
+			#endregion Public methods
 
-		[System.Runtime.InteropServices.DispId(1)]
+			#region Interface methods
+        [System.Runtime.InteropServices.DispId(1)]
 		public Type GetType() {
-			return (Type)_IExtenderProvider.GetType();
+            return (Type)_IExtenderProvider.GetType();
 		}
 
-		[System.Runtime.InteropServices.DispId(2)]
+        [System.Runtime.InteropServices.DispId(2)]
 		public Type GetWrappedType() {
-			return (Type)base.GetType();
+            return (Type)base.GetType();
 		}
 
-		[System.Runtime.InteropServices.DispId(3)]
+        [System.Runtime.InteropServices.DispId(3)]
 		public object Unwrap() {
 			return _IExtenderProvider;
 		}
 
-		[System.Runtime.InteropServices.DispId(4)]
+        [System.Runtime.InteropServices.DispId(4)]
 		public VallaRel.IntPtr AsPointer() {
 			return ClrUtils.AsPointer(_IExtenderProvider);
 		}
 
-		[System.Runtime.InteropServices.DispId(5)]
-		public ClrObject AsClrObject() {
-			return ClrUtils.AsClrObject(_IExtenderProvider);
-		}
+        [System.Runtime.InteropServices.DispId(5)]
+        public ClrObject AsClrObject()
+        {
+            return ClrUtils.AsClrObject(_IExtenderProvider);
+        }
+		#endregion Interface methods
+
+		#region Special fields and properties
+			private System.ComponentModel.IExtenderProvider _IExtenderProvider;
 
 		public static implicit operator IExtenderProvider(VallaRel.ClrObject rObject) {
 			if (rObject != null)
@@ -55,5 +69,8 @@ namespace VallaRel.ComponentModel {
 				return ClrUtils.AsClrObject(iExtenderProvider._IExtenderProvider);
 			return null;
 		}
+		#endregion Special fields and properties
+
 	}
+
 }
