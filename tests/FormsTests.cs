@@ -69,6 +69,7 @@ namespace Tests
             Assert.Equal(1, pointerCalls);
             Assert.Equal(1, delegateCalls);
             host.Close();
+            System.GC.KeepAlive(onPointer);
         }
 
         [Fact]
