@@ -8,7 +8,7 @@ namespace VallaRel.Windows.Forms
 	/// dispatch ids. Hosts bind by these ids, so an existing id must never be renumbered or reused
 	/// for another member; new members take ids after the highest in use.
 	/// </summary>
-	public class TextBox : PInvoke.IClrObject
+	public class TextBox : IClrObject
 	{
 		#region Wrapper
 
@@ -5222,7 +5222,7 @@ namespace VallaRel.Windows.Forms
 		/// valid is decided by ClrUtils.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(651)]
-		public System.IntPtr AsPointer()
+		public VallaRel.IntPtr AsPointer()
 		{
 			return VallaRel.Common.ClrUtils.AsPointer(_TextBox);
 		}
