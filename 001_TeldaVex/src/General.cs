@@ -11,7 +11,6 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Web.Services;
 using TeldaVex.Properties;
-using TeldaVex.Properties.WSDLReader;
 using System.Security.Permissions;
 using System.Security;
 using System.Security.Cryptography;

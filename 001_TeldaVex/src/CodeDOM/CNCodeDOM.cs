@@ -5,8 +5,6 @@ namespace TeldaVex.CodeDOM
     using System.Collections.Generic;
     using System.Linq;
     using System.Text;
-    using ClrImporter.Helper;
-    using Mapper;
 
     /// <summary>
     /// Type Name constant container, will generate a external constant unit file which will be included in compiler uses

@@ -290,7 +290,7 @@ namespace TeldaVex.CodeDOM
 
             if (this.UnitCollection.IncludeTypeReference)
             {
-                CodeUnit unit = this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == type) != null);
+                CodeUnit unit = this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == type) != null);
                 if (createTypeIfNotExist)
                 {
                     // Adds a uses entry for another unit only when neither unit already uses the
@@ -720,7 +720,7 @@ namespace TeldaVex.CodeDOM
 
             if (this._codeTypes.Find(fnd => fnd.Type == General.GetProperType(type)) != null)
                 return objName;
-            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
+            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
                 return objName;
             if (General.IsGeneric(type))
             {
@@ -814,7 +814,7 @@ namespace TeldaVex.CodeDOM
                 return string.Format("{0}.Create", codeType.ClassName);
             if (this.UnitCollection.IncludeTypeReference)
             {
-                CodeUnit unit = this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null);
+                CodeUnit unit = this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null);
                 // Same rule against circular uses as in GetDataType.
                 if (unit != null && unit.UnitName != this.UnitName && !unit._uses.Contains(this.UnitName) && !this._uses.Contains(unit.UnitName))
                 {
@@ -957,7 +957,7 @@ namespace TeldaVex.CodeDOM
 
             if (this._codeTypes.Find(fnd => fnd.Type == General.GetProperType(type)) != null)
                 return true;
-            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
+            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
                 return true;
 
             if (typeName.EndsWith("*")) return true;
