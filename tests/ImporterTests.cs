@@ -15,6 +15,7 @@ namespace Tests.Sample
     public class Widget
     {
         public Widget() { }
+        public int Count;
         public string Name { get; set; }
         public int Grow(int by) { return by; }
         public event EventHandler Changed;
@@ -73,10 +74,11 @@ namespace Tests
             return lv.Items.Cast<ListViewItem>().Single(i => i.Text == text);
         }
 
-        /// <summary>Goes from the types page to the import, writing into a new folder.</summary>
+        /// <summary>Goes on from the types or the options page to the import, writing into a new folder.</summary>
         public static string Import(frmImportAssembly f)
         {
-            f.btnNext.PerformClick();
+            if (f.tabWizard.SelectedTab == f.tpTypes)
+                f.btnNext.PerformClick();
             Assert.Same(f.tpOptions, f.tabWizard.SelectedTab);
             f.txtOutputFolder.Text = NewFolder();
             f.btnImport.PerformClick();
@@ -197,12 +199,134 @@ namespace Tests
                 f.btnSearch.PerformClick();
                 Application.DoEvents();
                 Assert.Equal("TWidget", f.lvTypes.SelectedItems[0].Text);
-                Assert.Equal(new[] { ".ctor", "Name", "Grow", "Changed" }, f.lvTypeDetails.Items.Cast<ListViewItem>().Select(i => i.Text));
+                Assert.Equal(new[] { ".ctor", "Count", "Name", "Grow", "Changed" }, f.lvTypeDetails.Items.Cast<ListViewItem>().Select(i => i.Text));
                 f.tsbCheckAllDetails.PerformClick();
                 Assert.All(f.lvTypeDetails.Items.Cast<ListViewItem>(), i => Assert.True(i.Checked && ((TypeDetail)i.Tag).Selected));
                 f.lvTypeDetails.Items[1].Checked = false;
                 Assert.False(((TypeDetail)f.lvTypeDetails.Items[1].Tag).Selected);
             }
+        }
+
+        [Fact]
+        public void RegistersComponentsOnAPalettePageOfAFoundDelphiVersion()
+        {
+            const string bds = @"Software\Embarcadero\BDS\17.0";
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(bds))
+            {
+                key.SetValue("App", "bds.exe");
+                key.CreateSubKey("Palette").SetValue("Samples", "");
+            }
+            try
+            {
+                using (var f = Importer.Open(TestsDll))
+                {
+                    f.btnNext.PerformClick();
+                    f.btnNext.PerformClick();
+                    ListViewItem widget = Importer.Item(f.lvTypes, "TWidget");
+                    widget.Checked = true;
+                    widget.Selected = true;
+                    Application.DoEvents();
+                    f.chkTypeComponent.Checked = true;
+                    f.btnNext.PerformClick();
+                    f.chkGenerateComponent.Checked = true;
+                    f.cboDelphiVersion.SelectedItem = f.cboDelphiVersion.Items.Cast<DelphiVer>().Single(v => v.DelphiVersion == DelphiVersions.Delphi10Seattle);
+                    Assert.Equal(new object[] { "Samples" }, f.cboPalettePage.Items.Cast<object>());
+                    f.cboPalettePage.Text = "Samples";
+                    string reg = File.ReadAllText(Path.Combine(Importer.Import(f), "TestsReg.pas"));
+                    Assert.Contains("dtlTestsRegPage = 'Samples'", reg);
+                    Assert.Contains("RegisterComponents(dtlTestsRegPage, [TWidget]);", reg);
+                }
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(bds);
+            }
+            Assert.DoesNotContain(DelphiInfo.GetDelphiInfo(), v => v.DelphiVersion == DelphiVersions.Delphi10Seattle);
+        }
+
+        [Fact]
+        public void CancelStopsAnImport()
+        {
+            using (var f = Importer.Open())
+            {
+                f.btnNext.PerformClick();
+                f.txtGACName.Text = "System.Xml";
+                f.btnLoadGACPartialName.PerformClick();
+                f.btnNext.PerformClick();
+                f.tsbCheckAll.PerformClick();
+                var timer = new Timer { Interval = 300 };
+                timer.Tick += (s, e) => { timer.Stop(); f.btnCancel.PerformClick(); };
+                timer.Start();
+                string folder = Importer.Import(f);
+                Assert.StartsWith("Import cancelled", f.lblImportStatus.Text);
+                Assert.Empty(Directory.GetFiles(folder));
+                Assert.True(f.Visible);
+            }
+        }
+
+        [Fact]
+        public void HelpHandsTheTopicOfThePageToTheViewer()
+        {
+            const string dhcl = @"HKEY_CURRENT_USER\SOFTWARE\VellaTro Technologies\.Net Runtime Library for Delphi\DHCL";
+            string root = Importer.NewFolder();
+            // Mono starts $MONO_HELP_VIEWER with "<chm>::/<topic>"; mkdir makes that call visible.
+            Directory.CreateDirectory(Path.Combine(root, "RuntimeLibrary4Delphi.chm::"));
+            Registry.SetValue(dhcl, "RootDir", root);
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/mkdir");
+            try
+            {
+                using (var f = Importer.Open())
+                {
+                    f.btnNext.PerformClick();
+                    f.btnHelp.PerformClick();
+                }
+                string topic = Path.Combine(root, "RuntimeLibrary4Delphi.chm::", "Import_DotNet_Assemblies.html");
+                for (int i = 0; i < 50 && !Directory.Exists(topic); i++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.True(Directory.Exists(topic));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", null);
+                Registry.SetValue(dhcl, "RootDir", "");
+            }
+        }
+
+        [Fact]
+        public void HarmlessMistakesGetAMessage()
+        {
+            var seen = new List<string>();
+            using (Importer.AnswerMessages(seen))
+            using (var f = Importer.Open())
+            {
+                f.btnNext.PerformClick();
+                f.btnNext.PerformClick();                   // no assembly
+                f.btnBack.PerformClick();
+                f.rbWSDL.Checked = true;
+                f.btnNext.PerformClick();
+                f.txtWSDLLocation.Text = TestsDll + ".config";
+                f.btnNext.PerformClick();                   // not a WSDL
+                f.btnBack.PerformClick();
+                f.rbNetAssemblies.Checked = true;
+                f.btnNext.PerformClick();
+                f.AddAssemblyFiles(new[] { TestsDll });
+                f.btnNext.PerformClick();
+                f.btnNext.PerformClick();                   // no type checked
+                Importer.Item(f.lvTypes, "TWidget").Checked = true;
+                f.btnNext.PerformClick();
+                f.btnImport.PerformClick();                 // no output folder
+                f.txtOutputFolder.Text = "/no/such/folder";
+                f.btnImport.PerformClick();
+                f.btnHelp.PerformClick();                   // no help folder in the registry
+                Assert.Same(f.tpOptions, f.tabWizard.SelectedTab);
+            }
+            Assert.Collection(seen,
+                m => Assert.StartsWith("Add at least one assembly", m),
+                m => Assert.EndsWith("cannot be read as a web service description.\nInvalid Web Service Description", m),
+                m => Assert.StartsWith("Check at least one type", m),
+                m => Assert.StartsWith("Choose the folder", m),
+                m => Assert.Contains("'/no/such/folder' does not exist", m),
+                m => Assert.StartsWith("The help file cannot be found", m));
         }
     }
 }

@@ -195,7 +195,8 @@ namespace TeldaVex
                 topic = CNHelpInfo.ImportWSDLTitle;
             else
                 topic = CNHelpInfo.ImportDotNetAssemblyTitle;
-            Help.ShowHelp(this, Path.Combine(rootDir, CNHelpInfo.ChmFileName), HelpNavigator.Topic, topic);
+            // With a topic this is the HelpNavigator.Topic call; Mono only hands this overload to its viewer.
+            Help.ShowHelp(this, Path.Combine(rootDir, CNHelpInfo.ChmFileName), topic);
         }
 
         private void ListView_ColumnClick(object sender, ColumnClickEventArgs e)

@@ -293,11 +293,11 @@ namespace TeldaVex.CodeDOM
                 CodeUnit unit = this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == type) != null);
                 if (createTypeIfNotExist)
                 {
-                    // Adds a uses entry for another unit only when neither unit already uses the
-                    // other. This avoids circular unit references, and the type then falls through
-                    // to the later branches.
+                    // Uses the other unit unless that unit already uses this one. This avoids
+                    // circular unit references, and the type then falls through to the later
+                    // branches.
                     if (unit != null && unit.UnitName != this.UnitName
-                        && !unit._uses.Contains(this.UnitName) && !this._uses.Contains(unit.UnitName))
+                        && !unit._uses.Contains(this.UnitName))
                     {
                         AddUsesClause(unit.UnitName);
                         codeType = unit._codeTypes.Find(fnd => fnd.Type == type);
@@ -816,7 +816,7 @@ namespace TeldaVex.CodeDOM
             {
                 CodeUnit unit = this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null);
                 // Same rule against circular uses as in GetDataType.
-                if (unit != null && unit.UnitName != this.UnitName && !unit._uses.Contains(this.UnitName) && !this._uses.Contains(unit.UnitName))
+                if (unit != null && unit.UnitName != this.UnitName && !unit._uses.Contains(this.UnitName))
                 {
                     AddUsesClause(unit.UnitName);
                     codeType = unit._codeTypes.Find(fnd => fnd.Type == General.GetProperType(type));
