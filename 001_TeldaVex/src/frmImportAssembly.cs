@@ -127,12 +127,12 @@ namespace TeldaVex
                     return;
                 }
                 if (LoadTypes())
-                    ShowPage(tpTypes);
+                    ShowTypesPage();
             }
             else if (page == tpWSDL)
             {
                 if (LoadWSDL() && LoadTypes())
-                    ShowPage(tpTypes);
+                    ShowTypesPage();
             }
             else if (page == tpTypes)
             {
@@ -444,7 +444,13 @@ namespace TeldaVex
                     return false;
                 }
             }
+            return true;
+        }
 
+        private void ShowTypesPage()
+        {
+            // The lists are filled once their page shows (Mono drops a hidden list's header otherwise).
+            ShowPage(tpTypes);
             object selected = cboTypeAssembly.SelectedItem;
             cboTypeAssembly.Items.Clear();
             cboTypeAssembly.DisplayMember = "UnitName";
@@ -453,7 +459,6 @@ namespace TeldaVex
                 cboTypeAssembly.SelectedItem = selected;
             else if (cboTypeAssembly.Items.Count > 0)
                 cboTypeAssembly.SelectedIndex = 0;
-            return true;
         }
 
         private void cboTypeAssembly_SelectedIndexChanged(object sender, EventArgs e)
