@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using VallaRel;
+using ClrHost = VallaRel.ClrHost;
 using System.Runtime.InteropServices;
 using VallaRel.License;
 using System.IO;

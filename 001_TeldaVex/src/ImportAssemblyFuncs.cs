@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using VallaRel;
 using System.Web.Services.Description;
 using System.Xml.Serialization;
 using System.IO.Compression;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
-using VallaRel;
 
 namespace TeldaVex.CodeDOM
 {
@@ -274,7 +273,7 @@ namespace TeldaVex.CodeDOM
                             type = type.Assembly.GetType(typeName);
                         }
                         else
-                            type = typeof(ClrObject);
+                            type = typeof(VallaRel.ClrObject);
                     }
                     paraName = CodeUnit.GetDataType(type, true);
                     // The index counts every parameter, not only var ones, because varParams holds

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Web.Services.Description;
-using VallaRel;
 
 using System.Reflection;
 using System.Data;
