@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Web.Services.Description;
-using VallaRel;
 
 using System.Reflection;
 using System.Data;
@@ -290,14 +289,14 @@ namespace TeldaVex.CodeDOM
 
             if (this.UnitCollection.IncludeTypeReference)
             {
-                CodeUnit unit = this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == type) != null);
+                CodeUnit unit = this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == type) != null);
                 if (createTypeIfNotExist)
                 {
-                    // Adds a uses entry for another unit only when neither unit already uses the
-                    // other. This avoids circular unit references, and the type then falls through
-                    // to the later branches.
+                    // Uses the other unit unless that unit already uses this one. This avoids
+                    // circular unit references, and the type then falls through to the later
+                    // branches.
                     if (unit != null && unit.UnitName != this.UnitName
-                        && !unit._uses.Contains(this.UnitName) && !this._uses.Contains(unit.UnitName))
+                        && !unit._uses.Contains(this.UnitName))
                     {
                         AddUsesClause(unit.UnitName);
                         codeType = unit._codeTypes.Find(fnd => fnd.Type == type);
@@ -720,7 +719,7 @@ namespace TeldaVex.CodeDOM
 
             if (this._codeTypes.Find(fnd => fnd.Type == General.GetProperType(type)) != null)
                 return objName;
-            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
+            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
                 return objName;
             if (General.IsGeneric(type))
             {
@@ -814,9 +813,9 @@ namespace TeldaVex.CodeDOM
                 return string.Format("{0}.Create", codeType.ClassName);
             if (this.UnitCollection.IncludeTypeReference)
             {
-                CodeUnit unit = this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null);
+                CodeUnit unit = this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null);
                 // Same rule against circular uses as in GetDataType.
-                if (unit != null && unit.UnitName != this.UnitName && !unit._uses.Contains(this.UnitName) && !this._uses.Contains(unit.UnitName))
+                if (unit != null && unit.UnitName != this.UnitName && !unit._uses.Contains(this.UnitName))
                 {
                     AddUsesClause(unit.UnitName);
                     codeType = unit._codeTypes.Find(fnd => fnd.Type == General.GetProperType(type));
@@ -957,7 +956,7 @@ namespace TeldaVex.CodeDOM
 
             if (this._codeTypes.Find(fnd => fnd.Type == General.GetProperType(type)) != null)
                 return true;
-            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
+            if (this.UnitCollection.IncludeTypeReference && this.UnitCollection.List.Cast<CodeUnit>().FirstOrDefault(fnd => fnd._codeTypes.Find(tfnd => tfnd.Type == General.GetProperType(type)) != null) != null)
                 return true;
 
             if (typeName.EndsWith("*")) return true;
