@@ -806,6 +806,7 @@ namespace VallaRel.Windows.Threading
 
 namespace VallaRel.Xml
 {
+    public delegate void OnXmlDictionaryReaderClose(global::VallaRel.Xml.XmlDictionaryReader reader);
     public delegate void XmlNodeChangedEventHandler(object sender, global::VallaRel.Xml.XmlNodeChangedEventArgs e);
 }
 

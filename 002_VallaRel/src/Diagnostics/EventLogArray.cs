@@ -128,28 +128,28 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(9)]
         public int BinarySearch(EventLog value)
         {
-            return Array.BinarySearch(_array, (System.Diagnostics.EventLog)value);
+            return System.Array.BinarySearch(_array, (System.Diagnostics.EventLog)value);
         }
         [System.Runtime.InteropServices.DispId(10)]
         public int BinarySearch(EventLog value, VallaRel.Collections.IComparer comparer)
         {
             // A null comparer is passed through so the default comparison is used.
-            return Array.BinarySearch((Array)_array, (System.Diagnostics.EventLog)value, comparer == null ? null : (System.Collections.IComparer)comparer.AsObject);
+            return System.Array.BinarySearch((System.Array)_array, (System.Diagnostics.EventLog)value, comparer == null ? null : (System.Collections.IComparer)comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispId(11)]
         public int BinarySearch(int index, int length, EventLog value)
         {
-            return Array.BinarySearch(_array, index, length, (System.Diagnostics.EventLog)value);
+            return System.Array.BinarySearch(_array, index, length, (System.Diagnostics.EventLog)value);
         }
         [System.Runtime.InteropServices.DispId(12)]
         public int BinarySearch(int index, int length, EventLog value, VallaRel.Collections.IComparer comparer)
         {
-            return Array.BinarySearch((Array)_array, index, length, (System.Diagnostics.EventLog)value, comparer == null ? null : (System.Collections.IComparer)comparer.AsObject);
+            return System.Array.BinarySearch((System.Array)_array, index, length, (System.Diagnostics.EventLog)value, comparer == null ? null : (System.Collections.IComparer)comparer.AsObject);
         }
         [System.Runtime.InteropServices.DispId(13)]
         public void Clear(int index, int length)
         {
-            Array.Clear(_array, index, length);
+            System.Array.Clear(_array, index, length);
         }
         /// <summary>
         /// MemberwiseClone copies only the field, so the clone shares the same backing array;
@@ -167,27 +167,27 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, System.Array destinationArray, int destinationIndex, int length)
         {
-            Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(16)]
         public void Copy(System.Array destinationArray, int length)
         {
-            Array.Copy(_array, destinationArray, length);
+            System.Array.Copy(_array, destinationArray, length);
         }
         [System.Runtime.InteropServices.DispId(17)]
         public void Copy(System.Array destinationArray, long length)
         {
-            Array.Copy(_array, destinationArray, length);
+            System.Array.Copy(_array, destinationArray, length);
         }
         [System.Runtime.InteropServices.DispId(18)]
         public void Copy(int sourceIndex, System.Array destinationArray, int destinationIndex, int length)
         {
-            Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(19)]
         public void Copy(long sourceIndex, System.Array destinationArray, long destinationIndex, long length)
         {
-            Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
         [System.Runtime.InteropServices.DispId(20)]
         public void CopyTo(System.Array array, int index)
@@ -288,17 +288,17 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(38)]
         public int IndexOf(EventLog value)
         {
-            return Array.IndexOf(_array, (System.Diagnostics.EventLog)value);
+            return System.Array.IndexOf(_array, (System.Diagnostics.EventLog)value);
         }
         [System.Runtime.InteropServices.DispId(39)]
         public int IndexOf(EventLog value, int startIndex)
         {
-            return Array.IndexOf(_array, (System.Diagnostics.EventLog)value, startIndex);
+            return System.Array.IndexOf(_array, (System.Diagnostics.EventLog)value, startIndex);
         }
         [System.Runtime.InteropServices.DispId(40)]
         public int IndexOf(EventLog value, int startIndex, int count)
         {
-            return Array.IndexOf(_array, (System.Diagnostics.EventLog)value, startIndex, count);
+            return System.Array.IndexOf(_array, (System.Diagnostics.EventLog)value, startIndex, count);
         }
         [System.Runtime.InteropServices.DispId(41)]
         public void Initialize()
@@ -308,7 +308,7 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(42)]
         public int LastIndexOf(EventLog value)
         {
-            return Array.LastIndexOf(_array, (System.Diagnostics.EventLog)value);
+            return System.Array.LastIndexOf(_array, (System.Diagnostics.EventLog)value);
         }
         /// <summary>
         /// LastIndexOf searches backward from startIndex, so count covers elements at startIndex
@@ -317,22 +317,22 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(43)]
         public int LastIndexOf(EventLog value, int startIndex)
         {
-            return Array.LastIndexOf(_array, (System.Diagnostics.EventLog)value, startIndex);
+            return System.Array.LastIndexOf(_array, (System.Diagnostics.EventLog)value, startIndex);
         }
         [System.Runtime.InteropServices.DispId(44)]
         public int LastIndexOf(EventLog value, int startIndex, int count)
         {
-            return Array.LastIndexOf(_array, (System.Diagnostics.EventLog)value, startIndex, count);
+            return System.Array.LastIndexOf(_array, (System.Diagnostics.EventLog)value, startIndex, count);
         }
         [System.Runtime.InteropServices.DispId(45)]
         public void Reverse()
         {
-            Array.Reverse(_array);
+            System.Array.Reverse(_array);
         }
         [System.Runtime.InteropServices.DispId(46)]
         public void Reverse(int index, int length)
         {
-            Array.Reverse(_array, index, length);
+            System.Array.Reverse(_array, index, length);
         }
         [System.Runtime.InteropServices.DispId(47)]
         public void SetValue(EventLog value, int index)
@@ -379,7 +379,7 @@ namespace VallaRel.Diagnostics
         {
             // Sort without a comparer needs the elements to implement IComparable and throws
             // InvalidOperationException otherwise.
-            Array.Sort(_array);
+            System.Array.Sort(_array);
         }
         /// <summary>
         /// These keys/items overloads sort the arrays passed in and never touch the wrapped array.
@@ -387,37 +387,37 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(56)]
         public void Sort(System.Array keys, System.Array items)
         {
-            Array.Sort((Array)keys, (Array)items);
+            System.Array.Sort((System.Array)keys, (System.Array)items);
         }
         [System.Runtime.InteropServices.DispId(57)]
         public void Sort(VallaRel.Collections.IComparer comparer)
         {
-            Array.Sort((Array)_array, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
+            System.Array.Sort((System.Array)_array, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
         }
         [System.Runtime.InteropServices.DispId(58)]
         public void Sort(System.Array keys, System.Array items, VallaRel.Collections.IComparer comparer)
         {
-            Array.Sort((Array)keys, (Array)items, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
+            System.Array.Sort((System.Array)keys, (System.Array)items, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
         }
         [System.Runtime.InteropServices.DispId(59)]
         public void Sort(int index, int length)
         {
-            Array.Sort(_array, index, length);
+            System.Array.Sort(_array, index, length);
         }
         [System.Runtime.InteropServices.DispId(60)]
         public void Sort(System.Array keys, System.Array items, int index, int length)
         {
-            Array.Sort((Array)keys, (Array)items, index, length);
+            System.Array.Sort((System.Array)keys, (System.Array)items, index, length);
         }
         [System.Runtime.InteropServices.DispId(61)]
         public void Sort(int index, int length, VallaRel.Collections.IComparer comparer)
         {
-            Array.Sort((Array)_array, index, length, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
+            System.Array.Sort((System.Array)_array, index, length, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
         }
         [System.Runtime.InteropServices.DispId(62)]
         public void Sort(System.Array keys, System.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
         {
-            Array.Sort((Array)keys, (Array)items, index, length, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
+            System.Array.Sort((System.Array)keys, (System.Array)items, index, length, (System.Collections.IComparer)(comparer == null ? null : comparer.AsObject));
         }
         [System.Runtime.InteropServices.DispId(63)]
        public VallaRel.Type GetType()
@@ -451,7 +451,7 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(68)]
         public void Resize(int newSize)
         {
-            Array.Resize(ref _array, newSize);
+            System.Array.Resize(ref _array, newSize);
         }
         [System.Runtime.InteropServices.DispId(69)]
         public Type GetWrappedType()
@@ -465,7 +465,7 @@ namespace VallaRel.Diagnostics
         {
             // The read-only view wraps the current array, so a later Resize is not reflected in
             // it.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(Array.AsReadOnly(_array));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(System.Array.AsReadOnly(_array));
         }
         [System.Runtime.InteropServices.DispId(71)]
         public bool Exists(GenericPredicate match)
@@ -473,67 +473,67 @@ namespace VallaRel.Diagnostics
             // The predicate is unwrapped and cast on every call; a match whose object is not a
             // Predicate of EventLog throws InvalidCastException when it is first invoked, and an
             // empty array never invokes it.
-            return Array.Exists(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.Exists(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(72)]
         public EventLog Find(GenericPredicate match)
         {
             // Find returns null when nothing matches, and the conversion keeps that as null.
-            return (EventLog)Array.Find(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return (EventLog)System.Array.Find(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(73)]
         public EventLogArray FindAll(GenericPredicate match)
         {
             // FindAll returns a new array, so the result does not share storage with this wrapper;
             // with no matches it is empty, not null.
-            return (EventLogArray)Array.FindAll(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return (EventLogArray)System.Array.FindAll(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(74)]
         public int FindIndex(GenericPredicate match)
         {
-            return Array.FindIndex(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.FindIndex(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(75)]
         public int FindIndex(int startIndex, GenericPredicate match)
         {
-            return Array.FindIndex(_array, startIndex, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.FindIndex(_array, startIndex, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(76)]
         public int FindIndex(int startIndex, int count, GenericPredicate match)
         {
-            return Array.FindIndex(_array, startIndex, count, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.FindIndex(_array, startIndex, count, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(77)]
         public EventLog FindLast(GenericPredicate match)
         {
-            return (EventLog)Array.FindLast(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return (EventLog)System.Array.FindLast(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(78)]
         public int FindLastIndex(GenericPredicate match)
         {
-            return Array.FindLastIndex(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.FindLastIndex(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(79)]
         public int FindLastIndex(int startIndex, GenericPredicate match)
         {
-            return Array.FindLastIndex(_array, startIndex, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.FindLastIndex(_array, startIndex, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(80)]
         public int FindLastIndex(int startIndex, int count, GenericPredicate match)
         {
-            return Array.FindLastIndex(_array, startIndex, count, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.FindLastIndex(_array, startIndex, count, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(81)]
         public void ForEach(GenericAction action)
         {
             // As with the predicates, the action is unwrapped and cast per element.
-            Array.ForEach(_array, a => ((System.Action<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(action)).Invoke(a));
+            System.Array.ForEach(_array, a => ((System.Action<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(action)).Invoke(a));
         }
         [System.Runtime.InteropServices.DispId(82)]
         public bool TrueForAll(GenericPredicate match)
         {
             // TrueForAll returns true for an empty array without invoking the predicate.
-            return Array.TrueForAll(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
+            return System.Array.TrueForAll(_array, a => ((System.Predicate<System.Diagnostics.EventLog>)VallaRel.Common.ClrUtils.UnwrapObject(match)).Invoke(a));
         }
 
         #endregion

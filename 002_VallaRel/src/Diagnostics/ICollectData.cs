@@ -42,7 +42,7 @@ namespace VallaRel.Diagnostics {
 			// The out parameter must be assigned before any return, so it is set here even though
 			// the call may throw.
 			res = ClrUtils.GetDefault<IntPtr>();
-			IntPtr res_1 = ClrUtils.GetDefault<IntPtr>();
+			System.IntPtr res_1 = ClrUtils.GetDefault<System.IntPtr>();
 			// The result goes into a local first and is copied out only after the call returns
 			// normally.
 			_ICollectData.CollectData(id, valueName, data, totalBytes, out res_1);

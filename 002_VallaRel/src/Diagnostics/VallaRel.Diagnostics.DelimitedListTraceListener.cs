@@ -306,7 +306,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(32)]
-    public void TraceTransfer(TraceEventCache eventCache, string source, int id, string message, Guid relatedActivityId)
+    public void TraceTransfer(TraceEventCache eventCache, string source, int id, string message, VallaRel.Guid relatedActivityId)
     {
       _DelimitedListTraceListener.TraceTransfer(eventCache, source, id, message, relatedActivityId);
     }
@@ -336,7 +336,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(37)]
-    public ObjRef CreateObjRef(Type requestedType)
+    public ObjRef CreateObjRef(VallaRel.Type requestedType)
     {
       return _DelimitedListTraceListener.CreateObjRef(requestedType);
     }
@@ -376,9 +376,9 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(43)]
-    public IDisposable AsIDisposable()
+    public VallaRel.IDisposable AsIDisposable()
     {
-      return _DelimitedListTraceListener.Wrap<IDisposable>();
+      return _DelimitedListTraceListener.Wrap<VallaRel.IDisposable>();
     }
 
     // >>>>>>>>>>>>>>>>>>
@@ -392,7 +392,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(45)]
-    public new Type GetWrappedType()
+    public new VallaRel.Type GetWrappedType()
     {
       // base.GetType() yields the wrapper class, not the wrapped listener.
       return base.GetType();

@@ -43,7 +43,7 @@ namespace VallaRel.Diagnostics
     /// <summary>
     /// Takes a wrapped EventArgs and requires it to hold an EntryWrittenEventArgs underneath.
     /// </summary>
-    public EntryWrittenEventArgs(EventArgs eventargs)
+    public EntryWrittenEventArgs(VallaRel.EventArgs eventargs)
       : this(eventargs.UnWrap<SD.EntryWrittenEventArgs>())
     {
     }
@@ -104,10 +104,10 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(05)]
-    public EventArgs AsEventArgs()
+    public VallaRel.EventArgs AsEventArgs()
     {
       // The returned EventArgs wrapper shares the same underlying arguments object.
-      return _EntryWrittenEventArgs.Wrap<EventArgs>();
+      return _EntryWrittenEventArgs.Wrap<VallaRel.EventArgs>();
     }
 
     // >>>>>>>>>>>>>>>>>>
@@ -119,7 +119,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(07)]
-    public new Type GetWrappedType()
+    public new VallaRel.Type GetWrappedType()
     {
       return base.GetType();
     }

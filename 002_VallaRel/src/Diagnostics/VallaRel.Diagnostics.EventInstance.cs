@@ -119,7 +119,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(08)]
-    public new Type GetWrappedType()
+    public new VallaRel.Type GetWrappedType()
     {
       // base.GetType() reports this wrapper class, unlike GetType above.
       return base.GetType();

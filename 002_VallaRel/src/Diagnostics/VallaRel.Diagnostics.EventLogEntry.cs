@@ -158,41 +158,41 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(15)]
-    public new void Add_Disposed(EventHandler Event)
+    public new void Add_Disposed(VallaRel.EventHandler Event)
     {
       // Each call adds a new lambda; null handlers are ignored.
       if (Event != null)
-        _EventLogEntry.Disposed += (sender, e) => { Event(sender, (EventArgs)e); };
+        _EventLogEntry.Disposed += (sender, e) => { Event(sender, (VallaRel.EventArgs)e); };
     }
     [DispId(16)]
-    public new void Remove_Disposed(EventHandler Event)
+    public new void Remove_Disposed(VallaRel.EventHandler Event)
     {
       // Builds a fresh lambda that is a different delegate from the one added, so this removal
       // never detaches a handler attached by Add_Disposed.
       if (Event != null)
-        _EventLogEntry.Disposed -= (sender, e) => { Event(sender, (EventArgs)e); };
+        _EventLogEntry.Disposed -= (sender, e) => { Event(sender, (VallaRel.EventArgs)e); };
     }
 
     [DispId(17)]
-    public new void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
+    public new void Add_Disposed(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
     {
       // Registration is keyed by event name and the wrapped entry; removal must pass the same
       // function pointer for the same entry.
       ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _EventLogEntry, DelphiObject, FunctionPointer);
     }
     [DispId(18)]
-    public new void Remove_Disposed(IntPtr FunctionPointer)
+    public new void Remove_Disposed(VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _EventLogEntry, FunctionPointer);
     }
 
     [DispId(19)]
-    public new void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
+    public new void Add_Disposed(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("Disposed", _EventLogEntry, DelphiObject, ADelegate);
     }
     [DispId(20)]
-    public new void Remove_Disposed(Delegate ADelegate)
+    public new void Remove_Disposed(VallaRel.Delegate ADelegate)
     {
       // Removal matches on the delegate instance, so pass the one given to Add_Disposed.
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("Disposed", _EventLogEntry, ADelegate);
@@ -245,7 +245,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(28)]
-    public new ObjRef CreateObjRef(Type requestedType)
+    public new ObjRef CreateObjRef(VallaRel.Type requestedType)
     {
       return _EventLogEntry.CreateObjRef(requestedType);
     }
@@ -283,9 +283,9 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(34)]
-    public new IDisposable AsIDisposable()
+    public new VallaRel.IDisposable AsIDisposable()
     {
-      return _EventLogEntry.Wrap<IDisposable>();
+      return _EventLogEntry.Wrap<VallaRel.IDisposable>();
     }
 
     [DispId(35)]
@@ -303,7 +303,7 @@ namespace VallaRel.Diagnostics
     }
 
     [DispId(37)]
-    public new Type GetWrappedType()
+    public new VallaRel.Type GetWrappedType()
     {
       // Returns the wrapper class; GetType above returns the wrapped entry's type.
       return base.GetType();

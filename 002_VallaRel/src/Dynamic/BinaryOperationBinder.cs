@@ -133,4 +133,12 @@ namespace VallaRel.Dynamic
         [DispId(20)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_BinaryOperationBinder); }
     }
+
+    /// <summary>
+    /// The COM interface that ComSourceInterfaces names on the class above.
+    /// </summary>
+    [ComVisible(true)]
+    public interface IBinaryOperationBinder
+    {
+    }
 }

@@ -121,4 +121,12 @@ namespace VallaRel.Dynamic
         [DispId(17)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_DynamicMetaObjectBinder); }
     }
+
+    /// <summary>
+    /// The COM interface that ComSourceInterfaces names on the class above.
+    /// </summary>
+    [ComVisible(true)]
+    public interface IDynamicMetaObjectBinder
+    {
+    }
 }

@@ -111,11 +111,11 @@ namespace VallaRel.Linq
 			System.Type doubleType = typeof(System.Linq.EnumerableQuery<>).MakeGenericType((System.Type)t);
 			if (args.Length > 0)
 			{
-				_instance = new ClrObject(Activator.CreateInstance(doubleType, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(doubleType, args));
 			}
 			else
 			{
-				_instance = new ClrObject(Activator.CreateInstance(doubleType));
+				_instance = new ClrObject(System.Activator.CreateInstance(doubleType));
 			}
 			// T is set only after the instance is built, so a failed CreateInstance leaves both
 			// fields null.

@@ -22,7 +22,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbObjectError;
+                return Microsoft.VisualBasic.Constants.vbObjectError;
             }
         }
 
@@ -35,7 +35,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbCrLf;
+                return Microsoft.VisualBasic.Constants.vbCrLf;
             }
         }
 
@@ -44,7 +44,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNewLine;
+                return Microsoft.VisualBasic.Constants.vbNewLine;
             }
         }
 
@@ -53,7 +53,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbCr;
+                return Microsoft.VisualBasic.Constants.vbCr;
             }
         }
 
@@ -62,7 +62,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbLf;
+                return Microsoft.VisualBasic.Constants.vbLf;
             }
         }
 
@@ -71,7 +71,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbBack;
+                return Microsoft.VisualBasic.Constants.vbBack;
             }
         }
 
@@ -80,7 +80,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbFormFeed;
+                return Microsoft.VisualBasic.Constants.vbFormFeed;
             }
         }
 
@@ -89,7 +89,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbTab;
+                return Microsoft.VisualBasic.Constants.vbTab;
             }
         }
 
@@ -98,7 +98,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbVerticalTab;
+                return Microsoft.VisualBasic.Constants.vbVerticalTab;
             }
         }
 
@@ -107,7 +107,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNullChar;
+                return Microsoft.VisualBasic.Constants.vbNullChar;
             }
         }
 
@@ -120,7 +120,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNullString;
+                return Microsoft.VisualBasic.Constants.vbNullString;
             }
         }
 
@@ -134,7 +134,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbHide;
+                return Microsoft.VisualBasic.Constants.vbHide;
             }
         }
 
@@ -143,7 +143,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNormalFocus;
+                return Microsoft.VisualBasic.Constants.vbNormalFocus;
             }
         }
 
@@ -152,7 +152,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMinimizedFocus;
+                return Microsoft.VisualBasic.Constants.vbMinimizedFocus;
             }
         }
 
@@ -161,7 +161,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMaximizedFocus;
+                return Microsoft.VisualBasic.Constants.vbMaximizedFocus;
             }
         }
 
@@ -170,7 +170,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNormalNoFocus;
+                return Microsoft.VisualBasic.Constants.vbNormalNoFocus;
             }
         }
 
@@ -179,7 +179,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMinimizedNoFocus;
+                return Microsoft.VisualBasic.Constants.vbMinimizedNoFocus;
             }
         }
 
@@ -192,7 +192,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMethod;
+                return Microsoft.VisualBasic.Constants.vbMethod;
             }
         }
 
@@ -201,7 +201,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbGet;
+                return Microsoft.VisualBasic.Constants.vbGet;
             }
         }
 
@@ -210,7 +210,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbLet;
+                return Microsoft.VisualBasic.Constants.vbLet;
             }
         }
 
@@ -219,7 +219,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbSet;
+                return Microsoft.VisualBasic.Constants.vbSet;
             }
         }
 
@@ -233,7 +233,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbBinaryCompare;
+                return Microsoft.VisualBasic.Constants.vbBinaryCompare;
             }
         }
 
@@ -242,7 +242,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbTextCompare;
+                return Microsoft.VisualBasic.Constants.vbTextCompare;
             }
         }
 
@@ -251,7 +251,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbGeneralDate;
+                return Microsoft.VisualBasic.Constants.vbGeneralDate;
             }
         }
 
@@ -260,7 +260,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbLongDate;
+                return Microsoft.VisualBasic.Constants.vbLongDate;
             }
         }
 
@@ -269,7 +269,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbShortDate;
+                return Microsoft.VisualBasic.Constants.vbShortDate;
             }
         }
 
@@ -278,7 +278,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbLongTime;
+                return Microsoft.VisualBasic.Constants.vbLongTime;
             }
         }
 
@@ -287,7 +287,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbShortTime;
+                return Microsoft.VisualBasic.Constants.vbShortTime;
             }
         }
 
@@ -296,7 +296,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbUseSystemDayOfWeek;
+                return Microsoft.VisualBasic.Constants.vbUseSystemDayOfWeek;
             }
         }
 
@@ -305,7 +305,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbSunday;
+                return Microsoft.VisualBasic.Constants.vbSunday;
             }
         }
 
@@ -314,7 +314,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMonday;
+                return Microsoft.VisualBasic.Constants.vbMonday;
             }
         }
 
@@ -323,7 +323,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbTuesday;
+                return Microsoft.VisualBasic.Constants.vbTuesday;
             }
         }
 
@@ -332,7 +332,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbWednesday;
+                return Microsoft.VisualBasic.Constants.vbWednesday;
             }
         }
 
@@ -341,7 +341,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbThursday;
+                return Microsoft.VisualBasic.Constants.vbThursday;
             }
         }
 
@@ -350,7 +350,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbFriday;
+                return Microsoft.VisualBasic.Constants.vbFriday;
             }
         }
 
@@ -359,7 +359,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbSaturday;
+                return Microsoft.VisualBasic.Constants.vbSaturday;
             }
         }
 
@@ -372,7 +372,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNormal;
+                return Microsoft.VisualBasic.Constants.vbNormal;
             }
         }
 
@@ -381,7 +381,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbReadOnly;
+                return Microsoft.VisualBasic.Constants.vbReadOnly;
             }
         }
 
@@ -390,7 +390,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbHidden;
+                return Microsoft.VisualBasic.Constants.vbHidden;
             }
         }
 
@@ -399,7 +399,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbSystem;
+                return Microsoft.VisualBasic.Constants.vbSystem;
             }
         }
 
@@ -408,7 +408,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbVolume;
+                return Microsoft.VisualBasic.Constants.vbVolume;
             }
         }
 
@@ -417,7 +417,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbDirectory;
+                return Microsoft.VisualBasic.Constants.vbDirectory;
             }
         }
 
@@ -426,7 +426,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbArchive;
+                return Microsoft.VisualBasic.Constants.vbArchive;
             }
         }
 
@@ -435,7 +435,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbUseSystem;
+                return Microsoft.VisualBasic.Constants.vbUseSystem;
             }
         }
 
@@ -444,7 +444,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbFirstJan1;
+                return Microsoft.VisualBasic.Constants.vbFirstJan1;
             }
         }
 
@@ -453,7 +453,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbFirstFourDays;
+                return Microsoft.VisualBasic.Constants.vbFirstFourDays;
             }
         }
 
@@ -462,7 +462,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbFirstFullWeek;
+                return Microsoft.VisualBasic.Constants.vbFirstFullWeek;
             }
         }
 
@@ -475,7 +475,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbUpperCase;
+                return Microsoft.VisualBasic.Constants.vbUpperCase;
             }
         }
 
@@ -484,7 +484,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbLowerCase;
+                return Microsoft.VisualBasic.Constants.vbLowerCase;
             }
         }
 
@@ -493,7 +493,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbProperCase;
+                return Microsoft.VisualBasic.Constants.vbProperCase;
             }
         }
 
@@ -502,7 +502,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbWide;
+                return Microsoft.VisualBasic.Constants.vbWide;
             }
         }
 
@@ -511,7 +511,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNarrow;
+                return Microsoft.VisualBasic.Constants.vbNarrow;
             }
         }
 
@@ -520,7 +520,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbKatakana;
+                return Microsoft.VisualBasic.Constants.vbKatakana;
             }
         }
 
@@ -529,7 +529,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbHiragana;
+                return Microsoft.VisualBasic.Constants.vbHiragana;
             }
         }
 
@@ -538,7 +538,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbSimplifiedChinese;
+                return Microsoft.VisualBasic.Constants.vbSimplifiedChinese;
             }
         }
 
@@ -547,7 +547,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbTraditionalChinese;
+                return Microsoft.VisualBasic.Constants.vbTraditionalChinese;
             }
         }
 
@@ -556,7 +556,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbLinguisticCasing;
+                return Microsoft.VisualBasic.Constants.vbLinguisticCasing;
             }
         }
 
@@ -569,7 +569,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbUseDefault;
+                return Microsoft.VisualBasic.Constants.vbUseDefault;
             }
         }
 
@@ -578,7 +578,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbTrue;
+                return Microsoft.VisualBasic.Constants.vbTrue;
             }
         }
 
@@ -587,7 +587,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbFalse;
+                return Microsoft.VisualBasic.Constants.vbFalse;
             }
         }
 
@@ -600,7 +600,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbEmpty;
+                return Microsoft.VisualBasic.Constants.vbEmpty;
             }
         }
 
@@ -609,7 +609,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNull;
+                return Microsoft.VisualBasic.Constants.vbNull;
             }
         }
 
@@ -618,7 +618,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbInteger;
+                return Microsoft.VisualBasic.Constants.vbInteger;
             }
         }
 
@@ -627,7 +627,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbLong;
+                return Microsoft.VisualBasic.Constants.vbLong;
             }
         }
 
@@ -636,7 +636,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbSingle;
+                return Microsoft.VisualBasic.Constants.vbSingle;
             }
         }
 
@@ -645,7 +645,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbDouble;
+                return Microsoft.VisualBasic.Constants.vbDouble;
             }
         }
 
@@ -654,7 +654,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbCurrency;
+                return Microsoft.VisualBasic.Constants.vbCurrency;
             }
         }
 
@@ -663,7 +663,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbDate;
+                return Microsoft.VisualBasic.Constants.vbDate;
             }
         }
 
@@ -672,7 +672,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbString;
+                return Microsoft.VisualBasic.Constants.vbString;
             }
         }
 
@@ -681,7 +681,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbObject;
+                return Microsoft.VisualBasic.Constants.vbObject;
             }
         }
 
@@ -690,7 +690,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbBoolean;
+                return Microsoft.VisualBasic.Constants.vbBoolean;
             }
         }
 
@@ -699,7 +699,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbVariant;
+                return Microsoft.VisualBasic.Constants.vbVariant;
             }
         }
 
@@ -708,7 +708,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbDecimal;
+                return Microsoft.VisualBasic.Constants.vbDecimal;
             }
         }
 
@@ -717,7 +717,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbByte;
+                return Microsoft.VisualBasic.Constants.vbByte;
             }
         }
 
@@ -726,7 +726,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbUserDefinedType;
+                return Microsoft.VisualBasic.Constants.vbUserDefinedType;
             }
         }
 
@@ -735,7 +735,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbArray;
+                return Microsoft.VisualBasic.Constants.vbArray;
             }
         }
 
@@ -748,7 +748,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbOK;
+                return Microsoft.VisualBasic.Constants.vbOK;
             }
         }
 
@@ -757,7 +757,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbCancel;
+                return Microsoft.VisualBasic.Constants.vbCancel;
             }
         }
 
@@ -766,7 +766,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbAbort;
+                return Microsoft.VisualBasic.Constants.vbAbort;
             }
         }
 
@@ -775,7 +775,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbRetry;
+                return Microsoft.VisualBasic.Constants.vbRetry;
             }
         }
 
@@ -784,7 +784,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbIgnore;
+                return Microsoft.VisualBasic.Constants.vbIgnore;
             }
         }
 
@@ -793,7 +793,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbYes;
+                return Microsoft.VisualBasic.Constants.vbYes;
             }
         }
 
@@ -802,7 +802,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbNo;
+                return Microsoft.VisualBasic.Constants.vbNo;
             }
         }
 
@@ -811,7 +811,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbOKOnly;
+                return Microsoft.VisualBasic.Constants.vbOKOnly;
             }
         }
 
@@ -820,7 +820,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbOKCancel;
+                return Microsoft.VisualBasic.Constants.vbOKCancel;
             }
         }
 
@@ -829,7 +829,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbAbortRetryIgnore;
+                return Microsoft.VisualBasic.Constants.vbAbortRetryIgnore;
             }
         }
 
@@ -838,7 +838,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbYesNoCancel;
+                return Microsoft.VisualBasic.Constants.vbYesNoCancel;
             }
         }
 
@@ -847,7 +847,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbYesNo;
+                return Microsoft.VisualBasic.Constants.vbYesNo;
             }
         }
 
@@ -856,7 +856,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbRetryCancel;
+                return Microsoft.VisualBasic.Constants.vbRetryCancel;
             }
         }
 
@@ -865,7 +865,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbCritical;
+                return Microsoft.VisualBasic.Constants.vbCritical;
             }
         }
 
@@ -874,7 +874,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbQuestion;
+                return Microsoft.VisualBasic.Constants.vbQuestion;
             }
         }
 
@@ -883,7 +883,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbExclamation;
+                return Microsoft.VisualBasic.Constants.vbExclamation;
             }
         }
 
@@ -892,7 +892,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbInformation;
+                return Microsoft.VisualBasic.Constants.vbInformation;
             }
         }
 
@@ -901,7 +901,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbDefaultButton1;
+                return Microsoft.VisualBasic.Constants.vbDefaultButton1;
             }
         }
 
@@ -910,7 +910,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbDefaultButton2;
+                return Microsoft.VisualBasic.Constants.vbDefaultButton2;
             }
         }
 
@@ -919,7 +919,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbDefaultButton3;
+                return Microsoft.VisualBasic.Constants.vbDefaultButton3;
             }
         }
 
@@ -928,7 +928,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbApplicationModal;
+                return Microsoft.VisualBasic.Constants.vbApplicationModal;
             }
         }
 
@@ -937,7 +937,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbSystemModal;
+                return Microsoft.VisualBasic.Constants.vbSystemModal;
             }
         }
 
@@ -946,7 +946,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMsgBoxHelp;
+                return Microsoft.VisualBasic.Constants.vbMsgBoxHelp;
             }
         }
 
@@ -955,7 +955,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMsgBoxRight;
+                return Microsoft.VisualBasic.Constants.vbMsgBoxRight;
             }
         }
 
@@ -964,7 +964,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMsgBoxRtlReading;
+                return Microsoft.VisualBasic.Constants.vbMsgBoxRtlReading;
             }
         }
 
@@ -973,7 +973,7 @@ namespace VallaRel.VisualBasic
         {
             get
             {
-                return Constants.vbMsgBoxSetForeground;
+                return Microsoft.VisualBasic.Constants.vbMsgBoxSetForeground;
             }
         }
     }

@@ -19,7 +19,7 @@ namespace VallaRel.VisualBasic
             {
                 if (_Instance == null)
                 {
-                    _Instance = new ClrObject(typeof(Microsoft.VisualBasic.Conversion), IntPtr.Zero);
+                    _Instance = new ClrObject(typeof(Microsoft.VisualBasic.Conversion), System.IntPtr.Zero);
                 }
                 return _Instance;
             }

@@ -1,5 +1,4 @@
 using VallaRel.Common;
-using VallaRel.Activator;
 
 namespace VallaRel.Deployment.Application
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.ComponentModel;
 
 using VallaRel.Common;
-using VallaRel.Activator;
 
 namespace VallaRel.Deployment.Application
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Reflection;
 
 using VallaRel.Common;
-using VallaRel.Activator;
 
 namespace VallaRel.Deployment.Application
 {

@@ -1,7 +1,6 @@
 using System;
 
 using VallaRel.Common;
-using VallaRel.Activator;
 
 namespace VallaRel.Deployment.Application
 {

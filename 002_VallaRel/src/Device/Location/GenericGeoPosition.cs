@@ -117,11 +117,11 @@ namespace VallaRel.Device.Location
             // constructor is used.
             if (args.Length != 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             } // if statement
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
             } // else statement
 
             // Set only after creation succeeds, so a failed creation leaves T unset.

@@ -93,11 +93,11 @@ namespace VallaRel.Device.Location
 
             if (args.Length != 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             } // if statement
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
             } // else statement
 
             _t = t;

@@ -156,4 +156,12 @@ namespace VallaRel.EnterpriseServices.CompensatingResourceManager
         [DispId(28)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_Compensator); }
     }
+
+    /// <summary>
+    /// The COM interface that ComSourceInterfaces names on the class above.
+    /// </summary>
+    [ComVisible(true)]
+    public interface ICompensator
+    {
+    }
 }

@@ -86,4 +86,12 @@ namespace VallaRel.EnterpriseServices.CompensatingResourceManager
         [DispId(12)]
         public ClrObject AsClrObject() { return ClrUtils.AsClrObject(_LogRecord); }
     }
+
+    /// <summary>
+    /// The COM interface that ComSourceInterfaces names on the class above.
+    /// </summary>
+    [ComVisible(true)]
+    public interface ILogRecord
+    {
+    }
 }

@@ -142,8 +142,8 @@ namespace VallaRel.Linq.Expressions
             // Both arguments are unwrapped and cast. An argument whose underlying object does not
             // implement the expected IEnumerable<> throws InvalidCastException before Update runs.
             return _BlockExpression.Update(
-                (System.Collections.Generic.IEnumerable<ParameterExpression>)ClrUtils.UnwrapObject(variables),
-                (System.Collections.Generic.IEnumerable<Expression>)ClrUtils.UnwrapObject(expressions));
+                (System.Collections.Generic.IEnumerable<System.Linq.Expressions.ParameterExpression>)ClrUtils.UnwrapObject(variables),
+                (System.Collections.Generic.IEnumerable<System.Linq.Expressions.Expression>)ClrUtils.UnwrapObject(expressions));
         }
 
         /// <summary>

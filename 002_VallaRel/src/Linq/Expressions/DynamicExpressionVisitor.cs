@@ -122,7 +122,7 @@ namespace VallaRel.Linq.Expressions
             // The generic method is resolved by name, with T as the type argument and (T, string)
             // as the parameter types. The node is unwrapped before the call, so the host may pass
             // a wrapper.
-            return _instance.InvokeGenericMethod<object>("VisitAndConvert", new System.Type[] { (System.Type)T }.CreateTypeArray(), new System.Type[] { (System.Type)T, typeof(string) }.CreateTypeArray(), new object[] { node.UnwrapObject(), callerName });
+            return _instance.InvokeGenericMethod<object>("VisitAndConvert", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }), ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T, typeof(string) }), new object[] { node.UnwrapObject(), callerName });
         }
         /// <summary>
         /// Visits the expression in the generic node and converts it to type
@@ -133,7 +133,7 @@ namespace VallaRel.Linq.Expressions
         [DispId(3)]
         public ClrObject VisitAndConvert(Type T, ClrObject node, string callerName)
         {
-            return _instance.InvokeGenericMethod<ClrObject>("VisitAndConvert", new System.Type[] { (System.Type)T }.CreateTypeArray(), new System.Type[] { (System.Type)T, typeof(string) }.CreateTypeArray(), new object[] { node.UnwrapObject(), callerName });
+            return _instance.InvokeGenericMethod<ClrObject>("VisitAndConvert", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }), ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T, typeof(string) }), new object[] { node.UnwrapObject(), callerName });
         }
         /// <summary>
         /// Visits the generic nodes and converts each to type
@@ -147,7 +147,7 @@ namespace VallaRel.Linq.Expressions
         {
             // Unlike the overloads above, this passes nodes without unwrapping them, and it
             // matches the first parameter against the open type ReadOnlyCollection<>.
-            return _instance.InvokeGenericMethod<GenericReadOnlyCollection>("VisitAndConvert", new System.Type[] { (System.Type)T }.CreateTypeArray(), new System.Type[] { typeof(System.Collections.ObjectModel.ReadOnlyCollection<>), typeof(string) }.CreateTypeArray(), new object[] { nodes, callerName });
+            return _instance.InvokeGenericMethod<GenericReadOnlyCollection>("VisitAndConvert", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.Collections.ObjectModel.ReadOnlyCollection<>), typeof(string) }), new object[] { nodes, callerName });
         }
 
         /// <summary>

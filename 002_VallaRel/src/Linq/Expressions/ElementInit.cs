@@ -7,7 +7,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using CNCLRLib = VallaRel.CNCLR;
 
 namespace VallaRel.Linq.Expressions
 {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Runtime.InteropServices;
-using CNCLRLib = VallaRel.CNCLR;
 
 namespace VallaRel.Linq.Expressions
 {

@@ -4,7 +4,6 @@ using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using System;
 using System.Runtime.InteropServices;
-using CNCLRLib = VallaRel.CNCLR;
 
 namespace VallaRel.Linq.Expressions
 {

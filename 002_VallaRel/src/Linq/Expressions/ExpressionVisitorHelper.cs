@@ -36,7 +36,7 @@ namespace VallaRel.Linq.Expressions
                 {
                     // A zero pointer is passed here with only the type, because the call reaches a
                     // static member and has no instance to bind.
-                    _Instance = new ClrObject(typeof(System.Linq.Expressions.ExpressionVisitor), IntPtr.Zero);
+                    _Instance = new ClrObject(typeof(System.Linq.Expressions.ExpressionVisitor), System.IntPtr.Zero);
                 }
 
                 return (_Instance);

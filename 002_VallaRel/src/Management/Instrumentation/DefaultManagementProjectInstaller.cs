@@ -744,7 +744,7 @@ namespace VallaRel.Management.Instrumentation
 			{
 				// Disposed uses plain EventArgs, so no argument conversion is needed here. The
 				// lambda only forwards the sender and the arguments.
-				this._DefaultManagementProjectInstaller.Disposed += new EventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Disposed += new System.EventHandler((sender, e) =>
 				{
 					((Action<object, EventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
 				});
@@ -759,7 +759,7 @@ namespace VallaRel.Management.Instrumentation
 		{
 			if (Event != null)
 			{
-				this._DefaultManagementProjectInstaller.Disposed -= new EventHandler((sender, e) =>
+				this._DefaultManagementProjectInstaller.Disposed -= new System.EventHandler((sender, e) =>
 				{
 					((Action<object, EventArgs>)((obj, e1) => Event(sender, e1)))(sender, e);
 				});

@@ -13,37 +13,13 @@ namespace VallaRel.Messaging.Design
 	/// Exposes one QueuePathDialog from System.Messaging.Design to the native host. Every member
 	/// forwards to the held dialog, and each has a fixed DispId so the host can call it by number.
 	/// </summary>
-	public class QueuePathDialog : IClrObject
+	public partial class QueuePathDialog : IClrObject
 	{
-		/// <summary>
-		/// Every member forwards to this dialog. The "as" casts to Form, Control, Component or
-		/// MarshalByRefObject only pick the base class member to call.
-		/// </summary>
-		private System.Messaging.Design.QueuePathDialog _QueuePathDialog;
-
 		/// <summary>
 		/// Keyed by the host handler, so Remove_Disposed can find the exact adapter delegate that
 		/// was attached for it.
 		/// </summary>
 		private Dictionary<EventHandler, System.EventHandler> _DisposedHandlers = new Dictionary<EventHandler, System.EventHandler>();
-
-		public System.Windows.Forms.DialogResult DialogResult
-		{
-			get;
-			set;
-		}
-
-		public Size Size
-		{
-			get;
-			set;
-		}
-
-		public Region Region
-		{
-			get;
-			set;
-		}
 
 		/// <summary>
 		/// DispIds run consecutively through this class. A host bound to these numbers calls the
@@ -491,7 +467,7 @@ namespace VallaRel.Messaging.Design
 		}
 
 		[DispId(729)]
-		public bool PreProcessMessage(ref Message msg)
+		public bool PreProcessMessage(ref VallaRel.Windows.Forms.Message msg)
 		{
 			// Windows Forms Message is a struct, so the call works on a converted copy.
 			System.Windows.Forms.Message message = (System.Windows.Forms.Message)msg;
@@ -503,7 +479,7 @@ namespace VallaRel.Messaging.Design
 		}
 
 		[DispId(730)]
-		public System.Windows.Forms.PreProcessControlState PreProcessControlMessage(ref Message msg)
+		public System.Windows.Forms.PreProcessControlState PreProcessControlMessage(ref VallaRel.Windows.Forms.Message msg)
 		{
 			// Same copy-in and copy-out pattern as PreProcessMessage.
 			System.Windows.Forms.Message message = (System.Windows.Forms.Message)msg;

@@ -50,7 +50,7 @@ namespace VallaRel.Runtime.CompilerServices
 
             // This rejects closed generics other than AsyncTaskMethodBuilder<T>, which makes index
             // 0 of the generic arguments below T.
-            if (!type.ValidateGenericType(typeof(System.Runtime.CompilerServices.AsyncTaskMethodBuilder<>)))
+            if (!ClrUtils.ValidateGenericType(type, typeof(System.Runtime.CompilerServices.AsyncTaskMethodBuilder<>)))
                 throw new ApplicationException("Object is not of generic type 'System.Runtime.CompilerServices.AsyncTaskMethodBuilder<>'");
 
             //assign

@@ -31,7 +31,7 @@ namespace VallaRel.Runtime.CompilerServices
         {
             // MakeGenericType closes AsyncTaskMethodBuilder<> over t; a null or unsuitable t
             // throws here.
-            _instance = new ClrObject(typeof(System.Runtime.CompilerServices.AsyncTaskMethodBuilder<>).MakeGenericType(t), IntPtr.Zero);
+            _instance = new ClrObject(typeof(System.Runtime.CompilerServices.AsyncTaskMethodBuilder<>).MakeGenericType(t), System.IntPtr.Zero);
             _t = t;
         }
 

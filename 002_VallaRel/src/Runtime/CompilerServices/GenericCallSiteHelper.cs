@@ -31,7 +31,7 @@ namespace VallaRel.Runtime.CompilerServices
         {
             // MakeGenericType closes CallSite<> over t; CallSite<T> expects t to be a delegate
             // type, or Create will fail.
-            _instance = new ClrObject(typeof(System.Runtime.CompilerServices.CallSite<>).MakeGenericType(t), IntPtr.Zero);
+            _instance = new ClrObject(typeof(System.Runtime.CompilerServices.CallSite<>).MakeGenericType(t), System.IntPtr.Zero);
             _t = t;
         }
 

@@ -152,8 +152,8 @@ namespace VallaRel.Runtime.CompilerServices
 			Type type = typeof(System.Runtime.CompilerServices.ReadOnlyCollectionBuilder<>).MakeGenericType(t);
 			// Activator.CreateInstance(type) is used when args is empty, so the parameterless
 			// constructor is the one chosen.
-			if (args.Length > 0) this._instance = new ClrObject(Activator.CreateInstance(type, args)); else
-				this._instance = new ClrObject(Activator.CreateInstance(type));
+			if (args.Length > 0) this._instance = new ClrObject(System.Activator.CreateInstance(type, args)); else
+				this._instance = new ClrObject(System.Activator.CreateInstance(type));
 			this._t = t;
 			}
 

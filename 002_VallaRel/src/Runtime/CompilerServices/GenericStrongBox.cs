@@ -103,8 +103,8 @@ namespace VallaRel.Runtime.CompilerServices
 			Type type = typeof(System.Runtime.CompilerServices.StrongBox<>).MakeGenericType(t);
 			// An empty args array selects the parameterless constructor, leaving Value at T's
 			// default.
-			if (args.Length > 0) this._instance = new ClrObject(Activator.CreateInstance(type, args)); else
-				this._instance = new ClrObject(Activator.CreateInstance(type));
+			if (args.Length > 0) this._instance = new ClrObject(System.Activator.CreateInstance(type, args)); else
+				this._instance = new ClrObject(System.Activator.CreateInstance(type));
 			this._t = t;
 			}
 

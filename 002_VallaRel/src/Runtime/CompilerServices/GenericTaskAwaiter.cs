@@ -73,7 +73,7 @@ namespace VallaRel.Runtime.CompilerServices
         /// </summary>
         /// <returns>true if the task has completed; otherwise, false.</returns>
         [DispId(1)]
-        public Boolean IsCompleted => _instance.GetPropertyValue<Boolean>();
+        public Boolean IsCompleted => _instance.GetPropertyValue<Boolean>("IsCompleted");
 
         /// <summary>
         /// Schedules the continuation action for the task associated with this awaiter without capturing the current context.

@@ -19,7 +19,7 @@ namespace VallaRel.Runtime.DurableInstancing {
         /// The metadata wrapper must unwrap to an IDictionary of XName to InstanceValue or the cast
         /// throws.
         /// </summary>
-        public InstanceKey(Guid value, GenericIDictionary metadata) { _InstanceKey = new System.Runtime.DurableInstancing.InstanceKey((System.Guid)value, (IDictionary<System.Xml.Linq.XName, InstanceValue>)ClrUtils.UnwrapObject(metadata)); }
+        public InstanceKey(Guid value, GenericIDictionary metadata) { _InstanceKey = new System.Runtime.DurableInstancing.InstanceKey((System.Guid)value, (IDictionary<System.Xml.Linq.XName, System.Runtime.DurableInstancing.InstanceValue>)ClrUtils.UnwrapObject(metadata)); }
         /// <summary>
         /// Casting to object avoids the framework type's equality operators during the null check.
         /// </summary>

@@ -112,11 +112,11 @@ namespace VallaRel.Runtime.DurableInstancing
         /// Equals, not by reference.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public VallaRel.Collections.Generic.GenericIDictionary<System.Xml.Linq.XName, object> InstanceKeyMetadata 
+        public VallaRel.Collections.Generic.GenericIDictionary InstanceKeyMetadata 
         {
             get
             {
-                return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIDictionary<System.Xml.Linq.XName, object>>(_InstanceKeyView.InstanceKeyMetadata);
+                return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIDictionary>(_InstanceKeyView.InstanceKeyMetadata);
             }
         }
         #endregion Properties
@@ -260,19 +260,19 @@ namespace VallaRel.Runtime.DurableInstancing
             _InstanceLockedException = new System.Runtime.DurableInstancing.InstanceLockedException((System.Xml.Linq.XName) commandName, (System.Guid) instanceId, message, (System.Exception) innerException);
         }
         
-        public InstanceLockedException(VallaRel.Xml.Linq.XName commandName, System.Guid instanceId, System.Guid instanceOwnerId, VallaRel.Collections.Generic.GenericIDictionary<System.Xml.Linq.XName, object> serializableInstanceOwnerMetadata)
+        public InstanceLockedException(VallaRel.Xml.Linq.XName commandName, System.Guid instanceId, System.Guid instanceOwnerId, VallaRel.Collections.Generic.GenericIDictionary serializableInstanceOwnerMetadata)
         {
             // The metadata wrapper is unwrapped to the framework dictionary. A wrapper holding
             // some other object type makes the cast throw InvalidCastException.
             _InstanceLockedException = new System.Runtime.DurableInstancing.InstanceLockedException((System.Xml.Linq.XName) commandName, (System.Guid) instanceId, (System.Guid) instanceOwnerId, (System.Collections.Generic.IDictionary<System.Xml.Linq.XName, object>) VallaRel.Common.ClrUtils.UnwrapObject(serializableInstanceOwnerMetadata));
         }
         
-        public InstanceLockedException(VallaRel.Xml.Linq.XName commandName, System.Guid instanceId, System.Guid instanceOwnerId, VallaRel.Collections.Generic.GenericIDictionary<System.Xml.Linq.XName, object> serializableInstanceOwnerMetadata, Exception innerException)
+        public InstanceLockedException(VallaRel.Xml.Linq.XName commandName, System.Guid instanceId, System.Guid instanceOwnerId, VallaRel.Collections.Generic.GenericIDictionary serializableInstanceOwnerMetadata, Exception innerException)
         {
             _InstanceLockedException = new System.Runtime.DurableInstancing.InstanceLockedException((System.Xml.Linq.XName) commandName, (System.Guid) instanceId, (System.Guid) instanceOwnerId, (System.Collections.Generic.IDictionary<System.Xml.Linq.XName, object>) VallaRel.Common.ClrUtils.UnwrapObject(serializableInstanceOwnerMetadata), (System.Exception) innerException);
         }
         
-        public InstanceLockedException(VallaRel.Xml.Linq.XName commandName, System.Guid instanceId, System.Guid instanceOwnerId, VallaRel.Collections.Generic.GenericIDictionary<System.Xml.Linq.XName, object> serializableInstanceOwnerMetadata, string message, Exception innerException)
+        public InstanceLockedException(VallaRel.Xml.Linq.XName commandName, System.Guid instanceId, System.Guid instanceOwnerId, VallaRel.Collections.Generic.GenericIDictionary serializableInstanceOwnerMetadata, string message, Exception innerException)
         {
             _InstanceLockedException = new System.Runtime.DurableInstancing.InstanceLockedException((System.Xml.Linq.XName) commandName, (System.Guid) instanceId, (System.Guid) instanceOwnerId, (System.Collections.Generic.IDictionary<System.Xml.Linq.XName, object>) VallaRel.Common.ClrUtils.UnwrapObject(serializableInstanceOwnerMetadata), message, (System.Exception) innerException);
         }
@@ -338,13 +338,13 @@ namespace VallaRel.Runtime.DurableInstancing
         }
         
         [System.Runtime.InteropServices.DispId(1)]
-        public VallaRel.Collections.Generic.GenericIDictionary<System.Xml.Linq.XName, object> SerializableInstanceOwnerMetadata 
+        public VallaRel.Collections.Generic.GenericIDictionary SerializableInstanceOwnerMetadata 
         {
             get
             {
                 // The cast to the generic dictionary interface picks the type that Wrap is applied
                 // to. A new wrapper is made on every read.
-                return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIDictionary<System.Xml.Linq.XName, object>>((System.Collections.Generic.IDictionary<System.Xml.Linq.XName, object>) _InstanceLockedException.SerializableInstanceOwnerMetadata);
+                return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIDictionary>((System.Collections.Generic.IDictionary<System.Xml.Linq.XName, object>) _InstanceLockedException.SerializableInstanceOwnerMetadata);
             }
         }
         
@@ -896,7 +896,7 @@ namespace VallaRel.Runtime.DurableInstancing
             _InstanceLockQueryResult = new System.Runtime.DurableInstancing.InstanceLockQueryResult((System.Guid) instanceId, (System.Guid) instanceOwnerId);
         }
         
-        public InstanceLockQueryResult(VallaRel.Collections.Generic.GenericIDictionary<System.Guid, System.Guid> instanceOwnerIds)
+        public InstanceLockQueryResult(VallaRel.Collections.Generic.GenericIDictionary instanceOwnerIds)
         {
             // The host dictionary wrapper is unwrapped to a Guid-to-Guid dictionary of instance id
             // to owner id. A wrapper holding another type throws InvalidCastException.
@@ -951,13 +951,13 @@ namespace VallaRel.Runtime.DurableInstancing
 
 
         [System.Runtime.InteropServices.DispId(0)]
-        public VallaRel.Collections.Generic.GenericIDictionary<System.Guid, System.Guid> InstanceOwnerIds 
+        public VallaRel.Collections.Generic.GenericIDictionary InstanceOwnerIds 
         {
             get
             {
                 // The map is keyed by instance id. A new wrapper is made around the live
                 // dictionary on each read.
-                return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIDictionary<System.Guid, System.Guid>>(_InstanceLockQueryResult.InstanceOwnerIds);
+                return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.Generic.GenericIDictionary>(_InstanceLockQueryResult.InstanceOwnerIds);
             }
         }
         #endregion Properties

@@ -4,6 +4,7 @@ using VallaRel.Runtime.Serialization;
 using System.Runtime.InteropServices;
 using VallaRel.Collections;
 using VallaRel.Reflection;
+using VallaRel.Common;
 
 namespace VallaRel.Runtime.InteropServices
 { 

@@ -1,6 +1,6 @@
 using System;
 
-using CT = VallaRel.CommonTypes;
+using CT = VallaRel;
 using CNC = VallaRel.Common;
 using RDT = VallaRel.Runtime.InteropServices;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using CT = VallaRel.CommonTypes;
+using CT = VallaRel;
 using CNC = VallaRel.Common;
 
 

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using CT = VallaRel.CommonTypes;
+using CT = VallaRel;
 using CNC = VallaRel.Common;
 
 
@@ -140,8 +140,8 @@ namespace VallaRel.Runtime.InteropServices {
       );
     }
     [System.Runtime.InteropServices.DispId(10)]
-    public CT._Attribute AsIAttribute() {
-      return CNC.ClrUtils.Wrap<CT._Attribute>(
+    public VallaRel.Runtime.InteropServices._Attribute AsIAttribute() {
+      return CNC.ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(
         _InAttribute
       );
     }

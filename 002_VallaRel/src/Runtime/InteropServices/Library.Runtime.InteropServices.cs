@@ -20,7 +20,7 @@ namespace VallaRel.Runtime.InteropServices
             /// than an instance; used only to invoke generic static methods by name through
             /// reflection.
             /// </summary>
-            internal static ClrObject _instance { get { if (_Instance == default(ClrObject)) { _Instance = new ClrObject(typeof(System.Runtime.InteropServices.WindowsRuntime.WindowsRuntimeMarshal), IntPtr.Zero); } return _Instance; } }
+            internal static ClrObject _instance { get { if (_Instance == default(ClrObject)) { _Instance = new ClrObject(typeof(System.Runtime.InteropServices.WindowsRuntime.WindowsRuntimeMarshal), System.IntPtr.Zero); } return _Instance; } }
 
             
             [System.Runtime.InteropServices.DispId(0)]

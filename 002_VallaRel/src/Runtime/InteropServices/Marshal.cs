@@ -99,12 +99,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(10)]
 		public int SizeOf(Type T, object structure)
 		{
-			return _instance.InvokeGenericMethod<int>("SizeOf", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { T }.CreateTypeArray(), new object[] { structure.UnwrapObject() });
+			return _instance.InvokeGenericMethod<int>("SizeOf", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { T }), new object[] { structure.UnwrapObject() });
 		}
 		[DispId(11)]
 		public int SizeOf(Type T, ClrObject structure)
 		{
-			return _instance.InvokeGenericMethod<int>("SizeOf", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { T }.CreateTypeArray(), new object[] { structure.UnwrapObject() });
+			return _instance.InvokeGenericMethod<int>("SizeOf", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { T }), new object[] { structure.UnwrapObject() });
 		}
 		[DispId(12)]
 		public int SizeOf(Type t)
@@ -129,7 +129,7 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(15)]
 		public IntPtr UnsafeAddrOfPinnedArrayElement(Type T, GenericArray arr, int index)
 		{
-			return _instance.InvokeGenericMethod<IntPtr>("UnsafeAddrOfPinnedArrayElement", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { T.MakeArrayType(), typeof(int) }.CreateTypeArray(), new object[] { arr.UnwrapObject(), index });
+			return _instance.InvokeGenericMethod<IntPtr>("UnsafeAddrOfPinnedArrayElement", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { T.MakeArrayType(), typeof(int) }), new object[] { arr.UnwrapObject(), index });
 		}
 		/// <summary>
 		/// Copy overloads 16 to 23 go from a managed array to native memory; overloads 24 to 31 go
@@ -497,12 +497,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(85)]
 		public void StructureToPtr(Type T, object structure, IntPtr ptr, bool fDeleteOld)
 		{
-			_instance.InvokeGenericMethod<object>("StructureToPtr", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { T, typeof(System.IntPtr), typeof(bool) }.CreateTypeArray(), new object[] { structure.UnwrapObject(), ptr, fDeleteOld });
+			_instance.InvokeGenericMethod<object>("StructureToPtr", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { T, typeof(System.IntPtr), typeof(bool) }), new object[] { structure.UnwrapObject(), ptr, fDeleteOld });
 		}
 		[DispId(86)]
 		public void StructureToPtr(Type T, ClrObject structure, IntPtr ptr, bool fDeleteOld)
 		{
-			_instance.InvokeGenericMethod<object>("StructureToPtr", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { T, typeof(System.IntPtr), typeof(bool) }.CreateTypeArray(), new object[] { structure.UnwrapObject(), ptr, fDeleteOld });
+			_instance.InvokeGenericMethod<object>("StructureToPtr", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { T, typeof(System.IntPtr), typeof(bool) }), new object[] { structure.UnwrapObject(), ptr, fDeleteOld });
 		}
 		[DispId(87)]
 		public void PtrToStructure(IntPtr ptr, object structure)
@@ -522,17 +522,17 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(89)]
 		public void PtrToStructure(Type T, IntPtr ptr, object structure)
 		{
-			_instance.InvokeGenericMethod<object>("PtrToStructure", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr), T }.CreateTypeArray(), new object[] { (System.IntPtr)ptr, structure.UnwrapObject() });
+			_instance.InvokeGenericMethod<object>("PtrToStructure", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr), T }), new object[] { (System.IntPtr)ptr, structure.UnwrapObject() });
 		}
 		[DispId(90)]
 		public void PtrToStructure(Type T, IntPtr ptr, ClrObject structure)
 		{
-			_instance.InvokeGenericMethod<object>("PtrToStructure", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr), T }.CreateTypeArray(), new object[] { ptr, structure.UnwrapObject() });
+			_instance.InvokeGenericMethod<object>("PtrToStructure", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr), T }), new object[] { ptr, structure.UnwrapObject() });
 		}
 		[DispId(91)]
 		public object PtrToStructure(IntPtr ptr, Type structureType)
 		{
-			return System.Runtime.InteropServices.Marshal.PtrToStructure(ptr, structureType);
+			return System.Runtime.InteropServices.Marshal.PtrToStructure(ptr, (System.Type)structureType);
 		}
 		/// <summary>
 		/// A trailing underscore marks the variant that returns a ClrObject wrapper instead of a
@@ -541,17 +541,17 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(92)]
 		public ClrObject PtrToStructure_(IntPtr ptr, Type structureType)
 		{
-			return System.Runtime.InteropServices.Marshal.PtrToStructure(ptr, structureType).AsClrObject();
+			return System.Runtime.InteropServices.Marshal.PtrToStructure(ptr, (System.Type)structureType).AsClrObject();
 		}
 		[DispId(93)]
 		public object PtrToStructure(Type T, IntPtr ptr)
 		{
-			return _instance.InvokeGenericMethod<object>("PtrToStructure", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr) }.CreateTypeArray(), new object[] { (System.IntPtr)ptr });
+			return _instance.InvokeGenericMethod<object>("PtrToStructure", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr) }), new object[] { (System.IntPtr)ptr });
 		}
 		[DispId(94)]
 		public ClrObject PtrToStructure_(Type T, IntPtr ptr)
 		{
-			return _instance.InvokeGenericMethod<ClrObject>("PtrToStructure", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr) }.CreateTypeArray(), new object[] { ptr });
+			return _instance.InvokeGenericMethod<ClrObject>("PtrToStructure", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr) }), new object[] { ptr });
 		}
 		[DispId(95)]
 		public void DestroyStructure(IntPtr ptr, Type structuretype)
@@ -561,7 +561,7 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(96)]
 		public void DestroyStructure(Type T, IntPtr ptr)
 		{
-			_instance.InvokeGenericMethod<object>("DestroyStructure", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr) }.CreateTypeArray(), new object[] { ptr });
+			_instance.InvokeGenericMethod<object>("DestroyStructure", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr) }), new object[] { ptr });
 		}
 		[DispId(97)]
 		public IntPtr GetHINSTANCE(Module m)
@@ -739,12 +739,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(129)]
 		public IntPtr GetComInterfaceForObject(Type T, Type TInterface, object o)
 		{
-			return _instance.InvokeGenericMethod<IntPtr>("GetComInterfaceForObject", new System.Type[] { T, TInterface }.CreateTypeArray(), new System.Type[] { T }.CreateTypeArray(), new object[] { o.UnwrapObject() });
+			return _instance.InvokeGenericMethod<IntPtr>("GetComInterfaceForObject", ClrUtils.CreateTypeArray(new System.Type[] { T, TInterface }), ClrUtils.CreateTypeArray(new System.Type[] { T }), new object[] { o.UnwrapObject() });
 		}
 		[DispId(130)]
 		public IntPtr GetComInterfaceForObject(Type T, Type TInterface, ClrObject o)
 		{
-			return _instance.InvokeGenericMethod<IntPtr>("GetComInterfaceForObject", new System.Type[] { T, TInterface }.CreateTypeArray(), new System.Type[] { T }.CreateTypeArray(), new object[] { o.UnwrapObject() });
+			return _instance.InvokeGenericMethod<IntPtr>("GetComInterfaceForObject", ClrUtils.CreateTypeArray(new System.Type[] { T, TInterface }), ClrUtils.CreateTypeArray(new System.Type[] { T }), new object[] { o.UnwrapObject() });
 		}
 		[DispId(131)]
 		public IntPtr GetComInterfaceForObject(object o, Type T, CustomQueryInterfaceMode mode)
@@ -809,12 +809,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(143)]
 		public IntPtr CreateAggregatedObject(Type T, IntPtr pOuter, object o)
 		{
-			return _instance.InvokeGenericMethod<IntPtr>("CreateAggregatedObject", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr), T }.CreateTypeArray(), new object[] { pOuter, o.UnwrapObject() });
+			return _instance.InvokeGenericMethod<IntPtr>("CreateAggregatedObject", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr), T }), new object[] { pOuter, o.UnwrapObject() });
 		}
 		[DispId(144)]
 		public IntPtr CreateAggregatedObject(Type T, IntPtr pOuter, ClrObject o)
 		{
-			return _instance.InvokeGenericMethod<IntPtr>("CreateAggregatedObject", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr), T }.CreateTypeArray(), new object[] { pOuter, o.UnwrapObject() });
+			return _instance.InvokeGenericMethod<IntPtr>("CreateAggregatedObject", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr), T }), new object[] { pOuter, o.UnwrapObject() });
 		}
 		[DispId(145)]
 		public void CleanupUnusedObjectsInCurrentContext()
@@ -935,12 +935,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(165)]
 		public object CreateWrapperOfType(Type T, Type TWrapper, object o)
 		{
-			return _instance.InvokeGenericMethod<object>("CreateWrapperOfType", new System.Type[] { T, TWrapper }.CreateTypeArray(), new System.Type[] { T }.CreateTypeArray(), new object[] { o.UnwrapObject() });
+			return _instance.InvokeGenericMethod<object>("CreateWrapperOfType", ClrUtils.CreateTypeArray(new System.Type[] { T, TWrapper }), ClrUtils.CreateTypeArray(new System.Type[] { T }), new object[] { o.UnwrapObject() });
 		}
 		[DispId(166)]
 		public ClrObject CreateWrapperOfType(Type T, Type TWrapper, ClrObject o)
 		{
-			return _instance.InvokeGenericMethod<ClrObject>("CreateWrapperOfType", new System.Type[] { T, TWrapper }.CreateTypeArray(), new System.Type[] { T }.CreateTypeArray(), new object[] { o.UnwrapObject() });
+			return _instance.InvokeGenericMethod<ClrObject>("CreateWrapperOfType", ClrUtils.CreateTypeArray(new System.Type[] { T, TWrapper }), ClrUtils.CreateTypeArray(new System.Type[] { T }), new object[] { o.UnwrapObject() });
 		}
 		[DispId(167)]
 		public bool IsTypeVisibleFromCom(Type t)
@@ -1007,12 +1007,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(176)]
 		public void GetNativeVariantForObject(Type T, object obj, IntPtr pDstNativeVariant)
 		{
-			_instance.InvokeGenericMethod<object>("GetNativeVariantForObject", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { T, typeof(System.IntPtr) }.CreateTypeArray(), new object[] { obj.UnwrapObject(), pDstNativeVariant });
+			_instance.InvokeGenericMethod<object>("GetNativeVariantForObject", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { T, typeof(System.IntPtr) }), new object[] { obj.UnwrapObject(), pDstNativeVariant });
 		}
 		[DispId(177)]
 		public void GetNativeVariantForObject(Type T, ClrObject obj, IntPtr pDstNativeVariant)
 		{
-			_instance.InvokeGenericMethod<object>("GetNativeVariantForObject", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { T, typeof(System.IntPtr) }.CreateTypeArray(), new object[] { obj.UnwrapObject(), pDstNativeVariant });
+			_instance.InvokeGenericMethod<object>("GetNativeVariantForObject", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { T, typeof(System.IntPtr) }), new object[] { obj.UnwrapObject(), pDstNativeVariant });
 		}
 		[DispId(178)]
 		public object GetObjectForNativeVariant(IntPtr pSrcNativeVariant)
@@ -1027,12 +1027,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(180)]
 		public object GetObjectForNativeVariant(Type T, IntPtr pSrcNativeVariant)
 		{
-			return _instance.InvokeGenericMethod<object>("GetObjectForNativeVariant", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr) }.CreateTypeArray(), new object[] { pSrcNativeVariant });
+			return _instance.InvokeGenericMethod<object>("GetObjectForNativeVariant", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr) }), new object[] { pSrcNativeVariant });
 		}
 		[DispId(181)]
 		public ClrObject GetObjectForNativeVariant_(Type T, IntPtr pSrcNativeVariant)
 		{
-			return _instance.InvokeGenericMethod<ClrObject>("GetObjectForNativeVariant", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr) }.CreateTypeArray(), new object[] { pSrcNativeVariant });
+			return _instance.InvokeGenericMethod<ClrObject>("GetObjectForNativeVariant", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr) }), new object[] { pSrcNativeVariant });
 		}
 		/// <summary>
 		/// The non-generic form returns the runtime's object array as an ObjectArray. The generic
@@ -1047,7 +1047,7 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(183)]
 		public GenericArray GetObjectsForNativeVariants(Type T, IntPtr aSrcNativeVariant, int cVars)
 		{
-			return _instance.InvokeGenericMethod<GenericArray>("GetObjectsForNativeVariants", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr), typeof(int) }.CreateTypeArray(), new object[] { aSrcNativeVariant, cVars });
+			return _instance.InvokeGenericMethod<GenericArray>("GetObjectsForNativeVariants", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr), typeof(int) }), new object[] { aSrcNativeVariant, cVars });
 		}
 		[DispId(184)]
 		public int GetStartComSlot(Type t)
@@ -1129,12 +1129,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(197)]
 		public object GetDelegateForFunctionPointer(Type TDelegate, IntPtr ptr)
 		{
-			return _instance.InvokeGenericMethod<object>("GetDelegateForFunctionPointer", new System.Type[] { TDelegate }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr) }.CreateTypeArray(), new object[] { ptr });
+			return _instance.InvokeGenericMethod<object>("GetDelegateForFunctionPointer", ClrUtils.CreateTypeArray(new System.Type[] { TDelegate }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr) }), new object[] { ptr });
 		}
 		[DispId(198)]
 		public ClrObject GetDelegateForFunctionPointer_(Type TDelegate, IntPtr ptr)
 		{
-			return _instance.InvokeGenericMethod<ClrObject>("GetDelegateForFunctionPointer", new System.Type[] { TDelegate }.CreateTypeArray(), new System.Type[] { typeof(System.IntPtr) }.CreateTypeArray(), new object[] { ptr });
+			return _instance.InvokeGenericMethod<ClrObject>("GetDelegateForFunctionPointer", ClrUtils.CreateTypeArray(new System.Type[] { TDelegate }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IntPtr) }), new object[] { ptr });
 		}
 		/// <summary>
 		/// The returned pointer only stays valid while the delegate is alive, so the caller has to
@@ -1148,12 +1148,12 @@ namespace VallaRel.Runtime.InteropServices
 		[DispId(200)]
 		public IntPtr GetFunctionPointerForDelegate(Type TDelegate, object d)
 		{
-			return _instance.InvokeGenericMethod<IntPtr>("GetFunctionPointerForDelegate", new System.Type[] { TDelegate }.CreateTypeArray(), new System.Type[] { TDelegate }.CreateTypeArray(), new object[] { d.UnwrapObject() });
+			return _instance.InvokeGenericMethod<IntPtr>("GetFunctionPointerForDelegate", ClrUtils.CreateTypeArray(new System.Type[] { TDelegate }), ClrUtils.CreateTypeArray(new System.Type[] { TDelegate }), new object[] { d.UnwrapObject() });
 		}
 		[DispId(201)]
 		public IntPtr GetFunctionPointerForDelegate(Type TDelegate, ClrObject d)
 		{
-			return _instance.InvokeGenericMethod<IntPtr>("GetFunctionPointerForDelegate", new System.Type[] { TDelegate }.CreateTypeArray(), new System.Type[] { TDelegate }.CreateTypeArray(), new object[] { d.UnwrapObject() });
+			return _instance.InvokeGenericMethod<IntPtr>("GetFunctionPointerForDelegate", ClrUtils.CreateTypeArray(new System.Type[] { TDelegate }), ClrUtils.CreateTypeArray(new System.Type[] { TDelegate }), new object[] { d.UnwrapObject() });
 		}
 		/// <summary>
 		/// Each SecureString conversion makes a plain-text copy in unmanaged memory, which has to

@@ -163,23 +163,23 @@ namespace VallaRel.Runtime.InteropServices
         }
 
         [DispId(13)]
-        public VallaRel.System_.IDisposable AsIDisposable()
+        public VallaRel.IDisposable AsIDisposable()
         {
-            return ClrUtils.Wrap<VallaRel.System_.IDisposable>(this._SafeHandle);
+            return ClrUtils.Wrap<VallaRel.IDisposable>(this._SafeHandle);
         }
 
         [DispId(14)]
         public new VallaRel.Type GetType()
         {
-            return (VallaRel.System_.Type)this._SafeHandle.GetType();
+            return (VallaRel.Type)this._SafeHandle.GetType();
         }
 
         [DispId(15)]
-        public VallaRel.System_.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
             // Gives the wrapper's own class, in contrast with GetType, which reports the wrapped
             // handle type.
-            return (VallaRel.System_.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         [DispId(16)]

@@ -121,7 +121,7 @@ public class _MethodInfo : IClrObject
     [DispId(23)]
     public void GetTypeInfo(uint iTInfo, uint lcid, IntPtr ppTInfo)
     {
-        __MethodInfo.GetTypeInfo(iTInfo, lcid, (nint)ppTInfo);
+        __MethodInfo.GetTypeInfo(iTInfo, lcid, (System.IntPtr)ppTInfo);
     }
     
     /// <summary>
@@ -132,7 +132,7 @@ public class _MethodInfo : IClrObject
     public void GetIDsOfNames(ref Guid riid, IntPtr rgszNames, uint cNames, uint lcid, IntPtr rgDispId)
     {
         var riidCopy = (System.Guid) riid;
-        __MethodInfo.GetIDsOfNames(ref riidCopy, (nint)rgszNames, cNames, lcid, (nint)rgDispId);
+        __MethodInfo.GetIDsOfNames(ref riidCopy, (System.IntPtr)rgszNames, cNames, lcid, (System.IntPtr)rgDispId);
         riid = (Guid)riidCopy;
     }
     
@@ -144,7 +144,7 @@ public class _MethodInfo : IClrObject
     public void Invoke(uint dispIdMember, ref Guid riid, uint lcid, short wFlags, IntPtr pDispParams, IntPtr pVarResult, IntPtr pExcepInfo, IntPtr puArgErr)
     {
         var riidCopy = (System.Guid) riid;
-        __MethodInfo.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (nint)pDispParams, (nint)pVarResult, (nint)pExcepInfo, (nint)puArgErr);
+        __MethodInfo.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (System.IntPtr)pDispParams, (System.IntPtr)pVarResult, (System.IntPtr)pExcepInfo, (System.IntPtr)puArgErr);
         riid = (Guid)riidCopy;
     }
     

@@ -45,7 +45,7 @@ public class _MethodRental : IClrObject
     [DispId(1)]
     public void GetTypeInfo(uint iTInfo, uint lcid, IntPtr ppTInfo)
     {
-        __MethodRental.GetTypeInfo(iTInfo, lcid, (nint)ppTInfo);
+        __MethodRental.GetTypeInfo(iTInfo, lcid, (System.IntPtr)ppTInfo);
     }
     
     /// <summary>
@@ -55,7 +55,7 @@ public class _MethodRental : IClrObject
     public void GetIDsOfNames(ref Guid riid, IntPtr rgszNames, uint cNames, uint lcid, IntPtr rgDispId)
     {
         var riidCopy = (System.Guid) riid;
-        __MethodRental.GetIDsOfNames(ref riidCopy, (nint)rgszNames, cNames, lcid, (nint)rgDispId);
+        __MethodRental.GetIDsOfNames(ref riidCopy, (System.IntPtr)rgszNames, cNames, lcid, (System.IntPtr)rgDispId);
         riid = (Guid)riidCopy;
     }
     
@@ -63,7 +63,7 @@ public class _MethodRental : IClrObject
     public void Invoke(uint dispIdMember, ref Guid riid, uint lcid, short wFlags, IntPtr pDispParams, IntPtr pVarResult, IntPtr pExcepInfo, IntPtr puArgErr)
     {
         var riidCopy = (System.Guid) riid;
-        __MethodRental.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (nint)pDispParams, (nint)pVarResult, (nint)pExcepInfo, (nint)puArgErr);
+        __MethodRental.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (System.IntPtr)pDispParams, (System.IntPtr)pVarResult, (System.IntPtr)pExcepInfo, (System.IntPtr)puArgErr);
         riid = (Guid)riidCopy;
     }
     

@@ -44,7 +44,7 @@ public class _Module : IClrObject
     [DispId(1)]
     public void GetTypeInfo(uint iTInfo, uint lcid, IntPtr ppTInfo)
     {
-        __Module.GetTypeInfo(iTInfo, lcid, (nint)ppTInfo);
+        __Module.GetTypeInfo(iTInfo, lcid, (System.IntPtr)ppTInfo);
     }
     
     /// <summary>
@@ -54,7 +54,7 @@ public class _Module : IClrObject
     public void GetIDsOfNames(ref Guid riid, IntPtr rgszNames, uint cNames, uint lcid, IntPtr rgDispId)
     {
         var riidCopy = (System.Guid) riid;
-        __Module.GetIDsOfNames(ref riidCopy, (nint)rgszNames, cNames, lcid, (nint)rgDispId);
+        __Module.GetIDsOfNames(ref riidCopy, (System.IntPtr)rgszNames, cNames, lcid, (System.IntPtr)rgDispId);
         riid = (Guid)riidCopy;
     }
     
@@ -62,7 +62,7 @@ public class _Module : IClrObject
     public void Invoke(uint dispIdMember, ref Guid riid, uint lcid, short wFlags, IntPtr pDispParams, IntPtr pVarResult, IntPtr pExcepInfo, IntPtr puArgErr)
     {
         var riidCopy = (System.Guid) riid;
-        __Module.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (nint)pDispParams, (nint)pVarResult, (nint)pExcepInfo, (nint)puArgErr);
+        __Module.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (System.IntPtr)pDispParams, (System.IntPtr)pVarResult, (System.IntPtr)pExcepInfo, (System.IntPtr)puArgErr);
         riid = (Guid)riidCopy;
     }
     

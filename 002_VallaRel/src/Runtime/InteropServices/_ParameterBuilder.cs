@@ -45,7 +45,7 @@ public class _ParameterBuilder : IClrObject
     [DispId(1)]
     public void GetTypeInfo(uint iTInfo, uint lcid, IntPtr ppTInfo)
     {
-        __ParameterBuilder.GetTypeInfo(iTInfo, lcid, (nint)ppTInfo);
+        __ParameterBuilder.GetTypeInfo(iTInfo, lcid, (System.IntPtr)ppTInfo);
     }
     
     /// <summary>
@@ -56,7 +56,7 @@ public class _ParameterBuilder : IClrObject
     public void GetIDsOfNames(ref Guid riid, IntPtr rgszNames, uint cNames, uint lcid, IntPtr rgDispId)
     {
         var riidCopy = (System.Guid) riid;
-        __ParameterBuilder.GetIDsOfNames(ref riidCopy, (nint)rgszNames, cNames, lcid, (nint)rgDispId);
+        __ParameterBuilder.GetIDsOfNames(ref riidCopy, (System.IntPtr)rgszNames, cNames, lcid, (System.IntPtr)rgDispId);
         riid = (Guid)riidCopy;
     }
     
@@ -64,7 +64,7 @@ public class _ParameterBuilder : IClrObject
     public void Invoke(uint dispIdMember, ref Guid riid, uint lcid, short wFlags, IntPtr pDispParams, IntPtr pVarResult, IntPtr pExcepInfo, IntPtr puArgErr)
     {
         var riidCopy = (System.Guid) riid;
-        __ParameterBuilder.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (nint)pDispParams, (nint)pVarResult, (nint)pExcepInfo, (nint)puArgErr);
+        __ParameterBuilder.Invoke(dispIdMember, ref riidCopy, lcid, wFlags, (System.IntPtr)pDispParams, (System.IntPtr)pVarResult, (System.IntPtr)pExcepInfo, (System.IntPtr)puArgErr);
         riid = (Guid)riidCopy;
     }
     

@@ -271,13 +271,13 @@ namespace VallaRel.Runtime.Remoting
         [DispId(17)]
         public Type GetType()
         {
-            return _RemotingException.GetType().Wrap();
+            return _RemotingException.GetType().Wrap<Type>();
         }
         
         [DispId(18)]
         public Type GetWrappedType()
         {
-            return base.GetType().Wrap();
+            return base.GetType().Wrap<Type>();
         }
         
         [DispId(19)]

@@ -631,7 +631,7 @@ namespace VallaRel.Runtime.Remoting
         [DispId(63)]
         public Type GetType()
         {
-            return _array.GetType().Wrap();
+            return _array.GetType().Wrap<Type>();
         }
 
         [DispId(64)]
@@ -672,7 +672,7 @@ namespace VallaRel.Runtime.Remoting
         [DispId(69)]
         public Type GetWrappedType()
         {
-            return base.GetType().Wrap();
+            return base.GetType().Wrap<Type>();
         }
 
         #endregion

@@ -12,7 +12,6 @@ using Generic            = System.Collections.Generic;
 using RTSC               = System.Runtime.Serialization;
 using RTS                = System.Runtime.Serialization;
 
-using ISerialize         = VallaRel.Runtime.Serialization.ISerialize;
 
 namespace VallaRel.Runtime.Serialization
 {

@@ -15,7 +15,6 @@ using RTSC               = System.Runtime.Serialization;
 using RTS                = System.Runtime.Serialization;
 using Xml_               = System.Xml;
 
-using ISerialize         = VallaRel.Runtime.Serialization.ISerialize;
 
 namespace VallaRel.Runtime.Serialization
 {

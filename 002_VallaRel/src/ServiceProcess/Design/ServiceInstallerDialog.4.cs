@@ -188,14 +188,14 @@ namespace VallaRel.ServiceProcess.Design
             // For DragLeave the cast to EventArgs is an identity cast. The wrapper only forwards
             // sender and arguments to the handler unchanged.
             if (Event != null)
-                _ServiceInstallerDialog.DragLeave += (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DragLeave += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(436)]
         public void Remove_DragLeave(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.DragLeave -= (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DragLeave -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(437)]
@@ -256,14 +256,14 @@ namespace VallaRel.ServiceProcess.Design
             // A Windows Forms control can recreate its window handle, and HandleCreated fires each
             // time that happens. The handler can therefore run more than once for the same dialog.
             if (Event != null)
-                _ServiceInstallerDialog.HandleCreated += (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleCreated += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(448)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.HandleCreated -= (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleCreated -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         /// <summary>
@@ -292,14 +292,14 @@ namespace VallaRel.ServiceProcess.Design
             // HandleDestroyed likewise fires on each handle destruction, including one that comes
             // before a recreation, not only when the dialog closes.
             if (Event != null)
-                _ServiceInstallerDialog.HandleDestroyed += (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleDestroyed += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(454)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.HandleDestroyed -= (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.HandleDestroyed -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(455)]
@@ -392,14 +392,14 @@ namespace VallaRel.ServiceProcess.Design
             // PaddingChanged uses plain EventHandler, so the wrapper passes sender and EventArgs
             // through without converting them.
             if (Event != null)
-                _ServiceInstallerDialog.PaddingChanged += (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.PaddingChanged += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(472)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.PaddingChanged -= (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.PaddingChanged -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(473)]
@@ -520,14 +520,14 @@ namespace VallaRel.ServiceProcess.Design
             // DoubleClick follows the same EventHandler pattern. A null handler attaches nothing,
             // and each non-null call attaches a separate wrapper.
             if (Event != null)
-                _ServiceInstallerDialog.DoubleClick += (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DoubleClick += (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(496)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event != null)
-                _ServiceInstallerDialog.DoubleClick -= (object sender, EventArgs e) => { Event(sender, (EventArgs)e); };
+                _ServiceInstallerDialog.DoubleClick -= (object sender, System.EventArgs e) => { Event(sender, (EventArgs)e); };
         }
 
         /// <summary>

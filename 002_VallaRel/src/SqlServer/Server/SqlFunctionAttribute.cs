@@ -146,7 +146,7 @@ namespace VallaRel.SqlServer.Server
 		[DispId(16)]
 		public Attribute AsAttribute() { return ClrUtils.Wrap<Attribute>(_SqlFunctionAttribute); }
 		[DispId(17)]
-		public _Attribute AsIAttribute() { return ClrUtils.Wrap<_Attribute>(_SqlFunctionAttribute); }
+		public VallaRel.Runtime.InteropServices._Attribute AsIAttribute() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_SqlFunctionAttribute); }
 
 		/// <summary>
 		/// Hides object.GetType and reports the wrapped attribute's type; GetWrappedType below

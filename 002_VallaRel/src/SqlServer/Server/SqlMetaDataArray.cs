@@ -9,7 +9,6 @@ using SqlMetaData = VallaRel.SqlServer.Server.SqlMetaData;
 using SqlMetaDataData = Microsoft.SqlServer.Server.SqlMetaData;
 using Int32Array = VallaRel.Int32Array;
 using Int64Array = VallaRel.Int64Array;
-using ClrArray = global::System.ClrArray;
 
 namespace VallaRel.SqlServer.Server
 {

@@ -164,7 +164,7 @@ namespace VallaRel.SqlServer.Server
 		public SqlFunctionAttribute AsSqlFunctionAttribute() { return ClrUtils.Wrap<SqlFunctionAttribute>(_SqlMethodAttribute); }
 		
 		[DispId(20)]
-		public _Attribute AsIAttribute() { return ClrUtils.Wrap<_Attribute>(_SqlMethodAttribute); }
+		public VallaRel.Runtime.InteropServices._Attribute AsIAttribute() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_SqlMethodAttribute); }
 		
 		[DispId(21)]
 		public Type GetType() {

@@ -124,7 +124,7 @@ namespace VallaRel.SqlServer.Server
 		[DispId(10)]
 		public Attribute AsAttribute() { return ClrUtils.Wrap<Attribute>(_SqlProcedureAttribute); }
 		[DispId(11)]
-		public _Attribute AsIAttribute() { return ClrUtils.Wrap<_Attribute>(_SqlProcedureAttribute); }
+		public VallaRel.Runtime.InteropServices._Attribute AsIAttribute() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_SqlProcedureAttribute); }
 
 		[DispId(12)]
 		public Type GetType()

@@ -131,7 +131,7 @@ namespace VallaRel.SqlServer.Server
 		[DispId(12)]
 		public Attribute AsAttribute() { return ClrUtils.Wrap<Attribute>(_SqlTriggerAttribute); }
 		[DispId(13)]
-		public _Attribute AsIAttribute() { return ClrUtils.Wrap<_Attribute>(_SqlTriggerAttribute); }
+		public VallaRel.Runtime.InteropServices._Attribute AsIAttribute() { return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Attribute>(_SqlTriggerAttribute); }
 
 		[DispId(14)]
 		public Type GetType()

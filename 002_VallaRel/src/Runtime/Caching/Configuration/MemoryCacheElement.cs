@@ -5,10 +5,10 @@ using VallaRel;
 using VallaRel.Common;
 using VallaRel.Configuration;
 
-using MS = System.Runtime.Caching.Configuration;
-
 namespace VallaRel.Runtime.Caching.Configuration
 {
+    using MS = System.Runtime.Caching.Configuration;
+
     /// <summary>
     /// Wraps a System.Runtime.Caching MemoryCacheElement for COM and scripting clients. Every
     /// member forwards to the wrapped element, so reads and writes act on that one instance.

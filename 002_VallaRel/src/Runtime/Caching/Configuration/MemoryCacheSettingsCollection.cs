@@ -7,10 +7,10 @@ using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Configuration;
 
-using MS = System.Runtime.Caching.Configuration;
-
 namespace VallaRel.Runtime.Caching.Configuration
 {
+    using MS = System.Runtime.Caching.Configuration;
+
     /// <summary>
     /// Wraps a System.Runtime.Caching MemoryCacheSettingsCollection for COM and scripting clients.
     /// Elements pass through the implicit conversions of MemoryCacheElement in both directions.

@@ -59,7 +59,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 			// The out parameter is assigned first because C# requires it before any call that
 			// could throw.
 			ppTypeAttr = ClrUtils.GetDefault<IntPtr>();
-            IntPtr __dflt = ClrUtils.GetDefault<IntPtr>();
+            System.IntPtr __dflt = ClrUtils.GetDefault<System.IntPtr>();
 			// The call writes into a local, which is then copied out, so ppTypeAttr keeps its
 			// default if the call throws.
 			_ITypeInfo.GetTypeAttr(out __dflt);
@@ -72,7 +72,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 		public void GetFuncDesc(int index, out IntPtr ppFuncDesc)
 		{
 			ppFuncDesc = ClrUtils.GetDefault<IntPtr>();
-            IntPtr __dflt = ClrUtils.GetDefault<IntPtr>();
+            System.IntPtr __dflt = ClrUtils.GetDefault<System.IntPtr>();
 			// The pointer must later go back through ReleaseFuncDesc.
 			_ITypeInfo.GetFuncDesc(index, out __dflt);
 			ppFuncDesc = (IntPtr)__dflt;
@@ -82,7 +82,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 		public void GetVarDesc(int index, out IntPtr ppVarDesc)
 		{
 			ppVarDesc = ClrUtils.GetDefault<IntPtr>();
-            IntPtr __dflt = ClrUtils.GetDefault<IntPtr>();
+            System.IntPtr __dflt = ClrUtils.GetDefault<System.IntPtr>();
 			// The pointer must later go back through ReleaseVarDesc.
 			_ITypeInfo.GetVarDesc(index, out __dflt);
 			ppVarDesc = (IntPtr)__dflt;
@@ -217,7 +217,7 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 		public void AddressOfMember(int memid, System.Runtime.InteropServices.ComTypes.INVOKEKIND invKind, out IntPtr ppv)
 		{
 			ppv = ClrUtils.GetDefault<IntPtr>();
-            IntPtr __dflt = ClrUtils.GetDefault<IntPtr>();
+            System.IntPtr __dflt = ClrUtils.GetDefault<System.IntPtr>();
 			_ITypeInfo.AddressOfMember(memid, invKind, out __dflt);
 			ppv = (IntPtr)__dflt;
 		}

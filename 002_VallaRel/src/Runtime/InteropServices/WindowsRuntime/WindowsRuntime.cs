@@ -66,7 +66,7 @@ namespace VallaRel.Runtime.InteropServices.WindowsRuntime
             var genericObjectType = obj.GetType();
             if (!genericObjectType.IsGenericType)
                 throw new ApplicationException("Object is not a generic type");
-            if (!genericObjectType.ValidateGenericType(typeof(EventRegistrationTokenTable<>)))
+            if (!ClrUtils.ValidateGenericType(genericObjectType, typeof(EventRegistrationTokenTable<>)))
                 throw new ApplicationException("Object is not of generic type 'System.Runtime.InteropServices.WindowsRuntime.EventRegistrationTokenTable<>'");
             _instance = obj.AsClrObject();
             // A table has exactly one type argument, so index 0 is the handler type T. For
@@ -142,9 +142,9 @@ namespace VallaRel.Runtime.InteropServices.WindowsRuntime
         {
             var genericType = typeof (EventRegistrationTokenTable<>).MakeGenericType(t);
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(genericType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(genericType));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericType));
             _t = t;
         }
 
@@ -302,7 +302,7 @@ namespace VallaRel.Runtime.InteropServices.WindowsRuntime
         public GenericEventRegistrationTokenTableHelper(Type t)
         {
             // The closed generic type is paired with a zero pointer rather than with an instance.
-            _instance = new ClrObject(typeof (EventRegistrationTokenTable<>).MakeGenericType(new[] {t}), IntPtr.Zero);
+            _instance = new ClrObject(typeof (EventRegistrationTokenTable<>).MakeGenericType(new[] {(System.Type)t}), System.IntPtr.Zero);
             _t = t;
         }
 

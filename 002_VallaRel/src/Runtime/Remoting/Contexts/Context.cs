@@ -151,13 +151,13 @@ namespace VallaRel.Runtime.Remoting.Contexts
         {
             // Hides object.GetType so scripts see the type of the wrapped context; GetWrappedType
             // reports the wrapper class itself.
-            return (VallaRel.System_.Type)this._Context.GetType();
+            return (VallaRel.Type)this._Context.GetType();
         }
 
         [DispId(11)]
-        public VallaRel.System_.Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (VallaRel.System_.Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         [DispId(12)]

@@ -355,7 +355,7 @@ namespace VallaRel.Runtime.Remoting.Contexts {
 		[DispId(80)]
 		public int FindLastIndex(int startIndex, int count, GenericPredicate match) { return System.Array.FindLastIndex(_array, startIndex, count, (System.Runtime.Remoting.Contexts.IContextAttribute a) => (((System.Predicate<System.Runtime.Remoting.Contexts.IContextAttribute>)ClrUtils.UnwrapObject(match))((a)))); }
 		[DispId(81)]
-		public void ForEach(GenericAction action) { System.Array.ForEach(_array, (System.Runtime.Remoting.Contexts.IContextAttribute a) => (((System.Action<System.Runtime.Remoting.Contexts.IContextAttribute>)ClrUtils.UnwrapObject(action))((a))));			 }
+		public void ForEach(GenericAction action) { System.Array.ForEach(_array, (System.Runtime.Remoting.Contexts.IContextAttribute a) => ((System.Action<System.Runtime.Remoting.Contexts.IContextAttribute>)ClrUtils.UnwrapObject(action))((a)));			 }
 		[DispId(82)]
 		public bool TrueForAll(GenericPredicate match) {
 		    // On an empty array this returns true without calling the predicate.

@@ -303,7 +303,7 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed += new System.EventHandler(delegate(object sender, EventArgs e)
+                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed += new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
                 });
@@ -319,7 +319,7 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed -= new System.EventHandler(delegate(object sender, EventArgs e)
+                ((System.ComponentModel.Component)_RemotingClientProxy).Disposed -= new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
                 });

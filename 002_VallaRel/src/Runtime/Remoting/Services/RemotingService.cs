@@ -164,7 +164,7 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingService).Disposed += new System.EventHandler(delegate(object sender, EventArgs e)
+                ((System.ComponentModel.Component)_RemotingService).Disposed += new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
                 });
@@ -179,7 +179,7 @@ namespace VallaRel.Runtime.Remoting.Services
         {
             if (Event != null)
             {
-                ((System.ComponentModel.Component)_RemotingService).Disposed -= new System.EventHandler(delegate(object sender, EventArgs e)
+                ((System.ComponentModel.Component)_RemotingService).Disposed -= new System.EventHandler(delegate(object sender, System.EventArgs e)
                 {
                     Event(sender, e);
                 });

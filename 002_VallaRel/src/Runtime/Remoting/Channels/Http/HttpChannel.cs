@@ -112,7 +112,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// <remarks>
         /// This is a constructed class. BaseChannel was used as parameter. Upon creation of class object, the primary class was also contructed, with primary class used as parameter.
         /// </remarks>
-        public HttpChannel(BaseChannelWithProperties basechannelwithproperties) : this(httpChannel: ClrUtils.UnWrap<System.Runtime.Remoting.Channels.Http.HttpChannel>(value: basechannelwithproperties))
+        public HttpChannel(BaseChannelWithProperties basechannelwithproperties) : this(httpChannel: ClrUtils.UnWrap<System.Runtime.Remoting.Channels.Http.HttpChannel>(basechannelwithproperties))
         { }
         #endregion Constructor(s)
         #region Conversion Operators
@@ -150,7 +150,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// Returns an instance of the Wrapper class if passed object is not null.
         /// </remarks>
         public static implicit operator HttpChannel(ClrObject rObject)
-                   => rObject == null ? null : new HttpChannel(httpChannel: (System.Runtime.Remoting.Channels.Http.HttpChannel)VallaRel.Common.ClrUtils.UnwrapObject(original: rObject));
+                   => rObject == null ? null : new HttpChannel(httpChannel: (System.Runtime.Remoting.Channels.Http.HttpChannel)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 
         /// <summary>
         /// Perform implicit conversion from <see cref="HttpChannel"/> to <see cref="ClrObject"/>.

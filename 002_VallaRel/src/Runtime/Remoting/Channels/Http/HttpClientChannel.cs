@@ -105,7 +105,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// This is a constructed class. BaseChannel was used as parameter. Upon creation of class object, the primary class was also contructed, with primary class used as parameter.
         /// </remarks>
         public HttpClientChannel(BaseChannelWithProperties basechannelwithproperties) 
-            : this(httpClientChannel: ClrUtils.UnWrap<System.Runtime.Remoting.Channels.Http.HttpClientChannel>(value: basechannelwithproperties))
+            : this(httpClientChannel: ClrUtils.UnWrap<System.Runtime.Remoting.Channels.Http.HttpClientChannel>(basechannelwithproperties))
         { }
         #endregion Constructor(s)
         #region Conversion Operators
@@ -143,7 +143,7 @@ namespace VallaRel.Runtime.Remoting.Channels.Http
         /// Returns an instance of the Wrapper class if passed object is not null.
         /// </remarks>
         public static implicit operator HttpClientChannel(ClrObject rObject)
-               => rObject == null ? null : new HttpClientChannel(httpClientChannel: (System.Runtime.Remoting.Channels.Http.HttpClientChannel)VallaRel.Common.ClrUtils.UnwrapObject(original: rObject));
+               => rObject == null ? null : new HttpClientChannel(httpClientChannel: (System.Runtime.Remoting.Channels.Http.HttpClientChannel)VallaRel.Common.ClrUtils.UnwrapObject(rObject));
 
         /// <summary>
         /// Perform implicit conversion from <see cref="HttpClientChannel"/> to <see cref="ClrObject"/>.
