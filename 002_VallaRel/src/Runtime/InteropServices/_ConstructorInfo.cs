@@ -1,65 +1,48 @@
-using System;
-using VallaRel.Common;
 using System.Runtime.InteropServices;
-namespace VallaRel.Runtime.InteropServices
+
+using VallaRel.Common;
+
+namespace VallaRel.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a System.Runtime.InteropServices._ConstructorInfo, the COM view the reflection wrappers hand out.
+/// </summary>
+public class _ConstructorInfo : IClrObject
 {
-	/// <seealso cref="System::Runtime::InteropServices::_ConstructorInfo"/>
-	/// <remarks>Interface wrapper for _ConstructorInfo</remarks>
-	public class _ConstructorInfo : IClrObject
-	{
-		//Constructor
-		private System.Runtime.InteropServices._ConstructorInfo __ConstructorInfo=null;
-		public _ConstructorInfo(System.Runtime.InteropServices._ConstructorInfo _ConstructorInfo)
-		{
-			this.__ConstructorInfo = _ConstructorInfo;
-		}
-		
-		//Conversion
-		public static implicit operator _ConstructorInfo(ClrObject rObject)
-		{
-			return rObject==null ? null : new _ConstructorInfo((System.Runtime.InteropServices._ConstructorInfo)ClrUtils.UnwrapObject(rObject));
-		}
-		
-		public static implicit operator ClrObject(_ConstructorInfo _ConstructorInfo)
-		{
-			return _ConstructorInfo==null ? null : ClrUtils.AsClrObject(_ConstructorInfo.__ConstructorInfo);
-		}
-		
-		//Methods
-		internal System.Runtime.InteropServices._ConstructorInfo AsObject
-		{
-			get
-			{
-				return this.__ConstructorInfo;
-			}
-		}
-		
-		///<seealso cref="System::Object::GetType"/>
-		[DispId(4)]
-		public Type GetType()
-		{
-			return (Type)(System.Type)this.__ConstructorInfo.GetType();
-		}
-		
-		/// <seealso cref="IClrObject::Unwrap"/>
-		[DispId(6)]
-		public object Unwrap()
-		{
-			return this.__ConstructorInfo;
-		}
+    private readonly System.Runtime.InteropServices._ConstructorInfo __ConstructorInfo;
 
-		/// <seealso cref="IClrObject::AsPointer"/>
-		[DispId(7)]
-		public IntPtr AsPointer()
-		{
-			return ClrUtils.AsPointer(this.__ConstructorInfo);
-		}
+    public _ConstructorInfo(System.Runtime.InteropServices._ConstructorInfo constructorInfo)
+    {
+        __ConstructorInfo = constructorInfo;
+    }
 
-		/// <seealso cref="IClrObject::AsClrObject"/>
-		[DispId(8)]
-		public ClrObject AsClrObject()
-		{
-			return ClrUtils.AsClrObject(this.__ConstructorInfo);
-		}
-	}
+    public static implicit operator _ConstructorInfo(ClrObject rObject) =>
+        rObject == null ? null : new _ConstructorInfo((System.Runtime.InteropServices._ConstructorInfo)ClrUtils.UnwrapObject(rObject));
+
+    public static implicit operator ClrObject(_ConstructorInfo constructorInfo) =>
+        constructorInfo == null ? null : ClrUtils.AsClrObject(constructorInfo.__ConstructorInfo);
+
+    [DispId(0)]
+    public new Type GetType()
+    {
+        return (Type)__ConstructorInfo.GetType();
+    }
+
+    [DispId(1)]
+    public object Unwrap()
+    {
+        return __ConstructorInfo;
+    }
+
+    [DispId(2)]
+    public IntPtr AsPointer()
+    {
+        return ClrUtils.AsPointer(__ConstructorInfo);
+    }
+
+    [DispId(3)]
+    public ClrObject AsClrObject()
+    {
+        return ClrUtils.AsClrObject(__ConstructorInfo);
+    }
 }

@@ -1,65 +1,48 @@
-using System;
-using VallaRel.Common;
 using System.Runtime.InteropServices;
-namespace VallaRel.Runtime.InteropServices
+
+using VallaRel.Common;
+
+namespace VallaRel.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a System.Runtime.InteropServices._CustomAttributeBuilder, the COM view the reflection wrappers hand out.
+/// </summary>
+public class _CustomAttributeBuilder : IClrObject
 {
-	/// <seealso cref="System::Runtime::InteropServices::_CustomAttributeBuilder"/>
-	/// <remarks>Interface wrapper for _CustomAttributeBuilder</remarks>
-	public class _CustomAttributeBuilder : IClrObject
-	{
-		//Constructor
-		private System.Runtime.InteropServices._CustomAttributeBuilder __CustomAttributeBuilder=null;
-		public _CustomAttributeBuilder(System.Runtime.InteropServices._CustomAttributeBuilder _CustomAttributeBuilder)
-		{
-			this.__CustomAttributeBuilder = _CustomAttributeBuilder;
-		}
-		
-		//Conversion
-		public static implicit operator _CustomAttributeBuilder(ClrObject rObject)
-		{
-			return rObject==null ? null : new _CustomAttributeBuilder((System.Runtime.InteropServices._CustomAttributeBuilder)ClrUtils.UnwrapObject(rObject));
-		}
-		
-		public static implicit operator ClrObject(_CustomAttributeBuilder _CustomAttributeBuilder)
-		{
-			return _CustomAttributeBuilder==null ? null : ClrUtils.AsClrObject(_CustomAttributeBuilder.__CustomAttributeBuilder);
-		}
-		
-		//Methods
-		internal System.Runtime.InteropServices._CustomAttributeBuilder AsObject
-		{
-			get
-			{
-				return this.__CustomAttributeBuilder;
-			}
-		}
-		
-		///<seealso cref="System::Object::GetType"/>
-		[DispId(4)]
-		public Type GetType()
-		{
-			return (Type)(System.Type)this.__CustomAttributeBuilder.GetType();
-		}
-		
-		/// <seealso cref="IClrObject::Unwrap"/>
-		[DispId(6)]
-		public object Unwrap()
-		{
-			return this.__CustomAttributeBuilder;
-		}
+    private readonly System.Runtime.InteropServices._CustomAttributeBuilder __CustomAttributeBuilder;
 
-		/// <seealso cref="IClrObject::AsPointer"/>
-		[DispId(7)]
-		public IntPtr AsPointer()
-		{
-			return ClrUtils.AsPointer(this.__CustomAttributeBuilder);
-		}
+    public _CustomAttributeBuilder(System.Runtime.InteropServices._CustomAttributeBuilder customAttributeBuilder)
+    {
+        __CustomAttributeBuilder = customAttributeBuilder;
+    }
 
-		/// <seealso cref="IClrObject::AsClrObject"/>
-		[DispId(8)]
-		public ClrObject AsClrObject()
-		{
-			return ClrUtils.AsClrObject(this.__CustomAttributeBuilder);
-		}
-	}
+    public static implicit operator _CustomAttributeBuilder(ClrObject rObject) =>
+        rObject == null ? null : new _CustomAttributeBuilder((System.Runtime.InteropServices._CustomAttributeBuilder)ClrUtils.UnwrapObject(rObject));
+
+    public static implicit operator ClrObject(_CustomAttributeBuilder customAttributeBuilder) =>
+        customAttributeBuilder == null ? null : ClrUtils.AsClrObject(customAttributeBuilder.__CustomAttributeBuilder);
+
+    [DispId(0)]
+    public new Type GetType()
+    {
+        return (Type)__CustomAttributeBuilder.GetType();
+    }
+
+    [DispId(1)]
+    public object Unwrap()
+    {
+        return __CustomAttributeBuilder;
+    }
+
+    [DispId(2)]
+    public IntPtr AsPointer()
+    {
+        return ClrUtils.AsPointer(__CustomAttributeBuilder);
+    }
+
+    [DispId(3)]
+    public ClrObject AsClrObject()
+    {
+        return ClrUtils.AsClrObject(__CustomAttributeBuilder);
+    }
 }

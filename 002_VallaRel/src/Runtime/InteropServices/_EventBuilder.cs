@@ -1,65 +1,48 @@
-using System;
-using VallaRel.Common;
 using System.Runtime.InteropServices;
-namespace VallaRel.Runtime.InteropServices
+
+using VallaRel.Common;
+
+namespace VallaRel.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps a System.Runtime.InteropServices._EventBuilder, the COM view the reflection wrappers hand out.
+/// </summary>
+public class _EventBuilder : IClrObject
 {
-	/// <seealso cref="System::Runtime::InteropServices::_EventBuilder"/>
-	/// <remarks>Interface wrapper for _EventBuilder</remarks>
-	public class _EventBuilder : IClrObject
-	{
-		//Constructor
-		private System.Runtime.InteropServices._EventBuilder __EventBuilder=null;
-		public _EventBuilder(System.Runtime.InteropServices._EventBuilder _EventBuilder)
-		{
-			this.__EventBuilder = _EventBuilder;
-		}
-		
-		//Conversion
-		public static implicit operator _EventBuilder(ClrObject rObject)
-		{
-			return rObject==null ? null : new _EventBuilder((System.Runtime.InteropServices._EventBuilder)ClrUtils.UnwrapObject(rObject));
-		}
-		
-		public static implicit operator ClrObject(_EventBuilder _EventBuilder)
-		{
-			return _EventBuilder==null ? null : ClrUtils.AsClrObject(_EventBuilder.__EventBuilder);
-		}
-		
-		//Methods
-		internal System.Runtime.InteropServices._EventBuilder AsObject
-		{
-			get
-			{
-				return this.__EventBuilder;
-			}
-		}
-		
-		///<seealso cref="System::Object::GetType"/>
-		[DispId(4)]
-		public Type GetType()
-		{
-			return (Type)(System.Type)this.__EventBuilder.GetType();
-		}
-		
-		/// <seealso cref="IClrObject::Unwrap"/>
-		[DispId(6)]
-		public object Unwrap()
-		{
-			return this.__EventBuilder;
-		}
+    private readonly System.Runtime.InteropServices._EventBuilder __EventBuilder;
 
-		/// <seealso cref="IClrObject::AsPointer"/>
-		[DispId(7)]
-		public IntPtr AsPointer()
-		{
-			return ClrUtils.AsPointer(this.__EventBuilder);
-		}
+    public _EventBuilder(System.Runtime.InteropServices._EventBuilder eventBuilder)
+    {
+        __EventBuilder = eventBuilder;
+    }
 
-		/// <seealso cref="IClrObject::AsClrObject"/>
-		[DispId(8)]
-		public ClrObject AsClrObject()
-		{
-			return ClrUtils.AsClrObject(this.__EventBuilder);
-		}
-	}
+    public static implicit operator _EventBuilder(ClrObject rObject) =>
+        rObject == null ? null : new _EventBuilder((System.Runtime.InteropServices._EventBuilder)ClrUtils.UnwrapObject(rObject));
+
+    public static implicit operator ClrObject(_EventBuilder eventBuilder) =>
+        eventBuilder == null ? null : ClrUtils.AsClrObject(eventBuilder.__EventBuilder);
+
+    [DispId(0)]
+    public new Type GetType()
+    {
+        return (Type)__EventBuilder.GetType();
+    }
+
+    [DispId(1)]
+    public object Unwrap()
+    {
+        return __EventBuilder;
+    }
+
+    [DispId(2)]
+    public IntPtr AsPointer()
+    {
+        return ClrUtils.AsPointer(__EventBuilder);
+    }
+
+    [DispId(3)]
+    public ClrObject AsClrObject()
+    {
+        return ClrUtils.AsClrObject(__EventBuilder);
+    }
 }
