@@ -132,7 +132,7 @@ namespace VallaRel.VisualBasic.MyServices.Internal
 
 			set
 			{
-				_instance.SetPropertyValue<object>("Value", value);
+				_instance.SetPropertyValue("Value", value);
 			}
 		}
 
@@ -149,7 +149,7 @@ namespace VallaRel.VisualBasic.MyServices.Internal
 
 			set
 			{
-				_instance.SetPropertyValue<ClrObject>("Value", value);
+				_instance.SetPropertyValue("Value", value);
 			}
 		}
 
