@@ -689,6 +689,7 @@ namespace VallaRel.Windows
 namespace VallaRel.Windows.Controls
 {
     public delegate void ContextMenuEventHandler(object sender, global::VallaRel.Windows.Controls.ContextMenuEventArgs e);
+    public delegate global::VallaRel.Windows.Controls.GroupStyle GroupStyleSelector(global::VallaRel.Windows.Data.CollectionViewGroup group, int level);
     public delegate void ToolTipEventHandler(object sender, global::VallaRel.Windows.Controls.ToolTipEventArgs e);
 }
 

@@ -2,8 +2,6 @@ using VallaRel.Windows.Input;
 using System;
 using System.Runtime.InteropServices;
 using DispatcherFrame = VallaRel.Windows.Threading.DispatcherFrame;
-using DispatcherTimer = VallaRel.Windows.Threading.DispatcherTimer;
-using EventArgs = VallaRel.Event.EventArgs;
 using MouseButtonEventArgs = VallaRel.Windows.Input.MouseButtonEventArgs;
 using MouseEventArgs = VallaRel.Windows.Forms.MouseEventArgs;
 using MouseWheelEventArgs = VallaRel.Windows.Input.MouseWheelEventArgs;

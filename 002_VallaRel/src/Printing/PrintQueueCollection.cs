@@ -148,7 +148,7 @@ namespace VallaRel.Printing
         [System.Runtime.InteropServices.DispId(9)]
         public IDisposable AsIDisposable()
         {
-            return ClrUtils.Wrap<IDisposable>((IDisposable)_PrintQueueCollection);
+            return ClrUtils.Wrap<IDisposable>((System.IDisposable)_PrintQueueCollection);
         }
         [System.Runtime.InteropServices.DispId(10)]
         public VallaRel.Collections.IEnumerable AsIEnumerable()

@@ -181,4 +181,24 @@ namespace VallaRel.Printing
 		#endregion methods
 		
 	}
+
+	/// <summary>
+	/// The DispIds of PrintSystemObjectPropertyChangedEventArgs, numbered in the order its members stand.
+	/// </summary>
+	internal enum EnPrintSystemObjectPropertyChangedEventArgsDispId
+	{
+		Dsp_PropertyName,
+		Dsp_Dispose,
+		Dsp_ToString,
+		Dsp_Equals,
+		Dsp_EqualsEx,
+		Dsp_GetHashCode,
+		Dsp_AsEventArgs,
+		Dsp_AsIDisposable,
+		Dsp_GetType,
+		Dsp_GetWrappedType,
+		Dsp_Unwrap,
+		Dsp_AsPointer,
+		Dsp_AsClrObject,
+	}
 }

@@ -222,12 +222,12 @@ namespace VallaRel.Windows
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(29)]
 		public  VallaRel.Type GetType() { 
-			return (Type)_DataTemplate.GetType();
+			return (VallaRel.Type)_DataTemplate.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(30)]
-		public  Type GetWrappedType() { 
-			return (Type)base.GetType();
+		public  VallaRel.Type GetWrappedType() { 
+			return (VallaRel.Type)base.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(31)]

@@ -120,7 +120,7 @@ namespace VallaRel.Windows {
     public VallaRel.ClrObject OriginalSource_ => VallaRel.Common.ClrUtils.AsClrObject(_DragEventArgs.OriginalSource);
 
     [DispId(10)]
-    public VallaRel.Point GetPosition(VallaRel.Windows.IInputElement relativeTo)
+    public VallaRel.Windows.Point GetPosition(VallaRel.Windows.IInputElement relativeTo)
     {
       return _DragEventArgs.GetPosition(VallaRel.Common.ClrUtils.UnWrap<System.Windows.IInputElement>(relativeTo));
     }

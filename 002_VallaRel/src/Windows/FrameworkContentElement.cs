@@ -6,7 +6,7 @@ namespace VallaRel.Windows
 {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("F221CD7D-D119-4BB5-84BA-85B2242A22E5")]
-    [ComDefaultInterface(typeof(DebugIDispatch))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ProgId("VallaRel.CLRServer.FrameworkContentElement_" + VallaRel.IUUnknown.version)]
     public partial class FrameworkContentElement : IClrObject
     {

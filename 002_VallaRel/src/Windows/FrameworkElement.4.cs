@@ -103,14 +103,13 @@ namespace VallaRel.Windows
     		}
     		[DispId(581)]
     		public  void Add_IsMouseDirectlyOverChanged(DependencyPropertyChangedEventHandler Event){
-				// The null check makes a null handler a silent no-op. Without it, reading
-				// Event.Invoke would throw a NullReferenceException before the event is touched.
+				// The null check makes a null handler a silent no-op. Without it, the lambda would
+				// throw a NullReferenceException each time the event is raised.
 				if (Event != null)
 				{
-					// Invoke builds a new delegate over the caller's handler, not the handler
-					// itself; the matching remove still works because delegates with the same
-					// target and method compare equal.
-					_FrameworkElement.IsMouseDirectlyOverChanged += Event.Invoke;
+					// The lambda hands the WPF arguments on as the wrapper the handler takes. It is
+					// a new delegate, not the handler itself.
+					_FrameworkElement.IsMouseDirectlyOverChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(582)]
@@ -119,10 +118,9 @@ namespace VallaRel.Windows
 				// detaches anything.
 				if (Event != null)
 				{
-					// The -= removes a delegate equal to the one added, so it unhooks only if the
-					// same handler instance was added through the typed overload. If it was never
-					// added, nothing changes.
-					_FrameworkElement.IsMouseDirectlyOverChanged -= Event.Invoke;
+					// The -= removes only a delegate equal to one added; this lambda is a new
+					// delegate, so a handler added through the typed overload stays attached.
+					_FrameworkElement.IsMouseDirectlyOverChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(583)]
@@ -151,14 +149,14 @@ namespace VallaRel.Windows
     		public  void Add_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusWithinChanged += Event.Invoke;
+					_FrameworkElement.IsKeyboardFocusWithinChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(588)]
     		public  void Remove_IsKeyboardFocusWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusWithinChanged -= Event.Invoke;
+					_FrameworkElement.IsKeyboardFocusWithinChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(589)]
@@ -185,14 +183,14 @@ namespace VallaRel.Windows
     		public  void Add_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCapturedChanged += Event.Invoke;
+					_FrameworkElement.IsMouseCapturedChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(594)]
     		public  void Remove_IsMouseCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCapturedChanged -= Event.Invoke;
+					_FrameworkElement.IsMouseCapturedChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(595)]
@@ -219,14 +217,14 @@ namespace VallaRel.Windows
     		public  void Add_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCaptureWithinChanged += Event.Invoke;
+					_FrameworkElement.IsMouseCaptureWithinChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(600)]
     		public  void Remove_IsMouseCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsMouseCaptureWithinChanged -= Event.Invoke;
+					_FrameworkElement.IsMouseCaptureWithinChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(601)]
@@ -253,14 +251,14 @@ namespace VallaRel.Windows
     		public  void Add_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusDirectlyOverChanged += Event.Invoke;
+					_FrameworkElement.IsStylusDirectlyOverChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(606)]
     		public  void Remove_IsStylusDirectlyOverChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusDirectlyOverChanged -= Event.Invoke;
+					_FrameworkElement.IsStylusDirectlyOverChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(607)]
@@ -287,14 +285,14 @@ namespace VallaRel.Windows
     		public  void Add_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCapturedChanged += Event.Invoke;
+					_FrameworkElement.IsStylusCapturedChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(612)]
     		public  void Remove_IsStylusCapturedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCapturedChanged -= Event.Invoke;
+					_FrameworkElement.IsStylusCapturedChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(613)]
@@ -321,14 +319,14 @@ namespace VallaRel.Windows
     		public  void Add_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCaptureWithinChanged += Event.Invoke;
+					_FrameworkElement.IsStylusCaptureWithinChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(618)]
     		public  void Remove_IsStylusCaptureWithinChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsStylusCaptureWithinChanged -= Event.Invoke;
+					_FrameworkElement.IsStylusCaptureWithinChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(619)]
@@ -355,14 +353,14 @@ namespace VallaRel.Windows
     		public  void Add_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusedChanged += Event.Invoke;
+					_FrameworkElement.IsKeyboardFocusedChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(624)]
     		public  void Remove_IsKeyboardFocusedChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsKeyboardFocusedChanged -= Event.Invoke;
+					_FrameworkElement.IsKeyboardFocusedChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(625)]
@@ -389,14 +387,14 @@ namespace VallaRel.Windows
     		public  void Add_LayoutUpdated(EventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LayoutUpdated += Event.Invoke;
+					_FrameworkElement.LayoutUpdated += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(630)]
     		public  void Remove_LayoutUpdated(EventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LayoutUpdated -= Event.Invoke;
+					_FrameworkElement.LayoutUpdated -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(631)]
@@ -423,14 +421,14 @@ namespace VallaRel.Windows
     		public  void Add_GotFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.GotFocus += Event.Invoke;
+					_FrameworkElement.GotFocus += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(636)]
     		public  void Remove_GotFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.GotFocus -= Event.Invoke;
+					_FrameworkElement.GotFocus -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(637)]
@@ -457,14 +455,14 @@ namespace VallaRel.Windows
     		public  void Add_LostFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LostFocus += Event.Invoke;
+					_FrameworkElement.LostFocus += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(642)]
     		public  void Remove_LostFocus(RoutedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.LostFocus -= Event.Invoke;
+					_FrameworkElement.LostFocus -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(643)]
@@ -491,14 +489,14 @@ namespace VallaRel.Windows
     		public  void Add_IsEnabledChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsEnabledChanged += Event.Invoke;
+					_FrameworkElement.IsEnabledChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(648)]
     		public  void Remove_IsEnabledChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsEnabledChanged -= Event.Invoke;
+					_FrameworkElement.IsEnabledChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(649)]
@@ -525,14 +523,14 @@ namespace VallaRel.Windows
     		public  void Add_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsHitTestVisibleChanged += Event.Invoke;
+					_FrameworkElement.IsHitTestVisibleChanged += (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(654)]
     		public  void Remove_IsHitTestVisibleChanged(DependencyPropertyChangedEventHandler Event){
 				if (Event != null)
 				{
-					_FrameworkElement.IsHitTestVisibleChanged -= Event.Invoke;
+					_FrameworkElement.IsHitTestVisibleChanged -= (sender, e) => Event.Invoke(sender, e);
 				}
     		}
     		[DispId(655)]

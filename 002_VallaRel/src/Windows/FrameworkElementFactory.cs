@@ -20,12 +20,12 @@ namespace VallaRel.Windows
 		
 		public FrameworkElementFactory(System.Windows.FrameworkElementFactory frameworkElementFactory) {  _FrameworkElementFactory = frameworkElementFactory;  }
 		public FrameworkElementFactory() { _FrameworkElementFactory = new System.Windows.FrameworkElementFactory();  }
-		public FrameworkElementFactory(Type type) { _FrameworkElementFactory = new System.Windows.FrameworkElementFactory((System.Type)type);  }
+		public FrameworkElementFactory(VallaRel.Type type) { _FrameworkElementFactory = new System.Windows.FrameworkElementFactory((System.Type)type);  }
 		/// <summary>
 		/// The text overload builds a factory for a text node rather than for an element type.
 		/// </summary>
 		public FrameworkElementFactory(string text) { _FrameworkElementFactory = new System.Windows.FrameworkElementFactory(text);  }
-		public FrameworkElementFactory(Type type, string name) { _FrameworkElementFactory = new System.Windows.FrameworkElementFactory((System.Type)type, name);  }
+		public FrameworkElementFactory(VallaRel.Type type, string name) { _FrameworkElementFactory = new System.Windows.FrameworkElementFactory((System.Type)type, name);  }
 		
 		/// <summary>
 		/// Null stays null in both directions so scripts can test the result for null.
@@ -40,8 +40,8 @@ namespace VallaRel.Windows
 		public static implicit operator ClrObject(FrameworkElementFactory frameworkElementFactory){ if (frameworkElementFactory != null) return VallaRel.Common.ClrUtils.AsClrObject(frameworkElementFactory._FrameworkElementFactory); return null; }
 
 		[System.Runtime.InteropServices.DispId(0)]
-		public Type Type {
-			get { return (Type)_FrameworkElementFactory.Type;  } 
+		public VallaRel.Type Type {
+			get { return (VallaRel.Type)_FrameworkElementFactory.Type;  } 
 			set { _FrameworkElementFactory.Type=(System.Type)value;  } 
 		}	
 		
@@ -155,12 +155,12 @@ namespace VallaRel.Windows
 		
 		[System.Runtime.InteropServices.DispId(20)]
 		public  VallaRel.Type GetType() { 
-			return (Type)_FrameworkElementFactory.GetType();
+			return (VallaRel.Type)_FrameworkElementFactory.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(21)]
-		public  Type GetWrappedType() { 
-			return (Type)base.GetType();
+		public  VallaRel.Type GetWrappedType() { 
+			return (VallaRel.Type)base.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(22)]

@@ -184,12 +184,12 @@ namespace VallaRel.Windows
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(24)]
 		public  VallaRel.Type GetType() { 
-			return (Type)_FrameworkTemplate.GetType();
+			return (VallaRel.Type)_FrameworkTemplate.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(25)]
-		public  Type GetWrappedType() { 
-			return (Type)base.GetType();
+		public  VallaRel.Type GetWrappedType() { 
+			return (VallaRel.Type)base.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(26)]

@@ -202,7 +202,7 @@ namespace VallaRel.Windows
 		[DispId(20)]
 		public string ToString(IFormatProvider provider)
 		{
-			return _Rect.ToString(ClrUtils.UnWrap<IFormatProvider>(provider));
+			return _Rect.ToString(ClrUtils.UnWrap<System.IFormatProvider>(provider));
 		}
 
 		[DispId(21)]

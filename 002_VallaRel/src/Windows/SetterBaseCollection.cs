@@ -29,7 +29,6 @@ namespace VallaRel.Windows
 		/// </summary>
 		private System.Windows.SetterBaseCollection clrObject;
 
-		[ComVisible(false)]
 		public SetterBaseCollection(System.Windows.SetterBaseCollection setterBaseCollection)
 		{
 			this.clrObject = setterBaseCollection;
@@ -44,7 +43,6 @@ namespace VallaRel.Windows
 			this.clrObject = new System.Windows.SetterBaseCollection();
 		}
 
-		[ComVisible(false)]
 		public SetterBaseCollection(GenericCollection collection)
 			: this(ClrUtils.UnWrap<System.Windows.SetterBaseCollection>(collection))
 		{

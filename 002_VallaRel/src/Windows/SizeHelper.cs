@@ -11,7 +11,7 @@ namespace VallaRel.Windows
 	[ComVisible(true)]
 
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComDefaultInterface(typeof(ISizeHelper))]
+	[ComDefaultInterface(typeof(IClrObject))]
 	public class SizeHelper
 	{
 		#region Get&Set Properties

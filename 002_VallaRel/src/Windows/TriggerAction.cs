@@ -21,7 +21,6 @@ namespace VallaRel.Windows
 
 		private System.Windows.TriggerAction clrObject;
 
-		[ComVisible(false)]
 		public TriggerAction(System.Windows.TriggerAction triggerAction)
 		{
 			this.clrObject = triggerAction;
@@ -30,7 +29,6 @@ namespace VallaRel.Windows
 		/// <summary>
 		/// This accepts the generic DependencyObject wrapper and unwraps it to a TriggerAction.
 		/// </summary>
-		[ComVisible(false)]
 		public TriggerAction(DependencyObject dependencyobject)
 			: this(ClrUtils.UnWrap<System.Windows.TriggerAction>(dependencyobject))
 		{

@@ -144,12 +144,12 @@ namespace VallaRel.Windows
 		
 		[System.Runtime.InteropServices.DispId(20)]
 		public  VallaRel.Type GetType() { 
-			return (Type)_TriggerCollection.GetType();
+			return (VallaRel.Type)_TriggerCollection.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(21)]
-		public  Type GetWrappedType() { 
-			return (Type)base.GetType();
+		public  VallaRel.Type GetWrappedType() { 
+			return (VallaRel.Type)base.GetType();
 		}					
 		
 		[System.Runtime.InteropServices.DispId(22)]

@@ -54,7 +54,7 @@ namespace VallaRel.Windows {
         /// goes into the same registry under the same event name as the pointer form.
         /// </summary>
         [DispId(105)]
-        public void Add_MouseRightButtonDown(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_MouseRightButtonDown(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonDown", _UIElement, DelphiObject, ADelegate); 
         }
 
@@ -63,7 +63,7 @@ namespace VallaRel.Windows {
         /// registered.
         /// </summary>
         [DispId(106)]
-        public void Remove_MouseRightButtonDown(Delegate ADelegate) {
+        public void Remove_MouseRightButtonDown(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonDown", _UIElement, ADelegate); 
         }
 
@@ -112,12 +112,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonUp", _UIElement, FunctionPointer); 
         }
         [DispId(111)]
-        public void Add_PreviewMouseRightButtonUp(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_PreviewMouseRightButtonUp(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseRightButtonUp", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(112)]
-        public void Remove_PreviewMouseRightButtonUp(Delegate ADelegate) {
+        public void Remove_PreviewMouseRightButtonUp(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseRightButtonUp", _UIElement, ADelegate); 
         }
 
@@ -160,12 +160,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonUp", _UIElement, FunctionPointer); 
         }
         [DispId(117)]
-        public void Add_MouseRightButtonUp(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_MouseRightButtonUp(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("MouseRightButtonUp", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(118)]
-        public void Remove_MouseRightButtonUp(Delegate ADelegate) {
+        public void Remove_MouseRightButtonUp(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseRightButtonUp", _UIElement, ADelegate); 
         }
 
@@ -209,12 +209,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseMove", _UIElement, FunctionPointer); 
         }
         [DispId(123)]
-        public void Add_PreviewMouseMove(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_PreviewMouseMove(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseMove", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(124)]
-        public void Remove_PreviewMouseMove(Delegate ADelegate) {
+        public void Remove_PreviewMouseMove(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseMove", _UIElement, ADelegate); 
         }
 
@@ -252,12 +252,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _UIElement, FunctionPointer); 
         }
         [DispId(129)]
-        public void Add_MouseMove(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_MouseMove(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("MouseMove", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(130)]
-        public void Remove_MouseMove(Delegate ADelegate) {
+        public void Remove_MouseMove(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseMove", _UIElement, ADelegate); 
         }
 
@@ -299,12 +299,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseWheel", _UIElement, FunctionPointer); 
         }
         [DispId(135)]
-        public void Add_PreviewMouseWheel(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_PreviewMouseWheel(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseWheel", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(136)]
-        public void Remove_PreviewMouseWheel(Delegate ADelegate) {
+        public void Remove_PreviewMouseWheel(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseWheel", _UIElement, ADelegate); 
         }
 
@@ -342,12 +342,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _UIElement, FunctionPointer); 
         }
         [DispId(141)]
-        public void Add_MouseWheel(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_MouseWheel(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("MouseWheel", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(142)]
-        public void Remove_MouseWheel(Delegate ADelegate) {
+        public void Remove_MouseWheel(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseWheel", _UIElement, ADelegate); 
         }
 
@@ -387,12 +387,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _UIElement, FunctionPointer); 
         }
         [DispId(147)]
-        public void Add_MouseEnter(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_MouseEnter(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("MouseEnter", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(148)]
-        public void Remove_MouseEnter(Delegate ADelegate) {
+        public void Remove_MouseEnter(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseEnter", _UIElement, ADelegate); 
         }
 
@@ -429,12 +429,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _UIElement, FunctionPointer); 
         }
         [DispId(153)]
-        public void Add_MouseLeave(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_MouseLeave(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeave", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(154)]
-        public void Remove_MouseLeave(Delegate ADelegate) {
+        public void Remove_MouseLeave(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeave", _UIElement, ADelegate); 
         }
 
@@ -475,12 +475,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotMouseCapture", _UIElement, FunctionPointer); 
         }
         [DispId(159)]
-        public void Add_GotMouseCapture(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_GotMouseCapture(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("GotMouseCapture", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(160)]
-        public void Remove_GotMouseCapture(Delegate ADelegate) {
+        public void Remove_GotMouseCapture(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("GotMouseCapture", _UIElement, ADelegate); 
         }
 
@@ -517,12 +517,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostMouseCapture", _UIElement, FunctionPointer); 
         }
         [DispId(165)]
-        public void Add_LostMouseCapture(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_LostMouseCapture(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("LostMouseCapture", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(166)]
-        public void Remove_LostMouseCapture(Delegate ADelegate) {
+        public void Remove_LostMouseCapture(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("LostMouseCapture", _UIElement, ADelegate); 
         }
 
@@ -567,12 +567,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryCursor", _UIElement, FunctionPointer); 
         }
         [DispId(171)]
-        public void Add_QueryCursor(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_QueryCursor(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("QueryCursor", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(172)]
-        public void Remove_QueryCursor(Delegate ADelegate) {
+        public void Remove_QueryCursor(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("QueryCursor", _UIElement, ADelegate); 
         }
 
@@ -614,12 +614,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewStylusDown", _UIElement, FunctionPointer); 
         }
         [DispId(177)]
-        public void Add_PreviewStylusDown(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_PreviewStylusDown(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewStylusDown", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(178)]
-        public void Remove_PreviewStylusDown(Delegate ADelegate) {
+        public void Remove_PreviewStylusDown(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewStylusDown", _UIElement, ADelegate); 
         }
 
@@ -657,12 +657,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("StylusDown", _UIElement, FunctionPointer); 
         }
         [DispId(183)]
-        public void Add_StylusDown(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_StylusDown(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("StylusDown", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(184)]
-        public void Remove_StylusDown(Delegate ADelegate) {
+        public void Remove_StylusDown(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("StylusDown", _UIElement, ADelegate); 
         }
 
@@ -703,12 +703,12 @@ namespace VallaRel.Windows {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewStylusUp", _UIElement, FunctionPointer); 
         }
         [DispId(189)]
-        public void Add_PreviewStylusUp(System.IntPtr DelphiObject, Delegate ADelegate) {
+        public void Add_PreviewStylusUp(System.IntPtr DelphiObject, VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewStylusUp", _UIElement, DelphiObject, ADelegate); 
         }
 
         [DispId(190)]
-        public void Remove_PreviewStylusUp(Delegate ADelegate) {
+        public void Remove_PreviewStylusUp(VallaRel.Delegate ADelegate) {
                          ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewStylusUp", _UIElement, ADelegate); 
         }
 

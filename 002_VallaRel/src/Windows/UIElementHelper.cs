@@ -30,7 +30,7 @@ namespace VallaRel.Windows
                 // bubbling MouseDownEvent. A handler that marks it handled stops the bubbling
                 // counterpart for handlers registered without handledEventsToo. Each Preview/plain
                 // pair below follows the same rule.
-                return UIElement.PreviewMouseDownEvent;
+                return System.Windows.UIElement.PreviewMouseDownEvent;
             }
         }
 
@@ -40,7 +40,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseDownEvent;
+                return System.Windows.UIElement.MouseDownEvent;
             }
         }
 
@@ -50,7 +50,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewMouseUpEvent;
+                return System.Windows.UIElement.PreviewMouseUpEvent;
             }
         }
 
@@ -60,7 +60,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseUpEvent;
+                return System.Windows.UIElement.MouseUpEvent;
             }
         }
 
@@ -70,7 +70,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewMouseLeftButtonDownEvent;
+                return System.Windows.UIElement.PreviewMouseLeftButtonDownEvent;
             }
         }
 
@@ -80,7 +80,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseLeftButtonDownEvent;
+                return System.Windows.UIElement.MouseLeftButtonDownEvent;
             }
         }
 
@@ -90,7 +90,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewMouseLeftButtonUpEvent;
+                return System.Windows.UIElement.PreviewMouseLeftButtonUpEvent;
             }
         }
 
@@ -100,7 +100,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseLeftButtonUpEvent;
+                return System.Windows.UIElement.MouseLeftButtonUpEvent;
             }
         }
 
@@ -110,7 +110,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewMouseRightButtonDownEvent;
+                return System.Windows.UIElement.PreviewMouseRightButtonDownEvent;
             }
         }
 
@@ -120,7 +120,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseRightButtonDownEvent;
+                return System.Windows.UIElement.MouseRightButtonDownEvent;
             }
         }
 
@@ -130,7 +130,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewMouseRightButtonUpEvent;
+                return System.Windows.UIElement.PreviewMouseRightButtonUpEvent;
             }
         }
 
@@ -140,7 +140,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseRightButtonUpEvent;
+                return System.Windows.UIElement.MouseRightButtonUpEvent;
             }
         }
 
@@ -150,7 +150,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewMouseMoveEvent;
+                return System.Windows.UIElement.PreviewMouseMoveEvent;
             }
         }
 
@@ -160,7 +160,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseMoveEvent;
+                return System.Windows.UIElement.MouseMoveEvent;
             }
         }
 
@@ -170,7 +170,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewMouseWheelEvent;
+                return System.Windows.UIElement.PreviewMouseWheelEvent;
             }
         }
 
@@ -180,7 +180,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseWheelEvent;
+                return System.Windows.UIElement.MouseWheelEvent;
             }
         }
 
@@ -193,7 +193,7 @@ namespace VallaRel.Windows
             // elements.
             get
             {
-                return UIElement.MouseEnterEvent;
+                return System.Windows.UIElement.MouseEnterEvent;
             }
         }
 
@@ -203,7 +203,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.MouseLeaveEvent;
+                return System.Windows.UIElement.MouseLeaveEvent;
             }
         }
 
@@ -216,7 +216,7 @@ namespace VallaRel.Windows
                 // Capture events fire on the element that gains or loses capture. LostMouseCapture
                 // also fires when capture is taken away by the system and not released by the
                 // element itself.
-                return UIElement.GotMouseCaptureEvent;
+                return System.Windows.UIElement.GotMouseCaptureEvent;
             }
         }
 
@@ -226,7 +226,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.LostMouseCaptureEvent;
+                return System.Windows.UIElement.LostMouseCaptureEvent;
             }
         }
 
@@ -239,7 +239,7 @@ namespace VallaRel.Windows
                 // QueryCursor asks the element which cursor to show. Setting the cursor in the
                 // event arguments and marking it handled overrides the cursor that the element
                 // defines.
-                return UIElement.QueryCursorEvent;
+                return System.Windows.UIElement.QueryCursorEvent;
             }
         }
 
@@ -250,7 +250,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusDownEvent;
+                return System.Windows.UIElement.PreviewStylusDownEvent;
             }
         }
 
@@ -260,7 +260,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusDownEvent;
+                return System.Windows.UIElement.StylusDownEvent;
             }
         }
 
@@ -270,7 +270,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusUpEvent;
+                return System.Windows.UIElement.PreviewStylusUpEvent;
             }
         }
 
@@ -280,7 +280,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusUpEvent;
+                return System.Windows.UIElement.StylusUpEvent;
             }
         }
 
@@ -290,7 +290,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusMoveEvent;
+                return System.Windows.UIElement.PreviewStylusMoveEvent;
             }
         }
 
@@ -300,7 +300,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusMoveEvent;
+                return System.Windows.UIElement.StylusMoveEvent;
             }
         }
 
@@ -312,7 +312,7 @@ namespace VallaRel.Windows
             {
                 // The in-air events are raised only while the stylus hovers in range without
                 // touching. After contact, the Move events at 25 and 26 are raised instead.
-                return UIElement.PreviewStylusInAirMoveEvent;
+                return System.Windows.UIElement.PreviewStylusInAirMoveEvent;
             }
         }
 
@@ -322,7 +322,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusInAirMoveEvent;
+                return System.Windows.UIElement.StylusInAirMoveEvent;
             }
         }
 
@@ -332,7 +332,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusEnterEvent;
+                return System.Windows.UIElement.StylusEnterEvent;
             }
         }
 
@@ -342,7 +342,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusLeaveEvent;
+                return System.Windows.UIElement.StylusLeaveEvent;
             }
         }
 
@@ -352,7 +352,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusInRangeEvent;
+                return System.Windows.UIElement.PreviewStylusInRangeEvent;
             }
         } 
 
@@ -362,7 +362,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusInRangeEvent;
+                return System.Windows.UIElement.StylusInRangeEvent;
             }
         }
 
@@ -372,7 +372,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusOutOfRangeEvent;
+                return System.Windows.UIElement.PreviewStylusOutOfRangeEvent;
             }
         }
 
@@ -382,7 +382,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusOutOfRangeEvent;
+                return System.Windows.UIElement.StylusOutOfRangeEvent;
             }
         }
 
@@ -392,7 +392,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusSystemGestureEvent;
+                return System.Windows.UIElement.PreviewStylusSystemGestureEvent;
             }
         }
 
@@ -402,7 +402,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusSystemGestureEvent;
+                return System.Windows.UIElement.StylusSystemGestureEvent;
             }
         }
 
@@ -412,7 +412,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.GotStylusCaptureEvent;
+                return System.Windows.UIElement.GotStylusCaptureEvent;
             }
         }
 
@@ -422,7 +422,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.LostStylusCaptureEvent;
+                return System.Windows.UIElement.LostStylusCaptureEvent;
             }
         }
 
@@ -435,7 +435,7 @@ namespace VallaRel.Windows
             // they are, because scripts rely on the numbers and not on the pairing.
             get
             {
-                return UIElement.StylusButtonDownEvent;
+                return System.Windows.UIElement.StylusButtonDownEvent;
             }
         }
 
@@ -445,7 +445,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.StylusButtonUpEvent;
+                return System.Windows.UIElement.StylusButtonUpEvent;
             }
         }
 
@@ -455,7 +455,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusButtonDownEvent;
+                return System.Windows.UIElement.PreviewStylusButtonDownEvent;
             }
         }
 
@@ -465,7 +465,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewStylusButtonUpEvent;
+                return System.Windows.UIElement.PreviewStylusButtonUpEvent;
             }
         }
 
@@ -475,7 +475,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewKeyDownEvent;
+                return System.Windows.UIElement.PreviewKeyDownEvent;
             }
         }
 
@@ -485,7 +485,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.KeyDownEvent;
+                return System.Windows.UIElement.KeyDownEvent;
             }
         }
 
@@ -495,7 +495,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewKeyUpEvent;
+                return System.Windows.UIElement.PreviewKeyUpEvent;
             }
         }
 
@@ -505,7 +505,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.KeyUpEvent;
+                return System.Windows.UIElement.KeyUpEvent;
             }
         }
 
@@ -515,7 +515,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewGotKeyboardFocusEvent;
+                return System.Windows.UIElement.PreviewGotKeyboardFocusEvent;
             }
         }
 
@@ -525,7 +525,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.GotKeyboardFocusEvent;
+                return System.Windows.UIElement.GotKeyboardFocusEvent;
             }
         }
 
@@ -535,7 +535,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewLostKeyboardFocusEvent;
+                return System.Windows.UIElement.PreviewLostKeyboardFocusEvent;
             }
         }
 
@@ -545,7 +545,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.LostKeyboardFocusEvent;
+                return System.Windows.UIElement.LostKeyboardFocusEvent;
             }
         }
 
@@ -555,7 +555,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewTextInputEvent;
+                return System.Windows.UIElement.PreviewTextInputEvent;
             }
         }
 
@@ -565,7 +565,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.TextInputEvent;
+                return System.Windows.UIElement.TextInputEvent;
             }
         }
 
@@ -579,7 +579,7 @@ namespace VallaRel.Windows
                 // The drag-source events (53 to 56) are raised on the element that started the
                 // drag. The drop-target events (57 to 64) are raised on the element under the
                 // pointer.
-                return UIElement.PreviewQueryContinueDragEvent;
+                return System.Windows.UIElement.PreviewQueryContinueDragEvent;
             }
         }
 
@@ -589,7 +589,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.QueryContinueDragEvent;
+                return System.Windows.UIElement.QueryContinueDragEvent;
             }
         }
 
@@ -599,7 +599,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewGiveFeedbackEvent;
+                return System.Windows.UIElement.PreviewGiveFeedbackEvent;
             }
         }
 
@@ -609,7 +609,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.GiveFeedbackEvent;
+                return System.Windows.UIElement.GiveFeedbackEvent;
             }
         }
 
@@ -619,7 +619,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewDragEnterEvent;
+                return System.Windows.UIElement.PreviewDragEnterEvent;
             }
         }
 
@@ -629,7 +629,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.DragEnterEvent;
+                return System.Windows.UIElement.DragEnterEvent;
             }
         }
 
@@ -639,7 +639,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewDragOverEvent;
+                return System.Windows.UIElement.PreviewDragOverEvent;
             }
         }
 
@@ -649,7 +649,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.DragOverEvent;
+                return System.Windows.UIElement.DragOverEvent;
             }
         }
 
@@ -659,7 +659,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewDragLeaveEvent;
+                return System.Windows.UIElement.PreviewDragLeaveEvent;
             }
         }
 
@@ -669,7 +669,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.DragLeaveEvent;
+                return System.Windows.UIElement.DragLeaveEvent;
             }
         }
 
@@ -679,7 +679,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewDropEvent;
+                return System.Windows.UIElement.PreviewDropEvent;
             }
         }
 
@@ -689,7 +689,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.DropEvent;
+                return System.Windows.UIElement.DropEvent;
             }
         }
 
@@ -702,7 +702,7 @@ namespace VallaRel.Windows
                 // Touch events at 65 to 74 are raised alongside the stylus events above for the
                 // same contact, and WPF can also promote unhandled touches to mouse events. A
                 // script that handles both kinds of event may therefore see one contact twice.
-                return UIElement.PreviewTouchDownEvent;
+                return System.Windows.UIElement.PreviewTouchDownEvent;
             }
         }
 
@@ -712,7 +712,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.TouchDownEvent;
+                return System.Windows.UIElement.TouchDownEvent;
             }
         }
 
@@ -722,7 +722,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewTouchMoveEvent;
+                return System.Windows.UIElement.PreviewTouchMoveEvent;
             }
         }
 
@@ -732,7 +732,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.TouchMoveEvent;
+                return System.Windows.UIElement.TouchMoveEvent;
             }
         }
 
@@ -742,7 +742,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.PreviewTouchUpEvent;
+                return System.Windows.UIElement.PreviewTouchUpEvent;
             }
         }
 
@@ -752,7 +752,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.TouchUpEvent;
+                return System.Windows.UIElement.TouchUpEvent;
             }
         }
 
@@ -762,7 +762,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.GotTouchCaptureEvent;
+                return System.Windows.UIElement.GotTouchCaptureEvent;
             }
         }
 
@@ -772,7 +772,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.LostTouchCaptureEvent;
+                return System.Windows.UIElement.LostTouchCaptureEvent;
             }
         }
 
@@ -782,7 +782,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.TouchEnterEvent;
+                return System.Windows.UIElement.TouchEnterEvent;
             }
         }
 
@@ -792,7 +792,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.TouchLeaveEvent;
+                return System.Windows.UIElement.TouchLeaveEvent;
             }
         }
 
@@ -805,7 +805,7 @@ namespace VallaRel.Windows
             // with this identifier is rejected by WPF.
             get
             {
-                return UIElement.IsMouseDirectlyOverProperty;
+                return System.Windows.UIElement.IsMouseDirectlyOverProperty;
             }
         }
 
@@ -815,7 +815,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsMouseOverProperty;
+                return System.Windows.UIElement.IsMouseOverProperty;
             }
         }
 
@@ -825,7 +825,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsStylusOverProperty;
+                return System.Windows.UIElement.IsStylusOverProperty;
             }
         }
 
@@ -837,7 +837,7 @@ namespace VallaRel.Windows
             {
                 // This is true when focus is on this element or any element inside it.
                 // IsKeyboardFocusedProperty at 84 is true only on the focused element.
-                return UIElement.IsKeyboardFocusWithinProperty;
+                return System.Windows.UIElement.IsKeyboardFocusWithinProperty;
             }
         }
 
@@ -847,7 +847,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsMouseCapturedProperty;
+                return System.Windows.UIElement.IsMouseCapturedProperty;
             }
         }
 
@@ -857,7 +857,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsMouseCaptureWithinProperty;
+                return System.Windows.UIElement.IsMouseCaptureWithinProperty;
             }
         }
 
@@ -867,7 +867,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsStylusDirectlyOverProperty;
+                return System.Windows.UIElement.IsStylusDirectlyOverProperty;
             }
         }
 
@@ -877,7 +877,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsStylusCapturedProperty;
+                return System.Windows.UIElement.IsStylusCapturedProperty;
             }
         }
 
@@ -887,7 +887,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsStylusCaptureWithinProperty;
+                return System.Windows.UIElement.IsStylusCaptureWithinProperty;
             }
         }
 
@@ -897,7 +897,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsKeyboardFocusedProperty;
+                return System.Windows.UIElement.IsKeyboardFocusedProperty;
             }
         }
 
@@ -909,7 +909,7 @@ namespace VallaRel.Windows
             // true while at least one touch meets the condition and false when there are none.
             get
             {
-                return UIElement.AreAnyTouchesDirectlyOverProperty;
+                return System.Windows.UIElement.AreAnyTouchesDirectlyOverProperty;
             }
         }
 
@@ -919,7 +919,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.AreAnyTouchesOverProperty;
+                return System.Windows.UIElement.AreAnyTouchesOverProperty;
             }
         }
 
@@ -929,7 +929,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.AreAnyTouchesCapturedProperty;
+                return System.Windows.UIElement.AreAnyTouchesCapturedProperty;
             }
         }
 
@@ -939,7 +939,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.AreAnyTouchesCapturedWithinProperty;
+                return System.Windows.UIElement.AreAnyTouchesCapturedWithinProperty;
             }
         }
 
@@ -953,7 +953,7 @@ namespace VallaRel.Windows
             {
                 // Drop events (57 to 64) are raised on an element only while this property is true
                 // for it.
-                return UIElement.AllowDropProperty;
+                return System.Windows.UIElement.AllowDropProperty;
             }
         }
 
@@ -963,7 +963,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.RenderTransformProperty;
+                return System.Windows.UIElement.RenderTransformProperty;
             }
         }
 
@@ -975,7 +975,7 @@ namespace VallaRel.Windows
             {
                 // The origin is relative to the element's size, so a value of 0.5,0.5 rotates or
                 // scales a transform around the element's centre.
-                return UIElement.RenderTransformOriginProperty;
+                return System.Windows.UIElement.RenderTransformOriginProperty;
             }
         }
 
@@ -985,7 +985,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.OpacityProperty;
+                return System.Windows.UIElement.OpacityProperty;
             }
         }
 
@@ -995,7 +995,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.OpacityMaskProperty;
+                return System.Windows.UIElement.OpacityMaskProperty;
             }
         }
 
@@ -1005,7 +1005,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.BitmapEffectProperty;
+                return System.Windows.UIElement.BitmapEffectProperty;
             }
         }
 
@@ -1015,7 +1015,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.EffectProperty;
+                return System.Windows.UIElement.EffectProperty;
             }
         }
 
@@ -1025,7 +1025,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.BitmapEffectInputProperty;
+                return System.Windows.UIElement.BitmapEffectInputProperty;
             }
         }
 
@@ -1035,7 +1035,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.CacheModeProperty;
+                return System.Windows.UIElement.CacheModeProperty;
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.UidProperty;
+                return System.Windows.UIElement.UidProperty;
             }
         }
 
@@ -1058,7 +1058,7 @@ namespace VallaRel.Windows
                 // Visibility is an enum of Visible, Hidden and Collapsed. Hidden keeps the layout
                 // space and Collapsed gives it up, while IsVisibleProperty at 108 reports the
                 // computed result.
-                return UIElement.VisibilityProperty;
+                return System.Windows.UIElement.VisibilityProperty;
             }
         }
 
@@ -1068,7 +1068,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.ClipToBoundsProperty;
+                return System.Windows.UIElement.ClipToBoundsProperty;
             }
         }
 
@@ -1078,7 +1078,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.ClipProperty;
+                return System.Windows.UIElement.ClipProperty;
             }
         }
 
@@ -1088,7 +1088,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.SnapsToDevicePixelsProperty;
+                return System.Windows.UIElement.SnapsToDevicePixelsProperty;
             }
         }
 
@@ -1101,7 +1101,7 @@ namespace VallaRel.Windows
             // related members do not always sit side by side. Do not regroup them by renumbering.
             get
             {
-                return UIElement.GotFocusEvent;
+                return System.Windows.UIElement.GotFocusEvent;
             }
         }
 
@@ -1111,7 +1111,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.LostFocusEvent;
+                return System.Windows.UIElement.LostFocusEvent;
             }
         }
 
@@ -1123,7 +1123,7 @@ namespace VallaRel.Windows
             // number 105 even though it belongs to the focus group.
             get
             {
-                return UIElement.IsFocusedProperty;
+                return System.Windows.UIElement.IsFocusedProperty;
             }
         }
 
@@ -1135,7 +1135,7 @@ namespace VallaRel.Windows
             {
                 // IsEnabled depends on the parent: an element under a disabled parent reads false
                 // here even when its own local value is true.
-                return UIElement.IsEnabledProperty;
+                return System.Windows.UIElement.IsEnabledProperty;
             }
         }
 
@@ -1145,7 +1145,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.IsHitTestVisibleProperty;
+                return System.Windows.UIElement.IsHitTestVisibleProperty;
             }
         }
 
@@ -1158,7 +1158,7 @@ namespace VallaRel.Windows
                 // IsVisible is read-only and computed. It is false when the element or any
                 // ancestor is not visible, or when the element is not in a displayed tree, so it
                 // can differ from the element's own Visibility.
-                return UIElement.IsVisibleProperty;
+                return System.Windows.UIElement.IsVisibleProperty;
             }
         }
 
@@ -1168,7 +1168,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.FocusableProperty;
+                return System.Windows.UIElement.FocusableProperty;
             }
         }
 
@@ -1181,7 +1181,7 @@ namespace VallaRel.Windows
                 // Manipulation events (111 to 116) are raised on an element only when this
                 // property is true for it. With the default of false, handlers registered for them
                 // never fire.
-                return UIElement.IsManipulationEnabledProperty;
+                return System.Windows.UIElement.IsManipulationEnabledProperty;
             }
         }
 
@@ -1194,7 +1194,7 @@ namespace VallaRel.Windows
                 // The manipulation events fire in the order Starting, Started, a Delta for each
                 // update, InertiaStarting once the touch is released, and finally Completed.
                 // BoundaryFeedback may come during the deltas.
-                return UIElement.ManipulationStartingEvent;
+                return System.Windows.UIElement.ManipulationStartingEvent;
             }
         }
 
@@ -1204,7 +1204,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.ManipulationStartedEvent;
+                return System.Windows.UIElement.ManipulationStartedEvent;
             }
         }
 
@@ -1214,7 +1214,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.ManipulationDeltaEvent;
+                return System.Windows.UIElement.ManipulationDeltaEvent;
             }
         }
 
@@ -1226,7 +1226,7 @@ namespace VallaRel.Windows
             {
                 // Inertia begins only after all the touch contacts are lifted. Further Delta
                 // events may follow this one before Completed.
-                return UIElement.ManipulationInertiaStartingEvent;
+                return System.Windows.UIElement.ManipulationInertiaStartingEvent;
             }
         }
 
@@ -1236,7 +1236,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.ManipulationBoundaryFeedbackEvent;
+                return System.Windows.UIElement.ManipulationBoundaryFeedbackEvent;
             }
         }
 
@@ -1246,7 +1246,7 @@ namespace VallaRel.Windows
         {
             get
             {
-                return UIElement.ManipulationCompletedEvent;
+                return System.Windows.UIElement.ManipulationCompletedEvent;
             }
         }
     }

@@ -1144,7 +1144,7 @@ namespace VallaRel.Windows
     /// the function pointer when the event is raised.
     /// </summary>
     [DispId(83)]
-    public void Add_TargetUpdated(IntPtr DelphiObject, IntPtr FunctionPointer)
+    public void Add_TargetUpdated(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _FrameworkElement, DelphiObject, FunctionPointer);
     }
@@ -1154,7 +1154,7 @@ namespace VallaRel.Windows
     /// is not part of the key.
     /// </summary>
     [DispId(84)]
-    public void Remove_TargetUpdated(IntPtr FunctionPointer)
+    public void Remove_TargetUpdated(VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _FrameworkElement, FunctionPointer);
     }
@@ -1164,37 +1164,37 @@ namespace VallaRel.Windows
     /// the function-pointer form, so it should be removed with the delegate overload.
     /// </summary>
     [DispId(85)]
-    public void Add_TargetUpdated(IntPtr DelphiObject, Delegate ADelegate)
+    public void Add_TargetUpdated(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _FrameworkElement, DelphiObject, ADelegate);
     }
 
     [DispId(86)]
-    public void Remove_TargetUpdated(Delegate ADelegate)
+    public void Remove_TargetUpdated(VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _FrameworkElement, ADelegate);
     }
 
     [DispId(87)]
-    public void Add_SourceUpdated(IntPtr DelphiObject, IntPtr FunctionPointer)
+    public void Add_SourceUpdated(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _FrameworkElement, DelphiObject, FunctionPointer);
     }
 
     [DispId(88)]
-    public void Remove_SourceUpdated(IntPtr FunctionPointer)
+    public void Remove_SourceUpdated(VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("SourceUpdated", _FrameworkElement, FunctionPointer);
     }
 
     [DispId(89)]
-    public void Add_SourceUpdated(IntPtr DelphiObject, Delegate ADelegate)
+    public void Add_SourceUpdated(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _FrameworkElement, DelphiObject, ADelegate);
     }
 
     [DispId(90)]
-    public void Remove_SourceUpdated(Delegate ADelegate)
+    public void Remove_SourceUpdated(VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("SourceUpdated", _FrameworkElement, ADelegate);
     }
@@ -1228,25 +1228,25 @@ namespace VallaRel.Windows
     /// through one are not known to the other.
     /// </summary>
     [DispId(93)]
-    public void Add_DataContextChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
+    public void Add_DataContextChanged(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _FrameworkElement, DelphiObject, FunctionPointer);
     }
 
     [DispId(94)]
-    public void Remove_DataContextChanged(IntPtr FunctionPointer)
+    public void Remove_DataContextChanged(VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", _FrameworkElement, FunctionPointer);
     }
 
     [DispId(95)]
-    public void Add_DataContextChanged(IntPtr DelphiObject, Delegate ADelegate)
+    public void Add_DataContextChanged(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _FrameworkElement, DelphiObject, ADelegate);
     }
 
     [DispId(96)]
-    public void Remove_DataContextChanged(Delegate ADelegate)
+    public void Remove_DataContextChanged(VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("DataContextChanged", _FrameworkElement, ADelegate);
     }
@@ -1274,25 +1274,25 @@ namespace VallaRel.Windows
     }
 
     [DispId(99)]
-    public void Add_RequestBringIntoView(IntPtr DelphiObject, IntPtr FunctionPointer)
+    public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("RequestBringIntoView", _FrameworkElement, DelphiObject, FunctionPointer);
     }
 
     [DispId(100)]
-    public void Remove_RequestBringIntoView(IntPtr FunctionPointer)
+    public void Remove_RequestBringIntoView(VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("RequestBringIntoView", _FrameworkElement, FunctionPointer);
     }
 
     [DispId(101)]
-    public void Add_RequestBringIntoView(IntPtr DelphiObject, Delegate ADelegate)
+    public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("RequestBringIntoView", _FrameworkElement, DelphiObject, ADelegate);
     }
 
     [DispId(102)]
-    public void Remove_RequestBringIntoView(Delegate ADelegate)
+    public void Remove_RequestBringIntoView(VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("RequestBringIntoView", _FrameworkElement, ADelegate);
     }
@@ -1320,25 +1320,25 @@ namespace VallaRel.Windows
     }
 
     [DispId(105)]
-    public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
+    public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _FrameworkElement, DelphiObject, FunctionPointer);
     }
 
     [DispId(106)]
-    public void Remove_SizeChanged(IntPtr FunctionPointer)
+    public void Remove_SizeChanged(VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _FrameworkElement, FunctionPointer);
     }
 
     [DispId(107)]
-    public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate)
+    public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _FrameworkElement, DelphiObject, ADelegate);
     }
 
     [DispId(108)]
-    public void Remove_SizeChanged(Delegate ADelegate)
+    public void Remove_SizeChanged(VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _FrameworkElement, ADelegate);
     }
@@ -1348,7 +1348,7 @@ namespace VallaRel.Windows
     /// subscription, in which case IsInitialized is already true.
     /// </summary>
     [DispId(109)]
-    public void Add_Initialized(EventHandler Event)
+    public void Add_Initialized(VallaRel.EventHandler Event)
     {
       if (Event != null)
       {
@@ -1357,7 +1357,7 @@ namespace VallaRel.Windows
     }
 
     [DispId(110)]
-    public void Remove_Initialized(EventHandler Event)
+    public void Remove_Initialized(VallaRel.EventHandler Event)
     {
       if (Event != null)
       {
@@ -1366,25 +1366,25 @@ namespace VallaRel.Windows
     }
 
     [DispId(111)]
-    public void Add_Initialized(IntPtr DelphiObject, IntPtr FunctionPointer)
+    public void Add_Initialized(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _FrameworkElement, DelphiObject, FunctionPointer);
     }
 
     [DispId(112)]
-    public void Remove_Initialized(IntPtr FunctionPointer)
+    public void Remove_Initialized(VallaRel.IntPtr FunctionPointer)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _FrameworkElement, FunctionPointer);
     }
 
     [DispId(113)]
-    public void Add_Initialized(IntPtr DelphiObject, Delegate ADelegate)
+    public void Add_Initialized(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _FrameworkElement, DelphiObject, ADelegate);
     }
 
     [DispId(114)]
-    public void Remove_Initialized(Delegate ADelegate)
+    public void Remove_Initialized(VallaRel.Delegate ADelegate)
     {
       ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _FrameworkElement, ADelegate);
     }

@@ -20,7 +20,7 @@ namespace VallaRel.Xaml {
 			// may each build one and the last assignment wins.
 			get {
 				if (_Instance == null) {
-					_Instance = new ClrObject(typeof(System.Xaml.AttachablePropertyServices), IntPtr.Zero);
+					_Instance = new ClrObject(typeof(System.Xaml.AttachablePropertyServices), System.IntPtr.Zero);
 				}
 				return _Instance;
 			}

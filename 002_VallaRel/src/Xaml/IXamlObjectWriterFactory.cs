@@ -42,7 +42,7 @@ namespace VallaRel.Xaml
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        public Xaml.XamlObjectWriter GetXamlObjectWriter(Xaml.XamlObjectWriterSettings settings) 
+        public System.Xaml.XamlObjectWriter GetXamlObjectWriter(Xaml.XamlObjectWriterSettings settings) 
         {
             // settings is turned back into the System.Xaml type by implicit conversion, so a null
             // wrapper passes null to the factory.

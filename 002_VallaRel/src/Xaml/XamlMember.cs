@@ -1,4 +1,5 @@
 using System;
+using System.Xaml;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.Reflection;

@@ -8,6 +8,9 @@ using VallaRel.Collections.ObjectModel;
 
 namespace VallaRel.Xaml
 {
+    using Array = System.Array;
+    using XamlMember = System.Xaml.XamlMember;
+
     public class XamlMemberArray : IClrObject
     {
         private XamlMember[] _array;

@@ -1,4 +1,5 @@
 using System;
+using System.Xaml;
 
 namespace VallaRel.Xaml {
     /// <summary>

@@ -215,4 +215,29 @@ namespace VallaRel.Printing.IndexedProperties
 		#endregion methods
 		
 	}
+
+	/// <summary>
+	/// The DispIds of PrintBooleanProperty, numbered in the order its members stand.
+	/// </summary>
+	internal enum EnPrintBooleanPropertyDispId
+	{
+		Dsp_Value2,
+		Dsp_Value,
+		Dsp_Name,
+		Dsp_OnDeserialization,
+		Dsp_OnDeserializationEx,
+		Dsp_Dispose,
+		Dsp_ToString,
+		Dsp_Equals,
+		Dsp_EqualsEx,
+		Dsp_GetHashCode,
+		Dsp_AsPrintProperty,
+		Dsp_AsIDisposable,
+		Dsp_AsIDeserializationCallback,
+		Dsp_GetType,
+		Dsp_GetWrappedType,
+		Dsp_Unwrap,
+		Dsp_AsPointer,
+		Dsp_AsClrObject,
+	}
 }

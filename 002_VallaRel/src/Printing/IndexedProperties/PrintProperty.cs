@@ -186,4 +186,28 @@ namespace VallaRel.Printing.IndexedProperties
 		#endregion methods
 		
 	}
+
+	/// <summary>
+	/// The DispIds of PrintProperty, numbered in the order its members stand.
+	/// </summary>
+	internal enum EnPrintPropertyDispId
+	{
+		Dsp_Value2,
+		Dsp_Value,
+		Dsp_Name,
+		Dsp_OnDeserialization,
+		Dsp_OnDeserializationEx,
+		Dsp_Dispose,
+		Dsp_ToString,
+		Dsp_Equals,
+		Dsp_EqualsEx,
+		Dsp_GetHashCode,
+		Dsp_AsIDisposable,
+		Dsp_AsIDeserializationCallback,
+		Dsp_GetType,
+		Dsp_GetWrappedType,
+		Dsp_Unwrap,
+		Dsp_AsPointer,
+		Dsp_AsClrObject,
+	}
 }

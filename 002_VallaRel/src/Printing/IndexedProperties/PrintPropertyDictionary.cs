@@ -340,12 +340,12 @@ namespace VallaRel.Printing.IndexedProperties
         [System.Runtime.InteropServices.DispId(41)]
         public ICloneable AsICloneable()
         {
-            return ClrUtils.Wrap<ICloneable>((ICloneable)_PrintPropertyDictionary);
+            return ClrUtils.Wrap<ICloneable>((System.ICloneable)_PrintPropertyDictionary);
         }
         [System.Runtime.InteropServices.DispId(42)]
         public IDisposable AsIDisposable()
         {
-            return ClrUtils.Wrap<IDisposable>((IDisposable)_PrintPropertyDictionary);
+            return ClrUtils.Wrap<IDisposable>((System.IDisposable)_PrintPropertyDictionary);
         }
         /// <summary>
         /// Returns the wrapped object's type, not this wrapper's; GetWrappedType below returns the

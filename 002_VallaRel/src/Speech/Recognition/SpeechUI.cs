@@ -89,13 +89,13 @@ namespace VallaRel.Speech.Recognition
 			return speechUI._SpeechUI;
 		
 		}
-		public static implicit operator SpeechUI(VallaRel.Scripting.ClrObject rObject)
+		public static implicit operator SpeechUI(VallaRel.ClrObject rObject)
 		{
 			if(rObject == null) return null;
 			// Throws InvalidCastException if the unwrapped object is not a SpeechUI.
 			return new SpeechUI((System.Speech.Recognition.SpeechUI)Common.ClrUtils.UnwrapObject(rObject));
 		}
-		public static implicit operator VallaRel.Scripting.ClrObject(SpeechUI speechUI)
+		public static implicit operator VallaRel.ClrObject(SpeechUI speechUI)
 		{
 			if(speechUI == null) return null;
 			return Common.ClrUtils.AsClrObject(speechUI._SpeechUI);

@@ -110,12 +110,12 @@ namespace VallaRel.Speech.Recognition
 		/// <summary>
 		/// Throws InvalidCastException when the unwrapped object is not StateChangedEventArgs.
 		/// </summary>
-		public static implicit operator StateChangedEventArgs(VallaRel.Scripting.ClrObject rObject)
+		public static implicit operator StateChangedEventArgs(VallaRel.ClrObject rObject)
 		{
 			if(rObject == null) return null;
 			return new StateChangedEventArgs((System.Speech.Recognition.StateChangedEventArgs)Common.ClrUtils.UnwrapObject(rObject));
 		}
-		public static implicit operator VallaRel.Scripting.ClrObject(StateChangedEventArgs stateChangedEventArgs)
+		public static implicit operator VallaRel.ClrObject(StateChangedEventArgs stateChangedEventArgs)
 		{
 			if(stateChangedEventArgs == null) return null;
 			return Common.ClrUtils.AsClrObject(stateChangedEventArgs._StateChangedEventArgs);

@@ -53,7 +53,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(126)]
-        public void Add_RequestBringIntoView(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the name of the control event exactly, because the shared
             // callback registry is keyed by this name together with the control instance.
@@ -65,7 +65,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(127)]
-        public void Remove_RequestBringIntoView(IntPtr FunctionPointer)
+        public void Remove_RequestBringIntoView(VallaRel.IntPtr FunctionPointer)
         {
             // Only the function pointer is passed for detaching, so the pointer together with the
             // event name and control identifies the registration to drop.
@@ -78,7 +78,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for RequestBringIntoView event</param>
         [DispId(128)]
-        public void Add_RequestBringIntoView(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             // This overload takes a managed delegate in place of a raw function pointer, and the
             // host object is passed alongside it as in the pointer overload.
@@ -90,7 +90,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for RequestBringIntoView event</param>
         [DispId(129)]
-        public void Remove_RequestBringIntoView(Delegate ADelegate)
+        public void Remove_RequestBringIntoView(VallaRel.Delegate ADelegate)
         {
             // Detaching by delegate passes no host object, so the delegate together with the event
             // name and control identifies the entry.
@@ -135,7 +135,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(132)]
-        public void Add_SizeChanged(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The event name string is the only link between this call and the SizeChanged event,
             // so renaming it here without matching the registry breaks the binding.
@@ -147,7 +147,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(133)]
-        public void Remove_SizeChanged(IntPtr FunctionPointer)
+        public void Remove_SizeChanged(VallaRel.IntPtr FunctionPointer)
         {
             // The event name must be the same string used when attaching, or the registry will not
             // find the entry to remove.
@@ -160,7 +160,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for SizeChanged event</param>
         [DispId(134)]
-        public void Add_SizeChanged(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _Control, DelphiObject, ADelegate);
         }
@@ -170,7 +170,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for SizeChanged event</param>
         [DispId(135)]
-        public void Remove_SizeChanged(Delegate ADelegate)
+        public void Remove_SizeChanged(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", _Control, ADelegate);
         }
@@ -180,14 +180,14 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="Event"> Delphi Event</param>
         [DispId(136)]
-        public void Add_Initialized(EventHandler Event)
+        public void Add_Initialized(VallaRel.EventHandler Event)
         {
             // A null handler is ignored, so an unassigned host event leaves Initialized untouched.
             if (Event != null)
             {
                 // Initialized is a plain event whose args are EventArgs, so the cast does not
                 // narrow the type.
-                _Control.Initialized += (sender, e) => Event(sender, (EventArgs)e);
+                _Control.Initialized += (sender, e) => Event(sender, (VallaRel.EventArgs)e);
             }
         }
         
@@ -196,11 +196,11 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="Event"> Delphi Event</param>
         [DispId(137)]
-        public void Remove_Initialized(EventHandler Event)
+        public void Remove_Initialized(VallaRel.EventHandler Event)
         {
             if (Event != null)
             {
-                _Control.Initialized -= (sender, e) => Event(sender, (EventArgs)e);
+                _Control.Initialized -= (sender, e) => Event(sender, (VallaRel.EventArgs)e);
             }
         }
         
@@ -210,7 +210,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(138)]
-        public void Add_Initialized(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_Initialized(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // Registration goes through the shared singleton registry, so every wrapper that
             // passes the same control shares one set of callback entries.
@@ -222,7 +222,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(139)]
-        public void Remove_Initialized(IntPtr FunctionPointer)
+        public void Remove_Initialized(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _Control, FunctionPointer);
         }
@@ -233,7 +233,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for Initialized event</param>
         [DispId(140)]
-        public void Add_Initialized(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_Initialized(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _Control, DelphiObject, ADelegate);
         }
@@ -243,7 +243,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for Initialized event</param>
         [DispId(141)]
-        public void Remove_Initialized(Delegate ADelegate)
+        public void Remove_Initialized(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("Initialized", _Control, ADelegate);
         }
@@ -283,7 +283,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(144)]
-        public void Add_Loaded(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_Loaded(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The name "Loaded" must match the control's event name for the registry to attach to
             // it.
@@ -295,7 +295,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(145)]
-        public void Remove_Loaded(IntPtr FunctionPointer)
+        public void Remove_Loaded(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _Control, FunctionPointer);
         }
@@ -306,7 +306,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for Loaded event</param>
         [DispId(146)]
-        public void Add_Loaded(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_Loaded(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("Loaded", _Control, DelphiObject, ADelegate);
         }
@@ -316,7 +316,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for Loaded event</param>
         [DispId(147)]
-        public void Remove_Loaded(Delegate ADelegate)
+        public void Remove_Loaded(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("Loaded", _Control, ADelegate);
         }
@@ -354,7 +354,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(150)]
-        public void Add_Unloaded(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_Unloaded(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the control's event name exactly.
             ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _Control, DelphiObject, FunctionPointer);
@@ -365,7 +365,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(151)]
-        public void Remove_Unloaded(IntPtr FunctionPointer)
+        public void Remove_Unloaded(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _Control, FunctionPointer);
         }
@@ -376,7 +376,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for Unloaded event</param>
         [DispId(152)]
-        public void Add_Unloaded(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_Unloaded(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("Unloaded", _Control, DelphiObject, ADelegate);
         }
@@ -386,7 +386,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for Unloaded event</param>
         [DispId(153)]
-        public void Remove_Unloaded(Delegate ADelegate)
+        public void Remove_Unloaded(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("Unloaded", _Control, ADelegate);
         }
@@ -425,7 +425,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(156)]
-        public void Add_ToolTipOpening(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_ToolTipOpening(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The registry key is the event name "ToolTipOpening" and this control.
             ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _Control, DelphiObject, FunctionPointer);
@@ -436,7 +436,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(157)]
-        public void Remove_ToolTipOpening(IntPtr FunctionPointer)
+        public void Remove_ToolTipOpening(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _Control, FunctionPointer);
         }
@@ -447,7 +447,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for ToolTipOpening event</param>
         [DispId(158)]
-        public void Add_ToolTipOpening(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_ToolTipOpening(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipOpening", _Control, DelphiObject, ADelegate);
         }
@@ -457,7 +457,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for ToolTipOpening event</param>
         [DispId(159)]
-        public void Remove_ToolTipOpening(Delegate ADelegate)
+        public void Remove_ToolTipOpening(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipOpening", _Control, ADelegate);
         }
@@ -494,7 +494,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(162)]
-        public void Add_ToolTipClosing(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_ToolTipClosing(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The registry key is the event name "ToolTipClosing" and this control.
             ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _Control, DelphiObject, FunctionPointer);
@@ -505,7 +505,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(163)]
-        public void Remove_ToolTipClosing(IntPtr FunctionPointer)
+        public void Remove_ToolTipClosing(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _Control, FunctionPointer);
         }
@@ -516,7 +516,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for ToolTipClosing event</param>
         [DispId(164)]
-        public void Add_ToolTipClosing(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_ToolTipClosing(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("ToolTipClosing", _Control, DelphiObject, ADelegate);
         }
@@ -526,7 +526,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for ToolTipClosing event</param>
         [DispId(165)]
-        public void Remove_ToolTipClosing(Delegate ADelegate)
+        public void Remove_ToolTipClosing(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ToolTipClosing", _Control, ADelegate);
         }
@@ -565,7 +565,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(168)]
-        public void Add_ContextMenuOpening(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_ContextMenuOpening(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The registry key is the event name "ContextMenuOpening" and this control.
             ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _Control, DelphiObject, FunctionPointer);
@@ -576,7 +576,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(169)]
-        public void Remove_ContextMenuOpening(IntPtr FunctionPointer)
+        public void Remove_ContextMenuOpening(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _Control, FunctionPointer);
         }
@@ -587,7 +587,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for ContextMenuOpening event</param>
         [DispId(170)]
-        public void Add_ContextMenuOpening(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_ContextMenuOpening(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuOpening", _Control, DelphiObject, ADelegate);
         }
@@ -597,7 +597,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for ContextMenuOpening event</param>
         [DispId(171)]
-        public void Remove_ContextMenuOpening(Delegate ADelegate)
+        public void Remove_ContextMenuOpening(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuOpening", _Control, ADelegate);
         }
@@ -634,7 +634,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(174)]
-        public void Add_ContextMenuClosing(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_ContextMenuClosing(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The registry key is the event name "ContextMenuClosing" and this control.
             ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _Control, DelphiObject, FunctionPointer);
@@ -645,7 +645,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(175)]
-        public void Remove_ContextMenuClosing(IntPtr FunctionPointer)
+        public void Remove_ContextMenuClosing(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuClosing", _Control, FunctionPointer);
         }
@@ -656,7 +656,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for ContextMenuClosing event</param>
         [DispId(176)]
-        public void Add_ContextMenuClosing(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_ContextMenuClosing(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("ContextMenuClosing", _Control, DelphiObject, ADelegate);
         }
@@ -666,7 +666,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for ContextMenuClosing event</param>
         [DispId(177)]
-        public void Remove_ContextMenuClosing(Delegate ADelegate)
+        public void Remove_ContextMenuClosing(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("ContextMenuClosing", _Control, ADelegate);
         }
@@ -709,7 +709,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(180)]
-        public void Add_PreviewMouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_PreviewMouseDown(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // Preview events tunnel from the root down before the matching bubbling event, so a
             // handler registered here runs before one registered for MouseDown on the same press.
@@ -721,7 +721,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(181)]
-        public void Remove_PreviewMouseDown(IntPtr FunctionPointer)
+        public void Remove_PreviewMouseDown(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseDown", _Control, FunctionPointer);
         }
@@ -732,7 +732,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for PreviewMouseDown event</param>
         [DispId(182)]
-        public void Add_PreviewMouseDown(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_PreviewMouseDown(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseDown", _Control, DelphiObject, ADelegate);
         }
@@ -742,7 +742,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for PreviewMouseDown event</param>
         [DispId(183)]
-        public void Remove_PreviewMouseDown(Delegate ADelegate)
+        public void Remove_PreviewMouseDown(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseDown", _Control, ADelegate);
         }
@@ -781,7 +781,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(186)]
-        public void Add_MouseDown(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_MouseDown(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the control's event name exactly.
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _Control, DelphiObject, FunctionPointer);
@@ -792,7 +792,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(187)]
-        public void Remove_MouseDown(IntPtr FunctionPointer)
+        public void Remove_MouseDown(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _Control, FunctionPointer);
         }
@@ -803,7 +803,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for MouseDown event</param>
         [DispId(188)]
-        public void Add_MouseDown(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_MouseDown(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseDown", _Control, DelphiObject, ADelegate);
         }
@@ -813,7 +813,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for MouseDown event</param>
         [DispId(189)]
-        public void Remove_MouseDown(Delegate ADelegate)
+        public void Remove_MouseDown(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseDown", _Control, ADelegate);
         }
@@ -852,7 +852,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(192)]
-        public void Add_PreviewMouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_PreviewMouseUp(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the control's event name exactly.
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseUp", _Control, DelphiObject, FunctionPointer);
@@ -863,7 +863,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(193)]
-        public void Remove_PreviewMouseUp(IntPtr FunctionPointer)
+        public void Remove_PreviewMouseUp(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseUp", _Control, FunctionPointer);
         }
@@ -874,7 +874,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for PreviewMouseUp event</param>
         [DispId(194)]
-        public void Add_PreviewMouseUp(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_PreviewMouseUp(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseUp", _Control, DelphiObject, ADelegate);
         }
@@ -884,7 +884,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for PreviewMouseUp event</param>
         [DispId(195)]
-        public void Remove_PreviewMouseUp(Delegate ADelegate)
+        public void Remove_PreviewMouseUp(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseUp", _Control, ADelegate);
         }
@@ -923,7 +923,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(198)]
-        public void Add_MouseUp(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_MouseUp(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the control's event name exactly.
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _Control, DelphiObject, FunctionPointer);
@@ -934,7 +934,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(199)]
-        public void Remove_MouseUp(IntPtr FunctionPointer)
+        public void Remove_MouseUp(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _Control, FunctionPointer);
         }
@@ -945,7 +945,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for MouseUp event</param>
         [DispId(200)]
-        public void Add_MouseUp(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_MouseUp(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseUp", _Control, DelphiObject, ADelegate);
         }
@@ -955,7 +955,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for MouseUp event</param>
         [DispId(201)]
-        public void Remove_MouseUp(Delegate ADelegate)
+        public void Remove_MouseUp(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseUp", _Control, ADelegate);
         }
@@ -994,7 +994,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(204)]
-        public void Add_PreviewMouseLeftButtonDown(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_PreviewMouseLeftButtonDown(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the control's event name exactly.
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonDown", _Control, DelphiObject, FunctionPointer);
@@ -1005,7 +1005,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(205)]
-        public void Remove_PreviewMouseLeftButtonDown(IntPtr FunctionPointer)
+        public void Remove_PreviewMouseLeftButtonDown(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonDown", _Control, FunctionPointer);
         }
@@ -1016,7 +1016,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for PreviewMouseLeftButtonDown event</param>
         [DispId(206)]
-        public void Add_PreviewMouseLeftButtonDown(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_PreviewMouseLeftButtonDown(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonDown", _Control, DelphiObject, ADelegate);
         }
@@ -1026,7 +1026,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for PreviewMouseLeftButtonDown event</param>
         [DispId(207)]
-        public void Remove_PreviewMouseLeftButtonDown(Delegate ADelegate)
+        public void Remove_PreviewMouseLeftButtonDown(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonDown", _Control, ADelegate);
         }
@@ -1064,7 +1064,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(210)]
-        public void Add_MouseLeftButtonDown(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_MouseLeftButtonDown(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the control's event name exactly.
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonDown", _Control, DelphiObject, FunctionPointer);
@@ -1075,7 +1075,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(211)]
-        public void Remove_MouseLeftButtonDown(IntPtr FunctionPointer)
+        public void Remove_MouseLeftButtonDown(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonDown", _Control, FunctionPointer);
         }
@@ -1086,7 +1086,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="ADelegate"> CLR ADelegate assigned for MouseLeftButtonDown event</param>
         [DispId(212)]
-        public void Add_MouseLeftButtonDown(IntPtr DelphiObject, Delegate ADelegate)
+        public void Add_MouseLeftButtonDown(VallaRel.IntPtr DelphiObject, VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.RegisterEventCallBack("MouseLeftButtonDown", _Control, DelphiObject, ADelegate);
         }
@@ -1096,7 +1096,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="ADelegate"> Delegate assigned for MouseLeftButtonDown event</param>
         [DispId(213)]
-        public void Remove_MouseLeftButtonDown(Delegate ADelegate)
+        public void Remove_MouseLeftButtonDown(VallaRel.Delegate ADelegate)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("MouseLeftButtonDown", _Control, ADelegate);
         }
@@ -1135,7 +1135,7 @@ using System.Windows.Controls;
         /// <param name="DelphiObject"> Delphi Object with event</param>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(216)]
-        public void Add_PreviewMouseLeftButtonUp(IntPtr DelphiObject, IntPtr FunctionPointer)
+        public void Add_PreviewMouseLeftButtonUp(VallaRel.IntPtr DelphiObject, VallaRel.IntPtr FunctionPointer)
         {
             // The string must match the control's event name exactly.
             ClrEventCallbacks.Instance.RegisterEventCallBack("PreviewMouseLeftButtonUp", _Control, DelphiObject, FunctionPointer);
@@ -1146,7 +1146,7 @@ using System.Windows.Controls;
         /// </summary>
         /// <param name="FunctionPointer"> Pointer for Delphi Function with event</param>
         [DispId(217)]
-        public void Remove_PreviewMouseLeftButtonUp(IntPtr FunctionPointer)
+        public void Remove_PreviewMouseLeftButtonUp(VallaRel.IntPtr FunctionPointer)
         {
             ClrEventCallbacks.Instance.UnRegisterEventCallBack("PreviewMouseLeftButtonUp", _Control, FunctionPointer);
         }

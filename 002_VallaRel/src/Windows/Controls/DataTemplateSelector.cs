@@ -13,7 +13,6 @@ using System.Windows.Documents.DocumentStructures;
 using System.Windows.Xps.Serialization;
 using System.Windows.Annotations.Storage;
 using System.Windows.Markup;
-using IExceptionSink=System.Windows.Markup.IExceptionSink;
 using System.Configuration.Assemblies;
 using System.Resources;
 using System.Windows.Shell;

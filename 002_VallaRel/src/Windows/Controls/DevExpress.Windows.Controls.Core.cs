@@ -24,18 +24,18 @@ namespace VallaRel.Windows.Controls
           /// to _Panel. Removal needs it because the wrapper is a separate delegate instance, and
           /// detaching the caller's handler directly would match nothing the panel holds.
           /// </summary>
-          private readonly Dictionary<Tuple<string, Delegate>, Delegate> _EventWrappers = new Dictionary<Tuple<string, Delegate>, Delegate>();
+          private readonly Dictionary<System.Tuple<string, System.Delegate>, System.Delegate> _EventWrappers = new Dictionary<System.Tuple<string, System.Delegate>, System.Delegate>();
 
           /// <summary>
           /// Records the wrapper under (EventName, Event) and returns it unchanged, so the caller
           /// can attach it in one expression. There is one entry per pair, so a later Add for an
           /// equal pair replaces the stored wrapper.
           /// </summary>
-          private T StoreHandler<T>(string EventName, Delegate Event, T Handler) where T : class
+          private T StoreHandler<T>(string EventName, System.Delegate Event, T Handler) where T : class
           {
                // Tuple keys compare their parts with Equals. Delegate equality compares target and
                // method, so an equal delegate built later by the host finds the same entry.
-               _EventWrappers[Tuple.Create(EventName, Event)] = Handler as Delegate;
+               _EventWrappers[System.Tuple.Create(EventName, Event)] = Handler as System.Delegate;
                return Handler;
           }
 
@@ -43,10 +43,10 @@ namespace VallaRel.Windows.Controls
           /// Looks up and forgets the wrapper stored for (EventName, Event). It returns null when
           /// no entry exists, for example when the handler was never added or was already removed.
           /// </summary>
-          private T TakeHandler<T>(string EventName, Delegate Event) where T : class
+          private T TakeHandler<T>(string EventName, System.Delegate Event) where T : class
           {
-               Delegate handler;
-               var key = Tuple.Create(EventName, Event);
+               System.Delegate handler;
+               var key = System.Tuple.Create(EventName, Event);
                // TryGetValue keeps a missing key from throwing, so an unknown pair reaches the
                // null return instead of an exception.
                if (!_EventWrappers.TryGetValue(key, out handler))

@@ -13,7 +13,6 @@ using System.Windows.Annotations;
 using System.Windows.Documents.DocumentStructures;
 using System.Windows.Annotations.Storage;
 using System.Windows.Markup;
-using IExceptionSink=System.Windows.Markup.IExceptionSink;
 using System.Resources;
 using System.Diagnostics.Tracing;
 namespace VallaRel.Windows.Controls{

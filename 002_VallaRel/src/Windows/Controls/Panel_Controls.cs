@@ -14,24 +14,24 @@ namespace VallaRel.Windows.Controls
         /// several events, and each of those gets its own wrapper. Dictionary is not synchronized,
         /// so Add_ and Remove_ calls must not run at the same time on different threads.
         /// </summary>
-        private readonly Dictionary<Tuple<string, Delegate>, Stack<Delegate>> _InputEventWrappers = new Dictionary<Tuple<string, Delegate>, Stack<Delegate>>();
+        private readonly Dictionary<System.Tuple<string, System.Delegate>, Stack<System.Delegate>> _InputEventWrappers = new Dictionary<System.Tuple<string, System.Delegate>, Stack<System.Delegate>>();
 
         /// <summary>
         /// Records one wrapper per Add call. Adding the same handler twice pushes two wrappers and
         /// subscribes twice, so the handler fires twice per event until it is removed twice.
         /// </summary>
-        private void KeepWrapper(string EventName, Delegate Handler, Delegate Wrapper)
+        private void KeepWrapper(string EventName, System.Delegate Handler, System.Delegate Wrapper)
         {
             // Tuple equality compares the delegate with Delegate.Equals, which compares target and
             // method. So a separate delegate instance for the same method and target still finds
             // this entry.
-            Tuple<string, Delegate> key = Tuple.Create(EventName, Handler);
-            Stack<Delegate> wrappers;
+            System.Tuple<string, System.Delegate> key = System.Tuple.Create(EventName, Handler);
+            Stack<System.Delegate> wrappers;
             if (!_InputEventWrappers.TryGetValue(key, out wrappers))
             {
                 // The stack is created on the first Add for a key. TakeWrapper removes the key
                 // again when its stack empties, so no empty stack stays in the map.
-                wrappers = new Stack<Delegate>();
+                wrappers = new Stack<System.Delegate>();
                 _InputEventWrappers.Add(key, wrappers);
             }
             wrappers.Push(Wrapper);
@@ -41,15 +41,15 @@ namespace VallaRel.Windows.Controls
         /// Hands back and forgets one wrapper for the key. It returns null when nothing is
         /// recorded, which lets Remove_ without a matching Add_ do nothing.
         /// </summary>
-        private T TakeWrapper<T>(string EventName, Delegate Handler) where T : class
+        private T TakeWrapper<T>(string EventName, System.Delegate Handler) where T : class
         {
-            Tuple<string, Delegate> key = Tuple.Create(EventName, Handler);
-            Stack<Delegate> wrappers;
+            System.Tuple<string, System.Delegate> key = System.Tuple.Create(EventName, Handler);
+            Stack<System.Delegate> wrappers;
             if (!_InputEventWrappers.TryGetValue(key, out wrappers))
                 return null;
             // Pop never sees an empty stack here, because a key is dropped as soon as its stack
             // reaches zero. With duplicates, the most recently added wrapper is taken first.
-            Delegate wrapper = wrappers.Pop();
+            System.Delegate wrapper = wrappers.Pop();
             if (wrappers.Count == 0)
                 _InputEventWrappers.Remove(key);
             // If the stored wrapper is not a T, this returns null and the caller unsubscribes

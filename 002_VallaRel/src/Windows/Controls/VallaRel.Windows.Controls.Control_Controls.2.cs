@@ -31,9 +31,9 @@ namespace VallaRel.Windows.Controls
         /// only the callable interface differs.
         /// </summary>
         [DispId(815)]
-        public IQueryAmbient AsIQueryAmbient()
+        public VallaRel.Windows.Markup.IQueryAmbient AsIQueryAmbient()
         {
-            return ClrUtils.Wrap<IQueryAmbient>(_Control);
+            return ClrUtils.Wrap<VallaRel.Windows.Markup.IQueryAmbient>(_Control);
         }
 
 

@@ -14,14 +14,8 @@ namespace VallaRel.Windows.Documents
     /// Each member carries a fixed DispId so that late-bound COM and script callers resolve it by
     /// number; changing or reusing a number breaks callers that cached it.
     /// </summary>
-    public class FixedDocument : IClrObject
+    public partial class FixedDocument : IClrObject
     {
-        /// <summary>
-        /// Every member forwards to this instance, so all calls throw NullReferenceException while
-        /// it is null.
-        /// </summary>
-        System.Windows.Documents.FixedDocument _FixedDocument = null;
-
         [DispId(666)]
         public void SetCurrentValue(DependencyProperty dp, ClrObject value)
         {

@@ -885,7 +885,7 @@ public void Remove_SizeChanged(System.Delegate ADelegate) {
 ClrEventCallbacks.Instance.UnRegisterEventCallBack("SizeChanged", (object)this._FixedPage, ADelegate);
 }
 [System.Runtime.InteropServices.DispId(115)]
-public void Add_Initialized(VallaRel.Delegates.EventHandler Event) {
+public void Add_Initialized(VallaRel.EventHandler Event) {
 if (Event != null) {
 this._FixedPage.Initialized += new System.EventHandler((object sender, System.EventArgs e) => {
 Event.Invoke(sender, (EventArgs)e);
@@ -893,7 +893,7 @@ Event.Invoke(sender, (EventArgs)e);
 }
 }
 [System.Runtime.InteropServices.DispId(116)]
-public void Remove_Initialized(VallaRel.Delegates.EventHandler Event) {
+public void Remove_Initialized(VallaRel.EventHandler Event) {
 if (Event != null) {
 this._FixedPage.Initialized -= new System.EventHandler((object sender, System.EventArgs e) => {
 Event.Invoke(sender, (EventArgs)e);

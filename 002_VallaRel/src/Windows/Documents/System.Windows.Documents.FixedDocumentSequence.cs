@@ -637,5 +637,25 @@ namespace VallaRel.Windows.Documents {
 		public bool CaptureStylus() {
 			return _FixedDocumentSequence.CaptureStylus();
 		}
+
+		[DispId(640)]
+		public new VallaRel.Type GetType() {
+			return (Type)_FixedDocumentSequence.GetType();
+		}
+
+		[DispId(641)]
+		public object Unwrap() {
+			return _FixedDocumentSequence;
+		}
+
+		[DispId(642)]
+		public VallaRel.IntPtr AsPointer() {
+			return ClrUtils.AsPointer(_FixedDocumentSequence);
+		}
+
+		[DispId(643)]
+		public ClrObject AsClrObject() {
+			return ClrUtils.AsClrObject(_FixedDocumentSequence);
+		}
 	}
 }

@@ -1188,7 +1188,7 @@ namespace VallaRel.Windows.Documents
 		/// and event args unchanged.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(92)]
-		public void Add_DataContextChanged(VallaRel.DependencyPropertyChangedEventHandler Event)
+		public void Add_DataContextChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.DataContextChanged += (sender, e) => 
@@ -1198,7 +1198,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[System.Runtime.InteropServices.DispId(93)]
-		public void Remove_DataContextChanged(VallaRel.DependencyPropertyChangedEventHandler Event)
+		public void Remove_DataContextChanged(VallaRel.Windows.DependencyPropertyChangedEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.DataContextChanged -= (sender, e) => 
@@ -1240,7 +1240,7 @@ namespace VallaRel.Windows.Documents
 		/// WPF RequestBringIntoView event.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(98)]
-		public void Add_RequestBringIntoView(VallaRel.RequestBringIntoViewEventHandler Event)
+		public void Add_RequestBringIntoView(VallaRel.Windows.RequestBringIntoViewEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.RequestBringIntoView += (sender, e) => 
@@ -1250,7 +1250,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[System.Runtime.InteropServices.DispId(99)]
-		public void Remove_RequestBringIntoView(VallaRel.RequestBringIntoViewEventHandler Event)
+		public void Remove_RequestBringIntoView(VallaRel.Windows.RequestBringIntoViewEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.RequestBringIntoView -= (sender, e) => 
@@ -1288,7 +1288,7 @@ namespace VallaRel.Windows.Documents
 		/// SizeChanged event, which WPF raises after layout changes the rendered size.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(104)]
-		public void Add_SizeChanged(VallaRel.SizeChangedEventHandler Event)
+		public void Add_SizeChanged(VallaRel.Windows.SizeChangedEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.SizeChanged += (sender, e) => 
@@ -1298,7 +1298,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[System.Runtime.InteropServices.DispId(105)]
-		public void Remove_SizeChanged(VallaRel.SizeChangedEventHandler Event)
+		public void Remove_SizeChanged(VallaRel.Windows.SizeChangedEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.SizeChanged -= (sender, e) => 
@@ -1383,7 +1383,7 @@ namespace VallaRel.Windows.Documents
 		/// Loaded subscription path here; there is no pointer-based overload.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(116)]
-		public void Add_Loaded(VallaRel.RoutedEventHandler Event)
+		public void Add_Loaded(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.Loaded += (sender, e) => 
@@ -1393,7 +1393,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[System.Runtime.InteropServices.DispId(117)]
-		public void Remove_Loaded(VallaRel.RoutedEventHandler Event)
+		public void Remove_Loaded(VallaRel.Windows.RoutedEventHandler Event)
 		{
 			if (Event != null)
 				_DocumentReference.Loaded -= (sender, e) => 

@@ -84,11 +84,11 @@ namespace VallaRel.Windows.Documents
 		/// later id and breaks callers compiled against the old ids.
 		/// </summary>
 		[DispId(0)]
-		public Uri Source
+		public VallaRel.Uri Source
 		{
 			get
 			{
-				return (Uri)_PageContent.Source;
+				return (VallaRel.Uri)_PageContent.Source;
 			}
 			set
 			{
@@ -1108,7 +1108,7 @@ namespace VallaRel.Windows.Documents
 		/// string must match the framework event's name exactly.
 		/// </summary>
 		[DispId(88)]
-		public void Add_GetPageRootCompleted(IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_GetPageRootCompleted(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("GetPageRootCompleted", _PageContent, DelphiObject, FunctionPointer);
 		}
@@ -1128,7 +1128,7 @@ namespace VallaRel.Windows.Documents
 		/// passed here is also the key that Remove_GetPageRootCompleted(Event) must be given later.
 		/// </summary>
 		[DispId(90)]
-		public void Add_GetPageRootCompleted(IntPtr DelphiObject, Event ADelegate)
+		public void Add_GetPageRootCompleted(VallaRel.IntPtr DelphiObject, Event ADelegate)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("GetPageRootCompleted", _PageContent, DelphiObject, ADelegate);
 		}
@@ -1143,7 +1143,7 @@ namespace VallaRel.Windows.Documents
 		/// No typed-handler overloads exist for them here.
 		/// </summary>
 		[DispId(92)]
-		public void Add_TargetUpdated(IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_TargetUpdated(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _PageContent, DelphiObject, FunctionPointer);
 		}
@@ -1155,7 +1155,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[DispId(94)]
-		public void Add_TargetUpdated(IntPtr DelphiObject, Event ADelegate)
+		public void Add_TargetUpdated(VallaRel.IntPtr DelphiObject, Event ADelegate)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("TargetUpdated", _PageContent, DelphiObject, ADelegate);
 		}
@@ -1166,7 +1166,7 @@ namespace VallaRel.Windows.Documents
 			ClrEventCallbacks.Instance.UnRegisterEventCallBack("TargetUpdated", _PageContent, ADelegate);
 		}
 		[DispId(96)]
-		public void Add_SourceUpdated(IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_SourceUpdated(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _PageContent, DelphiObject, FunctionPointer);
 		}
@@ -1178,7 +1178,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[DispId(98)]
-		public void Add_SourceUpdated(IntPtr DelphiObject, Event ADelegate)
+		public void Add_SourceUpdated(VallaRel.IntPtr DelphiObject, Event ADelegate)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("SourceUpdated", _PageContent, DelphiObject, ADelegate);
 		}
@@ -1211,7 +1211,7 @@ namespace VallaRel.Windows.Documents
 		/// registration can never be found again for removal.
 		/// </summary>
 		[DispId(102)]
-		public void Add_DataContextChanged(IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_DataContextChanged(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _PageContent, DelphiObject, FunctionPointer);
 		}
@@ -1223,7 +1223,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[DispId(104)]
-		public void Add_DataContextChanged(IntPtr DelphiObject, Event ADelegate)
+		public void Add_DataContextChanged(VallaRel.IntPtr DelphiObject, Event ADelegate)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("DataContextChanged", _PageContent, DelphiObject, ADelegate);
 		}
@@ -1252,7 +1252,7 @@ namespace VallaRel.Windows.Documents
 				_PageContent.RequestBringIntoView -= (sender, e) => Event(sender, (RequestBringIntoViewEventArgs)e);
 		}
 		[DispId(108)]
-		public void Add_RequestBringIntoView(IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("RequestBringIntoView", _PageContent, DelphiObject, FunctionPointer);
 		}
@@ -1264,7 +1264,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[DispId(110)]
-		public void Add_RequestBringIntoView(IntPtr DelphiObject, Event ADelegate)
+		public void Add_RequestBringIntoView(VallaRel.IntPtr DelphiObject, Event ADelegate)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("RequestBringIntoView", _PageContent, DelphiObject, ADelegate);
 		}
@@ -1293,7 +1293,7 @@ namespace VallaRel.Windows.Documents
 				_PageContent.SizeChanged -= (sender, e) => Event(sender, (SizeChangedEventArgs)e);
 		}
 		[DispId(114)]
-		public void Add_SizeChanged(IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _PageContent, DelphiObject, FunctionPointer);
 		}
@@ -1305,7 +1305,7 @@ namespace VallaRel.Windows.Documents
 		}
 
 		[DispId(116)]
-		public void Add_SizeChanged(IntPtr DelphiObject, Event ADelegate)
+		public void Add_SizeChanged(VallaRel.IntPtr DelphiObject, Event ADelegate)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("SizeChanged", _PageContent, DelphiObject, ADelegate);
 		}
@@ -1321,24 +1321,24 @@ namespace VallaRel.Windows.Documents
 		/// reads true.
 		/// </summary>
 		[DispId(118)]
-		public void Add_Initialized(EventHandler Event)
+		public void Add_Initialized(VallaRel.EventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.Initialized += (sender, e) => Event(sender, (EventArgs)e);
+				_PageContent.Initialized += (sender, e) => Event(sender, (VallaRel.EventArgs)e);
 		}
 
 		[DispId(119)]
-		public void Remove_Initialized(EventHandler Event)
+		public void Remove_Initialized(VallaRel.EventHandler Event)
 		{
 			if(Event != null)
-				_PageContent.Initialized -= (sender, e) => Event(sender, (EventArgs)e);
+				_PageContent.Initialized -= (sender, e) => Event(sender, (VallaRel.EventArgs)e);
 		}
 		/// <summary>
 		/// Initialized offers a typed-handler pair and a pointer-based attach here. Native code
 		/// using the pointer form has no matching remove in this class.
 		/// </summary>
 		[DispId(120)]
-		public void Add_Initialized(IntPtr DelphiObject, SumType FunctionPointer)
+		public void Add_Initialized(VallaRel.IntPtr DelphiObject, SumType FunctionPointer)
 		{
 			ClrEventCallbacks.Instance.RegisterEventCallBack("Initialized", _PageContent, DelphiObject, FunctionPointer);
 		}

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using Interfaces = VallaRel.Windows.Input.Interfaces;
+using Interfaces = VallaRel.Windows.Input;
 using Stuff = VallaRel.Windows;
 
 namespace VallaRel.Windows.Input

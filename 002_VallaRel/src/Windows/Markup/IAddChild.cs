@@ -20,7 +20,6 @@ namespace VallaRel.Windows.Markup
 
 		private System.Windows.Markup.IAddChild clrObject;
 
-		[ComVisible(false)]
 		public IAddChild(System.Windows.Markup.IAddChild iAddChild)
 		{
 			this.clrObject = iAddChild;

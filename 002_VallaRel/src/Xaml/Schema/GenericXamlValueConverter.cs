@@ -116,11 +116,11 @@ namespace VallaRel.Xaml.Schema
 			System.Type type = typeof(XamlValueConverter<>).MakeGenericType((System.Type)t);
 			if (args.Length != 0)
 			{
-				_instance = new ClrObject(Activator.CreateInstance(type, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(type, args));
 			}
 			else
 			{
-				_instance = new ClrObject(Activator.CreateInstance(type));
+				_instance = new ClrObject(System.Activator.CreateInstance(type));
 			}
 			_t = t;
 		}

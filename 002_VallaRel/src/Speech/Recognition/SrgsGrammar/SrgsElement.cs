@@ -23,11 +23,11 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 		
 		}
 		[DispId(1)]
-		public VallaRel.Scripting.ClrObject GetLifetimeService_()
+		public VallaRel.ClrObject GetLifetimeService_()
 		{
 			// Same call as GetLifetimeService, but wraps the result as a ClrObject for clients
 			// that cannot hold raw CLR objects.
-			return (VallaRel.Scripting.ClrObject)Common.ClrUtils.AsClrObject(this._SrgsElement.GetLifetimeService());
+			return (VallaRel.ClrObject)Common.ClrUtils.AsClrObject(this._SrgsElement.GetLifetimeService());
 		
 		}
 		[DispId(2)]
@@ -37,11 +37,11 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 		
 		}
 		[DispId(3)]
-		public VallaRel.Scripting.ClrObject InitializeLifetimeService_()
+		public VallaRel.ClrObject InitializeLifetimeService_()
 		{
 			// Wrapped form of InitializeLifetimeService, following the same naming pattern with
 			// the trailing underscore.
-			return (VallaRel.Scripting.ClrObject)Common.ClrUtils.AsClrObject(this._SrgsElement.InitializeLifetimeService());
+			return (VallaRel.ClrObject)Common.ClrUtils.AsClrObject(this._SrgsElement.InitializeLifetimeService());
 		
 		}
 		[DispId(4)]
@@ -130,13 +130,13 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 			return srgsElement._SrgsElement;
 		
 		}
-		public static implicit operator SrgsElement(VallaRel.Scripting.ClrObject rObject)
+		public static implicit operator SrgsElement(VallaRel.ClrObject rObject)
 		{
 			if(rObject == null) return null;
 			// Throws InvalidCastException if the unwrapped object is not an SrgsElement.
 			return new SrgsElement((System.Speech.Recognition.SrgsGrammar.SrgsElement)Common.ClrUtils.UnwrapObject(rObject));
 		}
-		public static implicit operator VallaRel.Scripting.ClrObject(SrgsElement srgsElement)
+		public static implicit operator VallaRel.ClrObject(SrgsElement srgsElement)
 		{
 			if(srgsElement == null) return null;
 			return Common.ClrUtils.AsClrObject(srgsElement._SrgsElement);

@@ -234,13 +234,13 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 			return srgsRule._SrgsRule;
 		
 		}
-		public static implicit operator SrgsRule(VallaRel.Scripting.ClrObject rObject)
+		public static implicit operator SrgsRule(VallaRel.ClrObject rObject)
 		{
 			if(rObject == null) return null;
 			// Throws InvalidCastException if the unwrapped object is not an SrgsRule.
 			return new SrgsRule((System.Speech.Recognition.SrgsGrammar.SrgsRule)Common.ClrUtils.UnwrapObject(rObject));
 		}
-		public static implicit operator VallaRel.Scripting.ClrObject(SrgsRule srgsRule)
+		public static implicit operator VallaRel.ClrObject(SrgsRule srgsRule)
 		{
 			if(srgsRule == null) return null;
 			return Common.ClrUtils.AsClrObject(srgsRule._SrgsRule);

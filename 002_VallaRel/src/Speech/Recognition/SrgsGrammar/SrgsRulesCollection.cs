@@ -273,13 +273,13 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 			return srgsRulesCollection._SrgsRulesCollection;
 		
 		}
-		public static implicit operator SrgsRulesCollection(VallaRel.Scripting.ClrObject rObject)
+		public static implicit operator SrgsRulesCollection(VallaRel.ClrObject rObject)
 		{
 			if(rObject == null) return null;
 			// Throws InvalidCastException when the unwrapped object is not an SrgsRulesCollection.
 			return new SrgsRulesCollection((System.Speech.Recognition.SrgsGrammar.SrgsRulesCollection)Common.ClrUtils.UnwrapObject(rObject));
 		}
-		public static implicit operator VallaRel.Scripting.ClrObject(SrgsRulesCollection srgsRulesCollection)
+		public static implicit operator VallaRel.ClrObject(SrgsRulesCollection srgsRulesCollection)
 		{
 			if(srgsRulesCollection == null) return null;
 			return Common.ClrUtils.AsClrObject(srgsRulesCollection._SrgsRulesCollection);

@@ -164,7 +164,7 @@ namespace VallaRel.Windows.Media.Media3D
         [DispId(9)]
         public string ToString(IFormatProvider provider)
         {
-            return _Size3D.ToString(ClrUtils.UnWrap<IFormatProvider>(provider));
+            return _Size3D.ToString(ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
         
         [DispId(10)]
@@ -491,7 +491,7 @@ namespace VallaRel.Windows.Media.Media3D
         {
             if (Event != null)
             {
-                _Transform3D.Changed += new EventHandler((sender, e) =>
+                _Transform3D.Changed += new System.EventHandler((sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
                 });
@@ -503,7 +503,7 @@ namespace VallaRel.Windows.Media.Media3D
         {
             if (Event != null)
             {
-                _Transform3D.Changed -= new EventHandler((sender, e) =>
+                _Transform3D.Changed -= new System.EventHandler((sender, e) =>
                 {
                     Event(sender, (EventArgs)e);
                 });
@@ -625,7 +625,7 @@ namespace VallaRel.Windows.Media.Media3D
         [DispId(26)]
         public string ToString(IFormatProvider provider)
         {
-            return _Transform3D.ToString(ClrUtils.UnWrap<IFormatProvider>(provider));
+            return _Transform3D.ToString(ClrUtils.UnWrap<System.IFormatProvider>(provider));
         }
         
         [DispId(27)]

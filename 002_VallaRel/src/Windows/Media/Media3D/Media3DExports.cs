@@ -124,7 +124,7 @@ namespace VallaRel.Windows.Media.Media3D
         [System.Runtime.InteropServices.DispId(9)]
         public string ToString(IFormatProvider provider)
         {
-            return _Point3D.ToString(provider.UnWrap());
+            return _Point3D.ToString(provider.UnWrap<System.IFormatProvider>());
         }
 
         [System.Runtime.InteropServices.DispId(10)]
@@ -391,7 +391,7 @@ namespace VallaRel.Windows.Media.Media3D
         [System.Runtime.InteropServices.DispId(19)]
         public string ToString(IFormatProvider provider)
         {
-            return _GeneralTransform3D.ToString(provider.UnWrap());
+            return _GeneralTransform3D.ToString(provider.UnWrap<System.IFormatProvider>());
         }
 
         [System.Runtime.InteropServices.DispId(20)]
@@ -839,7 +839,7 @@ namespace VallaRel.Windows.Media.Media3D
         [System.Runtime.InteropServices.DispId(23)]
         public string ToString(IFormatProvider provider)
         {
-            return _Rect3D.ToString(provider.UnWrap());
+            return _Rect3D.ToString(provider.UnWrap<System.IFormatProvider>());
         }
 
         [System.Runtime.InteropServices.DispId(24)]
