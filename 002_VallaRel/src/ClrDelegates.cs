@@ -783,9 +783,9 @@ namespace VallaRel.Windows.Input
     public delegate void ExecutedRoutedEventHandler(object sender, global::VallaRel.Windows.Input.ExecutedRoutedEventArgs e);
     public delegate void KeyboardFocusChangedEventHandler(object sender, global::VallaRel.Windows.Input.KeyboardFocusChangedEventArgs e);
     public delegate void KeyEventHandler(object sender, global::System.Windows.Input.KeyEventArgs e);
-    public delegate void KeyEventHandler_Input(object sender, global::System.Windows.Input.KeyEventArgs e);
+    public delegate void KeyEventHandler_Input(object sender, global::VallaRel.Windows.Input.KeyEventArgs_Input e);
     public delegate void MouseButtonEventHandler(object sender, global::VallaRel.Windows.Input.MouseButtonEventArgs e);
-    public delegate void MouseEventHandler_Input(object sender, global::System.Windows.Input.MouseEventArgs e);
+    public delegate void MouseEventHandler_Input(object sender, global::VallaRel.Windows.Input.MouseEventArgs_Input e);
     public delegate void MouseWheelEventHandler(object sender, global::VallaRel.Windows.Input.MouseWheelEventArgs e);
     public delegate void NotifyInputEventHandler(object sender, global::VallaRel.Windows.Input.NotifyInputEventArgs e);
     public delegate void PreProcessInputEventHandler(object sender, global::VallaRel.Windows.Input.PreProcessInputEventArgs e);

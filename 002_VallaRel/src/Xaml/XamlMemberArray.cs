@@ -8,21 +8,18 @@ using VallaRel.Collections.ObjectModel;
 
 namespace VallaRel.Xaml
 {
-    using Array = System.Array;
-    using XamlMember = System.Xaml.XamlMember;
-
     public class XamlMemberArray : IClrObject
     {
-        private XamlMember[] _array;
+        private System.Xaml.XamlMember[] _array;
 
         public XamlMemberArray(Array array)
         {
             // The cast throws InvalidCastException for any array that is not exactly XamlMember[].
             // A null array passes through and leaves _array null.
-            _array = (XamlMember[]) array;
+            _array = (System.Xaml.XamlMember[]) array;
         }
 
-        public XamlMemberArray(XamlMember[] array)
+        public XamlMemberArray(System.Xaml.XamlMember[] array)
         {
             _array = array;
         }
@@ -30,7 +27,7 @@ namespace VallaRel.Xaml
         public XamlMemberArray(int Capacity)
         {
             // Every slot starts as null. A negative Capacity throws.
-            _array = new XamlMember[Capacity];
+            _array = new System.Xaml.XamlMember[Capacity];
         }
 
         public XamlMemberArray(ClrObject array)
@@ -43,13 +40,13 @@ namespace VallaRel.Xaml
             }
             else if (array.IsArray)
             {
-                _array = (XamlMember[])ClrUtils.UnWrapArray(array);
+                _array = (System.Xaml.XamlMember[])ClrUtils.UnWrapArray(array);
             }
             else
             {
                 // Any non-array value becomes a one-element array. The cast throws
                 // InvalidCastException if the value is not a XamlMember.
-                _array = new XamlMember[] { (XamlMember)array.Unwrap() };
+                _array = new System.Xaml.XamlMember[] { (System.Xaml.XamlMember)array.Unwrap() };
             }
         }
 
@@ -58,7 +55,7 @@ namespace VallaRel.Xaml
             _array = null;
         }
         
-        public static implicit operator XamlMemberArray(XamlMember[] array)
+        public static implicit operator XamlMemberArray(System.Xaml.XamlMember[] array)
         {
             // A null source maps to a null wrapper, so late-bound callers can pass or receive
             // nothing.
@@ -66,7 +63,7 @@ namespace VallaRel.Xaml
             return new XamlMemberArray(array);
         }
 
-        public static implicit operator XamlMember[](XamlMemberArray array)
+        public static implicit operator System.Xaml.XamlMember[](XamlMemberArray array)
         {
             if (array == null) { return null; }; 
             // This hands out the live array, not a copy.
@@ -152,7 +149,7 @@ namespace VallaRel.Xaml
             // The array must already be sorted with the same ordering. A negative result is the
             // bitwise complement of the insertion point, so -3 means the value belongs at index 2.
             // Elements must be comparable by the default comparer.
-            return Array.BinarySearch(_array, value);
+            return System.Array.BinarySearch(_array, value);
         }
         
         [System.Runtime.InteropServices.DispId(10)]
@@ -160,26 +157,26 @@ namespace VallaRel.Xaml
         {
             // A null comparer falls back to the default comparer. Otherwise the underlying object
             // of the wrapped comparer is used.
-            return Array.BinarySearch(_array, value, comparer == null ? null : comparer.AsObject);
+            return System.Array.BinarySearch(_array, value, comparer == null ? null : comparer.AsObject);
         }
         
         [System.Runtime.InteropServices.DispId(11)]
         public int BinarySearch(int index, int length, XamlMember value)
         {
             // Only index through index + length - 1 are searched. That range must be sorted.
-            return Array.BinarySearch(_array, index, length, value);
+            return System.Array.BinarySearch(_array, index, length, value);
         }
         
         [System.Runtime.InteropServices.DispId(12)]
         public int BinarySearch(int index, int length, XamlMember value, IComparer comparer)
         {
-            return Array.BinarySearch(_array, index, length, value, comparer == null ? null : comparer.AsObject);
+            return System.Array.BinarySearch(_array, index, length, value, comparer == null ? null : comparer.AsObject);
         }
         
         [System.Runtime.InteropServices.DispId(13)]
         public void Clear(int index, int length)
         {
-            Array.Clear(_array, index, length);
+            System.Array.Clear(_array, index, length);
         }
         
         [System.Runtime.InteropServices.DispId(14)]
@@ -195,32 +192,32 @@ namespace VallaRel.Xaml
         {
             // Unlike Copy, ConstrainedCopy either copies everything or leaves the destination
             // unchanged when it fails.
-            Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
         
         [System.Runtime.InteropServices.DispId(16)]
         public void Copy(Array destinationArray, int length)
         {
             // The copy always starts at index 0 of both arrays.
-            Array.Copy(_array, destinationArray, length);
+            System.Array.Copy(_array, destinationArray, length);
         }
         
         [System.Runtime.InteropServices.DispId(17)]
         public void Copy(Array destinationArray, long length)
         {
-            Array.Copy(_array, destinationArray, length);
+            System.Array.Copy(_array, destinationArray, length);
         }
         
         [System.Runtime.InteropServices.DispId(18)]
         public void Copy(int sourceIndex, Array destinationArray, int destinationIndex, int length)
         {
-            Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
         
         [System.Runtime.InteropServices.DispId(19)]
         public void Copy(long sourceIndex, Array destinationArray, long destinationIndex, long length)
         {
-            Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
         }
         
         [System.Runtime.InteropServices.DispId(20)]
@@ -290,26 +287,26 @@ namespace VallaRel.Xaml
         [System.Runtime.InteropServices.DispId(30)]
         public XamlMember GetValue(int index)
         {
-            return (XamlMember) _array.GetValue(index);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue(index);
         }
         
         [System.Runtime.InteropServices.DispId(31)]
         public XamlMember GetValue(long index)
         {
-            return (XamlMember) _array.GetValue(index);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue(index);
         }
         
         [System.Runtime.InteropServices.DispId(32)]
         public XamlMember GetValue(Int32Array indices)
         {
             // The index array must contain exactly one entry, matching the rank of one.
-            return (XamlMember) _array.GetValue((int[])indices);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue((int[])indices);
         }
         
         [System.Runtime.InteropServices.DispId(33)]
         public XamlMember GetValue(Int64Array indices)
         {
-            return (XamlMember) _array.GetValue((long[])indices);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue((long[])indices);
         }
         
         [System.Runtime.InteropServices.DispId(34)]
@@ -317,31 +314,31 @@ namespace VallaRel.Xaml
         {
             // The element array is single-dimensional. Overloads taking two or three indices
             // therefore throw ArgumentException from the runtime.
-            return (XamlMember) _array.GetValue(index1, index2);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue(index1, index2);
         }
         
         [System.Runtime.InteropServices.DispId(35)]
         public XamlMember GetValue(long index1, long index2)
         {
-            return (XamlMember) _array.GetValue(index1, index2);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue(index1, index2);
         }
         
         [System.Runtime.InteropServices.DispId(36)]
         public XamlMember GetValue(int index1, int index2, int index3)
         {
-            return (XamlMember) _array.GetValue(index1, index2, index3);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue(index1, index2, index3);
         }
         
         [System.Runtime.InteropServices.DispId(37)]
         public XamlMember GetValue(long index1, long index2, long index3)
         {
-            return (XamlMember) _array.GetValue(index1, index2, index3);
+            return (XamlMember)(System.Xaml.XamlMember) _array.GetValue(index1, index2, index3);
         }
         
         [System.Runtime.InteropServices.DispId(38)]
         public int IndexOf(XamlMember value)
         {
-            return Array.IndexOf(_array, value);
+            return System.Array.IndexOf(_array, value);
         }
         
         [System.Runtime.InteropServices.DispId(39)]
@@ -349,13 +346,13 @@ namespace VallaRel.Xaml
         {
             // The search runs from startIndex to the end. Equality is the default Equals of
             // XamlMember.
-            return Array.IndexOf(_array, value, startIndex);
+            return System.Array.IndexOf(_array, value, startIndex);
         }
         
         [System.Runtime.InteropServices.DispId(40)]
         public int IndexOf(XamlMember value, int startIndex, int count)
         {
-            return Array.IndexOf(_array, value, startIndex, count);
+            return System.Array.IndexOf(_array, value, startIndex, count);
         }
         
         [System.Runtime.InteropServices.DispId(41)]
@@ -369,32 +366,32 @@ namespace VallaRel.Xaml
         [System.Runtime.InteropServices.DispId(42)]
         public int LastIndexOf(XamlMember value)
         {
-            return Array.LastIndexOf(_array, value);
+            return System.Array.LastIndexOf(_array, value);
         }
         
         [System.Runtime.InteropServices.DispId(43)]
         public int LastIndexOf(XamlMember value, int startIndex)
         {
             // The search runs backward from startIndex toward index 0.
-            return Array.LastIndexOf(_array, value, startIndex);
+            return System.Array.LastIndexOf(_array, value, startIndex);
         }
         
         [System.Runtime.InteropServices.DispId(44)]
         public int LastIndexOf(XamlMember value, int startIndex, int count)
         {
-            return Array.LastIndexOf(_array, value, startIndex, count);
+            return System.Array.LastIndexOf(_array, value, startIndex, count);
         }
 
         [System.Runtime.InteropServices.DispId(45)]
         public void Reverse()
         {
-            Array.Reverse(_array);
+            System.Array.Reverse(_array);
         }
 
         [System.Runtime.InteropServices.DispId(46)]
         public void Reverse(int index, int length)
         {
-            Array.Reverse(_array, index, length);
+            System.Array.Reverse(_array, index, length);
         }
 
         [System.Runtime.InteropServices.DispId(47)]
@@ -448,7 +445,7 @@ namespace VallaRel.Xaml
         [System.Runtime.InteropServices.DispId(55)]
         public void Sort()
         {
-            Array.Sort(_array);
+            System.Array.Sort(_array);
         }
 
         [System.Runtime.InteropServices.DispId(56)]
@@ -456,43 +453,43 @@ namespace VallaRel.Xaml
         {
             // This sorts the arrays passed in, with keys driving the order of items. It neither
             // reads nor changes this wrapper's array.
-            Array.Sort(keys, items);
+            System.Array.Sort(keys, items);
         }
 
         [System.Runtime.InteropServices.DispId(57)]
         public void Sort(IComparer comparer)
         {
-            Array.Sort(_array, comparer == null ? null : comparer.AsObject);
+            System.Array.Sort(_array, comparer == null ? null : comparer.AsObject);
         }
 
         [System.Runtime.InteropServices.DispId(58)]
         public void Sort(Array keys, Array items, IComparer comparer)
         {
-            Array.Sort(keys, items, comparer == null ? null : comparer.AsObject);
+            System.Array.Sort(keys, items, comparer == null ? null : comparer.AsObject);
         }
 
         [System.Runtime.InteropServices.DispId(59)]
         public void Sort(int index, int length)
         {
-            Array.Sort(_array, index, length);
+            System.Array.Sort(_array, index, length);
         }
 
         [System.Runtime.InteropServices.DispId(60)]
         public void Sort(Array keys, Array items, int index, int length)
         {
-            Array.Sort(keys, items, index, length);
+            System.Array.Sort(keys, items, index, length);
         }
 
         [System.Runtime.InteropServices.DispId(61)]
         public void Sort(int index, int length, IComparer comparer)
         {
-            Array.Sort(_array, index, length, comparer == null ? null : comparer.AsObject);
+            System.Array.Sort(_array, index, length, comparer == null ? null : comparer.AsObject);
         }
 
         [System.Runtime.InteropServices.DispId(62)]
         public void Sort(Array keys, Array items, int index, int length, IComparer comparer)
         {
-            Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
+            System.Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
         }
 
         [System.Runtime.InteropServices.DispId(63)]
@@ -534,7 +531,7 @@ namespace VallaRel.Xaml
             // References handed out earlier through AsArray, Unwrap, an implicit conversion or a
             // shared wrapper still point to the old array. Growing pads with null, and a negative
             // newSize throws.
-            Array.Resize(ref _array, newSize);
+            System.Array.Resize(ref _array, newSize);
         }
         
         [System.Runtime.InteropServices.DispId(69)]
@@ -549,7 +546,7 @@ namespace VallaRel.Xaml
         {
             // The wrapper around the read-only view still reads the live _array. Writes through
             // this wrapper show up in the view until Resize swaps in a new array.
-            return VallaRel.Common.ClrUtils.Wrap<GenericReadOnlyCollection>(Array.AsReadOnly(_array));
+            return VallaRel.Common.ClrUtils.Wrap<GenericReadOnlyCollection>(System.Array.AsReadOnly(_array));
         }
         
         [System.Runtime.InteropServices.DispId(71)]
@@ -558,7 +555,7 @@ namespace VallaRel.Xaml
             // The predicate is unwrapped again for every element. The cast throws
             // InvalidCastException unless the unwrapped object is a Predicate<XamlMember>, so an
             // empty array never reaches it.
-            return Array.Exists(_array, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.Exists(_array, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(72)]
@@ -566,7 +563,7 @@ namespace VallaRel.Xaml
         {
             // When no element matches, this returns null, and so does a null element that matches.
             // Use FindIndex to tell the two apart.
-            return Array.Find(_array, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.Find(_array, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(73)]
@@ -574,14 +571,14 @@ namespace VallaRel.Xaml
         {
             // The result is a new array, turned into a new wrapper by the implicit conversion.
             // When nothing matches, the result has length zero, not null.
-            return Array.FindAll(_array, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindAll(_array, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(74)]
         public int FindIndex(GenericPredicate match)
         {
             // This returns -1 when nothing matches.
-            return Array.FindIndex(_array, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindIndex(_array, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(75)]
@@ -589,7 +586,7 @@ namespace VallaRel.Xaml
         {
             // The search starts at startIndex and runs to the end. A startIndex equal to Length is
             // accepted and yields -1.
-            return Array.FindIndex(_array, startIndex, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindIndex(_array, startIndex, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(76)]
@@ -597,26 +594,26 @@ namespace VallaRel.Xaml
         {
             // The search covers startIndex to startIndex + count - 1. For example, 2 and 3 check
             // indices 2, 3 and 4.
-            return Array.FindIndex(_array, startIndex, count, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindIndex(_array, startIndex, count, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(77)]
         public XamlMember FindLast(GenericPredicate match)
         {
-            return Array.FindLast(_array, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindLast(_array, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(78)]
         public int FindLastIndex(GenericPredicate match)
         {
-            return Array.FindLastIndex(_array, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindLastIndex(_array, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(79)]
         public int FindLastIndex(int startIndex, GenericPredicate match)
         {
             // The search runs backward from startIndex toward index 0.
-            return Array.FindLastIndex(_array, startIndex, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindLastIndex(_array, startIndex, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(80)]
@@ -624,7 +621,7 @@ namespace VallaRel.Xaml
         {
             // The search runs backward over count elements ending at startIndex. For example, 5
             // and 3 check indices 5, 4 and 3.
-            return Array.FindLastIndex(_array, startIndex, count, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.FindLastIndex(_array, startIndex, count, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
         
         [System.Runtime.InteropServices.DispId(81)]
@@ -632,14 +629,14 @@ namespace VallaRel.Xaml
         {
             // The action is cast to Action<XamlMember>. A wrapped object of any other delegate
             // type throws on the first element.
-            Array.ForEach(_array, a => { ((Action<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(action))(a); });
+            System.Array.ForEach(_array, a => { ((Action<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(action))(a); });
         }
         
         [System.Runtime.InteropServices.DispId(82)]
         public bool TrueForAll(GenericPredicate match)
         {
             // An empty array yields true without the predicate ever running.
-            return Array.TrueForAll(_array, a => ((Predicate<XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
+            return System.Array.TrueForAll(_array, a => ((Predicate<System.Xaml.XamlMember>)VallaRel.Common.ClrUtils.UnwrapObject(match))(a));
         }
     }
 }

@@ -87,7 +87,7 @@ namespace VallaRel.Windows.Documents
         public DocumentPaginator DocumentPaginator => (DocumentPaginator)_FixedDocument.DocumentPaginator;
 
         [DispId(1)]
-        public PageContentCollection Pages => (PageContentCollection)_FixedDocument.Pages;
+        public System.Windows.Documents.PageContentCollection Pages => _FixedDocument.Pages;
 
         [DispId(2)]
         public object PrintTicket
