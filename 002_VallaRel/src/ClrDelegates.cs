@@ -689,6 +689,7 @@ namespace VallaRel.Windows
 namespace VallaRel.Windows.Controls
 {
     public delegate void ContextMenuEventHandler(object sender, global::VallaRel.Windows.Controls.ContextMenuEventArgs e);
+    public delegate global::VallaRel.Windows.Controls.GroupStyle GroupStyleSelector(global::VallaRel.Windows.Data.CollectionViewGroup group, int level);
     public delegate void ToolTipEventHandler(object sender, global::VallaRel.Windows.Controls.ToolTipEventArgs e);
 }
 
@@ -788,9 +789,9 @@ namespace VallaRel.Windows.Input
     public delegate void ExecutedRoutedEventHandler(object sender, global::VallaRel.Windows.Input.ExecutedRoutedEventArgs e);
     public delegate void KeyboardFocusChangedEventHandler(object sender, global::VallaRel.Windows.Input.KeyboardFocusChangedEventArgs e);
     public delegate void KeyEventHandler(object sender, global::System.Windows.Input.KeyEventArgs e);
-    public delegate void KeyEventHandler_Input(object sender, global::System.Windows.Input.KeyEventArgs e);
+    public delegate void KeyEventHandler_Input(object sender, global::VallaRel.Windows.Input.KeyEventArgs_Input e);
     public delegate void MouseButtonEventHandler(object sender, global::VallaRel.Windows.Input.MouseButtonEventArgs e);
-    public delegate void MouseEventHandler_Input(object sender, global::System.Windows.Input.MouseEventArgs e);
+    public delegate void MouseEventHandler_Input(object sender, global::VallaRel.Windows.Input.MouseEventArgs_Input e);
     public delegate void MouseWheelEventHandler(object sender, global::VallaRel.Windows.Input.MouseWheelEventArgs e);
     public delegate void NotifyInputEventHandler(object sender, global::VallaRel.Windows.Input.NotifyInputEventArgs e);
     public delegate void PreProcessInputEventHandler(object sender, global::VallaRel.Windows.Input.PreProcessInputEventArgs e);
