@@ -24,12 +24,10 @@ using VallaRel.Net.Configuration;
 using VallaRel.Speech.Synthesis;
 using VallaRel.Globalization;
 using ArrayList = VallaRel.Collections.ArrayList;
-using Exception = VallaRel.Sys.Exception;
-using Object = VallaRel.Sys.Object;
-using String = VallaRel.Sys.String;
-using Math = VallaRel.Sys.Math;
-using Array = VallaRel.Sys.Array;
-using Environment = VallaRel.Sys.Environment;
+using Exception = VallaRel.Exception;
+using Math = VallaRel.Math;
+using Array = VallaRel.Array;
+using Environment = VallaRel.Environment;
 using System;
 using System.Runtime.InteropServices;
 
@@ -102,19 +100,19 @@ namespace VallaRel.ComponentModel
         /// reusing an id breaks any caller that cached it.
         /// </summary>
         [DispId(0)]
-        public Boolean CanConvertFrom(global::VallaRel.SystemType.Type sourceType){
+        public Boolean CanConvertFrom(global::VallaRel.Type sourceType){
             return _TypeConverter.CanConvertFrom((System.Type) (sourceType));
             }
         [DispId(1)]
-        public Boolean CanConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, global::VallaRel.SystemType.Type sourceType){
+        public Boolean CanConvertFrom(VallaRel.ComponentModel.ITypeDescriptorContext context, global::VallaRel.Type sourceType){
             return _TypeConverter.CanConvertFrom(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Type) (sourceType));
             }
         [DispId(2)]
-        public Boolean CanConvertTo(global::VallaRel.SystemType.Type destinationType){
+        public Boolean CanConvertTo(global::VallaRel.Type destinationType){
             return _TypeConverter.CanConvertTo((System.Type) (destinationType));
             }
         [DispId(3)]
-        public Boolean CanConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, global::VallaRel.SystemType.Type destinationType){
+        public Boolean CanConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, global::VallaRel.Type destinationType){
             return _TypeConverter.CanConvertTo(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Type) (destinationType));
             }
         [DispId(4)]
@@ -174,19 +172,19 @@ namespace VallaRel.ComponentModel
             return ClrUtils.AsClrObject(_TypeConverter.ConvertFromString(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo) (culture), text));
             }
         [DispId(18)]
-        public object ConvertTo(System.Object value, global::VallaRel.SystemType.Type destinationType){
+        public object ConvertTo(System.Object value, global::VallaRel.Type destinationType){
             return _TypeConverter.ConvertTo(ClrUtils.UnwrapObject(value), (System.Type) (destinationType));
             }
         [DispId(19)]
-        public ClrObject ConvertTo(ClrObject value, global::VallaRel.SystemType.Type destinationType){
+        public ClrObject ConvertTo(ClrObject value, global::VallaRel.Type destinationType){
             return ClrUtils.AsClrObject(_TypeConverter.ConvertTo(ClrUtils.UnwrapObject(value), (System.Type) (destinationType)));
             }
         [DispId(20)]
-        public object ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, System.Object value, global::VallaRel.SystemType.Type destinationType){
+        public object ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, System.Object value, global::VallaRel.Type destinationType){
             return _TypeConverter.ConvertTo(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo) (culture), ClrUtils.UnwrapObject(value), (System.Type) (destinationType));
             }
         [DispId(21)]
-        public ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, ClrObject value, global::VallaRel.SystemType.Type destinationType){
+        public ClrObject ConvertTo(VallaRel.ComponentModel.ITypeDescriptorContext context, VallaRel.Globalization.CultureInfo culture, ClrObject value, global::VallaRel.Type destinationType){
             return ClrUtils.AsClrObject(_TypeConverter.ConvertTo(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), (System.Globalization.CultureInfo) (culture), ClrUtils.UnwrapObject(value), (System.Type) (destinationType)));
             }
         [DispId(22)]
@@ -345,11 +343,11 @@ namespace VallaRel.ComponentModel
             }
         [DispId(60)]
         public new VallaRel.Type GetType(){
-            return (VallaRel.SystemType.Type) _TypeConverter.GetType();
+            return (VallaRel.Type) _TypeConverter.GetType();
             }
         [DispId(61)]
-        public VallaRel.SystemType.Type GetWrappedType(){
-            return (VallaRel.SystemType.Type) base.GetType();
+        public VallaRel.Type GetWrappedType(){
+            return (VallaRel.Type) base.GetType();
             }
         // CustomMethod will be manually maintained
         [DispId(62)]
@@ -478,7 +476,7 @@ namespace VallaRel.ComponentModel
 
         [DispId(7)]
         public new VallaRel.Type GetType(){
-            return (VallaRel.SystemType.Type) _ITypeDescriptorContext.GetType();
+            return (VallaRel.Type) _ITypeDescriptorContext.GetType();
         }
 
 
@@ -486,8 +484,8 @@ namespace VallaRel.ComponentModel
 
 
         [DispId(8)]
-        public VallaRel.SystemType.Type GetWrappedType(){
-            return  (VallaRel.SystemType.Type) base.GetType();
+        public VallaRel.Type GetWrappedType(){
+            return  (VallaRel.Type) base.GetType();
         }
 
 

@@ -226,9 +226,9 @@ namespace VallaRel.ComponentModel
 		}
 
 		[DispId(11)]
-		public _Attribute AsIAttribute()
+		public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
 		{
-			return _DesignOnlyAttribute.Wrap<_Attribute>();
+			return _DesignOnlyAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
 		}
 
 		/// <summary>

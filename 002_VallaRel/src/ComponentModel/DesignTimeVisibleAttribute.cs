@@ -191,9 +191,9 @@ namespace VallaRel.ComponentModel
 		}
 
 		[DispId(11)]
-		public _Attribute AsIAttribute()
+		public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
 		{
-			return _DesignTimeVisibleAttribute.Wrap<_Attribute>();
+			return _DesignTimeVisibleAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
 		}
 
 		/// <summary>

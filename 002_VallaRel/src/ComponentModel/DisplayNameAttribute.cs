@@ -192,9 +192,9 @@ namespace VallaRel.ComponentModel
 		}
 
 		[DispId(11)]
-		public _Attribute AsIAttribute()
+		public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
 		{
-			return _DisplayNameAttribute.Wrap<_Attribute>();
+			return _DisplayNameAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
 		}
 
 		/// <summary>

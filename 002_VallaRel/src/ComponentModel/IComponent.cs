@@ -27,7 +27,7 @@ namespace VallaRel.ComponentModel
         {
             if (rObject != null)
             {
-                return new IComponent((System.ComponentModel.IComponent)rObject.unwrapObject());
+                return new IComponent((System.ComponentModel.IComponent)rObject.UnwrapObject());
             }
             else return null;
         }
@@ -35,7 +35,7 @@ namespace VallaRel.ComponentModel
         public static implicit operator ClrObject(IComponent iComponent)
         {
             if (iComponent != null)
-                return iComponent._IComponent.asClrObject();
+                return iComponent._IComponent.AsClrObject();
             else return null;
         }
 
@@ -48,11 +48,11 @@ namespace VallaRel.ComponentModel
             {
                 // Site is read without a null check, so a component with no site hands null to
                 // wrap.
-                return _IComponent.Site.wrap<ISite>();
+                return _IComponent.Site.Wrap<ISite>();
             }
             set
             {
-                _IComponent.Site = value.unWrap<System.ComponentModel.ISite>();
+                _IComponent.Site = value.UnWrap<System.ComponentModel.ISite>();
             }
         }
 
@@ -119,7 +119,7 @@ namespace VallaRel.ComponentModel
         [System.Runtime.InteropServices.DispId(7)]
         public IDisposable AsIDisposable()
         {
-            return _IComponent.wrap<IDisposable>();
+            return _IComponent.Wrap<IDisposable>();
         }
 
         [System.Runtime.InteropServices.DispId(8)]

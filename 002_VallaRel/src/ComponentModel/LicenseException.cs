@@ -18,7 +18,7 @@ namespace VallaRel.ComponentModel
 	/// </summary>
 	[global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
 	[global::System.Runtime.InteropServices.ComSourceInterfaces("VallaRel.ComponentModel.ILicenseException\0")]
-	[global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(ILicenseException))]
+	[global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IClrObject))]
 	[global::System.Runtime.InteropServices.ComVisible(true)]
 	public class LicenseException
 		: IClrObject

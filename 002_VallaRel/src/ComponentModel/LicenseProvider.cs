@@ -12,7 +12,7 @@ namespace VallaRel.ComponentModel
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("VallaRel.ComponentModel.ILicenseProvider\0")]
-	[ComDefaultInterfaceAttribute(typeof(ILicenseProvider))]
+	[ComDefaultInterfaceAttribute(typeof(IClrObject))]
 	[ComVisible(true)]
 	public class LicenseProvider
 		: IClrObject

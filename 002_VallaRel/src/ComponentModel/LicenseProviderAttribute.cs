@@ -13,7 +13,7 @@ namespace VallaRel.ComponentModel
     /// </summary>
     [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("VallaRel.ComponentModel.ILicenseProviderAttribute\0")]
-    [global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(ILicenseProviderAttribute))]
+    [global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IClrObject))]
     [global::System.Runtime.InteropServices.ComVisible(true)]
     public class LicenseProviderAttribute
         : IClrObject

@@ -13,7 +13,7 @@ namespace VallaRel.ComponentModel
     /// </summary>
     [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("VallaRel.ComponentModel.IListBindableAttribute\0")]
-    [global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IListBindableAttribute))]
+    [global::System.Runtime.InteropServices.ComDefaultInterfaceAttribute(typeof(IClrObject))]
     [global::System.Runtime.InteropServices.ComVisible(true)]
     public class ListBindableAttribute
         : IClrObject

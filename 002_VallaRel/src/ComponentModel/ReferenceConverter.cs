@@ -386,13 +386,13 @@ namespace VallaRel.ComponentModel
         {
             // The attribute filter is converted to a framework Attribute array by the
             // AttributeArray explicit cast before the call.
-            return _ReferenceConverter.GetProperties(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),ClrUtils.UnwrapObject(value),(Attribute[])attributes);
+            return _ReferenceConverter.GetProperties(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),ClrUtils.UnwrapObject(value),(System.Attribute[])attributes);
         }
         
         [DispId(46)]
         public PropertyDescriptorCollection GetProperties(ITypeDescriptorContext context, /*System.Object*/ClrObject value, AttributeArray attributes)
         {
-            return _ReferenceConverter.GetProperties(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),ClrUtils.UnwrapObject(value),(Attribute[])attributes);
+            return _ReferenceConverter.GetProperties(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context),ClrUtils.UnwrapObject(value),(System.Attribute[])attributes);
         }
         
         [DispId(47)]

@@ -146,9 +146,9 @@ namespace VallaRel.ComponentModel
       }
 
       [DispId(11)]
-      public _Attribute AsIAttribute()
+      public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
       {
-         return _RefreshPropertiesAttribute.Wrap<_Attribute>();
+         return _RefreshPropertiesAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
       }
 
       #endregion

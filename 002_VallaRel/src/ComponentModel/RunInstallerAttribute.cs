@@ -145,9 +145,9 @@ namespace VallaRel.ComponentModel
       }
 
       [DispId(11)]
-      public _Attribute AsIAttribute()
+      public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
       {
-         return _RunInstallerAttribute.Wrap<_Attribute>();
+         return _RunInstallerAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
       }
 
       #endregion

@@ -915,7 +915,7 @@ namespace VallaRel.Configuration
         /// </summary>
         [DispId(72)]
         public void LoadSingleElement(string filename,
-                     VallaRel.Xml.XmlTextReader sourceReader)
+                     System.Xml.XmlTextReader sourceReader)
         {
             // Forwards to the configuration document's own loader, which reads one element from
             // the given reader and keeps the file name for later error reporting.

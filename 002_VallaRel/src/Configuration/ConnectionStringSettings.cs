@@ -150,7 +150,7 @@ namespace VallaRel.Configuration
         {
             // compareTo is used without a null check, and equality is decided by the wrapped
             // object against the unwrapped argument, so two wrappers over one entry compare equal.
-            return _ConnectionStringSettings.Equals(compareTo.Unwrap());
+            return _ConnectionStringSettings.Equals(compareTo.UnwrapObject());
         }
 
         [DispId(13)]

@@ -116,7 +116,7 @@ namespace VallaRel.Configuration
         {
             // compareTo is dereferenced without a null check; comparison is made on the unwrapped
             // object.
-            return _DefaultSection.Equals(compareTo.Unwrap());
+            return _DefaultSection.Equals(compareTo.UnwrapObject());
         }
 
         [DispId(10)]

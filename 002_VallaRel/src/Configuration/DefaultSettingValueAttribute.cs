@@ -80,7 +80,7 @@ namespace VallaRel.Configuration
         {
             // The argument is unwrapped first so a wrapper and the raw attribute compare the same
             // way; obj is used without a null check.
-            return _DefaultSettingValueAttribute.Equals(obj.Unwrap());
+            return _DefaultSettingValueAttribute.Equals(obj.UnwrapObject());
         }
 
         [DispId(4)]
@@ -99,7 +99,7 @@ namespace VallaRel.Configuration
         public Boolean Match(Object obj)
         {
             // Match is decided by the wrapped attribute against the unwrapped argument.
-            return _DefaultSettingValueAttribute.Match(obj.Unwrap());
+            return _DefaultSettingValueAttribute.Match(obj.UnwrapObject());
         }
 
         [DispId(7)]

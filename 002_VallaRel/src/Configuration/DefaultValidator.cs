@@ -62,7 +62,7 @@ namespace VallaRel.Configuration
         {
             // The value is unwrapped before validation so wrappers and raw values are treated
             // alike; value is used without a null check.
-            _DefaultValidator.Validate(value.Unwrap());
+            _DefaultValidator.Validate(value.UnwrapObject());
         }
 
         [DispId(2)]
@@ -81,7 +81,7 @@ namespace VallaRel.Configuration
         public override bool Equals(Object obj)
         {
             // Compares the wrapped validator with the unwrapped argument.
-            return _DefaultValidator.Equals(obj.Unwrap());
+            return _DefaultValidator.Equals(obj.UnwrapObject());
         }
 
         [DispId(5)]

@@ -49,7 +49,7 @@ namespace VallaRel.Configuration
         {
             // The returned dictionary is passed back as a plain object; the handle overload below
             // wraps it for script clients.
-            return _DictionarySectionHandler.Create(parent.Unwrap(), context.Unwrap(), section);
+            return _DictionarySectionHandler.Create(parent.UnwrapObject(), context.UnwrapObject(), section);
         }
 
         [DispId(1)]
@@ -70,7 +70,7 @@ namespace VallaRel.Configuration
         public override bool Equals(Object obj)
         {
             // Compares against the unwrapped argument, which must not be null.
-            return _DictionarySectionHandler.Equals(obj.Unwrap());
+            return _DictionarySectionHandler.Equals(obj.UnwrapObject());
         }
 
         [DispId(4)]

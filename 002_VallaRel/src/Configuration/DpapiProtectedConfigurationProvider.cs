@@ -103,7 +103,7 @@ namespace VallaRel.Configuration
         public override bool Equals(Object obj)
         {
             // Compares the wrapped provider with the unwrapped argument, which must not be null.
-            return _DpapiProtectedConfigurationProvider.Equals(obj.Unwrap());
+            return _DpapiProtectedConfigurationProvider.Equals(obj.UnwrapObject());
         }
 
         [DispId(8)]

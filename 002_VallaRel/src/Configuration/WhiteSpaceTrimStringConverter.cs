@@ -12,7 +12,6 @@ using VallaRel.Windows.Input;
 using VallaRel.Globalization;
 using VallaRel.ServiceModel.Channels;
 using VallaRel.Runtime.Serialization;
-using DateTime = VallaRel.Globalization.DateTime;
 using Guid = VallaRel.Guid;
 using TypeConverter = VallaRel.ComponentModel.TypeConverter;
 using VallaRel.ComponentModel;

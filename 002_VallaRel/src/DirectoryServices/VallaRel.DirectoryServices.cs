@@ -6,6 +6,8 @@ namespace VallaRel.DirectoryServices {
   using VallaRel.Common;
   using VallaRel.Security.AccessControl;
   using VallaRel.Security.Principal;
+  using Guid = VallaRel.Guid;
+  using Type = VallaRel.Type;
 
   /// <summary>
   /// Represents a set of access rights to be allowed or denied for a user or group.

@@ -38,7 +38,7 @@ namespace VallaRel.ComponentModel.Composition
 
 			if (!t.IsGenericType)
 				throw new ApplicationException("Object is not a generic type");
-			if (!t.ValidateGenericType(typeof(ExportFactory<>)))
+			if (!ClrUtils.ValidateGenericType(t, typeof(ExportFactory<>)))
 				throw new ApplicationException("Object is not of generic type 'System.ComponentModel.Composition.ExportFactory<>'");
 
 			_instance = u.AsClrObject();
@@ -101,9 +101,9 @@ namespace VallaRel.ComponentModel.Composition
 		{
 			System.Type wt = typeof(ExportFactory<>).MakeGenericType(t);
 			if (args.Length != 0)
-				_instance = new ClrObject(Activator.CreateInstance(wt, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(wt, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(wt));
+				_instance = new ClrObject(System.Activator.CreateInstance(wt));
 
 			_t = t;
 		}

@@ -38,7 +38,7 @@ namespace VallaRel.ComponentModel.Composition
 
 			if (!t.IsGenericType)
 				throw new ApplicationException(paramName + " is not a generic type");
-			if (!t.ValidateGenericType(typeof(ExportFactory<,>)))
+			if (!ClrUtils.ValidateGenericType(t, typeof(ExportFactory<,>)))
 				throw new ApplicationException(paramName + " object is not of generic type 'System.ComponentModel.Composition.ExportFactory<,>'");
 
 			_instance = genericObject.AsClrObject();
@@ -159,9 +159,9 @@ namespace VallaRel.ComponentModel.Composition
 		{
 			System.Type wt = typeof(ExportFactory<,>).MakeGenericType(t1, t2);
 			if (args.Length != 0)
-				_instance = new ClrObject(Activator.CreateInstance(wt, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(wt, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(wt));
+				_instance = new ClrObject(System.Activator.CreateInstance(wt));
 
 			_t1 = t1;
 			_t2 = t2;

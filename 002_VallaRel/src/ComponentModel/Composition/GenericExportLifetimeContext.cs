@@ -37,7 +37,7 @@ namespace VallaRel.ComponentModel.Composition
 
 			if (!t.IsGenericType)
 				throw new ApplicationException("Object is not a generic type");
-			if (!t.ValidateGenericType(typeof(ExportLifetimeContext<>)))
+			if (!ClrUtils.ValidateGenericType(t, typeof(ExportLifetimeContext<>)))
 				throw new ApplicationException("Object is not of generic type 'System.ComponentModel.Composition.ExportLifetimeContext<>'");
 
 			_instance = u.AsClrObject();
@@ -120,9 +120,9 @@ namespace VallaRel.ComponentModel.Composition
 		{
 			System.Type wt = typeof(ExportLifetimeContext<>).MakeGenericType(t);
 			if (args.Length != 0)
-				_instance = new ClrObject(Activator.CreateInstance(wt, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(wt, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(wt));
+				_instance = new ClrObject(System.Activator.CreateInstance(wt));
 
 			_t = t;
 		}

@@ -9,7 +9,7 @@ namespace VallaRel.ComponentModel.Design
     ///<summary>Provides data for the <see cref="System.ComponentModel.Design.IComponentChangeService.ComponentChanged" /> event.</summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(_ComponentChangedEventArgs))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class ComponentChangedEventArgs : IClrObject
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace VallaRel.ComponentModel.Design
     ///<summary>Provides data for the <see cref="System.ComponentModel.Design.IComponentChangeService.ComponentChanging" /> event.</summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(_ComponentChangingEventArgs))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class ComponentChangingEventArgs : IClrObject
     {
         /// <summary>

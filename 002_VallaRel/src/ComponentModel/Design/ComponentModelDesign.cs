@@ -7,9 +7,9 @@ using VallaRel.Collections;
 using VallaRel.Common;
 using VallaRel.Collections.ObjectModel;
 using System.Data;
-using Array = System.Array;
 namespace VallaRel.ComponentModel.Design
 {
+    using Array = System.Array;
     #region ViewTechnologyArray class
 
     /// <summary>

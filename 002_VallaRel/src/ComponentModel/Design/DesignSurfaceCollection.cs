@@ -78,7 +78,7 @@ namespace VallaRel.ComponentModel.Design
 			return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_DesignSurfaceCollection.GetEnumerator());
 		}
 		[System.Runtime.InteropServices.DispId(3)]
-		public void CopyTo(VallaRel.Array.DesignSurfaceArray array, int index)
+		public void CopyTo(DesignSurfaceArray array, int index)
 		{
 			_DesignSurfaceCollection.CopyTo(array, index);
 		}

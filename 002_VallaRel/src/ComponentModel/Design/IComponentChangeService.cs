@@ -18,7 +18,7 @@ namespace VallaRel.ComponentModel.Design
         /// attached to the service. Removal needs this map because the wrapper lambda is a new
         /// delegate each time, so removing by the caller's handler alone would never match.
         /// </summary>
-        private readonly Dictionary<Tuple<string, Delegate>, Delegate> _handlers = new Dictionary<Tuple<string, Delegate>, Delegate>();
+        private readonly Dictionary<Tuple<string, System.Delegate>, System.Delegate> _handlers = new Dictionary<Tuple<string, System.Delegate>, System.Delegate>();
 
         public IComponentChangeService(System.ComponentModel.Design.IComponentChangeService iComponentChangeService)
         {
@@ -53,9 +53,9 @@ namespace VallaRel.ComponentModel.Design
         /// it in the same expression. A second add with the same key overwrites the earlier entry,
         /// so only the latest wrapper can later be detached; the earlier one stays subscribed.
         /// </summary>
-        private T StoreHandler<T>(string eventName, Delegate Event, T handler) where T : class
+        private T StoreHandler<T>(string eventName, System.Delegate Event, T handler) where T : class
         {
-            _handlers[Tuple.Create(eventName, Event)] = handler as Delegate;
+            _handlers[System.Tuple.Create(eventName, Event)] = handler as System.Delegate;
             return handler;
         }
 
@@ -64,10 +64,10 @@ namespace VallaRel.ComponentModel.Design
         /// one add pairs with exactly one remove. Detaching a null delegate from an event is a
         /// no-op, so an unmatched remove changes nothing.
         /// </summary>
-        private T TakeHandler<T>(string eventName, Delegate Event) where T : class
+        private T TakeHandler<T>(string eventName, System.Delegate Event) where T : class
         {
-            var key = Tuple.Create(eventName, Event);
-            Delegate handler;
+            var key = System.Tuple.Create(eventName, Event);
+            System.Delegate handler;
             // Tuple equality compares the event name by value and the delegate with
             // Delegate.Equals. The same target and method therefore find the entry even through a
             // different delegate instance.

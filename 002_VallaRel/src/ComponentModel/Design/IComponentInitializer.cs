@@ -12,7 +12,7 @@ namespace VallaRel.ComponentModel.Design
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(_IComponentInitializer))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class IComponentInitializer : IClrObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace VallaRel.ComponentModel.Design
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(_IDesigner))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class IDesigner : IClrObject
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace VallaRel.ComponentModel.Design
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(_IDesignerFilter))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class IDesignerFilter : IClrObject
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace VallaRel.ComponentModel.Design {
     /// to the wrapped selector, so changes made through any other reference to the same selector
     /// show up here.
     /// </summary>
-    public class ObjectSelectorEditor_Selector : IClrObject {
+    public partial class ObjectSelectorEditor_Selector : IClrObject {
         #region Constructors
 
         /// <summary>

@@ -13,7 +13,6 @@ using VallaRel.ServiceModel.Channels;
 using SoapFormatter = VallaRel.Runtime.Serialization.Formatters.Soap.SoapFormatter;
 using StreamingContext = VallaRel.Runtime.Serialization.StreamingContext;
 using SerializationInfo = VallaRel.Runtime.Serialization.SerializationInfo;
-using DateTime = VallaRel.Globalization.DateTime;
 using Guid = VallaRel.Guid;
 ///<summary>VallaRel.Configuration.Provider.ProviderException: IClrObject</summary>
 namespace VallaRel.Configuration.Provider

@@ -8,7 +8,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// through COM.
     /// </summary>
     [ComVisible(true)]
-    [Guid("")]
+    [Guid("E170E0D2-2A04-425C-A864-7C5EB652DBAC")]
     [ProgId("VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectoryInterSiteTransportHelper")]
     public class ActiveDirectoryInterSiteTransportHelper
     {

@@ -14,7 +14,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisible(true)]
     [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDual)]
-    [global::System.Runtime.InteropServices.Guid("")]
+    [global::System.Runtime.InteropServices.Guid("6B8641AD-5BD5-430A-851C-850FEF15EE2D")]
     [global::System.Runtime.InteropServices.ProgId("VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectoryObjectExistsException")]
     public class ActiveDirectoryObjectExistsException : IClrObject
     {

@@ -169,7 +169,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 				// Results are meaningful only if the array is already sorted by the default
 				// comparison; a miss returns the bitwise complement of the insertion point, e.g.
 				// ~2 = -3 when the value belongs before index 2.
-				return Array.BinarySearch(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
+				return System.Array.BinarySearch(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
 			}
 
 
@@ -177,28 +177,28 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			public int BinarySearch(VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value, IComparer comparer)
 			{
 				// A null wrapper comparer passes null, which selects the default comparison.
-				return Array.BinarySearch(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, comparer == null ? null : comparer.AsObject);
+				return System.Array.BinarySearch(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, comparer == null ? null : comparer.AsObject);
 			}
 
 
 			[DispId(11)]
 			public int BinarySearch(int index, int length, VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value)
 			{
-				return Array.BinarySearch(_array, index, length, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
+				return System.Array.BinarySearch(_array, index, length, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
 			}
 
 
 			[DispId(12)]
 			public int BinarySearch(int index, int length, VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value, IComparer comparer)
 			{
-				return Array.BinarySearch(_array, index, length, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, comparer == null ? null : comparer.AsObject);
+				return System.Array.BinarySearch(_array, index, length, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, comparer == null ? null : comparer.AsObject);
 			}
 
 
 			[DispId(13)]
 			public void Clear(int index, int length)
 			{
-				Array.Clear(_array, index, length);
+				System.Array.Clear(_array, index, length);
 			}
 
 
@@ -216,7 +216,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			{
 				// Either copies the whole range or leaves the destination unchanged if the copy
 				// cannot finish.
-				Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
+				System.Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
 			}
 
 
@@ -224,28 +224,28 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			public void Copy(Array destinationArray, int length)
 			{
 				// Copies from index 0 of both arrays.
-				Array.Copy(_array, destinationArray, length);
+				System.Array.Copy(_array, destinationArray, length);
 			}
 
 
 			[DispId(17)]
 			public void Copy(Array destinationArray, long length)
 			{
-				Array.Copy(_array, destinationArray, length);
+				System.Array.Copy(_array, destinationArray, length);
 			}
 
 
 			[DispId(18)]
 			public void Copy(int sourceIndex, Array destinationArray, int destinationIndex, int length)
 			{
-				Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+				System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
 			}
 
 
 			[DispId(19)]
 			public void Copy(long sourceIndex, Array destinationArray, long destinationIndex, long length)
 			{
-				Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
+				System.Array.Copy(_array, sourceIndex, destinationArray, destinationIndex, length);
 			}
 
 
@@ -381,21 +381,21 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			[DispId(38)]
 			public int IndexOf(VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value)
 			{
-				return Array.IndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
+				return System.Array.IndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
 			}
 
 
 			[DispId(39)]
 			public int IndexOf(VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value, int startIndex)
 			{
-				return Array.IndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex);
+				return System.Array.IndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex);
 			}
 
 
 			[DispId(40)]
 			public int IndexOf(VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value, int startIndex, int count)
 			{
-				return Array.IndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex, count);
+				return System.Array.IndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex, count);
 			}
 
 
@@ -409,35 +409,35 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			[DispId(42)]
 			public int LastIndexOf(VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value)
 			{
-				return Array.LastIndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
+				return System.Array.LastIndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value);
 			}
 
 
 			[DispId(43)]
 			public int LastIndexOf(VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value, int startIndex)
 			{
-				return Array.LastIndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex);
+				return System.Array.LastIndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex);
 			}
 
 
 			[DispId(44)]
 			public int LastIndexOf(VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass value, int startIndex, int count)
 			{
-				return Array.LastIndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex, count);
+				return System.Array.LastIndexOf(_array, (System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)value, startIndex, count);
 			}
 
 
 			[DispId(45)]
 			public void Reverse()
 			{
-				Array.Reverse(_array);
+				System.Array.Reverse(_array);
 			}
 
 
 			[DispId(46)]
 			public void Reverse(int index, int length)
 			{
-				Array.Reverse(_array, index, length);
+				System.Array.Reverse(_array, index, length);
 			}
 
 
@@ -502,7 +502,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			[DispId(55)]
 			public void Sort()
 			{
-				Array.Sort(_array);
+				System.Array.Sort(_array);
 			}
 
 
@@ -511,49 +511,49 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			{
 				// Sorts only the arrays passed in; this wrapper's own array is untouched unless it
 				// is passed as keys or items.
-				Array.Sort(keys, items);
+				System.Array.Sort(keys, items);
 			}
 
 
 			[DispId(57)]
 			public void Sort(IComparer comparer)
 			{
-				Array.Sort(_array, comparer == null ? null : comparer.AsObject);
+				System.Array.Sort(_array, comparer == null ? null : comparer.AsObject);
 			}
 
 
 			[DispId(58)]
 			public void Sort(Array keys, Array items, IComparer comparer)
 			{
-				Array.Sort(keys, items, comparer == null ? null : comparer.AsObject);
+				System.Array.Sort(keys, items, comparer == null ? null : comparer.AsObject);
 			}
 
 
 			[DispId(59)]
 			public void Sort(int index, int length)
 			{
-				Array.Sort(_array, index, length);
+				System.Array.Sort(_array, index, length);
 			}
 
 
 			[DispId(60)]
 			public void Sort(Array keys, Array items, int index, int length)
 			{
-				Array.Sort(keys, items, index, length);
+				System.Array.Sort(keys, items, index, length);
 			}
 
 
 			[DispId(61)]
 			public void Sort(int index, int length, IComparer comparer)
 			{
-				Array.Sort(_array, index, length, comparer == null ? null : comparer.AsObject);
+				System.Array.Sort(_array, index, length, comparer == null ? null : comparer.AsObject);
 			}
 
 
 			[DispId(62)]
 			public void Sort(Array keys, Array items, int index, int length, IComparer comparer)
 			{
-				Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
+				System.Array.Sort(keys, items, index, length, comparer == null ? null : comparer.AsObject);
 			}
 
 
@@ -595,7 +595,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			{
 				// Array.Resize puts a new array into _array, so aliases taken earlier (Unwrap,
 				// AsArray, shared wrappers) keep the old array and stop seeing changes.
-				Array.Resize(ref _array, newSize);
+				System.Array.Resize(ref _array, newSize);
 			}
 
 
@@ -612,7 +612,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			{
 				// A read-only view over the live array: later SetValue or Sort calls show through
 				// it.
-				return Array.AsReadOnly(_array).Wrap<global::VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>();
+				return System.Array.AsReadOnly(_array).Wrap<global::VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>();
 			}
 
 			[DispId(71)]
@@ -621,7 +621,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 				// The predicate is unwrapped again for each element tested; a null match throws
 				// NullReferenceException on the first element, and an empty array never calls it
 				// and returns false.
-				return Array.Exists(_array, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.Exists(_array, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
@@ -629,7 +629,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             public VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass Find(GenericPredicate match)
 			{
                 // Returns null when nothing matches.
-                return (VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)Array.Find(_array, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+                return (VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)System.Array.Find(_array, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
@@ -637,7 +637,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             public VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClassArray FindAll(GenericPredicate match)
 			{
                 // Wraps a new array of the matches; it is empty, not null, when none match.
-                return (VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClassArray)Array.FindAll(_array, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+                return (VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClassArray)System.Array.FindAll(_array, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
@@ -645,49 +645,49 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			public int FindIndex(GenericPredicate match)
 			{
 				// Returns -1 when nothing matches.
-				return Array.FindIndex(_array, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.FindIndex(_array, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
 			[DispId(75)]
 			public int FindIndex(int startIndex, GenericPredicate match)
 			{
-				return Array.FindIndex(_array, startIndex, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.FindIndex(_array, startIndex, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
 			[DispId(76)]
 			public int FindIndex(int startIndex, int count, GenericPredicate match)
 			{
-				return Array.FindIndex(_array, startIndex, count, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.FindIndex(_array, startIndex, count, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
 			[DispId(77)] 
             public VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass FindLast(GenericPredicate match)
 			{
-                return (VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)Array.FindLast(_array, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+                return (VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass)System.Array.FindLast(_array, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
 			[DispId(78)]
 			public int FindLastIndex(GenericPredicate match)
 			{
-				return Array.FindLastIndex(_array, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.FindLastIndex(_array, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
 			[DispId(79)]
 			public int FindLastIndex(int startIndex, GenericPredicate match)
 			{
-				return Array.FindLastIndex(_array, startIndex, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.FindLastIndex(_array, startIndex, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
 			[DispId(80)]
 			public int FindLastIndex(int startIndex, int count, GenericPredicate match)
 			{
-				return Array.FindLastIndex(_array, startIndex, count, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.FindLastIndex(_array, startIndex, count, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
@@ -695,7 +695,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			public void ForEach(GenericAction action)
 			{
 				// The action is unwrapped for each element and called in index order.
-				Array.ForEach(_array, a => action.UnwrapObject<Action<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				System.Array.ForEach(_array, a => action.UnWrap<Action<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
 
@@ -703,7 +703,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			public bool TrueForAll(GenericPredicate match)
 			{
 				// An empty array returns true without calling the predicate.
-				return Array.TrueForAll(_array, a => match.UnwrapObject<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
+				return System.Array.TrueForAll(_array, a => match.UnWrap<Predicate<System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass>>()(a));
 			}
 
         }

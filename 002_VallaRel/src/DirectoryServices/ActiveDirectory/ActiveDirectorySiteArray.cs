@@ -47,7 +47,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// Constructor
     /// </summary>
     /// <param name="array"></param>
-    public ActiveDirectorySiteArray(VallaRel.Core.ClrObject array)
+    public ActiveDirectorySiteArray(VallaRel.ClrObject array)
       {
       // Order matters: an already wrapped ActiveDirectorySiteArray is tested first so its backing
       // array is shared rather than unwrapped again, then any array form, and only then a single
@@ -99,31 +99,31 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
       }
 
     /// <summary>
-    /// Converts cross domain <see cref="VallaRel.Core.ClrObject"/> to <see cref="ActiveDirectorySiteArray"/>
+    /// Converts cross domain <see cref="VallaRel.ClrObject"/> to <see cref="ActiveDirectorySiteArray"/>
     /// </summary>
     /// <param name="array"></param>
     /// <returns></returns>
     [System.Diagnostics.CodeAnalysis.SuppressMessage( "Usage", "CA2225:Operator overloads have named alternates" )]
-    public static implicit operator ActiveDirectorySiteArray(VallaRel.Core.ClrObject array)
+    public static implicit operator ActiveDirectorySiteArray(VallaRel.ClrObject array)
       {
       // The cast to ClrObject makes the comparison use ClrObject's equality rather than this
       // class's conversion operators, which would recurse back into this method.
-      if( array == (VallaRel.Core.ClrObject) null) return null;
+      if( array == (VallaRel.ClrObject) null) return null;
       return new ActiveDirectorySiteArray( array);
       }
 
     /// <summary>
-    /// Converts <see cref="ActiveDirectorySiteArray"/> to cross domain <see cref="VallaRel.Core.ClrObject"/> 
+    /// Converts <see cref="ActiveDirectorySiteArray"/> to cross domain <see cref="VallaRel.ClrObject"/> 
     /// </summary>
     /// <param name="array"></param>
     /// <returns></returns>
     [System.Diagnostics.CodeAnalysis.SuppressMessage( "Usage", "CA2225:Operator overloads have named alternates" )]
-    public static implicit operator VallaRel.Core.ClrObject(ActiveDirectorySiteArray array)
+    public static implicit operator VallaRel.ClrObject(ActiveDirectorySiteArray array)
       {
       if( array == null) return null;
       // The cast to object picks the general ClrObject constructor instead of calling back into a
       // conversion operator of this class.
-      return new VallaRel.Core.ClrObject( (object)array);
+      return new VallaRel.ClrObject( (object)array);
       }
     #endregion
     #region Public Properties
@@ -212,7 +212,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// <summary><see cref="System.Array"/></summary>
     ///<category>Array Access</category>
     [System.Runtime.InteropServices.DispId( 0007)]
-    public VallaRel.Core.ClrObject SyncRoot_
+    public VallaRel.ClrObject SyncRoot_
       {
       get
         {
@@ -655,7 +655,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
       return _array.GetType();
       }
 
-    /// <summary><see cref="VallaRel.Core.IClrObject"/></summary>
+    /// <summary><see cref="VallaRel.IClrObject"/></summary>
     [System.Runtime.InteropServices.DispId( 0064)]
     public new  object Unwrap()
       {
@@ -663,21 +663,21 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
       return _array;
       }
 
-    /// <summary><see cref="VallaRel.Core.IClrObject"/></summary>
+    /// <summary><see cref="VallaRel.IClrObject"/></summary>
     [System.Runtime.InteropServices.DispId( 0065)]
     public  IntPtr AsPointer()
       {
       return VallaRel.Common.ClrUtils.AsPointer( _array);
       }
 
-    /// <summary><see cref="VallaRel.Core.IClrObject"/></summary>
+    /// <summary><see cref="VallaRel.IClrObject"/></summary>
     [System.Runtime.InteropServices.DispId( 0066)]
     public  VallaRel.ClrObject AsClrObject()
       {
       return VallaRel.Common.ClrUtils.AsClrObject( _array);
       }
 
-    /// <summary><see cref="VallaRel.Core.IClrObject"/></summary>
+    /// <summary><see cref="VallaRel.IClrObject"/></summary>
     [System.Runtime.InteropServices.DispId( 0067)]
     public  Array AsArray()
       {
@@ -695,7 +695,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
       System.Array.Resize( ref _array, newSize);
       }
 
-    /// <summary><see cref="VallaRel.Core.IClrObject"/></summary>
+    /// <summary><see cref="VallaRel.IClrObject"/></summary>
     [System.Runtime.InteropServices.DispId( 0069)]
     public Type GetWrappedType()
       {

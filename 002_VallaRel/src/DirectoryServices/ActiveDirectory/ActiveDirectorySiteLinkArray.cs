@@ -11,6 +11,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     using VallaRel.Common;
     
     using VallaRel;
+    using Array = VallaRel.Array;
     
     using ClrGeneratedType_ = System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink;
     
@@ -241,7 +242,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             // InvalidOperationException if the elements cannot be compared. A miss returns the
             // bitwise complement of the insertion index. For example, if the value belongs at
             // index 2, the result is ~2 = -3.
-            return Array.BinarySearch<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
+            return System.Array.BinarySearch<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
         }
         
         [DispId(10)]
@@ -251,7 +252,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             // A null comparer stays null, which makes Array.BinarySearch fall back to the default
             // comparison. The wrapped comparer must unwrap to a System.Collections.IComparer, or
             // the cast throws.
-            return Array.BinarySearch(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
+            return System.Array.BinarySearch(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
         }
         
         [DispId(11)]
@@ -261,14 +262,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             // Only the range from index to index + length - 1 is searched, and it must already be
             // sorted. A miss returns the complement of the insertion index, counted from the start
             // of the whole array.
-            return Array.BinarySearch<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, index, length, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
+            return System.Array.BinarySearch<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, index, length, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
         }
         
         [DispId(12)]
         // Method: System.Int32 BinarySearch(System.Int32 index, System.Int32 length, System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink value, VallaRel.Collections.IComparer comparer)
         public int BinarySearch(int index, int length, ActiveDirectorySiteLink value, VallaRel.Collections.IComparer comparer)
         {
-            return Array.BinarySearch(this._array, index, length, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
+            return System.Array.BinarySearch(this._array, index, length, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
         }
         
         [DispId(13)]
@@ -276,7 +277,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public void Clear(int index, int length)
         {
             // Sets the range to null. The length does not change.
-            Array.Clear(this._array, index, length);
+            System.Array.Clear(this._array, index, length);
         }
         
         [DispId(14)]
@@ -295,7 +296,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Either all elements are copied or, on failure, the destination is left unchanged. It
             // allows no cast or boxing between element types.
-            Array.ConstrainedCopy(this._array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.ConstrainedCopy(this._array, sourceIndex, destinationArray, destinationIndex, length);
         }
         
         [DispId(16)]
@@ -303,28 +304,28 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public void Copy(Array destinationArray, int length)
         {
             // Copies from index 0 of both arrays. length must not exceed either array's length.
-            Array.Copy(this._array, destinationArray, length);
+            System.Array.Copy(this._array, destinationArray, length);
         }
         
         [DispId(17)]
         // Method: System.Void Copy(System.Array destinationArray, System.Int64 length)
         public void Copy(Array destinationArray, long length)
         {
-            Array.Copy(this._array, destinationArray, length);
+            System.Array.Copy(this._array, destinationArray, length);
         }
         
         [DispId(18)]
         // Method: System.Void Copy(System.Int32 sourceIndex, System.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)
         public void Copy(int sourceIndex, Array destinationArray, int destinationIndex, int length)
         {
-            Array.Copy(this._array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.Copy(this._array, sourceIndex, destinationArray, destinationIndex, length);
         }
         
         [DispId(19)]
         // Method: System.Void Copy(System.Int64 sourceIndex, System.Array destinationArray, System.Int64 destinationIndex, System.Int64 length)
         public void Copy(long sourceIndex, Array destinationArray, long destinationIndex, long length)
         {
-            Array.Copy(this._array, sourceIndex, destinationArray, destinationIndex, length);
+            System.Array.Copy(this._array, sourceIndex, destinationArray, destinationIndex, length);
         }
         
         [DispId(20)]
@@ -354,9 +355,9 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         
         [DispId(23)]
         // Method: ICloneable AsICloneable()
-        public ICloneable AsICloneable()
+        public VallaRel.ICloneable AsICloneable()
         {
-            return VallaRel.Common.ClrUtils.Wrap<ICloneable>(this._array);
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.ICloneable>(this._array);
         }
         
         [DispId(24)]
@@ -466,21 +467,21 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Array.IndexOf compares with the default equality for the type. Returns -1 when the
             // value is not found.
-            return Array.IndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
+            return System.Array.IndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
         }
         
         [DispId(39)]
         // Method: System.Int32 IndexOf(System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink value, System.Int32 startIndex)
         public int IndexOf(ActiveDirectorySiteLink value, int startIndex)
         {
-            return Array.IndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex);
+            return System.Array.IndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex);
         }
         
         [DispId(40)]
         // Method: System.Int32 IndexOf(System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink value, System.Int32 startIndex, System.Int32 count)
         public int IndexOf(ActiveDirectorySiteLink value, int startIndex, int count)
         {
-            return Array.IndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex, count);
+            return System.Array.IndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex, count);
         }
         
         [DispId(41)]
@@ -496,7 +497,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         // Method: System.Int32 LastIndexOf(System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink value)
         public int LastIndexOf(ActiveDirectorySiteLink value)
         {
-            return Array.LastIndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
+            return System.Array.LastIndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)));
         }
         
         [DispId(43)]
@@ -505,7 +506,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Searches backward from startIndex down to 0, so startIndex must be below Length
             // unless the array is empty.
-            return Array.LastIndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex);
+            return System.Array.LastIndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex);
         }
         
         [DispId(44)]
@@ -514,21 +515,21 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Covers count elements ending at startIndex. For example, startIndex 4 with count 3
             // checks indices 4, 3 and 2.
-            return Array.LastIndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex, count);
+            return System.Array.LastIndexOf<System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink>(this._array, ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink)(value)), startIndex, count);
         }
         
         [DispId(45)]
         // Method: System.Void Reverse()
         public void Reverse()
         {
-            Array.Reverse(this._array);
+            System.Array.Reverse(this._array);
         }
         
         [DispId(46)]
         // Method: System.Void Reverse(System.Int32 index, System.Int32 length)
         public void Reverse(int index, int length)
         {
-            Array.Reverse(this._array, index, length);
+            System.Array.Reverse(this._array, index, length);
         }
         
         [DispId(47)]
@@ -597,14 +598,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             // Needs elements that the default comparer can compare. Otherwise it throws
             // InvalidOperationException. The sort is not stable, so equal elements can change
             // order.
-            Array.Sort(this._array);
+            System.Array.Sort(this._array);
         }
         
         [DispId(56)]
         // Method: System.Void Sort(System.Array keys, System.Array items)
         public void Sort(Array keys, Array items)
         {
-            Array.Sort(keys, items);
+            System.Array.Sort(keys, items);
         }
         
         [DispId(57)]
@@ -612,14 +613,14 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public void Sort(VallaRel.Collections.IComparer comparer)
         {
             // A null comparer selects the default comparison.
-            Array.Sort(this._array, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
+            System.Array.Sort(this._array, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
         }
         
         [DispId(58)]
         // Method: System.Void Sort(System.Array keys, System.Array items, VallaRel.Collections.IComparer comparer)
         public void Sort(Array keys, Array items, VallaRel.Collections.IComparer comparer)
         {
-            Array.Sort(keys, items, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
+            System.Array.Sort(keys, items, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
         }
         
         [DispId(59)]
@@ -627,28 +628,28 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public void Sort(int index, int length)
         {
             // Sorts only the elements from index to index + length - 1. The rest stay in place.
-            Array.Sort(this._array, index, length);
+            System.Array.Sort(this._array, index, length);
         }
         
         [DispId(60)]
         // Method: System.Void Sort(System.Array keys, System.Array items, System.Int32 index, System.Int32 length)
         public void Sort(Array keys, Array items, int index, int length)
         {
-            Array.Sort(keys, items, index, length);
+            System.Array.Sort(keys, items, index, length);
         }
         
         [DispId(61)]
         // Method: System.Void Sort(System.Int32 index, System.Int32 length, VallaRel.Collections.IComparer comparer)
         public void Sort(int index, int length, VallaRel.Collections.IComparer comparer)
         {
-            Array.Sort(this._array, index, length, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
+            System.Array.Sort(this._array, index, length, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
         }
         
         [DispId(62)]
         // Method: System.Void Sort(System.Array keys, System.Array items, System.Int32 index, System.Int32 length, VallaRel.Collections.IComparer comparer)
         public void Sort(Array keys, Array items, int index, int length, VallaRel.Collections.IComparer comparer)
         {
-            Array.Sort(keys, items, index, length, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
+            System.Array.Sort(keys, items, index, length, ((System.Collections.IComparer)(((comparer == null) ? null : comparer.AsObject))));
         }
         
         [DispId(63)]
@@ -685,7 +686,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         [DispId(67)]
         public System.Array AsArray()
         {
-            return ((Array)(this._array));
+            return ((System.Array)(this._array));
         }
         
         [DispId(68)]
@@ -695,7 +696,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             // slots are null. For example, going from 3 to 5 keeps elements 0 to 2 and adds two
             // nulls. Arrays previously handed out through the implicit conversion or Unwrap still
             // point at the old storage. A negative newSize throws ArgumentOutOfRangeException.
-            Array.Resize(ref this._array, newSize);
+            System.Array.Resize(ref this._array, newSize);
         }
         
         [DispId(69)]
@@ -712,7 +713,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // The read-only view wraps the live array, so later writes through this wrapper show
             // in it. The view itself still reflects the old storage after a Resize.
-            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(Array.AsReadOnly(this._array));
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.Collections.ObjectModel.GenericReadOnlyCollection>(System.Array.AsReadOnly(this._array));
         }
         
         [DispId(71)]
@@ -723,7 +724,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             // per element. A handle of the wrong delegate type throws InvalidCastException at the
             // first element, not at the call. On an empty array the predicate never runs, so the
             // result is false.
-            return Array.Exists(this._array, delegate (ClrGeneratedType_ a)
+            return System.Array.Exists(this._array, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });
@@ -735,7 +736,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Returns null when no element matches, because null is the default for this reference
             // type. A null element that matches is indistinguishable from no match.
-            return ((ActiveDirectorySiteLink)(Array.Find(this._array, delegate (ClrGeneratedType_ a)
+            return ((ActiveDirectorySiteLink)(System.Array.Find(this._array, delegate (ClrGeneratedType_ a)
                         {
                             return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                         })));
@@ -749,7 +750,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             // order. The cast goes through the implicit operator, so the result is a new wrapper
             // that does not share storage with this one. When nothing matches, the result wraps an
             // empty array, not null.
-            return ((ActiveDirectorySiteLinkArray)(Array.FindAll(this._array, delegate (ClrGeneratedType_ a)
+            return ((ActiveDirectorySiteLinkArray)(System.Array.FindAll(this._array, delegate (ClrGeneratedType_ a)
                         {
                             return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                         })));
@@ -760,7 +761,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public int FindIndex(GenericPredicate match)
         {
             // Returns -1 when nothing matches, including on an empty array.
-            return Array.FindIndex(this._array, delegate (ClrGeneratedType_ a)
+            return System.Array.FindIndex(this._array, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });
@@ -772,7 +773,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Searches from startIndex to the end. startIndex may equal Length, which yields -1. A
             // larger or negative value throws ArgumentOutOfRangeException.
-            return Array.FindIndex(this._array, startIndex, delegate (ClrGeneratedType_ a)
+            return System.Array.FindIndex(this._array, startIndex, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });
@@ -784,7 +785,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Searches count elements starting at startIndex. For example, startIndex 2 with count
             // 3 tests indices 2, 3 and 4.
-            return Array.FindIndex(this._array, startIndex, count, delegate (ClrGeneratedType_ a)
+            return System.Array.FindIndex(this._array, startIndex, count, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });
@@ -795,7 +796,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public ActiveDirectorySiteLink FindLast(GenericPredicate match)
         {
             // Scans from the end and returns the last match, or null when there is none.
-            return ((ActiveDirectorySiteLink)(Array.FindLast(this._array, delegate (ClrGeneratedType_ a)
+            return ((ActiveDirectorySiteLink)(System.Array.FindLast(this._array, delegate (ClrGeneratedType_ a)
                         {
                             return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                         })));
@@ -805,7 +806,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         // Method: System.Int32 FindLastIndex(VallaRel.GenericPredicate match)
         public int FindLastIndex(GenericPredicate match)
         {
-            return Array.FindLastIndex(this._array, delegate (ClrGeneratedType_ a)
+            return System.Array.FindLastIndex(this._array, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });
@@ -816,7 +817,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public int FindLastIndex(int startIndex, GenericPredicate match)
         {
             // Searches backward from startIndex toward index 0.
-            return Array.FindLastIndex(this._array, startIndex, delegate (ClrGeneratedType_ a)
+            return System.Array.FindLastIndex(this._array, startIndex, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });
@@ -828,7 +829,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // Searches backward over count elements ending at startIndex. For example, startIndex
             // 4 with count 3 tests indices 4, 3 and 2.
-            return Array.FindLastIndex(this._array, startIndex, count, delegate (ClrGeneratedType_ a)
+            return System.Array.FindLastIndex(this._array, startIndex, count, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });
@@ -840,7 +841,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // The action runs on each element in index order, including null slots. An exception
             // from the action stops the loop at that element.
-            Array.ForEach(this._array, delegate (ClrGeneratedType_ a)
+            System.Array.ForEach(this._array, delegate (ClrGeneratedType_ a)
                     {
                         ((System.Action<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(action)))(a);
                     });
@@ -852,7 +853,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         {
             // On an empty array the predicate never runs, so the result is true. Evaluation stops
             // at the first element that fails.
-            return Array.TrueForAll(this._array, delegate (ClrGeneratedType_ a)
+            return System.Array.TrueForAll(this._array, delegate (ClrGeneratedType_ a)
                     {
                         return ((System.Predicate<ClrGeneratedType_>)(VallaRel.Common.ClrUtils.UnwrapObject(match)))(a);
                     });

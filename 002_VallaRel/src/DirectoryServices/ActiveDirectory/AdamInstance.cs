@@ -112,7 +112,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
 		public SyncUpdateCallback SyncFromAllServersCallback {
 			get {
 				if (_AdamInstance.SyncFromAllServersCallback != null) {
-					return delegate( System.DirectoryServices.ActiveDirectory.SyncFromAllServersEvent eventType, string targetServer, string sourceServer, System.DirectoryServices.ActiveDirectory.SyncFromAllServersOperationException exception ) {
+					return delegate( System.DirectoryServices.ActiveDirectory.SyncFromAllServersEvent eventType, string targetServer, string sourceServer, SyncFromAllServersOperationException exception ) {
 						return _AdamInstance.SyncFromAllServersCallback(eventType, targetServer, sourceServer, exception);
 					};
 				}

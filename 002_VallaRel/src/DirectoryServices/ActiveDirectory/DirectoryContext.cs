@@ -10,7 +10,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("")]
+    [Guid("EC33B3BF-317B-43A0-86E0-4089BFD6A22F")]
     [ProgId("VallaRel.DirectoryServices.ActiveDirectory.DirectoryContext")]
     public class DirectoryContext : IClrObject
     {

@@ -11,7 +11,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("")]
+    [Guid("023D059C-CCF4-4107-BB96-D2ECE4D65DDB")]
     [ProgId("VallaRel.DirectoryServices.ActiveDirectory.ReadOnlySiteLinkBridgeCollection")]
     public class ReadOnlySiteLinkBridgeCollection : IClrObject
     {

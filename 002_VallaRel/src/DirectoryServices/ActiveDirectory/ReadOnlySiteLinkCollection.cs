@@ -12,7 +12,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    [Guid("")]
+    [Guid("93FD1432-1137-4753-B056-D5A2399FB436")]
     [ProgId("VallaRel.DirectoryServices.ActiveDirectory.ReadOnlySiteLinkCollection")]
     public class ReadOnlySiteLinkCollection : IClrObject
     {

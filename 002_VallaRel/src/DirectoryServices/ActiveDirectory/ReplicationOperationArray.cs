@@ -9,7 +9,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
     /// Wraps a ReplicationOperation[] for COM and script callers; each member forwards to the held
     /// array, so changes made through the wrapper show up in the caller's array and the reverse.
     /// </summary>
-    public class ReplicationOperationArray: global::VallaRel.Interface.IClrObject  {
+    public class ReplicationOperationArray: global::VallaRel.IClrObject  {
         private global::System.DirectoryServices.ActiveDirectory.ReplicationOperation[] _array;
         /// <summary>
         /// Throws InvalidCastException unless the Array's runtime type is ReplicationOperation[] or
@@ -315,12 +315,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         /// index lists succeed.
         /// </summary>
         [DispId(32)]
-        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation GetValue(global::VallaRel.Interop.Int32Array indices) {
+        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation GetValue(global::VallaRel.Int32Array indices) {
             return (ReplicationOperation)(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation)_array.GetValue((int[])indices);
         }
         
         [DispId(33)]
-        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation GetValue(global::VallaRel.Interop.Int64Array indices) {
+        public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation GetValue(global::VallaRel.Int64Array indices) {
             return (ReplicationOperation)(global::System.DirectoryServices.ActiveDirectory.ReplicationOperation)_array.GetValue((long[])indices);
         }
         
@@ -416,12 +416,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         
         [DispId(49)]
-        public void SetValue(global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation value, global::VallaRel.Interop.Int32Array indices) {
+        public void SetValue(global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation value, global::VallaRel.Int32Array indices) {
             _array.SetValue((global::System.DirectoryServices.ActiveDirectory.ReplicationOperation)value, (int[])indices);
         }
         
         [DispId(50)]
-        public void SetValue(global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation value, global::VallaRel.Interop.Int64Array indices) {
+        public void SetValue(global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperation value, global::VallaRel.Int64Array indices) {
             _array.SetValue((global::System.DirectoryServices.ActiveDirectory.ReplicationOperation)value, (long[])indices);
         }
         
@@ -511,7 +511,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         
         [DispId(65)]
-        public global::System.IntPtr AsPointer() {
+        public global::VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_array);
         }
         

@@ -7,7 +7,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
     /// Wraps the read-only ReplicationOperationCollection for COM callers; it has no members that
     /// change the collection.
     /// </summary>
-    public class ReplicationOperationCollection: global::VallaRel.Interface.IClrObject  {
+    public class ReplicationOperationCollection: global::VallaRel.IClrObject  {
         private global::System.DirectoryServices.ActiveDirectory.ReplicationOperationCollection _ReplicationOperationCollection;
         public ReplicationOperationCollection(global::System.DirectoryServices.ActiveDirectory.ReplicationOperationCollection replicationOperationCollection) {
             _ReplicationOperationCollection = replicationOperationCollection;
@@ -131,7 +131,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         
         [DispId(16)]
-        public global::System.IntPtr AsPointer() {
+        public global::VallaRel.IntPtr AsPointer() {
             return global::VallaRel.Common.ClrUtils.AsPointer(_ReplicationOperationCollection);
         }
         

@@ -10,9 +10,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     /// scripts that bind by id.
     /// </summary>
     [Guid("28DF2502-BAEF-4360-8D66-C081124B42DF")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ProgId("LORVORIX.ClrLibrary.DirectoryServices.ActiveDirectory.TopLevelName")]
-    [ComDefaultInterface(typeof(ITopLevelName))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     /// <summary>

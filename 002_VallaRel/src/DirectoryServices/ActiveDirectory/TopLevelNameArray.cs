@@ -8,9 +8,8 @@ using System.Runtime.InteropServices;
 namespace VallaRel.DirectoryServices.ActiveDirectory
 {
     [Guid("0b15ce26-26ec-48d4-9ef4-e33368a5a212")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ProgId("LORVORIX.ClrLibrary.DirectoryServices.ActiveDirectory.TopLevelNameArray")]
-    [ComDefaultInterface(typeof(ITopLevelNameArray))]
+    [ComDefaultInterface(typeof(IClrObject))]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     public class TopLevelNameArray : IClrObject

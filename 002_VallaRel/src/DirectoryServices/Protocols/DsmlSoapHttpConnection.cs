@@ -209,7 +209,7 @@ namespace VallaRel.DirectoryServices.Protocols
         public VallaRel.IAsyncResult BeginSendRequest(VallaRel.DirectoryServices.Protocols.DsmlRequestDocument request, VallaRel.AsyncCallback callback, System.Object state) {
             // The callback is adapted so the caller receives a wrapped IAsyncResult; a null
             // callback fails only when the operation completes, inside the lambda.
-            return VallaRel.Common.ClrUtils.Wrap<System.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
                             (System.IAsyncResult ar) =>
                             {
                                 callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));
@@ -222,7 +222,7 @@ namespace VallaRel.DirectoryServices.Protocols
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0xD)]
         public VallaRel.IAsyncResult BeginSendRequest(VallaRel.DirectoryServices.Protocols.DsmlRequestDocument request, VallaRel.AsyncCallback callback, VallaRel.ClrObject state) {
-            return VallaRel.Common.ClrUtils.Wrap<System.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
+            return VallaRel.Common.ClrUtils.Wrap<VallaRel.IAsyncResult>(this._DsmlSoapHttpConnection.BeginSendRequest(request, new System.AsyncCallback(
                             (System.IAsyncResult ar) =>
                             {
                                 callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar));

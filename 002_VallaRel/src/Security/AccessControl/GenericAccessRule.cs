@@ -155,9 +155,9 @@ namespace VallaRel.Security.AccessControl
             // An empty array would otherwise look for the parameterless constructor through the
             // args overload.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(type, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(type, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(type));
+                _instance = new ClrObject(System.Activator.CreateInstance(type));
             // Set after the instance is created, so a failed creation leaves _t unset.
             _t = t;
         }

@@ -37,7 +37,7 @@ namespace VallaRel.Security.AccessControl
 
             // Rejects any generic type other than AuditRule<>, so T below is always the audit
             // rule's rights type.
-            if (!t.ValidateGenericType(typeof(AuditRule<>)))
+            if (!ClrUtils.ValidateGenericType(t, typeof(AuditRule<>)))
             {
                 throw new ApplicationException(paramName + " object is not of generic type 'System.Security.AccessControl.AuditRule<>'");
             }
@@ -267,8 +267,8 @@ namespace VallaRel.Security.AccessControl
             var type = typeof(AuditRule<>).MakeGenericType((System.Type)t);
             // With no arguments the parameterless constructor is asked for; every caller here
             // passes three or five.
-            if(args.Length > 0) _instance = new ClrObject(Activator.CreateInstance(type, args));
-            else _instance = new ClrObject(Activator.CreateInstance(type));
+            if(args.Length > 0) _instance = new ClrObject(System.Activator.CreateInstance(type, args));
+            else _instance = new ClrObject(System.Activator.CreateInstance(type));
             // _t is set only after construction succeeds, so a failed create leaves no stale T.
             _t = t;
         }

@@ -33,7 +33,7 @@ namespace VallaRel.Security.AccessControl
 
             // Only ObjectSecurity<> instances are accepted, so T below is the rights type every
             // rule call closes over.
-            if (!t.ValidateGenericType(typeof(ObjectSecurity<>)))
+            if (!ClrUtils.ValidateGenericType(t, typeof(ObjectSecurity<>)))
             {
                 throw new ApplicationException(paramName + " object is not of generic type 'System.Security.AccessControl.ObjectSecurity<>'");
             }

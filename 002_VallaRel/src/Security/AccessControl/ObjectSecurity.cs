@@ -3,7 +3,7 @@ using System;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using ClrObject = VallaRel.ClrObject;
-using ByteArray = VallaRel.Primitive.ByteArray;
+using ByteArray = VallaRel.ByteArray;
 using AccessControlSections = System.Security.AccessControl.AccessControlSections;
 using AccessControlType = System.Security.AccessControl.AccessControlType;
 using AccessControlModification = System.Security.AccessControl.AccessControlModification;

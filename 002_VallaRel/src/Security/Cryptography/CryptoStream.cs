@@ -31,14 +31,14 @@ namespace VallaRel.Security.Cryptography
         /// must pass a wrapper around a real ICryptoTransform.
         /// </summary>
         public CryptoStream(Stream stream, ICryptoTransform transform, System.Security.Cryptography.CryptoStreamMode mode)
-            => _CryptoStream = new System.Security.Cryptography.CryptoStream(stream, UnWrap<System.Security.Cryptography.ICryptoTransform>(transform), mode);
+            => _CryptoStream = new System.Security.Cryptography.CryptoStream(stream, Common.ClrUtils.UnWrap<System.Security.Cryptography.ICryptoTransform>(transform), mode);
 
         /// <summary>
         /// Accepts a wrapped stream that must already hold a platform CryptoStream; it reuses that
         /// instance rather than building a new transform chain.
         /// </summary>
         public CryptoStream(Stream stream)
-            : this(UnWrap<System.Security.Cryptography.CryptoStream>(stream)) { }
+            : this(Common.ClrUtils.UnWrap<System.Security.Cryptography.CryptoStream>(stream)) { }
 
         public static implicit operator CryptoStream(System.Security.Cryptography.CryptoStream cryptoStream)
             => cryptoStream == null ? null : new CryptoStream(cryptoStream);
@@ -51,7 +51,7 @@ namespace VallaRel.Security.Cryptography
         /// CryptoStream; only a null handle yields null.
         /// </summary>
         public static implicit operator CryptoStream(ClrObject rObject)
-            => rObject == null ? null : new CryptoStream((System.Security.Cryptography.CryptoStream)UnwrapObject(rObject));
+            => rObject == null ? null : new CryptoStream((System.Security.Cryptography.CryptoStream)Common.ClrUtils.UnwrapObject(rObject));
 
         public static implicit operator ClrObject(CryptoStream cryptoStream)
             => cryptoStream == null ? null : Common.ClrUtils.AsClrObject(cryptoStream._CryptoStream);
@@ -135,7 +135,7 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         [DispId(15)]
         public GenericTask ReadAsync(ByteArray buffer, int offset, int count, CancellationToken cancellationToken)
-            => Wrap<GenericTask>(_CryptoStream.ReadAsync(buffer, offset, count, cancellationToken));
+            => Common.ClrUtils.Wrap<GenericTask>(_CryptoStream.ReadAsync(buffer, offset, count, cancellationToken));
 
         [DispId(16)]
         public void Write(ByteArray buffer, int offset, int count)
@@ -185,11 +185,11 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         [DispId(27)]
         public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, object state)
-            => Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback(Wrap<IAsyncResult>(ar)), UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         [DispId(28)]
         public IAsyncResult BeginRead(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
-            => Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback(Wrap<IAsyncResult>(ar)), UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginRead(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         /// <summary>
         /// Expects the wrapped result produced by BeginRead; passing any other object makes the
@@ -197,26 +197,26 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         [DispId(29)]
         public int EndRead(IAsyncResult asyncResult)
-            => _CryptoStream.EndRead(UnWrap<System.IAsyncResult>(asyncResult));
+            => _CryptoStream.EndRead(Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult));
 
         [DispId(30)]
         public GenericTask ReadAsync(ByteArray buffer, int offset, int count)
-            => Wrap<GenericTask>(_CryptoStream.ReadAsync(buffer, offset, count));
+            => Common.ClrUtils.Wrap<GenericTask>(_CryptoStream.ReadAsync(buffer, offset, count));
 
         [DispId(31)]
         public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, object state)
-            => Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback(Wrap<IAsyncResult>(ar)), UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         [DispId(32)]
         public IAsyncResult BeginWrite(ByteArray buffer, int offset, int count, AsyncCallback callback, ClrObject state)
-            => Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback(Wrap<IAsyncResult>(ar)), UnwrapObject(state)));
+            => Common.ClrUtils.Wrap<IAsyncResult>(_CryptoStream.BeginWrite(buffer, offset, count, ar => callback(Common.ClrUtils.Wrap<IAsyncResult>(ar)), Common.ClrUtils.UnwrapObject(state)));
 
         /// <summary>
         /// Pairs with BeginWrite in the same way that EndRead pairs with BeginRead.
         /// </summary>
         [DispId(33)]
         public void EndWrite(IAsyncResult asyncResult)
-            => _CryptoStream.EndWrite(UnWrap<System.IAsyncResult>(asyncResult));
+            => _CryptoStream.EndWrite(Common.ClrUtils.UnWrap<System.IAsyncResult>(asyncResult));
 
         [DispId(34)]
         public Task WriteAsync(ByteArray buffer, int offset, int count)
@@ -264,11 +264,11 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         [DispId(43)]
         public override bool Equals(object obj)
-            => _CryptoStream.Equals(UnwrapObject(obj));
+            => _CryptoStream.Equals(Common.ClrUtils.UnwrapObject(obj));
 
         [DispId(44)]
         public bool Equals(ClrObject obj)
-            => _CryptoStream.Equals(UnwrapObject(obj));
+            => _CryptoStream.Equals(Common.ClrUtils.UnwrapObject(obj));
 
         [DispId(45)]
         public override int GetHashCode()
@@ -279,10 +279,10 @@ namespace VallaRel.Security.Cryptography
         /// either view closes this stream.
         /// </summary>
         [DispId(46)]
-        public Stream AsStream() => Wrap<Stream>(_CryptoStream);
+        public Stream AsStream() => Common.ClrUtils.Wrap<Stream>(_CryptoStream);
 
         [DispId(47)]
-        public IDisposable AsIDisposable() => Wrap<IDisposable>(_CryptoStream);
+        public IDisposable AsIDisposable() => Common.ClrUtils.Wrap<IDisposable>(_CryptoStream);
 
         /// <summary>
         /// Returns the type of the wrapped platform stream; GetWrappedType returns the wrapper's

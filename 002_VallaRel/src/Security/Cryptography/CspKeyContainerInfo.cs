@@ -36,7 +36,7 @@ namespace VallaRel.Security.Cryptography
         /// null handle yields null.
         /// </summary>
         public static implicit operator CspKeyContainerInfo(ClrObject rObject)
-            => rObject == null ? null : new CspKeyContainerInfo((System.Security.Cryptography.CspKeyContainerInfo)UnwrapObject(rObject));
+            => rObject == null ? null : new CspKeyContainerInfo((System.Security.Cryptography.CspKeyContainerInfo)Common.ClrUtils.UnwrapObject(rObject));
 
         public static implicit operator ClrObject(CspKeyContainerInfo cspKeyContainerInfo)
             => cspKeyContainerInfo == null ? null : Common.ClrUtils.AsClrObject(cspKeyContainerInfo._CspKeyContainerInfo);
@@ -107,11 +107,11 @@ namespace VallaRel.Security.Cryptography
         /// </summary>
         [DispId(14)]
         public override bool Equals(object obj)
-            => _CspKeyContainerInfo.Equals(UnwrapObject(obj));
+            => _CspKeyContainerInfo.Equals(Common.ClrUtils.UnwrapObject(obj));
 
         [DispId(15)]
         public bool Equals(ClrObject obj)
-            => _CspKeyContainerInfo.Equals(UnwrapObject(obj));
+            => _CspKeyContainerInfo.Equals(Common.ClrUtils.UnwrapObject(obj));
 
         [DispId(16)]
         public override int GetHashCode()

@@ -30,7 +30,7 @@ namespace VallaRel.Security.Principal
         public static implicit operator IIdentity(ClrObject rObject) {
             // Only a null handle yields null. A non-null handle is unwrapped as the interface type
             // and wrapped without a further check.
-            return rObject != null ? new IIdentity(rObject.UnwrapObject<System.Security.Principal.IIdentity>()) : (IIdentity)null;
+            return rObject != null ? new IIdentity(rObject.UnWrap<System.Security.Principal.IIdentity>()) : (IIdentity)null;
         }
         
         /// <summary>Implicitly converts <see cref="IIdentity"/> into <see cref="ClrObject"/></summary>

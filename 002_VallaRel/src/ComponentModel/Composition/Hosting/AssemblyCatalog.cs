@@ -16,7 +16,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
     [ComVisible(true),Guid("3B7BE1FC-2F61-336F-946B-634C17D107CB")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IClrObject))]
-    [ComSourceInterfaces(typeof(VallaRel.Reflection.Assembly), typeof(VallaRel.Linq.GenericIQueryable), typeof(VallaRel.Collections.Generic.GenericIEnumerable), typeof(VallaRel.Collections.Generic.GenericIEnumerator), typeof(System.IDisposable), typeof(VallaRel.ComponentModel.Composition.Primitives.ComposablePartCatalog), typeof(VallaRel.Collections.IEnumerable), typeof( System.IDisposable), typeof(VallaRel.ComponentModel.Composition.Primitives.ICompositionElement))]
+    [ComSourceInterfaces("VallaRel.Reflection.Assembly\0VallaRel.Linq.GenericIQueryable\0VallaRel.Collections.Generic.GenericIEnumerable\0VallaRel.Collections.Generic.GenericIEnumerator\0System.IDisposable\0VallaRel.ComponentModel.Composition.Primitives.ComposablePartCatalog\0VallaRel.Collections.IEnumerable\0System.IDisposable\0VallaRel.ComponentModel.Composition.Primitives.ICompositionElement")]
     public class AssemblyCatalog : IClrObject
     {
         private System.ComponentModel.Composition.Hosting.AssemblyCatalog _AssemblyCatalog;

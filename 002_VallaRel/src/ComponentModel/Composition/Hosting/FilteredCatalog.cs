@@ -495,7 +495,7 @@ namespace VallaRel.ComponentModel.Composition.Hosting
          // The handle has no instance pointer because only static methods are invoked through it.
          // The check and the assignment are not locked, so concurrent first calls may each build
          // one, and the last write is kept.
-         _Instance = new ClrObject(typeof (System.ComponentModel.Composition.Hosting.ScopingExtensions), IntPtr.Zero);
+         _Instance = new ClrObject(typeof (System.ComponentModel.Composition.Hosting.ScopingExtensions), System.IntPtr.Zero);
         }
         return _Instance;
       }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using VallaRel.Attribute;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;using System.Security.Cryptography.X509Certificates;

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using VallaRel.Attribute;
 using VallaRel.Collections;
 using VallaRel.Common;
 using System.Security.Cryptography.X509Certificates;

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
-using VallaRel.Attribute;
 using VallaRel.Common;
 
 namespace VallaRel.Security.Cryptography.X509Certificates

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.Collections;
 using VallaRel.Collections.ObjectModel;
-using TypeCode = VallaRel.Common.TypeCode;
 using System.Numerics;
 using DateTime = System.DateTime;
 

@@ -1,0 +1,7 @@
+namespace VallaRel.ComponentModel
+{
+    /// <summary>Default COM interface named by LicenseManager.</summary>
+    public interface ILicenseManager
+    {
+    }
+}
