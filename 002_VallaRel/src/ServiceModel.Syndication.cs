@@ -121,10 +121,10 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 			// typed object. It therefore takes this branch and asks for the one-parameter
 			// constructor.
 			if(args.Length > 0) {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType, args));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
 			}
 			else {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType));
 			}
 			// _t is set only after creation succeeds, so a failed constructor never leaves T
 			// describing an instance that does not exist.
@@ -315,10 +315,10 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 			// A null item still yields one argument, so the item-taking constructor is always
 			// requested whenever an item parameter was given.
 			if(args.Length > 0) {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType, args));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
 			}
 			else {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType));
 			}
 			this._t = t;
 		}
@@ -494,10 +494,10 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 			// The documentToWrite constructors always pass one argument, even when it is null, so
 			// they never use the parameterless constructor.
 			if(args.Length > 0) {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType, args));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
 			}
 			else {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType));
 			}
 			this._t = t;
 		}
@@ -696,10 +696,10 @@ namespace VallaRel { namespace ServiceModel { namespace Syndication {
 			// The argument count decides which framework constructor is used: zero, one or two
 			// arguments.
 			if(args.Length > 0) {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType, args));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType, args));
 			}
 			else {
-				this._instance = new ClrObject(Activator.CreateInstance(genericType));
+				this._instance = new ClrObject(System.Activator.CreateInstance(genericType));
 			}
 			this._t = t;
 		}

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using IClrObject = VallaRel.Interfaces.IClrObject;
+using IClrObject = VallaRel.IClrObject;
 using GenericTask = VallaRel.Threading.Tasks.GenericTask;
 using IXmlNamespaceResolver = VallaRel.Xml.IXmlNamespaceResolver;
 using Schema_IXmlSchemaInfo = VallaRel.Xml.Schema.IXmlSchemaInfo;

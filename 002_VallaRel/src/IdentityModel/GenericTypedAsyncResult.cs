@@ -152,9 +152,9 @@ namespace VallaRel.IdentityModel
 		{
 			Type genType = typeof(System.IdentityModel.TypedAsyncResult<>).MakeGenericType(t);
 			if (args.Length > 0)
-				_instance = new ClrObject(Activator.CreateInstance(genType, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(genType, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(genType));
+				_instance = new ClrObject(System.Activator.CreateInstance(genType));
 			_t = t;
 		}
 

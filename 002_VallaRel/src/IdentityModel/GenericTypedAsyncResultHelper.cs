@@ -26,7 +26,7 @@ namespace VallaRel.IdentityModel
 		#region Public Constructors
 		public GenericTypedAsyncResultHelper(Type t)
 		{
-			_instance = new ClrObject(typeof(System.IdentityModel.TypedAsyncResult<>).MakeGenericType(t), IntPtr.Zero);
+			_instance = new ClrObject(typeof(System.IdentityModel.TypedAsyncResult<>).MakeGenericType(t), System.IntPtr.Zero);
 			_t = t;
 		}
 		#endregion

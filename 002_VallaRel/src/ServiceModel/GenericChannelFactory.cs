@@ -139,7 +139,7 @@ public System.ServiceModel.CommunicationState State {
             // The event name string must match the ChannelFactory event exactly, because
             // registration is by name. Managed handlers pass IntPtr.Zero as the native owner
             // object.
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         //childClass_event_readonly
@@ -181,7 +181,7 @@ public System.ServiceModel.CommunicationState State {
         //childClass_event_readonly
         [DispId(10)]
         public void Add_Closing(EventHandler Event) {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         //childClass_event_readonly
@@ -217,7 +217,7 @@ public System.ServiceModel.CommunicationState State {
         //childClass_event_readonly
         [DispId(16)]
         public void Add_Faulted(EventHandler Event) {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         //childClass_event_readonly
@@ -253,7 +253,7 @@ public System.ServiceModel.CommunicationState State {
         //childClass_event_readonly
         [DispId(22)]
         public void Add_Opened(EventHandler Event) {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         //childClass_event_readonly
@@ -289,7 +289,7 @@ public System.ServiceModel.CommunicationState State {
         //childClass_event_readonly
         [DispId(28)]
         public void Add_Opening(EventHandler Event) {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         //childClass_event_readonly
@@ -334,9 +334,9 @@ private void CreateGenericChannelFactory(Type t, params object[] args) {
             // An empty args array takes the parameterless overload, which reads the endpoint from
             // configuration.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(genericChannelFactory, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericChannelFactory, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(genericChannelFactory));
+                _instance = new ClrObject(System.Activator.CreateInstance(genericChannelFactory));
             // Assigned only after construction succeeds, so a throwing factory constructor
             // propagates before either field is set.
             _t = t;

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using ComAlias = System.Runtime.InteropServices.ComAliasNameAttribute;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 

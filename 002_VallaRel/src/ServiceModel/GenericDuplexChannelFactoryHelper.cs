@@ -28,7 +28,7 @@ namespace VallaRel.ServiceModel
         {
             // MakeGenericType closes DuplexChannelFactory<> over t at runtime. A type that cannot
             // serve as the argument throws here, before any channel is created.
-            _instance = new ClrObject(typeof(System.ServiceModel.DuplexChannelFactory<>).MakeGenericType((System.Type)t),IntPtr.Zero);
+            _instance = new ClrObject(typeof(System.ServiceModel.DuplexChannelFactory<>).MakeGenericType((System.Type)t),System.IntPtr.Zero);
             // The type argument is stored only after the closed type was built.
             _t = t;
         }

@@ -421,11 +421,11 @@ namespace VallaRel.ServiceModel
             // one, but the empty branch keeps a parameterless fallback.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(gType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(gType, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(gType));
+                _instance = new ClrObject(System.Activator.CreateInstance(gType));
             }
 
             // Assigned after a successful Activator call, so a constructor failure leaves _t null.

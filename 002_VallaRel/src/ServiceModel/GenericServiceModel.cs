@@ -591,11 +591,11 @@ namespace VallaRel.ServiceModel
             // An empty args array takes the parameterless CreateInstance overload.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(constructedListType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(constructedListType, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(constructedListType));
+                _instance = new ClrObject(System.Activator.CreateInstance(constructedListType));
             }
             // _t is set only after construction succeeds, so a throw leaves _t unassigned.
             _t = t;

@@ -1,6 +1,7 @@
 using System;
 
 using System.Runtime.InteropServices;
+using ComAlias = System.Runtime.InteropServices.ComAliasNameAttribute;
 
 using VallaRel.Common;
 using VallaRel.ServiceModel.Channels;

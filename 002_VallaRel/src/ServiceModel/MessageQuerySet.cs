@@ -41,7 +41,7 @@ using VallaRel.ServiceModel.Security.Tokens;
 using VallaRel.ServiceModel.Web;
 using VallaRel.ServiceModel.PeerResolvers;
 using VallaRel.ServiceModel.Discovery;
-using TimeoutException = VallaRel.Other.TimeoutException;
+using TimeoutException = VallaRel.TimeoutException;
 using Attribute = VallaRel.Attribute;
 using ArgumentException = VallaRel.ArgumentException;
 

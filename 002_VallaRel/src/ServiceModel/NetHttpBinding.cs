@@ -40,7 +40,7 @@ namespace VallaRel.ServiceModel
         /// Unwraps the base-class wrapper and casts to NetHttpBinding, so this only works when
         /// httpbindingbase actually wraps a NetHttpBinding.
         /// </summary>
-        public NetHttpBinding(HttpBindingBase httpbindingbase): this(UnWrap<System.ServiceModel.NetHttpBinding>(httpbindingbase)) {}
+        public NetHttpBinding(HttpBindingBase httpbindingbase): this(ClrUtils.UnWrap<System.ServiceModel.NetHttpBinding>(httpbindingbase)) {}
         #endregion
         #region operators
         /// <summary>
@@ -61,7 +61,7 @@ namespace VallaRel.ServiceModel
         {
             // The hard cast throws InvalidCastException when the ClrObject holds something other
             // than a NetHttpBinding.
-            return (rObject == null) ? null : new NetHttpBinding((System.ServiceModel.NetHttpBinding)UnwrapObject(rObject));
+            return (rObject == null) ? null : new NetHttpBinding((System.ServiceModel.NetHttpBinding)ClrUtils.UnwrapObject(rObject));
         }
         public static implicit operator ClrObject(NetHttpBinding netHttpBinding)
         {
@@ -134,11 +134,11 @@ namespace VallaRel.ServiceModel
         /// The ObjectArray wrapper is unwrapped to a plain object[] to match the params object[]
         /// overload that is selected by parameter type.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(30)] public GenericIChannelFactory BuildChannelFactory(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), UnwrapObject(parameters)); }
-        [global::System.Runtime.InteropServices.DispId(31)] public GenericIChannelListener BuildChannelListener(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), UnwrapObject(parameters)); }
-        [global::System.Runtime.InteropServices.DispId(32)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel),CreateTypeArray( typeof(System.Uri), typeof(object[])), listenUriBaseAddress, UnwrapObject(parameters)); }
-        [global::System.Runtime.InteropServices.DispId(33)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.Uri), typeof(string), typeof(object[])), listenUriBaseAddress, listenUriRelativeAddress, UnwrapObject(parameters)); }
-        [global::System.Runtime.InteropServices.DispId(34)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, System.ServiceModel.Description.ListenUriMode listenUriMode, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.Uri), typeof(string), typeof(System.ServiceModel.Description.ListenUriMode), typeof(object[])), listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, UnwrapObject(parameters)); }
+        [global::System.Runtime.InteropServices.DispId(30)] public GenericIChannelFactory BuildChannelFactory(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), ClrUtils.UnwrapObject(parameters)); }
+        [global::System.Runtime.InteropServices.DispId(31)] public GenericIChannelListener BuildChannelListener(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), ClrUtils.UnwrapObject(parameters)); }
+        [global::System.Runtime.InteropServices.DispId(32)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel),CreateTypeArray( typeof(System.Uri), typeof(object[])), listenUriBaseAddress, ClrUtils.UnwrapObject(parameters)); }
+        [global::System.Runtime.InteropServices.DispId(33)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.Uri), typeof(string), typeof(object[])), listenUriBaseAddress, listenUriRelativeAddress, ClrUtils.UnwrapObject(parameters)); }
+        [global::System.Runtime.InteropServices.DispId(34)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, System.ServiceModel.Description.ListenUriMode listenUriMode, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.Uri), typeof(string), typeof(System.ServiceModel.Description.ListenUriMode), typeof(object[])), listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, ClrUtils.UnwrapObject(parameters)); }
         [global::System.Runtime.InteropServices.DispId(35)] public GenericIChannelListener BuildChannelListener(Type TChannel, BindingParameterCollection parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), parameters); }
         [global::System.Runtime.InteropServices.DispId(36)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, BindingParameterCollection parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel),CreateTypeArray( typeof(System.Uri), typeof(System.ServiceModel.Channels.BindingParameterCollection)), listenUriBaseAddress, parameters); }
         [global::System.Runtime.InteropServices.DispId(37)] public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, BindingParameterCollection parameters) { return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.Uri), typeof(string), typeof(System.ServiceModel.Channels.BindingParameterCollection)), listenUriBaseAddress, listenUriRelativeAddress, parameters); }
@@ -147,9 +147,9 @@ namespace VallaRel.ServiceModel
         /// Goes through the same reflective generic call as BuildChannelFactory and returns whether
         /// the binding supports channel shape TChannel.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(39)] public bool CanBuildChannelFactory(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), UnwrapObject(parameters)); }
+        [global::System.Runtime.InteropServices.DispId(39)] public bool CanBuildChannelFactory(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), ClrUtils.UnwrapObject(parameters)); }
         [global::System.Runtime.InteropServices.DispId(40)] public bool CanBuildChannelFactory(Type TChannel, BindingParameterCollection parameters) { return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), parameters); }
-        [global::System.Runtime.InteropServices.DispId(41)] public bool CanBuildChannelListener(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), UnwrapObject(parameters)); }
+        [global::System.Runtime.InteropServices.DispId(41)] public bool CanBuildChannelListener(Type TChannel, VallaRel.ObjectArray parameters) { return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(object[])), ClrUtils.UnwrapObject(parameters)); }
         [global::System.Runtime.InteropServices.DispId(42)] public bool CanBuildChannelListener(Type TChannel, BindingParameterCollection parameters) { return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", CreateTypeArray(TChannel), CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), parameters); }
         /// <summary>
         /// Returns the raw property value. GetProperty_ below returns the same result in wrapped
@@ -164,16 +164,16 @@ namespace VallaRel.ServiceModel
         /// Unwraps obj first, so a wrapper compares equal to its own inner binding and to other
         /// wrappers around that binding.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(48)] public override bool Equals(object obj) { return _NetHttpBinding.Equals(UnwrapObject(obj)); }
-        [global::System.Runtime.InteropServices.DispId(49)] public bool Equals(ClrObject obj) { return _NetHttpBinding.Equals(UnwrapObject(obj)); }
+        [global::System.Runtime.InteropServices.DispId(48)] public override bool Equals(object obj) { return _NetHttpBinding.Equals(ClrUtils.UnwrapObject(obj)); }
+        [global::System.Runtime.InteropServices.DispId(49)] public bool Equals(ClrObject obj) { return _NetHttpBinding.Equals(ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(50)] public override int GetHashCode() { return _NetHttpBinding.GetHashCode(); }
         /// <summary>
         /// Re-wraps the same inner binding as its base class or an interface view. No copy is made,
         /// so changes through any view reach the others.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(51)] public HttpBindingBase AsHttpBindingBase() { return Wrap<HttpBindingBase>(_NetHttpBinding); }
-        [global::System.Runtime.InteropServices.DispId(52)] public IDefaultCommunicationTimeouts AsIDefaultCommunicationTimeouts() { return Wrap<IDefaultCommunicationTimeouts>(_NetHttpBinding); }
-        [global::System.Runtime.InteropServices.DispId(53)] public IBindingRuntimePreferences AsIBindingRuntimePreferences() { return Wrap<IBindingRuntimePreferences>(_NetHttpBinding); }
+        [global::System.Runtime.InteropServices.DispId(51)] public HttpBindingBase AsHttpBindingBase() { return ClrUtils.Wrap<HttpBindingBase>(_NetHttpBinding); }
+        [global::System.Runtime.InteropServices.DispId(52)] public IDefaultCommunicationTimeouts AsIDefaultCommunicationTimeouts() { return ClrUtils.Wrap<IDefaultCommunicationTimeouts>(_NetHttpBinding); }
+        [global::System.Runtime.InteropServices.DispId(53)] public IBindingRuntimePreferences AsIBindingRuntimePreferences() { return ClrUtils.Wrap<IBindingRuntimePreferences>(_NetHttpBinding); }
         /// <summary>
         /// Hides object.GetType so COM clients see the framework binding type. GetWrappedType gives
         /// the wrapper type.

@@ -29,7 +29,7 @@ namespace VallaRel.ServiceModel
         /// Unwraps the ReliableSession wrapper and casts, so it only works when the argument
         /// actually wraps an OptionalReliableSession.
         /// </summary>
-        public OptionalReliableSession(ReliableSession reliablesession): this(UnWrap<System.ServiceModel.OptionalReliableSession>(reliablesession)) {}
+        public OptionalReliableSession(ReliableSession reliablesession): this(ClrUtils.UnWrap<System.ServiceModel.OptionalReliableSession>(reliablesession)) {}
         #endregion
         #region operators
         public static implicit operator OptionalReliableSession(System.ServiceModel.OptionalReliableSession optionalReliableSession)
@@ -45,7 +45,7 @@ namespace VallaRel.ServiceModel
         public static implicit operator OptionalReliableSession(ClrObject rObject)
         {
             // The cast throws InvalidCastException when the ClrObject holds a different type.
-            return (rObject == null) ? null : new OptionalReliableSession((System.ServiceModel.OptionalReliableSession)UnwrapObject(rObject));
+            return (rObject == null) ? null : new OptionalReliableSession((System.ServiceModel.OptionalReliableSession)ClrUtils.UnwrapObject(rObject));
         }
         public static implicit operator ClrObject(OptionalReliableSession optionalReliableSession)
         {
@@ -66,13 +66,13 @@ namespace VallaRel.ServiceModel
         /// <summary>
         /// Unwraps obj before comparing, so a wrapper and its own inner session compare equal.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(4)] public override bool Equals(object obj) { return _OptionalReliableSession.Equals(UnwrapObject(obj)); }
-        [global::System.Runtime.InteropServices.DispId(5)] public bool Equals(ClrObject obj) { return _OptionalReliableSession.Equals(UnwrapObject(obj)); }
+        [global::System.Runtime.InteropServices.DispId(4)] public override bool Equals(object obj) { return _OptionalReliableSession.Equals(ClrUtils.UnwrapObject(obj)); }
+        [global::System.Runtime.InteropServices.DispId(5)] public bool Equals(ClrObject obj) { return _OptionalReliableSession.Equals(ClrUtils.UnwrapObject(obj)); }
         [global::System.Runtime.InteropServices.DispId(6)] public override int GetHashCode() { return _OptionalReliableSession.GetHashCode(); }
         /// <summary>
         /// Gives a base-class view over the same inner session, with no copy.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(7)] public ReliableSession AsReliableSession() { return Wrap<ReliableSession>(_OptionalReliableSession); }
+        [global::System.Runtime.InteropServices.DispId(7)] public ReliableSession AsReliableSession() { return ClrUtils.Wrap<ReliableSession>(_OptionalReliableSession); }
         /// <summary>
         /// Hides object.GetType to report the framework type. GetWrappedType returns the wrapper
         /// type.

@@ -179,9 +179,9 @@ namespace VallaRel.ServiceModel
             return _ServiceContractAttribute.Wrap<Attribute>();
         }
         [DispId(17)]
-        public _Attribute AsIAttribute()
+        public VallaRel.Runtime.InteropServices._Attribute AsIAttribute()
         {
-            return _ServiceContractAttribute.Wrap<_Attribute>();
+            return _ServiceContractAttribute.Wrap<VallaRel.Runtime.InteropServices._Attribute>();
         }
         /// <summary>
         /// Hides object.GetType so that scripts see the framework attribute type instead of this

@@ -453,7 +453,7 @@ namespace VallaRel.ServiceModel{
             // Type value. So the generic BuildChannelFactory is called by name through the
             // ClrObject. The second type array lists the parameter types that pick the overload.
             // Here that is the BindingParameterCollection form.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
             return returnvalue;
         }
 
@@ -486,7 +486,7 @@ namespace VallaRel.ServiceModel{
             // This takes the ObjectArray form of the call. The array is unwrapped to a plain
             // object[] so that it matches the params object[] overload picked by the
             // typeof(System.Object[]) entry.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
             return returnvalue;
         }
 
@@ -495,7 +495,7 @@ namespace VallaRel.ServiceModel{
             // The same reflective pattern as BuildChannelFactory. The parameter type list must
             // stay in step with the argument array, in order and count, or a different overload is
             // picked or none is found.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
             return returnvalue;
         }
 
@@ -503,7 +503,7 @@ namespace VallaRel.ServiceModel{
         public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, ObjectArray parameters) {
             // The order here is Uri, then object[]. The argument array lists listenUriBaseAddress
             // first and the unwrapped parameters second to match it.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Uri), typeof(System.Object[])), new System.Object[] {listenUriBaseAddress, ClrUtils.UnwrapObject(parameters)});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.Object[])), new System.Object[] {listenUriBaseAddress, ClrUtils.UnwrapObject(parameters)});
             return returnvalue;
         }
 
@@ -511,7 +511,7 @@ namespace VallaRel.ServiceModel{
         public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, System.String listenUriRelativeAddress, ObjectArray parameters) {
             // The order here is Uri, String, object[]. A null relative address is passed on
             // unchanged.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Uri), typeof(System.String), typeof(System.Object[])), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, ClrUtils.UnwrapObject(parameters)});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.String), typeof(System.Object[])), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, ClrUtils.UnwrapObject(parameters)});
             return returnvalue;
         }
 
@@ -519,7 +519,7 @@ namespace VallaRel.ServiceModel{
         public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, System.String listenUriRelativeAddress, System.ServiceModel.Description.ListenUriMode listenUriMode, ObjectArray parameters) {
             // The order here is Uri, String, ListenUriMode, object[]. The enum value is boxed into
             // the argument array as it is.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Uri), typeof(System.String), typeof(System.ServiceModel.Description.ListenUriMode), typeof(System.Object[])), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, ClrUtils.UnwrapObject(parameters)});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.String), typeof(System.ServiceModel.Description.ListenUriMode), typeof(System.Object[])), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, ClrUtils.UnwrapObject(parameters)});
             return returnvalue;
         }
 
@@ -528,28 +528,28 @@ namespace VallaRel.ServiceModel{
             // The parameters collection is passed without unwrapping. The
             // typeof(BindingParameterCollection) entry selects the collection overload rather than
             // the object[] one.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
             return returnvalue;
         }
 
         [DispId(37)]
         public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, BindingParameterCollection parameters) {
             // The order here is Uri, then BindingParameterCollection.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Uri), typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {listenUriBaseAddress, parameters});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {listenUriBaseAddress, parameters});
             return returnvalue;
         }
 
         [DispId(38)]
         public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, System.String listenUriRelativeAddress, BindingParameterCollection parameters) {
             // The order here is Uri, String, then BindingParameterCollection.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Uri), typeof(System.String), typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, parameters});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.String), typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, parameters});
             return returnvalue;
         }
 
         [DispId(39)]
         public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, System.String listenUriRelativeAddress, System.ServiceModel.Description.ListenUriMode listenUriMode, BindingParameterCollection parameters) {
             // The order here is Uri, String, ListenUriMode, then BindingParameterCollection.
-            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Uri), typeof(System.String), typeof(System.ServiceModel.Description.ListenUriMode), typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, parameters});
+            var returnvalue = _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.String), typeof(System.ServiceModel.Description.ListenUriMode), typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {listenUriBaseAddress, listenUriRelativeAddress, listenUriMode, parameters});
             return returnvalue;
         }
 
@@ -557,7 +557,7 @@ namespace VallaRel.ServiceModel{
         public Boolean CanBuildChannelFactory(Type TChannel, ObjectArray parameters) {
             // This returns the Boolean from the generic CanBuildChannelFactory of the wrapped
             // binding. The parameters are unwrapped to object[] to match the params overload.
-            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelFactory", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
+            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
             return returnvalue;
         }
 
@@ -565,7 +565,7 @@ namespace VallaRel.ServiceModel{
         public Boolean CanBuildChannelFactory(Type TChannel, BindingParameterCollection parameters) {
             // This is the BindingParameterCollection overload of CanBuildChannelFactory, picked
             // through the second type array.
-            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelFactory", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
+            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
             return returnvalue;
         }
 
@@ -573,14 +573,14 @@ namespace VallaRel.ServiceModel{
         public Boolean CanBuildChannelListener(Type TChannel, ObjectArray parameters) {
             // This checks listener support on the wrapped binding. The parameters are unwrapped to
             // object[] to match the params overload.
-            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
+            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Object[])), new System.Object[] {ClrUtils.UnwrapObject(parameters)});
             return returnvalue;
         }
 
         [DispId(43)]
         public Boolean CanBuildChannelListener(Type TChannel, BindingParameterCollection parameters) {
             // This is the BindingParameterCollection overload of CanBuildChannelListener.
-            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelListener", ClrUtils.CreateTypeArray<System.Type>(TChannel), ClrUtils.CreateTypeArray<System.Type>(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
+            var returnvalue = _instance.InvokeGenericMethod<Boolean>("CanBuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
             return returnvalue;
         }
 
@@ -588,7 +588,7 @@ namespace VallaRel.ServiceModel{
         public System.Object GetProperty(Type T, BindingParameterCollection parameters) {
             // T is supplied at run time. The result is returned as a plain object, which the COM
             // marshaller converts as it can.
-            var returnvalue = _instance.InvokeGenericMethod<System.Object>("GetProperty", ClrUtils.CreateTypeArray<System.Type>(T), ClrUtils.CreateTypeArray<System.Type>(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
+            var returnvalue = _instance.InvokeGenericMethod<System.Object>("GetProperty", ClrUtils.CreateTypeArray(T), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
             return returnvalue;
         }
 
@@ -597,7 +597,7 @@ namespace VallaRel.ServiceModel{
             // This is the same call as GetProperty, but the result comes back as a ClrObject. That
             // lets a COM client keep a handle to a .NET object that would not marshal directly.
             // The trailing underscore only keeps this method apart from the one above.
-            var returnvalue = _instance.InvokeGenericMethod<ClrObject>("GetProperty", ClrUtils.CreateTypeArray<System.Type>(T), ClrUtils.CreateTypeArray<System.Type>(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
+            var returnvalue = _instance.InvokeGenericMethod<ClrObject>("GetProperty", ClrUtils.CreateTypeArray(T), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingParameterCollection)), new System.Object[] {parameters});
             return returnvalue;
         }
 

@@ -26,7 +26,7 @@ namespace VallaRel.IdentityModel.Configuration
             get
             {
                 if (_Instance == null) {
-                    _Instance = new ClrObject(typeof(System.IdentityModel.Configuration.CustomTypeElement), IntPtr.Zero);
+                    _Instance = new ClrObject(typeof(System.IdentityModel.Configuration.CustomTypeElement), System.IntPtr.Zero);
                 }
                 return _Instance;
             }

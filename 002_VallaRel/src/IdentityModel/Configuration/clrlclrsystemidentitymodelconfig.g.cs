@@ -19,16 +19,12 @@ using Management = VallaRel.Management;
 using Messaging = VallaRel.Messaging;
 using Net = VallaRel.Net;
 using Printing = VallaRel.Printing;
-using RegularExpressions = VallaRel.RegularExpressions;
 using Runtime = VallaRel.Runtime;
 using Security = VallaRel.Security;
 using ServiceProcess = VallaRel.ServiceProcess;
 using Text = VallaRel.Text;
 using Threading = VallaRel.Threading;
 using Timers = VallaRel.Timers;
-using Activities = VallaRel.Activities;
-using Design = VallaRel.Design;
-using Description = VallaRel.Description;
 namespace VallaRel.IdentityModel.Configuration {
 public class SecurityTokenHandlerConfigurationElement : IClrObject{
 	#region Instance Members

@@ -126,7 +126,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(10)]
         public bool CanCreateKeyIdentifierClause(Type T)
         {
-            return _instance.InvokeGenericMethod<bool>("CanCreateKeyIdentifierClause", new System.Type[] { T }.CreateTypeArray());
+            return _instance.InvokeGenericMethod<bool>("CanCreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { T }));
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(11)]
         public object CreateKeyIdentifierClause(Type T)
         {
-            return _instance.InvokeGenericMethod<object>("CreateKeyIdentifierClause", new System.Type[] { T }.CreateTypeArray());
+            return _instance.InvokeGenericMethod<object>("CreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { T }));
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace VallaRel.IdentityModel.Tokens
         [DispId(12)]
         public ClrObject CreateKeyIdentifierClause_(Type T)
         {
-            return _instance.InvokeGenericMethod<ClrObject>("CreateKeyIdentifierClause", new System.Type[] { T }.CreateTypeArray(), (TypeArray)null, new object[] { });
+            return _instance.InvokeGenericMethod<ClrObject>("CreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { T }), (TypeArray)null, new object[] { });
         }
 
         [DispId(13)]

@@ -67,7 +67,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			if (saml2AudienceRestriction!=null)
 			{
-				return ClrUtils.AsClrObject(obj: saml2AudienceRestriction._Saml2AudienceRestriction);
+				return ClrUtils.AsClrObject(saml2AudienceRestriction._Saml2AudienceRestriction);
 			}
 			return null;
 		}
@@ -84,7 +84,7 @@ namespace VallaRel.IdentityModel.Tokens
 			{
 				// Each read builds a new wrapper around the live Audiences collection; items added
 				// through it land in the inner restriction.
-				return ClrUtils.Wrap<GenericCollection>(toWrap: _Saml2AudienceRestriction.Audiences);
+				return ClrUtils.Wrap<GenericCollection>(_Saml2AudienceRestriction.Audiences);
 			}
 		}
 		#region VisualStudio

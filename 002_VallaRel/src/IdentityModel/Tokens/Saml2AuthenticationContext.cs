@@ -65,7 +65,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			if (saml2AuthenticationContext!=null)
 			{
-				return ClrUtils.AsClrObject(obj: saml2AuthenticationContext._Saml2AuthenticationContext);
+				return ClrUtils.AsClrObject(saml2AuthenticationContext._Saml2AuthenticationContext);
 			}
 			return null;
 		}
@@ -82,7 +82,7 @@ namespace VallaRel.IdentityModel.Tokens
 			{
 				// A fresh wrapper is made on every read over the same live collection, so two
 				// reads are two wrappers of one list.
-				return ClrUtils.Wrap<GenericCollection>(toWrap: _Saml2AuthenticationContext.AuthenticatingAuthorities);
+				return ClrUtils.Wrap<GenericCollection>(_Saml2AuthenticationContext.AuthenticatingAuthorities);
 			}
 		}
 		///<summary>

@@ -67,7 +67,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			if (saml2AuthenticationStatement!=null)
 			{
-				return ClrUtils.AsClrObject(obj: saml2AuthenticationStatement._Saml2AuthenticationStatement);
+				return ClrUtils.AsClrObject(saml2AuthenticationStatement._Saml2AuthenticationStatement);
 			}
 			return null;
 		}
@@ -136,13 +136,13 @@ namespace VallaRel.IdentityModel.Tokens
 			{
 				// Wrapped as GenericNullable because COM has no nullable DateTime; an unset value
 				// comes back wrapping null.
-				return ClrUtils.Wrap<GenericNullable>(toWrap: _Saml2AuthenticationStatement.SessionNotOnOrAfter);
+				return ClrUtils.Wrap<GenericNullable>(_Saml2AuthenticationStatement.SessionNotOnOrAfter);
 			}
 			set
 			{
 				// The value must unwrap to a nullable DateTime, so clearing the expiry means
 				// passing a wrapper holding null.
-				_Saml2AuthenticationStatement.SessionNotOnOrAfter = ClrUtils.UnWrap<System.DateTime?>(toUnWrap: value);
+				_Saml2AuthenticationStatement.SessionNotOnOrAfter = ClrUtils.UnWrap<System.DateTime?>(value);
 			}
 		}
 		///<summary>
@@ -188,7 +188,7 @@ namespace VallaRel.IdentityModel.Tokens
 		/// Creates a new Saml2AuthenticationStatement.
 		/// </summary>
 		/// <param name="saml2statement">The saml2 statement.</param>
-		public Saml2AuthenticationStatement(Saml2Statement saml2statement): this(saml2AuthenticationStatement: ClrUtils.UnWrap<IT.Saml2AuthenticationStatement>(toUnWrap: saml2statement))
+		public Saml2AuthenticationStatement(Saml2Statement saml2statement): this(saml2AuthenticationStatement: ClrUtils.UnWrap<IT.Saml2AuthenticationStatement>(saml2statement))
 		{ }
 		/// <summary>
 		/// Returns an id for the 'Saml2AuthenticationStatement'.
@@ -227,7 +227,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			// Returns a Saml2Statement view over the same inner object, so edits through either
 			// wrapper show in the other.
-			return ClrUtils.Wrap<Saml2Statement>(toWrap: _Saml2AuthenticationStatement);
+			return ClrUtils.Wrap<Saml2Statement>(_Saml2AuthenticationStatement);
 		}
 		#endregion Interface
 		#region Reflection

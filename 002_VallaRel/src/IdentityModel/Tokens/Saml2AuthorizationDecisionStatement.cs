@@ -62,7 +62,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			if (saml2AuthorizationDecisionStatement!=null)
 			{
-				return ClrUtils.AsClrObject(obj: saml2AuthorizationDecisionStatement._Saml2AuthorizationDecisionStatement);
+				return ClrUtils.AsClrObject(saml2AuthorizationDecisionStatement._Saml2AuthorizationDecisionStatement);
 			}
 			return null;
 		}
@@ -79,7 +79,7 @@ namespace VallaRel.IdentityModel.Tokens
 			{
 				// A new wrapper over the same live Actions list on every read, so items added
 				// through it change this statement.
-				return ClrUtils.Wrap<GenericCollection>(toWrap: _Saml2AuthorizationDecisionStatement.Actions);
+				return ClrUtils.Wrap<GenericCollection>(_Saml2AuthorizationDecisionStatement.Actions);
 			}
 		}
 		///<summary>
@@ -162,7 +162,7 @@ namespace VallaRel.IdentityModel.Tokens
 		/// Create a new Saml2AuthorizationDecisionStatement based on a Saml2Statement.
 		/// </summary>
 		/// <param name="saml2statement">The Saml2Statement.</param>
-		public Saml2AuthorizationDecisionStatement(Saml2Statement saml2statement): this(saml2AuthorizationDecisionStatement: ClrUtils.UnWrap<IT.Saml2AuthorizationDecisionStatement>(toUnWrap: saml2statement))
+		public Saml2AuthorizationDecisionStatement(Saml2Statement saml2statement): this(saml2AuthorizationDecisionStatement: ClrUtils.UnWrap<IT.Saml2AuthorizationDecisionStatement>(saml2statement))
 		{ }
 		/// <summary>
 		/// Returns an id for the 'Saml2AuthorizationDecisionStatement'.
@@ -200,7 +200,7 @@ namespace VallaRel.IdentityModel.Tokens
 		public Saml2Statement AsSaml2Statement()
 		{
 			// The returned Saml2Statement shares the inner object with this wrapper.
-			return ClrUtils.Wrap<Saml2Statement>(toWrap: _Saml2AuthorizationDecisionStatement);
+			return ClrUtils.Wrap<Saml2Statement>(_Saml2AuthorizationDecisionStatement);
 		}
 		#endregion Interface
 		#region Reflection
@@ -285,7 +285,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			if (saml2Evidence!=null)
 			{
-				return ClrUtils.AsClrObject(obj: saml2Evidence._Saml2Evidence);
+				return ClrUtils.AsClrObject(saml2Evidence._Saml2Evidence);
 			}
 			return null;
 		}
@@ -302,7 +302,7 @@ namespace VallaRel.IdentityModel.Tokens
 			{
 				// Each list is wrapped anew on every read but stays the live list, so adding
 				// through it changes this evidence.
-				return ClrUtils.Wrap<GenericCollection>(toWrap: _Saml2Evidence.AssertionIdReferences);
+				return ClrUtils.Wrap<GenericCollection>(_Saml2Evidence.AssertionIdReferences);
 			}
 		}
 		///<summary>
@@ -314,7 +314,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			get
 			{
-				return ClrUtils.Wrap<GenericCollection>(toWrap: _Saml2Evidence.Assertions);
+				return ClrUtils.Wrap<GenericCollection>(_Saml2Evidence.Assertions);
 			}
 		}
 		///<summary>
@@ -326,7 +326,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			get
 			{
-				return ClrUtils.Wrap<GenericCollection>(toWrap: _Saml2Evidence.AssertionUriReferences);
+				return ClrUtils.Wrap<GenericCollection>(_Saml2Evidence.AssertionUriReferences);
 			}
 		}
 		#region VisualStudio

@@ -63,7 +63,7 @@ namespace VallaRel.IdentityModel.Tokens
 		{
 			if (saml2SubjectLocality!=null)
 			{
-				return ClrUtils.AsClrObject(obj: saml2SubjectLocality._Saml2SubjectLocality);
+				return ClrUtils.AsClrObject(saml2SubjectLocality._Saml2SubjectLocality);
 			}
 			return null;
 		}

@@ -140,19 +140,19 @@ namespace VallaRel.IdentityModel.Tokens
     [DispId(8)]
     public bool CanCreateKeyIdentifierClause(Type T)
     {
-      return _instance.InvokeGenericMethod<bool>("CanCreateKeyIdentifierClause", new System.Type[] { (System.Type)T }.CreateTypeArray());
+      return _instance.InvokeGenericMethod<bool>("CanCreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }));
     }
     /// <summary>Id - 9(0x9)</summary>
     [DispId(9)]
     public object CreateKeyIdentifierClause(Type T)
     {
-      return _instance.InvokeGenericMethod<object>("CreateKeyIdentifierClause", new System.Type[] { (System.Type)T }.CreateTypeArray());
+      return _instance.InvokeGenericMethod<object>("CreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }));
     }
     /// <summary>Id - 10(0xa)</summary>
     [DispId(10)]
     public ClrObject CreateKeyIdentifierClause_(Type T)
     {
-      return _instance.InvokeGenericMethod<ClrObject>("CreateKeyIdentifierClause", new System.Type[] { (System.Type)T }.CreateTypeArray(), (TypeArray)null);
+      return _instance.InvokeGenericMethod<ClrObject>("CreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }), (TypeArray)null);
     }
     /// <summary>Id - 11(0xb)</summary>
     [DispId(11)]

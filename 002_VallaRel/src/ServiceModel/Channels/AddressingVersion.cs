@@ -99,13 +99,13 @@ namespace VallaRel.ServiceModel.Channels
         {
             // This hides object.GetType to report the native type. GetWrappedType reports this
             // wrapper's own type.
-            return (Type)_AddressingVersion.GetType();
+            return (VallaRel.Type)_AddressingVersion.GetType();
         }
 
         [DispId(5)]
-        public Type GetWrappedType()
+        public VallaRel.Type GetWrappedType()
         {
-            return (Type)base.GetType();
+            return (VallaRel.Type)base.GetType();
         }
 
         [DispId(6)]

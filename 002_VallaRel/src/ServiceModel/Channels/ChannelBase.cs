@@ -3,6 +3,12 @@
  	using System;
  	using VallaRel;
  	using VallaRel.Common;
+ 	using AsyncCallback = VallaRel.AsyncCallback;
+ 	using Delegate = VallaRel.Delegate;
+ 	using EventArgs = VallaRel.EventArgs;
+ 	using EventHandler = VallaRel.EventHandler;
+ 	using IAsyncResult = VallaRel.IAsyncResult;
+ 	using Type = VallaRel.Type;
 
  				
  	/// <summary>

@@ -74,7 +74,7 @@ namespace VallaRel.ServiceModel.Channels
         /// The framework callback is adapted so the host callback receives a wrapped IAsyncResult.
         /// </summary>
         [System.Runtime.InteropServices.DispId(3)]
-        public IAsyncResult BeginFinalizeCorrelation(VallaRel.ServiceModel.Channels.Message message, System.TimeSpan timeout, VallaRel.ServiceModel.Commands.AsyncCallback callback, object state)
+        public IAsyncResult BeginFinalizeCorrelation(VallaRel.ServiceModel.Channels.Message message, System.TimeSpan timeout, VallaRel.AsyncCallback callback, object state)
         {
             // State is unwrapped before it goes to the framework, so the framework result carries
             // the original object.
@@ -86,7 +86,7 @@ namespace VallaRel.ServiceModel.Channels
         /// Overload for ClrObject state; same behavior as the object overload.
         /// </summary>
         [System.Runtime.InteropServices.DispId(4)]
-        public IAsyncResult BeginFinalizeCorrelation(VallaRel.ServiceModel.Channels.Message message, System.TimeSpan timeout, VallaRel.ServiceModel.Commands.AsyncCallback callback, ClrObject state)
+        public IAsyncResult BeginFinalizeCorrelation(VallaRel.ServiceModel.Channels.Message message, System.TimeSpan timeout, VallaRel.AsyncCallback callback, ClrObject state)
         {
             return ClrUtils.Wrap<IAsyncResult>(_CorrelationCallbackMessageProperty.BeginFinalizeCorrelation(message, timeout, new System.AsyncCallback(ar =>  callback(ClrUtils.Wrap<IAsyncResult>(ar))), ClrUtils.UnwrapObject(state)));
         }	

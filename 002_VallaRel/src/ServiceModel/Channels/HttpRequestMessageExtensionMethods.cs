@@ -25,7 +25,7 @@ namespace VallaRel.ServiceModel.Channels
 			// The true argument asks for a failure at construction if the type cannot be found.
 			Type type = ClrUtils.GetType("System.ServiceModel.Channels.HttpRequestMessageExtensionMethods", true);
 			// A zero pointer gives a handle with no instance, which is used for static calls.
-			_Instance = new ClrObject(type, IntPtr.Zero);
+			_Instance = new ClrObject(type, System.IntPtr.Zero);
 		}
 
 		#region Methods

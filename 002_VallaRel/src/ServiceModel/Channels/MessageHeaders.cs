@@ -182,14 +182,14 @@ namespace VallaRel.ServiceModel.Channels {
     /// string). Its order must match the argument array.
     /// </summary>
     [DispId(30)]
-    public object GetHeader(Type T, string name, string ns) { return _instance.InvokeGenericMethod<object>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(string), typeof(string) }.CreateTypeArray(), new object[] { name, ns }); }
+    public object GetHeader(Type T, string name, string ns) { return _instance.InvokeGenericMethod<object>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(string), typeof(string) }), new object[] { name, ns }); }
     
     /// <summary>
     /// Same call as the overload above, but the result is returned as a ClrObject instead of a
     /// plain object.
     /// </summary>
     [DispId(31)]
-    public ClrObject GetHeader_(Type T, string name, string ns) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(string), typeof(string) }.CreateTypeArray(), new object[] { name, ns }); }
+    public ClrObject GetHeader_(Type T, string name, string ns) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(string), typeof(string) }), new object[] { name, ns }); }
     
     /// <summary>
     /// actors is unwrapped so the argument matches the string[] in the parameter type list. For
@@ -197,32 +197,32 @@ namespace VallaRel.ServiceModel.Channels {
     /// GetHeader&lt;string&gt;(name, ns, actors).
     /// </summary>
     [DispId(32)]
-    public object GetHeader(Type T, string name, string ns, StringArray actors) { return _instance.InvokeGenericMethod<object>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(string), typeof(string), typeof(string[]) }.CreateTypeArray(), new object[] { name, ns, actors.UnwrapObject () }); }
+    public object GetHeader(Type T, string name, string ns, StringArray actors) { return _instance.InvokeGenericMethod<object>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(string), typeof(string), typeof(string[]) }), new object[] { name, ns, actors.UnwrapObject () }); }
     
     [DispId(33)]
-    public ClrObject GetHeader_(Type T, string name, string ns, StringArray actors) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(string), typeof(string), typeof(string[]) }.CreateTypeArray(), new object[] { name, ns, actors.UnwrapObject () }); }
+    public ClrObject GetHeader_(Type T, string name, string ns, StringArray actors) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(string), typeof(string), typeof(string[]) }), new object[] { name, ns, actors.UnwrapObject () }); }
     
     [DispId(34)]
-    public object GetHeader(Type T, string name, string ns, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<object>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(string), typeof(string), typeof(System.Runtime.Serialization.XmlObjectSerializer) }.CreateTypeArray(), new object[] { name, ns, serializer }); }
+    public object GetHeader(Type T, string name, string ns, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<object>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(string), typeof(string), typeof(System.Runtime.Serialization.XmlObjectSerializer) }), new object[] { name, ns, serializer }); }
     
     [DispId(35)]
-    public ClrObject GetHeader_(Type T, string name, string ns, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(string), typeof(string), typeof(System.Runtime.Serialization.XmlObjectSerializer) }.CreateTypeArray(), new object[] { name, ns, serializer }); }
+    public ClrObject GetHeader_(Type T, string name, string ns, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(string), typeof(string), typeof(System.Runtime.Serialization.XmlObjectSerializer) }), new object[] { name, ns, serializer }); }
     
     /// <summary>
     /// The single int parameter type selects the index overload. For example, T = typeof(string)
     /// with index 0 calls GetHeader&lt;string&gt;(0).
     /// </summary>
     [DispId(36)]
-    public object GetHeader(Type T, int index) { return _instance.InvokeGenericMethod<object>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(int) }.CreateTypeArray(), new object[] { index }); }
+    public object GetHeader(Type T, int index) { return _instance.InvokeGenericMethod<object>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(int) }), new object[] { index }); }
     
     [DispId(37)]
-    public ClrObject GetHeader_(Type T, int index) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(int) }.CreateTypeArray(), new object[] { index }); }
+    public ClrObject GetHeader_(Type T, int index) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(int) }), new object[] { index }); }
     
     [DispId(38)]
-    public object GetHeader(Type T, int index, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<object>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(int), typeof(System.Runtime.Serialization.XmlObjectSerializer) }.CreateTypeArray(), new object[] { index, serializer }); }
+    public object GetHeader(Type T, int index, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<object>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(int), typeof(System.Runtime.Serialization.XmlObjectSerializer) }), new object[] { index, serializer }); }
     
     [DispId(39)]
-    public ClrObject GetHeader_(Type T, int index, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", new System.Type[] { T }.CreateTypeArray(), new System.Type[] { typeof(int), typeof(System.Runtime.Serialization.XmlObjectSerializer) }.CreateTypeArray(), new object[] { index, serializer }); }
+    public ClrObject GetHeader_(Type T, int index, XmlObjectSerializer serializer) { return _instance.InvokeGenericMethod<ClrObject>("GetHeader", ClrUtils.CreateTypeArray(new System.Type[] { T }), ClrUtils.CreateTypeArray(new System.Type[] { typeof(int), typeof(System.Runtime.Serialization.XmlObjectSerializer) }), new object[] { index, serializer }); }
     
     [DispId(40)]                
     public XmlDictionaryReader GetReaderAtHeader(int headerIndex) { return _MessageHeaders.GetReaderAtHeader(headerIndex); }

@@ -106,17 +106,17 @@ namespace VallaRel.ServiceModel.Channels {
         /// </summary>
         [DispId(3)]
         public GenericIChannelFactory BuildChannelFactory(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
         [DispId(4)]
         public GenericIChannelListener BuildChannelListener(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
@@ -126,17 +126,17 @@ namespace VallaRel.ServiceModel.Channels {
         /// </summary>
         [DispId(5)]
         public bool CanBuildChannelFactory(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
         [DispId(6)]
         public bool CanBuildChannelListener(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
@@ -146,9 +146,9 @@ namespace VallaRel.ServiceModel.Channels {
         /// </summary>
         [DispId(7)]
         public object GetProperty(Type T, BindingContext context) {
-            return _instance.InvokeGenericMethod<object>("GetProperty", (new System.Type[] {
-                        T}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<object>("GetProperty", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        T})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
@@ -158,9 +158,9 @@ namespace VallaRel.ServiceModel.Channels {
         /// </summary>
         [DispId(8)]
         public ClrObject GetProperty_(Type T, BindingContext context) {
-            return _instance.InvokeGenericMethod<ClrObject>("GetProperty", (new System.Type[] {
-                        T}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<ClrObject>("GetProperty", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        T})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 

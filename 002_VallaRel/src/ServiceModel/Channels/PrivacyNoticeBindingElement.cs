@@ -126,9 +126,9 @@ namespace VallaRel.ServiceModel.Channels {
         /// </summary>
         [DispId(3)]
         public object GetProperty(Type T, BindingContext context) {
-            return _instance.InvokeGenericMethod<object>("GetProperty", (new System.Type[] {
-                        T}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<object>("GetProperty", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        T})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
@@ -138,9 +138,9 @@ namespace VallaRel.ServiceModel.Channels {
         /// </summary>
         [DispId(4)]
         public ClrObject GetProperty_(Type T, BindingContext context) {
-            return _instance.InvokeGenericMethod<ClrObject>("GetProperty", (new System.Type[] {
-                        T}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<ClrObject>("GetProperty", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        T})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
@@ -150,33 +150,33 @@ namespace VallaRel.ServiceModel.Channels {
         /// </summary>
         [DispId(5)]
         public GenericIChannelFactory BuildChannelFactory(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
         [DispId(6)]
         public GenericIChannelListener BuildChannelListener(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
         [DispId(7)]
         public bool CanBuildChannelFactory(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 
         [DispId(8)]
         public bool CanBuildChannelListener(Type TChannel, BindingContext context) {
-            return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", (new System.Type[] {
-                        TChannel}.CreateTypeArray()), new System.Type[] {
-                        typeof(System.ServiceModel.Channels.BindingContext)}.CreateTypeArray(), new object[] {
+            return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", (ClrUtils.CreateTypeArray(new System.Type[] {
+                        TChannel})), ClrUtils.CreateTypeArray(new System.Type[] {
+                        typeof(System.ServiceModel.Channels.BindingContext)}), new object[] {
                         context});
         }
 

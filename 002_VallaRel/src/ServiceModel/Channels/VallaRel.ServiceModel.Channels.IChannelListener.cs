@@ -81,7 +81,7 @@ namespace VallaRel.ServiceModel.Channels
           [DispId(1)]
           public object GetProperty(Type T)
           {
-               return _instance.InvokeGenericMethod<object>("GetProperty", new System.Type[] { T }.CreateTypeArray());
+               return _instance.InvokeGenericMethod<object>("GetProperty", ClrUtils.CreateTypeArray(new System.Type[] { T }));
           }
 
           /// <summary>
@@ -91,7 +91,7 @@ namespace VallaRel.ServiceModel.Channels
           [DispId(2)]
           public VallaRel.ClrObject GetProperty_(Type T)
           {
-               return _instance.InvokeGenericMethod<ClrObject>("GetProperty", new System.Type[] { T }.CreateTypeArray(), (TypeArray)null);
+               return _instance.InvokeGenericMethod<ClrObject>("GetProperty", ClrUtils.CreateTypeArray(new System.Type[] { T }), (TypeArray)null);
           }
 
           [DispId(3)]

@@ -396,7 +396,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// The GetValue method.
 		/// </summary>
 		[DispId(32)]
-		public VallaRel.ServiceModel.Configuration.BaseAddressElement GetValue(VallaRel.Collections.specialized.Int32Array indices)
+		public VallaRel.ServiceModel.Configuration.BaseAddressElement GetValue(VallaRel.Int32Array indices)
 		{
 			// The indices array must hold exactly one entry, matching rank 1.
 			return (System.ServiceModel.Configuration.BaseAddressElement)_array.GetValue((int[])indices);
@@ -405,7 +405,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// The GetValue method.
 		/// </summary>
 		[DispId(33)]
-		public VallaRel.ServiceModel.Configuration.BaseAddressElement GetValue(VallaRel.Collections.specialized.Int64Array indices)
+		public VallaRel.ServiceModel.Configuration.BaseAddressElement GetValue(VallaRel.Int64Array indices)
 		{
 			return (System.ServiceModel.Configuration.BaseAddressElement)_array.GetValue((long[])indices);
 		}
@@ -539,7 +539,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// The SetValue method.
 		/// </summary>
 		[DispId(49)]
-		public void SetValue(VallaRel.ServiceModel.Configuration.BaseAddressElement value, VallaRel.Collections.specialized.Int32Array indices)
+		public void SetValue(VallaRel.ServiceModel.Configuration.BaseAddressElement value, VallaRel.Int32Array indices)
 		{
 			_array.SetValue((System.ServiceModel.Configuration.BaseAddressElement)value, (int[])indices);
 		}
@@ -547,7 +547,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// The SetValue method.
 		/// </summary>
 		[DispId(50)]
-		public void SetValue(VallaRel.ServiceModel.Configuration.BaseAddressElement value, VallaRel.Collections.specialized.Int64Array indices)
+		public void SetValue(VallaRel.ServiceModel.Configuration.BaseAddressElement value, VallaRel.Int64Array indices)
 		{
 			_array.SetValue((System.ServiceModel.Configuration.BaseAddressElement)value, (long[])indices);
 		}

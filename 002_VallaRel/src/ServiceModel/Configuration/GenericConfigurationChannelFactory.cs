@@ -146,7 +146,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
             // Managed EventHandler subscriptions pass IntPtr.Zero because no host object is
             // attached to them. The string must match the CLR event name exactly.
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [DispId(5)]
@@ -189,7 +189,7 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(10)]
         public void Add_Closing(EventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [DispId(11)]
@@ -226,7 +226,7 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(16)]
         public void Add_Faulted(EventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [DispId(17)]
@@ -263,7 +263,7 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(22)]
         public void Add_Opened(EventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [DispId(23)]
@@ -300,7 +300,7 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(28)]
         public void Add_Opening(EventHandler Event)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", ClrUtils.UnwrapObject(_instance), IntPtr.Zero, Event);
+            ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", ClrUtils.UnwrapObject(_instance), System.IntPtr.Zero, Event);
         }
 
         [DispId(29)]
@@ -350,11 +350,11 @@ namespace VallaRel.ServiceModel.Configuration
             // picks the constructor whose parameters match the runtime types of args.
             if (args.Length != 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(actualType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(actualType, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(actualType));
+                _instance = new ClrObject(System.Activator.CreateInstance(actualType));
             }
             // _t is set only after construction succeeds. If the constructor throws, neither field
             // is assigned.

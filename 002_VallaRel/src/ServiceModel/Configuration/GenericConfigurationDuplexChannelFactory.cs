@@ -121,7 +121,7 @@ namespace VallaRel.ServiceModel.Configuration {
         {
           // IntPtr.Zero is passed as the owner object because a managed EventHandler has no host
           // object attached to it.
-          ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _instance.UnwrapObject(), IntPtr.Zero, Event);
+          ClrEventCallbacks.Instance.RegisterEventCallBack("Closed", _instance.UnwrapObject(), System.IntPtr.Zero, Event);
         }
 
         [DispId(5)]
@@ -161,7 +161,7 @@ namespace VallaRel.ServiceModel.Configuration {
         [DispId(10)]
         public void Add_Closing(EventHandler Event)
         {
-          ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _instance.UnwrapObject(), IntPtr.Zero, Event);
+          ClrEventCallbacks.Instance.RegisterEventCallBack("Closing", _instance.UnwrapObject(), System.IntPtr.Zero, Event);
         }
 
         [DispId(11)]
@@ -197,7 +197,7 @@ namespace VallaRel.ServiceModel.Configuration {
         [DispId(16)]
         public void Add_Faulted(EventHandler Event)
         {
-          ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _instance.UnwrapObject(), IntPtr.Zero, Event);
+          ClrEventCallbacks.Instance.RegisterEventCallBack("Faulted", _instance.UnwrapObject(), System.IntPtr.Zero, Event);
         }
 
         [DispId(17)]
@@ -233,7 +233,7 @@ namespace VallaRel.ServiceModel.Configuration {
         [DispId(22)]
         public void Add_Opened(EventHandler Event)
         {
-          ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _instance.UnwrapObject(), IntPtr.Zero, Event);
+          ClrEventCallbacks.Instance.RegisterEventCallBack("Opened", _instance.UnwrapObject(), System.IntPtr.Zero, Event);
         }
 
         [DispId(23)]
@@ -269,7 +269,7 @@ namespace VallaRel.ServiceModel.Configuration {
         [DispId(28)]
         public void Add_Opening(EventHandler Event)
         {
-          ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _instance.UnwrapObject(), IntPtr.Zero, Event);
+          ClrEventCallbacks.Instance.RegisterEventCallBack("Opening", _instance.UnwrapObject(), System.IntPtr.Zero, Event);
         }
 
         [DispId(29)]
@@ -317,11 +317,11 @@ namespace VallaRel.ServiceModel.Configuration {
             // why the empty case gets a call of its own.
             if (args.Length > 0)
             {
-                _instance = new ClrObject(Activator.CreateInstance(tDuplexd, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(tDuplexd, args));
             }
             else
             {
-                _instance = new ClrObject(Activator.CreateInstance(tDuplexd));
+                _instance = new ClrObject(System.Activator.CreateInstance(tDuplexd));
             }
             _t = t;
         }

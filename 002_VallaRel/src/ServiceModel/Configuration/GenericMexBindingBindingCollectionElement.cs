@@ -29,7 +29,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
             if (genericObject == null)
             {
-                throw new ArgumentNullException(paramName);
+                throw new System.ArgumentNullException(paramName);
             }
 
             // The checks run on the unwrapped object, so a wrapper passed to the public
@@ -38,15 +38,15 @@ namespace VallaRel.ServiceModel.Configuration
 
             if (!clrObjectType.IsGenericType)
             {
-                throw new ApplicationException(paramName + " is not a generic type");
+                throw new System.ApplicationException(paramName + " is not a generic type");
             }
 
             // Being generic is not enough; the open definition must be
             // MexBindingBindingCollectionElement<,>, or the reflected member names below would not
             // resolve.
-            if (!clrObjectType.ValidateGenericType(typeof(MexBindingBindingCollectionElement<,>)))
+            if (!ClrUtils.ValidateGenericType(clrObjectType, typeof(MexBindingBindingCollectionElement<,>)))
             {
-                throw new ApplicationException(paramName + " object is not of generic type 'System.ServiceModel.Configuration.MexBindingBindingCollectionElement<,>'");
+                throw new System.ApplicationException(paramName + " object is not of generic type 'System.ServiceModel.Configuration.MexBindingBindingCollectionElement<,>'");
             }
 
             _instance = genericObject.AsClrObject();

@@ -29,7 +29,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
             if (genericObject == null)
             {
-                throw new ArgumentNullException(paramName);
+                throw new System.ArgumentNullException(paramName);
             }
 
             // The checks apply to the unwrapped object, so passing another wrapper still validates
@@ -38,14 +38,14 @@ namespace VallaRel.ServiceModel.Configuration
 
             if (!clrObjectType.IsGenericType)
             {
-                throw new ApplicationException(paramName + " is not a generic type");
+                throw new System.ApplicationException(paramName + " is not a generic type");
             }
 
             // The generic definition must be exactly MexBindingElement<>; any other generic type
             // is rejected before the reflective calls can fail.
-            if (!clrObjectType.ValidateGenericType(typeof(MexBindingElement<>)))
+            if (!ClrUtils.ValidateGenericType(clrObjectType, typeof(MexBindingElement<>)))
             {
-                throw new ApplicationException(paramName + " object is not of generic type 'System.ServiceModel.Configuration.MexBindingElement<>'");
+                throw new System.ApplicationException(paramName + " object is not of generic type 'System.ServiceModel.Configuration.MexBindingElement<>'");
             }
 
             _instance = genericObject.AsClrObject();

@@ -225,9 +225,9 @@ namespace VallaRel.ServiceModel.Configuration
             Type objType = typeof(StandardBindingCollectionElement<,>).MakeGenericType(new Type[] { t1, t2 });
             //instantiate and store
             if (args.Length != 0)
-                _instance = new ClrObject(Activator.CreateInstance(objType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(objType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(objType));
+                _instance = new ClrObject(System.Activator.CreateInstance(objType));
             // Type arguments are stored only after creation succeeds, so a failed Activator call
             // leaves them unset.
             _t1 = t1;

@@ -258,9 +258,9 @@ namespace VallaRel.ServiceModel.Configuration
             // With no extra arguments the parameterless constructor is used; otherwise Activator
             // picks the constructor that matches args.
             if (args.Length > 0)
-                _instance = new ClrObject(Activator.CreateInstance(constructedType, args));
+                _instance = new ClrObject(System.Activator.CreateInstance(constructedType, args));
             else
-                _instance = new ClrObject(Activator.CreateInstance(constructedType));
+                _instance = new ClrObject(System.Activator.CreateInstance(constructedType));
 
             // _t is set only after the instance was created, so a failed CreateInstance leaves it
             // as it was.

@@ -152,7 +152,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
 
             System.Type t = typeof(StandardEndpointCollectionElement<,>).MakeGenericType((System.Type) t1, (System.Type) t2);
-            _instance = args.Length == 0 ? new ClrObject(Activator.CreateInstance(t)) : new ClrObject(Activator.CreateInstance(t, args));
+            _instance = args.Length == 0 ? new ClrObject(System.Activator.CreateInstance(t)) : new ClrObject(System.Activator.CreateInstance(t, args));
             _t1 = t1;
             _t2 = t2;
         }

@@ -129,7 +129,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
 
             System.Type objType = typeof(StandardEndpointElementCollection<>).MakeGenericType((System.Type) t);
-            _instance = args.Length == 0 ? new ClrObject(Activator.CreateInstance(objType)) : new ClrObject(Activator.CreateInstance(objType, args));
+            _instance = args.Length == 0 ? new ClrObject(System.Activator.CreateInstance(objType)) : new ClrObject(System.Activator.CreateInstance(objType, args));
             _t = t;
         }
 

@@ -46,7 +46,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// </summary>
 		/// <param name="servicemodelconfigurationelement">An existing {@ServiceModel.Configuration.ServiceModelConfigurationElement} object.</param>
 		public PeerTransportSecurityElement(ServiceModelConfigurationElement servicemodelconfigurationelement)
-			: this(UnWrap<System.ServiceModel.Configuration.PeerTransportSecurityElement>(servicemodelconfigurationelement)) {}
+			: this(ClrUtils.UnWrap<System.ServiceModel.Configuration.PeerTransportSecurityElement>(servicemodelconfigurationelement)) {}
 		
 		/// <summary>
 		/// Converts an existing {@System.ServiceModel.Configuration.PeerTransportSecurityElement} object to a new {@ServiceModel.Configuration.PeerTransportSecurityElement} object.
@@ -81,7 +81,7 @@ namespace VallaRel.ServiceModel.Configuration
 		{
 			// The cast fails at run time when the held object is of another type, so only a
 			// ClrObject that wraps this exact element type may be converted.
-			if (rObject != (ClrObject)null) { return new PeerTransportSecurityElement((System.ServiceModel.Configuration.PeerTransportSecurityElement)UnwrapObject(rObject)); } else { return null; }
+			if (rObject != (ClrObject)null) { return new PeerTransportSecurityElement((System.ServiceModel.Configuration.PeerTransportSecurityElement)ClrUtils.UnwrapObject(rObject)); } else { return null; }
 		}
 		
 		/// <summary>
@@ -163,13 +163,13 @@ namespace VallaRel.ServiceModel.Configuration
 		{
 			// The argument is unwrapped first, so a wrapper compared with another wrapper, or with
 			// the raw element, is judged by the underlying elements.
-			return this._PeerTransportSecurityElement.Equals(UnwrapObject(compareTo));
+			return this._PeerTransportSecurityElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 		
 		[System.Runtime.InteropServices.DispId(10)]
 		public bool Equals(ClrObject compareTo)
 		{
-			return this._PeerTransportSecurityElement.Equals(UnwrapObject(compareTo));
+			return this._PeerTransportSecurityElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 		
 		[System.Runtime.InteropServices.DispId(11)]
@@ -189,7 +189,7 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(13)]
 		public ServiceModelConfigurationElement AsServiceModelConfigurationElement()
 		{
-			return Wrap<ServiceModelConfigurationElement>(this._PeerTransportSecurityElement);
+			return ClrUtils.Wrap<ServiceModelConfigurationElement>(this._PeerTransportSecurityElement);
 		}
 		
 		[System.Runtime.InteropServices.DispId(14)]

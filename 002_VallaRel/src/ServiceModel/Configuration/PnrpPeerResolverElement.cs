@@ -45,7 +45,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// </summary>
 		/// <param name="bindingelementextensionelement">An existing {@ServiceModel.Configuration.BindingElementExtensionElement} object.</param>
 		public PnrpPeerResolverElement(BindingElementExtensionElement bindingelementextensionelement)
-			: this(UnWrap<System.ServiceModel.Configuration.PnrpPeerResolverElement>(bindingelementextensionelement)) {}
+			: this(ClrUtils.UnWrap<System.ServiceModel.Configuration.PnrpPeerResolverElement>(bindingelementextensionelement)) {}
 		
 		/// <summary>
 		/// Converts an existing {@System.ServiceModel.Configuration.PnrpPeerResolverElement} object to a new {@ServiceModel.Configuration.PnrpPeerResolverElement} object.
@@ -80,7 +80,7 @@ namespace VallaRel.ServiceModel.Configuration
 		{
 			// UnwrapObject must yield a PnrpPeerResolverElement, otherwise the cast throws
 			// InvalidCastException.
-			if (rObject != (ClrObject)null) { return new PnrpPeerResolverElement((System.ServiceModel.Configuration.PnrpPeerResolverElement)UnwrapObject(rObject)); } else { return null; }
+			if (rObject != (ClrObject)null) { return new PnrpPeerResolverElement((System.ServiceModel.Configuration.PnrpPeerResolverElement)ClrUtils.UnwrapObject(rObject)); } else { return null; }
 		}
 		
 		/// <summary>
@@ -181,13 +181,13 @@ namespace VallaRel.ServiceModel.Configuration
 		{
 			// Both sides are compared as underlying elements, so a wrapper equals another wrapper
 			// around an equal element.
-			return this._PnrpPeerResolverElement.Equals(UnwrapObject(compareTo));
+			return this._PnrpPeerResolverElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 		
 		[System.Runtime.InteropServices.DispId(13)]
 		public bool Equals(ClrObject compareTo)
 		{
-			return this._PnrpPeerResolverElement.Equals(UnwrapObject(compareTo));
+			return this._PnrpPeerResolverElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 		
 		[System.Runtime.InteropServices.DispId(14)]
@@ -208,7 +208,7 @@ namespace VallaRel.ServiceModel.Configuration
 		{
 			// The same underlying element is rewrapped under its base type; no new element is
 			// created.
-			return Wrap<BindingElementExtensionElement>(this._PnrpPeerResolverElement);
+			return ClrUtils.Wrap<BindingElementExtensionElement>(this._PnrpPeerResolverElement);
 		}
 		
 		[System.Runtime.InteropServices.DispId(17)]

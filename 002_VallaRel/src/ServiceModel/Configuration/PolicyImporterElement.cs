@@ -66,7 +66,7 @@ namespace VallaRel.ServiceModel.Configuration
 		/// </summary>
 		/// <param name="configurationelement">An existing {@Configuration.ConfigurationElement} object.</param>
 		public PolicyImporterElement(Configuration_ConfigurationElement configurationelement)
-			: this(UnWrap<System.ServiceModel.Configuration.PolicyImporterElement>(configurationelement)) {}
+			: this(ClrUtils.UnWrap<System.ServiceModel.Configuration.PolicyImporterElement>(configurationelement)) {}
 		
 		/// <summary>
 		/// Converts an existing {@System.ServiceModel.Configuration.PolicyImporterElement} object to a new {@ServiceModel.Configuration.PolicyImporterElement} object.
@@ -98,7 +98,7 @@ namespace VallaRel.ServiceModel.Configuration
 		public static implicit operator PolicyImporterElement(ClrObject rObject)
 		{
 			// The cast throws when the unwrapped object is not a PolicyImporterElement.
-			if (rObject != (ClrObject)null) { return new PolicyImporterElement((System.ServiceModel.Configuration.PolicyImporterElement)UnwrapObject(rObject)); } else { return null; }
+			if (rObject != (ClrObject)null) { return new PolicyImporterElement((System.ServiceModel.Configuration.PolicyImporterElement)ClrUtils.UnwrapObject(rObject)); } else { return null; }
 		}
 		
 		/// <summary>
@@ -177,13 +177,13 @@ namespace VallaRel.ServiceModel.Configuration
 		{
 			// Unwrapping the argument lets wrappers and raw elements compare by the underlying
 			// element.
-			return this._PolicyImporterElement.Equals(UnwrapObject(compareTo));
+			return this._PolicyImporterElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 		
 		[System.Runtime.InteropServices.DispId(10)]
 		public bool Equals(ClrObject compareTo)
 		{
-			return this._PolicyImporterElement.Equals(UnwrapObject(compareTo));
+			return this._PolicyImporterElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 		
 		[System.Runtime.InteropServices.DispId(11)]
@@ -203,7 +203,7 @@ namespace VallaRel.ServiceModel.Configuration
 		{
 			// The same element is rewrapped as its base configuration element, and the result
 			// shares its state.
-			return Wrap<Configuration_ConfigurationElement>(this._PolicyImporterElement);
+			return ClrUtils.Wrap<Configuration_ConfigurationElement>(this._PolicyImporterElement);
 		}
 		
 		[System.Runtime.InteropServices.DispId(14)]

@@ -8,7 +8,6 @@ using VallaRel.Common;
 using VallaRel.Configuration;
 using VallaRel.Security.Authentication.ExtendedProtection.Configuration;
 using VallaRel.ServiceModel.Channels;
-using ClrBuilder = VallaRel.Common.ClrBuilder;
 using ClrObject = VallaRel.ClrObject;
 using Configuration = VallaRel.Configuration.Configuration;
 

@@ -4,7 +4,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using ClrBuilder = VallaRel.Common.ClrBuilder;
 using ClrObject = VallaRel.ClrObject;
 using Configuration = VallaRel.Configuration.Configuration;
 

@@ -270,7 +270,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// unchanged when it throws.
         /// </summary>
         [DispId(15)]
-        public void ConstrainedCopy(int sourceIndex, VallaRel.OleDb.Array destinationArray, int destinationIndex, int length)
+        public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
         }
@@ -280,37 +280,37 @@ namespace VallaRel.ServiceModel.Configuration
         /// throws ArgumentException.
         /// </summary>
         [DispId(16)]
-        public void Copy(VallaRel.OleDb.Array destinationArray, int length)
+        public void Copy(VallaRel.Array destinationArray, int length)
         {
             System.Array.Copy(_array, (System.Array)destinationArray, length);
         }
 
         [DispId(17)]
-        public void Copy(VallaRel.OleDb.Array destinationArray, long length)
+        public void Copy(VallaRel.Array destinationArray, long length)
         {
             System.Array.Copy(_array, (System.Array)destinationArray, length);
         }
 
         [DispId(18)]
-        public void Copy(int sourceIndex, VallaRel.OleDb.Array destinationArray, int destinationIndex, int length)
+        public void Copy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
         {
             System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
         }
 
         [DispId(19)]
-        public void Copy(long sourceIndex, VallaRel.OleDb.Array destinationArray, long destinationIndex, long length)
+        public void Copy(long sourceIndex, VallaRel.Array destinationArray, long destinationIndex, long length)
         {
             System.Array.Copy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
         }
 
         [DispId(20)]
-        public void CopyTo(VallaRel.OleDb.Array array, int index)
+        public void CopyTo(VallaRel.Array array, int index)
         {
             _array.CopyTo((System.Array)array, index);
         }
 
         [DispId(21)]
-        public void CopyTo(VallaRel.OleDb.Array array, long index)
+        public void CopyTo(VallaRel.Array array, long index)
         {
             _array.CopyTo((System.Array)array, index);
         }
@@ -380,13 +380,13 @@ namespace VallaRel.ServiceModel.Configuration
         /// other count throws ArgumentException.
         /// </summary>
         [DispId(32)]
-        public WsdlImporterElement GetValue(VallaRel.OleDb.Int32Array indices)
+        public WsdlImporterElement GetValue(VallaRel.Int32Array indices)
         {
             return (WsdlImporterElement)(System.ServiceModel.Configuration.WsdlImporterElement)(_array.GetValue((int[])indices));
         }
 
         [DispId(33)]
-        public WsdlImporterElement GetValue(VallaRel.OleDb.Int64Array indices)
+        public WsdlImporterElement GetValue(VallaRel.Int64Array indices)
         {
             return (WsdlImporterElement)(System.ServiceModel.Configuration.WsdlImporterElement)(_array.GetValue((long[])indices));
         }
@@ -501,13 +501,13 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(49)]
-        public void SetValue(WsdlImporterElement value, VallaRel.OleDb.Int32Array indices)
+        public void SetValue(WsdlImporterElement value, VallaRel.Int32Array indices)
         {
             _array.SetValue((System.ServiceModel.Configuration.WsdlImporterElement)value, (int[])indices);
         }
 
         [DispId(50)]
-        public void SetValue(WsdlImporterElement value, VallaRel.OleDb.Int64Array indices)
+        public void SetValue(WsdlImporterElement value, VallaRel.Int64Array indices)
         {
             _array.SetValue((System.ServiceModel.Configuration.WsdlImporterElement)value, (long[])indices);
         }
@@ -551,7 +551,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// untouched. Keys and items must have the same length when items is not null.
         /// </summary>
         [DispId(56)]
-        public void Sort(VallaRel.OleDb.Array keys, VallaRel.OleDb.Array items)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items);
         }
@@ -567,7 +567,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(58)]
-        public void Sort(VallaRel.OleDb.Array keys, VallaRel.OleDb.Array items, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items, (System.Collections.IComparer)((comparer == null) ? (null) : (comparer.AsObject)));
         }
@@ -579,7 +579,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(60)]
-        public void Sort(VallaRel.OleDb.Array keys, VallaRel.OleDb.Array items, int index, int length)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items, index, length);
         }
@@ -591,7 +591,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(62)]
-        public void Sort(VallaRel.OleDb.Array keys, VallaRel.OleDb.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
+        public void Sort(VallaRel.Array keys, VallaRel.Array items, int index, int length, VallaRel.Collections.IComparer comparer)
         {
             System.Array.Sort((System.Array)keys, (System.Array)items, index, length, (System.Collections.IComparer)((comparer == null) ? (null) : (comparer.AsObject)));
         }
@@ -621,9 +621,9 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(67)]
-        public VallaRel.OleDb.Array AsArray()
+        public VallaRel.Array AsArray()
         {
-            return (VallaRel.OleDb.Array)(System.Array)(_array);
+            return (VallaRel.Array)(System.Array)(_array);
         }
 
         [DispId(68)]
@@ -650,7 +650,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// element tested, and an empty array never tests it.
         /// </summary>
         [DispId(71)]
-        public bool Exists(VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public bool Exists(VallaRel.GenericPredicate match)
         {
             return System.Array.Exists(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -663,7 +663,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// indistinguishable from a null slot that matched.
         /// </summary>
         [DispId(72)]
-        public WsdlImporterElement Find(VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public WsdlImporterElement Find(VallaRel.GenericPredicate match)
         {
             return (WsdlImporterElement)(System.Array.Find(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -676,7 +676,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// empty wrapper, never null.
         /// </summary>
         [DispId(73)]
-        public WsdlImporterElementArray FindAll(VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public WsdlImporterElementArray FindAll(VallaRel.GenericPredicate match)
         {
             return (WsdlImporterElementArray)(System.Array.FindAll(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -688,7 +688,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// -1 means no element matched.
         /// </summary>
         [DispId(74)]
-        public int FindIndex(VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public int FindIndex(VallaRel.GenericPredicate match)
         {
             return System.Array.FindIndex(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -697,7 +697,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(75)]
-        public int FindIndex(int startIndex, VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public int FindIndex(int startIndex, VallaRel.GenericPredicate match)
         {
             return System.Array.FindIndex(_array, startIndex, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -710,7 +710,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// ArgumentOutOfRangeException is thrown.
         /// </summary>
         [DispId(76)]
-        public int FindIndex(int startIndex, int count, VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public int FindIndex(int startIndex, int count, VallaRel.GenericPredicate match)
         {
             return System.Array.FindIndex(_array, startIndex, count, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -719,7 +719,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(77)]
-        public WsdlImporterElement FindLast(VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public WsdlImporterElement FindLast(VallaRel.GenericPredicate match)
         {
             return (WsdlImporterElement)(System.Array.FindLast(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -728,7 +728,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(78)]
-        public int FindLastIndex(VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public int FindLastIndex(VallaRel.GenericPredicate match)
         {
             return System.Array.FindLastIndex(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -740,7 +740,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// The search goes backwards from startIndex down to index 0.
         /// </summary>
         [DispId(79)]
-        public int FindLastIndex(int startIndex, VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public int FindLastIndex(int startIndex, VallaRel.GenericPredicate match)
         {
             return System.Array.FindLastIndex(_array, startIndex, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -749,7 +749,7 @@ namespace VallaRel.ServiceModel.Configuration
         }
 
         [DispId(80)]
-        public int FindLastIndex(int startIndex, int count, VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public int FindLastIndex(int startIndex, int count, VallaRel.GenericPredicate match)
         {
             return System.Array.FindLastIndex(_array, startIndex, count, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -762,7 +762,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// from the action stops the loop at that element.
         /// </summary>
         [DispId(81)]
-        public void ForEach(VallaRel.CrossPlatform.Generic.GenericAction action)
+        public void ForEach(VallaRel.GenericAction action)
         {
             System.Array.ForEach(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {
@@ -774,7 +774,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// An empty array returns true without invoking the predicate.
         /// </summary>
         [DispId(82)]
-        public bool TrueForAll(VallaRel.CrossPlatform.Generic.GenericPredicate match)
+        public bool TrueForAll(VallaRel.GenericPredicate match)
         {
             return System.Array.TrueForAll(_array, delegate (System.ServiceModel.Configuration.WsdlImporterElement a)
             {

@@ -44,7 +44,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// Reaches the same wrapped element as a general ConfigurationElement wrapper, so both
         /// wrappers edit one object rather than two copies.
         /// </summary>
-        public X509ClientCertificateAuthenticationElement(ConfigurationElement configurationelement) : this(UnWrap<System.ServiceModel.Configuration.X509ClientCertificateAuthenticationElement>(configurationelement))
+        public X509ClientCertificateAuthenticationElement(ConfigurationElement configurationelement) : this(ClrUtils.UnWrap<System.ServiceModel.Configuration.X509ClientCertificateAuthenticationElement>(configurationelement))
         {
             
         }
@@ -79,7 +79,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
           if(rObject != null)
           {
-               return new X509ClientCertificateAuthenticationElement((System.ServiceModel.Configuration.X509ClientCertificateAuthenticationElement)UnwrapObject(rObject));
+               return new X509ClientCertificateAuthenticationElement((System.ServiceModel.Configuration.X509ClientCertificateAuthenticationElement)ClrUtils.UnwrapObject(rObject));
           }
           return null;
         }
@@ -151,13 +151,13 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(15)]
 		public override bool Equals(object compareTo) 
 		{
-			return _X509ClientCertificateAuthenticationElement.Equals(UnwrapObject(compareTo));
+			return _X509ClientCertificateAuthenticationElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 
 		[System.Runtime.InteropServices.DispId(16)]
 		public bool Equals(ClrObject compareTo) 
 		{
-			return _X509ClientCertificateAuthenticationElement.Equals(UnwrapObject(compareTo));
+			return _X509ClientCertificateAuthenticationElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 
 		[System.Runtime.InteropServices.DispId(17)]
@@ -175,7 +175,7 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(19)]
 		public ConfigurationElement AsConfigurationElement()
         {
-            return Wrap<ConfigurationElement>(_X509ClientCertificateAuthenticationElement);
+            return ClrUtils.Wrap<ConfigurationElement>(_X509ClientCertificateAuthenticationElement);
         }
 
         [System.Runtime.InteropServices.DispId(20)]

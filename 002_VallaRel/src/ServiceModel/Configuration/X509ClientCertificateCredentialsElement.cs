@@ -40,7 +40,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// Shares the element behind the general ConfigurationElement wrapper rather than copying
         /// it.
         /// </summary>
-        public X509ClientCertificateCredentialsElement(ConfigurationElement configurationelement) : this(UnWrap<System.ServiceModel.Configuration.X509ClientCertificateCredentialsElement>(configurationelement))
+        public X509ClientCertificateCredentialsElement(ConfigurationElement configurationelement) : this(ClrUtils.UnWrap<System.ServiceModel.Configuration.X509ClientCertificateCredentialsElement>(configurationelement))
         {
             
         }
@@ -73,7 +73,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
           if(rObject != null)
           {
-               return new X509ClientCertificateCredentialsElement((System.ServiceModel.Configuration.X509ClientCertificateCredentialsElement)UnwrapObject(rObject));
+               return new X509ClientCertificateCredentialsElement((System.ServiceModel.Configuration.X509ClientCertificateCredentialsElement)ClrUtils.UnwrapObject(rObject));
           }
           return null;
         }
@@ -135,13 +135,13 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(13)]
 		public override bool Equals(object compareTo) 
 		{
-			return _X509ClientCertificateCredentialsElement.Equals(UnwrapObject(compareTo));
+			return _X509ClientCertificateCredentialsElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 
 		[System.Runtime.InteropServices.DispId(14)]
 		public bool Equals(ClrObject compareTo) 
 		{
-			return _X509ClientCertificateCredentialsElement.Equals(UnwrapObject(compareTo));
+			return _X509ClientCertificateCredentialsElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]
@@ -159,7 +159,7 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(17)]
 		public ConfigurationElement AsConfigurationElement()
         {
-            return Wrap<ConfigurationElement>(_X509ClientCertificateCredentialsElement);
+            return ClrUtils.Wrap<ConfigurationElement>(_X509ClientCertificateCredentialsElement);
         }
 
         [System.Runtime.InteropServices.DispId(18)]

@@ -39,7 +39,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>
         /// Uses the same underlying element as the general ConfigurationElement wrapper.
         /// </summary>
-        public X509DefaultServiceCertificateElement(ConfigurationElement configurationelement) : this(UnWrap<System.ServiceModel.Configuration.X509DefaultServiceCertificateElement>(configurationelement))
+        public X509DefaultServiceCertificateElement(ConfigurationElement configurationelement) : this(ClrUtils.UnWrap<System.ServiceModel.Configuration.X509DefaultServiceCertificateElement>(configurationelement))
         {
             
         }
@@ -72,7 +72,7 @@ namespace VallaRel.ServiceModel.Configuration
         {
           if(rObject != null)
           {
-               return new X509DefaultServiceCertificateElement((System.ServiceModel.Configuration.X509DefaultServiceCertificateElement)UnwrapObject(rObject));
+               return new X509DefaultServiceCertificateElement((System.ServiceModel.Configuration.X509DefaultServiceCertificateElement)ClrUtils.UnwrapObject(rObject));
           }
           return null;
         }
@@ -134,13 +134,13 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(13)]
 		public override bool Equals(object compareTo) 
 		{
-			return _X509DefaultServiceCertificateElement.Equals(UnwrapObject(compareTo));
+			return _X509DefaultServiceCertificateElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 
 		[System.Runtime.InteropServices.DispId(14)]
 		public bool Equals(ClrObject compareTo) 
 		{
-			return _X509DefaultServiceCertificateElement.Equals(UnwrapObject(compareTo));
+			return _X509DefaultServiceCertificateElement.Equals(ClrUtils.UnwrapObject(compareTo));
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]
@@ -158,7 +158,7 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(17)]
 		public ConfigurationElement AsConfigurationElement()
         {
-            return Wrap<ConfigurationElement>(_X509DefaultServiceCertificateElement);
+            return ClrUtils.Wrap<ConfigurationElement>(_X509DefaultServiceCertificateElement);
         }
 
         [System.Runtime.InteropServices.DispId(18)]

@@ -41,7 +41,7 @@ namespace VallaRel.ServiceModel.Description
 		// COM Interface Methods Section
 		
 		[System.Runtime.InteropServices.DispId(0)]
-		public void BeforeImport(Web.Services.Description.ServiceDescriptionCollection wsdlDocuments, Xml.Schema.XmlSchemaSet xmlSchemas, Collections.Generic.GenericICollection policy)
+		public void BeforeImport(VallaRel.Web.Services.Description.ServiceDescriptionCollection wsdlDocuments, Xml.Schema.XmlSchemaSet xmlSchemas, Collections.Generic.GenericICollection policy)
 		{
 			// The policy handle is unwrapped and cast to ICollection<XmlElement>. Any other
 			// element type throws InvalidCastException. The documents and schemas are converted

@@ -29,7 +29,6 @@ using VallaRel.IdentityModel.Protocols;
 using cnCC=VallaRel.Common;
 using cnBinding=VallaRel.ServiceModel.Channels;
 using cnChannels = VallaRel.ServiceModel.Channels;
-using cnActivityStorage = VallaRel.ServiceModel.Activities.ObjectStorage;
 using cnIO = VallaRel.IO;
 using System.Runtime.InteropServices;
 using cnClr = VallaRel;

@@ -74,8 +74,8 @@ namespace VallaRel.ServiceModel.Dispatcher
         private void CreateGenericMessageFilterTable(Type t, params object[] args)
         {
             System.Type mft = typeof(System.ServiceModel.Dispatcher.MessageFilterTable<>).MakeGenericType(t);
-            if (args.Length > 0) { _instance = new ClrObject(Activator.CreateInstance(mft, args)); }
-            else { _instance = new ClrObject(Activator.CreateInstance(mft)); }
+            if (args.Length > 0) { _instance = new ClrObject(System.Activator.CreateInstance(mft, args)); }
+            else { _instance = new ClrObject(System.Activator.CreateInstance(mft)); }
             _t = t;
         }
         [DispId(0x7)] public void Add(MessageFilter filter, object data) { _instance.InvokeMethod("Add", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Dispatcher.MessageFilter), _t), filter, data); }

@@ -58,11 +58,10 @@ namespace VallaRel.ServiceModel.Security {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(0)]
-        public TimeSpan CachingTimeSpan {
+        public VallaRel.TimeSpan CachingTimeSpan {
             get {
-                // The TimeSpan casts are identity conversions because the imported System
-                // namespace makes TimeSpan resolve to System.TimeSpan.
-                return ((TimeSpan)(_NonceCache.CachingTimeSpan));
+                // The framework TimeSpan goes out as the library's TimeSpan wrapper.
+                return ((VallaRel.TimeSpan)(_NonceCache.CachingTimeSpan));
             }
             set {
                 _NonceCache.CachingTimeSpan = ((System.TimeSpan)(value));

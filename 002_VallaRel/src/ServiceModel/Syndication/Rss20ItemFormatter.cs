@@ -136,8 +136,8 @@ namespace VallaRel.ServiceModel.Syndication
 			var type = typeof(System.ServiceModel.Syndication.Rss20ItemFormatter<>).MakeGenericType(t);
 			// With no args the parameterless constructor is used; Activator matches the rest by
 			// argument count and types, so a null itemToWrite may leave the match ambiguous.
-			if(args.Length > 0) { _instance = new ClrObject(Activator.CreateInstance(type, args));  }
-			else { _instance = new ClrObject(Activator.CreateInstance(type));  }
+			if(args.Length > 0) { _instance = new ClrObject(System.Activator.CreateInstance(type, args));  }
+			else { _instance = new ClrObject(System.Activator.CreateInstance(type));  }
 			// Set last so T stays unset when creation throws.
 			_t = t;
 		}

@@ -38,7 +38,7 @@ namespace VallaRel.ServiceModel.Syndication
                     // equivalent handle.
                     if (_Instance == null)
                     {
-                        _Instance = new ClrObject(typeof(System.ServiceModel.Syndication.ServiceDocument), IntPtr.Zero);
+                        _Instance = new ClrObject(typeof(System.ServiceModel.Syndication.ServiceDocument), System.IntPtr.Zero);
                     }
                     return _Instance;
                 }

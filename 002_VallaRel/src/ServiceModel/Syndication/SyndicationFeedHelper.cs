@@ -54,7 +54,7 @@ namespace VallaRel.ServiceModel.Syndication
 			{
 				if (_Instance == null)
 				{
-					_Instance = new ClrObject(typeof(global::System.ServiceModel.Syndication.SyndicationFeed), IntPtr.Zero);
+					_Instance = new ClrObject(typeof(global::System.ServiceModel.Syndication.SyndicationFeed), System.IntPtr.Zero);
 				}
 				return _Instance;
 			}
@@ -142,7 +142,7 @@ namespace VallaRel.ServiceModel.Syndication
 			{
 				if (_Instance == null)
 				{
-					_Instance = new ClrObject(typeof(global::System.ServiceModel.Syndication.SyndicationItem), IntPtr.Zero);
+					_Instance = new ClrObject(typeof(global::System.ServiceModel.Syndication.SyndicationItem), System.IntPtr.Zero);
 				}
 				return _Instance;
 			}

@@ -552,9 +552,9 @@ namespace VallaRel.ServiceModel.Web
 			// A params array is never null when called through the constructors, so an empty array
 			// means the parameterless factory constructor is used.
 			if (args.Length > 0)
-				_instance = new ClrObject(Activator.CreateInstance(dt, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(dt, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(dt));
+				_instance = new ClrObject(System.Activator.CreateInstance(dt));
 			
 			// _t is assigned only after construction succeeds.
 			_t = t;

@@ -1,5 +1,4 @@
 using System;
-using RennoRen = VallaRel.Common.RennoRen;
 using ClrUtils = VallaRel.Common.ClrUtils;
 
 namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
