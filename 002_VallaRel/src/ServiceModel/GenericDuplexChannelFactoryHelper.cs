@@ -48,7 +48,7 @@ namespace VallaRel.ServiceModel
             // The overload is chosen by the explicit parameter type array, not by the runtime
             // types of the arguments. The array must match a static CreateChannel signature of the
             // closed factory type exactly, or the lookup finds nothing.
-            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(object),typeof(string)}),new object[]{(object)callbackObject,(string)endpointConfigurationName});
+            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(object),typeof(string)}),new object[]{(object)callbackObject,(string)endpointConfigurationName});
         }
 
         //go: binding CreateChannel(ClrObject,string)
@@ -56,7 +56,7 @@ namespace VallaRel.ServiceModel
         public ClrObject CreateChannel(ClrObject callbackObject, string endpointConfigurationName) {
             // The parameter array still declares object, so the same static overload is selected,
             // and the ClrObject is handed over as the callback argument.
-            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(object),typeof(string)}),new object[] { (ClrObject)callbackObject,(string)endpointConfigurationName});
+            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(object),typeof(string)}),new object[] { (ClrObject)callbackObject,(string)endpointConfigurationName});
         }
 
         //go: binding CreateChannel(object,VallaRel.ServiceModel.Channels.Binding,EndpointAddress)
@@ -64,13 +64,13 @@ namespace VallaRel.ServiceModel
         public object CreateChannel(object callbackObject, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress) {
             // The signature array names the framework Binding and EndpointAddress types, because
             // those are what the static CreateChannel overload declares.
-            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[]{(object)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
+            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[]{(object)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
         }
 
         //go: binding CreateChannel(ClrObject,VallaRel.ServiceModel.Channels.Binding,EndpointAddress)
         [System.Runtime.InteropServices.DispId(4)]
         public ClrObject CreateChannel(ClrObject callbackObject, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[] { (ClrObject)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
+            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[] { (ClrObject)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
         }
 
         //go: binding CreateChannel(object,VallaRel.ServiceModel.Channels.Binding,EndpointAddress,Uri)
@@ -78,13 +78,13 @@ namespace VallaRel.ServiceModel
         public object CreateChannel(object callbackObject, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress, Uri via) {
             // The Uri parameter selects the overload that takes a separate via address. The order
             // of the type array must match the argument order.
-            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[]{(object)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
+            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[]{(object)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
         }
 
         //go: binding CreateChannel(ClrObject,VallaRel.ServiceModel.Channels.Binding,EndpointAddress,Uri)
         [System.Runtime.InteropServices.DispId(6)]
         public ClrObject CreateChannel(ClrObject callbackObject, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress, Uri via) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[] { (ClrObject)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
+            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(object),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[] { (ClrObject)callbackObject,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
         }
 
         //go: binding CreateChannel(InstanceContext,string)
@@ -92,7 +92,7 @@ namespace VallaRel.ServiceModel
         public object CreateChannel(InstanceContext callbackInstance, string endpointConfigurationName) {
             // This overload is selected through the framework InstanceContext type in the
             // signature array.
-            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(System.ServiceModel.InstanceContext),typeof(string)}),new object[]{callbackInstance,(string)endpointConfigurationName});
+            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.ServiceModel.InstanceContext),typeof(string)}),new object[]{callbackInstance,(string)endpointConfigurationName});
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace VallaRel.ServiceModel
         /// </summary>
         [System.Runtime.InteropServices.DispId(8)]
         public ClrObject CreateChannel_(InstanceContext callbackInstance, string endpointConfigurationName) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(System.ServiceModel.InstanceContext),typeof(string)}),new object[] { callbackInstance,(string)endpointConfigurationName});
+            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.ServiceModel.InstanceContext),typeof(string)}),new object[] { callbackInstance,(string)endpointConfigurationName});
         }
 
         //go: binding CreateChannel(InstanceContext,VallaRel.ServiceModel.Channels.Binding,EndpointAddress)
@@ -109,19 +109,19 @@ namespace VallaRel.ServiceModel
         public object CreateChannel(InstanceContext callbackInstance, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress) {
             // This is the InstanceContext overload with binding and address, which the type array
             // names in declaration order.
-            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[]{callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
+            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[]{callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
         }
 
         [System.Runtime.InteropServices.DispId(10)]
         public ClrObject CreateChannel_(InstanceContext callbackInstance, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[] { callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
+            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress)}),new object[] { callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress});
         }
 
         //go: binding CreateChannel(InstanceContext,VallaRel.ServiceModel.Channels.Binding,EndpointAddress,Uri)
         [System.Runtime.InteropServices.DispId(11)]
         public object CreateChannel(InstanceContext callbackInstance, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress, Uri via) {
             // This is the InstanceContext overload with a via Uri as the fourth parameter.
-            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[]{callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
+            return _instance.InvokeMethod<object>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[]{callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace VallaRel.ServiceModel
         /// </summary>
         [System.Runtime.InteropServices.DispId(12)]
         public ClrObject CreateChannel_(InstanceContext callbackInstance, VallaRel.ServiceModel.Channels.Binding binding, EndpointAddress endpointAddress, Uri via) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[] { callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
+            return _instance.InvokeMethod<ClrObject>("CreateChannel",Common.ClrUtils.CreateTypeArray(new System.Type[]{typeof(System.ServiceModel.InstanceContext),typeof(System.ServiceModel.Channels.Binding),typeof(System.ServiceModel.EndpointAddress),typeof(System.Uri)}),new object[] { callbackInstance,(VallaRel.ServiceModel.Channels.Binding)binding,(EndpointAddress)endpointAddress,(Uri)via});
         }
     }
 }

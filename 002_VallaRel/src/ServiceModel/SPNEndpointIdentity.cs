@@ -60,7 +60,7 @@ namespace VallaRel.ServiceModel
         public static implicit operator SpnEndpointIdentity(ClrObject rObject) {
             // Only a null handle is caught here. The unwrapped value is wrapped without a check,
             // so a handle holding null or another type depends on UnwrapObject.
-            return rObject != null ? new SpnEndpointIdentity(rObject.UnwrapObject<System.ServiceModel.SpnEndpointIdentity>()) : (SpnEndpointIdentity)null;
+            return rObject != null ? new SpnEndpointIdentity(rObject.UnWrap<System.ServiceModel.SpnEndpointIdentity>()) : (SpnEndpointIdentity)null;
         }
         
         /// <summary>Implicitly converts <see cref="SpnEndpointIdentity"/> into <see cref="ClrObject"/></summary>

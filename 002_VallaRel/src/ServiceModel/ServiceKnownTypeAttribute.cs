@@ -66,7 +66,7 @@ namespace VallaRel.ServiceModel
             // Only a null handle is caught here. What comes out of UnwrapObject is wrapped without
             // a check, so a handle holding null or another type depends on UnwrapObject's own
             // behaviour.
-            return rObject != null ? new ServiceKnownTypeAttribute(rObject.UnwrapObject<System.ServiceModel.ServiceKnownTypeAttribute>()) : (ServiceKnownTypeAttribute)null;
+            return rObject != null ? new ServiceKnownTypeAttribute(rObject.UnWrap<System.ServiceModel.ServiceKnownTypeAttribute>()) : (ServiceKnownTypeAttribute)null;
         }
         
         /// <summary>Implicitly converts <see cref="ServiceKnownTypeAttribute"/> into <see cref="ClrObject"/></summary>

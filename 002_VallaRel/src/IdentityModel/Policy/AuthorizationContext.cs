@@ -53,7 +53,7 @@ namespace VallaRel.IdentityModel.Policy
         public static implicit operator AuthorizationContext(ClrObject rObject) {
             // Only a null handle is caught here. The unwrapped value is passed to the constructor
             // unchecked, so a handle holding null or another type rests on UnwrapObject.
-            return rObject != null ? new AuthorizationContext(rObject.UnwrapObject<System.IdentityModel.Policy.AuthorizationContext>()) : (AuthorizationContext)null;
+            return rObject != null ? new AuthorizationContext(rObject.UnWrap<System.IdentityModel.Policy.AuthorizationContext>()) : (AuthorizationContext)null;
         }
         
         /// <summary>Implicitly converts <see cref="AuthorizationContext"/> into <see cref="ClrObject"/></summary>

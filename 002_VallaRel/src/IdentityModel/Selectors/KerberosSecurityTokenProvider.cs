@@ -193,7 +193,7 @@ namespace VallaRel.IdentityModel.Selectors
 
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         public ClrObject AsClrObject()
-        { return _KerberosSecurityTokenProvider.AsClrObject<System.IdentityModel.Selectors.KerberosSecurityTokenProvider>(); }
+        { return _KerberosSecurityTokenProvider.AsClrObject(); }
 
         #endregion methods
     }

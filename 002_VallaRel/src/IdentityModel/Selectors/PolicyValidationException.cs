@@ -1,5 +1,6 @@
 using System;
 using VallaRel.Collections;
+using VallaRel.Common;
 using VallaRel.Reflection;
 using VallaRel.Runtime.InteropServices;
 using VallaRel.Runtime.Serialization;
@@ -158,7 +159,7 @@ namespace VallaRel.IdentityModel.Selectors
 
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         public ClrObject AsClrObject()
-        { return _PolicyValidationException.AsClrObject<System.IdentityModel.Selectors.PolicyValidationException>(); }
+        { return _PolicyValidationException.AsClrObject(); }
 
         #endregion methods
     }

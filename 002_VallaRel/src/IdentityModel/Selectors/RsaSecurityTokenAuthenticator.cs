@@ -104,7 +104,7 @@ namespace VallaRel.IdentityModel.Selectors
 
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public ClrObject AsClrObject()
-        { return _RsaSecurityTokenAuthenticator.AsClrObject<System.IdentityModel.Selectors.RsaSecurityTokenAuthenticator>(); }
+        { return _RsaSecurityTokenAuthenticator.AsClrObject(); }
 
         #endregion methods
     }

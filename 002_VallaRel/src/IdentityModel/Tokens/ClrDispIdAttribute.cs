@@ -1,15 +1,13 @@
-using System;
-
 namespace VallaRel.IdentityModel.Tokens
 {
     /// <summary>
     /// Describes a member of the Kerberos token wrappers for the host: its kind (ClrDispIdValues),
     /// dispatch id, name, return type and parameter types (TypeIndex values).
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
-    internal sealed class ClrDispIdAttribute : Attribute
+    [global::System.AttributeUsage(global::System.AttributeTargets.Method | global::System.AttributeTargets.Property, AllowMultiple = false)]
+    internal sealed class ClrDispIdAttribute : global::System.Attribute
     {
-        public ClrDispIdAttribute(int kind, int dispId, string name, System.Type returnType, params int[] parameterTypes)
+        public ClrDispIdAttribute(int kind, int dispId, string name, global::System.Type returnType, params int[] parameterTypes)
         {
             Kind = kind;
             DispId = dispId;
@@ -21,7 +19,7 @@ namespace VallaRel.IdentityModel.Tokens
         public int Kind { get; }
         public int DispId { get; }
         public string Name { get; }
-        public System.Type ReturnType { get; }
+        public global::System.Type ReturnType { get; }
         public int[] ParameterTypes { get; }
     }
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using VallaRel.Collections.ObjectModel;
 using VallaRel.Common;
 using System.IdentityModel.Tokens;
-using GenericDictionary = VallaRel.Collections.Generic.GenericDictionary<string, object>;
+using GenericDictionary = VallaRel.Collections.Generic.GenericDictionary;
 using GenericIDictionary = VallaRel.Collections.Generic.GenericIDictionary;
 using GenericIEqualityComparer = VallaRel.Collections.Generic.GenericIEqualityComparer;
 using ObjectDisposedException = VallaRel.ObjectDisposedException;

@@ -32,7 +32,7 @@ namespace VallaRel.IdentityModel.Tokens
         {
             // The argument must unwrap to an IEnumerable of Uri. Other element types make the cast
             // throw.
-            _SamlAudienceRestrictionCondition = new System.IdentityModel.Tokens.SamlAudienceRestrictionCondition((IEnumerable<Uri>)ClrUtils.UnwrapObject(audiences)); 
+            _SamlAudienceRestrictionCondition = new System.IdentityModel.Tokens.SamlAudienceRestrictionCondition((IEnumerable<System.Uri>)ClrUtils.UnwrapObject(audiences)); 
         }
         #endregion
 

@@ -171,7 +171,7 @@ namespace VallaRel.IdentityModel.Tokens
         {
             // Passes no method-level type array and no arguments, and returns the clause wrapped
             // as a ClrObject.
-            return _instance.InvokeGenericMethod<ClrObject>("CreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }), (TypeArray)null, Array.Empty<object>());
+            return _instance.InvokeGenericMethod<ClrObject>("CreateKeyIdentifierClause", ClrUtils.CreateTypeArray(new System.Type[] { (System.Type)T }), (TypeArray)null, System.Array.Empty<object>());
         }
 
         [DispId(8)]

@@ -86,7 +86,7 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// A null handler is ignored, so nothing is attached.
 			if (Event != null)
-				_ChannelFactoryBase.Closed += delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Closed += delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -96,7 +96,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Remove_Closed (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Closed -= delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Closed -= delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -142,7 +142,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Closing (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Closing += delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Closing += delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -152,7 +152,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Remove_Closing (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Closing -= delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Closing -= delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -188,7 +188,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Faulted (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Faulted += delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Faulted += delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -198,7 +198,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Remove_Faulted (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Faulted -= delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Faulted -= delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -234,7 +234,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Opened (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opened += delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Opened += delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -244,7 +244,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Remove_Opened (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opened -= delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Opened -= delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -280,7 +280,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Add_Opening (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opening += delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Opening += delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};
@@ -290,7 +290,7 @@ namespace VallaRel.ServiceModel.Channels
 		public void Remove_Opening (EventHandler Event)
 		{
 			if (Event != null)
-				_ChannelFactoryBase.Opening -= delegate (object sender, EventArgs e)
+				_ChannelFactoryBase.Opening -= delegate (object sender, System.EventArgs e)
 				{
 					Event (sender, e);
 				};

@@ -136,7 +136,7 @@ public class GenericIChannelListener : IClrObject
         // The TimeSpan type array is given explicitly so the call binds the timeout overload and
         // not the parameterless AcceptChannel.
         return _instance.InvokeMethod<Object>("AcceptChannel", 
-            ClrUtils.CreateTypeArray(new Type[] { typeof(TimeSpan) }), 
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.TimeSpan) }), 
             new object[] { timeout });
     }
 
@@ -155,7 +155,7 @@ public class GenericIChannelListener : IClrObject
         // This uses the same explicit TimeSpan binding as the Object overload, and only the return
         // wrapping differs.
         return _instance.InvokeMethod<ClrObject>("AcceptChannel",
-            ClrUtils.CreateTypeArray(new Type[] { typeof(TimeSpan) }),
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.TimeSpan) }),
             new object[] { timeout });
     }
 
@@ -178,7 +178,7 @@ public class GenericIChannelListener : IClrObject
         // ClrUtils.Wrap. A null callback stays null, because the call itself accepts a null
         // callback.
         return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel",
-            ClrUtils.CreateTypeArray(new Type[] { typeof(AsyncCallback), typeof(Object) }),
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }),
             new object[] { callback == null ? null : (AsyncCallback)(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
 
@@ -201,7 +201,7 @@ public class GenericIChannelListener : IClrObject
         // parameter. The state therefore reaches the listener as the ClrObject the caller passed,
         // and EndAcceptChannel receives it unchanged.
         return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel",
-            ClrUtils.CreateTypeArray(new Type[] { typeof(AsyncCallback), typeof(Object) }),
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }),
             new object[] { callback == null ? null : (AsyncCallback)(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
 
@@ -226,7 +226,7 @@ public class GenericIChannelListener : IClrObject
         // The argument order must match the type array: timeout, then callback, then state. A
         // mismatch would bind a different overload or fail.
         return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel",
-            ClrUtils.CreateTypeArray(new Type[] { typeof(TimeSpan), typeof(AsyncCallback), typeof(Object) }),
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object) }),
             new object[] { timeout, callback == null ? null : (AsyncCallback)(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
 
@@ -251,7 +251,7 @@ public class GenericIChannelListener : IClrObject
         // The state is passed as the ClrObject the caller supplied, the same as in the
         // two-argument ClrObject overload.
         return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel",
-            ClrUtils.CreateTypeArray(new Type[] { typeof(TimeSpan), typeof(AsyncCallback), typeof(Object) }),
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(System.Object) }),
             new object[] { timeout, callback == null ? null : (AsyncCallback)(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
 
@@ -271,7 +271,7 @@ public class GenericIChannelListener : IClrObject
         // The result should be the IAsyncResult returned by BeginAcceptChannel on this same
         // listener. It is forwarded unchanged.
         return _instance.InvokeMethod<Object>("EndAcceptChannel",
-            ClrUtils.CreateTypeArray(new Type[] { typeof(IAsyncResult) }), 
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }), 
             new object[] { result });
     }
 
@@ -291,7 +291,7 @@ public class GenericIChannelListener : IClrObject
         // This returns the same channel as EndAcceptChannel, wrapped as a ClrObject for late-bound
         // use.
         return _instance.InvokeMethod<ClrObject>("EndAcceptChannel",
-            ClrUtils.CreateTypeArray(new Type[] { typeof(IAsyncResult) }),
+            ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.IAsyncResult) }),
             new object[] { result });
     }
 

@@ -584,7 +584,7 @@ namespace VallaRel.ServiceModel.Configuration
 	        {
 	                    // The action must unwrap to an Action of BindingElementExtensionElement.
 	                    // The cast happens once for each element.
-	                    System.Array.ForEach(_array, (System.ServiceModel.Configuration.BindingElementExtensionElement a) => (((Action<System.ServiceModel.Configuration.BindingElementExtensionElement>)ClrUtils.UnwrapObject(action))(a)));
+	                    System.Array.ForEach(_array, (System.ServiceModel.Configuration.BindingElementExtensionElement a) => ((Action<System.ServiceModel.Configuration.BindingElementExtensionElement>)ClrUtils.UnwrapObject(action))(a));
 	        }
 	        /// <summary>
 	        /// On an empty array this returns true without ever calling the predicate.

@@ -4,7 +4,6 @@ namespace VallaRel.ServiceModel.Configuration {
 
 	using System.Runtime.InteropServices;
 	using VallaRel.Common;
-	using VallaRel.ValueType;
 	using VallaRel.Collections;
 	using VallaRel.Collections.Generic;
 	using System.Collections.Generic;

@@ -3,7 +3,6 @@ namespace VallaRel.ServiceModel.Configuration {
 
 	using System.Runtime.InteropServices;
 	using VallaRel.Common;
-	using VallaRel.ValueType;
 	using VallaRel.Collections;
 	using VallaRel.Collections.Generic;
 

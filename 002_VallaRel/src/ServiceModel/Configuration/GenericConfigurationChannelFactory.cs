@@ -343,8 +343,8 @@ namespace VallaRel.ServiceModel.Configuration
         /// </summary>
         private void CreateGenericConfigurationChannelFactory(Type t, params object[] args)
         {
-            Type genericType = typeof(ConfigurationChannelFactory<>);
-            Type actualType = genericType.MakeGenericType(t);
+            System.Type genericType = typeof(ConfigurationChannelFactory<>);
+            System.Type actualType = genericType.MakeGenericType(t);
 
             // An empty argument array selects the parameterless constructor. Otherwise Activator
             // picks the constructor whose parameters match the runtime types of args.

@@ -53,7 +53,7 @@ namespace VallaRel.ServiceModel.Configuration
 			// Only closed forms of NamedServiceModelExtensionCollectionElement<> are accepted; any
 			// other generic object fails here, so every wrapper instance holds an object of that
 			// family with exactly one generic argument.
-			if ( ! objType.ValidateGenericType(typeof(System.ServiceModel.Configuration.NamedServiceModelExtensionCollectionElement<>)))
+			if ( ! ClrUtils.ValidateGenericType(objType, typeof(System.ServiceModel.Configuration.NamedServiceModelExtensionCollectionElement<>)))
 			{
 				throw new ApplicationException(paramName + " object is not of generic type " 
 											   + "'" + "System.ServiceModel.Configuration.NamedServiceModelExtensionCollectionElement<>" + "'");

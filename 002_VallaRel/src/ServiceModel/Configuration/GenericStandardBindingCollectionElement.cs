@@ -222,7 +222,7 @@ namespace VallaRel.ServiceModel.Configuration
         private void CreateGenericStandardBindingCollectionElement(Type t1, Type t2, params object[] args)
         {
             //Generic object type
-            Type objType = typeof(StandardBindingCollectionElement<,>).MakeGenericType(new Type[] { t1, t2 });
+            System.Type objType = typeof(StandardBindingCollectionElement<,>).MakeGenericType(new System.Type[] { t1, t2 });
             //instantiate and store
             if (args.Length != 0)
                 _instance = new ClrObject(System.Activator.CreateInstance(objType, args));

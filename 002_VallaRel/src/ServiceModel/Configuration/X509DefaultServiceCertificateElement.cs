@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using VallaRel.Common;
 using VallaRel.Configuration;
-using VallaRel.ServiceModel.ChannelFactory;
 using VallaRel.ServiceModel.Dispatcher;
 using VallaRel.ServiceModel.Description;
 using static VallaRel.Common.ClrUtils;

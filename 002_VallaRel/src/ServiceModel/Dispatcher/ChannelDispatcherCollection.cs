@@ -59,7 +59,7 @@ namespace VallaRel.ServiceModel.Dispatcher
             // Only a null handle is caught here. A non-null handle is unwrapped and the result is
             // passed on without a check, so the null case rests on what UnwrapObject returns for a
             // handle that holds null or holds some other type.
-            return rObject != null ? new ChannelDispatcherCollection(rObject.UnwrapObject<System.ServiceModel.Dispatcher.ChannelDispatcherCollection>()) : (ChannelDispatcherCollection)null;
+            return rObject != null ? new ChannelDispatcherCollection(rObject.UnWrap<System.ServiceModel.Dispatcher.ChannelDispatcherCollection>()) : (ChannelDispatcherCollection)null;
         }
         
         /// <summary>Implicitly converts <see cref="ChannelDispatcherCollection"/> into <see cref="ClrObject"/></summary>

@@ -46,7 +46,6 @@ using VallaRel.IdentityModel.Selectors;
 using VallaRel.IdentityModel.Claims;
 using VallaRel.Printing;
 using VallaRel.Printing.IndexedProperties;
-using VallaRel.Printing.PrintTicket;
 using VallaRel.Device.Location;
 using VallaRel.Security.AccessControl;
 using VallaRel.Security.Authentication;

@@ -312,7 +312,7 @@ namespace VallaRel.ServiceModel.MsmqIntegration
             set
             {
                 // The wrapper must hold a nullable TimeSpan.
-                _MsmqIntegrationMessageProperty.TimeToReachQueue = value.UnWrap<System.Nullable<TimeSpan>>();
+                _MsmqIntegrationMessageProperty.TimeToReachQueue = value.UnWrap<System.Nullable<System.TimeSpan>>();
             }
         }
 

@@ -1,4 +1,5 @@
 using VallaRel;
+using VallaRel.Common;
 using System;
 using System.Runtime.InteropServices;
 using System.ServiceModel.Dispatcher;

@@ -60,22 +60,22 @@ namespace VallaRel.ServiceModel.Security
         /// </summary>
         public WSSecurityTokenSerializer(SecurityVersion securityVersion, bool emitBspRequiredAttributes, SamlSerializer samlSerializer, SecurityStateEncoder securityStateEncoder, GenericIEnumerable knownTypes)
         {
-            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<Type>)ClrUtils.UnwrapObject(knownTypes));
+            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<System.Type>)ClrUtils.UnwrapObject(knownTypes));
         }
 
         public WSSecurityTokenSerializer(SecurityVersion securityVersion, TrustVersion trustVersion, SecureConversationVersion secureConversationVersion, bool emitBspRequiredAttributes, SamlSerializer samlSerializer, SecurityStateEncoder securityStateEncoder, GenericIEnumerable knownTypes)
         {
-            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, trustVersion, secureConversationVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<Type>)ClrUtils.UnwrapObject(knownTypes));
+            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, trustVersion, secureConversationVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<System.Type>)ClrUtils.UnwrapObject(knownTypes));
         }
 
         public WSSecurityTokenSerializer(SecurityVersion securityVersion, bool emitBspRequiredAttributes, SamlSerializer samlSerializer, SecurityStateEncoder securityStateEncoder, GenericIEnumerable knownTypes, int maximumKeyDerivationOffset, int maximumKeyDerivationLabelLength, int maximumKeyDerivationNonceLength)
         {
-            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<Type>)ClrUtils.UnwrapObject(knownTypes), maximumKeyDerivationOffset, maximumKeyDerivationLabelLength, maximumKeyDerivationNonceLength);
+            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<System.Type>)ClrUtils.UnwrapObject(knownTypes), maximumKeyDerivationOffset, maximumKeyDerivationLabelLength, maximumKeyDerivationNonceLength);
         }
 
         public WSSecurityTokenSerializer(SecurityVersion securityVersion, TrustVersion trustVersion, SecureConversationVersion secureConversationVersion, bool emitBspRequiredAttributes, SamlSerializer samlSerializer, SecurityStateEncoder securityStateEncoder, GenericIEnumerable knownTypes, int maximumKeyDerivationOffset, int maximumKeyDerivationLabelLength, int maximumKeyDerivationNonceLength)
         {
-            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, trustVersion, secureConversationVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<Type>)ClrUtils.UnwrapObject(knownTypes), maximumKeyDerivationOffset, maximumKeyDerivationLabelLength, maximumKeyDerivationNonceLength);
+            _WSSecurityTokenSerializer = new WcfAuth.WSSecurityTokenSerializer(securityVersion, trustVersion, secureConversationVersion, emitBspRequiredAttributes, samlSerializer, securityStateEncoder, (IEnumerable<System.Type>)ClrUtils.UnwrapObject(knownTypes), maximumKeyDerivationOffset, maximumKeyDerivationLabelLength, maximumKeyDerivationNonceLength);
         }
 
         /// <summary>

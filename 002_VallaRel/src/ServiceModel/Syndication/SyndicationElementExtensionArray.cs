@@ -839,7 +839,7 @@ namespace VallaRel.ServiceModel.Syndication
             // element.
             System.Array.ForEach(_array,
                 (a) =>
-                (((System.Action<System.ServiceModel.Syndication.SyndicationElementExtension>)ClrUtils.UnwrapObject(action)).Invoke(a))
+                ((System.Action<System.ServiceModel.Syndication.SyndicationElementExtension>)ClrUtils.UnwrapObject(action)).Invoke(a)
                 );
         }
 

@@ -202,7 +202,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         [DispId(17)]
         public new Type GetType()
         { 
-            return _StateMachineStateQueryElement.GetType() as Type;
+            return (Type)_StateMachineStateQueryElement.GetType();
         }
 
         [DispId(18)]
@@ -210,7 +210,7 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         { 
            // base.GetType reaches object.GetType, the method hidden above, so this returns the
            // wrapper class.
-           return base.GetType() as Type;
+           return (Type)base.GetType();
         }
 
         [DispId(19)]

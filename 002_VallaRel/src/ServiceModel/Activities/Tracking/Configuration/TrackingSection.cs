@@ -186,14 +186,14 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         [DispId(16)]
         public new Type GetType()
         { 
-            return _TrackingSection.GetType() as Type;
+            return (Type)_TrackingSection.GetType();
         }
 
         [DispId(17)]
         public Type GetWrappedType()
         { 
            // Returns the wrapper's own class through object.GetType.
-           return base.GetType() as Type;
+           return (Type)base.GetType();
         }
 
         [DispId(18)]

@@ -185,13 +185,13 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         [DispId(16)]
         public new Type GetType()
         { 
-            return _VariableElement.GetType() as Type;
+            return (Type)_VariableElement.GetType();
         }
 
         [DispId(17)]
         public Type GetWrappedType()
         { 
-           return base.GetType() as Type;
+           return (Type)base.GetType();
         }
 
         [DispId(18)]

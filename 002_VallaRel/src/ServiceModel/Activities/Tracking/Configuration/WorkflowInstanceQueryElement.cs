@@ -193,14 +193,14 @@ namespace VallaRel.ServiceModel.Activities.Tracking.Configuration
         [DispId(17)]
         public new Type GetType()
         { 
-            return _WorkflowInstanceQueryElement.GetType() as Type;
+            return (Type)_WorkflowInstanceQueryElement.GetType();
         }
 
         [DispId(18)]
         public Type GetWrappedType()
         { 
            // object.GetType, so this reports the wrapper class itself.
-           return base.GetType() as Type;
+           return (Type)base.GetType();
         }
 
         [DispId(19)]
