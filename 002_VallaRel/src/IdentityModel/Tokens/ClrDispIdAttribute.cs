@@ -2,7 +2,8 @@ namespace VallaRel.IdentityModel.Tokens
 {
     /// <summary>
     /// Describes a member of the Kerberos token wrappers for the host: its kind (ClrDispIdValues),
-    /// dispatch id, name, return type and parameter types (TypeIndex values).
+    /// dispatch id, name, return type and parameter types (TypeIndex values), or for a property
+    /// whether it is read-only.
     /// </summary>
     [global::System.AttributeUsage(global::System.AttributeTargets.Method | global::System.AttributeTargets.Property, AllowMultiple = false)]
     internal sealed class ClrDispIdAttribute : global::System.Attribute
@@ -16,11 +17,18 @@ namespace VallaRel.IdentityModel.Tokens
             ParameterTypes = parameterTypes;
         }
 
+        public ClrDispIdAttribute(int kind, int dispId, string name, global::System.Type returnType, bool readOnly)
+            : this(kind, dispId, name, returnType)
+        {
+            ReadOnly = readOnly;
+        }
+
         public int Kind { get; }
         public int DispId { get; }
         public string Name { get; }
         public global::System.Type ReturnType { get; }
         public int[] ParameterTypes { get; }
+        public bool ReadOnly { get; }
     }
 
     /// <summary>
