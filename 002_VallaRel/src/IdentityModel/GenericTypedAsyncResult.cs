@@ -173,12 +173,12 @@ namespace VallaRel.IdentityModel
 		[System.Runtime.InteropServices.DispId(10)]
 		public void Complete(object result, bool completedSynchronously, Exception exception)
 		{
-			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(Exception)), result, completedSynchronously, exception);
+			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(System.Exception)), result, completedSynchronously, exception);
 		}
 		[System.Runtime.InteropServices.DispId(11)]
 		public void Complete(ClrObject result, bool completedSynchronously, Exception exception)
 		{
-			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(Exception)), result, completedSynchronously, exception);
+			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(System.Exception)), result, completedSynchronously, exception);
 		}
 
 		[System.Runtime.InteropServices.DispId(12)]

@@ -361,13 +361,13 @@ public ClrObject CreateChannel_(EndpointAddress address) {
 //childClass_method
 [DispId(36)]
 public object CreateChannel(EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<object>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), address, via);
+            return _instance.InvokeMethod<object>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), address, via);
         }
 
 //childClass_method
 [DispId(37)]
 public ClrObject CreateChannel_(EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), address, via);
         }
 
 //childClass_method
@@ -413,13 +413,13 @@ public ClrObject CreateChannelWithIssuedToken_(SecurityToken issuedToken, Endpoi
 //childClass_method
 [DispId(44)]
 public object CreateChannelWithIssuedToken(SecurityToken issuedToken, EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<object>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), issuedToken, address, via);
+            return _instance.InvokeMethod<object>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), issuedToken, address, via);
         }
 
 //childClass_method
 [DispId(45)]
 public ClrObject CreateChannelWithIssuedToken_(SecurityToken issuedToken, EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), issuedToken, address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), issuedToken, address, via);
         }
 
 //childClass_method
@@ -449,13 +449,13 @@ public ClrObject CreateChannelWithActAsToken_(SecurityToken actAsToken, Endpoint
 //childClass_method
 [DispId(50)]
 public object CreateChannelWithActAsToken(SecurityToken actAsToken, EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<object>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), actAsToken, address, via);
+            return _instance.InvokeMethod<object>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), actAsToken, address, via);
         }
 
 //childClass_method
 [DispId(51)]
 public ClrObject CreateChannelWithActAsToken_(SecurityToken actAsToken, EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), actAsToken, address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), actAsToken, address, via);
         }
 
 //childClass_method
@@ -485,13 +485,13 @@ public ClrObject CreateChannelWithOnBehalfOfToken_(SecurityToken onBehalfOf, End
 //childClass_method
 [DispId(56)]
 public object CreateChannelWithOnBehalfOfToken(SecurityToken onBehalfOf, EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<object>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), onBehalfOf, address, via);
+            return _instance.InvokeMethod<object>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), onBehalfOf, address, via);
         }
 
 //childClass_method
 [DispId(57)]
 public ClrObject CreateChannelWithOnBehalfOfToken_(SecurityToken onBehalfOf, EndpointAddress address, Uri via) {
-            return _instance.InvokeMethod<ClrObject>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), onBehalfOf, address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(IdentityT.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), onBehalfOf, address, via);
         }
 
 //childClass_method
@@ -518,7 +518,7 @@ public IAsyncResult BeginClose(AsyncCallback callback, object state) {
             // The managed completion is wrapped so the client callback receives a wrapped
             // IAsyncResult. callback is invoked with no null check, so it must be non-null or the
             // completion throws.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
@@ -526,7 +526,7 @@ public IAsyncResult BeginClose(AsyncCallback callback, object state) {
 public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state) {
             // The ClrObject state is still described as object in the type array, so this overload
             // and the object overload reach the same BeginClose.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
@@ -534,37 +534,37 @@ public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state) {
 public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state) {
             // The timeout comes first, matching BeginClose(TimeSpan, AsyncCallback, object), and
             // the order of the type array and the arguments must agree.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(64)]
 public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(65)]
 public IAsyncResult BeginOpen(AsyncCallback callback, object state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(66)]
 public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(67)]
 public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
 [DispId(68)]
 public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state) {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
 //childClass_method
@@ -577,19 +577,19 @@ public void Close() {
 [DispId(70)]
 public void Close(TimeSpan timeout) {
             // The TimeSpan type array separates this overload from the parameterless Close.
-            _instance.InvokeMethod("Close", ClrUtils.CreateTypeArray(typeof(TimeSpan)), timeout);
+            _instance.InvokeMethod("Close", ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), timeout);
         }
 
 //childClass_method
 [DispId(71)]
 public void EndClose(IAsyncResult result) {
-            _instance.InvokeMethod("EndClose", ClrUtils.CreateTypeArray(typeof(IAsyncResult)), result);
+            _instance.InvokeMethod("EndClose", ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), result);
         }
 
 //childClass_method
 [DispId(72)]
 public void EndOpen(IAsyncResult result) {
-            _instance.InvokeMethod("EndOpen", ClrUtils.CreateTypeArray(typeof(IAsyncResult)), result);
+            _instance.InvokeMethod("EndOpen", ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), result);
         }
 
 //childClass_method
@@ -601,7 +601,7 @@ public void Open() {
 //childClass_method
 [DispId(74)]
 public void Open(TimeSpan timeout) {
-            _instance.InvokeMethod("Open", ClrUtils.CreateTypeArray(typeof(TimeSpan)), timeout);
+            _instance.InvokeMethod("Open", ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), timeout);
         }
 
 //childClass_method

@@ -184,19 +184,19 @@ namespace VallaRel.ServiceModel.Channels {
 
 		[DispId(11)]
 		public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, ObjectArray parameters) {
-			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(Uri), typeof(object[])),new object[] {listenUriBaseAddress,ClrUtils.UnwrapObject(parameters)});
+			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(object[])),new object[] {listenUriBaseAddress,ClrUtils.UnwrapObject(parameters)});
 		}
 
 		[DispId(12)]
 		public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, ObjectArray parameters) {
-			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(Uri), typeof(string), typeof(object[])),new object[] {listenUriBaseAddress,listenUriRelativeAddress,ClrUtils.UnwrapObject(parameters)});
+			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(string), typeof(object[])),new object[] {listenUriBaseAddress,listenUriRelativeAddress,ClrUtils.UnwrapObject(parameters)});
 		}
 
 		[DispId(13)]
 		public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, System.ServiceModel.Description.ListenUriMode listenUriMode, ObjectArray parameters) {
 			// The four parameter types and the four arguments must line up one to one and in the
 			// same order.
-			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(Uri), typeof(string), typeof(System.ServiceModel.Description.ListenUriMode), typeof(object[])),new object[] {listenUriBaseAddress,listenUriRelativeAddress,listenUriMode,ClrUtils.UnwrapObject(parameters)});
+			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(string), typeof(System.ServiceModel.Description.ListenUriMode), typeof(object[])),new object[] {listenUriBaseAddress,listenUriRelativeAddress,listenUriMode,ClrUtils.UnwrapObject(parameters)});
 		}
 
 		[DispId(14)]
@@ -206,17 +206,17 @@ namespace VallaRel.ServiceModel.Channels {
 
 		[DispId(15)]
 		public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, BindingParameterCollection parameters) {
-			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(Uri), typeof(System.ServiceModel.Channels.BindingParameterCollection)),new object[] {listenUriBaseAddress,parameters});
+			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(System.ServiceModel.Channels.BindingParameterCollection)),new object[] {listenUriBaseAddress,parameters});
 		}
 
 		[DispId(16)]
 		public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, BindingParameterCollection parameters) {
-			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(Uri), typeof(string), typeof(System.ServiceModel.Channels.BindingParameterCollection)),new object[] {listenUriBaseAddress,listenUriRelativeAddress,parameters});
+			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(string), typeof(System.ServiceModel.Channels.BindingParameterCollection)),new object[] {listenUriBaseAddress,listenUriRelativeAddress,parameters});
 		}
 
 		[DispId(17)]
 		public GenericIChannelListener BuildChannelListener(Type TChannel, Uri listenUriBaseAddress, string listenUriRelativeAddress, System.ServiceModel.Description.ListenUriMode listenUriMode, BindingParameterCollection parameters) {
-			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(Uri), typeof(string), typeof(System.ServiceModel.Description.ListenUriMode), typeof(System.ServiceModel.Channels.BindingParameterCollection)),new object[] {listenUriBaseAddress,listenUriRelativeAddress,listenUriMode,parameters});
+			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.Uri), typeof(string), typeof(System.ServiceModel.Description.ListenUriMode), typeof(System.ServiceModel.Channels.BindingParameterCollection)),new object[] {listenUriBaseAddress,listenUriRelativeAddress,listenUriMode,parameters});
 		}
 
 		[DispId(18)]

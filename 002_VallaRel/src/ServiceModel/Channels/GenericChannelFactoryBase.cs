@@ -315,7 +315,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(32)]
         public Object CreateChannel(EndpointAddress address)
         {
-            return (Object)_instance.InvokeMethod<Object>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(EndpointAddress)), (object)(address));
+            return (Object)_instance.InvokeMethod<Object>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress)), (object)(address));
         }
 
         /// <summary>
@@ -326,19 +326,19 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(33)]
         public ClrObject CreateChannel_(EndpointAddress address)
         {
-            return (ClrObject)_instance.InvokeMethod<ClrObject>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(EndpointAddress)), (object)(address));
+            return (ClrObject)_instance.InvokeMethod<ClrObject>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress)), (object)(address));
         }
 
         [DispId(34)]
         public Object CreateChannel(EndpointAddress address, Uri via)
         {
-            return (Object)_instance.InvokeMethod<Object>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(EndpointAddress), typeof(Uri)), (object)(address), (object)(via));
+            return (Object)_instance.InvokeMethod<Object>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), (object)(address), (object)(via));
         }
 
         [DispId(35)]
         public ClrObject CreateChannel_(EndpointAddress address, Uri via)
         {
-            return (ClrObject)_instance.InvokeMethod<ClrObject>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(EndpointAddress), typeof(Uri)), (object)(address), (object)(via));
+            return (ClrObject)_instance.InvokeMethod<ClrObject>("CreateChannel", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), (object)(address), (object)(via));
         }
 
         [DispId(36)]
@@ -365,7 +365,7 @@ namespace VallaRel.ServiceModel.Channels
             // The host callback is wrapped so it receives the completed IAsyncResult wrapped for
             // the host, not the raw runtime object. The callback runs when the wrapped instance
             // completes the operation, possibly on another thread.
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
@@ -375,7 +375,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             // The ClrObject state is still declared as Object in the type array, so this resolves
             // to the same BeginClose(AsyncCallback, Object) overload as the Object form.
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
@@ -385,7 +385,7 @@ namespace VallaRel.ServiceModel.Channels
         {
             // The order of the type array has to match the argument order: timeout, callback,
             // state. Swapping entries selects a different overload or none.
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
@@ -394,7 +394,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(42)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
@@ -403,7 +403,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(43)]
         public IAsyncResult BeginOpen(AsyncCallback callback, Object state)
         {
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
@@ -411,7 +411,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(44)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(Object)),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
         }
@@ -419,7 +419,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(45)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, Object state)
         {
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
@@ -428,7 +428,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(46)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(Object)),
+            return (IAsyncResult)_instance.InvokeMethod<IAsyncResult>("BeginOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(Object)),
                               (object)(timeout),
                               (object)(new AsyncCallback((ar) => callback(VallaRel.Common.ClrUtils.Wrap<IAsyncResult>(ar)))), 
                               (object)(state));
@@ -443,7 +443,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(48)]
         public void Close(TimeSpan timeout)
         {
-            _instance.InvokeMethod("Close", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(TimeSpan)), (object)(timeout));
+            _instance.InvokeMethod("Close", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), (object)(timeout));
         }
 
         [DispId(49)]
@@ -451,13 +451,13 @@ namespace VallaRel.ServiceModel.Channels
         {
             // The result passed in should be the IAsyncResult returned by the matching BeginClose
             // call on this wrapper.
-            _instance.InvokeMethod("EndClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(IAsyncResult)), (object)(result));
+            _instance.InvokeMethod("EndClose", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), (object)(result));
         }
 
         [DispId(50)]
         public void EndOpen(IAsyncResult result)
         {
-            _instance.InvokeMethod("EndOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(IAsyncResult)), (object)(result));
+            _instance.InvokeMethod("EndOpen", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), (object)(result));
         }
 
         [DispId(51)]
@@ -469,7 +469,7 @@ namespace VallaRel.ServiceModel.Channels
         [DispId(52)]
         public void Open(TimeSpan timeout)
         {
-            _instance.InvokeMethod("Open", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(TimeSpan)), (object)(timeout));
+            _instance.InvokeMethod("Open", VallaRel.Common.ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), (object)(timeout));
         }
         
         [DispId(53)]

@@ -275,14 +275,14 @@ namespace VallaRel.ServiceModel.Channels
       // The type array picks the overload by its exact parameter types, so it must list the same
       // types in the same order as the argument array.
       return _instance.InvokeMethod<object>("AcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan))
         , new object[] { timeout });
     }
     [DispId(36)]
     public ClrObject AcceptChannel_(TimeSpan timeout)
     {
       return _instance.InvokeMethod<ClrObject>("AcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan))
         , new object[] { timeout });
     }
     /// <summary>
@@ -293,7 +293,7 @@ namespace VallaRel.ServiceModel.Channels
     public IAsyncResult BeginAcceptChannel(AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
         , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     /// <summary>
@@ -304,35 +304,35 @@ namespace VallaRel.ServiceModel.Channels
     public IAsyncResult BeginAcceptChannel(AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
         , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(39)]
     public IAsyncResult BeginAcceptChannel(TimeSpan timeout, AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(40)]
     public IAsyncResult BeginAcceptChannel(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginAcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(41)]
     public object EndAcceptChannel(IAsyncResult result)
     {
       return _instance.InvokeMethod<object>("EndAcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(IAsyncResult))
+        , ClrUtils.CreateTypeArray(typeof(System.IAsyncResult))
         , new object[] { result });
     }
     [DispId(42)]
     public ClrObject EndAcceptChannel_(IAsyncResult result)
     {
       return _instance.InvokeMethod<ClrObject>("EndAcceptChannel"
-        , ClrUtils.CreateTypeArray(typeof(IAsyncResult))
+        , ClrUtils.CreateTypeArray(typeof(System.IAsyncResult))
         , new object[] { result });
     }
     /// <summary>
@@ -357,28 +357,28 @@ namespace VallaRel.ServiceModel.Channels
     public bool WaitForChannel(TimeSpan timeout)
     {
       return _instance.InvokeMethod<bool>("WaitForChannel"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan))
         , new object[] { timeout });
     }
     [DispId(46)]
     public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginWaitForChannel"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(47)]
     public IAsyncResult BeginWaitForChannel(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginWaitForChannel"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(48)]
     public bool EndWaitForChannel(IAsyncResult result)
     {
       return _instance.InvokeMethod<bool>("EndWaitForChannel"
-        , ClrUtils.CreateTypeArray(typeof(IAsyncResult))
+        , ClrUtils.CreateTypeArray(typeof(System.IAsyncResult))
         , new object[] { result });
     }
     /// <summary>
@@ -393,56 +393,56 @@ namespace VallaRel.ServiceModel.Channels
     public IAsyncResult BeginClose(AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
-        , ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
         , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(51)]
     public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
-        , ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
         , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(52)]
     public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(53)]
     public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginClose"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(54)]
     public IAsyncResult BeginOpen(AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
-        , ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
         , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(55)]
     public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
-        , ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object))
         , new object[] { new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(56)]
     public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(57)]
     public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
     {
       return _instance.InvokeMethod<IAsyncResult>("BeginOpen"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object))
         , new object[] { timeout, new AsyncCallback(ar => callback(ClrUtils.Wrap<IAsyncResult>(ar))), state });
     }
     [DispId(58)]
@@ -454,21 +454,21 @@ namespace VallaRel.ServiceModel.Channels
     public void Close(TimeSpan timeout)
     {
       _instance.InvokeMethod("Close"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan))
         , new object[] { timeout });
     }
     [DispId(60)]
     public void EndClose(IAsyncResult result)
     {
       _instance.InvokeMethod("EndClose"
-        , ClrUtils.CreateTypeArray(typeof(IAsyncResult))
+        , ClrUtils.CreateTypeArray(typeof(System.IAsyncResult))
         , new object[] { result });
     }
     [DispId(61)]
     public void EndOpen(IAsyncResult result)
     {
       _instance.InvokeMethod("EndOpen"
-        , ClrUtils.CreateTypeArray(typeof(IAsyncResult))
+        , ClrUtils.CreateTypeArray(typeof(System.IAsyncResult))
         , new object[] { result });
     }
     [DispId(62)]
@@ -480,7 +480,7 @@ namespace VallaRel.ServiceModel.Channels
     public void Open(TimeSpan timeout)
     {
       _instance.InvokeMethod("Open"
-        , ClrUtils.CreateTypeArray(typeof(TimeSpan))
+        , ClrUtils.CreateTypeArray(typeof(System.TimeSpan))
         , new object[] { timeout });
     }
     /// <summary>

@@ -34,7 +34,7 @@ namespace VallaRel.ServiceModel.Channels
 		public Message ToMessage(VallaRel.Net.Http.HttpRequestMessage httpRequestMessage)
 		{
 			// The parameter type array selects the ToMessage overload by signature.
-			return _Instance.InvokeMethod<Message>("ToMessage", ClrUtils.CreateTypeArray(new System.Type[] { typeof(VallaRel.Net.Http.HttpRequestMessage) }), new object[] { httpRequestMessage });
+			return _Instance.InvokeMethod<Message>("ToMessage", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.Net.Http.HttpRequestMessage) }), new object[] { httpRequestMessage });
 		}
 
 		#endregion

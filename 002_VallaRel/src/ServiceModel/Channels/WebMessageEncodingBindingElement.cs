@@ -245,7 +245,7 @@ namespace VallaRel.ServiceModel.Channels
 			// Generic framework methods cannot be called through COM with a type argument, so the
 			// channel type is passed as a Type and the call is made reflectively by name, with the
 			// BindingContext parameter type given to pick the right overload.
-			return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(BindingContext)), context);
+			return _instance.InvokeGenericMethod<GenericIChannelFactory>("BuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingContext)), context);
 		}
 
 
@@ -260,7 +260,7 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// Same reflective call pattern as BuildChannelFactory; the method name string must
 			// match the framework member exactly or the lookup fails at run time.
-			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(BindingContext)), context);
+			return _instance.InvokeGenericMethod<GenericIChannelListener>("BuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingContext)), context);
 		}
 
 
@@ -273,7 +273,7 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(9)]
 		public bool CanBuildChannelListener(Type TChannel, BindingContext context)
 		{
-			return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(BindingContext)), context);
+			return _instance.InvokeGenericMethod<bool>("CanBuildChannelListener", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingContext)), context);
 		}
 
 
@@ -312,7 +312,7 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// Returns the framework result as a plain object; GetProperty_ below returns the same
 			// call wrapped as a ClrObject for clients that need the wrapper form.
-			return _instance.InvokeGenericMethod<object>("GetProperty", ClrUtils.CreateTypeArray(T), ClrUtils.CreateTypeArray(typeof(BindingContext)), context);
+			return _instance.InvokeGenericMethod<object>("GetProperty", ClrUtils.CreateTypeArray(T), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingContext)), context);
 		}
 
 
@@ -327,7 +327,7 @@ namespace VallaRel.ServiceModel.Channels
 		{
 			// A separate name is needed because COM cannot tell overloads apart when only the
 			// return type differs.
-			return _instance.InvokeGenericMethod<ClrObject>("GetProperty", ClrUtils.CreateTypeArray(T), ClrUtils.CreateTypeArray(typeof(BindingContext)), context);
+			return _instance.InvokeGenericMethod<ClrObject>("GetProperty", ClrUtils.CreateTypeArray(T), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingContext)), context);
 		}
 
 
@@ -340,7 +340,7 @@ namespace VallaRel.ServiceModel.Channels
 		[DispId(14)]
 		public bool CanBuildChannelFactory(Type TChannel, BindingContext context)
 		{
-			return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(BindingContext)), context);
+			return _instance.InvokeGenericMethod<bool>("CanBuildChannelFactory", ClrUtils.CreateTypeArray(TChannel), ClrUtils.CreateTypeArray(typeof(System.ServiceModel.Channels.BindingContext)), context);
 		}
 
 

@@ -381,12 +381,12 @@ namespace VallaRel.ServiceModel.Configuration
         {
             // The array order (EndpointAddress, Uri) must match the order of the arguments that
             // follow it.
-            return _instance.InvokeMethod<object>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), address, via);
+            return _instance.InvokeMethod<object>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), address, via);
         }
         [DispId(37)]
         public ClrObject CreateChannel_(EndpointAddress address, Uri via)
         {
-            return _instance.InvokeMethod<ClrObject>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), address, via);
         }
 
         [DispId(38)]
@@ -432,12 +432,12 @@ namespace VallaRel.ServiceModel.Configuration
         {
             // There are three parameter types here, and each must line up with issuedToken,
             // address and via in that order.
-            return _instance.InvokeMethod<object>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), issuedToken, address, via);
+            return _instance.InvokeMethod<object>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), issuedToken, address, via);
         }
         [DispId(45)]
         public ClrObject CreateChannelWithIssuedToken_(SecurityToken issuedToken, EndpointAddress address, Uri via)
         {
-            return _instance.InvokeMethod<ClrObject>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), issuedToken, address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), issuedToken, address, via);
         }
 
         [DispId(46)]
@@ -465,12 +465,12 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(50)]
         public object CreateChannelWithActAsToken(SecurityToken actAsToken, EndpointAddress address, Uri via)
         {
-            return _instance.InvokeMethod<object>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), actAsToken, address, via);
+            return _instance.InvokeMethod<object>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), actAsToken, address, via);
         }
         [DispId(51)]
         public ClrObject CreateChannelWithActAsToken_(SecurityToken actAsToken, EndpointAddress address, Uri via)
         {
-            return _instance.InvokeMethod<ClrObject>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), actAsToken, address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), actAsToken, address, via);
         }
 
         [DispId(52)]
@@ -498,12 +498,12 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(56)]
         public object CreateChannelWithOnBehalfOfToken(SecurityToken onBehalfOf, EndpointAddress address, Uri via)
         {
-            return _instance.InvokeMethod<object>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), onBehalfOf, address, via);
+            return _instance.InvokeMethod<object>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), onBehalfOf, address, via);
         }
         [DispId(57)]
         public ClrObject CreateChannelWithOnBehalfOfToken_(SecurityToken onBehalfOf, EndpointAddress address, Uri via)
         {
-            return _instance.InvokeMethod<ClrObject>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), onBehalfOf, address, via);
+            return _instance.InvokeMethod<ClrObject>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(System.IdentityModel.Tokens.SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), onBehalfOf, address, via);
         }
 
 
@@ -534,14 +534,14 @@ namespace VallaRel.ServiceModel.Configuration
             // The host callback is not passed to the factory directly. A new AsyncCallback
             // receives the CLR IAsyncResult and hands the host a wrapped one, so the host sees the
             // same wrapper type that this method returns.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(62)]
         public IAsyncResult BeginClose(AsyncCallback callback, ClrObject state)
         {
             // A ClrObject state is passed under the object parameter type, so it selects the same
             // BeginClose(AsyncCallback, object) overload as the version above.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(63)]
@@ -549,12 +549,12 @@ namespace VallaRel.ServiceModel.Configuration
         {
             // The timeout comes first, matching BeginClose(TimeSpan, AsyncCallback, object).
             // Moving it would change the overload that gets selected.
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(64)]
         public IAsyncResult BeginClose(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(65)]
@@ -562,23 +562,23 @@ namespace VallaRel.ServiceModel.Configuration
         {
             // Completion reaches the host through the same wrapping lambda as BeginClose. The
             // state argument is passed through unchanged.
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(66)]
         public IAsyncResult BeginOpen(AsyncCallback callback, ClrObject state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(67)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
         [DispId(68)]
         public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
         {
-            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
+            return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback((ar) => { callback.Invoke(ClrUtils.Wrap<IAsyncResult>(ar)); }), state);
         }
 
         [DispId(69)]
@@ -590,20 +590,20 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(70)]
         public void Close(TimeSpan timeout)
         {
-            _instance.InvokeMethod("Close", ClrUtils.CreateTypeArray(typeof(TimeSpan)), timeout);
+            _instance.InvokeMethod("Close", ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), timeout);
         }
 
         [DispId(71)]
         public void EndClose(IAsyncResult result)
         {
             // The result given here is passed on to EndClose as received, with no unwrapping.
-            _instance.InvokeMethod("EndClose", ClrUtils.CreateTypeArray(typeof(IAsyncResult)), result);
+            _instance.InvokeMethod("EndClose", ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), result);
         }
 
         [DispId(72)]
         public void EndOpen(IAsyncResult result)
         {
-            _instance.InvokeMethod("EndOpen", ClrUtils.CreateTypeArray(typeof(IAsyncResult)), result);
+            _instance.InvokeMethod("EndOpen", ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), result);
         }
 
         [DispId(73)]
@@ -615,7 +615,7 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(74)]
         public void Open(TimeSpan timeout)
         {
-            _instance.InvokeMethod("Open", ClrUtils.CreateTypeArray(typeof(TimeSpan)), timeout);
+            _instance.InvokeMethod("Open", ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), timeout);
         }
 
         // Class object methods

@@ -607,7 +607,7 @@ namespace VallaRel.ServiceModel.Web
 		{
 			// The types are pinned as EndpointAddress and Uri so that null arguments still resolve
 			// the two-parameter overload.
-			return _instance.InvokeMethod<object>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), address, via);
+			return _instance.InvokeMethod<object>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), address, via);
 		}
 		
 		
@@ -622,7 +622,7 @@ namespace VallaRel.ServiceModel.Web
 		[DispId(37)]
 		public ClrObject CreateChannel_(EndpointAddress address, Uri via)
 		{
-			return _instance.InvokeMethod<ClrObject>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), address, via);
+			return _instance.InvokeMethod<ClrObject>("CreateChannel", ClrUtils.CreateTypeArray(typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), address, via);
 		}
 		
 		
@@ -762,7 +762,7 @@ namespace VallaRel.ServiceModel.Web
 		public object CreateChannelWithIssuedToken(VallaRel.IdentityModel.Tokens.SecurityToken issuedToken, EndpointAddress address, Uri via)
 		{
 			// The order of the three pinned types must match the arguments: token, address, via.
-			return _instance.InvokeMethod<object>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), issuedToken, address, via);
+			return _instance.InvokeMethod<object>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), issuedToken, address, via);
 		}
 		
 		
@@ -783,7 +783,7 @@ namespace VallaRel.ServiceModel.Web
 		[DispId(45)]
 		public ClrObject CreateChannelWithIssuedToken_(VallaRel.IdentityModel.Tokens.SecurityToken issuedToken, EndpointAddress address, Uri via)
 		{
-			return _instance.InvokeMethod<ClrObject>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), issuedToken, address, via);
+			return _instance.InvokeMethod<ClrObject>("CreateChannelWithIssuedToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), issuedToken, address, via);
 		}
 		
 		
@@ -883,7 +883,7 @@ namespace VallaRel.ServiceModel.Web
 		[DispId(50)]
 		public object CreateChannelWithActAsToken(VallaRel.IdentityModel.Tokens.SecurityToken actAsToken, EndpointAddress address, Uri via)
 		{
-			return _instance.InvokeMethod<object>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), actAsToken, address, via);
+			return _instance.InvokeMethod<object>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), actAsToken, address, via);
 		}
 		
 		
@@ -904,7 +904,7 @@ namespace VallaRel.ServiceModel.Web
 		[DispId(51)]
 		public ClrObject CreateChannelWithActAsToken_(VallaRel.IdentityModel.Tokens.SecurityToken actAsToken, EndpointAddress address, Uri via)
 		{
-			return _instance.InvokeMethod<ClrObject>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), actAsToken, address, via);
+			return _instance.InvokeMethod<ClrObject>("CreateChannelWithActAsToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), actAsToken, address, via);
 		}
 		
 		
@@ -997,7 +997,7 @@ namespace VallaRel.ServiceModel.Web
 		[DispId(56)]
 		public object CreateChannelWithOnBehalfOfToken(VallaRel.IdentityModel.Tokens.SecurityToken onBehalfOf, EndpointAddress address, Uri via)
 		{
-			return _instance.InvokeMethod<object>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), onBehalfOf, address, via);
+			return _instance.InvokeMethod<object>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), onBehalfOf, address, via);
 		}
 		
 		
@@ -1017,7 +1017,7 @@ namespace VallaRel.ServiceModel.Web
 		[DispId(57)]
 		public ClrObject CreateChannelWithOnBehalfOfToken_(VallaRel.IdentityModel.Tokens.SecurityToken onBehalfOf, EndpointAddress address, Uri via)
 		{
-			return _instance.InvokeMethod<ClrObject>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(Uri)), onBehalfOf, address, via);
+			return _instance.InvokeMethod<ClrObject>("CreateChannelWithOnBehalfOfToken", ClrUtils.CreateTypeArray(typeof(SecurityToken), typeof(System.ServiceModel.EndpointAddress), typeof(System.Uri)), onBehalfOf, address, via);
 		}
 		
 		
@@ -1078,7 +1078,7 @@ namespace VallaRel.ServiceModel.Web
 			// the wrapped factory reaches the caller through Wrap<IAsyncResult>(), not as the raw
 			// object. The wrapped callback invokes the caller's delegate directly, so a null
 			// callback surfaces only when the operation completes, not when BeginClose is called.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1097,7 +1097,7 @@ namespace VallaRel.ServiceModel.Web
 			// Same as the object-state overload. The type array still names object for the state
 			// slot, so the ClrObject overload resolves to the same BeginClose signature on the
 			// wrapped factory.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1117,7 +1117,7 @@ namespace VallaRel.ServiceModel.Web
 			// The type array lists TimeSpan first to match the argument order timeout, callback,
 			// state. Reordering either the types or the arguments would select no overload or the
 			// wrong one.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1136,7 +1136,7 @@ namespace VallaRel.ServiceModel.Web
 		{
 			// This mirrors the timed BeginClose above. The ClrObject state is passed under the
 			// object slot of the type array.
-			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginClose", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1155,7 +1155,7 @@ namespace VallaRel.ServiceModel.Web
 			// The callback is wrapped so that the caller receives the result through
 			// Wrap<IAsyncResult>(). The caller's callback is invoked without a null check when the
 			// open completes.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1173,7 +1173,7 @@ namespace VallaRel.ServiceModel.Web
 		{
 			// The ClrObject state shares the object slot in the type array, so both BeginOpen
 			// overloads reach the same target method.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.AsyncCallback), typeof(object)), new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1191,7 +1191,7 @@ namespace VallaRel.ServiceModel.Web
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, object state)
 		{
 			// The order of the type array must match the argument order timeout, callback, state.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1209,7 +1209,7 @@ namespace VallaRel.ServiceModel.Web
 		public IAsyncResult BeginOpen(TimeSpan timeout, AsyncCallback callback, ClrObject state)
 		{
 			// This mirrors the timed BeginOpen above, with the state typed as ClrObject.
-			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(TimeSpan), typeof(AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
+			return _instance.InvokeMethod<IAsyncResult>("BeginOpen", ClrUtils.CreateTypeArray(typeof(System.TimeSpan), typeof(System.AsyncCallback), typeof(object)), timeout, new AsyncCallback(ar => { callback.Invoke(ar.Wrap<IAsyncResult>()); }), state);
 		}
 		
 		
@@ -1236,7 +1236,7 @@ namespace VallaRel.ServiceModel.Web
 		public void Close(TimeSpan timeout)
 		{
 			// The timeout is passed as a pinned TimeSpan to select the timed Close overload.
-			_instance.InvokeMethod("Close", ClrUtils.CreateTypeArray(typeof(TimeSpan)), timeout);
+			_instance.InvokeMethod("Close", ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), timeout);
 		}
 		
 		
@@ -1250,7 +1250,7 @@ namespace VallaRel.ServiceModel.Web
 		public void EndClose(IAsyncResult result)
 		{
 			// The result passed here must be the one returned by BeginClose.
-			_instance.InvokeMethod("EndClose", ClrUtils.CreateTypeArray(typeof(IAsyncResult)), result);
+			_instance.InvokeMethod("EndClose", ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), result);
 		}
 		
 		
@@ -1264,7 +1264,7 @@ namespace VallaRel.ServiceModel.Web
 		public void EndOpen(IAsyncResult result)
 		{
 			// The result passed here must be the one returned by BeginOpen.
-			_instance.InvokeMethod("EndOpen", ClrUtils.CreateTypeArray(typeof(IAsyncResult)), result);
+			_instance.InvokeMethod("EndOpen", ClrUtils.CreateTypeArray(typeof(System.IAsyncResult)), result);
 		}
 		
 		/// <summary>
@@ -1289,7 +1289,7 @@ namespace VallaRel.ServiceModel.Web
 		public void Open(TimeSpan timeout)
 		{
 			// The timeout is pinned to TimeSpan to select the timed Open overload.
-			_instance.InvokeMethod("Open", ClrUtils.CreateTypeArray(typeof(TimeSpan)), timeout);
+			_instance.InvokeMethod("Open", ClrUtils.CreateTypeArray(typeof(System.TimeSpan)), timeout);
 		}
 		
 		[DispId(75)]
