@@ -20,13 +20,4 @@ namespace VallaRel
     {
         public VersionIntroducedAttribute(string version, string date) { }
     }
-
-    /// <summary>
-    /// Names the framework type a wrapper stands for.
-    /// </summary>
-    [System.AttributeUsage(System.AttributeTargets.Class | System.AttributeTargets.Struct | System.AttributeTargets.Interface)]
-    internal sealed class ClrTypeAttribute : System.Attribute
-    {
-        public ClrTypeAttribute(System.Type type) { }
-    }
 }

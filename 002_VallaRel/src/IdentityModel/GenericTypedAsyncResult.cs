@@ -152,9 +152,9 @@ namespace VallaRel.IdentityModel
 		{
 			Type genType = typeof(System.IdentityModel.TypedAsyncResult<>).MakeGenericType(t);
 			if (args.Length > 0)
-				_instance = new ClrObject(Activator.CreateInstance(genType, args));
+				_instance = new ClrObject(System.Activator.CreateInstance(genType, args));
 			else
-				_instance = new ClrObject(Activator.CreateInstance(genType));
+				_instance = new ClrObject(System.Activator.CreateInstance(genType));
 			_t = t;
 		}
 
@@ -173,12 +173,12 @@ namespace VallaRel.IdentityModel
 		[System.Runtime.InteropServices.DispId(10)]
 		public void Complete(object result, bool completedSynchronously, Exception exception)
 		{
-			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(Exception)), result, completedSynchronously, exception);
+			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(System.Exception)), result, completedSynchronously, exception);
 		}
 		[System.Runtime.InteropServices.DispId(11)]
 		public void Complete(ClrObject result, bool completedSynchronously, Exception exception)
 		{
-			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(Exception)), result, completedSynchronously, exception);
+			_instance.InvokeMethod("Complete", ClrUtils.CreateTypeArray(_t, typeof(bool), typeof(System.Exception)), result, completedSynchronously, exception);
 		}
 
 		[System.Runtime.InteropServices.DispId(12)]

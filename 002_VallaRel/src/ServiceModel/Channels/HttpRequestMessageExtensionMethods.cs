@@ -25,7 +25,7 @@ namespace VallaRel.ServiceModel.Channels
 			// The true argument asks for a failure at construction if the type cannot be found.
 			Type type = ClrUtils.GetType("System.ServiceModel.Channels.HttpRequestMessageExtensionMethods", true);
 			// A zero pointer gives a handle with no instance, which is used for static calls.
-			_Instance = new ClrObject(type, IntPtr.Zero);
+			_Instance = new ClrObject(type, System.IntPtr.Zero);
 		}
 
 		#region Methods
@@ -34,7 +34,7 @@ namespace VallaRel.ServiceModel.Channels
 		public Message ToMessage(VallaRel.Net.Http.HttpRequestMessage httpRequestMessage)
 		{
 			// The parameter type array selects the ToMessage overload by signature.
-			return _Instance.InvokeMethod<Message>("ToMessage", ClrUtils.CreateTypeArray(new System.Type[] { typeof(VallaRel.Net.Http.HttpRequestMessage) }), new object[] { httpRequestMessage });
+			return _Instance.InvokeMethod<Message>("ToMessage", ClrUtils.CreateTypeArray(new System.Type[] { typeof(System.Net.Http.HttpRequestMessage) }), new object[] { httpRequestMessage });
 		}
 
 		#endregion
