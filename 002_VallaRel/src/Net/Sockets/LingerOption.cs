@@ -1,6 +1,7 @@
 namespace VallaRel.Net.Sockets
 {
     using System;
+    using System.Runtime.InteropServices;
     using System.Net.Sockets;
 
     using VallaRel.Common;

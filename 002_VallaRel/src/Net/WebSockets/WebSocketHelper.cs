@@ -1,6 +1,7 @@
 namespace VallaRel.Net.WebSockets
 {
     using System;
+    using System.Runtime.InteropServices;
     using System.IO;
     using System.IO.Packaging;
     using System.Net.Cache;

@@ -1,6 +1,7 @@
 namespace VallaRel.Net.WebSockets
 {
     using System;
+    using System.Runtime.InteropServices;
     using System.Net.WebSockets;
 
     using VallaRel.Common;

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using VallaRel.Common;
 using VallaRel.ComponentModel;
 using VallaRel.ComponentModel.Design;
