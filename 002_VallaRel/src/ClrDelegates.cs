@@ -657,6 +657,11 @@ namespace VallaRel.Web.Security
     public delegate void MembershipValidatePasswordEventHandler(object sender, global::VallaRel.Web.Security.ValidatePasswordEventArgs e);
 }
 
+namespace VallaRel.Web.UI
+{
+    public delegate void RenderMethod(global::VallaRel.Web.UI.HtmlTextWriter output, global::VallaRel.Web.UI.Control container);
+}
+
 namespace VallaRel.Web.UI.Design
 {
     public delegate void ViewEventHandler(object sender, global::VallaRel.Web.UI.Design.ViewEventArgs e);

@@ -132,13 +132,13 @@ namespace VallaRel.Web
         }
 
         [System.Runtime.InteropServices.DispId(6)]
-        public Security.Principal.IPrincipal User
+        public VallaRel.Security.Principal.IPrincipal User
         {
             get
             {
                 // Interface-typed values go through ClrUtils.Wrap instead of a cast, because the
                 // wrapped value is only known by its interface.
-                return ClrUtils.Wrap<Security.Principal.IPrincipal>(_HttpApplication.User);
+                return ClrUtils.Wrap<VallaRel.Security.Principal.IPrincipal>(_HttpApplication.User);
             }
         }
 

@@ -64,14 +64,14 @@ namespace VallaRel.Net.Configuration
 		/// <summary>
 		/// Direct cast, so a ClrObject holding some other type throws InvalidCastException here.
 		/// </summary>
-		public static implicit operator HttpListenerElement(VallaRel.DataAccess.Objects.ClrObject rObject)
+		public static implicit operator HttpListenerElement(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 				return new HttpListenerElement((System.Net.Configuration.HttpListenerElement)ClrUtils.UnwrapObject(rObject));
 			return null;
 		}
 
-		public static implicit operator VallaRel.DataAccess.Objects.ClrObject(HttpListenerElement httpListenerElement)
+		public static implicit operator VallaRel.ClrObject(HttpListenerElement httpListenerElement)
 		{
 			if (httpListenerElement != null)
 				return ClrUtils.AsClrObject(httpListenerElement._HttpListenerElement);
@@ -203,7 +203,7 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(11)]
-		public bool Equals(VallaRel.DataAccess.Objects.ClrObject compareTo)
+		public bool Equals(VallaRel.ClrObject compareTo)
 		{
 			bool temp = (bool)_HttpListenerElement.Equals(ClrUtils.UnwrapObject(compareTo));
 			return (bool)temp;
@@ -268,8 +268,8 @@ namespace VallaRel.Net.Configuration
 		[System.Runtime.InteropServices.DispId(19)]
 		public VallaRel.ClrObject AsClrObject()
 		{
-			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_HttpListenerElement);
-			return (VallaRel.DataAccess.Objects.ClrObject)temp;
+			VallaRel.ClrObject temp = ClrUtils.AsClrObject(_HttpListenerElement);
+			return (VallaRel.ClrObject)temp;
 		}
 
 		#endregion

@@ -59,14 +59,14 @@ namespace VallaRel.Net.Configuration
 		/// Direct cast after unwrapping, so a ClrObject of any other type throws
 		/// InvalidCastException.
 		/// </summary>
-		public static implicit operator HttpListenerTimeoutsElement(VallaRel.DataAccess.Objects.ClrObject rObject)
+		public static implicit operator HttpListenerTimeoutsElement(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 				return new HttpListenerTimeoutsElement((System.Net.Configuration.HttpListenerTimeoutsElement)ClrUtils.UnwrapObject(rObject));
 			return null;
 		}
 
-		public static implicit operator VallaRel.DataAccess.Objects.ClrObject(HttpListenerTimeoutsElement httpListenerTimeoutsElement)
+		public static implicit operator VallaRel.ClrObject(HttpListenerTimeoutsElement httpListenerTimeoutsElement)
 		{
 			if (httpListenerTimeoutsElement != null)
 				return ClrUtils.AsClrObject(httpListenerTimeoutsElement._HttpListenerTimeoutsElement);
@@ -239,7 +239,7 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(15)]
-		public bool Equals(VallaRel.DataAccess.Objects.ClrObject compareTo)
+		public bool Equals(VallaRel.ClrObject compareTo)
 		{
 			bool temp = (bool)_HttpListenerTimeoutsElement.Equals(ClrUtils.UnwrapObject(compareTo));
 			return (bool)temp;
@@ -304,8 +304,8 @@ namespace VallaRel.Net.Configuration
 		[System.Runtime.InteropServices.DispId(23)]
 		public VallaRel.ClrObject AsClrObject()
 		{
-			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_HttpListenerTimeoutsElement);
-			return (VallaRel.DataAccess.Objects.ClrObject)temp;
+			VallaRel.ClrObject temp = ClrUtils.AsClrObject(_HttpListenerTimeoutsElement);
+			return (VallaRel.ClrObject)temp;
 		}
 
 		#endregion

@@ -56,14 +56,14 @@ namespace VallaRel.Net.Configuration
 		/// <summary>
 		/// Direct cast after unwrapping; a ClrObject of any other type throws InvalidCastException.
 		/// </summary>
-		public static implicit operator HttpWebRequestElement(VallaRel.DataAccess.Objects.ClrObject rObject)
+		public static implicit operator HttpWebRequestElement(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 				return new HttpWebRequestElement((System.Net.Configuration.HttpWebRequestElement)ClrUtils.UnwrapObject(rObject));
 			return null;
 		}
 
-		public static implicit operator VallaRel.DataAccess.Objects.ClrObject(HttpWebRequestElement httpWebRequestElement)
+		public static implicit operator VallaRel.ClrObject(HttpWebRequestElement httpWebRequestElement)
 		{
 			if (httpWebRequestElement != null)
 				return ClrUtils.AsClrObject(httpWebRequestElement._HttpWebRequestElement);
@@ -226,7 +226,7 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(13)]
-		public bool Equals(VallaRel.DataAccess.Objects.ClrObject compareTo)
+		public bool Equals(VallaRel.ClrObject compareTo)
 		{
 			bool temp = (bool)_HttpWebRequestElement.Equals(ClrUtils.UnwrapObject(compareTo));
 			return (bool)temp;
@@ -291,8 +291,8 @@ namespace VallaRel.Net.Configuration
 		[System.Runtime.InteropServices.DispId(21)]
 		public VallaRel.ClrObject AsClrObject()
 		{
-			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_HttpWebRequestElement);
-			return (VallaRel.DataAccess.Objects.ClrObject)temp;
+			VallaRel.ClrObject temp = ClrUtils.AsClrObject(_HttpWebRequestElement);
+			return (VallaRel.ClrObject)temp;
 		}
 
 		#endregion

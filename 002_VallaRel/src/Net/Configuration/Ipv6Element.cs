@@ -55,14 +55,14 @@ namespace VallaRel.Net.Configuration
 		/// <summary>
 		/// Direct cast after unwrapping; a wrong type throws InvalidCastException.
 		/// </summary>
-		public static implicit operator Ipv6Element(VallaRel.DataAccess.Objects.ClrObject rObject)
+		public static implicit operator Ipv6Element(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 				return new Ipv6Element((System.Net.Configuration.Ipv6Element)ClrUtils.UnwrapObject(rObject));
 			return null;
 		}
 
-		public static implicit operator VallaRel.DataAccess.Objects.ClrObject(Ipv6Element ipv6Element)
+		public static implicit operator VallaRel.ClrObject(Ipv6Element ipv6Element)
 		{
 			if (ipv6Element != null)
 				return ClrUtils.AsClrObject(ipv6Element._Ipv6Element);
@@ -182,7 +182,7 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(10)]
-		public bool Equals(VallaRel.DataAccess.Objects.ClrObject compareTo)
+		public bool Equals(VallaRel.ClrObject compareTo)
 		{
 			bool temp = (bool)_Ipv6Element.Equals(ClrUtils.UnwrapObject(compareTo));
 			return (bool)temp;
@@ -247,8 +247,8 @@ namespace VallaRel.Net.Configuration
 		[System.Runtime.InteropServices.DispId(18)]
 		public VallaRel.ClrObject AsClrObject()
 		{
-			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_Ipv6Element);
-			return (VallaRel.DataAccess.Objects.ClrObject)temp;
+			VallaRel.ClrObject temp = ClrUtils.AsClrObject(_Ipv6Element);
+			return (VallaRel.ClrObject)temp;
 		}
 
 		#endregion

@@ -57,14 +57,14 @@ namespace VallaRel.Net.Configuration
 		/// <summary>
 		/// Direct cast after unwrapping; a ClrObject of another type throws InvalidCastException.
 		/// </summary>
-		public static implicit operator MailSettingsSectionGroup(VallaRel.DataAccess.Objects.ClrObject rObject)
+		public static implicit operator MailSettingsSectionGroup(VallaRel.ClrObject rObject)
 		{
 			if (rObject != null)
 				return new MailSettingsSectionGroup((System.Net.Configuration.MailSettingsSectionGroup)ClrUtils.UnwrapObject(rObject));
 			return null;
 		}
 
-		public static implicit operator VallaRel.DataAccess.Objects.ClrObject(MailSettingsSectionGroup mailSettingsSectionGroup)
+		public static implicit operator VallaRel.ClrObject(MailSettingsSectionGroup mailSettingsSectionGroup)
 		{
 			if (mailSettingsSectionGroup != null)
 				return ClrUtils.AsClrObject(mailSettingsSectionGroup._MailSettingsSectionGroup);
@@ -197,7 +197,7 @@ namespace VallaRel.Net.Configuration
 		}
 		
 		[System.Runtime.InteropServices.DispId(12)]
-		public bool Equals(VallaRel.DataAccess.Objects.ClrObject obj)
+		public bool Equals(VallaRel.ClrObject obj)
 		{
 			bool temp = (bool)_MailSettingsSectionGroup.Equals(ClrUtils.UnwrapObject(obj));
 			return (bool)temp;
@@ -255,8 +255,8 @@ namespace VallaRel.Net.Configuration
 		[System.Runtime.InteropServices.DispId(19)]
 		public VallaRel.ClrObject AsClrObject()
 		{
-			VallaRel.DataAccess.Objects.ClrObject temp = ClrUtils.AsClrObject(_MailSettingsSectionGroup);
-			return (VallaRel.DataAccess.Objects.ClrObject)temp;
+			VallaRel.ClrObject temp = ClrUtils.AsClrObject(_MailSettingsSectionGroup);
+			return (VallaRel.ClrObject)temp;
 		}
 
 		#endregion

@@ -97,7 +97,7 @@ namespace VallaRel.Net.WebSockets
         public VallaRel.Net.CookieCollection CookieCollection { get { return _WebSocketContext.CookieCollection; } }
 
         [DispId(7)]
-        public VallaRel.Security.Principal.IPrincipal User { get { return ClrUtils.Wrap<Security.Principal.IPrincipal>(_WebSocketContext.User); } }
+        public VallaRel.Security.Principal.IPrincipal User { get { return ClrUtils.Wrap<VallaRel.Security.Principal.IPrincipal>(_WebSocketContext.User); } }
 
         [DispId(8)]
         public bool IsAuthenticated { get { return _WebSocketContext.IsAuthenticated; } }

@@ -129,7 +129,7 @@ namespace VallaRel.Web.WebSockets
         public VallaRel.Collections.IDictionary Items { get { return ClrUtils.Wrap<VallaRel.Collections.IDictionary>(_AspNetWebSocketContext.Items); } }
 
         [DispId(15)]
-        public Security.Principal.WindowsIdentity LogonUserIdentity { get { return _AspNetWebSocketContext.LogonUserIdentity; } }
+        public VallaRel.Security.Principal.WindowsIdentity LogonUserIdentity { get { return _AspNetWebSocketContext.LogonUserIdentity; } }
 
         [DispId(16)]
         public string Origin { get { return _AspNetWebSocketContext.Origin; } }

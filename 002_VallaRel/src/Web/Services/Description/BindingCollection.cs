@@ -9,7 +9,7 @@ namespace VallaRel.Web.Services.Description
     /// forwards to the one inner collection, so changes made here are seen by any other holder of
     /// that collection.
     /// </summary>
-    public class BindingCollection : GeneralInterfaces.IClrObject
+    public class BindingCollection : IClrObject
     {
         #region ReflectedObject
         /// <summary>
@@ -49,9 +49,9 @@ namespace VallaRel.Web.Services.Description
         /// The null check compares against a typed null, so it uses the ClrObject type's own
         /// equality rather than the one on this class.
         /// </summary>
-        public static implicit operator BindingCollection(GeneralInterfaces.ClrObject rObject) { if (rObject != (GeneralInterfaces.ClrObject)null) { return new BindingCollection((System.Web.Services.Description.BindingCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject)); } else { return null; } }
+        public static implicit operator BindingCollection(ClrObject rObject) { if (rObject != (ClrObject)null) { return new BindingCollection((System.Web.Services.Description.BindingCollection)VallaRel.Common.ClrUtils.UnwrapObject(rObject)); } else { return null; } }
 
-        public static implicit operator GeneralInterfaces.ClrObject(BindingCollection bindingCollection) { if (bindingCollection != null) { return VallaRel.Common.ClrUtils.AsClrObject(bindingCollection._BindingCollection); } else { return null; } }
+        public static implicit operator ClrObject(BindingCollection bindingCollection) { if (bindingCollection != null) { return VallaRel.Common.ClrUtils.AsClrObject(bindingCollection._BindingCollection); } else { return null; } }
 
         #endregion
         #endregion
@@ -166,7 +166,7 @@ namespace VallaRel.Web.Services.Description
         }
 
         [DispId(15)]
-        public bool Equals(GeneralInterfaces.ClrObject obj)
+        public bool Equals(ClrObject obj)
         {
             return _BindingCollection.Equals(VallaRel.Common.ClrUtils.UnwrapObject(obj));
         }
@@ -228,7 +228,7 @@ namespace VallaRel.Web.Services.Description
         }
 
         [DispId(25)]
-        public GeneralInterfaces.ClrObject AsClrObject()
+        public ClrObject AsClrObject()
         {
             return VallaRel.Common.ClrUtils.AsClrObject(_BindingCollection);
         }

@@ -11,7 +11,7 @@ namespace VallaRel.Web.Services.Description
     /// COM wrapper over any documentable description item. Setters write straight into the shared
     /// inner item.
     /// </summary>
-    public class DocumentableItem : GeneralInterfaces.IClrObject
+    public class DocumentableItem : IClrObject
     {
         #region ReflectedObject
         /// <summary>

@@ -11,7 +11,7 @@ namespace VallaRel.Web.Services.Description
     /// COM wrapper over a fault binding within an operation binding. It forwards every member to
     /// the inner object.
     /// </summary>
-    public class FaultBinding : GeneralInterfaces.IClrObject
+    public class FaultBinding : IClrObject
     {
         #region ReflectedObject
         private System.Web.Services.Description.FaultBinding _FaultBinding;

@@ -10,7 +10,7 @@ namespace VallaRel.Web.Services.Description
     /// <summary>
     /// COM wrapper over a message binding. Its setters change the shared inner object.
     /// </summary>
-    public class MessageBinding : GeneralInterfaces.IClrObject
+    public class MessageBinding : IClrObject
     {
         #region ReflectedObject
         /// <summary>

@@ -9,7 +9,7 @@ namespace VallaRel.Web.Services.Description
     /// COM-facing wrapper over the shared base of the description collections. It exposes only the
     /// members common to all of them, and typed members live on the derived wrappers.
     /// </summary>
-    public class ServiceDescriptionBaseCollection : GeneralInterfaces.IClrObject
+    public class ServiceDescriptionBaseCollection : IClrObject
     {
         #region ReflectedObject
         /// <summary>

@@ -912,7 +912,7 @@ namespace VallaRel.Web.UI.HtmlControls
         }
 
         [System.Runtime.InteropServices.DispId(85)]
-        public void SetRenderMethodDelegate(VallaRel.Web.UI.HtmlControls.RenderMethod renderMethod)
+        public void SetRenderMethodDelegate(VallaRel.Web.UI.RenderMethod renderMethod)
         {
             // The lambda adapts the framework's render callback to the host delegate, wrapping the
             // writer and container on each call. If renderMethod is null, this call still succeeds

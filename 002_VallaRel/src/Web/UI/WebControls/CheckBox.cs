@@ -448,7 +448,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Occurs when the `Checked` property value changes between posts to the server.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(49)]
-		public void Add_CheckedChanged(VallaRel.Delegates.EventHandler Event)
+		public void Add_CheckedChanged(VallaRel.EventHandler Event)
 		{
 			// A null handler is ignored rather than attached, so a host may pass an unassigned
 			// handler without error.
@@ -472,7 +472,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Occurs when the `Checked` property value changes between posts to the server.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(50)]
-		public void Remove_CheckedChanged(VallaRel.Delegates.EventHandler Event)
+		public void Remove_CheckedChanged(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -539,7 +539,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// A server control is usually released from memory after it is rendered. Therefore, you typically use the `Control`.`Dispose` event to close any control-specific files or database connections opened during a Web request.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(55)]
-		public void Add_Disposed(VallaRel.Delegates.EventHandler Event)
+		public void Add_Disposed(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -559,7 +559,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// A server control is usually released from memory after it is rendered. Therefore, you typically use the `Control`.`Dispose` event to close any control-specific files or database connections opened during a Web request.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(56)]
-		public void Remove_Disposed(VallaRel.Delegates.EventHandler Event)
+		public void Remove_Disposed(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -616,7 +616,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Occurs when the server control binds to a data source.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(61)]
-		public void Add_DataBinding(VallaRel.Delegates.EventHandler Event)
+		public void Add_DataBinding(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -631,7 +631,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Occurs when the server control binds to a data source.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(62)]
-		public void Remove_DataBinding(VallaRel.Delegates.EventHandler Event)
+		public void Remove_DataBinding(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -688,7 +688,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Used by ASP.NET server controls to initialize object properties. This event is called only once for an ASP.NET server control during their life cycle.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(67)]
-		public void Add_Init(VallaRel.Delegates.EventHandler Event)
+		public void Add_Init(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -703,7 +703,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Used by ASP.NET server controls to initialize object properties. This event is called only once for an ASP.NET server control during their life cycle.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(68)]
-		public void Remove_Init(VallaRel.Delegates.EventHandler Event)
+		public void Remove_Init(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -760,7 +760,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Occurs when the server control is loaded into the `Page` object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(73)]
-		public void Add_Load(VallaRel.Delegates.EventHandler Event)
+		public void Add_Load(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -775,7 +775,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Occurs when the server control is loaded into the `Page` object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(74)]
-		public void Remove_Load(VallaRel.Delegates.EventHandler Event)
+		public void Remove_Load(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -832,7 +832,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Occurs after the `Page` object has been loaded but prior to rendering.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(79)]
-		public void Add_PreRender(VallaRel.Delegates.EventHandler Event)
+		public void Add_PreRender(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -847,7 +847,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// **Event:** Occurs after the `Page` object has been loaded but prior to rendering.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(80)]
-		public void Remove_PreRender(VallaRel.Delegates.EventHandler Event)
+		public void Remove_PreRender(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -907,7 +907,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Typically, you will want to perform a programmatic close of any framework-level resources allocated in your code during the early event of the control's lifecycle, such as the `Init`, `Load`, and `DataBinding` events.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(85)]
-		public void Add_Unload(VallaRel.Delegates.EventHandler Event)
+		public void Add_Unload(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{
@@ -925,7 +925,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// Typically, you will want to perform a programmatic close of any framework-level resources allocated in your code during the early event of the control's lifecycle, such as the `Init`, `Load`, and `DataBinding` events.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(86)]
-		public void Remove_Unload(VallaRel.Delegates.EventHandler Event)
+		public void Remove_Unload(VallaRel.EventHandler Event)
 		{
 			if (Event != null)
 			{

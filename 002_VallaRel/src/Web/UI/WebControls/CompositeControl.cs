@@ -755,7 +755,7 @@ namespace VallaRel.Web.UI.WebControls
 		/// writer and container are converted back into wrapper types.
 		/// </summary>
 		[DispId(95)]
-		public void SetRenderMethodDelegate(VallaRel.Web.UI.WebControls.RenderMethod renderMethod)
+		public void SetRenderMethodDelegate(VallaRel.Web.UI.RenderMethod renderMethod)
 		{
 			_CompositeControl.SetRenderMethodDelegate((output, container) => renderMethod.Invoke((VallaRel.Web.UI.HtmlTextWriter) output, (VallaRel.Web.UI.Control) container));
 		}

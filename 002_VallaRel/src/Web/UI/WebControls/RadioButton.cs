@@ -642,26 +642,26 @@ namespace VallaRel.Web.UI.WebControls
         {
             // nameof yields the plain string "CheckedChanged". That name and the control are what
             // ClrEventCallbacks receives, so the string must match the control's event name.
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(CheckedChanged), _RadioButton, DelphiObject, FunctionPointer);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.CheckedChanged), _RadioButton, DelphiObject, FunctionPointer);
         }
         [DispId(53)]
         public void Remove_CheckedChanged(IntPtr FunctionPointer)
         {
             // Removal takes only the function pointer, with no host object. The pointer given here
             // must be the one passed to Add.
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(CheckedChanged), _RadioButton, FunctionPointer);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.CheckedChanged), _RadioButton, FunctionPointer);
         }
         [DispId(54)]
         public void Add_CheckedChanged(IntPtr DelphiObject, Delegate ADelegate)
         {
             // Same as the pointer overload, but the host passes a Delegate, which is also the key
             // for removal.
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(CheckedChanged), _RadioButton, DelphiObject, ADelegate);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.CheckedChanged), _RadioButton, DelphiObject, ADelegate);
         }
         [DispId(55)]
         public void Remove_CheckedChanged(Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(CheckedChanged), _RadioButton, ADelegate);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.CheckedChanged), _RadioButton, ADelegate);
         }
         [DispId(56)]
         public void Add_Disposed(EventHandler Event)
@@ -678,22 +678,22 @@ namespace VallaRel.Web.UI.WebControls
         [DispId(58)]
         public void Add_Disposed(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Disposed), _RadioButton, DelphiObject, FunctionPointer);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Disposed), _RadioButton, DelphiObject, FunctionPointer);
         }
         [DispId(59)]
         public void Remove_Disposed(IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Disposed), _RadioButton, FunctionPointer);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Disposed), _RadioButton, FunctionPointer);
         }
         [DispId(60)]
         public void Add_Disposed(IntPtr DelphiObject, Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Disposed), _RadioButton, DelphiObject, ADelegate);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Disposed), _RadioButton, DelphiObject, ADelegate);
         }
         [DispId(61)]
         public void Remove_Disposed(Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Disposed), _RadioButton, ADelegate);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Disposed), _RadioButton, ADelegate);
         }
         [DispId(62)]
         public void Add_DataBinding(EventHandler Event)
@@ -710,22 +710,22 @@ namespace VallaRel.Web.UI.WebControls
         [DispId(64)]
         public void Add_DataBinding(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(DataBinding), _RadioButton, DelphiObject, FunctionPointer);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.DataBinding), _RadioButton, DelphiObject, FunctionPointer);
         }
         [DispId(65)]
         public void Remove_DataBinding(IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(DataBinding), _RadioButton, FunctionPointer);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.DataBinding), _RadioButton, FunctionPointer);
         }
         [DispId(66)]
         public void Add_DataBinding(IntPtr DelphiObject, Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(DataBinding), _RadioButton, DelphiObject, ADelegate);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.DataBinding), _RadioButton, DelphiObject, ADelegate);
         }
         [DispId(67)]
         public void Remove_DataBinding(Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(DataBinding), _RadioButton, ADelegate);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.DataBinding), _RadioButton, ADelegate);
         }
         [DispId(68)]
         public void Add_Init(EventHandler Event)
@@ -742,22 +742,22 @@ namespace VallaRel.Web.UI.WebControls
         [DispId(70)]
         public void Add_Init(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Init), _RadioButton, DelphiObject, FunctionPointer);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Init), _RadioButton, DelphiObject, FunctionPointer);
         }
         [DispId(71)]
         public void Remove_Init(IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Init), _RadioButton, FunctionPointer);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Init), _RadioButton, FunctionPointer);
         }
         [DispId(72)]
         public void Add_Init(IntPtr DelphiObject, Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Init), _RadioButton, DelphiObject, ADelegate);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Init), _RadioButton, DelphiObject, ADelegate);
         }
         [DispId(73)]
         public void Remove_Init(Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Init), _RadioButton, ADelegate);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Init), _RadioButton, ADelegate);
         }
         [DispId(74)]
         public void Add_Load(EventHandler Event)
@@ -774,22 +774,22 @@ namespace VallaRel.Web.UI.WebControls
         [DispId(76)]
         public void Add_Load(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Load), _RadioButton, DelphiObject, FunctionPointer);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Load), _RadioButton, DelphiObject, FunctionPointer);
         }
         [DispId(77)]
         public void Remove_Load(IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Load), _RadioButton, FunctionPointer);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Load), _RadioButton, FunctionPointer);
         }
         [DispId(78)]
         public void Add_Load(IntPtr DelphiObject, Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Load), _RadioButton, DelphiObject, ADelegate);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Load), _RadioButton, DelphiObject, ADelegate);
         }
         [DispId(79)]
         public void Remove_Load(Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Load), _RadioButton, ADelegate);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Load), _RadioButton, ADelegate);
         }
         [DispId(80)]
         public void Add_PreRender(EventHandler Event)
@@ -806,22 +806,22 @@ namespace VallaRel.Web.UI.WebControls
         [DispId(82)]
         public void Add_PreRender(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(PreRender), _RadioButton, DelphiObject, FunctionPointer);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.PreRender), _RadioButton, DelphiObject, FunctionPointer);
         }
         [DispId(83)]
         public void Remove_PreRender(IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(PreRender), _RadioButton, FunctionPointer);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.PreRender), _RadioButton, FunctionPointer);
         }
         [DispId(84)]
         public void Add_PreRender(IntPtr DelphiObject, Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(PreRender), _RadioButton, DelphiObject, ADelegate);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.PreRender), _RadioButton, DelphiObject, ADelegate);
         }
         [DispId(85)]
         public void Remove_PreRender(Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(PreRender), _RadioButton, ADelegate);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.PreRender), _RadioButton, ADelegate);
         }
         [DispId(86)]
         public void Add_Unload(EventHandler Event)
@@ -838,22 +838,22 @@ namespace VallaRel.Web.UI.WebControls
         [DispId(88)]
         public void Add_Unload(IntPtr DelphiObject, IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Unload), _RadioButton, DelphiObject, FunctionPointer);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Unload), _RadioButton, DelphiObject, FunctionPointer);
         }
         [DispId(89)]
         public void Remove_Unload(IntPtr FunctionPointer)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Unload), _RadioButton, FunctionPointer);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Unload), _RadioButton, FunctionPointer);
         }
         [DispId(90)]
         public void Add_Unload(IntPtr DelphiObject, Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(Unload), _RadioButton, DelphiObject, ADelegate);
+            ClrEventCallbacks.Instance.RegisterEventCallBack(nameof(_RadioButton.Unload), _RadioButton, DelphiObject, ADelegate);
         }
         [DispId(91)]
         public void Remove_Unload(Delegate ADelegate)
         {
-            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(Unload), _RadioButton, ADelegate);
+            ClrEventCallbacks.Instance.UnRegisterEventCallBack(nameof(_RadioButton.Unload), _RadioButton, ADelegate);
         }
         #endregion
         #region Methods
