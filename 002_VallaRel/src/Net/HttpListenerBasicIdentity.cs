@@ -12,7 +12,6 @@ namespace VallaRel.Net
     /// wrapped identity itself.
     /// </summary>
     [GuidAttribute("124CB9C4-9CF3-482E-91BC-18C8478AB179")]
-    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class HttpListenerBasicIdentity : IClrObject
     {

@@ -12,7 +12,6 @@ namespace VallaRel.Net
     /// upgrade.
     /// </summary>
     [GuidAttribute("5B25D146-37D1-47EC-8C40-2C3350708142")]
-    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class HttpListenerContext : IClrObject
     {

@@ -11,7 +11,6 @@ namespace VallaRel.Net
     /// live list of the listener, not a copy.
     /// </summary>
     [GuidAttribute("CD3AEA21-9F27-4F63-A968-9D1DE22518B2")]
-    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class HttpListenerPrefixCollection : IClrObject
     {

@@ -9,7 +9,6 @@ namespace VallaRel.Net
     /// the wrapped instance, so changes made here act on the listener that owns it.
     /// </summary>
     [GuidAttribute("20D56091-E4D0-43D8-B82E-12CBDFE56769")]
-    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class HttpListenerTimeoutManager : IClrObject
     {

@@ -6,6 +6,17 @@ using System.Runtime.InteropServices;
 namespace VallaRel.Net
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("7C93A48F-F76D-4AA0-BA94-29F8D80F3FA6")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IHttpWebResponse
+    {
+    }
+
+    /// <summary>
     /// COM-visible wrapper around a System.Net.HttpWebResponse. Members forward to the wrapped
     /// instance; methods whose result is an object come in pairs, one returning the raw object and
     /// one with a trailing underscore returning it as a ClrObject.

@@ -13,6 +13,11 @@ namespace VallaRel.Net
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IIPAddress2 { }
 
+    [ComVisible(true)]
+    [Guid("2F5D14A2-0C6A-4027-8C8A-3C8CE503890F")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IIPAddressHelper { }
+
     /// <summary>
     /// Exposes the static members of System.Net.IPAddress as instance members, since COM clients
     /// can only call members on an object. Each System.Net.IPAddress returned is converted to a

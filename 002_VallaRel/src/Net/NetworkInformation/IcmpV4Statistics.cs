@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using VallaRel;
 using VallaRel.Collections;
 using VallaRel.Common;
-using VallaRel.Delegate;
 using VallaRel.Text;
 using VallaRel.Net.NetworkInformation;
 using VallaRel.Collections.Generic;

@@ -39,21 +39,21 @@ namespace VallaRel.Net.NetworkInformation
 		/// Maps each caller-supplied handler to the wrapper lambdas made for it, so that Remove can
 		/// detach the exact delegate that Add attached.
 		/// </summary>
-		private static readonly Dictionary<Delegate, Stack<Delegate>> _handlers = new Dictionary<Delegate, Stack<Delegate>>();
+		private static readonly Dictionary<System.Delegate, Stack<System.Delegate>> _handlers = new Dictionary<System.Delegate, Stack<System.Delegate>>();
 
 		/// <summary>
 		/// Pushes onto a stack rather than replacing, so adding the same handler twice keeps both
 		/// wrappers, and two removals detach both.
 		/// </summary>
-		private static void TrackHandler(Delegate key, Delegate handler)
+		private static void TrackHandler(System.Delegate key, System.Delegate handler)
 		{
 			// Subscriptions may arrive from several threads, so every read and write of the map
 			// holds this lock.
 			lock (_handlers)
 			{
-				Stack<Delegate> stack;
+				Stack<System.Delegate> stack;
 				if (!_handlers.TryGetValue(key, out stack))
-					_handlers[key] = stack = new Stack<Delegate>();
+					_handlers[key] = stack = new Stack<System.Delegate>();
 				stack.Push(handler);
 			}
 		}
@@ -62,14 +62,14 @@ namespace VallaRel.Net.NetworkInformation
 		/// Returns the most recently tracked wrapper for the key, or null when none is left; the
 		/// key is dropped once its stack empties so the map does not keep dead handlers alive.
 		/// </summary>
-		private static Delegate UntrackHandler(Delegate key)
+		private static System.Delegate UntrackHandler(System.Delegate key)
 		{
 			lock (_handlers)
 			{
-				Stack<Delegate> stack;
+				Stack<System.Delegate> stack;
 				if (!_handlers.TryGetValue(key, out stack) || stack.Count == 0)
 					return null;
-				Delegate handler = stack.Pop();
+				System.Delegate handler = stack.Pop();
 				if (stack.Count == 0)
 					_handlers.Remove(key);
 				return handler;

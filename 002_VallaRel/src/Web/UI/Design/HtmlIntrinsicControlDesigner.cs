@@ -3,6 +3,23 @@ using System;
 namespace VallaRel.Web.UI.Design
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("CA454DB5-92DB-4110-96D7-296D46894906")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    public interface IHtmlIntrinsicControlDesigner { }
+
+    /// <summary>
+    /// Event source interface with no members; the wrapper raises no COM events of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("175F995D-3934-4E5B-AEB3-7C7F08052CB4")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IHtmlIntrinsicControlDesignerEvents { }
+
+    /// <summary>
     /// Summary for HtmlIntrinsicControlDesigner
     /// </summary>
     [System.Runtime.InteropServices.Guid("B76A6633-3BE8-48C0-9799-23BFB1D0CC4B")]

@@ -3,6 +3,23 @@ using System;
 namespace VallaRel.Web.UI.Design
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("63BE177D-6675-4633-9E5B-3DDA2F64AFF7")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    public interface IHyperLinkDataBindingHandler { }
+
+    /// <summary>
+    /// Event source interface with no members; the wrapper raises no COM events of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("1672D080-93C9-4F24-B928-F25BE5D23FFE")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IHyperLinkDataBindingHandlerEvents { }
+
+    /// <summary>
     /// Summary for HyperLinkDataBindingHandler
     /// </summary>
     [System.Runtime.InteropServices.Guid("BF247773-08C8-4E8D-91B9-98428E51FB0B")]

@@ -3,6 +3,23 @@ using System;
 namespace VallaRel.Web.UI.Design
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("A184AFDA-0F3B-46E2-AF2A-B8556668ECC7")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    public interface IIContentResolutionService { }
+
+    /// <summary>
+    /// Event source interface with no members; the wrapper raises no COM events of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("DC9C6C22-4214-4DCD-8069-FBAACE5D0941")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IIContentResolutionServiceEvents { }
+
+    /// <summary>
     /// Summary for IContentResolutionService
     /// </summary>
     [System.Runtime.InteropServices.Guid("DF961323-D370-46B2-B100-42AA206B29CF")]

@@ -3,6 +3,23 @@ using System;
 namespace VallaRel.Web.UI.Design
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("BC3AFEF8-F1B5-478E-9FBE-487C2AEDB6CF")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    public interface IIControlDesignerTag { }
+
+    /// <summary>
+    /// Event source interface with no members; the wrapper raises no COM events of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("0F0D1617-E387-43D2-881D-D717CCC08C8B")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IIControlDesignerTagEvents { }
+
+    /// <summary>
     /// Summary for IControlDesignerTag
     /// </summary>
     [System.Runtime.InteropServices.Guid("8488D386-AA1B-489E-B72E-DA5453834FBD")]

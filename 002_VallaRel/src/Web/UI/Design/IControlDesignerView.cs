@@ -3,6 +3,23 @@ using System;
 namespace VallaRel.Web.UI.Design
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("E3C0365E-D4D1-4BC0-8391-394977A53129")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    public interface IIControlDesignerView { }
+
+    /// <summary>
+    /// Event source interface with no members; the wrapper raises no COM events of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("2B0C627E-3264-4601-AF43-7018856CF682")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IIControlDesignerViewEvents { }
+
+    /// <summary>
     /// Summary for IControlDesignerView
     /// </summary>
     [System.Runtime.InteropServices.Guid("29C642F3-E455-4BB9-9A4D-671BD82C05FC")]

@@ -3,6 +3,23 @@ using System;
 namespace VallaRel.Web.UI.Design
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("AEE1ED88-6759-4069-AA75-4640007FB50D")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
+    public interface IIDataBindingSchemaProvider { }
+
+    /// <summary>
+    /// Event source interface with no members; the wrapper raises no COM events of its own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.Guid("B3A5DD3B-4A56-4250-98B8-FB5D469DAA8B")]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface IIDataBindingSchemaProviderEvents { }
+
+    /// <summary>
     /// Summary for IDataBindingSchemaProvider
     /// </summary>
     [System.Runtime.InteropServices.Guid("FE343B2A-6BD4-4B13-965E-11DD156A09AA")]
