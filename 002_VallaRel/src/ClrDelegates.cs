@@ -640,10 +640,11 @@ namespace VallaRel.VisualBasic.Devices
 
 namespace VallaRel.Web
 {
-    public delegate global::System.IAsyncResult BeginEventHandler(object sender, global::VallaRel.EventArgs e, global::System.AsyncCallback cb, object extraData);
-    public delegate void EndEventHandler(global::System.IAsyncResult ar);
+    public delegate global::VallaRel.IAsyncResult BeginEventHandler(object sender, global::VallaRel.EventArgs e, global::VallaRel.AsyncCallback cb, object extraData);
+    public delegate void EndEventHandler(global::VallaRel.IAsyncResult ar);
     public delegate void HttpCacheValidateHandler(global::VallaRel.Web.HttpContext context, object data, ref global::System.Web.HttpValidationStatus validationStatus);
     public delegate string HttpResponseSubstitutionCallback(global::VallaRel.Web.HttpContext context);
+    public delegate void HttpWorkerRequest_EndOfSendNotification(global::VallaRel.Web.HttpWorkerRequest wr, object extraData);
 }
 
 namespace VallaRel.Web.Caching

@@ -97,7 +97,7 @@ namespace VallaRel
 				// handler is forwarded as null. The data argument is unwrapped before
 				// registration, so the handler later receives the raw object rather than the
 				// wrapper that was passed in.
-				_HttpCachePolicyBase.AddValidationCallback(handler == null ? null : (System.Web.HttpCacheValidateHandler) delegate (System.Web.HttpContext context, object data_, ref System.Web.HttpValidationStatus validationStatus) { handler((HttpContext) context, data_, validationStatus); }, ClrUtils.UnwrapObject(data));
+				_HttpCachePolicyBase.AddValidationCallback(handler == null ? null : (System.Web.HttpCacheValidateHandler) delegate (System.Web.HttpContext context, object data_, ref System.Web.HttpValidationStatus validationStatus) { handler((HttpContext) context, data_, ref validationStatus); }, ClrUtils.UnwrapObject(data));
 			}
 
 			[System.Runtime.InteropServices.DispId(4)]
@@ -105,7 +105,7 @@ namespace VallaRel
 			{
 				// Same adaptation as the object overload. This one exists so that ClrObject
 				// handles bind here and get unwrapped to their underlying object.
-				_HttpCachePolicyBase.AddValidationCallback(handler == null ? null : (System.Web.HttpCacheValidateHandler) delegate (System.Web.HttpContext context, object data_, ref System.Web.HttpValidationStatus validationStatus) { handler((HttpContext) context, data_, validationStatus); }, ClrUtils.UnwrapObject(data));
+				_HttpCachePolicyBase.AddValidationCallback(handler == null ? null : (System.Web.HttpCacheValidateHandler) delegate (System.Web.HttpContext context, object data_, ref System.Web.HttpValidationStatus validationStatus) { handler((HttpContext) context, data_, ref validationStatus); }, ClrUtils.UnwrapObject(data));
 			}
 
 			[System.Runtime.InteropServices.DispId(5)]

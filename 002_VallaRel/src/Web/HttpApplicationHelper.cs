@@ -18,7 +18,7 @@ namespace VallaRel.Web
         {
             // HttpApplication.RegisterModule has to be called before the application starts,
             // typically from a pre-start method; it throws if called later.
-            HttpApplication.RegisterModule(moduleType);
+            System.Web.HttpApplication.RegisterModule(moduleType);
         }
     }
 }

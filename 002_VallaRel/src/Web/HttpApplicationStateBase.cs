@@ -27,7 +27,7 @@ namespace VallaRel.Web
         /// must be an HttpApplicationStateBase or the unwrap fails.
         /// </summary>
         public HttpApplicationStateBase(VallaRel.Collections.Specialized.NameObjectCollectionBase nameobjectcollectionbase)
-            : this(nameobjectcollectionbase.unWrap<System.Web.HttpApplicationStateBase>())
+            : this(nameobjectcollectionbase.UnWrap<System.Web.HttpApplicationStateBase>())
         {
         }
 
@@ -51,7 +51,7 @@ namespace VallaRel.Web
         {
             if (rObject != null)
             {
-                return new HttpApplicationStateBase((System.Web.HttpApplicationStateBase)rObject.unwrapObject());
+                return new HttpApplicationStateBase((System.Web.HttpApplicationStateBase)rObject.UnwrapObject());
             }
             else return null;
         }
@@ -59,7 +59,7 @@ namespace VallaRel.Web
         public static implicit operator ClrObject(HttpApplicationStateBase httpApplicationStateBase)
         {
             if (httpApplicationStateBase != null)
-                return httpApplicationStateBase._HttpApplicationStateBase.asClrObject();
+                return httpApplicationStateBase._HttpApplicationStateBase.AsClrObject();
             else return null;
         }
 
@@ -117,7 +117,7 @@ namespace VallaRel.Web
         [System.Runtime.InteropServices.DispId(5)]
         public ClrObject SyncRoot_
         {
-            get { return _HttpApplicationStateBase.SyncRoot.asClrObject(); }
+            get { return _HttpApplicationStateBase.SyncRoot.AsClrObject(); }
         }
 
         /// <summary>
@@ -177,13 +177,13 @@ namespace VallaRel.Web
         {
             // The value is unwrapped before storage, so readers get the underlying object rather
             // than its wrapper.
-            _HttpApplicationStateBase.Add((System.String)name, value.unwrapObject());
+            _HttpApplicationStateBase.Add((System.String)name, value.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(11)]
         public void Add(string name, ClrObject value)
         {
-            _HttpApplicationStateBase.Add((System.String)name, value.unwrapObject());
+            _HttpApplicationStateBase.Add((System.String)name, value.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(12)]
@@ -211,7 +211,7 @@ namespace VallaRel.Web
         [System.Runtime.InteropServices.DispId(15)]
         public VallaRel.ClrObject Get_(Int32 index)
         {
-            return _HttpApplicationStateBase.Get((Int32)index).asClrObject();
+            return _HttpApplicationStateBase.Get((Int32)index).AsClrObject();
         }
 
         [System.Runtime.InteropServices.DispId(16)]
@@ -223,13 +223,13 @@ namespace VallaRel.Web
         [System.Runtime.InteropServices.DispId(17)]
         public VallaRel.ClrObject Get_(String name)
         {
-            return _HttpApplicationStateBase.Get((System.String)name).asClrObject();
+            return _HttpApplicationStateBase.Get((System.String)name).AsClrObject();
         }
 
         [System.Runtime.InteropServices.DispId(18)]
         public VallaRel.Collections.IEnumerator GetEnumerator()
         {
-            return _HttpApplicationStateBase.GetEnumerator().wrap<VallaRel.Collections.IEnumerator>();
+            return _HttpApplicationStateBase.GetEnumerator().Wrap<VallaRel.Collections.IEnumerator>();
         }
 
         [System.Runtime.InteropServices.DispId(19)]
@@ -271,13 +271,13 @@ namespace VallaRel.Web
         {
             // Set replaces an existing value for the name, where Add appends another entry
             // alongside it.
-            _HttpApplicationStateBase.Set((System.String)name, value.unwrapObject());
+            _HttpApplicationStateBase.Set((System.String)name, value.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(25)]
         public void Set(String name, ClrObject value)
         {
-            _HttpApplicationStateBase.Set((System.String)name, value.unwrapObject());
+            _HttpApplicationStateBase.Set((System.String)name, value.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(26)]
@@ -295,13 +295,13 @@ namespace VallaRel.Web
         [System.Runtime.InteropServices.DispId(28)]
         public void OnDeserialization(Object sender)
         {
-            _HttpApplicationStateBase.OnDeserialization((System.Object)sender.unwrapObject());
+            _HttpApplicationStateBase.OnDeserialization((System.Object)sender.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(29)]
         public void OnDeserialization(ClrObject sender)
         {
-            _HttpApplicationStateBase.OnDeserialization(sender.unwrapObject());
+            _HttpApplicationStateBase.OnDeserialization(sender.UnwrapObject());
         }
 
         #endregion
@@ -318,13 +318,13 @@ namespace VallaRel.Web
         public override bool Equals(object obj)
         {
             // The argument is unwrapped so equality is judged on the underlying state objects.
-            return _HttpApplicationStateBase.Equals(obj.unwrapObject());
+            return _HttpApplicationStateBase.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(32)]
         public bool Equals(ClrObject obj)
         {
-            return _HttpApplicationStateBase.Equals(obj.unwrapObject());
+            return _HttpApplicationStateBase.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(33)]
@@ -341,31 +341,31 @@ namespace VallaRel.Web
         public VallaRel.Collections.Specialized.NameObjectCollectionBase AsNameObjectCollectionBase()
         {
             // Wraps the same state as its base collection type; nothing is copied.
-            return _HttpApplicationStateBase.wrap<VallaRel.Collections.Specialized.NameObjectCollectionBase>();
+            return _HttpApplicationStateBase.Wrap<VallaRel.Collections.Specialized.NameObjectCollectionBase>();
         }
 
         [System.Runtime.InteropServices.DispId(35)]
         public VallaRel.Collections.ICollection AsICollection()
         {
-            return _HttpApplicationStateBase.wrap<VallaRel.Collections.ICollection>();
+            return _HttpApplicationStateBase.Wrap<VallaRel.Collections.ICollection>();
         }
 
         [System.Runtime.InteropServices.DispId(36)]
         public VallaRel.Collections.IEnumerable AsIEnumerable()
         {
-            return _HttpApplicationStateBase.wrap<VallaRel.Collections.IEnumerable>();
+            return _HttpApplicationStateBase.Wrap<VallaRel.Collections.IEnumerable>();
         }
 
         [System.Runtime.InteropServices.DispId(37)]
         public VallaRel.Runtime.Serialization.ISerializable AsISerializable()
         {
-            return _HttpApplicationStateBase.wrap<VallaRel.Runtime.Serialization.ISerializable>();
+            return _HttpApplicationStateBase.Wrap<VallaRel.Runtime.Serialization.ISerializable>();
         }
 
         [System.Runtime.InteropServices.DispId(38)]
         public VallaRel.Runtime.Serialization.IDeserializationCallback AsIDeserializationCallback()
         {
-            return _HttpApplicationStateBase.wrap<VallaRel.Runtime.Serialization.IDeserializationCallback>();
+            return _HttpApplicationStateBase.Wrap<VallaRel.Runtime.Serialization.IDeserializationCallback>();
         }
 
         #endregion

@@ -54,10 +54,7 @@ public class HttpCachePolicyWrapper : IClrObject {
 		System.Web.HttpCacheValidateHandler handler_ = null;
 		if (handler != null)
 			handler_ = delegate(System.Web.HttpContext context, object data_, ref System.Web.HttpValidationStatus validationStatus) {
-				// validationStatus is passed to the caller's handler without ref, so nothing the
-				// handler does reaches the status the framework reads back; it stays as the
-				// framework set it.
-				handler((HttpContext)context, data_, validationStatus);
+				handler((HttpContext)context, data_, ref validationStatus);
 			};
 		// data is unwrapped so the framework stores the raw object, and context later reaches the
 		// handler converted to this library's HttpContext.

@@ -165,8 +165,8 @@ namespace VallaRel.Web {
         }
 
         [DispId(24)]
-        public _Exception AsIException() {
-            return _HttpParseException.Wrap<_Exception>();
+        public VallaRel.Runtime.InteropServices._Exception AsIException() {
+            return _HttpParseException.Wrap<VallaRel.Runtime.InteropServices._Exception>();
         }
 
         /// <summary>

@@ -7,6 +7,17 @@ using System.Collections;
 namespace VallaRel.Web
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("2ED4A456-6589-483E-A7B9-FB7534EB1A73")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IHttpSessionStateBase
+    {
+    }
+
+    /// <summary>
     /// Unlike the server utility wrapper this uses AutoDispatch with IHttpSessionStateBase as
     /// default interface, so clients bind only through IDispatch and the DispIds below.
     /// </summary>

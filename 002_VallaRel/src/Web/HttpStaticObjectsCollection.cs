@@ -56,7 +56,7 @@ namespace VallaRel.Web
         {
             if (rObject != null)
             {
-                return new HttpStaticObjectsCollection((System.Web.HttpStaticObjectsCollection)rObject.unwrapObject());
+                return new HttpStaticObjectsCollection((System.Web.HttpStaticObjectsCollection)rObject.UnwrapObject());
             }
             else return null;
         }
@@ -64,7 +64,7 @@ namespace VallaRel.Web
         public static implicit operator ClrObject(HttpStaticObjectsCollection httpStaticObjectsCollection)
         {
             if (httpStaticObjectsCollection != null)
-                return httpStaticObjectsCollection._HttpStaticObjectsCollection.asClrObject();
+                return httpStaticObjectsCollection._HttpStaticObjectsCollection.AsClrObject();
             else return null;
         }
 
@@ -104,7 +104,7 @@ namespace VallaRel.Web
         [System.Runtime.InteropServices.DispId(4)]
         public ClrObject SyncRoot_
         {
-            get { return _HttpStaticObjectsCollection.SyncRoot.asClrObject(); }
+            get { return _HttpStaticObjectsCollection.SyncRoot.AsClrObject(); }
         }
 
         [System.Runtime.InteropServices.DispId(5)]
@@ -136,13 +136,13 @@ namespace VallaRel.Web
         [System.Runtime.InteropServices.DispId(8)]
         public VallaRel.ClrObject GetObject_(String name)
         {
-            return _HttpStaticObjectsCollection.GetObject(name).asClrObject();
+            return _HttpStaticObjectsCollection.GetObject(name).AsClrObject();
         }
 
         [System.Runtime.InteropServices.DispId(9)]
         public VallaRel.Collections.IEnumerator GetEnumerator()
         {
-            return _HttpStaticObjectsCollection.GetEnumerator().wrap<VallaRel.Collections.IEnumerator>();
+            return _HttpStaticObjectsCollection.GetEnumerator().Wrap<VallaRel.Collections.IEnumerator>();
         }
 
         [System.Runtime.InteropServices.DispId(10)]
@@ -174,13 +174,13 @@ namespace VallaRel.Web
         {
             // The argument is unwrapped first, so comparing against a wrapper of the same instance
             // is true.
-            return _HttpStaticObjectsCollection.Equals(obj.unwrapObject());
+            return _HttpStaticObjectsCollection.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(14)]
         public bool Equals(ClrObject obj)
         {
-            return _HttpStaticObjectsCollection.Equals(obj.unwrapObject());
+            return _HttpStaticObjectsCollection.Equals(obj.UnwrapObject());
         }
 
         [System.Runtime.InteropServices.DispId(15)]
@@ -196,13 +196,13 @@ namespace VallaRel.Web
         [System.Runtime.InteropServices.DispId(16)]
         public VallaRel.Collections.ICollection AsICollection()
         {
-            return _HttpStaticObjectsCollection.wrap<VallaRel.Collections.ICollection>();
+            return _HttpStaticObjectsCollection.Wrap<VallaRel.Collections.ICollection>();
         }
 
         [System.Runtime.InteropServices.DispId(17)]
         public VallaRel.Collections.IEnumerable AsIEnumerable()
         {
-            return _HttpStaticObjectsCollection.wrap<VallaRel.Collections.IEnumerable>();
+            return _HttpStaticObjectsCollection.Wrap<VallaRel.Collections.IEnumerable>();
         }
 
         #endregion

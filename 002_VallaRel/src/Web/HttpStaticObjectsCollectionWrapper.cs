@@ -85,7 +85,7 @@ namespace VallaRel.Web {
 			// The scripting handle is unwrapped to the native type and a fresh wrapper is built
 			// each time, so two conversions of one handle give two distinct wrapper objects around
 			// the same collection.
-			return rObject == null ? null : new HttpStaticObjectsCollectionWrapper( rObject.UnwrapObject<System.Web.HttpStaticObjectsCollectionWrapper>() );
+			return rObject == null ? null : new HttpStaticObjectsCollectionWrapper( rObject.UnWrap<System.Web.HttpStaticObjectsCollectionWrapper>() );
 
 		}
 

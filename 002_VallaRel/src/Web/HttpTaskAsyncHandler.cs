@@ -60,7 +60,7 @@ namespace VallaRel.Web {
 		public static implicit operator HttpTaskAsyncHandler ( ClrObject rObject ) {
 
 			// Each conversion builds a new wrapper around the unwrapped native handler.
-			return rObject == null ? null : new HttpTaskAsyncHandler( rObject.UnwrapObject<System.Web.HttpTaskAsyncHandler>() );
+			return rObject == null ? null : new HttpTaskAsyncHandler( rObject.UnWrap<System.Web.HttpTaskAsyncHandler>() );
 
 		}
 

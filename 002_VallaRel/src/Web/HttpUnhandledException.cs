@@ -107,7 +107,7 @@ namespace VallaRel.Web {
 		public static implicit operator HttpUnhandledException ( ClrObject rObject ) {
 
 			// Each conversion creates a new wrapper around the native exception.
-			return rObject == null ? null : new HttpUnhandledException( rObject.UnwrapObject<System.Web.HttpUnhandledException>() );
+			return rObject == null ? null : new HttpUnhandledException( rObject.UnWrap<System.Web.HttpUnhandledException>() );
 
 		}
 

@@ -70,7 +70,7 @@ namespace VallaRel.Web {
 		public static implicit operator HttpUtility ( ClrObject rObject ) {
 
 			// Each conversion creates a new wrapper around the unwrapped instance.
-			return rObject == null ? null : new HttpUtility( rObject.UnwrapObject<System.Web.HttpUtility>() );
+			return rObject == null ? null : new HttpUtility( rObject.UnWrap<System.Web.HttpUtility>() );
 
 		}
 

@@ -11,7 +11,7 @@ namespace VallaRel.Net.Sockets
     /// Wraps IPPacketInformation, which is a struct, so this wrapper holds a copy, and a default
     /// value instead of null, whenever nothing is supplied.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("0A4552F9-1876-420E-A11C-F653B1C2D09E")]
     public class IPPacketInformation : IClrObject
     {

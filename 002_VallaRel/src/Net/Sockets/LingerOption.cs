@@ -12,7 +12,7 @@ namespace VallaRel.Net.Sockets
     /// COM-visible wrapper around a LingerOption; its setters change the wrapped object, which may
     /// already be attached to a socket setting.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("DA278B17-239C-4984-ACA0-4CE963169026")]
     public class LingerOption : IClrObject
     {

@@ -10,7 +10,7 @@ namespace VallaRel.Net.Sockets
     /// COM-visible wrapper around an IPv4 MulticastOption; the group can be paired with a local
     /// address or with an interface index.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("1C9F8A9A-1BE5-4502-97CE-921BDC542CFB")]
     public class MulticastOption : IClrObject
     {

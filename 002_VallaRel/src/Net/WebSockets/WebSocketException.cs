@@ -15,7 +15,7 @@ namespace VallaRel.Net.WebSockets
     /// COM-visible IDispatch wrapper around a System.Net.WebSockets.WebSocketException; every
     /// member forwards to the wrapped instance held in _WebSocketException.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("E2332E92-093E-4F89-B66E-B79EC2795588")]
     public class WebSocketException : IClrObject
     {
@@ -255,9 +255,9 @@ namespace VallaRel.Net.WebSockets
         }
 
         [DispId(19)]
-        public _Exception AsIException()
+        public VallaRel.Runtime.InteropServices._Exception AsIException()
         {
-            return ClrUtils.Wrap<_Exception>(_WebSocketException);
+            return ClrUtils.Wrap<VallaRel.Runtime.InteropServices._Exception>(_WebSocketException);
         }
 	
         /// <summary>

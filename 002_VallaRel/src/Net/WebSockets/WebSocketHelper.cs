@@ -21,7 +21,7 @@ namespace VallaRel.Net.WebSockets
     /// Stateless COM entry point for the static members of System.Net.WebSockets.WebSocket, which a
     /// dispatch client cannot call directly.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("ABC49F25-EF06-45F7-86A7-EB7829059603")]
     public class WebSocketHelper
     {

@@ -11,7 +11,7 @@ namespace VallaRel.Net.WebSockets
     /// COM-visible wrapper around a WebSocketReceiveResult; all members read through to the wrapped
     /// result.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.ClassInterface(ClassInterfaceType.AutoDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("6F5F8731-D0B0-4A49-BFEE-A7F75322BF26")]
     public class WebSocketReceiveResult : IClrObject
     {

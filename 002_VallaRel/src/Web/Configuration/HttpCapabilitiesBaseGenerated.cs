@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using VallaRel.Common;
-using VallaRel.Array.Common;
 using VallaRel.Collections;
 using VallaRel.IO;
 using VallaRel.Web.UI;

@@ -10,7 +10,6 @@ using VallaRel.Collections;
 using VallaRel.Collections.Generic;
 using VallaRel.Common;
 using VallaRel.IO;
-using VallaRel.Random.Helpers;
 using VallaRel.Globalization;
 using VallaRel.Text.RegularExpressions;
 using VallaRel.Security.Cryptography;

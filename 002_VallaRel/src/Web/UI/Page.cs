@@ -164,7 +164,7 @@ namespace VallaRel.Web.UI
 		{
 			if (pageAsyncTask != null)
 			{
-				return pageAsyncTask._PageAsyncTask.AsClrObject<System.Web.UI.PageAsyncTask>();
+				return pageAsyncTask._PageAsyncTask.AsClrObject();
 			}
 			return null;
 		}
@@ -313,7 +313,7 @@ namespace VallaRel.Web.UI
 		[System.Runtime.InteropServices.DispId(14)]
 		public ClrObject AsClrObject()
 		{
-			return this._PageAsyncTask.AsClrObject<System.Web.UI.PageAsyncTask>();
+			return this._PageAsyncTask.AsClrObject();
 		}
 		#endregion
 	}

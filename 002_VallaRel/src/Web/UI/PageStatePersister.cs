@@ -52,7 +52,7 @@ namespace VallaRel.Web.UI
 		{
 			if (pageStatePersister != null)
 			{
-				return pageStatePersister._PageStatePersister.AsClrObject<System.Web.UI.PageStatePersister>();
+				return pageStatePersister._PageStatePersister.AsClrObject();
 			}
 			return null;
 		}
@@ -191,7 +191,7 @@ namespace VallaRel.Web.UI
 		[System.Runtime.InteropServices.DispId(14)]
 		public ClrObject AsClrObject()
 		{
-			return this._PageStatePersister.AsClrObject<System.Web.UI.PageStatePersister>();
+			return this._PageStatePersister.AsClrObject();
 		}
 		#endregion
 	}

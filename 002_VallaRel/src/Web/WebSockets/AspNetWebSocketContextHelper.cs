@@ -17,7 +17,7 @@ namespace VallaRel.Web.WebSockets {
             {
                 // Static framework value read at call time. Any instance of this helper returns
                 // the same process-wide count.
-                return AspNetWebSocketContext.ConnectionCount;
+                return System.Web.WebSockets.AspNetWebSocketContext.ConnectionCount;
             }
         }
 

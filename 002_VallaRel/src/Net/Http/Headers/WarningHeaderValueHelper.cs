@@ -15,16 +15,16 @@ namespace VallaRel.Net.Http.Headers
 		[DispId(0)]
 		public WarningHeaderValue Parse(String input)
 		{
-			return HttpHeaders.WarningHeaderValue.Parse(input);
+			return System.Net.Http.Headers.WarningHeaderValue.Parse(input);
 		}
 		[DispId(1)]
 		public Boolean TryParse(String input, out WarningHeaderValue parsedValue)
 		{
 		    parsedValue = ClrUtils.GetDefault<WarningHeaderValue>();
-		    var parsedValue_ = ClrUtils.GetDefault<HttpHeaders.WarningHeaderValue>();
+		    var parsedValue_ = ClrUtils.GetDefault<System.Net.Http.Headers.WarningHeaderValue>();
 		    // The framework value is parsed into a local first because the out argument must have
 		    // the framework type; it is converted to the wrapper after the call.
-		    var result = HttpHeaders.WarningHeaderValue.TryParse(input, out parsedValue_);
+		    var result = System.Net.Http.Headers.WarningHeaderValue.TryParse(input, out parsedValue_);
 		    parsedValue = parsedValue_;
 		    return result;
 		}

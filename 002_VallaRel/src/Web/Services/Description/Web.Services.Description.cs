@@ -248,11 +248,11 @@ namespace VallaRel.Web.Services.Description
         { return (VallaRel.Web.Services.Description.Operation)(System.Web.Services.Description.Operation)_array.GetValue(index); }
 
         [System.Runtime.InteropServices.DispId(32)]
-        public VallaRel.Web.Services.Description.Operation GetValue(VallaRel.Collections.Int32Array indices)
+        public VallaRel.Web.Services.Description.Operation GetValue(VallaRel.Int32Array indices)
         { return (VallaRel.Web.Services.Description.Operation)(System.Web.Services.Description.Operation)_array.GetValue((int[])indices); }
 
         [System.Runtime.InteropServices.DispId(33)]
-        public VallaRel.Web.Services.Description.Operation GetValue(VallaRel.Collections.Int64Array indices)
+        public VallaRel.Web.Services.Description.Operation GetValue(VallaRel.Int64Array indices)
         { return (VallaRel.Web.Services.Description.Operation)(System.Web.Services.Description.Operation)_array.GetValue((long[])indices); }
 
         [System.Runtime.InteropServices.DispId(34)]
@@ -320,11 +320,11 @@ namespace VallaRel.Web.Services.Description
         { _array.SetValue((System.Web.Services.Description.Operation)value, index); }
 
         [System.Runtime.InteropServices.DispId(49)]
-        public void SetValue(VallaRel.Web.Services.Description.Operation value, VallaRel.Collections.Int32Array indices)
+        public void SetValue(VallaRel.Web.Services.Description.Operation value, VallaRel.Int32Array indices)
         { _array.SetValue((System.Web.Services.Description.Operation)value, (int[])indices); }
 
         [System.Runtime.InteropServices.DispId(50)]
-        public void SetValue(VallaRel.Web.Services.Description.Operation value, VallaRel.Collections.Int64Array indices)
+        public void SetValue(VallaRel.Web.Services.Description.Operation value, VallaRel.Int64Array indices)
         { _array.SetValue((System.Web.Services.Description.Operation)value, (long[])indices); }
 
         [System.Runtime.InteropServices.DispId(51)]

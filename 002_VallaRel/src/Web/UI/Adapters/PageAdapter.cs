@@ -69,7 +69,7 @@ namespace VallaRel.Web.UI.Adapters
 		{
 			if (pageAdapter != null)
 			{
-				return pageAdapter._PageAdapter.AsClrObject<System.Web.UI.Adapters.PageAdapter>();
+				return pageAdapter._PageAdapter.AsClrObject();
 			}
 			return null;
 		}
@@ -234,7 +234,7 @@ namespace VallaRel.Web.UI.Adapters
 		[System.Runtime.InteropServices.DispId(22)]
 		public ClrObject AsClrObject()
 		{
-			return this._PageAdapter.AsClrObject<System.Web.UI.Adapters.PageAdapter>();
+			return this._PageAdapter.AsClrObject();
 		}
 		#endregion
 	}

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using VariantStruct = VallaRel.Common.ClrUtils.VariantStruct;
 using VallaRel.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI;

@@ -16,7 +16,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     /// state of its own except the wrapped control, and every member reads or writes that control
     /// directly.
     /// </summary>
-    public class ParameterEditorUserControl : IClrObject
+    public partial class ParameterEditorUserControl : IClrObject
         #region Constructors
     {
         /// <summary>
