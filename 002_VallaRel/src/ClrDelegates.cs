@@ -672,7 +672,7 @@ namespace VallaRel.Web.UI.WebControls
 {
     public delegate void CallingDataMethodsEventHandler(object sender, global::VallaRel.Web.UI.WebControls.CallingDataMethodsEventArgs e);
     public delegate bool DataSourceViewOperationCallback(int affectedRecords, global::VallaRel.Exception ex);
-    public delegate void DataSourceViewSelectCallback(global::System.Collections.IEnumerable data);
+    public delegate void DataSourceViewSelectCallback(global::VallaRel.Collections.IEnumerable data);
     public delegate void SiteMapNodeItemEventHandler(object sender, global::VallaRel.Web.UI.WebControls.SiteMapNodeItemEventArgs e);
     public delegate void WizardNavigationEventHandler(object sender, global::VallaRel.Web.UI.WebControls.WizardNavigationEventArgs e);
 }

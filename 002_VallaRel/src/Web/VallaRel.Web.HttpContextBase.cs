@@ -277,7 +277,7 @@ namespace VallaRel.Web
 		{
 		// The callback is unwrapped on every invocation, not once at subscription, and must unwrap
 		// to Action<System.Web.HttpContextBase> or the cast throws when the request completes.
-		return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.ISubscriptionToken>(_HttpContextBase.AddOnRequestCompleted(obj => (((System.Action<System.Web.HttpContextBase>)VallaRel.Common.ClrUtils.UnwrapObject(callback)).Invoke(obj))));
+		return VallaRel.Common.ClrUtils.Wrap<VallaRel.Web.ISubscriptionToken>(_HttpContextBase.AddOnRequestCompleted(obj => ((System.Action<System.Web.HttpContextBase>)VallaRel.Common.ClrUtils.UnwrapObject(callback)).Invoke(obj)));
 		}
 
 		[DispId(31)]

@@ -96,7 +96,7 @@ namespace VallaRel.Web.UI.Design
         [DispId(0x00000001)]
         public object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            return _ConnectionStringEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
+            return _ConnectionStringEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace VallaRel.Web.UI.Design
         [DispId(0x00000002)]
         public ClrObject EditValue(ITypeDescriptorContext context, IServiceProvider provider, ClrObject value)
         {
-            return ClrUtils.AsClrObject(_ConnectionStringEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
+            return ClrUtils.AsClrObject(_ConnectionStringEditor.EditValue(ClrUtils.UnWrap<System.ComponentModel.ITypeDescriptorContext>(context), ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
         }
 
         [DispId(0x00000003)]
@@ -118,13 +118,13 @@ namespace VallaRel.Web.UI.Design
         [DispId(0x00000004)]
         public object EditValue(IServiceProvider provider, object value)
         {
-            return _ConnectionStringEditor.EditValue(ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
+            return _ConnectionStringEditor.EditValue(ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value));
         }
 
         [DispId(0x00000005)]
         public ClrObject EditValue(IServiceProvider provider, ClrObject value)
         {
-            return ClrUtils.AsClrObject(_ConnectionStringEditor.EditValue(ClrUtils.UnWrap<IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
+            return ClrUtils.AsClrObject(_ConnectionStringEditor.EditValue(ClrUtils.UnWrap<System.IServiceProvider>(provider), ClrUtils.UnwrapObject(value)));
         }
 
         [DispId(0x00000006)]

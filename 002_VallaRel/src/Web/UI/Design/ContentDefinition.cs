@@ -7,6 +7,17 @@ using VallaRel.Web.UI;
 namespace VallaRel.Web.UI.Design
 {
     /// <summary>
+    /// Dual interface with no members; COM clients reach the wrapper's members through late
+    /// binding.
+    /// </summary>
+    [ComVisible(true)]
+    [Guid("4242EACE-E451-4D0F-81D0-7037CB08A81D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface _ContentDefinition
+    {
+    }
+
+    /// <summary>
     /// Defines the content of a single ContentPlaceHolder control.
     /// </summary>
     [ComVisible(true)]

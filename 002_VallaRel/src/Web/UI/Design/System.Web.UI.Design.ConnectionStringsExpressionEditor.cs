@@ -86,7 +86,7 @@ namespace VallaRel.Web.UI.Design
         public ExpressionEditorSheet GetExpressionEditorSheet(string expression, IServiceProvider serviceProvider)
         {
             // The sheet is returned unwrapped; only the service provider is converted.
-            return _ConnectionStringsExpressionEditor.GetExpressionEditorSheet(expression, ClrUtils.UnWrap<IServiceProvider>(serviceProvider));
+            return _ConnectionStringsExpressionEditor.GetExpressionEditorSheet(expression, ClrUtils.UnWrap<System.IServiceProvider>(serviceProvider));
         }
 
         [DispId(0x00000002)]
@@ -94,14 +94,14 @@ namespace VallaRel.Web.UI.Design
         {
             // parseTimeData is unwrapped so a ClrObject handle reaches the editor as its
             // underlying value; propertyType passes through unchanged.
-            return _ConnectionStringsExpressionEditor.EvaluateExpression(expression, ClrUtils.UnwrapObject(parseTimeData), propertyType, ClrUtils.UnWrap<IServiceProvider>(serviceProvider));
+            return _ConnectionStringsExpressionEditor.EvaluateExpression(expression, ClrUtils.UnwrapObject(parseTimeData), propertyType, ClrUtils.UnWrap<System.IServiceProvider>(serviceProvider));
         }
 
         [DispId(0x00000003)]
         public ClrObject EvaluateExpression(string expression, ClrObject parseTimeData, Type propertyType, IServiceProvider serviceProvider)
         {
             // Same evaluation as above, with the result rewrapped as a ClrObject.
-            return ClrUtils.AsClrObject(_ConnectionStringsExpressionEditor.EvaluateExpression(expression, ClrUtils.UnwrapObject(parseTimeData), propertyType, ClrUtils.UnWrap<IServiceProvider>(serviceProvider)));
+            return ClrUtils.AsClrObject(_ConnectionStringsExpressionEditor.EvaluateExpression(expression, ClrUtils.UnwrapObject(parseTimeData), propertyType, ClrUtils.UnWrap<System.IServiceProvider>(serviceProvider)));
         }
 
         [DispId(0x00000004)]

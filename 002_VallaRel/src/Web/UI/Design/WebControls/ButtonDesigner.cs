@@ -377,7 +377,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         [System.Runtime.InteropServices.DispIdAttribute(43)]
         public IDisposable AsIDisposable()
         {
-            return _ButtonDesigner.Wrap<System.IDisposable>();
+            return _ButtonDesigner.Wrap<IDisposable>();
         }
         [System.Runtime.InteropServices.DispIdAttribute(44)]
         public VallaRel.ComponentModel.Design.IDesignerFilter AsIDesignerFilter()

@@ -378,7 +378,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         [System.Runtime.InteropServices.DispIdAttribute(43)]
         public IDisposable AsIDisposable()
         {
-            return _CalendarDesigner.Wrap<System.IDisposable>();
+            return _CalendarDesigner.Wrap<IDisposable>();
         }
         [System.Runtime.InteropServices.DispIdAttribute(44)]
         public VallaRel.ComponentModel.Design.IDesignerFilter AsIDesignerFilter()

@@ -35,10 +35,10 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler returns without subscribing and without raising an error.
             if (Event != null)
                 _ParameterEditorUserControl.ParametersChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
-                        // Sender and arguments reach the host handler exactly as the control
-                        // raised them. Both casts are identity conversions.
+                        // The sender reaches the host handler as the control raised it; the
+                        // arguments are converted to the library's EventArgs wrapper.
                         Event((object)sender, (EventArgs)e);
                     };
         }
@@ -48,7 +48,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ParametersChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -139,7 +139,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error, the same as for ParametersChanged.
             if (Event != null)
                 _ParameterEditorUserControl.AutoSizeChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         // Each call builds a separate closure around the host handler, so it is
                         // added once per call.
@@ -152,7 +152,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.AutoSizeChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -234,7 +234,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.AutoValidateChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -245,7 +245,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.AutoValidateChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -328,7 +328,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.Load
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -339,7 +339,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.Load
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -423,7 +423,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.TextChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -434,7 +434,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.TextChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -615,7 +615,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BackColorChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -626,7 +626,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BackColorChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -708,7 +708,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -719,7 +719,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -799,7 +799,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageLayoutChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -810,7 +810,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BackgroundImageLayoutChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -893,7 +893,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.BindingContextChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -904,7 +904,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.BindingContextChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -984,7 +984,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.CausesValidationChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -995,7 +995,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.CausesValidationChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -1075,7 +1075,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.ClientSizeChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -1086,7 +1086,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ClientSizeChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -1167,7 +1167,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -1178,7 +1178,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -1260,7 +1260,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuStripChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -1271,7 +1271,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.ContextMenuStripChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -1351,7 +1351,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.CursorChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -1362,7 +1362,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.CursorChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };
@@ -1443,7 +1443,7 @@ namespace VallaRel.Web.UI.Design.WebControls
             // A null handler is skipped without error.
             if (Event != null)
                 _ParameterEditorUserControl.DockChanged
-                    += (object sender, EventArgs e) =>
+                    += (object sender, System.EventArgs e) =>
                     {
                         Event((object)sender, (EventArgs)e);
                     };
@@ -1454,7 +1454,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         {
             if (Event != null)
                 _ParameterEditorUserControl.DockChanged
-                -= (object sender, EventArgs e) =>
+                -= (object sender, System.EventArgs e) =>
                 {
                     Event((object)sender, (EventArgs)e);
                 };

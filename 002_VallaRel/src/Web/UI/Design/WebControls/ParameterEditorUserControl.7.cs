@@ -99,7 +99,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// <param name="affectedControl">The child <see cref="T:System.Windows.Forms.Control"></see> affected by a change in the layout.</param>
         /// <param name="affectedProperty">The name of the control's property that has changed.</param>
         [DispId(572)]
-        public void PerformLayout(Control affectedControl, string affectedProperty)
+        public void PerformLayout(VallaRel.Windows.Forms.Control affectedControl, string affectedProperty)
         {
             // affectedControl is this library's Control wrapper and is converted to the framework
             // Control. affectedProperty is passed on unchanged.
@@ -255,7 +255,7 @@ namespace VallaRel.Web.UI.Design.WebControls
         /// <param name="nested">true to include nested (children of child controls) controls; otherwise, false.</param>
         /// <param name="wrap">true to continue searching from the first control in the tab order after the last control has been reached; false to stop searching when the last control in the tab order has been reached.</param>
         [DispId(590)]
-        public bool SelectNextControl(Control ctl, bool forward, bool tabStopOnly, bool nested, bool wrap)
+        public bool SelectNextControl(VallaRel.Windows.Forms.Control ctl, bool forward, bool tabStopOnly, bool nested, bool wrap)
         {
             return _ParameterEditorUserControl.SelectNextControl(ctl, forward, tabStopOnly, nested, wrap);
         }

@@ -251,10 +251,10 @@ namespace VallaRel.Web.UI.Design.WebControls
     [DispId(493)]
     public void Add_DoubleClick(EventHandler Event)
     {
-      // DoubleClick uses the plain EventHandler, so sender and e pass through with no conversion.
+      // DoubleClick uses the plain EventHandler; sender passes through and e becomes the EventArgs wrapper.
       // The null check still matters, because the wrapper calls Event without testing it.
       if (Event != null)
-        this._RegexEditorDialog.DoubleClick += (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.DoubleClick += (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -265,7 +265,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     {
       // Same null check as Add_DoubleClick.
       if (Event != null)
-        this._RegexEditorDialog.DoubleClick -= (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.DoubleClick -= (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -315,7 +315,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Enter uses the plain EventHandler, so the arguments pass through unchanged. Each call adds
       // another wrapper, even for a handler that was added before.
       if (Event != null)
-        this._RegexEditorDialog.Enter += (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Enter += (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -325,7 +325,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Enter(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.Enter -= (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Enter -= (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -374,7 +374,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // GotFocus uses the plain EventHandler, with no argument conversion. A null handler is
       // skipped so that the wrapper never calls null.
       if (Event != null)
-        this._RegexEditorDialog.GotFocus += (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.GotFocus += (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -384,7 +384,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_GotFocus(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.GotFocus -= (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.GotFocus -= (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -678,7 +678,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // Leave uses the plain EventHandler, so the arguments pass through unchanged. A null handler
       // is skipped.
       if (Event != null)
-        this._RegexEditorDialog.Leave += (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Leave += (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -688,7 +688,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_Leave(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.Leave -= (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.Leave -= (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -734,9 +734,9 @@ namespace VallaRel.Web.UI.Design.WebControls
     [DispId(541)]
     public void Add_LostFocus(EventHandler Event)
     {
-      // LostFocus uses the plain EventHandler, with no conversion. A null handler is skipped.
+      // LostFocus uses the plain EventHandler; e becomes the EventArgs wrapper. A null handler is skipped.
       if (Event != null)
-        this._RegexEditorDialog.LostFocus += (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.LostFocus += (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -746,7 +746,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_LostFocus(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.LostFocus -= (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.LostFocus -= (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -913,7 +913,7 @@ namespace VallaRel.Web.UI.Design.WebControls
       // MouseCaptureChanged uses the plain EventHandler, so the arguments pass through unchanged.
       // A null handler is skipped.
       if (Event != null)
-        this._RegexEditorDialog.MouseCaptureChanged += (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.MouseCaptureChanged += (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
@@ -923,7 +923,7 @@ namespace VallaRel.Web.UI.Design.WebControls
     public void Remove_MouseCaptureChanged(EventHandler Event)
     {
       if (Event != null)
-        this._RegexEditorDialog.MouseCaptureChanged -= (EventHandler) ((sender, e) => Event(sender, e));
+        this._RegexEditorDialog.MouseCaptureChanged -= (System.EventHandler) ((sender, e) => Event(sender, e));
     }
 
     /// <summary>
