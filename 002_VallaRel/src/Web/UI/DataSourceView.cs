@@ -228,7 +228,7 @@ namespace VallaRel.Web.UI
 		}
 
 		[System.Runtime.InteropServices.DispId(14)]
-		public void Delete(VallaRel.Collections.IDictionary keys, VallaRel.Collections.IDictionary oldValues, DataSourceViewOperationCallback callback)
+		public void Delete(VallaRel.Collections.IDictionary keys, VallaRel.Collections.IDictionary oldValues, VallaRel.Web.UI.WebControls.DataSourceViewOperationCallback callback)
 		{
 			// Keys and old values are unwrapped to native dictionaries, and the native callback is
 			// adapted so that its exception reaches the host as the wrapper Exception type. The
@@ -240,7 +240,7 @@ namespace VallaRel.Web.UI
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]
-		public void ExecuteCommand(string commandName, VallaRel.Collections.IDictionary keys, VallaRel.Collections.IDictionary values, DataSourceViewOperationCallback callback)
+		public void ExecuteCommand(string commandName, VallaRel.Collections.IDictionary keys, VallaRel.Collections.IDictionary values, VallaRel.Web.UI.WebControls.DataSourceViewOperationCallback callback)
 		{
 			_DataSourceView.ExecuteCommand(commandName, ClrUtils.UnWrap<System.Collections.IDictionary>(keys), ClrUtils.UnWrap<System.Collections.IDictionary>(values), delegate(int affectedRecords, System.Exception ex)
 			{
@@ -249,7 +249,7 @@ namespace VallaRel.Web.UI
 		}
 
 		[System.Runtime.InteropServices.DispId(16)]
-		public void Insert(VallaRel.Collections.IDictionary values, DataSourceViewOperationCallback callback)
+		public void Insert(VallaRel.Collections.IDictionary values, VallaRel.Web.UI.WebControls.DataSourceViewOperationCallback callback)
 		{
 			_DataSourceView.Insert(ClrUtils.UnWrap<System.Collections.IDictionary>(values), delegate(int affectedRecords, System.Exception ex)
 			{
@@ -258,7 +258,7 @@ namespace VallaRel.Web.UI
 		}
 
 		[System.Runtime.InteropServices.DispId(17)]
-		public void Select(DataSourceSelectArguments arguments, DataSourceViewSelectCallback callback)
+		public void Select(DataSourceSelectArguments arguments, VallaRel.Web.UI.WebControls.DataSourceViewSelectCallback callback)
 		{
 			// The wrapper arguments turn into the native object through their implicit conversion,
 			// so a null argument set reaches the view as null. The selected data is wrapped before
@@ -270,7 +270,7 @@ namespace VallaRel.Web.UI
 		}
 
 		[System.Runtime.InteropServices.DispId(18)]
-		public void Update(VallaRel.Collections.IDictionary keys, VallaRel.Collections.IDictionary values, VallaRel.Collections.IDictionary oldValues, DataSourceViewOperationCallback callback)
+		public void Update(VallaRel.Collections.IDictionary keys, VallaRel.Collections.IDictionary values, VallaRel.Collections.IDictionary oldValues, VallaRel.Web.UI.WebControls.DataSourceViewOperationCallback callback)
 		{
 			// All three dictionaries are unwrapped separately, so the host may pass distinct
 			// wrappers for keys, new values and old values.
