@@ -640,10 +640,11 @@ namespace VallaRel.VisualBasic.Devices
 
 namespace VallaRel.Web
 {
-    public delegate global::System.IAsyncResult BeginEventHandler(object sender, global::VallaRel.EventArgs e, global::System.AsyncCallback cb, object extraData);
-    public delegate void EndEventHandler(global::System.IAsyncResult ar);
+    public delegate global::VallaRel.IAsyncResult BeginEventHandler(object sender, global::VallaRel.EventArgs e, global::VallaRel.AsyncCallback cb, object extraData);
+    public delegate void EndEventHandler(global::VallaRel.IAsyncResult ar);
     public delegate void HttpCacheValidateHandler(global::VallaRel.Web.HttpContext context, object data, ref global::System.Web.HttpValidationStatus validationStatus);
     public delegate string HttpResponseSubstitutionCallback(global::VallaRel.Web.HttpContext context);
+    public delegate void HttpWorkerRequest_EndOfSendNotification(global::VallaRel.Web.HttpWorkerRequest wr, object extraData);
 }
 
 namespace VallaRel.Web.Caching
@@ -657,6 +658,11 @@ namespace VallaRel.Web.Security
     public delegate void MembershipValidatePasswordEventHandler(object sender, global::VallaRel.Web.Security.ValidatePasswordEventArgs e);
 }
 
+namespace VallaRel.Web.UI
+{
+    public delegate void RenderMethod(global::VallaRel.Web.UI.HtmlTextWriter output, global::VallaRel.Web.UI.Control container);
+}
+
 namespace VallaRel.Web.UI.Design
 {
     public delegate void ViewEventHandler(object sender, global::VallaRel.Web.UI.Design.ViewEventArgs e);
@@ -666,7 +672,7 @@ namespace VallaRel.Web.UI.WebControls
 {
     public delegate void CallingDataMethodsEventHandler(object sender, global::VallaRel.Web.UI.WebControls.CallingDataMethodsEventArgs e);
     public delegate bool DataSourceViewOperationCallback(int affectedRecords, global::VallaRel.Exception ex);
-    public delegate void DataSourceViewSelectCallback(global::System.Collections.IEnumerable data);
+    public delegate void DataSourceViewSelectCallback(global::VallaRel.Collections.IEnumerable data);
     public delegate void SiteMapNodeItemEventHandler(object sender, global::VallaRel.Web.UI.WebControls.SiteMapNodeItemEventArgs e);
     public delegate void WizardNavigationEventHandler(object sender, global::VallaRel.Web.UI.WebControls.WizardNavigationEventArgs e);
 }

@@ -2134,7 +2134,7 @@ namespace VallaRel
 
         internal MethodInfo GetMethod(string MethodName, params System.Type[] Types)
         {
-            return GetMethod(MethodName, Types);
+            return GetMethod(MethodName, (TypeArray)Types);
         }
 
         internal object InvokeMethod(string MethodName, string TypeNames, params object[] Parameters)

@@ -13,7 +13,7 @@ namespace VallaRel
     /// </summary>
     [Guid("9FD92197-D53D-449D-9574-2658BE725ACC")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableDouble))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableDouble : IClrObject
     {
         /// <summary>
@@ -72,7 +72,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("9F9408A5-0C11-4E4B-93F7-D29FA0CC2F6B")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableInt16))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableInt16 : IClrObject
     {
         /// <summary>
@@ -119,7 +119,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("69BD2F64-3695-4DD3-BC86-D153C26E0170")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableInt32))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableInt32 : IClrObject
     {
         /// <summary>
@@ -167,7 +167,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("359FF721-EB18-4E14-B95C-5BABE8315C98")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableInt64))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableInt64 : IClrObject
     {
         /// <summary>
@@ -215,7 +215,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("4EB4D674-51C3-4DA0-A5BE-CC0B838E86B6")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableSByte))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableSByte : IClrObject
     {
         //--------------------------------------------------------------------------------------
@@ -261,7 +261,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("F389E6F5-109A-446C-A853-FE48F2FC0721")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableSingle))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableSingle : IClrObject
     {
         //--------------------------------------------------------------------------------------
@@ -307,7 +307,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("1690B744-EF10-4251-9780-F1FEFB421EAE")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableUInt16))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableUInt16 : IClrObject
     {
         //--------------------------------------------------------------------------------------
@@ -353,7 +353,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("1E11936B-069E-4E53-8944-6F573FC168E7")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableUInt32))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableUInt32 : IClrObject
     {
         //--------------------------------------------------------------------------------------
@@ -399,7 +399,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("E39D0AA8-8AB5-4828-9B59-120E44FBA1B1")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(INullableUInt64))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class NullableUInt64 : IClrObject
     {
         //--------------------------------------------------------------------------------------
@@ -445,7 +445,7 @@ namespace VallaRel
     //--------------------------------------------------------------------------------------
     [Guid("4F3B3A58-B7C4-468a-AD96-FD7BB4EC9591")]
     [ClassInterface(ClassInterfaceType.None)]
-    [ComDefaultInterface(typeof(IClrContainer))]
+    [ComDefaultInterface(typeof(IClrObject))]
     public class ClrContainer : IClrObject
     {
         //--------------------------------------------------------------------------------------

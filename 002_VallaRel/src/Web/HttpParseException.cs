@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 using VallaRel;
 using VallaRel.Common;
@@ -164,8 +165,8 @@ namespace VallaRel.Web {
         }
 
         [DispId(24)]
-        public _Exception AsIException() {
-            return _HttpParseException.Wrap<_Exception>();
+        public VallaRel.Runtime.InteropServices._Exception AsIException() {
+            return _HttpParseException.Wrap<VallaRel.Runtime.InteropServices._Exception>();
         }
 
         /// <summary>
