@@ -6,4 +6,4 @@ export MONO_IOMAP=all
 dotnet build tests/Tests.csproj -v q -clp:NoSummary
 dotnet build example/HostExample.csproj -v q -clp:NoSummary
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe"
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll "$@"
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Tests.dll -noshadow "$@"
