@@ -48,7 +48,10 @@ namespace Tests
             string address = "http://127.0.0.1:" + FreePort() + "/echo";
             var host = new RS.ServiceHost(typeof(EchoService), new UriArray(new[] { new System.Uri(address) }));
             host.AddServiceEndpoint(typeof(IEchoService), new RS.BasicHttpBinding().AsHttpBindingBase().AsBinding(), "");
-            host.Open();
+            // Mono's ServiceHost.Open leaves an ambient transaction on the thread that opens it.
+            var opening = new System.Threading.Thread(() => host.Open());
+            opening.Start();
+            opening.Join();
             try
             {
                 Assert.Equal(CommunicationState.Opened, host.State);

@@ -14,12 +14,9 @@ namespace Tests
             Assert.True(new ClrHost().ValidateLicense(ClrLicenseType.TryVersion, "DemoHost", "Demo Host"));
         }
 
-        /// <summary>Votes yes and notes the outcome it is told. Being the only enlistment, it is
-        /// committed in a single phase on the calling thread (Mono prepares two-phase enlistments
-        /// on the thread pool).</summary>
-        class Recorder : System.Transactions.ISinglePhaseNotification
+        /// <summary>Votes yes and notes the outcome it is told.</summary>
+        class Recorder : System.Transactions.IEnlistmentNotification
         {
-            public void SinglePhaseCommit(System.Transactions.SinglePhaseEnlistment e) { Outcome = "committed"; e.Committed(); }
             public string Outcome;
             public void Prepare(System.Transactions.PreparingEnlistment e) { e.Prepared(); }
             public void Commit(System.Transactions.Enlistment e) { Outcome = "committed"; e.Done(); }
