@@ -160,6 +160,42 @@ namespace Tests
         }
 
         [Fact]
+        public void UseClrFrameworkMapsWrappedFrameworkTypesToTheLibrary()
+        {
+            AssemblyBuilder shelves = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("Shelves"), AssemblyBuilderAccess.Run);
+            TypeBuilder shelf = shelves.DefineDynamicModule("Shelves").DefineType("Shelves.Shelf", TypeAttributes.Public);
+            ILGenerator il = shelf.DefineMethod("Items", MethodAttributes.Public, typeof(System.Collections.ArrayList), Type.EmptyTypes).GetILGenerator();
+            il.Emit(System.Reflection.Emit.OpCodes.Ldnull);
+            il.Emit(System.Reflection.Emit.OpCodes.Ret);
+            shelf.CreateType();
+
+            TypeAssembly ta = Load(shelves, "Shelves", eLoadOption.GACByFullName, "TShelf");
+            ta.UseClrFramework = true;
+            string framework = File.ReadAllText(Path.Combine(Write(new CodeUnits(), ta), "Shelves.pas"));
+            Assert.Contains("CNClrLib.Collections, ShelvesConst;", framework);
+            Assert.Contains("function Items: _ArrayList;", framework);
+            Assert.Contains("Result := CoArrayList.Wrap(InvokeMethod('Items'));", framework);
+            Assert.DoesNotContain("TArrayList", framework);
+
+            string plain = File.ReadAllText(Path.Combine(Write(new CodeUnits(), Load(shelves, "Shelves", eLoadOption.GACByFullName, "TShelf")), "Shelves.pas"));
+            Assert.Contains("TArrayList = class(TClrBaseObject);", plain);
+            Assert.Contains("function Items: TArrayList;", plain);
+        }
+
+        [Fact]
+        public void GetCorLibTypeFindsTheWrappersOfEveryPart()
+        {
+            // The library's types read through GetTypes() on Mono, across the parts in the build.
+            Assert.Equal(new[] { "Collections.ArrayList", "Data.DataTable", "Xml.XmlDocument", "Windows.Forms.Button", "ServiceModel.ServiceHost",
+                "Net.WebClient", "Collections.Generic.GenericList", "Collections.Generic.GenericDictionary" }.Select(n => "VallaRel." + n),
+                new[] { typeof(System.Collections.ArrayList), typeof(System.Data.DataTable), typeof(System.Xml.XmlDocument), typeof(System.Windows.Forms.Button),
+                    typeof(System.ServiceModel.ServiceHost), typeof(WebClient), typeof(List<int>), typeof(IDictionary<string, int>) }
+                .Select(t => General.GetCorLibType(t).FullName));
+            Assert.Null(General.GetCorLibType(typeof(int)));
+            Assert.Null(General.GetCorLibType(typeof(Sample.Widget)));
+        }
+
+        [Fact]
         public void NamesAvoidKeywordsAndSpecialCharacters()
         {
             Assert.Equal("type_", General.GetNonKeywordName("type"));
