@@ -233,7 +233,7 @@ namespace Tests
                     Assert.Equal(new object[] { "Samples" }, f.cboPalettePage.Items.Cast<object>());
                     f.cboPalettePage.Text = "Samples";
                     string reg = File.ReadAllText(Path.Combine(Importer.Import(f), "TestsReg.pas"));
-                    Assert.Contains("dtlTestsRegPage = 'Samples'", reg);
+                    Assert.Contains("dtlTestsRegPage = 'Samples';", reg);
                     Assert.Contains("RegisterComponents(dtlTestsRegPage, [TWidget]);", reg);
                 }
             }

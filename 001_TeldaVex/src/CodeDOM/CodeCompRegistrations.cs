@@ -169,7 +169,7 @@ namespace TeldaVex.CodeDOM
             sb.AppendLine("interface").AppendLine();
             sb.AppendLine("procedure Register;").AppendLine();
             sb.AppendLine("resourcestring");
-            sb.AppendLine(string.Format("\t{0} = '{1}'", _palettePageVar, ParentUnit.TypeAssembly.PalettePage)).AppendLine();
+            sb.AppendLine(string.Format("\t{0} = '{1}';", _palettePageVar, ParentUnit.TypeAssembly.PalettePage)).AppendLine();
             sb.AppendLine("implementation");
             sb.AppendLine("uses");
             sb.AppendLine(string.Format("\t{0}, ", "Classes"));
