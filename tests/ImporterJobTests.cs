@@ -185,12 +185,22 @@ namespace Tests
         [Fact]
         public void GetCorLibTypeFindsTheWrappersOfEveryPart()
         {
-            // The library's types read through GetTypes() on Mono, across the parts in the build.
-            Assert.Equal(new[] { "Collections.ArrayList", "Data.DataTable", "Xml.XmlDocument", "Windows.Forms.Button", "ServiceModel.ServiceHost",
-                "Net.WebClient", "Collections.Generic.GenericList", "Collections.Generic.GenericDictionary" }.Select(n => "VallaRel." + n),
-                new[] { typeof(System.Collections.ArrayList), typeof(System.Data.DataTable), typeof(System.Xml.XmlDocument), typeof(System.Windows.Forms.Button),
-                    typeof(System.ServiceModel.ServiceHost), typeof(WebClient), typeof(List<int>), typeof(IDictionary<string, int>) }
-                .Select(t => General.GetCorLibType(t).FullName));
+            // The library's types read through GetTypes() on Mono, a type of each part in the build.
+            var parts = new Dictionary<Type, string>
+            {
+                { typeof(System.Collections.ArrayList), "Collections.ArrayList" }, { typeof(List<int>), "Collections.Generic.GenericList" },
+                { typeof(IDictionary<string, int>), "Collections.Generic.GenericDictionary" }, { typeof(System.Diagnostics.Process), "Diagnostics.Process" },
+                { typeof(System.Transactions.TransactionScope), "Transactions.TransactionScope" }, { typeof(System.Windows.Forms.Button), "Windows.Forms.Button" },
+                { typeof(System.Drawing.Pen), "Drawing.Pen" }, { typeof(System.Windows.DependencyObject), "Windows.DependencyObject" },
+                { typeof(System.Xaml.XamlXmlReader), "Xaml.XamlXmlReader" }, { typeof(System.ServiceModel.ServiceHost), "ServiceModel.ServiceHost" },
+                { typeof(System.IdentityModel.Tokens.SecurityToken), "IdentityModel.Tokens.SecurityToken" }, { typeof(WebClient), "Net.WebClient" },
+                { typeof(System.Web.HttpUtility), "Web.HttpUtility" }, { typeof(System.Data.DataTable), "Data.DataTable" },
+                { typeof(System.Xml.XmlDocument), "Xml.XmlDocument" }, { typeof(System.CodeDom.CodeTypeDeclaration), "CodeDom.CodeTypeDeclaration" },
+                { typeof(System.ComponentModel.Container), "ComponentModel.Container" }, { typeof(System.Configuration.ConfigurationManager), "Configuration.ConfigurationManager" },
+                { typeof(System.Security.Cryptography.SHA256Managed), "Security.Cryptography.SHA256Managed" },
+                { typeof(System.DirectoryServices.DirectoryEntry), "DirectoryServices.DirectoryEntry" },
+            };
+            Assert.Equal(parts.Values.Select(n => "VallaRel." + n), parts.Keys.Select(t => General.GetCorLibType(t).FullName));
             Assert.Null(General.GetCorLibType(typeof(int)));
             Assert.Null(General.GetCorLibType(typeof(Sample.Widget)));
         }
