@@ -23,27 +23,20 @@ namespace Tests
         [Fact]
         public void ReaderParsesAGraphThatTheWriterWritesBack()
         {
-            // Mono's System.Xaml fails once WindowsBase is loaded in the same domain, so the test
-            // runs in a domain of its own.
-            AppDomain domain = AppDomain.CreateDomain("xaml", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                domain.DoCallBack(ParseAndWrite);
-                Assert.Equal(new[] { "root", "leaf", "root", "leaf" }, (string[])domain.GetData("names"));
-            }
-            finally { AppDomain.Unload(domain); }
-        }
-
-        static void ParseAndWrite()
-        {
+            // Mono's default schema context reads every assembly of the domain and fails on
+            // WindowsBase, which it finds there once any test has used it: the reader and the writer
+            // take a context over the test's assemblies. Such a context resolves a clr-namespace
+            // name only for a type it has met, so it meets XamlNode first.
+            var context = new System.Xaml.XamlSchemaContext(new[] { typeof(XamlNode).Assembly, typeof(object).Assembly });
+            context.GetXamlType(typeof(XamlNode));
             var services = new XamlServices();
-            var root = (XamlNode)services.Load(new XamlXmlReader(new StringReader(Graph)));
+            var root = (XamlNode)services.Load(new XamlXmlReader(new StringReader(Graph), context));
 
             var text = new StringWriter();
-            var writer = new XamlXmlWriter(text, new System.Xaml.XamlSchemaContext());
-            services.Transform(new XamlObjectReader(root), writer.AsXamlWriter());
-            var again = (XamlNode)services.Parse(text.ToString());
-            AppDomain.CurrentDomain.SetData("names", new[] { root.Name, root.Nodes[0].Name, again.Name, again.Nodes[0].Name });
+            var writer = new XamlXmlWriter(text, context);
+            services.Transform(new XamlObjectReader(root, context), writer.AsXamlWriter());
+            var again = (XamlNode)services.Load(new XamlXmlReader(new StringReader(text.ToString()), context));
+            Assert.Equal(new[] { "root", "leaf", "root", "leaf" }, new[] { root.Name, root.Nodes[0].Name, again.Name, again.Nodes[0].Name });
         }
     }
 }
