@@ -14,6 +14,8 @@ namespace VallaRel
     {
         private readonly ConditionalWeakTable<object, ClrObject> m_sources = new ConditionalWeakTable<object, ClrObject>();
         private readonly ConditionalWeakTable<System.Type, ClrObject> m_staticSources = new ConditionalWeakTable<System.Type, ClrObject>();
+        private readonly ConditionalWeakTable<object, System.Collections.Generic.List<System.Tuple<string, System.Delegate, System.Delegate>>> m_handlers =
+            new ConditionalWeakTable<object, System.Collections.Generic.List<System.Tuple<string, System.Delegate, System.Delegate>>>();
 
         private ClrEventCallbacks() { }
 
@@ -79,6 +81,37 @@ namespace VallaRel
             ClrObject source;
             if (m_staticSources.TryGetValue(type, out source))
                 source.UnRegisterEventCallBack(eventName, aDelegate);
+        }
+
+        /// <summary>
+        /// Add_X(handler) subscribes a new framework delegate that calls the host's handler. It is
+        /// kept here under the event source (its type for a static event), the event name and the
+        /// handler, so that Remove_X can unsubscribe that same delegate: a new one equals nothing.
+        /// </summary>
+        public T KeepHandler<T>(string eventName, object target, System.Delegate handler, T subscribed) where T : class
+        {
+            var handlers = m_handlers.GetOrCreateValue(target);
+            lock (handlers)
+                handlers.Add(System.Tuple.Create(eventName, handler, (System.Delegate)(object)subscribed));
+            return subscribed;
+        }
+
+        /// <summary>
+        /// The delegate last kept for the handler on that event, now forgotten; where none was kept,
+        /// the one the caller made.
+        /// </summary>
+        public T TakeHandler<T>(string eventName, object target, System.Delegate handler, T made) where T : class
+        {
+            var handlers = m_handlers.GetOrCreateValue(target);
+            lock (handlers)
+                for (int i = handlers.Count - 1; i >= 0; i--)
+                    if (handlers[i].Item1 == eventName && Equals(handlers[i].Item2, handler))
+                    {
+                        T subscribed = (T)(object)handlers[i].Item3;
+                        handlers.RemoveAt(i);
+                        return subscribed;
+                    }
+            return made;
         }
     }
 }
