@@ -275,14 +275,14 @@ namespace TeldaVex.CodeDOM
                 if (ctName.FullName != null && ctName.FullName.Length >= 180)
                 {
                     List<string> lines = new List<string>();
-                    // Words are concatenated without re-inserting the space, and a chunk is closed
-                    // once it reaches 180 characters. A chunk over 250 is split once at 250, so
-                    // the second piece may still exceed 250.
+                    // Words are concatenated with the space re-inserted after each but the last, and
+                    // a chunk is closed once it reaches 180 characters. A chunk over 250 is split
+                    // once at 250, so the second piece may still exceed 250.
                     string[] words = ctName.FullName.Split(' ');
                     string tempLine = string.Empty;
                     for (int i = 0; i < words.Count(); i++)
                     {
-                        tempLine += words[i];
+                        tempLine += words[i] + (i < (words.Count() - 1) ? " " : string.Empty);
                         if (tempLine.Length >= 180)
                         {
                             if (tempLine.Length > 250)
