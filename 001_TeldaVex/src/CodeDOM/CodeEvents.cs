@@ -521,12 +521,12 @@ namespace TeldaVex.CodeDOM
                 }
                 else
                 {
-                    // In this branch i is still 0, so the argument is read from EventParams index
-                    // 0.
+                    // The event args follow the sender, so the argument is read from EventParams
+                    // index 1.
                     items.Append("\t").Append("evtArg").Append(" ").Append(":=").Append(" ")
                    .Append(dtype).Append("(")
                    .Append("TClrBaseObject").Append(".").Append("Create").Append("(").Append(
-                       String.Format("e.EventParams.GetValue({0})", i)).Append(")").Append(")")
+                       String.Format("e.EventParams.GetValue({0})", i + 1)).Append(")").Append(")")
                    .AppendLine(";");
                 }
             }
