@@ -157,9 +157,9 @@ namespace TeldaVex.CodeDOM
                 else
                     list.Add(string.Format("{0}{1}: {2}", optional, CodeUnit.GetMemberName(item.Name), paraName));
             }
-            // Brackets are omitted when there are no parameters, even if type parameters were
-            // listed.
-            return string.Format((includeBrackets && _list.Count > 0) ? "({0})" : "{0}", string.Join("; ", list));
+            // Brackets are omitted when nothing was listed, neither parameters nor type
+            // parameters.
+            return string.Format((includeBrackets && list.Count > 0) ? "({0})" : "{0}", string.Join("; ", list));
         }
 
         public string GetGenericParamTypeCode(MethodInfo method)
