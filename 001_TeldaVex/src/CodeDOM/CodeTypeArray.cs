@@ -90,12 +90,12 @@ namespace TeldaVex.CodeDOM
     }
     
     /// <summary>
-    /// Decides by counting '[' characters in the type name. For example, "Int32[,]" has one and is
-    /// one-dimensional here, while "Int32[][]" has two.
+    /// Decides by the array rank. For example, "Int32[,]" has rank two and is multi-dimensional
+    /// here, while "Int32[][]" has rank one.
     /// </summary>
     bool isNDimensionalArray()
     {
-      return (TypeInfo.Type.Name.ToCharArray().ToList().FindAll(fnd => fnd == '[').Count > 1);
+      return (TypeInfo.Type.GetArrayRank() > 1);
     }
 
     public override StringBuilder GenerateImplementation()
@@ -197,9 +197,9 @@ namespace TeldaVex.CodeDOM
 
     string GetDelphiArray()
     {
-      // The Integer index array is sized from the same '[' count, so 2 gives "array[0..1] of
+      // The Integer index array is sized from the array rank, so 2 gives "array[0..1] of
       // Integer".
-      int Dims = TypeInfo.Type.Name.ToCharArray().ToList().FindAll(fnd => fnd == '[').Count;
+      int Dims = TypeInfo.Type.GetArrayRank();
       return string.Format("{0} = array[0..{1}] of Integer;", _delphiArrayName, Dims - 1);
     }
 
@@ -372,7 +372,7 @@ end;
               
 function {0}.GetItem(AIndex: Integer): {1};
 begin
-  Result := {3}{4}Inherited GetValue(Index){5};
+  Result := {3}{4}Inherited GetValue(AIndex){5};
 end;
 
 procedure {0}.SetItem(AIndex: Integer; AValue: {1});
@@ -414,7 +414,7 @@ begin
   Inherited Create(ArrObj);
 end;
 ", 
-        GetCode, EvalE, EnumName;
+        GetCode, EvalE, EnumName, sValues = "", E1 = "";
 
       if (_elementType.IsEnum)
       {
@@ -431,12 +431,12 @@ end;
               
 function {0}.GetItem(Indices: {2}): {1};
 begin
-  Result := {5}(Inherited GetValue(TClrArrayHelper.CreateInstance('System.Int32', Indices)));
+  Result := {5}({6}Inherited GetValue(TClrArrayHelper.ToInt32Array(Indices))){7};
 end;
 
 procedure {0}.SetItem(Indices: {2}; AValue: {1});
 begin
-  inherited SetValue({4}, TClrArrayHelper.CreateInstance('System.Int32', Indices));
+  inherited SetValue({4}, TClrArrayHelper.ToInt32Array(Indices));
 end;
 ";
         EnumName = ParentUnit.GetEnumName(_elementType);
@@ -449,9 +449,11 @@ end;
         {
           GetCode = string.Format("T{0}", EnumName);
           EvalE = string.Format("{0}Values[AValue]", EnumName);
+          sValues = string.Format("OleEnumToOrd({0}Values, ", EnumName);
+          E1 = ")";
         }
 
-        return string.Format(Result, ClassName, _elementTypeName, _delphiArrayName, TypeFullName, EvalE, GetCode);
+        return string.Format(Result, ClassName, _elementTypeName, _delphiArrayName, TypeFullName, EvalE, GetCode, sValues, E1);
       }
       else if (_elementTypeInfo != null)
       {
