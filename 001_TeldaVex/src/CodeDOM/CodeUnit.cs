@@ -759,8 +759,10 @@ namespace TeldaVex.CodeDOM
             if (typeName.EndsWith("&"))
             {
                 typeName = typeName.Replace("&", "");
-                // Has no FullName check, unlike GetDataType.
-                type = type.Assembly.GetType(type.FullName.Replace("&", ""));
+                // With no FullName it falls back to "_ClrObject", as in GetDataType.
+                if (type.FullName != null)
+                    type = type.Assembly.GetType(type.FullName.Replace("&", ""));
+                else return "_ClrObject";
             }
 
             // Convert void type to empty string
@@ -843,7 +845,9 @@ namespace TeldaVex.CodeDOM
                     }
                 }
             }
-            Type _type = this.TypeAssembly.Assembly.GetType(type.FullName);
+            Type _type = null;
+            if (type.FullName != null)
+                _type = this.TypeAssembly.Assembly.GetType(type.FullName);
             if (_type != null)
             {
                 if (_type.IsPublic || _type.IsNestedPublic)
@@ -1079,6 +1083,13 @@ namespace TeldaVex.CodeDOM
 
             int evtNameRepeatCount = 0;
             string evtDefFormat = String.Format("T{0}", General.GetNonGenericName(eInfo.EventHandlerType.Name));
+            string tmpName = evtDefFormat;
+            while (_codeTypes.Find(fnd => fnd.ClassName.Equals(tmpName, StringComparison.CurrentCultureIgnoreCase)) != null)
+            {
+                evtNameRepeatCount++;
+                tmpName = tmpName + "_" + evtNameRepeatCount.ToString();
+            }
+            evtDefFormat = tmpName;
             string evtName = evtDefFormat;
 
 
