@@ -811,19 +811,21 @@ namespace TeldaVex
         /// </summary>
         private static Assembly LoadCNAssembly()
         {
-            // The embedded library is written to the temp folder only when no file exists there;
-            // an existing file is loaded as it is. Any failure is replaced by one generic
+            // The embedded library is written to the temp folder unless an identical file already
+            // exists there; a differing file is overwritten. Any failure is replaced by one generic
             // exception that does not carry the original as InnerException.
             try
             {
 
                 // Check For Existence Of The File
                 string fileName = Path.Combine(Path.GetTempPath(), "CNLibrary.lsm");
-                if (!File.Exists(fileName))
+                string rName = typeof(General).Namespace + ".VallaRel.dll";
+                if (!File.Exists(fileName) || !FileMatchesResource(fileName, rName))
                 {
-                    //File does Not exist, So Get A Refrerence To OUr Resource, 
+                    //File does Not exist or differs, So Get A Refrerence To OUr Resource, 
                     //Opern a FileStream And Write The Resource To It, Then Close It
-                    string rName = typeof(General).Namespace + ".VallaRel.dll";
+                    if (File.Exists(fileName))
+                        File.SetAttributes(fileName, FileAttributes.Normal);
 
 
                     //Get A Stream To The Resource In The assembly
@@ -850,6 +852,16 @@ namespace TeldaVex
             }
 
 
+        }
+
+        private static bool FileMatchesResource(string fileName, string rName)
+        {
+            using (Stream rStream = typeof(General).Assembly.GetManifestResourceStream(rName))
+            using (MemoryStream mStream = new MemoryStream())
+            {
+                rStream.CopyTo(mStream);
+                return File.ReadAllBytes(fileName).SequenceEqual(mStream.ToArray());
+            }
         }
 
         private static Assembly CNAssemblyResolve(object sender, ResolveEventArgs args)
