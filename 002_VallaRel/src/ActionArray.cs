@@ -439,7 +439,7 @@ namespace VallaRel
 		[DispId(34)]
 		public Int32 IndexOf(Action value)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			return System.Array.IndexOf((System.Action[])this._array,(System.Action)v);
 		}
 		/// <summary>
@@ -479,7 +479,7 @@ namespace VallaRel
 		[DispId(38)]
 		public Int32 LastIndexOf(Action value)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			return System.Array.LastIndexOf((System.Action[])this._array,(System.Action)v);
 		}
 		/// <summary>
@@ -531,7 +531,7 @@ namespace VallaRel
 		[DispId(43)]
 		public void SetValue(Action value, Int32 index)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,index);
 		}
 		/// <summary>
@@ -541,7 +541,7 @@ namespace VallaRel
 		[DispId(44)]
 		public void SetValue(Action value, Int64 index)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,index);
 		}
 		/// <summary>
@@ -551,7 +551,7 @@ namespace VallaRel
 		[DispId(45)]
 		public void SetValue(Action value, Int32Array indices)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,(Int32[])indices);
 		}
 		/// <summary>
@@ -561,7 +561,7 @@ namespace VallaRel
 		[DispId(46)]
 		public void SetValue(Action value, Int64Array indices)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,(Int64[])indices);
 		}
 		/// <summary>
@@ -571,7 +571,7 @@ namespace VallaRel
 		[DispId(47)]
 		public void SetValue(Action value, Int32 index1, Int32 index2)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,index1,index2);
 		}
 		/// <summary>
@@ -581,7 +581,7 @@ namespace VallaRel
 		[DispId(48)]
 		public void SetValue(Action value, Int64 index1, Int64 index2)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,index1,index2);
 		}
 		/// <summary>
@@ -591,7 +591,7 @@ namespace VallaRel
 		[DispId(49)]
 		public void SetValue(Action value, Int32 index1, Int32 index2, Int32 index3)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,index1,index2,index3);
 		}
 		/// <summary>
@@ -601,7 +601,7 @@ namespace VallaRel
 		[DispId(50)]
 		public void SetValue(Action value, Int64 index1, Int64 index2, Int64 index3)
 		{
-			System.Action v=delegate() {value.Invoke();};
+			System.Action v=value==null?null:new System.Action(value.Invoke);
 			this._array.SetValue(v,index1,index2,index3);
 		}
 		/// <summary>
