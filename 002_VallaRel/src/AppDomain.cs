@@ -34,6 +34,37 @@ namespace VallaRel
             _AppDomain = appDomain; 
         }
 
+        private static readonly System.Collections.Generic.Dictionary<System.Tuple<System.AppDomain, string, System.Delegate>, System.Collections.Generic.List<System.Delegate>> _EventWrappers =
+            new System.Collections.Generic.Dictionary<System.Tuple<System.AppDomain, string, System.Delegate>, System.Collections.Generic.List<System.Delegate>>();
+
+        private void StoreWrapper(string eventName, System.Delegate handler, System.Delegate wrapper)
+        {
+            var key = System.Tuple.Create(_AppDomain, eventName, handler);
+            lock (_EventWrappers)
+            {
+                System.Collections.Generic.List<System.Delegate> list;
+                if (!_EventWrappers.TryGetValue(key, out list))
+                    _EventWrappers[key] = list = new System.Collections.Generic.List<System.Delegate>();
+                list.Add(wrapper);
+            }
+        }
+
+        private System.Delegate TakeWrapper(string eventName, System.Delegate handler)
+        {
+            var key = System.Tuple.Create(_AppDomain, eventName, handler);
+            lock (_EventWrappers)
+            {
+                System.Collections.Generic.List<System.Delegate> list;
+                if (!_EventWrappers.TryGetValue(key, out list))
+                    return null;
+                System.Delegate wrapper = list[list.Count - 1];
+                list.RemoveAt(list.Count - 1);
+                if (list.Count == 0)
+                    _EventWrappers.Remove(key);
+                return wrapper;
+            }
+        }
+
         /// <summary>
         /// Null maps to null rather than to a wrapper around null. A caller's null check then gives
         /// the same answer on either side of the conversion.
@@ -198,10 +229,12 @@ namespace VallaRel
              // Each call subscribes a fresh lambda that converts the args to this library's
              // AssemblyLoadEventArgs before calling the handler. Adding the same handler twice
              // makes it fire twice per load.
-             _AppDomain.AssemblyLoad += (object sender, System.AssemblyLoadEventArgs args) =>
+             System.AssemblyLoadEventHandler wrapper = (object sender, System.AssemblyLoadEventArgs args) =>
                                               {
                                                   Event(sender, (AssemblyLoadEventArgs)args);
                                               };
+             StoreWrapper("AssemblyLoad", Event, wrapper);
+             _AppDomain.AssemblyLoad += wrapper;
             }
         }
 
@@ -210,10 +243,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.AssemblyLoad -= (object sender, System.AssemblyLoadEventArgs args) =>
-                                              {
-                                                  Event(sender, (AssemblyLoadEventArgs)args);
-                                              };
+             _AppDomain.AssemblyLoad -= (System.AssemblyLoadEventHandler) TakeWrapper("AssemblyLoad", Event);
             }
         }
 
@@ -262,10 +292,12 @@ namespace VallaRel
              // Resolve handlers return the value the runtime uses as the resolved assembly. The
              // lambda passes the handler's return value through unchanged, so a null result lets
              // resolution continue as unresolved.
-             _AppDomain.TypeResolve += (object sender, System.ResolveEventArgs args) =>
+             System.ResolveEventHandler wrapper = (object sender, System.ResolveEventArgs args) =>
                                               {
 			                                    return Event( sender, args );
                                               };
+             StoreWrapper("TypeResolve", Event, wrapper);
+             _AppDomain.TypeResolve += wrapper;
             }
         }
 
@@ -274,10 +306,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.TypeResolve -= (object sender, System.ResolveEventArgs args) =>
-                                              {
-			                                    return Event( sender, args );
-                                              };
+             _AppDomain.TypeResolve -= (System.ResolveEventHandler) TakeWrapper("TypeResolve", Event);
             }
         }
 
@@ -310,10 +339,12 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.ResourceResolve += (object sender, System.ResolveEventArgs args) =>
+             System.ResolveEventHandler wrapper = (object sender, System.ResolveEventArgs args) =>
                                               {
 			                                    return Event( sender, args );
                                               };
+             StoreWrapper("ResourceResolve", Event, wrapper);
+             _AppDomain.ResourceResolve += wrapper;
             }
         }
 
@@ -322,10 +353,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.ResourceResolve -= (object sender, System.ResolveEventArgs args) =>
-                                              {
-			                                    return Event( sender, args );
-                                              };
+             _AppDomain.ResourceResolve -= (System.ResolveEventHandler) TakeWrapper("ResourceResolve", Event);
             }
         }
 
@@ -358,10 +386,12 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.AssemblyResolve += (object sender, System.ResolveEventArgs args) =>
+             System.ResolveEventHandler wrapper = (object sender, System.ResolveEventArgs args) =>
                                               {
 			                                    return Event( sender, args );
                                               };
+             StoreWrapper("AssemblyResolve", Event, wrapper);
+             _AppDomain.AssemblyResolve += wrapper;
             }
         }
 
@@ -370,10 +400,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.AssemblyResolve -= (object sender, System.ResolveEventArgs args) =>
-                                              {
-			                                    return Event( sender, args );
-                                              };
+             _AppDomain.AssemblyResolve -= (System.ResolveEventHandler) TakeWrapper("AssemblyResolve", Event);
             }
         }
 
@@ -406,10 +433,12 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.ReflectionOnlyAssemblyResolve += (object sender, System.ResolveEventArgs args) =>
+             System.ResolveEventHandler wrapper = (object sender, System.ResolveEventArgs args) =>
                                               {
 			                                    return Event( sender, args );
                                               };
+             StoreWrapper("ReflectionOnlyAssemblyResolve", Event, wrapper);
+             _AppDomain.ReflectionOnlyAssemblyResolve += wrapper;
             }
         }
 
@@ -418,10 +447,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.ReflectionOnlyAssemblyResolve -= (object sender, System.ResolveEventArgs args) =>
-                                              {
-			                                    return Event( sender, args );
-                                              };
+             _AppDomain.ReflectionOnlyAssemblyResolve -= (System.ResolveEventHandler) TakeWrapper("ReflectionOnlyAssemblyResolve", Event);
             }
         }
 
@@ -454,10 +480,12 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.ProcessExit += (object sender, System.EventArgs e) =>
+             System.EventHandler wrapper = (object sender, System.EventArgs e) =>
                                               {
                                                   Event(sender, e);
                                               };
+             StoreWrapper("ProcessExit", Event, wrapper);
+             _AppDomain.ProcessExit += wrapper;
             }
         }
 
@@ -466,10 +494,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.ProcessExit -= (object sender, System.EventArgs e) =>
-                                              {
-                                                  Event(sender, e);
-                                              };
+             _AppDomain.ProcessExit -= (System.EventHandler) TakeWrapper("ProcessExit", Event);
             }
         }
 
@@ -502,10 +527,12 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.DomainUnload += (object sender, System.EventArgs e) =>
+             System.EventHandler wrapper = (object sender, System.EventArgs e) =>
                                               {
                                                   Event(sender, e);
                                               };
+             StoreWrapper("DomainUnload", Event, wrapper);
+             _AppDomain.DomainUnload += wrapper;
             }
         }
 
@@ -514,10 +541,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.DomainUnload -= (object sender, System.EventArgs e) =>
-                                              {
-                                                  Event(sender, e);
-                                              };
+             _AppDomain.DomainUnload -= (System.EventHandler) TakeWrapper("DomainUnload", Event);
             }
         }
 
@@ -550,10 +574,12 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.UnhandledException += (object sender, System.UnhandledExceptionEventArgs e) =>
+             System.UnhandledExceptionEventHandler wrapper = (object sender, System.UnhandledExceptionEventArgs e) =>
                                               {
                                                   Event(sender, e);
                                               };
+             StoreWrapper("UnhandledException", Event, wrapper);
+             _AppDomain.UnhandledException += wrapper;
             }
         }
 
@@ -562,10 +588,7 @@ namespace VallaRel
         {
             if (Event != null)
             {
-             _AppDomain.UnhandledException -= (object sender, System.UnhandledExceptionEventArgs e) =>
-                                              {
-                                                  Event(sender, e);
-                                              };
+             _AppDomain.UnhandledException -= (System.UnhandledExceptionEventHandler) TakeWrapper("UnhandledException", Event);
             }
         }
 
@@ -886,13 +909,9 @@ namespace VallaRel
         [DispId(109)]
         public void DoCallBack(CrossAppDomainDelegate callBackDelegate)
         {
-            // The delegate is captured in a new CrossAppDomainDelegate lambda rather than passed
-            // directly. The runtime invokes that lambda inside the target domain, which then calls
-            // the caller's delegate.
-            _AppDomain.DoCallBack(() =>
-                                      {
-                                          callBackDelegate();
-                                      });
+            // The caller's delegate is passed through its Invoke, with no closure around it, so it
+            // marshals to the target domain. The runtime invokes it there.
+            _AppDomain.DoCallBack(callBackDelegate.Invoke);
         }
 
         [DispId(110)]
