@@ -55,11 +55,21 @@ namespace VallaRel
 		[DispId(9)]
 		public AppDomain CreateDomain(string friendlyName, VallaRel.Security.Policy.Evidence securityInfo, string appBasePath, string appRelativeSearchPath, bool shadowCopyFiles,
 			AppDomainInitializer adInit, StringArray adInitArgs) {
-			// The lambda is the initializer that runs in the new domain; it wraps the string array
-			// back into StringArray before calling adInit.
-			return (AppDomain)System.AppDomain.CreateDomain(friendlyName, (System.Security.Policy.Evidence)securityInfo, appBasePath, appRelativeSearchPath, shadowCopyFiles,
-				(args => adInit((StringArray)args)), (string[])adInitArgs);
+			// The runtime takes only a static method as initializer, so the domain is made first and
+			// the thunk runs adInit there; it wraps the string array back into StringArray.
+			System.AppDomain domain = System.AppDomain.CreateDomain(friendlyName, (System.Security.Policy.Evidence)securityInfo, appBasePath, appRelativeSearchPath, shadowCopyFiles);
+			domain.DoCallBack(new InitializerThunk(adInit, (string[])adInitArgs).Invoke);
+			return (AppDomain)domain;
 		}
 		#endregion
+
+		[System.Serializable]
+		private sealed class InitializerThunk
+		{
+			private readonly AppDomainInitializer adInit;
+			private readonly string[] args;
+			public InitializerThunk(AppDomainInitializer adInit, string[] args) { this.adInit = adInit; this.args = args; }
+			public void Invoke() { adInit((StringArray)args); }
+		}
 	}
 }
