@@ -260,13 +260,13 @@ namespace VallaRel
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone shares the same inner array;
-        /// writes through either show in both.
+        /// The clone wraps a shallow copy of the inner array, so element writes through one do not
+        /// show in the other.
         /// </summary>
         [DispId(14)]
         public AttributeArray Clone()
         {
-            return (AttributeArray)this.MemberwiseClone();
+            return new AttributeArray((System.Attribute[])_array.Clone());
         }
 
         /// <summary>
