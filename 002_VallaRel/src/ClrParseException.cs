@@ -68,12 +68,12 @@ namespace VallaRel
             }
 
             /// <summary>
-            /// Yields the wrapped inner exception, not this object, so converting back through the
-            /// other operator needs an unwrap that gives a ClrParseException.
+            /// Wraps this object, not the inner exception, so converting back through the other
+            /// operator unwraps to a ClrParseException and keeps the position.
             /// </summary>
             public static implicit operator ClrObject(ClrParseException arithmeticException)
             {
-                return (arithmeticException != null) ? VallaRel.Common.ClrUtils.AsClrObject(arithmeticException._ParseException) : null;
+                return (arithmeticException != null) ? new VallaRel.ClrObject(arithmeticException, false) : null;
             }
 
             /// <summary>
