@@ -119,9 +119,11 @@ namespace VallaRel
 
                 if (includeOtherFilesInDir)
                 {
-                    foreach (string file in GetFiles(Path.GetDirectoryName(WsdlPath), WsdlExtensions, SearchOption.TopDirectoryOnly))
+                    string dir = Path.GetDirectoryName(WsdlPath);
+                    foreach (string file in GetFiles(string.IsNullOrEmpty(dir) ? "." : dir, WsdlExtensions, SearchOption.TopDirectoryOnly))
                     {
-                        this.AddWsdlPath(file, false);
+                        if (!string.Equals(Path.GetFullPath(file), Path.GetFullPath(WsdlPath), StringComparison.OrdinalIgnoreCase))
+                            this.AddWsdlPath(file, false);
                     }
                 }
             }
