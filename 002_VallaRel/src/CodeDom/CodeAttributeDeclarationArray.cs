@@ -208,7 +208,7 @@ namespace VallaRel.CodeDom
 		 [System.Runtime.InteropServices.DispId( 14 )]
 		 public CodeAttributeDeclarationArray Clone( )
 		 {
-			  return (CodeAttributeDeclarationArray)MemberwiseClone( );
+			  return new CodeAttributeDeclarationArray( (System.CodeDom.CodeAttributeDeclaration[])_array?.Clone( ) );
 		 }
 
 		 /// <summary>
