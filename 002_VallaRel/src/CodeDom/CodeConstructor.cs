@@ -22,6 +22,37 @@ namespace VallaRel.CodeDom
 		/// </summary>
 		private System.CodeDom.CodeConstructor public__CodeConstructor;
 
+		private readonly System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>>> eventForwarders = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>>>();
+
+		private void RememberForwarder(string eventName, EventHandler handler, System.EventHandler forwarder)
+		{
+			System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>> list;
+			if (!eventForwarders.TryGetValue(eventName, out list))
+			{
+				list = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>>();
+				eventForwarders[eventName] = list;
+			}
+			list.Add(new System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>(handler, forwarder));
+		}
+
+		private System.EventHandler TakeForwarder(string eventName, EventHandler handler)
+		{
+			System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>> list;
+			if (eventForwarders.TryGetValue(eventName, out list))
+			{
+				for (int i = list.Count - 1; i >= 0; i--)
+				{
+					if (list[i].Key.Equals(handler))
+					{
+						System.EventHandler forwarder = list[i].Value;
+						list.RemoveAt(i);
+						return forwarder;
+					}
+				}
+			}
+			return null;
+		}
+
 
 
 		public CodeConstructor(System.CodeDom.CodeConstructor codeConstructor)
@@ -268,12 +299,14 @@ namespace VallaRel.CodeDom
 
 				// Each call adds a new forwarding lambda, so adding the same host handler twice
 				// makes it run twice per event.
-				public__CodeConstructor.PopulateParameters += new System.EventHandler(((object sender, System.EventArgs e) => 
+				System.EventHandler forwarder = new System.EventHandler(((object sender, System.EventArgs e) => 
 				{
 					// The CodeDom EventArgs is converted to the wrapper EventArgs before the host
 					// handler sees it; the sender is passed through unconverted.
 					Event.Invoke(sender, (VallaRel.EventArgs)e);
 				}));
+				RememberForwarder("PopulateParameters", Event, forwarder);
+				public__CodeConstructor.PopulateParameters += forwarder;
 			}
 		}
 
@@ -283,10 +316,7 @@ namespace VallaRel.CodeDom
 			if (Event != null)
 			{
 
-				public__CodeConstructor.PopulateParameters -= new System.EventHandler(((object sender, System.EventArgs e) =>
-				{
-					Event.Invoke(sender, (VallaRel.EventArgs)e);
-				}));
+				public__CodeConstructor.PopulateParameters -= TakeForwarder("PopulateParameters", Event);
 			}
 		}
 
@@ -332,10 +362,12 @@ namespace VallaRel.CodeDom
 			if (Event != null)
 			{
 
-				public__CodeConstructor.PopulateStatements += new System.EventHandler(((object sender, System.EventArgs e) => 
+				System.EventHandler forwarder = new System.EventHandler(((object sender, System.EventArgs e) => 
 				{
 					Event.Invoke(sender, (VallaRel.EventArgs)e);
 				}));
+				RememberForwarder("PopulateStatements", Event, forwarder);
+				public__CodeConstructor.PopulateStatements += forwarder;
 			}
 		}
 
@@ -345,10 +377,7 @@ namespace VallaRel.CodeDom
 			if (Event != null)
 			{
 
-				public__CodeConstructor.PopulateStatements -= new System.EventHandler(((object sender, System.EventArgs e) =>
-				{
-					Event.Invoke(sender, (VallaRel.EventArgs)e);
-				}));
+				public__CodeConstructor.PopulateStatements -= TakeForwarder("PopulateStatements", Event);
 			}
 		}
 
@@ -388,10 +417,12 @@ namespace VallaRel.CodeDom
 			if (Event != null)
 			{
 
-				public__CodeConstructor.PopulateImplementationTypes += new System.EventHandler(((object sender, System.EventArgs e) => 
+				System.EventHandler forwarder = new System.EventHandler(((object sender, System.EventArgs e) => 
 				{
 					Event.Invoke(sender, (VallaRel.EventArgs)e);
 				}));
+				RememberForwarder("PopulateImplementationTypes", Event, forwarder);
+				public__CodeConstructor.PopulateImplementationTypes += forwarder;
 			}
 		}
 
@@ -401,10 +432,7 @@ namespace VallaRel.CodeDom
 			if (Event != null)
 			{
 
-				public__CodeConstructor.PopulateImplementationTypes -= new System.EventHandler(((object sender, System.EventArgs e) =>
-				{
-					Event.Invoke(sender, (VallaRel.EventArgs)e);
-				}));
+				public__CodeConstructor.PopulateImplementationTypes -= TakeForwarder("PopulateImplementationTypes", Event);
 			}
 		}
 
