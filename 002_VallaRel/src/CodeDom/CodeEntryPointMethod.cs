@@ -15,6 +15,37 @@ namespace VallaRel.CodeDom
 	{
 		private System.CodeDom.CodeEntryPointMethod _CodeEntryPointMethod;
 
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<System.CodeDom.CodeEntryPointMethod, System.Collections.Generic.List<System.Tuple<string, VallaRel.EventHandler, System.EventHandler>>> _EventHandlers = new System.Runtime.CompilerServices.ConditionalWeakTable<System.CodeDom.CodeEntryPointMethod, System.Collections.Generic.List<System.Tuple<string, VallaRel.EventHandler, System.EventHandler>>>();
+
+		private System.EventHandler KeepHandler(string eventName, VallaRel.EventHandler Event)
+		{
+			System.EventHandler handler = (sender, e) => Event(sender, e);
+			var handlers = _EventHandlers.GetOrCreateValue(_CodeEntryPointMethod);
+			lock (handlers)
+			{
+				handlers.Add(System.Tuple.Create(eventName, Event, handler));
+			}
+			return handler;
+		}
+
+		private System.EventHandler TakeHandler(string eventName, VallaRel.EventHandler Event)
+		{
+			var handlers = _EventHandlers.GetOrCreateValue(_CodeEntryPointMethod);
+			lock (handlers)
+			{
+				for (int i = handlers.Count - 1; i >= 0; i--)
+				{
+					if (handlers[i].Item1 == eventName && handlers[i].Item2.Equals(Event))
+					{
+						System.EventHandler handler = handlers[i].Item3;
+						handlers.RemoveAt(i);
+						return handler;
+					}
+				}
+			}
+			return null;
+		}
+
 		/// <summary>
 		/// The instance is stored as given, with no copy and no null check; a null here fails only
 		/// when a member is first used.
@@ -250,9 +281,9 @@ namespace VallaRel.CodeDom
 		{
 			if (Event != null)
 			{
-                // Each subscription adds a new lambda; nothing keeps it, so it can only be removed
-                // by clearing the event.
-                _CodeEntryPointMethod.PopulateParameters += (sender, e) => Event(sender, e);
+                // Each subscription adds a new lambda; it is kept against the wrapped instance so
+                // it can be removed later.
+                _CodeEntryPointMethod.PopulateParameters += KeepHandler("PopulateParameters", Event);
 			}
 		}
 
@@ -260,9 +291,8 @@ namespace VallaRel.CodeDom
 		{
 			if (Event != null)
 			{
-                // This lambda is a new instance that was never added, so the -= does not find a
-                // match and the earlier handler stays subscribed.
-                _CodeEntryPointMethod.PopulateParameters -= (sender, e) => Event(sender, e);
+                // The lambda kept when the handler was added is the one removed.
+                _CodeEntryPointMethod.PopulateParameters -= TakeHandler("PopulateParameters", Event);
 			}
 		}
 
@@ -298,7 +328,7 @@ namespace VallaRel.CodeDom
 		{
 			if (Event != null)
 			{
-                _CodeEntryPointMethod.PopulateStatements += (sender, e) => Event(sender, e);
+                _CodeEntryPointMethod.PopulateStatements += KeepHandler("PopulateStatements", Event);
 			}
 		}
 
@@ -306,7 +336,7 @@ namespace VallaRel.CodeDom
 		{
 			if (Event != null)
 			{
-				_CodeEntryPointMethod.PopulateStatements -= (sender, e) => Event(sender, e);
+				_CodeEntryPointMethod.PopulateStatements -= TakeHandler("PopulateStatements", Event);
 			}
 		}
 
@@ -334,7 +364,7 @@ namespace VallaRel.CodeDom
 		{
 			if (Event != null)
 			{
-                _CodeEntryPointMethod.PopulateImplementationTypes += (sender, e) => Event(sender, e);
+                _CodeEntryPointMethod.PopulateImplementationTypes += KeepHandler("PopulateImplementationTypes", Event);
 			}
 		}
 
@@ -342,7 +372,7 @@ namespace VallaRel.CodeDom
 		{
 			if (Event != null)
 			{
-                _CodeEntryPointMethod.PopulateImplementationTypes -= (sender, e) => Event(sender, e);
+                _CodeEntryPointMethod.PopulateImplementationTypes -= TakeHandler("PopulateImplementationTypes", Event);
 			}
 		}
 
