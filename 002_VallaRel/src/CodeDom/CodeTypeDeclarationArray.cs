@@ -235,10 +235,10 @@ namespace VallaRel.CodeDom
 		[DispId(14)]
 		public VallaRel.CodeDom.CodeTypeDeclarationArray Clone()
 		{
-			// MemberwiseClone copies only this wrapper, so the clone shares the same underlying
-			// array and writes through either one show in both. Use Copy or CopyTo for an
-			// independent copy of the elements.
+			// MemberwiseClone copies only this wrapper, so the underlying array is cloned as well;
+			// the clone gets its own array, while the elements themselves are still shared.
 			var result = (VallaRel.CodeDom.CodeTypeDeclarationArray)(this.MemberwiseClone());
+			result._array = _array == null ? null : (System.CodeDom.CodeTypeDeclaration[])(_array.Clone());
 			return  result;
 		}
 
