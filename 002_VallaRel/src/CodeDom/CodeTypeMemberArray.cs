@@ -8,8 +8,8 @@ namespace VallaRel.CodeDom
 {
     /// <summary>
     /// Wraps a CodeTypeMember[] so scripting and COM clients can call the System.Array operations
-    /// on it by DispId. Every member reads or writes the one array held in _array, and nothing here
-    /// copies it.
+    /// on it by DispId. Every member reads or writes the one array held in _array, and apart from
+    /// Clone nothing here copies it.
     /// </summary>
     public class CodeTypeMemberArray : IClrObject
     {
@@ -218,13 +218,13 @@ namespace VallaRel.CodeDom
         }
     
         /// <summary>
-        /// MemberwiseClone is shallow. The copy shares the same _array, so changes made through
-        /// either wrapper show in both.
+        /// The copy gets its own shallow copy of _array, so changes made through one wrapper do
+        /// not show in the other. The elements themselves are still shared.
         /// </summary>
         [DispId(14)]
         public  CodeTypeMemberArray Clone()
         {
-            return (CodeTypeMemberArray)MemberwiseClone();
+            return new CodeTypeMemberArray((System.CodeDom.CodeTypeMember[])_array.Clone());
         }
     
         /// <summary>
