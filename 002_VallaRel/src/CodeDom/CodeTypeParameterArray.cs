@@ -168,7 +168,7 @@ namespace VallaRel.CodeDom
 
         [System.Runtime.InteropServices.DispId(14)]
         public VallaRel.CodeDom.CodeTypeParameterArray Clone()
-        { return (VallaRel.CodeDom.CodeTypeParameterArray)(MemberwiseClone()); } 
+        { return new VallaRel.CodeDom.CodeTypeParameterArray((System.CodeDom.CodeTypeParameter[])_array.Clone()); } 
 
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)
