@@ -167,9 +167,9 @@ namespace VallaRel.CodeDom.Compiler
         [DispId(14)]
         public CompilerErrorArray Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and this instance share one
-            // array; writes through either are seen by both.
-            return (CompilerErrorArray)MemberwiseClone();
+            // The clone gets its own array holding the same element references, so sorting,
+            // clearing or setting elements through one is not seen by the other.
+            return new CompilerErrorArray((System.CodeDom.Compiler.CompilerError[])_array.Clone());
         }
 
         [DispId(15)]
