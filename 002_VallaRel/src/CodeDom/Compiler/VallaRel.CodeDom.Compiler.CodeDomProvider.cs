@@ -17,6 +17,10 @@ namespace VallaRel.CodeDom.Compiler
 		/// </summary>
 		private System.CodeDom.Compiler.CodeDomProvider _CodeDomProvider;
 		/// <summary>
+		/// Handlers passed to Add_Disposed, each paired with the lambda attached for it.
+		/// </summary>
+		private System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>> _DisposedHandlers = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>>();
+		/// <summary>
 		/// Underlying Constructor
 		/// </summary>
 		public CodeDomProvider(System.CodeDom.Compiler.CodeDomProvider codeDomProvider)
@@ -131,12 +135,14 @@ namespace VallaRel.CodeDom.Compiler
 			// and arguments to the handler, so each call adds one more subscription.
 			if (Event != null)
 			{
-				// The subscription lasts as long as the provider, and it keeps the handler alive
-				// until then.
-				_CodeDomProvider.Disposed += (System.Object sender, System.EventArgs e)=>
+				// The subscription lasts until Remove_Disposed detaches it, and it keeps the handler
+				// alive until then.
+				System.EventHandler handler = (System.Object sender, System.EventArgs e)=>
 				{
 					Event(sender, (EventArgs)e);
 				};
+				_DisposedHandlers.Add(new System.Collections.Generic.KeyValuePair<EventHandler, System.EventHandler>(Event, handler));
+				_CodeDomProvider.Disposed += handler;
 			}
 		}
 
@@ -148,10 +154,15 @@ namespace VallaRel.CodeDom.Compiler
 		{
 			if (Event != null)
 			{
-				_CodeDomProvider.Disposed -= (System.Object sender, System.EventArgs e)=>
+				for (int i = _DisposedHandlers.Count - 1; i >= 0; i--)
 				{
-					Event(sender, (EventArgs)e);
-				};
+					if (_DisposedHandlers[i].Key.Equals(Event))
+					{
+						_CodeDomProvider.Disposed -= _DisposedHandlers[i].Value;
+						_DisposedHandlers.RemoveAt(i);
+						break;
+					}
+				}
 			}
 		}
 
