@@ -231,13 +231,14 @@ namespace VallaRel.CodeDom
 	
 			
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone wraps the same array instance.
-		/// Changes made through either wrapper show in both.
+		/// MemberwiseClone copies only the field, so the array is copied too and the clone wraps
+		/// its own array instance. The elements themselves are shared, not copied.
 		/// </summary>
 		[DispId(14)]
 		public CodeNamespaceImportArray Clone()
 		{
 			CodeNamespaceImportArray ret = (CodeNamespaceImportArray) MemberwiseClone();
+			ret._array = (System.CodeDom.CodeNamespaceImport[]) _array.Clone();
 			return ret;
 		}
 	
