@@ -338,9 +338,9 @@ namespace VallaRel.Collections.Concurrent
         [System.Runtime.InteropServices.DispIdAttribute(32)]
         public void CopyTo(GenericArray array, Int32 index)
         {
-            // The target array is declared as T[]. The GenericArray is passed as given, so it must
-            // convert to that type for the overload to bind.
-            _instance.InvokeMethod("CopyTo", ClrUtils.CreateTypeArray(_t.MakeArrayType(), typeof(Int32)), new Object[] { array, index });
+            // The target array is declared as T[]. The GenericArray is unwrapped first, so the
+            // underlying typed array reaches the overload.
+            _instance.InvokeMethod("CopyTo", ClrUtils.CreateTypeArray(_t.MakeArrayType(), typeof(Int32)), new Object[] { ClrUtils.UnwrapObject(array), index });
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(33)]
@@ -370,7 +370,7 @@ namespace VallaRel.Collections.Concurrent
         [System.Runtime.InteropServices.DispIdAttribute(37)]
         public bool Equals(ClrObject obj)
         {
-            return _instance.InvokeMethod<Boolean>("Equals", ClrUtils.CreateTypeArray(typeof(Object)), new Object[] { obj });
+            return _instance.InvokeMethod<Boolean>("Equals", ClrUtils.CreateTypeArray(typeof(Object)), new Object[] { ClrUtils.UnwrapObject(obj) });
         }
         [System.Runtime.InteropServices.DispIdAttribute(38)]
         public override int GetHashCode()
