@@ -98,7 +98,7 @@ namespace VallaRel.Collections.Concurrent
         {
             _instance.InvokeMethod("CopyTo",
             ClrUtils.CreateTypeArray(_t.MakeArrayType(), typeof(int)),
-            new object[] { array, index });
+            new object[] { ClrUtils.UnwrapObject(array), index });
         }
 
         [DispId(2)]
