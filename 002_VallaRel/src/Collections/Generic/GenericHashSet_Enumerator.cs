@@ -117,11 +117,11 @@ namespace VallaRel.Collections.Generic
         [DispId(6)]
         public bool Equals(ClrObject obj)
         {
-            // Here the ClrObject is passed without unwrapping, so it is compared against the
-            // struct as is.
+            // Here the ClrObject is unwrapped, so its underlying value is compared against the
+            // struct.
             return _instance.InvokeMethod<bool>("Equals",
                 ClrUtils.CreateTypeArray(typeof(object)),
-                obj);
+                ClrUtils.UnwrapObject(obj));
         }
 
         [DispId(7)]
@@ -150,9 +150,9 @@ namespace VallaRel.Collections.Generic
         [DispId(10)]
         public ValueType AsValueType()
         {
-            // The inner ClrObject is passed here, unlike the sibling As methods, which pass
+            // The unwrapped object is passed here, like the sibling As methods, which pass
             // Unwrap().
-            return ClrUtils.Wrap<ValueType>(_instance);
+            return ClrUtils.Wrap<ValueType>(Unwrap());
         }
 
         /// <summary>
