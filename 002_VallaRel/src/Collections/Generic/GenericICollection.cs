@@ -58,7 +58,20 @@ namespace VallaRel.Collections.Generic
 			_instance = ClrUtils.AsClrObject(genericObject);
 			// T is cached once here and used to pick every typed overload, so it must match the
 			// element type of the collection.
-			_t = type.GetGenericArguments()[0];
+			_t = null;
+			foreach (System.Type iface in type.GetInterfaces())
+			{
+				if (iface.IsGenericType &&
+					iface.GetGenericTypeDefinition() == typeof(System.Collections.Generic.ICollection<>))
+				{
+					_t = iface.GetGenericArguments()[0];
+					break;
+				}
+			}
+			if (_t == null)
+			{
+				_t = type.GetGenericArguments()[0];
+			}
 		}
 
 		/// <summary>
