@@ -40,9 +40,10 @@ namespace VallaRel.Collections.Generic
             }
 
             _instance = Common.ClrUtils.AsClrObject(tempGenericObject);
-            // The first generic argument is taken as the element type, whether the type was
-            // validated directly or through its base.
-            _t = (Type)type.GetGenericArguments()[0];
+            // The element type is taken from the IEnumerable<> interface the type implements,
+            // whether the type was validated directly or through its base.
+            System.Type enumerableType = System.Array.Find(type.GetInterfaces(), i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>));
+            _t = (Type)(enumerableType ?? type).GetGenericArguments()[0];
         }
 
         public static implicit operator GenericIEnumerable(ClrObject rObject)
