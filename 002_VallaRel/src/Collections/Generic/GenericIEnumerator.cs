@@ -40,15 +40,27 @@ namespace VallaRel.Collections.Generic
                 }
             }
 
-            // The check runs on the possibly replaced base type, and T below is read from that
-            // same type.
+            // The check runs on the possibly replaced base type, and T below is read from the
+            // enumerator interface of that same type.
             if (!ClrUtils.ValidateGenericType(type, typeof(System.Collections.Generic.IEnumerator<>)))
             {
                 throw new ApplicationException("Object is not of generic type 'System.Collections.Generic.IEnumerator<>'");
             }
 
             _instance = ClrUtils.AsClrObject(o);
-            _t = (Type)type.GetGenericArguments()[0];
+            _t = GetEnumeratorElementType(type);
+        }
+
+        private static Type GetEnumeratorElementType(System.Type type)
+        {
+            foreach (System.Type i in type.GetInterfaces())
+            {
+                if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerator<>))
+                {
+                    return i.GetGenericArguments()[0];
+                }
+            }
+            return type.GetGenericArguments()[0];
         }
 
         public static implicit operator GenericIEnumerator(ClrObject rObject)
