@@ -55,8 +55,26 @@ namespace VallaRel.Collections.Generic
 			}
 			// initialize the internal members
 			_instance = ClrUtils.AsClrObject(genericObject);
-			// T is the first generic argument of the validated type.
-			_t = type.GetGenericArguments()[0];
+			// T is the element type of the implemented IReadOnlyCollection<>.
+			_t = GetReadOnlyCollectionElementType(type) ?? type.GetGenericArguments()[0];
+		}
+
+		// Returns the element type of the IReadOnlyCollection<> implemented by type, or null.
+		private static Type GetReadOnlyCollectionElementType(System.Type type)
+		{
+			System.Type definition = typeof(System.Collections.Generic.IReadOnlyCollection<>);
+			if (type.IsGenericType && type.GetGenericTypeDefinition() == definition)
+			{
+				return type.GetGenericArguments()[0];
+			}
+			foreach (System.Type iface in type.GetInterfaces())
+			{
+				if (iface.IsGenericType && iface.GetGenericTypeDefinition() == definition)
+				{
+					return iface.GetGenericArguments()[0];
+				}
+			}
+			return null;
 		}
 
 		/// <summary>
