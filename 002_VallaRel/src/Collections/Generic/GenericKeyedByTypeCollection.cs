@@ -182,8 +182,8 @@ namespace VallaRel.Collections.Generic
         public object this[int index]
         {
             // The positional indexer is chosen by the parameter type list given here.
-            get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(System.Type), typeof(int)), (object)new object[] { index }); }
-            set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(System.Type), typeof(int)), value, (ObjectArray)new object[] { index }); }
+            get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(int)), (object)new object[] { index }); }
+            set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(int)), value, (ObjectArray)new object[] { index }); }
         }
 
         private void CreateGenericKeyedByTypeCollection(Type t, params object[] args)
