@@ -179,10 +179,10 @@ namespace VallaRel.Collections.Generic
         [DispId(6)]
         public object this[int index]
         {
-            // Both parameter types are listed so the int-index overload is selected, not the keyed
+            // The int parameter type is listed so the int-index overload is selected, not the keyed
             // one.
-            get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(_t1, typeof(int)), (object)new object[] { index }); }
-            set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(_t1, typeof(int)), value, (ObjectArray)new object[] { index }); }
+            get { return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(int)), (object)new object[] { index }); }
+            set { _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(int)), value, (ObjectArray)new object[] { index }); }
         }
 
         [DispId(7)]
