@@ -228,11 +228,11 @@ namespace VallaRel.Collections.ObjectModel
         {
             get
             {
-                return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(_t1, typeof(int)), new object[] { index });
+                return _instance.GetPropertyValue<object>("Item", ClrUtils.CreateTypeArray(typeof(int)), new object[] { index });
             }
             set
             {
-                _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(_t1, typeof(int)), value, new object[] { index });
+                _instance.SetPropertyValue("Item", ClrUtils.CreateTypeArray(typeof(int)), value, new object[] { index });
             }
         }
 
