@@ -13,6 +13,8 @@ namespace VallaRel.Collections.Specialized
    public class INotifyCollectionChanged : IClrObject
    {
       private System.Collections.Specialized.INotifyCollectionChanged _INotifyCollectionChanged;
+      private readonly System.Collections.Generic.Dictionary<NotifyCollectionChangedEventHandler, System.Collections.Generic.List<System.Collections.Specialized.NotifyCollectionChangedEventHandler>> _CollectionChangedHandlers =
+         new System.Collections.Generic.Dictionary<NotifyCollectionChangedEventHandler, System.Collections.Generic.List<System.Collections.Specialized.NotifyCollectionChangedEventHandler>>();
 
       public INotifyCollectionChanged(System.Collections.Specialized.INotifyCollectionChanged iNotifyCollectionChanged)
       {
@@ -47,27 +49,49 @@ namespace VallaRel.Collections.Specialized
          // A null handler is ignored. Each call subscribes a new anonymous delegate that converts
          // the event args to the wrapper type before calling the host.
          if (Event != null)
-            _INotifyCollectionChanged.CollectionChanged += new System.Collections.Specialized.NotifyCollectionChangedEventHandler(
+         {
+            System.Collections.Specialized.NotifyCollectionChangedEventHandler handler = new System.Collections.Specialized.NotifyCollectionChangedEventHandler(
                                                                                   delegate(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
                                                                                   {
                                                                                      Event(sender, 
                                                                                            (NotifyCollectionChangedEventArgs)e);
                                                                                   });
+            lock (_CollectionChangedHandlers)
+            {
+               System.Collections.Generic.List<System.Collections.Specialized.NotifyCollectionChangedEventHandler> list;
+               if (!_CollectionChangedHandlers.TryGetValue(Event, out list))
+               {
+                  list = new System.Collections.Generic.List<System.Collections.Specialized.NotifyCollectionChangedEventHandler>();
+                  _CollectionChangedHandlers[Event] = list;
+               }
+               list.Add(handler);
+            }
+            _INotifyCollectionChanged.CollectionChanged += handler;
+         }
       }
       
       [System.Runtime.InteropServices.DispId(1)]
       public void Remove_CollectionChanged(NotifyCollectionChangedEventHandler Event)
       {
-         // This builds a new delegate, which does not compare equal to the one added earlier, so
-         // the removal does not detach it; the native callback overloads should be used when
-         // removal is needed.
+         // This looks up the delegate that was added earlier for this handler on this wrapper and
+         // detaches it.
          if (Event != null)
-            _INotifyCollectionChanged.CollectionChanged -= new System.Collections.Specialized.NotifyCollectionChangedEventHandler(
-                                                                                  delegate(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
-                                                                                  {
-                                                                                     Event(sender, 
-                                                                                           (NotifyCollectionChangedEventArgs)e);
-                                                                                  });
+         {
+            System.Collections.Specialized.NotifyCollectionChangedEventHandler handler = null;
+            lock (_CollectionChangedHandlers)
+            {
+               System.Collections.Generic.List<System.Collections.Specialized.NotifyCollectionChangedEventHandler> list;
+               if (_CollectionChangedHandlers.TryGetValue(Event, out list) && list.Count > 0)
+               {
+                  handler = list[list.Count - 1];
+                  list.RemoveAt(list.Count - 1);
+                  if (list.Count == 0)
+                     _CollectionChangedHandlers.Remove(Event);
+               }
+            }
+            if (handler != null)
+               _INotifyCollectionChanged.CollectionChanged -= handler;
+         }
       }
 
       [System.Runtime.InteropServices.DispId(2)]
