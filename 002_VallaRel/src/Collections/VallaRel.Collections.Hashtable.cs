@@ -170,11 +170,11 @@ namespace VallaRel.Collections
 		[DispId(0)]
 		public object this[object key]
 		{
-			// The indexer passes the key and value through unchanged, unlike Add and Contains,
-			// which unwrap them first. A wrapped object used as a key here is therefore a
-			// different key from the same object passed to Add.
-			get { return _Hashtable[key];  }
-			set { _Hashtable[key] = value; }
+			// The indexer unwraps the key and value first, as Add and Contains do. A wrapped
+			// object used as a key here is therefore the same key as that object passed to
+			// Add.
+			get { return _Hashtable[ClrUtils.UnwrapObject(key)];  }
+			set { _Hashtable[ClrUtils.UnwrapObject(key)] = ClrUtils.UnwrapObject(value); }
 		}
 
 		/// <summary>
