@@ -386,7 +386,7 @@ namespace VallaRel.Common
 
         internal static Type GetClrLibraryType(this Type type)
         {
-            return (Type)System.Type.GetType(type.FullName.Substring(type.FullName.IndexOf(".")) + typeof(ClrHost).Namespace);
+            return (Type)System.Type.GetType(typeof(ClrHost).Namespace + type.FullName.Substring(type.FullName.IndexOf(".")));
         }
 
         /// <summary>
@@ -622,7 +622,7 @@ namespace VallaRel.Common
         /// </summary>
         internal static bool ValidateGenericType(this System.Type objType, System.Type validatedType)
         {
-            System.Type thisType = objType.GetGenericTypeDefinition();
+            System.Type thisType = objType.IsGenericType ? objType.GetGenericTypeDefinition() : null;
 
             if (thisType == null)
                 return false;
@@ -799,7 +799,7 @@ namespace VallaRel.Common
 
         /// <summary>
         /// Both images must have equal sizes. The second is locked in the first image's pixel
-        /// format so that both buffers share one layout. Each row is compared over Width*3 bytes
+        /// format so that both buffers share one layout. Each row is compared over its pixel bytes
         /// and the stride padding is skipped. Both locks are released on every path.
         /// </summary>
         internal static unsafe bool CompareBitmapImages(System.Drawing.Bitmap bmp1, System.Drawing.Bitmap bmp2)
@@ -816,7 +816,7 @@ namespace VallaRel.Common
                 {
                     var ptr1 = (byte*)bmpData1.Scan0.ToPointer();
                     var ptr2 = (byte*)bmpData2.Scan0.ToPointer();
-                    var width = rectangle.Width * 3;
+                    var width = (rectangle.Width * System.Drawing.Image.GetPixelFormatSize(bmp1.PixelFormat) + 7) / 8;
                     for (int y = 0; y < rectangle.Height; y++)
                     {
                         for (int x = 0; x < width; x++)
