@@ -110,13 +110,17 @@ namespace VallaRel.ComponentModel
 		public void Add_DoWork(DoWorkEventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.DoWork += (sender,e) => Event((object) sender, (DoWorkEventArgs)e);
+			{
+				System.ComponentModel.DoWorkEventHandler handler = (sender,e) => Event((object) sender, (DoWorkEventArgs)e);
+				_BackgroundWorker.DoWork += handler;
+				ClrEventCallbacks.Instance.KeepHandler("DoWork", _BackgroundWorker, Event, handler);
+			}
 		}
 		[DispId(7)]
 		public void Remove_DoWork(DoWorkEventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.DoWork -= (sender,e) => Event((object) sender, (DoWorkEventArgs)e);
+			_BackgroundWorker.DoWork -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.DoWorkEventHandler>("DoWork", _BackgroundWorker, Event, null);
 		}
 		
 		/// <summary>
@@ -154,13 +158,17 @@ namespace VallaRel.ComponentModel
 		public void Add_ProgressChanged(ProgressChangedEventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.ProgressChanged += (sender,e) => Event((object) sender, (ProgressChangedEventArgs)e);
+			{
+				System.ComponentModel.ProgressChangedEventHandler handler = (sender,e) => Event((object) sender, (ProgressChangedEventArgs)e);
+				_BackgroundWorker.ProgressChanged += handler;
+				ClrEventCallbacks.Instance.KeepHandler("ProgressChanged", _BackgroundWorker, Event, handler);
+			}
 		}
 		[DispId(13)]
 		public void Remove_ProgressChanged(ProgressChangedEventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.ProgressChanged -= (sender,e) => Event((object) sender, (ProgressChangedEventArgs)e);
+			_BackgroundWorker.ProgressChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.ProgressChangedEventHandler>("ProgressChanged", _BackgroundWorker, Event, null);
 		}
 		
 		/// <summary>
@@ -193,13 +201,17 @@ namespace VallaRel.ComponentModel
 		public void Add_RunWorkerCompleted(RunWorkerCompletedEventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.RunWorkerCompleted += (sender,e) => Event((object) sender, (RunWorkerCompletedEventArgs)e);
+			{
+				System.ComponentModel.RunWorkerCompletedEventHandler handler = (sender,e) => Event((object) sender, (RunWorkerCompletedEventArgs)e);
+				_BackgroundWorker.RunWorkerCompleted += handler;
+				ClrEventCallbacks.Instance.KeepHandler("RunWorkerCompleted", _BackgroundWorker, Event, handler);
+			}
 		}
 		[DispId(19)]
 		public void Remove_RunWorkerCompleted(RunWorkerCompletedEventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.RunWorkerCompleted -= (sender,e) => Event((object) sender, (RunWorkerCompletedEventArgs)e);
+			_BackgroundWorker.RunWorkerCompleted -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.RunWorkerCompletedEventHandler>("RunWorkerCompleted", _BackgroundWorker, Event, null);
 		}
 		
 		/// <summary>
@@ -232,13 +244,17 @@ namespace VallaRel.ComponentModel
 		public void Add_Disposed(EventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.Disposed += (sender,e) => Event((object) sender, (EventArgs)e);
+			{
+				System.EventHandler handler = (sender,e) => Event((object) sender, (EventArgs)e);
+				_BackgroundWorker.Disposed += handler;
+				ClrEventCallbacks.Instance.KeepHandler("Disposed", _BackgroundWorker, Event, handler);
+			}
 		}
 		[DispId(25)]
 		public void Remove_Disposed(EventHandler Event) 
 		{
 			if(Event != null)
-			_BackgroundWorker.Disposed -= (sender,e) => Event((object) sender, (EventArgs)e);
+			_BackgroundWorker.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _BackgroundWorker, Event, null);
 		}
 		
 		/// <summary>
