@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using VallaRel.Common;
 using VallaRel.Runtime.Remoting;
 using VallaRel.Web.Configuration;
@@ -18,6 +20,9 @@ namespace VallaRel.ComponentModel
         /// around the same component behave as one object.
         /// </summary>
         private System.ComponentModel.Component _Component;
+
+        private static readonly ConditionalWeakTable<System.ComponentModel.Component, List<KeyValuePair<VallaRel.EventHandler, System.EventHandler>>> _DisposedHandlers =
+            new ConditionalWeakTable<System.ComponentModel.Component, List<KeyValuePair<VallaRel.EventHandler, System.EventHandler>>>();
 
         #region constructors and cast overloads
         /// <summary>
@@ -108,14 +113,34 @@ namespace VallaRel.ComponentModel
         public void Add_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _Component.Disposed += (sender, e) => Event.Invoke(sender, (EventArgs)e);
+            {
+                System.EventHandler handler = (sender, e) => Event.Invoke(sender, (EventArgs)e);
+                var handlers = _DisposedHandlers.GetOrCreateValue(_Component);
+                lock (handlers)
+                    handlers.Add(new KeyValuePair<VallaRel.EventHandler, System.EventHandler>(Event, handler));
+                _Component.Disposed += handler;
+            }
         }
 
         [DispId(3)]
         public void Remove_Disposed(VallaRel.EventHandler Event)
         {
             if (Event != null)
-                _Component.Disposed -= (sender, e) => Event.Invoke(sender, (EventArgs)e);
+            {
+                var handlers = _DisposedHandlers.GetOrCreateValue(_Component);
+                System.EventHandler handler = null;
+                lock (handlers)
+                {
+                    int index = handlers.FindLastIndex(p => object.Equals(p.Key, Event));
+                    if (index >= 0)
+                    {
+                        handler = handlers[index].Value;
+                        handlers.RemoveAt(index);
+                    }
+                }
+                if (handler != null)
+                    _Component.Disposed -= handler;
+            }
         }
 
         /// <summary>
