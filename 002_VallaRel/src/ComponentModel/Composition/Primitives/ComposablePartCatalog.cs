@@ -266,12 +266,11 @@ namespace VallaRel.ComponentModel.Composition.Primitives
 		[System.Runtime.InteropServices.DispId(13)]
 		public void Clear(int index, int length) { System.Array.Clear(_array, (int)index, (int)length); }
 		/// <summary>
-		/// MemberwiseClone copies only the field reference, so the clone shares the backing array
-		/// with this instance. A SetValue or Sort through either one is visible through both.
-		/// Resize on one replaces only that instance's array and breaks the sharing.
+		/// The clone gets its own shallow copy of the backing array, so a SetValue, Sort or Clear
+		/// through one is not visible through the other. The catalogs themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
-		public ComposablePartCatalogArray Clone() { return (ComposablePartCatalogArray)this.MemberwiseClone(); }
+		public ComposablePartCatalogArray Clone() { ComposablePartCatalogArray clone = (ComposablePartCatalogArray)this.MemberwiseClone(); clone._array = _array == null ? null : (System.ComponentModel.Composition.Primitives.ComposablePartCatalog[])_array.Clone(); return clone; }
 		/// <summary>
 		/// ConstrainedCopy either copies every element or leaves the destination unchanged when it
 		/// fails partway.
