@@ -17,17 +17,15 @@ namespace VallaRel.ComponentModel.Design {
 			if (Event != null) {
 				// The wrapper converts the control's sender and arguments to the types this
 				// library exposes, so managed callers never see the framework types directly.
-				this._ByteViewer.AutoSizeChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler("AutoSizeChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(98)]
 		public void Remove_AutoSizeChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.AutoSizeChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", this._ByteViewer, Event, null);
 			}
 		}
 		/// <summary>
@@ -74,17 +72,15 @@ namespace VallaRel.ComponentModel.Design {
 				// The argument cast depends on a conversion from the framework's key arguments to
 				// this library's type. A change to either type has to keep that conversion
 				// working.
-				this._ByteViewer.KeyUp += new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
+				this._ByteViewer.KeyUp += ClrEventCallbacks.Instance.KeepHandler("KeyUp", this._ByteViewer, Event, new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
 					Event((System.Object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(104)]
 		public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.KeyUp -= new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
-					Event((System.Object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-				});
+				this._ByteViewer.KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(105)]
@@ -108,17 +104,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(109)]
 		public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.KeyDown += new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
+				this._ByteViewer.KeyDown += ClrEventCallbacks.Instance.KeepHandler("KeyDown", this._ByteViewer, Event, new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
 					Event((System.Object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(110)]
 		public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.KeyDown -= new System.Windows.Forms.KeyEventHandler((System.Object sender, System.Windows.Forms.KeyEventArgs e) => {
-					Event((System.Object)sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
-				});
+				this._ByteViewer.KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(111)]
@@ -143,17 +137,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(115)]
 		public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.KeyPress += new System.Windows.Forms.KeyPressEventHandler((System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => {
+				this._ByteViewer.KeyPress += ClrEventCallbacks.Instance.KeepHandler("KeyPress", this._ByteViewer, Event, new System.Windows.Forms.KeyPressEventHandler((System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => {
 					Event((System.Object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(116)]
 		public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.KeyPress -= new System.Windows.Forms.KeyPressEventHandler((System.Object sender, System.Windows.Forms.KeyPressEventArgs e) => {
-					Event((System.Object)sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
-				});
+				this._ByteViewer.KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(117)]
@@ -179,17 +171,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(121)]
 		public void Add_TextChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.TextChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.TextChanged += ClrEventCallbacks.Instance.KeepHandler("TextChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(122)]
 		public void Remove_TextChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.TextChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(123)]
@@ -215,17 +205,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(127)]
 		public void Add_Scroll(VallaRel.Windows.Forms.ScrollEventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.Scroll += new System.Windows.Forms.ScrollEventHandler((System.Object sender, System.Windows.Forms.ScrollEventArgs e) => {
+				this._ByteViewer.Scroll += ClrEventCallbacks.Instance.KeepHandler("Scroll", this._ByteViewer, Event, new System.Windows.Forms.ScrollEventHandler((System.Object sender, System.Windows.Forms.ScrollEventArgs e) => {
 					Event((System.Object)sender, (VallaRel.Windows.Forms.ScrollEventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(128)]
 		public void Remove_Scroll(VallaRel.Windows.Forms.ScrollEventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.Scroll -= new System.Windows.Forms.ScrollEventHandler((System.Object sender, System.Windows.Forms.ScrollEventArgs e) => {
-					Event((System.Object)sender, (VallaRel.Windows.Forms.ScrollEventArgs)e);
-				});
+				this._ByteViewer.Scroll -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ScrollEventHandler>("Scroll", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(129)]
@@ -251,17 +239,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(133)]
 		public void Add_BackColorChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BackColorChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.BackColorChanged += ClrEventCallbacks.Instance.KeepHandler("BackColorChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(134)]
 		public void Remove_BackColorChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.BackColorChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(135)]
@@ -547,17 +533,15 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(187)]
 		public void Add_DockChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.DockChanged += new System.EventHandler((System.Object sender, System.EventArgs e) => {
+				this._ByteViewer.DockChanged += ClrEventCallbacks.Instance.KeepHandler("DockChanged", this._ByteViewer, Event, new System.EventHandler((System.Object sender, System.EventArgs e) => {
 					Event((System.Object)sender, (EventArgs)e);
-				});
+				}));
 			}
 		}
 		[DispId(188)]
 		public void Remove_DockChanged(EventHandler Event) {
 			if (Event != null) {
-				this._ByteViewer.DockChanged -= new System.EventHandler((System.Object sender, System.EventArgs e) => {
-					Event((System.Object)sender, (EventArgs)e);
-				});
+				this._ByteViewer.DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", this._ByteViewer, Event, null);
 			}
 		}
 		[DispId(189)]
