@@ -20,18 +20,18 @@ namespace VallaRel.ComponentModel.Design
 			// forwards the sender and passes the arguments through a cast to the handler's
 			// parameter type.
 			if (Event != null)
-				_ByteViewer.EnabledChanged += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.EnabledChanged += ClrEventCallbacks.Instance.KeepHandler("EnabledChanged", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		/// <summary>
-		/// The handler passed in is wrapped in a fresh lambda before being removed from the
+		/// The wrapper created when the handler was added is looked up and removed from the
 		/// control's event.
 		/// </summary>
 		[DispId(194)]
 		public void Remove_EnabledChanged(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.EnabledChanged -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.EnabledChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("EnabledChanged", _ByteViewer, Event, null);
 		}
 
 		/// <summary>
@@ -480,14 +480,14 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.Click += new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.Click += ClrEventCallbacks.Instance.KeepHandler("Click", _ByteViewer, Event, new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); }));
 		}
 
 		[DispId(260)]
 		public void Remove_Click(EventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.Click -= new System.EventHandler((sender, e) => { Event(sender, (EventArgs)e); });
+				_ByteViewer.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _ByteViewer, Event, null);
 		}
 
 		[DispId(261)]
@@ -524,14 +524,14 @@ namespace VallaRel.ComponentModel.Design
 			// The Windows Forms ControlEventArgs is cast to the library's ControlEventArgs type
 			// before the host handler is called.
 			if (Event != null)
-				_ByteViewer.ControlAdded += new System.Windows.Forms.ControlEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); });
+				_ByteViewer.ControlAdded += ClrEventCallbacks.Instance.KeepHandler("ControlAdded", _ByteViewer, Event, new System.Windows.Forms.ControlEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); }));
 		}
 
 		[DispId(266)]
 		public void Remove_ControlAdded(VallaRel.Windows.Forms.ControlEventHandler Event)
 		{
 			if (Event != null)
-				_ByteViewer.ControlAdded -= new System.Windows.Forms.ControlEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e); });
+				_ByteViewer.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _ByteViewer, Event, null);
 		}
 
 		/// <summary>
@@ -613,14 +613,14 @@ namespace VallaRel.ComponentModel.Design
 			// the handler is called. A handler that changes the drop effect acts on the object it
 			// receives from this cast.
 			if (Event != null)
-				_ByteViewer.DragDrop += new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
+				_ByteViewer.DragDrop += ClrEventCallbacks.Instance.KeepHandler("DragDrop", _ByteViewer, Event, new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); }));
 		}
 
 		[DispId(278)]
 		public void Remove_DragDrop(VallaRel.Windows.Forms.DragEventHandler_Forms Event)
 		{
 			if (Event != null)
-				_ByteViewer.DragDrop -= new System.Windows.Forms.DragEventHandler((sender, e) => { Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e); });
+				_ByteViewer.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _ByteViewer, Event, null);
 		}
 
 		[DispId(279)]
