@@ -51,13 +51,13 @@ namespace VallaRel.ComponentModel.Design
         /// event is raised.
         /// </summary>
         [DispId(295)]
-        public void Add_DragLeave(EventHandler Event) { if (Event != null) _ByteViewer.DragLeave += (sender, e) => { Event(sender, e); }; }
+        public void Add_DragLeave(EventHandler Event) { if (Event != null) _ByteViewer.DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _ByteViewer, Event, (sender, e) => { Event(sender, e); }); }
 
         /// <summary>
         /// Like the add method, this skips null silently instead of throwing.
         /// </summary>
         [DispId(296)]
-        public void Remove_DragLeave(EventHandler Event) { if (Event != null) _ByteViewer.DragLeave -= (sender, e) => { Event(sender, e); }; }
+        public void Remove_DragLeave(EventHandler Event) { if (Event != null) _ByteViewer.DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _ByteViewer, Event, null); }
 
         /// <summary>
         /// The string "DragLeave" is the lookup key shared with the removal calls below, so every
@@ -240,10 +240,10 @@ namespace VallaRel.ComponentModel.Design
         /// The full namespace avoids a clash with the System.Windows.Forms type of the same name.
         /// </summary>
         [DispId(337)]
-        public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event) { if (Event != null) _ByteViewer.Paint += (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }; }
+        public void Add_Paint(VallaRel.Windows.Forms.PaintEventHandler Event) { if (Event != null) _ByteViewer.Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ByteViewer, Event, (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }); }
 
         [DispId(338)]
-        public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event) { if (Event != null) _ByteViewer.Paint -= (sender, e) => { Event((object)sender, (VallaRel.Windows.Forms.PaintEventArgs)e); }; }
+        public void Remove_Paint(VallaRel.Windows.Forms.PaintEventHandler Event) { if (Event != null) _ByteViewer.Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _ByteViewer, Event, null); }
 
         /// <summary>
         /// Registers a native Paint callback. Paint can fire often, and each time it runs the
