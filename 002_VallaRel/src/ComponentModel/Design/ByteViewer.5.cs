@@ -23,13 +23,13 @@ namespace VallaRel.ComponentModel.Design
 			// would throw a NullReferenceException the first time LostFocus fired, not at
 			// subscription time.
 			if(Event != null)
-				_ByteViewer.LostFocus += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.LostFocus += ClrEventCallbacks.Instance.KeepHandler("LostFocus", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(386)]
        	public void Remove_LostFocus (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.LostFocus -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -97,13 +97,13 @@ namespace VallaRel.ComponentModel.Design
 			// is called. The call depends on that cast succeeding for every argument the control
 			// raises.
 			if(Event != null)
-				_ByteViewer.MouseClick += new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+				_ByteViewer.MouseClick += ClrEventCallbacks.Instance.KeepHandler("MouseClick", _ByteViewer, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(392)]
        	public void Remove_MouseClick (VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseClick -= new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+           		_ByteViewer.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -470,13 +470,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_MouseMove(VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.MouseMove += new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+				_ByteViewer.MouseMove += ClrEventCallbacks.Instance.KeepHandler("MouseMove", _ByteViewer, Event, new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(434)]
        	public void Remove_MouseMove (VallaRel.Windows.Forms.MouseEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.MouseMove -= new System.Windows.Forms.MouseEventHandler((System.Object sender,System.Windows.Forms.MouseEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.MouseEventArgs)e) );
+           		_ByteViewer.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -682,13 +682,13 @@ namespace VallaRel.ComponentModel.Design
 			// The lambda forwards the cast arguments object. The control acts on whatever the
 			// handler leaves in that object.
 			if(Event != null)
-				_ByteViewer.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler((System.Object sender,System.Windows.Forms.PreviewKeyDownEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e) );
+				_ByteViewer.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler("PreviewKeyDown", _ByteViewer, Event, new System.Windows.Forms.PreviewKeyDownEventHandler((System.Object sender,System.Windows.Forms.PreviewKeyDownEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(458)]
        	public void Remove_PreviewKeyDown (VallaRel.Windows.Forms.PreviewKeyDownEventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.PreviewKeyDown -= new System.Windows.Forms.PreviewKeyDownEventHandler((System.Object sender,System.Windows.Forms.PreviewKeyDownEventArgs e) => Event((System.Object)sender,(VallaRel.Windows.Forms.PreviewKeyDownEventArgs)e) );
+           		_ByteViewer.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", _ByteViewer, Event, null);
 		}
 		#endregion
 		
@@ -734,13 +734,13 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_Resize(System.EventHandler Event)
 		{
 			if(Event != null)
-				_ByteViewer.Resize += new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+				_ByteViewer.Resize += ClrEventCallbacks.Instance.KeepHandler("Resize", _ByteViewer, Event, new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) ));
 		}
 		[System.Runtime.InteropServices.DispId(464)]
        	public void Remove_Resize (System.EventHandler Event)
 		{
 			if(Event != null)
-           		_ByteViewer.Resize -= new System.EventHandler((System.Object sender,System.EventArgs e) => Event((System.Object)sender,(System.EventArgs)e) );
+           		_ByteViewer.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", _ByteViewer, Event, null);
 		}
 		#endregion
 		
