@@ -25,7 +25,7 @@ namespace VallaRel.ComponentModel.Design
             {
                 // The host delegate is wrapped in a lambda that forwards sender and args
                 // unchanged. Each call creates a new wrapper instance.
-                _ByteViewer.SystemColorsChanged += (sender, e) => Event(sender, e);
+                _ByteViewer.SystemColorsChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SystemColorsChanged", _ByteViewer, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -34,9 +34,8 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                // The wrapper built here is a new lambda instance, distinct from the one created
-                // in the matching Add call.
-                _ByteViewer.SystemColorsChanged -= (sender, e) => Event(sender, e);
+                // The wrapper removed here is the instance recorded by the matching Add call.
+                _ByteViewer.SystemColorsChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SystemColorsChanged", _ByteViewer, Event, null);
             }
         }
 
@@ -87,7 +86,7 @@ namespace VallaRel.ComponentModel.Design
                 // The event arguments are converted to the library's CancelEventArgs type before
                 // the host sees them. The conversion relies on the explicit cast between the two
                 // types.
-                _ByteViewer.Validating += (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _ByteViewer.Validating += ClrEventCallbacks.Instance.KeepHandler<System.ComponentModel.CancelEventHandler>("Validating", _ByteViewer, Event, (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e));
             }
         }
 
@@ -96,7 +95,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.Validating -= (sender, e) => Event(sender, (VallaRel.ComponentModel.CancelEventArgs)e);
+                _ByteViewer.Validating -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.CancelEventHandler>("Validating", _ByteViewer, Event, null);
             }
         }
 
@@ -133,7 +132,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.Validated += (sender, e) => Event(sender, e);
+                _ByteViewer.Validated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Validated", _ByteViewer, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -142,7 +141,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.Validated -= (sender, e) => Event(sender, e);
+                _ByteViewer.Validated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Validated", _ByteViewer, Event, null);
             }
         }
 
@@ -179,7 +178,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.ParentChanged += (sender, e) => Event(sender, e);
+                _ByteViewer.ParentChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ParentChanged", _ByteViewer, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -188,7 +187,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.ParentChanged -= (sender, e) => Event(sender, e);
+                _ByteViewer.ParentChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ParentChanged", _ByteViewer, Event, null);
             }
         }
 
@@ -221,7 +220,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.ImeModeChanged += (sender, e) => Event(sender, e);
+                _ByteViewer.ImeModeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ImeModeChanged", _ByteViewer, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -230,7 +229,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.ImeModeChanged -= (sender, e) => Event(sender, e);
+                _ByteViewer.ImeModeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ImeModeChanged", _ByteViewer, Event, null);
             }
         }
 
@@ -267,7 +266,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.Disposed += (sender, e) => Event(sender, e);
+                _ByteViewer.Disposed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Disposed", _ByteViewer, Event, (sender, e) => Event(sender, e));
             }
         }
 
@@ -276,7 +275,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                _ByteViewer.Disposed -= (sender, e) => Event(sender, e);
+                _ByteViewer.Disposed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Disposed", _ByteViewer, Event, null);
             }
         }
 
