@@ -801,7 +801,7 @@ namespace VallaRel.ComponentModel.Design
         public void Add_SelectionChanged(EventHandler Event)
         {
             if (Event != null)
-                _ISelectionService.SelectionChanged += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _ISelectionService.SelectionChanged += ClrEventCallbacks.Instance.KeepHandler("SelectionChanged", _ISelectionService, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
 
@@ -809,7 +809,7 @@ namespace VallaRel.ComponentModel.Design
         public void Remove_SelectionChanged(EventHandler Event)
         {
             if (Event != null)
-                _ISelectionService.SelectionChanged -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _ISelectionService.SelectionChanged -= ClrEventCallbacks.Instance.TakeHandler("SelectionChanged", _ISelectionService, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [DispId(5)]
@@ -845,7 +845,7 @@ namespace VallaRel.ComponentModel.Design
         public void Add_SelectionChanging(EventHandler Event)
         {
             if (Event != null)
-                _ISelectionService.SelectionChanging += new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _ISelectionService.SelectionChanging += ClrEventCallbacks.Instance.KeepHandler("SelectionChanging", _ISelectionService, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
 
@@ -853,7 +853,7 @@ namespace VallaRel.ComponentModel.Design
         public void Remove_SelectionChanging(EventHandler Event)
         {
             if (Event != null)
-                _ISelectionService.SelectionChanging -= new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); });
+                _ISelectionService.SelectionChanging -= ClrEventCallbacks.Instance.TakeHandler("SelectionChanging", _ISelectionService, Event, new System.EventHandler((object sender, System.EventArgs e) => { Event(sender, e); }));
         }
 
         [DispId(11)]
