@@ -235,9 +235,11 @@ public class DataSourceDescriptorArray
 	[System.Runtime.InteropServices.DispId(14)]
 	public DataSourceDescriptorArray Clone()
 	{
-		// MemberwiseClone copies only the field, so the clone shares the same array; a later
-		// Resize on one of them separates them.
-		return (DataSourceDescriptorArray)MemberwiseClone();
+		// The clone gets its own shallow copy of the array, so element writes, sorts and clears
+		// on one do not affect the other; the elements themselves are still shared.
+		DataSourceDescriptorArray clone = (DataSourceDescriptorArray)MemberwiseClone();
+		clone._array = _array == null ? null : (System.ComponentModel.Design.Data.DataSourceDescriptor[])_array.Clone();
+		return clone;
 	}
 
 	[System.Runtime.InteropServices.DispId(15)]
