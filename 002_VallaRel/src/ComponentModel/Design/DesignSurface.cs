@@ -23,6 +23,29 @@ namespace VallaRel.ComponentModel.Design
 	{
 		private System.ComponentModel.Design.DesignSurface _DesignSurface;
 
+		// Host handlers and the framework delegates made for them, kept per inner surface so a
+		// later remove can detach the same delegate that was attached.
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<System.ComponentModel.Design.DesignSurface, System.Collections.Generic.List<System.Tuple<string, System.Delegate, System.Delegate>>> _handlers = new System.Runtime.CompilerServices.ConditionalWeakTable<System.ComponentModel.Design.DesignSurface, System.Collections.Generic.List<System.Tuple<string, System.Delegate, System.Delegate>>>();
+
+		private void TrackHandler(string eventName, System.Delegate handler, System.Delegate attached)
+		{
+			var list = _handlers.GetOrCreateValue(_DesignSurface);
+			lock (list) { list.Add(System.Tuple.Create(eventName, handler, attached)); }
+		}
+
+		private System.Delegate UntrackHandler(string eventName, System.Delegate handler)
+		{
+			var list = _handlers.GetOrCreateValue(_DesignSurface);
+			lock (list)
+			{
+				int i = list.FindLastIndex(t => t.Item1 == eventName && t.Item2.Equals(handler));
+				if (i < 0) { return null; }
+				System.Delegate attached = list[i].Item3;
+				list.RemoveAt(i);
+				return attached;
+			}
+		}
+
 		/// <summary>
 		///  Constructor from a System.ComponentModel.Design.DesignSurface.
 		/// </summary>
@@ -145,7 +168,9 @@ namespace VallaRel.ComponentModel.Design
 			{ 
 				// A null handler is silently ignored rather than subscribed. The handler receives
 				// the sender unchanged and the event args converted to the bridge EventArgs.
-				_DesignSurface.Disposed += (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				System.EventHandler h = (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				TrackHandler("Disposed", Event, h);
+				_DesignSurface.Disposed += h; 
 			} 
 		}
 
@@ -156,7 +181,7 @@ namespace VallaRel.ComponentModel.Design
 		public void Remove_Disposed(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
 				// A null handler is ignored, as in the add path.
-				_DesignSurface.Disposed -= (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				_DesignSurface.Disposed -= (System.EventHandler)UntrackHandler("Disposed", Event); 
 			} 
 		}
 		[DispId(8)]
@@ -176,7 +201,9 @@ namespace VallaRel.ComponentModel.Design
 			{ 
 				// A null handler is ignored. Args are converted to the bridge EventArgs before the
 				// handler runs.
-				_DesignSurface.Flushed += (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				System.EventHandler h = (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				TrackHandler("Flushed", Event, h);
+				_DesignSurface.Flushed += h; 
 			} 
 		}
 
@@ -186,7 +213,7 @@ namespace VallaRel.ComponentModel.Design
 		[DispId(13)]
 		public void Remove_Flushed(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
-				_DesignSurface.Flushed -= (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				_DesignSurface.Flushed -= (System.EventHandler)UntrackHandler("Flushed", Event); 
 			} 
 		}
 		[DispId(14)]
@@ -206,7 +233,9 @@ namespace VallaRel.ComponentModel.Design
 			{ 
 				// The framework LoadedEventArgs is converted to the bridge type before the handler
 				// sees it.
-				_DesignSurface.Loaded += (object sender, System.ComponentModel.Design.LoadedEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.Design.LoadedEventArgs)e); } ; 
+				System.ComponentModel.Design.LoadedEventHandler h = (object sender, System.ComponentModel.Design.LoadedEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.Design.LoadedEventArgs)e); } ; 
+				TrackHandler("Loaded", Event, h);
+				_DesignSurface.Loaded += h; 
 			} 
 		}
 
@@ -216,7 +245,7 @@ namespace VallaRel.ComponentModel.Design
 		[DispId(19)]
 		public void Remove_Loaded(VallaRel.ComponentModel.Design.LoadedEventHandler Event) { if (Event != null) 
 			{ 
-				_DesignSurface.Loaded -= (object sender, System.ComponentModel.Design.LoadedEventArgs e) => { Event((object)sender, (VallaRel.ComponentModel.Design.LoadedEventArgs)e); } ; 
+				_DesignSurface.Loaded -= (System.ComponentModel.Design.LoadedEventHandler)UntrackHandler("Loaded", Event); 
 			} 
 		}
 		[DispId(20)]
@@ -235,7 +264,9 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_Loading(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
 				// A null handler is ignored.
-				_DesignSurface.Loading += (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				System.EventHandler h = (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				TrackHandler("Loading", Event, h);
+				_DesignSurface.Loading += h; 
 			} 
 		}
 
@@ -245,7 +276,7 @@ namespace VallaRel.ComponentModel.Design
 		[DispId(25)]
 		public void Remove_Loading(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
-				_DesignSurface.Loading -= (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				_DesignSurface.Loading -= (System.EventHandler)UntrackHandler("Loading", Event); 
 			} 
 		}
 		[DispId(26)]
@@ -264,7 +295,9 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_Unloaded(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
 				// A null handler is ignored.
-				_DesignSurface.Unloaded += (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				System.EventHandler h = (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				TrackHandler("Unloaded", Event, h);
+				_DesignSurface.Unloaded += h; 
 			} 
 		}
 
@@ -274,7 +307,7 @@ namespace VallaRel.ComponentModel.Design
 		[DispId(31)]
 		public void Remove_Unloaded(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
-				_DesignSurface.Unloaded -= (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				_DesignSurface.Unloaded -= (System.EventHandler)UntrackHandler("Unloaded", Event); 
 			} 
 		}
 		[DispId(32)]
@@ -293,7 +326,9 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_Unloading(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
 				// A null handler is ignored.
-				_DesignSurface.Unloading += (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				System.EventHandler h = (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				TrackHandler("Unloading", Event, h);
+				_DesignSurface.Unloading += h; 
 			} 
 		}
 
@@ -303,7 +338,7 @@ namespace VallaRel.ComponentModel.Design
 		[DispId(37)]
 		public void Remove_Unloading(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
-				_DesignSurface.Unloading -= (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				_DesignSurface.Unloading -= (System.EventHandler)UntrackHandler("Unloading", Event); 
 			} 
 		}
 		[DispId(38)]
@@ -322,7 +357,9 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_ViewActivated(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
 				// A null handler is ignored.
-				_DesignSurface.ViewActivated += (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				System.EventHandler h = (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				TrackHandler("ViewActivated", Event, h);
+				_DesignSurface.ViewActivated += h; 
 			} 
 		}
 
@@ -332,7 +369,7 @@ namespace VallaRel.ComponentModel.Design
 		[DispId(43)]
 		public void Remove_ViewActivated(VallaRel.EventHandler Event) { if (Event != null) 
 			{ 
-				_DesignSurface.ViewActivated -= (object sender, System.EventArgs e) => { Event((object)sender, (VallaRel.EventArgs)e); } ; 
+				_DesignSurface.ViewActivated -= (System.EventHandler)UntrackHandler("ViewActivated", Event); 
 			} 
 		}
 		[DispId(44)]
