@@ -84,17 +84,21 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_ActiveDesignSurfaceChanged(ActiveDesignSurfaceChangedEventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.ActiveDesignSurfaceChanged += (sender, e) => { Event.Invoke(sender, (ActiveDesignSurfaceChangedEventArgs)e); };
+			{
+				System.ComponentModel.Design.ActiveDesignSurfaceChangedEventHandler handler = (sender, e) => { Event.Invoke(sender, (ActiveDesignSurfaceChangedEventArgs)e); };
+				ClrEventCallbacks.Instance.KeepHandler("ActiveDesignSurfaceChanged", _DesignSurfaceManager, Event, handler);
+				_DesignSurfaceManager.ActiveDesignSurfaceChanged += handler;
+			}
 		}
 		/// <summary>
-		/// Each call builds a fresh lambda, so this removal does not match the one made when
-		/// adding, and the handler stays subscribed.
+		/// Removes the lambda that was made when the handler was added, so the handler is
+		/// unsubscribed.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(3)]
 		public void Remove_ActiveDesignSurfaceChanged(ActiveDesignSurfaceChangedEventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.ActiveDesignSurfaceChanged -= (sender, e) => { Event.Invoke(sender, (ActiveDesignSurfaceChangedEventArgs)e); };
+				_DesignSurfaceManager.ActiveDesignSurfaceChanged -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.Design.ActiveDesignSurfaceChangedEventHandler>("ActiveDesignSurfaceChanged", _DesignSurfaceManager, Event, null);
 		}
 		/// <summary>
 		/// The native object and function pointer are kept by the callback registry under the event
@@ -132,13 +136,17 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_DesignSurfaceCreated(DesignSurfaceEventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.DesignSurfaceCreated += (sender, e) => { Event.Invoke(sender, (DesignSurfaceEventArgs)e); };
+			{
+				System.ComponentModel.Design.DesignSurfaceEventHandler handler = (sender, e) => { Event.Invoke(sender, (DesignSurfaceEventArgs)e); };
+				ClrEventCallbacks.Instance.KeepHandler("DesignSurfaceCreated", _DesignSurfaceManager, Event, handler);
+				_DesignSurfaceManager.DesignSurfaceCreated += handler;
+			}
 		}
 		[System.Runtime.InteropServices.DispId(9)]
 		public void Remove_DesignSurfaceCreated(DesignSurfaceEventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.DesignSurfaceCreated -= (sender, e) => { Event.Invoke(sender, (DesignSurfaceEventArgs)e); };
+				_DesignSurfaceManager.DesignSurfaceCreated -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.Design.DesignSurfaceEventHandler>("DesignSurfaceCreated", _DesignSurfaceManager, Event, null);
 		}
 		[System.Runtime.InteropServices.DispId(10)]
 		public void Add_DesignSurfaceCreated(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -167,13 +175,17 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_DesignSurfaceDisposed(DesignSurfaceEventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.DesignSurfaceDisposed += (sender, e) => { Event.Invoke(sender, (DesignSurfaceEventArgs)e); };
+			{
+				System.ComponentModel.Design.DesignSurfaceEventHandler handler = (sender, e) => { Event.Invoke(sender, (DesignSurfaceEventArgs)e); };
+				ClrEventCallbacks.Instance.KeepHandler("DesignSurfaceDisposed", _DesignSurfaceManager, Event, handler);
+				_DesignSurfaceManager.DesignSurfaceDisposed += handler;
+			}
 		}
 		[System.Runtime.InteropServices.DispId(15)]
 		public void Remove_DesignSurfaceDisposed(DesignSurfaceEventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.DesignSurfaceDisposed -= (sender, e) => { Event.Invoke(sender, (DesignSurfaceEventArgs)e); };
+				_DesignSurfaceManager.DesignSurfaceDisposed -= ClrEventCallbacks.Instance.TakeHandler<System.ComponentModel.Design.DesignSurfaceEventHandler>("DesignSurfaceDisposed", _DesignSurfaceManager, Event, null);
 		}
 		[System.Runtime.InteropServices.DispId(16)]
 		public void Add_DesignSurfaceDisposed(IntPtr DelphiObject, IntPtr FunctionPointer)
@@ -202,13 +214,17 @@ namespace VallaRel.ComponentModel.Design
 		public void Add_SelectionChanged(EventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.SelectionChanged += (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+			{
+				System.EventHandler handler = (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+				ClrEventCallbacks.Instance.KeepHandler("SelectionChanged", _DesignSurfaceManager, Event, handler);
+				_DesignSurfaceManager.SelectionChanged += handler;
+			}
 		}
 		[System.Runtime.InteropServices.DispId(21)]
 		public void Remove_SelectionChanged(EventHandler Event)
 		{
 			if (Event!=null)
-				_DesignSurfaceManager.SelectionChanged -= (sender, e) => { Event.Invoke(sender, (EventArgs)e); };
+				_DesignSurfaceManager.SelectionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SelectionChanged", _DesignSurfaceManager, Event, null);
 		}
 		/// <summary>
 		/// Native registration for SelectionChanged uses the same registry and key scheme as the
