@@ -183,9 +183,9 @@ namespace VallaRel.ComponentModel.Design
     [DispId(14)]
     public DesignerVerbArray Clone()
     {
-      // Shallow copy: the clone shares the same backing array, so element writes show in both
-      // until either one resizes.
-      return (DesignerVerbArray)MemberwiseClone();
+      // Shallow copy: the clone gets its own backing array holding the same element references,
+      // so element writes in one do not show in the other.
+      return new DesignerVerbArray((System.ComponentModel.Design.DesignerVerb[])_array.Clone());
     }
     [DispId(15)]
     public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)
