@@ -16,6 +16,25 @@ namespace VallaRel.ComponentModel.Design {
 		/// </summary>
 		private System.ComponentModel.Design.IDesignerHost _IDesignerHost;
 		
+		private readonly System.Collections.Generic.List<System.Tuple<string, System.Delegate, System.Delegate>> _EventAdapters = new System.Collections.Generic.List<System.Tuple<string, System.Delegate, System.Delegate>>();
+		
+		private void AddAdapter(string name, System.Delegate client, System.Delegate adapter) {
+			lock(_EventAdapters) { _EventAdapters.Add(System.Tuple.Create(name, client, adapter)); }
+		}
+		
+		private System.Delegate TakeAdapter(string name, System.Delegate client) {
+			lock(_EventAdapters) {
+				for(int i = _EventAdapters.Count - 1; i >= 0; i--) {
+					if(_EventAdapters[i].Item1 == name && _EventAdapters[i].Item2.Equals(client)) {
+						System.Delegate adapter = _EventAdapters[i].Item3;
+						_EventAdapters.RemoveAt(i);
+						return adapter;
+					}
+				}
+			}
+			return null;
+		}
+		
 		/// <summary>
 		/// The argument is stored as given and not checked, so a null host only fails later, when a
 		/// member is used.
@@ -103,18 +122,18 @@ namespace VallaRel.ComponentModel.Design {
 			if(Event != null) {
 				// The lambda adapts the framework handler signature to the client delegate. A null
 				// handler is ignored rather than subscribed.
-				_IDesignerHost.Activated += (System.Object sender, System.EventArgs e) => {
+				System.EventHandler handler = (System.Object sender, System.EventArgs e) => {
 					Event((object)sender, (EventArgs)e);
 				};
+				_IDesignerHost.Activated += handler;
+				AddAdapter("Activated", Event, handler);
 			}
 		} //</event name="Activated">
 		
 		[DispId(7)]
 		public void Remove_Activated(EventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.Activated -= (System.Object sender, System.EventArgs e) => {
-					Event((object)sender, (EventArgs)e);
-				};
+				_IDesignerHost.Activated -= (System.EventHandler)TakeAdapter("Activated", Event);
 			}
 		} //</event name="Activated">
 		
@@ -162,18 +181,18 @@ namespace VallaRel.ComponentModel.Design {
 			if(Event != null) {
 				// Subscribes on the wrapped host directly, so the handler stays attached for as
 				// long as the host raises the event.
-				_IDesignerHost.Deactivated += (System.Object sender, System.EventArgs e) => {
+				System.EventHandler handler = (System.Object sender, System.EventArgs e) => {
 					Event((object)sender, (EventArgs)e);
 				};
+				_IDesignerHost.Deactivated += handler;
+				AddAdapter("Deactivated", Event, handler);
 			}
 		} //</event name="Deactivated">
 		
 		[DispId(13)]
 		public void Remove_Deactivated(EventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.Deactivated -= (System.Object sender, System.EventArgs e) => {
-					Event((object)sender, (EventArgs)e);
-				};
+				_IDesignerHost.Deactivated -= (System.EventHandler)TakeAdapter("Deactivated", Event);
 			}
 		} //</event name="Deactivated">
 		
@@ -204,18 +223,18 @@ namespace VallaRel.ComponentModel.Design {
 		[DispId(18)]
 		public void Add_LoadComplete(EventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.LoadComplete += (System.Object sender, System.EventArgs e) => {
+				System.EventHandler handler = (System.Object sender, System.EventArgs e) => {
 					Event((object)sender, (EventArgs)e);
 				};
+				_IDesignerHost.LoadComplete += handler;
+				AddAdapter("LoadComplete", Event, handler);
 			}
 		} //</event name="LoadComplete">
 		
 		[DispId(19)]
 		public void Remove_LoadComplete(EventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.LoadComplete -= (System.Object sender, System.EventArgs e) => {
-					Event((object)sender, (EventArgs)e);
-				};
+				_IDesignerHost.LoadComplete -= (System.EventHandler)TakeAdapter("LoadComplete", Event);
 			}
 		} //</event name="LoadComplete">
 		
@@ -248,18 +267,18 @@ namespace VallaRel.ComponentModel.Design {
 			if(Event != null) {
 				// The closing event arguments pass through unchanged, so handlers can still tell
 				// whether the transaction was committed.
-				_IDesignerHost.TransactionClosed += (System.Object sender, System.ComponentModel.Design.DesignerTransactionCloseEventArgs e) => {
+				System.ComponentModel.Design.DesignerTransactionCloseEventHandler handler = (System.Object sender, System.ComponentModel.Design.DesignerTransactionCloseEventArgs e) => {
 					Event((object)sender, (DesignerTransactionCloseEventArgs)e);
 				};
+				_IDesignerHost.TransactionClosed += handler;
+				AddAdapter("TransactionClosed", Event, handler);
 			}
 		} //</event name="TransactionClosed">
 		
 		[DispId(25)]
 		public void Remove_TransactionClosed(DesignerTransactionCloseEventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.TransactionClosed -= (System.Object sender, System.ComponentModel.Design.DesignerTransactionCloseEventArgs e) => {
-					Event((object)sender, (DesignerTransactionCloseEventArgs)e);
-				};
+				_IDesignerHost.TransactionClosed -= (System.ComponentModel.Design.DesignerTransactionCloseEventHandler)TakeAdapter("TransactionClosed", Event);
 			}
 		} //</event name="TransactionClosed">
 		
@@ -292,18 +311,18 @@ namespace VallaRel.ComponentModel.Design {
 			if(Event != null) {
 				// TransactionClosing is raised before TransactionClosed, so a client that
 				// subscribes to both sees them in that order for each transaction.
-				_IDesignerHost.TransactionClosing += (System.Object sender, System.ComponentModel.Design.DesignerTransactionCloseEventArgs e) => {
+				System.ComponentModel.Design.DesignerTransactionCloseEventHandler handler = (System.Object sender, System.ComponentModel.Design.DesignerTransactionCloseEventArgs e) => {
 					Event((object)sender, (DesignerTransactionCloseEventArgs)e);
 				};
+				_IDesignerHost.TransactionClosing += handler;
+				AddAdapter("TransactionClosing", Event, handler);
 			}
 		} //</event name="TransactionClosing">
 		
 		[DispId(31)]
 		public void Remove_TransactionClosing(DesignerTransactionCloseEventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.TransactionClosing -= (System.Object sender, System.ComponentModel.Design.DesignerTransactionCloseEventArgs e) => {
-					Event((object)sender, (DesignerTransactionCloseEventArgs)e);
-				};
+				_IDesignerHost.TransactionClosing -= (System.ComponentModel.Design.DesignerTransactionCloseEventHandler)TakeAdapter("TransactionClosing", Event);
 			}
 		} //</event name="TransactionClosing">
 		
@@ -339,18 +358,18 @@ namespace VallaRel.ComponentModel.Design {
 			if(Event != null) {
 				// Each call adds a separate handler, so adding the same handler twice makes it run
 				// twice per event.
-				_IDesignerHost.TransactionOpened += (System.Object sender, System.EventArgs e) => {
+				System.EventHandler handler = (System.Object sender, System.EventArgs e) => {
 					Event((object)sender, (EventArgs)e);
 				};
+				_IDesignerHost.TransactionOpened += handler;
+				AddAdapter("TransactionOpened", Event, handler);
 			}
 		} //</event name="TransactionOpened">
 		
 		[DispId(37)]
 		public void Remove_TransactionOpened(EventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.TransactionOpened -= (System.Object sender, System.EventArgs e) => {
-					Event((object)sender, (EventArgs)e);
-				};
+				_IDesignerHost.TransactionOpened -= (System.EventHandler)TakeAdapter("TransactionOpened", Event);
 			}
 		} //</event name="TransactionOpened">
 		
@@ -383,18 +402,18 @@ namespace VallaRel.ComponentModel.Design {
 			if(Event != null) {
 				// Follows the same pattern as the other managed subscriptions: a null handler is
 				// skipped and a non-null one is wrapped in a new lambda.
-				_IDesignerHost.TransactionOpening += (System.Object sender, System.EventArgs e) => {
+				System.EventHandler handler = (System.Object sender, System.EventArgs e) => {
 					Event((object)sender, (EventArgs)e);
 				};
+				_IDesignerHost.TransactionOpening += handler;
+				AddAdapter("TransactionOpening", Event, handler);
 			}
 		} //</event name="TransactionOpening">
 		
 		[DispId(43)]
 		public void Remove_TransactionOpening(EventHandler Event) {
 			if(Event != null) {
-				_IDesignerHost.TransactionOpening -= (System.Object sender, System.EventArgs e) => {
-					Event((object)sender, (EventArgs)e);
-				};
+				_IDesignerHost.TransactionOpening -= (System.EventHandler)TakeAdapter("TransactionOpening", Event);
 			}
 		} //</event name="TransactionOpening">
 		
