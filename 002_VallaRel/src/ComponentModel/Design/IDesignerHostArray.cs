@@ -137,7 +137,7 @@ namespace VallaRel.ComponentModel.Design {
             System.Array.Clear(_array, index, length);
         }
         [DispId(14)]
-        public IDesignerHostArray Clone() => (IDesignerHostArray)MemberwiseClone();
+        public IDesignerHostArray Clone() => new IDesignerHostArray((System.ComponentModel.Design.IDesignerHost[])_array?.Clone());
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {
             // Either the whole copy succeeds or the destination is left unchanged, unlike Copy.
