@@ -43,7 +43,7 @@ namespace VallaRel.ComponentModel.Design {
                 // Each call wraps the handler in a new lambda. Calling this twice with the same
                 // handler subscribes two separate wrappers, so the handler then runs twice per
                 // event.
-                _Selector.FontChanged += ((object sender, System.EventArgs e) => {
+                _Selector.FontChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("FontChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     // The sender and event args from the control are passed through unchanged.
                     Event(sender, e);
                     return;
@@ -54,10 +54,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(292)]
         public void Remove_FontChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.FontChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.FontChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("FontChanged", _Selector, Event, null);
             }
         }
         
@@ -94,7 +91,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(297)]
         public void Add_ForeColorChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.ForeColorChanged += ((object sender, System.EventArgs e) => {
+                _Selector.ForeColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ForeColorChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -104,10 +101,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(298)]
         public void Remove_ForeColorChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.ForeColorChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.ForeColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ForeColorChanged", _Selector, Event, null);
             }
         }
         
@@ -142,7 +136,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(303)]
         public void Add_LocationChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.LocationChanged += ((object sender, System.EventArgs e) => {
+                _Selector.LocationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("LocationChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -152,10 +146,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(304)]
         public void Remove_LocationChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.LocationChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.LocationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LocationChanged", _Selector, Event, null);
             }
         }
         
@@ -189,7 +180,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(309)]
         public void Add_MarginChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.MarginChanged += ((object sender, System.EventArgs e) => {
+                _Selector.MarginChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("MarginChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -199,10 +190,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(310)]
         public void Remove_MarginChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.MarginChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.MarginChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MarginChanged", _Selector, Event, null);
             }
         }
         
@@ -235,7 +223,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(315)]
         public void Add_RegionChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.RegionChanged += ((object sender, System.EventArgs e) => {
+                _Selector.RegionChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RegionChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -245,10 +233,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(316)]
         public void Remove_RegionChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.RegionChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.RegionChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RegionChanged", _Selector, Event, null);
             }
         }
         
@@ -281,7 +266,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(321)]
         public void Add_RightToLeftChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.RightToLeftChanged += ((object sender, System.EventArgs e) => {
+                _Selector.RightToLeftChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -291,10 +276,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(322)]
         public void Remove_RightToLeftChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.RightToLeftChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.RightToLeftChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftChanged", _Selector, Event, null);
             }
         }
         
@@ -328,7 +310,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(327)]
         public void Add_SizeChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.SizeChanged += ((object sender, System.EventArgs e) => {
+                _Selector.SizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("SizeChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -338,10 +320,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(328)]
         public void Remove_SizeChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.SizeChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.SizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("SizeChanged", _Selector, Event, null);
             }
         }
         
@@ -374,7 +353,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(333)]
         public void Add_TabIndexChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.TabIndexChanged += ((object sender, System.EventArgs e) => {
+                _Selector.TabIndexChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabIndexChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -384,10 +363,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(334)]
         public void Remove_TabIndexChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.TabIndexChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.TabIndexChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabIndexChanged", _Selector, Event, null);
             }
         }
         
@@ -420,7 +396,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(339)]
         public void Add_TabStopChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.TabStopChanged += ((object sender, System.EventArgs e) => {
+                _Selector.TabStopChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TabStopChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -430,10 +406,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(340)]
         public void Remove_TabStopChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.TabStopChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.TabStopChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TabStopChanged", _Selector, Event, null);
             }
         }
         
@@ -466,7 +439,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(345)]
         public void Add_VisibleChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.VisibleChanged += ((object sender, System.EventArgs e) => {
+                _Selector.VisibleChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("VisibleChanged", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -476,10 +449,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(346)]
         public void Remove_VisibleChanged (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.VisibleChanged -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.VisibleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("VisibleChanged", _Selector, Event, null);
             }
         }
         
@@ -513,7 +483,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(351)]
         public void Add_Click (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.Click += ((object sender, System.EventArgs e) => {
+                _Selector.Click += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Click", _Selector, Event, (object sender, System.EventArgs e) => {
                     Event(sender, e);
                     return;
                 });
@@ -523,10 +493,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(352)]
         public void Remove_Click (System.EventHandler Event) {
             if ((Event != null)) {
-                _Selector.Click -= ((object sender, System.EventArgs e) => {
-                    Event(sender, e);
-                    return;
-                });
+                _Selector.Click -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Click", _Selector, Event, null);
             }
         }
         
@@ -560,7 +527,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(357)]
         public void Add_ControlAdded (VallaRel.Windows.Forms.ControlEventHandler Event) {
             if ((Event != null)) {
-                _Selector.ControlAdded += ((object sender, System.Windows.Forms.ControlEventArgs e) => {
+                _Selector.ControlAdded += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Selector, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => {
                     // The Windows Forms ControlEventArgs is cast to the VallaRel type before the
                     // handler sees it. If that cast throws, it throws inside the control's event
                     // dispatch.
@@ -573,10 +540,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(358)]
         public void Remove_ControlAdded (VallaRel.Windows.Forms.ControlEventHandler Event) {
             if ((Event != null)) {
-                _Selector.ControlAdded -= ((object sender, System.Windows.Forms.ControlEventArgs e) => {
-                    Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-                    return;
-                });
+                _Selector.ControlAdded -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlAdded", _Selector, Event, null);
             }
         }
         
@@ -611,7 +575,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(363)]
         public void Add_ControlRemoved (VallaRel.Windows.Forms.ControlEventHandler Event) {
             if ((Event != null)) {
-                _Selector.ControlRemoved += ((object sender, System.Windows.Forms.ControlEventArgs e) => {
+                _Selector.ControlRemoved += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Selector, Event, (object sender, System.Windows.Forms.ControlEventArgs e) => {
                     // Same argument cast as ControlAdded. Both events must keep the same VallaRel
                     // args type, or the handler signature no longer fits.
                     Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
@@ -623,10 +587,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(364)]
         public void Remove_ControlRemoved (VallaRel.Windows.Forms.ControlEventHandler Event) {
             if ((Event != null)) {
-                _Selector.ControlRemoved -= ((object sender, System.Windows.Forms.ControlEventArgs e) => {
-                    Event(sender, (VallaRel.Windows.Forms.ControlEventArgs)e);
-                    return;
-                });
+                _Selector.ControlRemoved -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ControlEventHandler>("ControlRemoved", _Selector, Event, null);
             }
         }
         
@@ -660,7 +621,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(369)]
         public void Add_DragDrop (VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
             if ((Event != null)) {
-                _Selector.DragDrop += ((object sender, System.Windows.Forms.DragEventArgs e) => {
+                _Selector.DragDrop += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Selector, Event, (object sender, System.Windows.Forms.DragEventArgs e) => {
                     // The converted args object is what the handler receives. Whether changes the
                     // handler makes to it, such as the drop effect, reach the control depends on
                     // that conversion, which this code does not show.
@@ -673,10 +634,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(370)]
         public void Remove_DragDrop (VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
             if ((Event != null)) {
-                _Selector.DragDrop -= ((object sender, System.Windows.Forms.DragEventArgs e) => {
-                    Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-                    return;
-                });
+                _Selector.DragDrop -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragDrop", _Selector, Event, null);
             }
         }
         
@@ -710,7 +668,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(375)]
         public void Add_DragEnter (VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
             if ((Event != null)) {
-                _Selector.DragEnter += ((object sender, System.Windows.Forms.DragEventArgs e) => {
+                _Selector.DragEnter += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Selector, Event, (object sender, System.Windows.Forms.DragEventArgs e) => {
                     Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
                     return;
                 });
@@ -720,10 +678,7 @@ namespace VallaRel.ComponentModel.Design {
         [System.Runtime.InteropServices.DispIdAttribute(376)]
         public void Remove_DragEnter (VallaRel.Windows.Forms.DragEventHandler_Forms Event) {
             if ((Event != null)) {
-                _Selector.DragEnter -= ((object sender, System.Windows.Forms.DragEventArgs e) => {
-                    Event(sender, (VallaRel.Windows.Forms.DragEventArgs_Forms)e);
-                    return;
-                });
+                _Selector.DragEnter -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DragEventHandler>("DragEnter", _Selector, Event, null);
             }
         }
         
