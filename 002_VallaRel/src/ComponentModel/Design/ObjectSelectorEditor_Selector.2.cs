@@ -63,7 +63,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored, so the host may pass an empty delegate without getting an
             // error.
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageChanged += (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageChanged", _Selector, Event, (send, e) => Event(send, (EventArgs)e));
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace VallaRel.ComponentModel.Design
         public void Remove_BackgroundImageChanged(EventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageChanged -= (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageChanged", _Selector, Event, null);
         }
 
         /// <summary>
@@ -124,14 +124,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageLayoutChanged += (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Selector, Event, (send, e) => Event(send, (EventArgs)e));
         }
 
         [DispId(112)]
         public void Remove_BackgroundImageLayoutChanged(EventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageLayoutChanged -= (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BackgroundImageLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackgroundImageLayoutChanged", _Selector, Event, null);
         }
 
         /// <summary>
@@ -170,14 +170,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).PaddingChanged += (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).PaddingChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("PaddingChanged", _Selector, Event, (send, e) => Event(send, (EventArgs)e));
         }
 
         [DispId(118)]
         public void Remove_PaddingChanged(EventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).PaddingChanged -= (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).PaddingChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("PaddingChanged", _Selector, Event, null);
         }
 
         /// <summary>
@@ -215,14 +215,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).TextChanged += (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).TextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("TextChanged", _Selector, Event, (send, e) => Event(send, (EventArgs)e));
         }
 
         [DispId(124)]
         public void Remove_TextChanged(EventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).TextChanged -= (send, e) => Event(send, (EventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).TextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("TextChanged", _Selector, Event, null);
         }
 
         /// <summary>
@@ -260,14 +260,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_BeforeLabelEdit(NodeLabelEditEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeLabelEdit += (send, e) => Event(send, (NodeLabelEditEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeLabelEdit += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.NodeLabelEditEventHandler>("BeforeLabelEdit", _Selector, Event, (send, e) => Event(send, (NodeLabelEditEventArgs)e));
         }
 
         [DispId(130)]
         public void Remove_BeforeLabelEdit(NodeLabelEditEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeLabelEdit -= (send, e) => Event(send, (NodeLabelEditEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeLabelEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.NodeLabelEditEventHandler>("BeforeLabelEdit", _Selector, Event, null);
         }
 
         /// <summary>
@@ -306,14 +306,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_AfterLabelEdit(NodeLabelEditEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterLabelEdit += (send, e) => Event(send, (NodeLabelEditEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterLabelEdit += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.NodeLabelEditEventHandler>("AfterLabelEdit", _Selector, Event, (send, e) => Event(send, (NodeLabelEditEventArgs)e));
         }
 
         [DispId(136)]
         public void Remove_AfterLabelEdit(NodeLabelEditEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterLabelEdit -= (send, e) => Event(send, (NodeLabelEditEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterLabelEdit -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.NodeLabelEditEventHandler>("AfterLabelEdit", _Selector, Event, null);
         }
 
         [DispId(137)]
@@ -348,14 +348,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_BeforeCheck(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeCheck += (send, e) => Event(send, (TreeViewCancelEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCheck", _Selector, Event, (send, e) => Event(send, (TreeViewCancelEventArgs)e));
         }
 
         [DispId(142)]
         public void Remove_BeforeCheck(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeCheck -= (send, e) => Event(send, (TreeViewCancelEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeCheck -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCheck", _Selector, Event, null);
         }
 
         [DispId(143)]
@@ -389,14 +389,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_AfterCheck(TreeViewEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterCheck += (send, e) => Event(send, (TreeViewEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterCheck += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCheck", _Selector, Event, (send, e) => Event(send, (TreeViewEventArgs)e));
         }
 
         [DispId(148)]
         public void Remove_AfterCheck(TreeViewEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterCheck -= (send, e) => Event(send, (TreeViewEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterCheck -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCheck", _Selector, Event, null);
         }
 
         [DispId(149)]
@@ -431,14 +431,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_BeforeCollapse(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeCollapse += (send, e) => Event(send, (TreeViewCancelEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeCollapse += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCollapse", _Selector, Event, (send, e) => Event(send, (TreeViewCancelEventArgs)e));
         }
 
         [DispId(154)]
         public void Remove_BeforeCollapse(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeCollapse -= (send, e) => Event(send, (TreeViewCancelEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeCollapse -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeCollapse", _Selector, Event, null);
         }
 
         [DispId(155)]
@@ -472,14 +472,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_AfterCollapse(TreeViewEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterCollapse += (send, e) => Event(send, (TreeViewEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterCollapse += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCollapse", _Selector, Event, (send, e) => Event(send, (TreeViewEventArgs)e));
         }
 
         [DispId(160)]
         public void Remove_AfterCollapse(TreeViewEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterCollapse -= (send, e) => Event(send, (TreeViewEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterCollapse -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterCollapse", _Selector, Event, null);
         }
 
         [DispId(161)]
@@ -514,14 +514,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_BeforeExpand(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeExpand += (send, e) => Event(send, (TreeViewCancelEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeExpand += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeExpand", _Selector, Event, (send, e) => Event(send, (TreeViewCancelEventArgs)e));
         }
 
         [DispId(166)]
         public void Remove_BeforeExpand(TreeViewCancelEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).BeforeExpand -= (send, e) => Event(send, (TreeViewCancelEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).BeforeExpand -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeExpand", _Selector, Event, null);
         }
 
         [DispId(167)]
@@ -555,14 +555,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_AfterExpand(TreeViewEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterExpand += (send, e) => Event(send, (TreeViewEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterExpand += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterExpand", _Selector, Event, (send, e) => Event(send, (TreeViewEventArgs)e));
         }
 
         [DispId(172)]
         public void Remove_AfterExpand(TreeViewEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).AfterExpand -= (send, e) => Event(send, (TreeViewEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).AfterExpand -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterExpand", _Selector, Event, null);
         }
 
         [DispId(173)]
@@ -597,14 +597,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_DrawNode(DrawTreeNodeEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).DrawNode += (send, e) => Event(send, (DrawTreeNodeEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).DrawNode += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.DrawTreeNodeEventHandler>("DrawNode", _Selector, Event, (send, e) => Event(send, (DrawTreeNodeEventArgs)e));
         }
 
         [DispId(178)]
         public void Remove_DrawNode(DrawTreeNodeEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).DrawNode -= (send, e) => Event(send, (DrawTreeNodeEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).DrawNode -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.DrawTreeNodeEventHandler>("DrawNode", _Selector, Event, null);
         }
 
         /// <summary>
@@ -642,14 +642,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_ItemDrag(ItemDragEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).ItemDrag += (send, e) => Event(send, (ItemDragEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).ItemDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.ItemDragEventHandler>("ItemDrag", _Selector, Event, (send, e) => Event(send, (ItemDragEventArgs)e));
         }
 
         [DispId(184)]
         public void Remove_ItemDrag(ItemDragEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).ItemDrag -= (send, e) => Event(send, (ItemDragEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).ItemDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.ItemDragEventHandler>("ItemDrag", _Selector, Event, null);
         }
 
         [DispId(185)]
@@ -684,7 +684,7 @@ namespace VallaRel.ComponentModel.Design
         public void Add_NodeMouseHover(TreeNodeMouseHoverEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).NodeMouseHover += (send, e) => Event(send, (TreeNodeMouseHoverEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).NodeMouseHover += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeNodeMouseHoverEventHandler>("NodeMouseHover", _Selector, Event, (send, e) => Event(send, (TreeNodeMouseHoverEventArgs)e));
         }
 
         /// <summary>
@@ -695,7 +695,7 @@ namespace VallaRel.ComponentModel.Design
         public void Remove_NodeMouseHover(TreeNodeMouseHoverEventHandler Event)
         {
             if (Event != null)
-                ((System.Windows.Forms.TreeView)_Selector).NodeMouseHover -= (send, e) => Event(send, (TreeNodeMouseHoverEventArgs)e);
+                ((System.Windows.Forms.TreeView)_Selector).NodeMouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeNodeMouseHoverEventHandler>("NodeMouseHover", _Selector, Event, null);
         }
     }
 }
