@@ -64,13 +64,13 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing, so the call is a silent no-op.
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).BeforeSelect += (sender, e) =>
+                ((System.Windows.Forms.TreeView)_Selector).BeforeSelect += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeSelect", _Selector, Event, (sender, e) =>
                 {
                     // The System.Windows.Forms event arguments are cast to the VallaRel type
                     // before the caller's handler sees them. The handler receives the same sender
                     // the TreeView raised.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.TreeViewCancelEventArgs)e);
-                };
+                });
             }
         }
 
@@ -79,10 +79,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).BeforeSelect -= (sender, e) =>
-                {
-                    Event.Invoke(sender, (VallaRel.Windows.Forms.TreeViewCancelEventArgs)e);
-                };
+                ((System.Windows.Forms.TreeView)_Selector).BeforeSelect -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewCancelEventHandler>("BeforeSelect", _Selector, Event, null);
             }
         }
 
@@ -138,12 +135,12 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).AfterSelect += (sender, e) =>
+                ((System.Windows.Forms.TreeView)_Selector).AfterSelect += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeViewEventHandler>("AfterSelect", _Selector, Event, (sender, e) =>
                 {
                     // The cast to the VallaRel TreeViewEventArgs happens on every AfterSelect
                     // raise, not when the handler is added.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.TreeViewEventArgs)e);
-                };
+                });
             }
         }
 
@@ -152,10 +149,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).AfterSelect -= (sender, e) =>
-                {
-                    Event.Invoke(sender, (VallaRel.Windows.Forms.TreeViewEventArgs)e);
-                };
+                ((System.Windows.Forms.TreeView)_Selector).AfterSelect -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeViewEventHandler>("AfterSelect", _Selector, Event, null);
             }
         }
 
@@ -210,11 +204,11 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).Paint += (sender, e) =>
+                ((System.Windows.Forms.TreeView)_Selector).Paint += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Selector, Event, (sender, e) =>
                 {
                     // The cast runs on each paint, so it happens as often as the control repaints.
                     Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-                };
+                });
             }
         }
 
@@ -223,10 +217,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).Paint -= (sender, e) =>
-                {
-                    Event.Invoke(sender, (VallaRel.Windows.Forms.PaintEventArgs)e);
-                };
+                ((System.Windows.Forms.TreeView)_Selector).Paint -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PaintEventHandler>("Paint", _Selector, Event, null);
             }
         }
 
@@ -280,10 +271,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).NodeMouseClick += (sender, e) =>
+                ((System.Windows.Forms.TreeView)_Selector).NodeMouseClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseClick", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.TreeNodeMouseClickEventArgs)e);
-                };
+                });
             }
         }
 
@@ -292,10 +283,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).NodeMouseClick -= (sender, e) =>
-                {
-                    Event.Invoke(sender, (VallaRel.Windows.Forms.TreeNodeMouseClickEventArgs)e);
-                };
+                ((System.Windows.Forms.TreeView)_Selector).NodeMouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseClick", _Selector, Event, null);
             }
         }
 
@@ -349,10 +337,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).NodeMouseDoubleClick += (sender, e) =>
+                ((System.Windows.Forms.TreeView)_Selector).NodeMouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseDoubleClick", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, (VallaRel.Windows.Forms.TreeNodeMouseClickEventArgs)e);
-                };
+                });
             }
         }
 
@@ -361,10 +349,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).NodeMouseDoubleClick -= (sender, e) =>
-                {
-                    Event.Invoke(sender, (VallaRel.Windows.Forms.TreeNodeMouseClickEventArgs)e);
-                };
+                ((System.Windows.Forms.TreeView)_Selector).NodeMouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.TreeNodeMouseClickEventHandler>("NodeMouseDoubleClick", _Selector, Event, null);
             }
         }
 
@@ -420,10 +405,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).RightToLeftLayoutChanged += (sender, e) =>
+                ((System.Windows.Forms.TreeView)_Selector).RightToLeftLayoutChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("RightToLeftLayoutChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -432,10 +417,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.TreeView)_Selector).RightToLeftLayoutChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.TreeView)_Selector).RightToLeftLayoutChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("RightToLeftLayoutChanged", _Selector, Event, null);
             }
         }
 
@@ -490,10 +472,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).AutoSizeChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).AutoSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("AutoSizeChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -502,10 +484,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).AutoSizeChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).AutoSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("AutoSizeChanged", _Selector, Event, null);
             }
         }
 
@@ -559,10 +538,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).BackColorChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).BackColorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BackColorChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -571,10 +550,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).BackColorChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).BackColorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BackColorChanged", _Selector, Event, null);
             }
         }
 
@@ -628,10 +604,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).BindingContextChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).BindingContextChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("BindingContextChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -640,10 +616,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).BindingContextChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).BindingContextChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("BindingContextChanged", _Selector, Event, null);
             }
         }
 
@@ -697,10 +670,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).CausesValidationChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).CausesValidationChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CausesValidationChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -709,10 +682,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).CausesValidationChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).CausesValidationChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CausesValidationChanged", _Selector, Event, null);
             }
         }
 
@@ -766,10 +736,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).ClientSizeChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).ClientSizeChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ClientSizeChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -778,10 +748,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).ClientSizeChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).ClientSizeChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ClientSizeChanged", _Selector, Event, null);
             }
         }
 
@@ -835,10 +802,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).ContextMenuChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).ContextMenuChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -847,10 +814,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).ContextMenuChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).ContextMenuChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuChanged", _Selector, Event, null);
             }
         }
 
@@ -905,10 +869,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).ContextMenuStripChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).ContextMenuStripChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("ContextMenuStripChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -917,10 +881,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).ContextMenuStripChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).ContextMenuStripChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("ContextMenuStripChanged", _Selector, Event, null);
             }
         }
 
@@ -974,10 +935,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).CursorChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).CursorChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("CursorChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -986,10 +947,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).CursorChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).CursorChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("CursorChanged", _Selector, Event, null);
             }
         }
 
@@ -1043,10 +1001,10 @@ namespace VallaRel.ComponentModel.Design
             // A null handler adds nothing.
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).DockChanged += (sender, e) =>
+                ((System.Windows.Forms.Control)_Selector).DockChanged += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DockChanged", _Selector, Event, (sender, e) =>
                 {
                     Event.Invoke(sender, e);
-                };
+                });
             }
         }
 
@@ -1055,10 +1013,7 @@ namespace VallaRel.ComponentModel.Design
         {
             if (Event != null)
             {
-                ((System.Windows.Forms.Control)_Selector).DockChanged -= (sender, e) =>
-                {
-                    Event.Invoke(sender, e);
-                };
+                ((System.Windows.Forms.Control)_Selector).DockChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DockChanged", _Selector, Event, null);
             }
         }
 
