@@ -19,7 +19,7 @@ namespace VallaRel.ComponentModel.Design
             // A null handler is ignored without error, so callers that pass nothing get a silent
             // no-op rather than an exception.
             if (Event == null) return;
-            ((Control)_Selector).DragLeave += (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).DragLeave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DragLeave", _Selector, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace VallaRel.ComponentModel.Design
             // The null guard matches the add side, so removing a null handler is also a silent
             // no-op.
             if (Event == null) return;
-            ((Control)_Selector).DragLeave -= (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).DragLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DragLeave", _Selector, Event, null);
         }
 
         /// <summary>
@@ -89,14 +89,14 @@ namespace VallaRel.ComponentModel.Design
             // The null check has to come before subscribing. Otherwise the wrapper would capture a
             // null handler and fail later, inside the control's event dispatch.
             if (Event == null) return;
-            ((Control)_Selector).GiveFeedback += (sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
+            ((Control)_Selector).GiveFeedback += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e));
         }
 
         [DispIdAttribute(394)]
         public void Remove_GiveFeedback(VallaRel.Windows.Forms.GiveFeedbackEventHandler_Forms Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).GiveFeedback -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.GiveFeedbackEventArgs_Forms)e);
+            ((Control)_Selector).GiveFeedback -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.GiveFeedbackEventHandler>("GiveFeedback", _Selector, Event, null);
         }
 
         /// <summary>
@@ -138,14 +138,14 @@ namespace VallaRel.ComponentModel.Design
             // Every add builds a fresh wrapper around the handler. Adding the same handler twice
             // therefore subscribes it twice, and it runs twice per event.
             if (Event == null) return;
-            ((Control)_Selector).HandleCreated += (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).HandleCreated += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleCreated", _Selector, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispIdAttribute(400)]
         public void Remove_HandleCreated(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).HandleCreated -= (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).HandleCreated -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleCreated", _Selector, Event, null);
         }
 
         /// <summary>
@@ -184,14 +184,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_HandleDestroyed(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).HandleDestroyed += (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).HandleDestroyed += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("HandleDestroyed", _Selector, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispIdAttribute(406)]
         public void Remove_HandleDestroyed(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).HandleDestroyed -= (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).HandleDestroyed -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("HandleDestroyed", _Selector, Event, null);
         }
 
         /// <summary>
@@ -231,14 +231,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).HelpRequested += (sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
+            ((Control)_Selector).HelpRequested += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Selector, Event, (sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent));
         }
 
         [DispIdAttribute(412)]
         public void Remove_HelpRequested(VallaRel.Windows.Forms.HelpEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).HelpRequested -= (sender, hlpevent) => Event(sender, (VallaRel.Windows.Forms.HelpEventArgs)hlpevent);
+            ((Control)_Selector).HelpRequested -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.HelpEventHandler>("HelpRequested", _Selector, Event, null);
         }
 
         /// <summary>
@@ -277,14 +277,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Invalidated += (sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
+            ((Control)_Selector).Invalidated += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e));
         }
 
         [DispIdAttribute(418)]
         public void Remove_Invalidated(VallaRel.Windows.Forms.InvalidateEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Invalidated -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.InvalidateEventArgs)e);
+            ((Control)_Selector).Invalidated -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.InvalidateEventHandler>("Invalidated", _Selector, Event, null);
         }
 
         [DispIdAttribute(419)]
@@ -319,14 +319,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).QueryContinueDrag += (sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);
+            ((Control)_Selector).QueryContinueDrag += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e));
         }
 
         [DispIdAttribute(424)]
         public void Remove_QueryContinueDrag(VallaRel.Windows.Forms.QueryContinueDragEventHandler_Forms Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).QueryContinueDrag -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryContinueDragEventArgs_Forms)e);
+            ((Control)_Selector).QueryContinueDrag -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryContinueDragEventHandler>("QueryContinueDrag", _Selector, Event, null);
         }
 
         /// <summary>
@@ -365,14 +365,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).QueryAccessibilityHelp += (sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
+            ((Control)_Selector).QueryAccessibilityHelp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e));
         }
 
         [DispIdAttribute(430)]
         public void Remove_QueryAccessibilityHelp(VallaRel.Windows.Forms.QueryAccessibilityHelpEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).QueryAccessibilityHelp -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.QueryAccessibilityHelpEventArgs)e);
+            ((Control)_Selector).QueryAccessibilityHelp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.QueryAccessibilityHelpEventHandler>("QueryAccessibilityHelp", _Selector, Event, null);
         }
 
         [DispIdAttribute(431)]
@@ -407,14 +407,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_DoubleClick(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).DoubleClick += (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).DoubleClick += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("DoubleClick", _Selector, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispIdAttribute(436)]
         public void Remove_DoubleClick(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).DoubleClick -= (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).DoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("DoubleClick", _Selector, Event, null);
         }
 
         [DispIdAttribute(437)]
@@ -450,14 +450,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_Enter(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Enter += (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).Enter += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Enter", _Selector, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispIdAttribute(442)]
         public void Remove_Enter(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Enter -= (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).Enter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Enter", _Selector, Event, null);
         }
 
         [DispIdAttribute(443)]
@@ -492,14 +492,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_GotFocus(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).GotFocus += (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).GotFocus += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("GotFocus", _Selector, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispIdAttribute(448)]
         public void Remove_GotFocus(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).GotFocus -= (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).GotFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("GotFocus", _Selector, Event, null);
         }
 
         [DispIdAttribute(449)]
@@ -534,14 +534,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).KeyDown += (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
+            ((Control)_Selector).KeyDown += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
         }
 
         [DispIdAttribute(454)]
         public void Remove_KeyDown(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).KeyDown -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
+            ((Control)_Selector).KeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyDown", _Selector, Event, null);
         }
 
         /// <summary>
@@ -581,14 +581,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).KeyPress += (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
+            ((Control)_Selector).KeyPress += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e));
         }
 
         [DispIdAttribute(460)]
         public void Remove_KeyPress(VallaRel.Windows.Forms.KeyPressEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).KeyPress -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyPressEventArgs)e);
+            ((Control)_Selector).KeyPress -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyPressEventHandler>("KeyPress", _Selector, Event, null);
         }
 
         [DispIdAttribute(461)]
@@ -619,14 +619,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).KeyUp += (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
+            ((Control)_Selector).KeyUp += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e));
         }
 
         [DispIdAttribute(466)]
         public void Remove_KeyUp(VallaRel.Windows.Forms.KeyEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).KeyUp -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.KeyEventArgs)e);
+            ((Control)_Selector).KeyUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.KeyEventHandler>("KeyUp", _Selector, Event, null);
         }
 
         [DispIdAttribute(467)]
@@ -661,14 +661,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Layout += (sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e);
+            ((Control)_Selector).Layout += ClrEventCallbacks.Instance.KeepHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Selector, Event, (sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e));
         }
 
         [DispIdAttribute(472)]
         public void Remove_Layout(VallaRel.Windows.Forms.LayoutEventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Layout -= (sender, e) => Event(sender, (VallaRel.Windows.Forms.LayoutEventArgs)e);
+            ((Control)_Selector).Layout -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.LayoutEventHandler>("Layout", _Selector, Event, null);
         }
 
         [DispIdAttribute(473)]
@@ -703,14 +703,14 @@ namespace VallaRel.ComponentModel.Design
         public void Add_Leave(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Leave += (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).Leave += ClrEventCallbacks.Instance.KeepHandler<System.EventHandler>("Leave", _Selector, Event, (sender, e) => Event(sender, (EventArgs)e));
         }
 
         [DispIdAttribute(478)]
         public void Remove_Leave(EventHandler Event)
         {
             if (Event == null) return;
-            ((Control)_Selector).Leave -= (sender, e) => Event(sender, (EventArgs)e);
+            ((Control)_Selector).Leave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Leave", _Selector, Event, null);
         }
 
         [DispIdAttribute(479)]
