@@ -37,7 +37,7 @@ namespace VallaRel.ComponentModel.Design
         return;
       // The wrapper lambda adapts the control's System.EventHandler signature to the handler type
       // exposed over COM.
-      this._Selector.LostFocus += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.LostFocus += ClrEventCallbacks.Instance.KeepHandler("LostFocus", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(484)]
@@ -45,8 +45,8 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      // This wraps the handler in its own lambda before detaching it.
-      this._Selector.LostFocus -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      // This detaches the wrapper that was attached for the handler.
+      this._Selector.LostFocus -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("LostFocus", this._Selector, Event, null);
     }
 
     /// <summary>
@@ -101,7 +101,7 @@ namespace VallaRel.ComponentModel.Design
         return;
       // The argument is cast from the Windows Forms MouseEventArgs to the library's
       // MouseEventArgs. The handler is only reached if that cast succeeds for the raised argument.
-      this._Selector.MouseClick += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseClick += ClrEventCallbacks.Instance.KeepHandler("MouseClick", this._Selector, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     [DispId(490)]
@@ -109,7 +109,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseClick -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseClick", this._Selector, Event, null);
     }
 
     [DispId(491)]
@@ -141,7 +141,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseDoubleClick += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseDoubleClick += ClrEventCallbacks.Instance.KeepHandler("MouseDoubleClick", this._Selector, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     [DispId(496)]
@@ -149,7 +149,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseDoubleClick -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseDoubleClick -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDoubleClick", this._Selector, Event, null);
     }
 
     [DispId(497)]
@@ -225,7 +225,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseDown += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseDown += ClrEventCallbacks.Instance.KeepHandler("MouseDown", this._Selector, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     [DispId(508)]
@@ -233,7 +233,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseDown -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseDown", this._Selector, Event, null);
     }
 
     [DispId(509)]
@@ -265,7 +265,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseEnter += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseEnter += ClrEventCallbacks.Instance.KeepHandler("MouseEnter", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(514)]
@@ -273,7 +273,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseEnter -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseEnter -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseEnter", this._Selector, Event, null);
     }
 
     [DispId(515)]
@@ -305,7 +305,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseLeave += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseLeave += ClrEventCallbacks.Instance.KeepHandler("MouseLeave", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(520)]
@@ -313,7 +313,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseLeave -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseLeave -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseLeave", this._Selector, Event, null);
     }
 
     [DispId(521)]
@@ -349,7 +349,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseHover += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseHover += ClrEventCallbacks.Instance.KeepHandler("MouseHover", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(526)]
@@ -357,7 +357,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseHover -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.MouseHover -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("MouseHover", this._Selector, Event, null);
     }
 
     [DispId(527)]
@@ -389,7 +389,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseMove += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseMove += ClrEventCallbacks.Instance.KeepHandler("MouseMove", this._Selector, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     [DispId(532)]
@@ -397,7 +397,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseMove -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseMove -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseMove", this._Selector, Event, null);
     }
 
     [DispId(533)]
@@ -429,7 +429,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseUp += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseUp += ClrEventCallbacks.Instance.KeepHandler("MouseUp", this._Selector, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     [DispId(538)]
@@ -437,7 +437,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseUp -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseUp -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseUp", this._Selector, Event, null);
     }
 
     [DispId(539)]
@@ -469,7 +469,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseWheel += (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseWheel += ClrEventCallbacks.Instance.KeepHandler("MouseWheel", this._Selector, Event, (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e)));
     }
 
     [DispId(544)]
@@ -477,7 +477,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.MouseWheel -= (System.Windows.Forms.MouseEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.MouseEventArgs) e));
+      this._Selector.MouseWheel -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.MouseEventHandler>("MouseWheel", this._Selector, Event, null);
     }
 
     [DispId(545)]
@@ -513,7 +513,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.Move += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.Move += ClrEventCallbacks.Instance.KeepHandler("Move", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(550)]
@@ -521,7 +521,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.Move -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.Move -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Move", this._Selector, Event, null);
     }
 
     [DispId(551)]
@@ -559,7 +559,7 @@ namespace VallaRel.ComponentModel.Design
         return;
       // The cast works the same way as the mouse wrappers: each raised PreviewKeyDownEventArgs is
       // converted before the handler runs.
-      this._Selector.PreviewKeyDown += (System.Windows.Forms.PreviewKeyDownEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs) e));
+      this._Selector.PreviewKeyDown += ClrEventCallbacks.Instance.KeepHandler("PreviewKeyDown", this._Selector, Event, (System.Windows.Forms.PreviewKeyDownEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs) e)));
     }
 
     [DispId(556)]
@@ -567,7 +567,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.PreviewKeyDown -= (System.Windows.Forms.PreviewKeyDownEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.PreviewKeyDownEventArgs) e));
+      this._Selector.PreviewKeyDown -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.PreviewKeyDownEventHandler>("PreviewKeyDown", this._Selector, Event, null);
     }
 
     [DispId(557)]
@@ -599,7 +599,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.Resize += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.Resize += ClrEventCallbacks.Instance.KeepHandler("Resize", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(562)]
@@ -607,7 +607,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.Resize -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.Resize -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("Resize", this._Selector, Event, null);
     }
 
     [DispId(563)]
@@ -645,7 +645,7 @@ namespace VallaRel.ComponentModel.Design
         return;
       // Only the argument object is converted. The sender is passed through unchanged as the
       // selector control.
-      this._Selector.ChangeUICues += (System.Windows.Forms.UICuesEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs) e));
+      this._Selector.ChangeUICues += ClrEventCallbacks.Instance.KeepHandler("ChangeUICues", this._Selector, Event, (System.Windows.Forms.UICuesEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs) e)));
     }
 
     [DispId(568)]
@@ -653,7 +653,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.ChangeUICues -= (System.Windows.Forms.UICuesEventHandler) ((sender, e) => Event(sender, (VallaRel.Windows.Forms.UICuesEventArgs) e));
+      this._Selector.ChangeUICues -= ClrEventCallbacks.Instance.TakeHandler<System.Windows.Forms.UICuesEventHandler>("ChangeUICues", this._Selector, Event, null);
     }
 
     [DispId(569)]
@@ -689,7 +689,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.StyleChanged += (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.StyleChanged += ClrEventCallbacks.Instance.KeepHandler("StyleChanged", this._Selector, Event, (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e)));
     }
 
     [DispId(574)]
@@ -697,7 +697,7 @@ namespace VallaRel.ComponentModel.Design
     {
       if (Event == null)
         return;
-      this._Selector.StyleChanged -= (System.EventHandler) ((sender, e) => Event(sender, (EventArgs) e));
+      this._Selector.StyleChanged -= ClrEventCallbacks.Instance.TakeHandler<System.EventHandler>("StyleChanged", this._Selector, Event, null);
     }
 
     [DispId(575)]
