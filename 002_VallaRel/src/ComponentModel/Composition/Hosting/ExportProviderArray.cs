@@ -228,10 +228,11 @@ namespace VallaRel.ComponentModel.Composition.Hosting
         [DispId(14)]
         public ExportProviderArray Clone()
         {
-            // MemberwiseClone is shallow, so the clone holds the same _array, and element writes
-            // through either wrapper show in both. Resize on one of them replaces only that
-            // wrapper's field, which separates the two.
-            return (ExportProviderArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of _array, so element writes through either
+            // wrapper do not show in the other; the providers themselves are shared.
+            ExportProviderArray clone = (ExportProviderArray)this.MemberwiseClone();
+            clone._array = _array == null ? null : (HostingExportProvider[])_array.Clone();
+            return clone;
         }
 
         [DispId(15)]
