@@ -228,10 +228,11 @@ namespace VallaRel.ComponentModel.Design
         [DispId(14)]
         public ViewTechnologyArray Clone()
         {
-            // MemberwiseClone copies only the field reference, so the clone and this instance
-            // share one backing array. SetValue on either is visible in both, but Resize on one
-            // rebinds only that instance's field.
-            return (ViewTechnologyArray)this.MemberwiseClone();
+            // The clone gets its own copy of the backing array, so SetValue on either is not
+            // visible in the other.
+            ViewTechnologyArray clone = (ViewTechnologyArray)this.MemberwiseClone();
+            clone._array = _array == null ? null : (System.ComponentModel.Design.ViewTechnology[])_array.Clone();
+            return clone;
         }
 
 
