@@ -199,13 +199,15 @@ namespace VallaRel.ComponentModel.Design.Data
 		}
 		
 		/// <summary>
-		/// This is a shallow member copy, so the clone shares the same inner array and writes
-		/// through one are seen by the other.
+		/// The clone gets its own shallow copy of the inner array, so writes through one are not
+		/// seen by the other; the groups themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public DataSourceGroupArray Clone()
 		{
-			return (DataSourceGroupArray)this.MemberwiseClone();
+			DataSourceGroupArray clone = (DataSourceGroupArray)this.MemberwiseClone();
+			clone._array = _array == null ? null : (System.ComponentModel.Design.Data.DataSourceGroup[])_array.Clone();
+			return clone;
 		}
 		
 		[DispId(15)]
