@@ -312,10 +312,11 @@ namespace VallaRel.ComponentModel.Design
         [DispId(14)]
         public DesignerActionItemArray Clone()
         {
-            // MemberwiseClone copies the field reference only. The clone therefore shares the
-            // backing array: a SetValue on either instance is seen by both, while a Resize on one
-            // replaces only that instance's array.
-            return MemberwiseClone() as DesignerActionItemArray;
+            // The clone gets its own shallow copy of the backing array: a SetValue on either
+            // instance is not seen by the other.
+            DesignerActionItemArray clone = MemberwiseClone() as DesignerActionItemArray;
+            clone._array = _array == null ? null : (System.ComponentModel.Design.DesignerActionItem[])_array.Clone();
+            return clone;
         }
 
         /// <summary>
@@ -428,8 +429,7 @@ namespace VallaRel.ComponentModel.Design
         public ICloneable AsICloneable()
         {
             // The Clone method of the returned interface comes from the array itself, not from
-            // this wrapper's Clone. It gives a new array rather than a wrapper that shares the
-            // same array.
+            // this wrapper's Clone. It gives a new array rather than a wrapper.
             return _array.Wrap<ICloneable>();
         }
 
@@ -692,8 +692,8 @@ namespace VallaRel.ComponentModel.Design
         [DispId(45)]
         public void Reverse()
         {
-            // This reverses the array in place, so callers that share the same array, including
-            // clones, see the new order.
+            // This reverses the array in place, so callers that share the same array see the new
+            // order.
             System.Array.Reverse(_array);
         }
 
