@@ -189,9 +189,11 @@ namespace VallaRel.ComponentModel.Design
         [DispId(14)]
         public DesignerActionListArray Clone()
         {
-            // A shallow clone. The new wrapper shares the same _array, so element writes through
-            // either wrapper show in both. Resize on one of them does not carry over to the other.
-            return (DesignerActionListArray)this.MemberwiseClone();
+            // A shallow clone. The new wrapper gets its own copy of _array, so element writes
+            // through either wrapper do not show in the other.
+            DesignerActionListArray clone = (DesignerActionListArray)this.MemberwiseClone();
+            clone._array = this._array == null ? null : (System.ComponentModel.Design.DesignerActionList[])this._array.Clone();
+            return clone;
         }
 
         [DispId(15)]
