@@ -411,10 +411,12 @@ namespace VallaRel.ComponentModel.Design
         [global::System.Runtime.InteropServices.DispId(14)]
         public global::VallaRel.ComponentModel.Design.DesignSurfaceArray Clone()
         {
-            // MemberwiseClone copies the field, so the clone shares the same array; changes made
-            // through one show up in the other.
-            return (global::VallaRel.ComponentModel.Design.DesignSurfaceArray)
+            // The clone gets its own shallow copy of the array, so changes made through one do
+            // not show up in the other.
+            global::VallaRel.ComponentModel.Design.DesignSurfaceArray clone = (global::VallaRel.ComponentModel.Design.DesignSurfaceArray)
                 base.MemberwiseClone();
+            clone._array = this._array == null ? null : (global::System.ComponentModel.Design.DesignSurface[])this._array.Clone();
+            return clone;
         }
         
         /// <summary>
