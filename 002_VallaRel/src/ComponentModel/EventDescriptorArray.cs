@@ -221,13 +221,15 @@ namespace VallaRel.ComponentModel
             System.Array.Clear(this._array, index, length);
         }
         /// <summary>
-        /// Shallow: the clone shares the same backing array, so it is a second handle, not a copy
-        /// of the elements.
+        /// Shallow: the clone gets its own backing array holding the same descriptors, so writes
+        /// through one do not show in the other.
         /// </summary>
         [DispId(14)]
         public EventDescriptorArray Clone()
         {
-            return (EventDescriptorArray)this.MemberwiseClone();
+            EventDescriptorArray clone = (EventDescriptorArray)this.MemberwiseClone();
+            clone._array = this._array == null ? null : (System.ComponentModel.EventDescriptor[])this._array.Clone();
+            return clone;
         }
         /// <summary>
         /// Either copies everything or leaves the destination untouched when it fails.
