@@ -172,9 +172,11 @@ namespace VallaRel.ComponentModel
 
     [DispId(14)]
     public IComponentArray Clone() {
-      // MemberwiseClone copies only the field reference, so the clone and this instance share one
-      // array. A SetValue on either shows in both until one of them is resized.
-      return (IComponentArray) this.MemberwiseClone();
+      // The clone gets its own shallow copy of the array, so a SetValue on either does not show
+      // in the other.
+      IComponentArray clone = (IComponentArray) this.MemberwiseClone();
+      clone._array = _array == null ? null : (System.ComponentModel.IComponent[])_array.Clone();
+      return clone;
     }
 
     [DispId(15)]
