@@ -147,12 +147,11 @@ namespace VallaRel.ComponentModel
         [DispId(13)]
         public void Clear(int index, int length) {  System.Array.Clear(_array, index, length); }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same array. Writes
-        /// through either wrapper show in both, and Resize on one replaces only that wrapper's
-        /// array.
+        /// The clone gets its own shallow copy of the array, so writes through either wrapper do
+        /// not show in the other; the providers themselves are shared.
         /// </summary>
         [DispId(14)]
-        public IExtenderProviderArray Clone() { return (IExtenderProviderArray)this.MemberwiseClone(); }
+        public IExtenderProviderArray Clone() { IExtenderProviderArray clone = (IExtenderProviderArray)this.MemberwiseClone(); clone._array = _array == null ? null : (System.ComponentModel.IExtenderProvider[])_array.Clone(); return clone; }
         /// <summary>
         /// The copy is all-or-nothing. If an element cannot be stored, the destination is left as
         /// it was.
