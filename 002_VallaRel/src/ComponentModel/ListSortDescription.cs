@@ -357,13 +357,15 @@ namespace VallaRel.ComponentModel
             _System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// A shallow copy: the clone refers to the same backing array, so writes through either
-        /// wrapper are seen by both.
+        /// A shallow copy: the clone gets its own backing array holding the same elements, so
+        /// writes through one wrapper are not seen by the other.
         /// </summary>
         [DispId(14)]
         public ListSortDescriptionArray Clone()
         {
-            return (ListSortDescriptionArray)MemberwiseClone();
+            ListSortDescriptionArray clone = (ListSortDescriptionArray)MemberwiseClone();
+            clone._array = _array == null ? null : (_System.ComponentModel.ListSortDescription[])_array.Clone();
+            return clone;
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, System.Array destinationArray, int destinationIndex, int length)
