@@ -179,9 +179,11 @@ namespace VallaRel.ComponentModel
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
 		public  PropertyDescriptorArray Clone()
 		{
-			// MemberwiseClone copies the reference to _array, so the clone and the original share
-			// the same elements and any writes to them.
-			return (PropertyDescriptorArray)MemberwiseClone();
+			// The clone gets its own shallow copy of _array, so writes through one do not show in
+			// the other; the descriptors themselves are shared.
+			PropertyDescriptorArray clone = (PropertyDescriptorArray)MemberwiseClone();
+			clone._array = _array == null ? null : (System.ComponentModel.PropertyDescriptor[])_array.Clone();
+			return clone;
         }
 
 		/* ConstrainedCopy */
