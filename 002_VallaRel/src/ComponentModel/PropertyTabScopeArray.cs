@@ -115,12 +115,14 @@
             System.Array.Clear(_array,index,length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same _array; a write
-        /// through one shows in the other.
+        /// The clone gets its own copy of _array, so a write through one does not show in the
+        /// other.
         /// </summary>
         [DispId(14)] public PropertyTabScopeArray Clone()
         {
-            return (PropertyTabScopeArray) MemberwiseClone();
+            PropertyTabScopeArray clone = (PropertyTabScopeArray) MemberwiseClone();
+            clone._array = _array == null ? null : (System.ComponentModel.PropertyTabScope[])_array.Clone();
+            return clone;
         }
         /// <summary>
         /// Either the whole copy happens or, on failure, the destination is left unchanged.
