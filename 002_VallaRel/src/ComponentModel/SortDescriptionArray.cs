@@ -214,9 +214,11 @@ namespace VallaRel.ComponentModel {
 		[DispId( 14 )]
 		public VallaRel.ComponentModel.SortDescriptionArray Clone (  ) {
 
-			// Shallow copy: the clone shares _array, so Resize on one rebinds only that one, but
-			// element writes before that are seen by both.
-			return (VallaRel.ComponentModel.SortDescriptionArray)MemberwiseClone();
+			// Shallow copy: the clone gets its own copy of _array, so element writes through one
+			// are not seen by the other.
+			VallaRel.ComponentModel.SortDescriptionArray clone = (VallaRel.ComponentModel.SortDescriptionArray)MemberwiseClone();
+			clone._array = _array == null ? null : (System.ComponentModel.SortDescription[])_array.Clone();
+			return clone;
 
 		}
 		[DispId( 15 )]
