@@ -54,5 +54,31 @@ namespace Tests
             Assert.Equal(1, delegateCalls);
             System.GC.KeepAlive(onPointer);
         }
+
+        [Fact]
+        public void RemovedTypedHandlersNoLongerRun()
+        {
+            var worker = new SCM.BackgroundWorker();
+            var component = new SCM.Component();
+            int workCalls = 0, disposedCalls = 0;
+            DoWorkEventHandler onWork = (sender, e) => workCalls++;
+            VallaRel.EventHandler onDisposed = (sender, e) => disposedCalls++;
+            var done = new System.Threading.ManualResetEvent(false);
+            worker.RunWorkerCompleted += (sender, e) => done.Set();
+
+            var wrapper = new BackgroundWorker(worker);
+            wrapper.Add_DoWork(onWork);
+            wrapper.Add_DoWork(onWork);
+            wrapper.Remove_DoWork(onWork);
+            worker.RunWorkerAsync();
+            Assert.True(done.WaitOne(10000));
+            Assert.Equal(1, workCalls);
+
+            var wrapped = new Component(component);
+            wrapped.Add_Disposed(onDisposed);
+            wrapped.Remove_Disposed(onDisposed);
+            component.Dispose();
+            Assert.Equal(0, disposedCalls);
+        }
     }
 }
