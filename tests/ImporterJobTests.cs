@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Microsoft.Win32;
 using TeldaVex;
@@ -157,6 +158,21 @@ namespace Tests
             Assert.Equal(new[] { "Big -", "Big_C1 Big 4", "Big_C2 Big 7" }, units.List.Cast<CodeUnit>().Select(u =>
                 u.ParentUnit == null ? u.UnitName + " -" : u.UnitName + " " + u.ParentUnit.UnitName + " " + u.CodeTypes.Count));
             Assert.Equal(units[0].ChildUnits, units.List.Cast<CodeUnit>().Skip(1));
+        }
+
+        [Fact]
+        public void ArraysEventArgsAndLongTypeNamesAreWrittenAsTheyAre()
+        {
+            string folder = Write(new CodeUnits(), Load(TestsAssembly, "Tests", eLoadOption.EXELocation, "TBoard"));
+            string unit = File.ReadAllText(Path.Combine(folder, "Tests.pas"));
+            // A rank-2 array is indexed by two Integers, an enum's value maps back through its Values.
+            Assert.Contains("TDelphiWidgetArray = array[0..1] of Integer;", unit);
+            Assert.Contains("Result := TShade(OleEnumToOrd(ShadeValues, Inherited GetValue(TClrArrayHelper.ToInt32Array(Indices))));", unit);
+            // The event's args come after its sender.
+            Assert.Contains("evtArg := TMovedArgs(TClrBaseObject.Create(e.EventParams.GetValue(1)));", unit);
+            // A long type name written in pieces joins back to the whole name.
+            string consts = Regex.Replace(File.ReadAllText(Path.Combine(folder, "TestsConst.pas")), @"'\s*\+\s*'", "");
+            Assert.Contains("'" + typeof(Dictionary<string, Sample.Widget>).FullName + "';", consts);
         }
 
         [Fact]

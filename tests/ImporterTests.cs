@@ -20,6 +20,17 @@ namespace Tests.Sample
         public int Grow(int by) { return by; }
         public event EventHandler Changed;
     }
+
+    public enum Shade { Light, Dark }
+    public class MovedArgs : EventArgs { }
+    public class Board
+    {
+        public Widget[,] Cells() { return null; }
+        public Shade[,] Shades() { return null; }
+        public void Put(Dictionary<string, Widget> d) { }
+        public void Put(int x) { }
+        public event EventHandler<MovedArgs> Moved;
+    }
 }
 
 namespace Tests
