@@ -80,9 +80,9 @@ namespace VallaRel.Collections.Generic
                     throw new ApplicationException(paramName + " object is not of generic type 'System.Collections.Generic.IList<>'");
                 }
                 _instance = genericObject.AsClrObject();
-                // The first generic argument is taken as the element type, so for List<int> _t
-                // becomes Int32.
-                _t = type.GetGenericArguments()[0];
+                // The element type is read from the implemented IList<>, so for List<int> _t
+                // becomes Int32 and for a SortedList's Values it is the value type.
+                _t = (type.GetInterface(typeof(System.Collections.Generic.IList<>).FullName) ?? type).GetGenericArguments()[0];
             }
         }
         
