@@ -217,5 +217,26 @@ namespace Tests
             Assert.Equal("core-worker", ((System.Threading.Thread)thread).Name);
             Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, new VallaRel.Threading.ThreadHelper().CurrentThread.ManagedThreadId);
         }
+
+        [Fact]
+        public void GenericInterfaceWrappersTakeTheElementType()
+        {
+            var dictionary = new Dictionary<string, int> { { "a", 1 }, { "b", 2 } };
+            Assert.Equal(typeof(KeyValuePair<string, int>), (System.Type)new GenericIEnumerable((object)dictionary).T);
+            Assert.Equal(typeof(KeyValuePair<string, int>), (System.Type)new GenericIEnumerator((object)dictionary.GetEnumerator()).T);
+            Assert.Equal(typeof(KeyValuePair<string, int>), (System.Type)new GenericIReadOnlyCollection((object)dictionary).T);
+            var values = new GenericICollection((object)dictionary.Values);
+            var copy = new GenericArray(new int[2]);
+            values.CopyTo(copy, 0);
+            Assert.Equal(new[] { 1, 2 }, (int[])copy.Unwrap());
+            var sorted = new GenericIList((object)new SortedList<string, int> { { "a", 7 } }.Values);
+            Assert.Equal(0, sorted.IndexOf(7));
+
+            var byType = new System.Collections.Generic.KeyedByTypeCollection<object> { "s", 3 };
+            var keyed = new GenericKeyedByTypeCollection((object)byType);
+            Assert.Equal(3, keyed[1]);
+            keyed[0] = "t";
+            Assert.Equal("t", byType[0]);
+        }
     }
 }
