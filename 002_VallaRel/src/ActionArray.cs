@@ -230,10 +230,8 @@ namespace VallaRel
 		[DispId(13)]
 		public ActionArray Clone()
 		{
-			// MemberwiseClone copies only the _array reference, so the clone and the original
-			// share one array. For example, after Clone, writing element 2 through either wrapper
-			// changes element 2 for both.
-			return (ActionArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ActionArray((System.Action[])_array?.Clone());
 		}
 		/// <summary>
 		/// Native Implementation:

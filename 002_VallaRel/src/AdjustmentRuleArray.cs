@@ -157,9 +157,8 @@ namespace VallaRel
         [DispId( 14 )]
         public AdjustmentRuleArray Clone()
         {
-            // The copy is shallow. The clone and this instance share one array until either calls
-            // Resize.
-            return ( AdjustmentRuleArray )MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new AdjustmentRuleArray((System.TimeZoneInfo.AdjustmentRule[])_array?.Clone());
         }
         
         [DispId( 15 )]

@@ -384,13 +384,15 @@ namespace VallaRel
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the fields. The clone and this instance share one underlying
-        /// array, so writes through either are seen by both.
+        /// MemberwiseClone copies only the fields, so the array is cloned too: the clone gets its
+        /// own shallow copy of it, and the elements themselves are shared.
         /// </summary>
         [DispId(19)]
         public Array Clone()
         {
-            return (Array)this.MemberwiseClone();
+            Array clone = (Array)this.MemberwiseClone();
+            clone._array = (System.Array)_array?.Clone();
+            return clone;
         }
 
         /// <summary>

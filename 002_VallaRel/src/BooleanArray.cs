@@ -115,11 +115,10 @@ namespace VallaRel
         [DispId(13)]
         public void Clear(int index, int length) => System.Array.Clear(_array, index, length);
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone shares the same bool[] with this
-        /// instance.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public BooleanArray Clone() => (BooleanArray)MemberwiseClone();
+        public BooleanArray Clone() => new BooleanArray((bool[])_array?.Clone());
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) => System.Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length);
         [DispId(16)]

@@ -213,9 +213,8 @@ namespace VallaRel
         [DispId(14)]
         public Byte2DimArray Clone()
         {
-            // This is a shallow copy of the proxy: the clone wraps the very same byte[][] object.
-            // Resize on one proxy, though, points only that proxy at a new array.
-            return (Byte2DimArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new Byte2DimArray((byte[][])_array?.Clone());
         }
 
         [DispId(15)]

@@ -194,13 +194,12 @@ namespace VallaRel
 		}
 
 		/// <summary>
-		/// Shallow copy: the clone shares the same byte[], so writing through either wrapper is
-		/// visible through both. Resize on one of them gives it a new array and ends the sharing.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public ByteArray Clone()
 		{
-			return (ByteArray)MemberwiseClone();
+			return new ByteArray((byte[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -134,9 +134,8 @@ namespace VallaRel
         [DispId(14)]
         public VersionArray Clone()
         {
-            // Shallow: the clone shares the same _array, so changes through either wrapper affect
-            // both. This differs from copying the array itself.
-            return ((VersionArray)(this.MemberwiseClone()));
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new VersionArray((System.Version[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -231,9 +231,8 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(14)]
         public DateTimeArray Clone()
         {
-            // Shallow copy: the clone shares the same _array, so writes through the clone change
-            // this array too.
-            return ((DateTimeArray)(MemberwiseClone()));
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DateTimeArray((System.DateTime[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

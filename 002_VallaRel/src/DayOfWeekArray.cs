@@ -146,12 +146,11 @@ namespace VallaRel
 			System.Array.Clear(this._array, index, length);
 		}
 		/// <summary>
-		/// MemberwiseClone copies only the reference to _array, so the clone and the original share
-		/// elements, and a Resize on one does not affect the other.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
 		public DayOfWeekArray Clone()
-		{ return (DayOfWeekArray)this.MemberwiseClone(); }
+		{ return new DayOfWeekArray((System.DayOfWeek[])_array?.Clone()); }
 		/// <summary>
 		/// ConstrainedCopy either copies everything or leaves the destination unchanged when it
 		/// fails, unlike Copy.

@@ -304,10 +304,8 @@ namespace VallaRel {
         /// <returns> A <see cref="DecimalArray"/> object that is a shallow copy of the current <see cref="DecimalArray"/>.</returns>
         [DispId(14)]
         public DecimalArray Clone() {
-            // MemberwiseClone copies only the field, so the clone and this object share one
-            // decimal[]. A SetValue through either one is visible through both until one of them
-            // calls Resize.
-            return (DecimalArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DecimalArray((decimal[])_array?.Clone());
         } // Clone
 
         /// <summary>

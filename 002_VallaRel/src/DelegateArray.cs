@@ -213,13 +213,12 @@ namespace VallaRel
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only the wrapper, so the clone shares the same Delegate[].
-		/// Elements written through either wrapper show in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public DelegateArray Clone()
 		{
-			return (DelegateArray)this.MemberwiseClone();
+			return new DelegateArray((System.Delegate [])_array?.Clone());
 		}
 
 		/// <summary>

@@ -182,9 +182,8 @@ namespace VallaRel
 		[DispId(14)]
 		public ForestTrustDomainInformationArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone and the original point at the
-			// same array. Element writes show through both until either one calls Resize.
-			return (ForestTrustDomainInformationArray) MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ForestTrustDomainInformationArray((System.DirectoryServices.ActiveDirectory.ForestTrustDomainInformation[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -231,13 +231,12 @@ namespace VallaRel
 		}
 			
         /// <summary>
-        /// Shallow copy: the clone shares the same double[] with this wrapper, so writes through
-        /// either one show in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
 		public DoubleArray Clone() 
 		{
-	            return (DoubleArray)MemberwiseClone(); 
+	            return new DoubleArray((double[])_array?.Clone()); 
 		}
 			
         /// <summary>

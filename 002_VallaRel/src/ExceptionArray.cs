@@ -193,9 +193,8 @@ namespace VallaRel
     [DispId(14)]
     public ExceptionArray Clone()
     {
-      // This is a shallow copy. The clone shares the same _array reference, so SetValue, Sort or
-      // Clear on either wrapper changes both, until one of them calls Resize.
-      return (ExceptionArray)MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new ExceptionArray((System.Exception[])_array?.Clone());
     }
 
     [DispId(15)]

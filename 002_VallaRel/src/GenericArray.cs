@@ -639,10 +639,11 @@ namespace VallaRel
         [DispId(20)]
         public GenericArray Clone()
         {
-            // MemberwiseClone copies the field references, so the clone and this instance share
-            // one stored array. A write through either one is seen by both, until Resize or
-            // UnwrapAll replaces the array in one of them.
-            return (GenericArray)this.MemberwiseClone();
+            // MemberwiseClone copies the field references, so the stored array is cloned too: the
+            // clone gets its own shallow copy of it, and the elements themselves are shared.
+            GenericArray clone = (GenericArray)this.MemberwiseClone();
+            clone._GenericArray = (System.Array)_GenericArray?.Clone();
+            return clone;
         }
 
         /// <summary>

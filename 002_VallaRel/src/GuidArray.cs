@@ -212,14 +212,12 @@ namespace VallaRel
         }
 
         /// <summary>
-        /// Shallow copy: the clone shares _array with this instance, so sorting or setting through
-        /// either one affects both. Resize is the exception, because it replaces only the resized
-        /// instance's array.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public GuidArray Clone()
         {
-            return (GuidArray)MemberwiseClone();
+            return new GuidArray((System.Guid[])_array?.Clone());
         }
 
         /// <summary>
@@ -484,7 +482,7 @@ namespace VallaRel
         }
 
         /// <summary>
-        /// Sorts in place; any clone made earlier sees the new order because the array is shared.
+        /// Sorts in place; other holders of the same array see the new order.
         /// </summary>
         [DispId(55)]
         public void Sort()

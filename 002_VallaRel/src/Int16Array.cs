@@ -173,10 +173,8 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(14)]
         public Int16Array Clone()
         {
-            // MemberwiseClone copies the reference, not the elements, so the clone and this
-            // instance share one short[]; a SetValue on either is seen by both until one of them
-            // calls Resize.
-            return (Int16Array) MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new Int16Array((short[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -146,13 +146,12 @@ namespace VallaRel
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone is shallow, so the clone shares the same int[] as this instance. Use
-        /// CopyTo on a new array for an independent copy.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public Int32Array Clone()
         {
-            return (Int32Array)MemberwiseClone();
+            return new Int32Array((int[])_array?.Clone());
         }
         /// <summary>
         /// ConstrainedCopy either copies everything or leaves the destination unchanged when it

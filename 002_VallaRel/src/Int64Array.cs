@@ -138,11 +138,10 @@ namespace VallaRel
         public void Clear(Int32 index, Int32 length) { System.Array.Clear((System.Array)_array, index, length); }
 
         /// <summary>
-        /// Shallow copy: the clone points at the same long[], so a later SetValue on either changes
-        /// both. Resize on one, however, rebinds only that wrapper.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public Int64Array Clone() { return (Int64Array)this.MemberwiseClone(); }
+        public Int64Array Clone() { return new Int64Array((long[])_array?.Clone()); }
 
         /// <summary>
         /// Unlike Copy, this either copies every element or leaves the destination untouched when

@@ -253,9 +253,10 @@ namespace VallaRel
 		[System.Runtime.InteropServices.DispId(19)]
 		public ObjectArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone and the original share one
-			// array. Changes made through either are seen by both.
-			return (ObjectArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			ObjectArray clone = (ObjectArray)this.MemberwiseClone();
+			clone._ObjectArray = (object[])_ObjectArray?.Clone();
+			return clone;
 		}
 
 		[System.Runtime.InteropServices.DispId(20)]

@@ -221,14 +221,12 @@ namespace VallaRel
             System.Array.Clear((System.Array)_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the field. The clone shares the same underlying array, so
-        /// SetValue on one changes what the other reads. Resize on either one detaches it from the
-        /// other.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public RuntimeTypeHandleArray Clone()
         {
-            return (RuntimeTypeHandleArray)MemberwiseClone();
+            return new RuntimeTypeHandleArray((System.RuntimeTypeHandle[])_array?.Clone());
         }
         /// <summary>
         /// Either the whole copy succeeds or the destination is left unchanged. The element types

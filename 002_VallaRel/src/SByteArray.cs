@@ -237,9 +237,8 @@ namespace VallaRel
 		[System.Runtime.InteropServices.DispId(14)]
 		public VallaRel.SByteArray Clone()
 		{
-			// This is a shallow copy: the clone shares the same sbyte[], so changes made through
-			// one are visible through the other.
-			return (VallaRel.SByteArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new SByteArray((sbyte[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]

@@ -161,9 +161,8 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public Single2DimArray Clone()
         {
-            // This is a shallow copy. The clone holds the same outer array, so SetValue or Sort
-            // through either wrapper is seen by both, until one of them calls Resize.
-            return (Single2DimArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new Single2DimArray((float[][])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

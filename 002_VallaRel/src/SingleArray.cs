@@ -160,10 +160,8 @@ namespace VallaRel
 	    [DispId(14)]
         public SingleArray Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and the original share one
-            // float array, and writes through either one are seen by both. Use Resize or an
-            // explicit copy when a separate buffer is needed.
-            return (SingleArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SingleArray((float[])_array?.Clone());
         }
 
 	    [DispId(15)]

@@ -255,9 +255,8 @@ namespace VallaRel
 		[DispId(14)]
 		public String2DimArray Clone()
 		{
-			// This is a shallow copy: the clone refers to the same string[][], so edits through
-			// either wrapper affect both.
-			return (String2DimArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new String2DimArray((string[][])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -276,9 +276,8 @@ namespace VallaRel {
         [System.Runtime.InteropServices.DispId(14)]
         public StringArray Clone()
         {
-            // The shallow copy keeps the same _array reference, so the clone and the original
-            // share their elements until one of them is resized.
-            return (StringArray)(this.MemberwiseClone());
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new StringArray((String[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -162,9 +162,8 @@ namespace VallaRel
         [DispId(14)]
         public TimeSpanArray Clone()
         {
-            // A shallow clone. The copy shares the same backing array, so writing to either
-            // wrapper changes both.
-            return (TimeSpanArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new TimeSpanArray((System.TimeSpan[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -239,13 +239,12 @@ namespace VallaRel
 		}
 		
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same inner array, and
-		/// writes through either wrapper are seen by both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public VallaRel.Type2DimArray Clone()
 		{
-			return (VallaRel.Type2DimArray)MemberwiseClone();
+			return new Type2DimArray((System.Type[][])_array?.Clone());
 		}
 		
 		[DispId(15)]

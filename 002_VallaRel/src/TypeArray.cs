@@ -41,7 +41,7 @@ namespace VallaRel
 		}
 
 		/// <summary>
-		/// The finalizer only drops this object's reference. Arrays shared with clones or callers
+		/// The finalizer only drops this object's reference. Arrays shared with callers
 		/// stay alive while they are referenced.
 		/// </summary>
 		~TypeArray()
@@ -157,10 +157,8 @@ namespace VallaRel
 		[DispId(14)]
 		public TypeArray Clone()
 		{
-			// MemberwiseClone is shallow, so the clone shares this object's backing array and
-			// writes through either one show in both. They only diverge once one of them calls
-			// Resize.
-			return (TypeArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new TypeArray((System.Type[])_array?.Clone());
 		}
 
 		[DispId(15)]

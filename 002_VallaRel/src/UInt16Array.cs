@@ -198,9 +198,8 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(14)]
         public UInt16Array Clone()
         {            
-            // Shallow copy: the clone shares the same backing array, so edits to one show in the
-            // other.
-            return (UInt16Array)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new UInt16Array((ushort[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

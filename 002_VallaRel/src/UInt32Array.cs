@@ -191,9 +191,8 @@ namespace VallaRel
        [DispId(14)]
        public UInt32Array Clone()
        {
-           // MemberwiseClone copies only the field, so the clone shares the same backing array and
-           // writes through either one show in both.
-           return (UInt32Array)this.MemberwiseClone();
+           // The clone gets its own shallow copy of the array; the elements themselves are shared.
+           return new UInt32Array((uint[])_array?.Clone());
        }
        [DispId(15)]
        public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -222,9 +222,8 @@ public class UIntPtrArray : IClrObject
     // Clone
     public UIntPtrArray Clone()
      {
-         // Shallow copy: the clone shares the same inner array, so edits through one show in the
-         // other.
-         return (VallaRel.UIntPtrArray) MemberwiseClone();
+         // The clone gets its own shallow copy of the array; the elements themselves are shared.
+         return new UIntPtrArray((UIntPtr[])_array?.Clone());
      }
 
     [System.Runtime.InteropServices.DispId(15)]

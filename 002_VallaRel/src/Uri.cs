@@ -498,9 +498,8 @@ namespace VallaRel
 		[DispId(14)]
 		public UriArray Clone()
 		{
-			// This is a shallow clone, so the copy shares the same backing array and writes
-			// through either wrapper affect both.
-			return MemberwiseClone() as UriArray;
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new UriArray((System.Uri[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(System.Int32 sourceIndex,

@@ -203,10 +203,8 @@ namespace VallaRel
         [DispId(14)]
         public UInt64Array Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and this wrapper share one
-            // array. A Resize on either one later replaces only that wrapper's field, and from
-            // then on they diverge.
-            return (UInt64Array)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new UInt64Array((System.UInt64[])_array?.Clone());
         }
 
         [DispId(15)]

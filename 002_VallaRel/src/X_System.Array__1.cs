@@ -157,7 +157,7 @@ namespace VallaRel
         [System.Runtime.InteropServices.DispId(14)]
         public CharArray Clone()
         { 
-            return (CharArray)this.MemberwiseClone();
+            return new CharArray((char[])_Array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

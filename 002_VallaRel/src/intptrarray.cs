@@ -213,9 +213,8 @@ namespace VallaRel
         
         [System.Runtime.InteropServices.DispId(14)]
         public IntPtrArray  Clone () {
-            // A shallow wrapper copy. The clone holds the same _array reference, so writes through
-            // either one are visible in both. It does not copy the array.
-            return (IntPtrArray) MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new IntPtrArray((System.IntPtr[])_array?.Clone());
         }
         
         [System.Runtime.InteropServices.DispId(15)]

@@ -221,13 +221,12 @@ namespace VallaRel.CodeDom
         }
         
         /// <summary>
-        /// A shallow copy of the wrapper, so the clone and the original share one inner array and
-        /// the same elements.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public new CodeAttributeArgumentArray Clone()
         {
-            return this.MemberwiseClone() as CodeAttributeArgumentArray;
+            return new CodeAttributeArgumentArray((System.CodeDom.CodeAttributeArgument[])_array?.Clone());
         }
         
         /// <summary>

@@ -206,13 +206,12 @@ namespace VallaRel.CodeDom
 		}
 		
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same backing array; use
-		/// AsICloneable for an element copy.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public CodeCatchClauseArray Clone()
 		{
-			return (CodeCatchClauseArray)MemberwiseClone();
+			return new CodeCatchClauseArray((System.CodeDom.CodeCatchClause[])_array?.Clone());
 		}
 		
 		/// <summary>

@@ -180,10 +180,8 @@ namespace VallaRel.CodeDom
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
         public CodeCommentStatementArray Clone()
         {
-            // Shallow copy: the clone points at the same array, so element writes are shared.
-            // Resize on either object rebinds only that object's field, and from then on the two
-            // diverge.
-            return (CodeCommentStatementArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CodeCommentStatementArray((global::System.CodeDom.CodeCommentStatement[])_array?.Clone());
         }
 
         [global::System.Runtime.InteropServices.DispIdAttribute(15)]

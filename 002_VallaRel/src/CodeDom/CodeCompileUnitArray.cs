@@ -180,9 +180,8 @@ namespace VallaRel.CodeDom
 		[System.Runtime.InteropServices.DispId(14)]
 		public CodeCompileUnitArray Clone()
 		{
-			// MemberwiseClone copies the field reference only, so the clone and this instance read
-			// and write the same underlying array.
-			return (CodeCompileUnitArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new CodeCompileUnitArray((System.CodeDom.CodeCompileUnit[])_array?.Clone());
 		}
 		[System.Runtime.InteropServices.DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -194,13 +194,12 @@ namespace VallaRel.CodeDom
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only this wrapper, so the clone and the original share one array.
-        /// An element set through either one shows in both, until one of them calls Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public CodeDirectiveArray Clone()
         {
-            return this.MemberwiseClone() as CodeDirectiveArray;
+            return new CodeDirectiveArray((System.CodeDom.CodeDirective[])_array?.Clone());
         }
         /// <summary>
         /// Either copies every element or changes nothing in the destination, unlike Copy, which

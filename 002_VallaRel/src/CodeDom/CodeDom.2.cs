@@ -168,11 +168,10 @@ namespace VallaRel.CodeDom
 		[DispId(13)]
 		public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
 		/// <summary>
-		/// Shallow copy: the clone shares the same _array, so changes made through one wrapper
-		/// appear in the other, and a Resize on one of them does not carry over.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
-		public CodeExpressionArray Clone() { return (CodeExpressionArray)MemberwiseClone(); }
+		public CodeExpressionArray Clone() { return new CodeExpressionArray((System.CodeDom.CodeExpression[])_array?.Clone()); }
 		/// <summary>
 		/// Either copies everything or leaves the destination unchanged; on failure nothing is
 		/// partly written.

@@ -257,12 +257,12 @@ namespace VallaRel.CodeDom
         }
 
         /// <summary>
-        /// The clone shares the same inner array as the original; nothing is copied.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public CodeNamespaceArray Clone()
         {
-            return MemberwiseClone() as CodeNamespaceArray;
+            return new CodeNamespaceArray((System.CodeDom.CodeNamespace[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]

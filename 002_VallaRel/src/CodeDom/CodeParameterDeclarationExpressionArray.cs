@@ -237,13 +237,12 @@ namespace VallaRel.CodeDom
         }
         
         /// <summary>
-        /// Shallow copy: the clone refers to the same inner array, so edits through one show in the
-        /// other.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public CodeParameterDeclarationExpressionArray Clone()
         {
-            return ((CodeParameterDeclarationExpressionArray)(MemberwiseClone()));
+            return new CodeParameterDeclarationExpressionArray((global::System.CodeDom.CodeParameterDeclarationExpression[])_array?.Clone());
         }
         
         /// <summary>

@@ -17,7 +17,7 @@ namespace VallaRel.CodeDom
     public class CodeStatementArray : IClrObject
     {
         /// <summary>
-        /// The single backing store. Clones and arrays passed in through the constructors or
+        /// The single backing store. Arrays passed in through the constructors or
         /// conversions share this reference, so writes through one are visible in all of them until
         /// Resize swaps it for a new array.
         /// </summary>
@@ -304,10 +304,8 @@ namespace VallaRel.CodeDom
         [DispId(14)]
         public CodeStatementArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same backing array.
-            // Element writes through either wrapper show in both, while a Resize on one detaches
-            // it from the other.
-            return (CodeStatementArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CodeStatementArray((System.CodeDom.CodeStatement[])_array?.Clone());
         }
 
         /// <summary>

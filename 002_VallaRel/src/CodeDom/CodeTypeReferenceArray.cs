@@ -19,7 +19,7 @@ namespace VallaRel.CodeDom
     {
         /// <summary>
         /// Besides construction and finalization, only Resize reassigns this field. Otherwise the
-        /// array can be shared with callers, clones and other wrappers.
+        /// array can be shared with callers and other wrappers.
         /// </summary>
         private System.CodeDom.CodeTypeReference[] _array;
 
@@ -185,9 +185,8 @@ namespace VallaRel.CodeDom
         [DispId(14)]
         public CodeTypeReferenceArray Clone()
         {
-            // Shallow copy: the clone shares the same array, so element writes show in both until
-            // Resize gives one of them a new array.
-            return (CodeTypeReferenceArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CodeTypeReferenceArray((System.CodeDom.CodeTypeReference[])_array?.Clone());
         }
 
         [DispId(15)]

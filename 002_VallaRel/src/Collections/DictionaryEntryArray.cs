@@ -237,13 +237,12 @@ namespace VallaRel.Collections
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the field reference. The clone and the original share one
-        /// array, and a later Resize on either one breaks that sharing.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]  
         public DictionaryEntryArray Clone() 
         {
-            return (DictionaryEntryArray)this.MemberwiseClone();
+            return new DictionaryEntryArray((System.Collections.DictionaryEntry[])_array?.Clone());
         }
 
         /// <summary>

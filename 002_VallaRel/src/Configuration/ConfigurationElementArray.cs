@@ -234,10 +234,8 @@ namespace VallaRel.Configuration
 		[DispId(14)]
 		public ConfigurationElementArray Clone()
 		{
-			// MemberwiseClone copies only the field reference, so the clone shares its backing
-			// array with this instance. Sort, SetValue or Clear on either one shows through the
-			// other, but Resize on one gives it a new array and the two separate.
-			return (ConfigurationElementArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ConfigurationElementArray((System.Configuration.ConfigurationElement[])_array?.Clone());
 		}
 
 

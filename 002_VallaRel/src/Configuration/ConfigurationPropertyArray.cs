@@ -127,12 +127,11 @@ public class ConfigurationPropertyArray : IClrObject
     public void Clear(int index, int length)
             => System.Array.Clear(_array, index, length);
     /// <summary>
-    /// Shallow copy: the clone shares the same backing array, so Sort, SetValue or Clear on one
-    /// shows in the other; only Resize gives a clone its own array.
+    /// The clone gets its own shallow copy of the array; the elements themselves are shared.
     /// </summary>
     [System.Runtime.InteropServices.DispIdAttribute(14)]
     public ConfigurationPropertyArray Clone()
-            => (ConfigurationPropertyArray)this.MemberwiseClone();
+            => new ConfigurationPropertyArray((System.Configuration.ConfigurationProperty[])_array?.Clone());
     /// <summary>
     /// Either the whole copy succeeds or the destination is left unchanged, unlike Copy, which may
     /// leave a partial result when an element fails to convert.

@@ -302,7 +302,7 @@ public class ConfigurationSectionArray : IClrObject
     ///     A shallow copy of the <see cref="VallaRel.Configuration.ConfigurationSectionArray"/> class.
     /// </returns>
     [System.Runtime.InteropServices.DispId(14)]
-    public ConfigurationSectionArray Clone() => (ConfigurationSectionArray)base.MemberwiseClone();
+    public ConfigurationSectionArray Clone() => new ConfigurationSectionArray((System.Configuration.ConfigurationSection[])_array?.Clone());
 
     /// <summary>
     ///     Copies a range of elements from an <see cref="System.Configuration.ConfigurationSection"/> starting at thespecified source index and pastes them to another <see cref="System.Configuration.ConfigurationSection"/> starting at the specified destination index. The length and the indexes are specified as 32-bit integers. All changes are undone if not all elements can be copied.

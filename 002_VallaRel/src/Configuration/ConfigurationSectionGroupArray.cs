@@ -190,10 +190,8 @@ namespace VallaRel.Configuration
 		[DispId(0x0000000e)]
 		public ConfigurationSectionGroupArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone shares the same inner array;
-			// later sets, sorts or clears affect both wrappers. Resize on one, however, replaces
-			// only that wrapper's array.
-			return (ConfigurationSectionGroupArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ConfigurationSectionGroupArray((System.Configuration.ConfigurationSectionGroup[])_array?.Clone());
 		}
 
 		[DispId(0x0000000f)]

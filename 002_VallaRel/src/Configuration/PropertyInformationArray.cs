@@ -215,9 +215,8 @@ namespace VallaRel.Configuration
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public PropertyInformationArray Clone()
         {
-            // Shallow copy of the wrapper only: the clone shares the same array, so a change
-            // through one shows in the other until Resize gives one of them a new array.
-            return (PropertyInformationArray)base.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PropertyInformationArray((System.Configuration.PropertyInformation[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)

@@ -598,10 +598,8 @@ namespace VallaRel.Data
 			[DispId(14)]
 			public ObjectParameterArray Clone()
 			{
-				// MemberwiseClone copies only the field reference. The clone and this wrapper
-				// share one native array, so SetValue, Sort or Reverse on either is visible
-				// through both. Resize on one detaches it from the other.
-				return ((ObjectParameterArray)this.MemberwiseClone());
+				// The clone gets its own shallow copy of the array; the elements themselves are shared.
+				return new ObjectParameterArray((System.Data.Objects.ObjectParameter[])_array?.Clone());
 			}
 			/// <summary>
 			/// Copies a range of elements from an System.Array starting at the specified source index and pastes them to another Array starting at the specified destination index. Guarantees that all changes are undone if the copy doesn't succeed completely.

@@ -307,9 +307,8 @@ namespace VallaRel.Data
 		[DispId(14)]
 		public ConstraintArray Clone()
 		{
-			// The shallow copy copies the field reference, so the clone shares this array until
-			// one of them calls Resize.
-			return (ConstraintArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ConstraintArray((System.Data.Constraint[])_array?.Clone());
 		}
 
 

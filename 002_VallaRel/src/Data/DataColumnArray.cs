@@ -239,10 +239,8 @@ namespace VallaRel.Data
         [DispId(14)]
         public global::VallaRel.Data.DataColumnArray Clone()
         {
-            // This shallow copy shares the same inner array, so a change made through the clone
-            // also shows in the original. The exception is Resize, which replaces only the clone's
-            // field.
-            return (DataColumnArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataColumnArray((global::System.Data.DataColumn[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -193,10 +193,8 @@ namespace VallaRel.Data
         [System.Runtime.InteropServices.DispId(14)]
         public DataRelationArray Clone()
         {
-            // MemberwiseClone copies only the field reference, so the clone and the original share
-            // one array. Element writes through either are seen by both, but a Resize on one does
-            // not affect the other.
-            return (DataRelationArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataRelationArray((System.Data.DataRelation[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -230,13 +230,12 @@ namespace VallaRel.Data
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and the original share one
-        /// DataRow array, and a write through either shows in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public DataRowArray Clone()
         {
-            return (DataRowArray)MemberwiseClone();
+            return new DataRowArray((System.Data.DataRow[])_array?.Clone());
         }
 
         /// <summary>

@@ -447,10 +447,8 @@ namespace VallaRel.Data
         [DispId(14)]
         public new VallaRel.Data.DataRowViewArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same DataRowView[].
-            // SetValue or Sort on either one is visible in both, while Resize on one swaps only
-            // that one's array.
-            return (VallaRel.Data.DataRowViewArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataRowViewArray((System.Data.DataRowView[])_array?.Clone());
         }
         //------------------------------------------ METHOD 6 [END]  
 

@@ -208,9 +208,8 @@ namespace VallaRel.Data
         [DispId(14)]
         public DataTableArray Clone()
         {
-            // MemberwiseClone copies only the _array reference, so the clone and the original read
-            // and write the same DataTable slots. They part ways only when one of them is resized.
-            return (DataTableArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataTableArray((System.Data.DataTable[])_array?.Clone());
         }
 
         ///<summary>Copies a range of elements from an Array starting at the specified source index and pastes them to another Array starting at the specified destination index. Guarantees that all changes are undone if the copy does not succeed completely.</summary>

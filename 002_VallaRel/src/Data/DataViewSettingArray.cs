@@ -184,9 +184,8 @@ namespace VallaRel.Data
 		[DispId(14)]
 		public DataViewSettingArray Clone()
 		{
-			// A shallow memberwise clone: the copy shares the same _array, so changes made through
-			// it show in the original.
-			return (DataViewSettingArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new DataViewSettingArray((System.Data.DataViewSetting[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

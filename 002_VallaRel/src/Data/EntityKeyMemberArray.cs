@@ -228,9 +228,8 @@ namespace VallaRel.Data
         [DispId(14)]
         public EntityKeyMemberArray Clone()
         {
-            // Shallow copy: the clone shares the same _array, so Sort, SetValue and Clear act on
-            // both; only Resize later gives this wrapper its own array.
-            return (EntityKeyMemberArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new EntityKeyMemberArray((System.Data.EntityKeyMember[])_array?.Clone());
         }
 
         [DispId(15)]

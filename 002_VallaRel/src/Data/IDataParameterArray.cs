@@ -216,10 +216,8 @@ namespace VallaRel.Data
         [DispId(14)]
         public IDataParameterArray Clone()
         {
-            // MemberwiseClone is shallow: the clone holds the very same backing array, so a write
-            // through the clone shows in this instance, while a later Resize on either one swaps
-            // in a new array for that instance only.
-            return MemberwiseClone() as IDataParameterArray;
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new IDataParameterArray((System.Data.IDataParameter[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -202,13 +202,12 @@ namespace VallaRel.Diagnostics
 		}
 
 		/// <summary>
-		/// Shallow copy: the clone shares the same underlying array, so SetValue, Sort or Reverse
-		/// on either one affects both. Resize on one, however, gives only that one a new array.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public CounterCreationDataArray Clone()
 		{
-			return (CounterCreationDataArray)this.MemberwiseClone();
+			return new CounterCreationDataArray((System.Diagnostics.CounterCreationData[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -175,9 +175,8 @@ namespace VallaRel.Diagnostics
 		[DispId(14)]
         public EventLogPermissionEntryArray Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and the original share one
-            // array; writes through either wrapper are seen by both.
-            return (EventLogPermissionEntryArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new EventLogPermissionEntryArray((System.Diagnostics.EventLogPermissionEntry[])_array?.Clone());
         }
 
 		[DispId(15)]

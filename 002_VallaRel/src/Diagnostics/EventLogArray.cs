@@ -152,13 +152,12 @@ namespace VallaRel.Diagnostics
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same backing array;
-        /// writes through either show in both until one is resized.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public EventLogArray Clone()
         {
-            return (EventLogArray)MemberwiseClone();
+            return new EventLogArray((System.Diagnostics.EventLog[])_array?.Clone());
         }
         /// <summary>
         /// ConstrainedCopy either copies everything or leaves the destination unchanged, unlike

@@ -206,7 +206,7 @@ public class EventLogEntryArray : IClrObject
     [DispId(14)]
     public EventLogEntryArray Clone()
     {
-        return (EventLogEntryArray)MemberwiseClone();
+        return new EventLogEntryArray((System.Diagnostics.EventLogEntry[])_array?.Clone());
     }
     [DispId(15)]
     public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -189,9 +189,8 @@ namespace VallaRel.Diagnostics
         [DispId(14)]
         public InstanceDataArray Clone()
         {
-            // A shallow copy: the clone shares the same _array, so Resize on one leaves the other
-            // holding the old array, while element writes are seen by both.
-            return (InstanceDataArray) MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new InstanceDataArray((global::System.Diagnostics.InstanceData[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -153,11 +153,10 @@ namespace VallaRel.Diagnostics
         { System.Array.Clear(_array, index, length); }
 
         /// <summary>
-        /// MemberwiseClone is shallow. The new wrapper shares the same array and elements, and only
-        /// a later Resize on one of them splits them.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]public InstanceDataCollectionArray Clone()
-        { return (InstanceDataCollectionArray)MemberwiseClone(); }
+        { return new InstanceDataCollectionArray((System.Diagnostics.InstanceDataCollection[])_array?.Clone()); }
 
         /// <summary>
         /// Unlike Copy, either every element is copied or the destination is left unchanged when

@@ -204,9 +204,8 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(14)]
         public PerformanceCounterArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same array; it is a
-            // second handle and not a copy.
-            return (PerformanceCounterArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PerformanceCounterArray((System.Diagnostics.PerformanceCounter[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)
@@ -255,8 +254,7 @@ namespace VallaRel.Diagnostics
         [System.Runtime.InteropServices.DispId(23)]
         public ICloneable AsICloneable()
         {
-            // Wraps the array itself, so a Clone called on the result gives a shallow array copy,
-            // unlike Clone above.
+            // Wraps the array itself, so a Clone called on the result gives a shallow array copy.
             return ClrUtils.Wrap<ICloneable>(_array);
         }
         [System.Runtime.InteropServices.DispId(24)]

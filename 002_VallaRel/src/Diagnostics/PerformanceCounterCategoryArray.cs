@@ -190,9 +190,8 @@ namespace VallaRel.Diagnostics
         [DispId(14)]
         public PerformanceCounterCategoryArray Clone()
         {
-            // Shallow copy: the clone refers to the same array, so changing an element through
-            // either one changes both.
-            return (PerformanceCounterCategoryArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PerformanceCounterCategoryArray((System.Diagnostics.PerformanceCounterCategory[])_array?.Clone());
         }
 
         [DispId(15)]

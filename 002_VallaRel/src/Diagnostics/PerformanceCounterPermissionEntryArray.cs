@@ -214,12 +214,11 @@ public class PerformanceCounterPermissionEntryArray : IClrObject {
     }
     
     /// <summary>
-    /// MemberwiseClone copies only the field, so the clone and this wrapper share one array, and a
-    /// write through either shows in both.
+    /// The clone gets its own shallow copy of the array; the elements themselves are shared.
     /// </summary>
     [DispId(14)]
     public PerformanceCounterPermissionEntryArray Clone() {
-        return (PerformanceCounterPermissionEntryArray)this.MemberwiseClone();
+        return new PerformanceCounterPermissionEntryArray((System.Diagnostics.PerformanceCounterPermissionEntry[])_array?.Clone());
     }
     
     /// <summary>

@@ -136,11 +136,10 @@ namespace VallaRel.Diagnostics
         public void Clear(int index, int length) { System.Array.Clear((System.Array)_array, index, length); }
 
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and this object share one array;
-        /// writes through either are seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public ProcessArray Clone() { return (ProcessArray)this.MemberwiseClone(); }
+        public ProcessArray Clone() { return new ProcessArray((System.Diagnostics.Process[])_array?.Clone()); }
 
         /// <summary>
         /// Unlike Copy, ConstrainedCopy leaves the destination unchanged if it fails partway.

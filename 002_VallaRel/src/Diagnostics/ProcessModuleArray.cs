@@ -148,9 +148,8 @@ namespace VallaRel.Diagnostics
         [DispId(14)]
         public ProcessModuleArray Clone()
         {
-            // Shallow copy: the clone points at the same ProcessModule[] instance. Mutating either
-            // one changes both. Use Copy or Resize into a new array for an independent copy.
-            return (ProcessModuleArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ProcessModuleArray((System.Diagnostics.ProcessModule[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length)

@@ -235,9 +235,8 @@ namespace VallaRel.Diagnostics
 		[DispId(14)]
 		public global::VallaRel.Diagnostics.ProcessThreadArray Clone()
 		{
-			// Shallow clone: the copy shares the same _array, so it is not an independent array;
-			// use AsICloneable for a copy of the array.
-			return (global::VallaRel.Diagnostics.ProcessThreadArray) MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ProcessThreadArray((global::System.Diagnostics.ProcessThread[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -204,12 +204,11 @@ namespace VallaRel.Diagnostics {
     }
 
     /// <summary>
-    /// Shallow copy: the clone shares the same array with this wrapper, so a change made through
-    /// either one shows in both. Only Resize separates them.
+    /// The clone gets its own shallow copy of the array; the elements themselves are shared.
     /// </summary>
     [System.Runtime.InteropServices.DispId(14)]
     public StackFrameArray Clone() {
-      return (StackFrameArray)this.MemberwiseClone();
+      return new StackFrameArray((System.Diagnostics.StackFrame[])_array?.Clone());
     }
 
     /// <summary>

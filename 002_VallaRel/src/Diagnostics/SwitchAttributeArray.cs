@@ -219,9 +219,8 @@ namespace VallaRel.Diagnostics {
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(14)]
 			public SwitchAttributeArray Clone() {
-				// The copy is shallow. The clone shares _array with this wrapper, so writes
-				// through either one show up in both.
-				return (SwitchAttributeArray)MemberwiseClone();
+				// The clone gets its own shallow copy of the array; the elements themselves are shared.
+				return new SwitchAttributeArray((System.Diagnostics.SwitchAttribute[])_array?.Clone());
 			}
 				[System.Runtime.InteropServices.DispIdAttribute(15)]
 			public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length) {

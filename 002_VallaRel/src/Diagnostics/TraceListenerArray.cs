@@ -193,10 +193,8 @@ namespace VallaRel.Diagnostics
         [DispId(14)]
         public TraceListenerArray Clone()
         {
-            // MemberwiseClone copies only the field reference, so the clone and this wrapper share
-            // one array. Element writes are seen by both. Resize on either replaces only that
-            // wrapper's field.
-            return (TraceListenerArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new TraceListenerArray((global::System.Diagnostics.TraceListener[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -165,9 +165,8 @@ namespace VallaRel.DirectoryServices
     [System.Runtime.InteropServices.DispId(14)]
     public DirectoryServicesPermissionEntryArray Clone()
     {
-      // Shallow copy: the clone shares the same inner array, so writes through either wrapper are
-      // seen by both. After a Resize on one of them, the two wrappers drift apart.
-      return (DirectoryServicesPermissionEntryArray)this.MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new DirectoryServicesPermissionEntryArray((System.DirectoryServices.DirectoryServicesPermissionEntry[])_array?.Clone());
     }
     [System.Runtime.InteropServices.DispId(15)]
     public void ConstrainedCopy(int sourceIndex, System.Array destinationArray, int destinationIndex, int length)

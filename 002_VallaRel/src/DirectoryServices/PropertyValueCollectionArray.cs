@@ -288,9 +288,8 @@ namespace VallaRel.DirectoryServices
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
         public global::VallaRel.DirectoryServices.PropertyValueCollectionArray Clone()
         {
-            // MemberwiseClone copies only the field reference. The clone shares the same inner
-            // array, so writes made through either object are seen by the other.
-            return (global::VallaRel.DirectoryServices.PropertyValueCollectionArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PropertyValueCollectionArray((global::System.DirectoryServices.PropertyValueCollection[])_array?.Clone());
         }
 
         /// <summary>
@@ -408,8 +407,7 @@ namespace VallaRel.DirectoryServices
         [global::System.Runtime.InteropServices.DispIdAttribute(23)]
         public global::VallaRel.ICloneable AsICloneable()
         {
-            // Wraps the inner array as an ICloneable. Cloning that result copies the array itself,
-            // unlike Clone on this wrapper.
+            // Wraps the inner array as an ICloneable. Cloning that result copies the array itself.
             return _array.Wrap<global::VallaRel.ICloneable>();
         }
         [global::System.Runtime.InteropServices.DispIdAttribute(24)]

@@ -184,10 +184,8 @@ namespace VallaRel.DirectoryServices
 		[DispId(14)]
 		public ResultPropertyValueCollectionArray Clone()
 		{
-			// This is a shallow member copy, so the clone shares the same _array instance.
-			// SetValue, Sort, Reverse and Clear on either one affect both, until one of them is
-			// resized.
-			return  (ResultPropertyValueCollectionArray) MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return  new ResultPropertyValueCollectionArray((System.DirectoryServices.ResultPropertyValueCollection[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

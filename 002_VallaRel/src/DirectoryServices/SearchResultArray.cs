@@ -193,9 +193,8 @@ namespace VallaRel.DirectoryServices
         [DispId(14)]
         public SearchResultArray Clone()
         {
-            // A shallow clone shares the same _array reference, so sorting or setting values on
-            // the clone also changes the original.
-            return (SearchResultArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SearchResultArray((System.DirectoryServices.SearchResult[])_array?.Clone());
         }
 
         [DispId(15)]

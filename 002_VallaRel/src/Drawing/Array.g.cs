@@ -144,7 +144,7 @@ namespace VallaRel.Drawing
 			[DispId(14)]
 			public ColorArray Clone()
 			{
-				return (ColorArray)MemberwiseClone();
+				return new ColorArray((System.Drawing.Color[])_array?.Clone());
 			}
 			
 			[DispId(15)]

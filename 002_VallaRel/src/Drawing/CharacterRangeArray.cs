@@ -179,9 +179,8 @@ namespace VallaRel.Drawing
         [DispId(14)]
         public CharacterRangeArray Clone()
         {
-            // MemberwiseClone copies only the field reference, so the clone and this wrapper share
-            // one array: sorting one reorders both.
-            return (CharacterRangeArray) MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CharacterRangeArray((System.Drawing.CharacterRange[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -95,11 +95,10 @@ namespace VallaRel.Drawing
         [DispId(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone shares the same array, and
-        /// writes through one show in the other.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public FontFamilyArray Clone() { return (FontFamilyArray)MemberwiseClone(); }
+        public FontFamilyArray Clone() { return new FontFamilyArray((System.Drawing.FontFamily[])_array?.Clone()); }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(_array, sourceIndex, destinationArray, destinationIndex, length); }
         [DispId(16)]

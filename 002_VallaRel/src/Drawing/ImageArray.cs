@@ -179,9 +179,8 @@ namespace VallaRel.Drawing
 
         [DispId(14)]
         public ImageArray Clone() {
-            // This is a shallow copy. The clone holds the same array reference, so element writes
-            // are shared. A later Resize on either one replaces only that wrapper's reference.
-            return (ImageArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ImageArray((System.Drawing.Image[])_array?.Clone());
         }
 
         [DispId(15)]

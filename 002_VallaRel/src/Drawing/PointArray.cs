@@ -138,7 +138,7 @@ namespace VallaRel.Drawing
         [DispId(13)]
 		public void Clear(Int32 index, Int32 length) { System.Array.Clear(_array, index, length); }
 		[DispId(14)]
-		public PointArray Clone() { return (PointArray)this.MemberwiseClone(); }
+		public PointArray Clone() { return new PointArray((System.Drawing.Point[])_array?.Clone()); }
 		[DispId(15)]
 		public void ConstrainedCopy(Int32 sourceIndex , Array destinationArray , Int32 destinationIndex , Int32 length) { System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }
 		[DispId(16)]

@@ -181,10 +181,8 @@ namespace VallaRel.Drawing
         [DispId(14)]
         public PointFArray Clone()
         {
-            // Shallow copy: the clone shares the same backing array, so sorting or setting a value
-            // in one changes the other. Resize, however, rebinds only the instance it is called
-            // on.
-            return (PointFArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PointFArray((System.Drawing.PointF[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

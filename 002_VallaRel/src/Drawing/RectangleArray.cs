@@ -155,10 +155,8 @@ namespace VallaRel.Drawing
         [System.Runtime.InteropServices.DispId(14)]
         public VallaRel.Drawing.RectangleArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same array and writes
-            // through either wrapper show in both. A later Resize on one of them moves only that
-            // wrapper to a new array.
-            return (VallaRel.Drawing.RectangleArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new RectangleArray((System.Drawing.Rectangle[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -161,10 +161,9 @@ namespace VallaRel.Drawing
 		[System.Runtime.InteropServices.DispId(13)] public void Clear(int index, int length) { System.Array.Clear(this._array, index, length); }
 		
 		/// <summary>
-		/// MemberwiseClone copies only the reference to the array, so the clone and this instance
-		/// share elements until one of them calls Resize.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
-		[System.Runtime.InteropServices.DispId(14)] public RectangleFArray Clone() { return (RectangleFArray)this.MemberwiseClone(); }
+		[System.Runtime.InteropServices.DispId(14)] public RectangleFArray Clone() { return new RectangleFArray((System.Drawing.RectangleF[])_array?.Clone()); }
 		
 		/// <summary>
 		/// ConstrainedCopy either copies every element or leaves the destination unchanged when it

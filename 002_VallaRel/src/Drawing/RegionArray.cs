@@ -141,10 +141,8 @@ namespace VallaRel.Drawing
         [System.Runtime.InteropServices.DispId(14)]
         public VallaRel.Drawing.RegionArray Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and this instance share one
-            // array and SetValue on either shows in both. After Resize on one of them, they no
-            // longer share an array.
-            return (RegionArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new RegionArray((System.Drawing.Region[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(System.Int32 sourceIndex, VallaRel.Array destinationArray, System.Int32 destinationIndex, System.Int32 length)

@@ -173,9 +173,8 @@ namespace VallaRel.Dynamic
         [DispId(14)]
         public DynamicMetaObjectArray Clone()
         {
-            // Shallow copy: the clone shares the same _array, so writes through either wrapper are
-            // seen by both. Use AsICloneable to copy the underlying array.
-            return (DynamicMetaObjectArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DynamicMetaObjectArray((System.Dynamic.DynamicMetaObject[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -170,9 +170,8 @@ namespace VallaRel.DynamicLinq
         [DispId(13)]
         public ClrDynamicPropertyArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone and the original share one
-            // array, and writes through either one show in both until one of them is resized.
-            return (ClrDynamicPropertyArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ClrDynamicPropertyArray((ClrDynamicProperty[])_array?.Clone());
         }
 
         [DispId(14)]

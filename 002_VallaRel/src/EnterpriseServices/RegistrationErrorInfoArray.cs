@@ -131,11 +131,9 @@ namespace VallaRel.EnterpriseServices {
         [System.Runtime.InteropServices.DispId(13)]public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
 
         /// <summary>
-        /// This is a shallow copy of the wrapper only. The clone shares the same array, so
-        /// SetValue, Sort or Reverse on either one is seen by both. Resize on one detaches it from
-        /// the other.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(14)]public RegistrationErrorInfoArray Clone() { return (RegistrationErrorInfoArray)this.MemberwiseClone(); }
+        [System.Runtime.InteropServices.DispId(14)]public RegistrationErrorInfoArray Clone() { return new RegistrationErrorInfoArray((System.EnterpriseServices.RegistrationErrorInfo[])_array?.Clone()); }
 
         /// <summary>
         /// Unlike Copy, this either copies everything or leaves the destination unchanged if the

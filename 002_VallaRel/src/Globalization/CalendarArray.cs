@@ -223,14 +223,12 @@ namespace VallaRel.Globalization
 		}
 
 		/// <summary>
-		/// Shallow copy: the clone holds the same _array reference, so changes to elements and
-		/// Resize on one wrapper are not shared after the clone, but element writes before either
-		/// resizes are.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public CalendarArray Clone()
 		{
-			return (CalendarArray)MemberwiseClone();
+			return new CalendarArray((System.Globalization.Calendar[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]

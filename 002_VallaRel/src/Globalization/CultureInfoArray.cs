@@ -98,10 +98,9 @@ namespace VallaRel.Globalization
         [System.Runtime.InteropServices.DispId(12)]		public int BinarySearch(int index, int length, CultureInfo value, VallaRel.Collections.IComparer comparer) { return System.Array.BinarySearch((System.Array)_array, index, length, (object)(System.Globalization.CultureInfo)value, comparer == null ? null : comparer.AsObject); }
         [System.Runtime.InteropServices.DispId(13)]		public void Clear(int index, int length) { System.Array.Clear(_array, index, length);}
         /// <summary>
-        /// MemberwiseClone is shallow: the clone holds the same inner array, so Sort, SetValue or
-        /// Clear on one shows in the other, though Resize on one then detaches it.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(14)]		public CultureInfoArray Clone() { return (CultureInfoArray)this.MemberwiseClone(); }
+        [System.Runtime.InteropServices.DispId(14)]		public CultureInfoArray Clone() { return new CultureInfoArray((System.Globalization.CultureInfo[])_array?.Clone()); }
         /// <summary>
         /// Unlike Copy, ConstrainedCopy leaves the destination untouched if any element fails to
         /// copy.

@@ -299,9 +299,8 @@ namespace VallaRel.IO
         [DispId(14)]
         public DirectoryInfoArray Clone()
         {
-            // The copy is a new wrapper over the same array reference. Writes through either one
-            // are seen by both until one of them is resized.
-            return (DirectoryInfoArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DirectoryInfoArray((System.IO.DirectoryInfo[])_array?.Clone());
         }
 
         [DispId(15)]

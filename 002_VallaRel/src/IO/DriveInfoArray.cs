@@ -168,13 +168,12 @@ namespace VallaRel.IO
 		}
 		
 		/// <summary>
-		/// MemberwiseClone copies only the reference, so the clone and this wrapper share one
-		/// array; writes through either show in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public new DriveInfoArray Clone()
 		{
-			return (DriveInfoArray)this.MemberwiseClone();
+			return new DriveInfoArray((global::System.IO.DriveInfo[])_array?.Clone());
 		}
 		
 		/// <summary>

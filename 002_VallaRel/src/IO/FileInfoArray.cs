@@ -241,13 +241,12 @@ namespace VallaRel.IO
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same FileInfo[]; element
-        /// writes through either wrapper show in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public FileInfoArray Clone()
         {
-            return (FileInfoArray)this.MemberwiseClone();
+            return new FileInfoArray((System.IO.FileInfo[])_array?.Clone());
         }
 
         /// <summary>

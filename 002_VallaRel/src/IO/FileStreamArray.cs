@@ -242,9 +242,8 @@ namespace VallaRel.IO
         /// </summary>
 		[DispId(14)]
 		public FileStreamArray Clone() {
-			// Both the copy and this wrapper share the same _array instance, so a change through
-			// either one is visible in both. Resize on one of them breaks that sharing.
-			return (FileStreamArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new FileStreamArray((System.IO.FileStream[])_array?.Clone());
 		}
         /// <summary>
         /// Copies a range of items to another array and guarantees that all changes are undone if the copy does not succeed.

@@ -195,9 +195,8 @@ namespace VallaRel.IO
         [DispId(14)]
         public FileSystemInfoArray Clone()
         {
-            // Shallow copy: the clone holds the same array reference, so sorting or setting values
-            // through either wrapper changes both.
-            return (FileSystemInfoArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new FileSystemInfoArray((System.IO.FileSystemInfo[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

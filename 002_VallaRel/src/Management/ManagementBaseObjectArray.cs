@@ -140,11 +140,10 @@ namespace VallaRel.Management
         [DispId(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, (int)(index), (int)(length)); }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same backing array until
-        /// one of them calls Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public ManagementBaseObjectArray Clone() {return (ManagementBaseObjectArray)(MemberwiseClone());}
+        public ManagementBaseObjectArray Clone() {return new ManagementBaseObjectArray((System.Management.ManagementBaseObject[])_array?.Clone());}
         /// <summary>
         /// If any element fails to copy, the destination is left unchanged.
         /// </summary>

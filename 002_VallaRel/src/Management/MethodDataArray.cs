@@ -208,9 +208,8 @@ namespace VallaRel.Management
 		public MethodDataArray
 		Clone()
 		{
-			// This is a shallow clone: both wrappers share one backing array until one of them
-			// calls Resize.
-			return (MethodDataArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new MethodDataArray((System.Management.MethodData[])_array?.Clone());
 		}
 
 		[DispId(15)]

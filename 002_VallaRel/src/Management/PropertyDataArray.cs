@@ -206,13 +206,12 @@ namespace VallaRel.Management
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies the field, not the array, so the clone and this wrapper share the
-        /// same elements and each sees the other's changes.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public PropertyDataArray Clone()
         {
-            return (PropertyDataArray)MemberwiseClone();
+            return new PropertyDataArray((System.Management.PropertyData[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -166,9 +166,8 @@ public static implicit operator VallaRel.ClrObject(QualifierDataArray array) {
   }
   [System.Runtime.InteropServices.DispIdAttribute(14)]
   public QualifierDataArray Clone() {
-    // Shallow copy: the clone shares the same _array, so element writes and Sort or Reverse on one
-    // are visible through the other. Resize on either one replaces only that wrapper's reference.
-    return (QualifierDataArray) (MemberwiseClone());
+    // The clone gets its own shallow copy of the array; the elements themselves are shared.
+    return new QualifierDataArray((System.Management.QualifierData[])_array?.Clone());
   }
   [System.Runtime.InteropServices.DispIdAttribute(15)]
   public void ConstrainedCopy(int sourceIndex, Array destinationArray, 

@@ -301,9 +301,8 @@ namespace VallaRel.Messaging
 		[DispId(14)]
 		public AccessControlEntryArray Clone()
 		{
-			// MemberwiseClone copies only this wrapper, so the clone and the original share the
-			// same array and a write through either shows in both.
-			return (AccessControlEntryArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new AccessControlEntryArray((System.Messaging.AccessControlEntry[])_array?.Clone());
 		}
 		
 		/// <summary>

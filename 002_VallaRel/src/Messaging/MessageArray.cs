@@ -209,9 +209,8 @@ namespace VallaRel.Messaging
         [DispId(14)]
         public MessageArray Clone()
         {
-            // Shallow copy: the clone shares the same underlying array, so changes through one are
-            // seen by the other.
-            return (MessageArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new MessageArray((System.Messaging.Message[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

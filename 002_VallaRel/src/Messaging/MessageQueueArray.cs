@@ -190,13 +190,12 @@ namespace VallaRel.Messaging
             System.Array.Clear((System.Array)_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and the original share one
-        /// backing array. Changes made through either one show in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public MessageQueueArray Clone()
         {
-            return (global::VallaRel.Messaging.MessageQueueArray)MemberwiseClone();
+            return new MessageQueueArray((System.Messaging.MessageQueue[])_array?.Clone());
         }
         /// <summary>
         /// ConstrainedCopy either copies everything or leaves the destination unchanged if the copy

@@ -214,13 +214,12 @@ namespace VallaRel.Messaging
 			System.Array.Clear(_array, index, length);
 		}
 		/// <summary>
-		/// MemberwiseClone copies only the field reference, so the clone shares the backing array
-		/// with this wrapper. After Resize on either one, the two no longer share it.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public MessageQueuePermissionEntryArray Clone()
 		{
-			return (MessageQueuePermissionEntryArray)MemberwiseClone();
+			return new MessageQueuePermissionEntryArray((System.Messaging.MessageQueuePermissionEntry[])_array?.Clone());
 		}
 		/// <summary>
 		/// Unlike Copy, this either copies everything or leaves the destination unchanged when it

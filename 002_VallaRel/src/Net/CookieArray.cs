@@ -370,10 +370,8 @@ namespace VallaRel.Net {
 		[DispId(14)]
 		public CookieArray Clone()
 		{
-			// MemberwiseClone copies only this wrapper. The new wrapper holds the same _array
-			// instance, so element writes through either wrapper are seen by both. A Resize on one
-			// of them no longer affects the other.
-			return (CookieArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new CookieArray((System.Net.Cookie[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -8,7 +8,7 @@ namespace VallaRel.Net
 {
 	/// <summary>
 	/// Wraps a System.Net.IPAddress[] and exposes array operations through numbered dispatch
-	/// members. Several wrappers can share one array instance (see Clone and the ClrObject
+	/// members. Several wrappers can share one array instance (see the ClrObject
 	/// constructor), so writes through one are seen by all of them.
 	/// </summary>
 	public class IPAddressArray : IClrObject
@@ -221,9 +221,8 @@ namespace VallaRel.Net
 		[DispId(14)]
 		public IPAddressArray Clone()
 		{
-			// MemberwiseClone copies only the field reference. The clone wraps the same array, so
-			// SetValue, Sort or Clear on either one is seen by both.
-			return (IPAddressArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new IPAddressArray((System.Net.IPAddress[])_array?.Clone());
 		}
 
 		///<summary>

@@ -142,11 +142,10 @@ namespace VallaRel.Net
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
 
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same inner array; writes
-        /// through either are seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public IPEndPointArray Clone() { return (IPEndPointArray)this.MemberwiseClone(); }
+        public IPEndPointArray Clone() { return new IPEndPointArray((System.Net.IPEndPoint[])_array?.Clone()); }
 
         /// <summary>
         /// ConstrainedCopy either copies everything or leaves the destination unchanged if it

@@ -238,7 +238,7 @@ namespace VallaRel.Printing {
 
         [DispId(14)]
         public EnumeratedPrintQueueTypesArray Clone() {
-            return (EnumeratedPrintQueueTypesArray)MemberwiseClone();
+            return new EnumeratedPrintQueueTypesArray((System.Printing.EnumeratedPrintQueueTypes[])_array?.Clone());
         }
 
         [DispId(15)]

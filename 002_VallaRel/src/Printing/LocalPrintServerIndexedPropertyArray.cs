@@ -238,10 +238,8 @@ namespace VallaRel.Printing {
     /// </summary>
     [DispId(14)]
     public LocalPrintServerIndexedPropertyArray Clone() {
-      // MemberwiseClone copies only this wrapper, so the clone holds the same backing array.
-      // Writes, sorts and reversals through the clone change the original's elements too. Resize
-      // on either one swaps in a new array for that wrapper only.
-      return (LocalPrintServerIndexedPropertyArray)MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new LocalPrintServerIndexedPropertyArray((System.Printing.LocalPrintServerIndexedProperty[])_array?.Clone());
     }
 
     /// <summary>
@@ -320,7 +318,7 @@ namespace VallaRel.Printing {
     [DispId(23)]
     public System.ICloneable AsICloneable() {
       // This wraps the same array instance, so cloning through the interface yields an independent
-      // shallow copy, unlike Clone above.
+      // shallow copy.
       return ClrUtils.Wrap<System.ICloneable>(_array);
     }
     /// <summary>

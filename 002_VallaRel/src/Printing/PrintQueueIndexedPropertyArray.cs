@@ -228,13 +228,12 @@ namespace VallaRel.Printing
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same array; element
-		/// writes show through both wrappers. Resize on one then detaches it.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public PrintQueueIndexedPropertyArray Clone()
 		{
-			return (PrintQueueIndexedPropertyArray)this.MemberwiseClone();
+			return new PrintQueueIndexedPropertyArray((PrintQueueIndexedProperty[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -378,9 +378,8 @@ namespace VallaRel.Printing
         [DispId(14)]
         public PrintServerIndexedPropertyArray Clone()
         {
-            // MemberwiseClone copies only this wrapper, so the clone shares the same _array. It is
-            // not a copy of the array, and changes made through either one show in both.
-            return (PrintServerIndexedPropertyArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PrintServerIndexedPropertyArray((System.Printing.PrintServerIndexedProperty[])_array?.Clone());
         }
 
         /// <summary>	
@@ -527,8 +526,7 @@ namespace VallaRel.Printing
         [DispId(23)]
         public ICloneable AsICloneable()
         {
-            // Clone through this interface returns a new shallow array, unlike this class's Clone
-            // method.
+            // Clone through this interface returns a new shallow array.
             return (_array.Wrap<ICloneable>());
         }
 

@@ -199,9 +199,8 @@ namespace VallaRel.Reflection
 		[DispId(14)]
 		public AssemblyArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone shares the same underlying
-			// array; writes through either wrapper are seen by both.
-			return (AssemblyArray) this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new AssemblyArray((System.Reflection.Assembly[])_array?.Clone());
 		}
 
 

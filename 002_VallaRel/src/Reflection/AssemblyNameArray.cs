@@ -236,10 +236,8 @@ namespace VallaRel.Reflection
         [DispId(14)]
         public AssemblyNameArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same array; elements
-            // are not duplicated. A Resize on either object afterwards replaces only that object's
-            // field, and the two stop sharing.
-            return (AssemblyNameArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new AssemblyNameArray((System.Reflection.AssemblyName[])_array?.Clone());
         }
         /// <summary>
         /// Copies a range of elements from an System.Array starting at the specified source index and pastes them to another System.Array starting at the specified destination index followed with guarantee that all compatible operations shall succeed, otherwise no changes shall be done at all.

@@ -135,13 +135,11 @@ namespace VallaRel.Reflection
         { System.Array.Clear(_array, index, length); }
 
         /// <summary>
-        /// This is a shallow clone, so the copy and the original share one array and element writes
-        /// show in both. Resize on either one only rebinds that instance's field, after which they
-        /// stop sharing.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ConstructorInfoArray Clone()
-        { return (ConstructorInfoArray)MemberwiseClone(); }
+        { return new ConstructorInfoArray((System.Reflection.ConstructorInfo[])_array?.Clone()); }
 
         /// <summary>
         /// Unlike Copy, a failure part way through leaves the destination unchanged. That only

@@ -202,10 +202,8 @@ namespace VallaRel.Reflection
 		[System.Runtime.InteropServices.DispId(14)]
 		public EventInfoArray Clone()
 		{
-			// MemberwiseClone copies only the reference in _array, so the clone and the original
-			// share one array. A SetValue on either is seen by both, but a Resize on one moves
-			// only that wrapper to a new array.
-			return (EventInfoArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new EventInfoArray((System.Reflection.EventInfo[])_array?.Clone());
 		}
 		[System.Runtime.InteropServices.DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

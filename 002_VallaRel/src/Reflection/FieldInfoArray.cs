@@ -134,7 +134,7 @@ namespace VallaRel.Reflection
 		/// Creates a shallow copy of the FieldInfoArray.
 		/// </summary>
 		[DispId(14)]
-		public FieldInfoArray Clone() { return (FieldInfoArray)MemberwiseClone();}
+		public FieldInfoArray Clone() { return new FieldInfoArray((System.Reflection.FieldInfo[])_array?.Clone());}
 
 		/// <summary>
 		/// Unlike Copy, either every element is copied or the destination is left unchanged.

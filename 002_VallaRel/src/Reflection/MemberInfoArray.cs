@@ -200,13 +200,12 @@ namespace VallaRel.Reflection
         }
 
         /// <summary>
-        /// This is a shallow copy: the clone shares the same backing array, so writes through the
-        /// clone show up here too.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public MemberInfoArray Clone()
         {
-            return (MemberInfoArray)MemberwiseClone();
+            return new MemberInfoArray((System.Reflection.MemberInfo[])_array?.Clone());
         }
 
         /// <summary>

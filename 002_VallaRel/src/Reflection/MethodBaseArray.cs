@@ -175,13 +175,11 @@ namespace VallaRel.Reflection
         public void Clear(int index, int length)
         { System.Array.Clear(((System.Array)(this._array)), ((int)(index)), ((int)(length))); }
         /// <summary>
-        /// Shallow copy: the clone shares the same _array, so Resize or SetValue on either one
-        /// affects what the other sees. Resize only affects the one it is called on, because it
-        /// replaces that wrapper's field.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public VallaRel.Reflection.MethodBaseArray Clone()
-        { return (VallaRel.Reflection.MethodBaseArray)this.MemberwiseClone(); }
+        { return new MethodBaseArray((System.Reflection.MethodBase[])_array?.Clone()); }
         /// <summary>
         /// Either the whole copy lands or nothing changes in the destination.
         /// </summary>

@@ -100,10 +100,9 @@ namespace VallaRel.Reflection
 		[DispId(12)] public int BinarySearch (int index, int length, MethodInfo value, VallaRel.Collections.IComparer comparer){return System.Array.BinarySearch((System.Array)_array, index, length, (object)(System.Reflection.MethodInfo)value, comparer == null ? null : comparer.AsObject);}
 		[DispId(13)] public void Clear (int index, int length){System.Array.Clear(_array, index, length);}
 		/// <summary>
-		/// MemberwiseClone copies only the field reference, so the clone and the original share one
-		/// array; SetValue on either is seen by both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
-		[DispId(14)] public MethodInfoArray Clone (){return (MethodInfoArray)MemberwiseClone();}
+		[DispId(14)] public MethodInfoArray Clone (){return new MethodInfoArray((System.Reflection.MethodInfo[])_array?.Clone());}
 		/// <summary>
 		/// Unlike Copy, ConstrainedCopy either copies every element or leaves the destination
 		/// unchanged.

@@ -251,9 +251,8 @@ namespace VallaRel.Reflection
 		public ModuleArray Clone()
 		{
 			
-			// Shallow copy of the wrapper: the clone shares the same backing array, so element
-			// changes show in both.
-			return (ModuleArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ModuleArray((System.Reflection.Module[])_array?.Clone());
 		}
 		
 		/// <seealso cref="System::Array::ConstrainedCopy"/>

@@ -274,7 +274,7 @@ namespace VallaRel.Reflection
 
             //Create shallow copy
 
-            return (ParameterInfoArray)MemberwiseClone();
+            return new ParameterInfoArray((System.Reflection.ParameterInfo[])_array?.Clone());
 
         }
         [DispId(15)]

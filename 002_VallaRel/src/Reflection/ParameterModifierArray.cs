@@ -218,9 +218,8 @@ namespace VallaRel.Reflection
 		[DispId(14)]
 		public ParameterModifierArray Clone()
 		{
-			// MemberwiseClone copies only the array reference, so the clone shares elements with
-			// this wrapper. A later Resize on either one separates them.
-			return (ParameterModifierArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ParameterModifierArray((System.Reflection.ParameterModifier[])_array?.Clone());
 		}
 
 		[DispId(15)]

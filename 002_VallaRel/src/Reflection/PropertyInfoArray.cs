@@ -267,7 +267,7 @@ namespace VallaRel.Reflection
 		/// </summary>
 		public PropertyInfoArray Clone()
         {
-            return (PropertyInfoArray)this.MemberwiseClone();
+            return new PropertyInfoArray((System.Reflection.PropertyInfo[])_array?.Clone());
         }
 
 		[System.Runtime.InteropServices.DispId(15)]

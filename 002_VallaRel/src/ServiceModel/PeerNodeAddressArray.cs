@@ -236,9 +236,8 @@ namespace VallaRel.ServiceModel
         [DispId(14)]
         public PeerNodeAddressArray Clone()
         {
-            // Shallow copy: the clone shares the same array, so changes through either wrapper
-            // show in both.
-            return this.MemberwiseClone() as PeerNodeAddressArray;
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PeerNodeAddressArray((System.ServiceModel.PeerNodeAddress[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -170,7 +170,7 @@ namespace VallaRel.ServiceProcess
         [DispId(14)]
         public ServiceBaseArray Clone()
         {
-            return (ServiceBaseArray)this.MemberwiseClone();
+            return new ServiceBaseArray((System.ServiceProcess.ServiceBase[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -141,11 +141,10 @@ namespace VallaRel.ServiceProcess
         [System.Runtime.InteropServices.DispId(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         /// <summary>
-        /// Shallow: the clone shares the same inner array, so changes through either are seen by
-        /// both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
-        public ServiceControllerArray Clone() { return (ServiceControllerArray)this.MemberwiseClone(); }
+        public ServiceControllerArray Clone() { return new ServiceControllerArray((System.ServiceProcess.ServiceController[])_array?.Clone()); }
         /// <summary>
         /// Copies all or nothing; if any element cannot be stored, the destination is left
         /// unchanged, unlike Copy.

@@ -216,13 +216,12 @@ namespace VallaRel.ServiceProcess
         }
 
         /// <summary>
-        /// The clone is shallow: both wrappers point at the same array, so a change through one is
-        /// seen by the other until either is resized.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ServiceControllerPermissionEntryArray Clone()
         {
-            return (ServiceControllerPermissionEntryArray)MemberwiseClone();
+            return new ServiceControllerPermissionEntryArray((System.ServiceProcess.ServiceControllerPermissionEntry[])_array?.Clone());
         }
 
         /// <summary>

@@ -242,9 +242,8 @@ namespace VallaRel.Text
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public EncodingArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone shares _array with this
-            // instance, and writes through either are visible in both.
-            return (EncodingArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new EncodingArray((System.Text.Encoding[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]

@@ -377,10 +377,8 @@ namespace VallaRel.Text
         [System.Runtime.InteropServices.DispId(14)]
         public EncodingInfoArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone and the original share one array
-            // and see each other's element writes. After Resize on either one, they no longer
-            // share it.
-            return (EncodingInfoArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new EncodingInfoArray((System.Text.EncodingInfo[])_array?.Clone());
         }
 
         /// <summary>

@@ -178,9 +178,8 @@ namespace VallaRel.Threading
    	    [DispId( 14 )]
 	    public CancellationTokenArray Clone()
         {
-            // Shallow copy: the clone shares the same array, so writes through one are seen by the
-            // other.
-            return MemberwiseClone() as CancellationTokenArray;
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CancellationTokenArray((System.Threading.CancellationToken[])_array?.Clone());
         }
 
    	    [DispId( 15 )]

@@ -231,10 +231,8 @@ namespace VallaRel.Threading
         [System.Runtime.InteropServices.DispId(14)]
         public WaitHandleArray Clone()
         {
-            // MemberwiseClone copies only the field reference, so the clone and this wrapper share
-            // one underlying array; a SetValue, Sort, Reverse or Clear through either is seen by
-            // both.
-            return (WaitHandleArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new WaitHandleArray((System.Threading.WaitHandle[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

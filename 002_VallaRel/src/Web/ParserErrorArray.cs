@@ -250,9 +250,8 @@ namespace VallaRel.Web
         [DispId(014)]
         public ParserErrorArray Clone()
         {
-            // A shallow copy: the new wrapper points at the same backing array, so changes to
-            // elements or Sort through either wrapper affect both.
-            return (ParserErrorArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ParserErrorArray((System.Web.ParserError[])_array?.Clone());
         }	
 
         [DispId(015)]

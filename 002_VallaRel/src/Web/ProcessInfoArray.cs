@@ -193,13 +193,12 @@ namespace VallaRel.Web
     }
 
     /// <summary>
-    /// Shallow clone that shares the same inner array. Changes made through the clone show up in
-    /// the original.
+    /// The clone gets its own shallow copy of the array; the elements themselves are shared.
     /// </summary>
     [System.Runtime.InteropServices.DispId(14)]
     public ProcessInfoArray Clone()
     {
-      return ((ProcessInfoArray)this.MemberwiseClone());
+      return new ProcessInfoArray((System.Web.ProcessInfo[])_array?.Clone());
     }
 
     /// <summary>

@@ -230,13 +230,12 @@ namespace VallaRel.Web
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone shares this backing array and
-        /// changes through either one show in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public SiteMapNodeArray Clone()
         {
-            return (SiteMapNodeArray)this.MemberwiseClone();
+            return new SiteMapNodeArray((System.Web.SiteMapNode[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

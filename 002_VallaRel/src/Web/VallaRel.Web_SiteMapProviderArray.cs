@@ -95,7 +95,7 @@ namespace VallaRel.Web
 		[DispId( 13 )]
 		public void Clear( Int32 index, Int32 length ) { System.Array.Clear( _array, index, length ); }
 		[DispId( 14 )]
-		public new SiteMapProviderArray Clone() { return (SiteMapProviderArray)MemberwiseClone(); }
+		public new SiteMapProviderArray Clone() { return new SiteMapProviderArray((System.Web.SiteMapProvider[])_array?.Clone()); }
 		[DispId( 15 )]
 		public void ConstrainedCopy( int sourceIndex, Array destinationArray, int destinationIndex, int length ) { System.Array.ConstrainedCopy( _array, sourceIndex, (System.Array)destinationArray, destinationIndex, length ); }
 		[DispId( 16 )]

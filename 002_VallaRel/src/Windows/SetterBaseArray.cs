@@ -213,9 +213,8 @@ namespace VallaRel.Windows
 		[DispId(14)]
 		public SetterBaseArray Clone()
 		{
-			// Shallow clone: the new wrapper shares the same _array, so SetValue or Sort on either
-			// one is visible through both.
-			return (SetterBaseArray) MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new SetterBaseArray((System.Windows.SetterBase[])_array?.Clone());
 		}
 
 		[DispId(15)]

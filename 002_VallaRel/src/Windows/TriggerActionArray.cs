@@ -150,10 +150,8 @@ namespace VallaRel.Windows
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public TriggerActionArray Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and this wrapper share one
-            // backing array. A write through either is seen by both, until Resize on one of them
-            // replaces its array.
-            return (TriggerActionArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new TriggerActionArray((System.Windows.TriggerAction[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]

@@ -170,7 +170,7 @@ namespace VallaRel.Windows {
         [DispId(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         [DispId(14)]
-        public TriggerBaseArray Clone() { return (TriggerBaseArray)this.MemberwiseClone(); }
+        public TriggerBaseArray Clone() { return new TriggerBaseArray((System.Windows.TriggerBase[])_array?.Clone()); }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }
         [DispId(16)]

@@ -220,9 +220,8 @@ namespace VallaRel.Windows
         [DispId(14)]
         public UIElementArray Clone()
         {
-            // A shallow copy: the clone shares the same backing array, so SetValue through either
-            // one shows in both. After Resize on one of them they no longer share.
-            return (UIElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new UIElementArray((System.Windows.UIElement[])_array?.Clone());
         }
 
         [DispId(15)]

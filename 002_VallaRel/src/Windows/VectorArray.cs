@@ -285,10 +285,8 @@ namespace VallaRel.Windows
 		[DispId(14)]
 		public VectorArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone shares _array with this
-			// instance. A change made through one is seen by the other. To get an independent
-			// array, use Copy or CopyTo into a new array.
-			return (VectorArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new VectorArray((System.Windows.Vector[])_array?.Clone());
 		}
 
 		/// <summary>

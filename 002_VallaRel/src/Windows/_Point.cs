@@ -259,7 +259,7 @@ namespace VallaRel.Windows {
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public VallaRel.Windows.PointArray Clone() {
-            return ((PointArray)(this.MemberwiseClone()));
+            return new PointArray((System.Windows.Point[])_array?.Clone());
         }
         /// <summary>
         /// Copies a range of elements from an System.Array starting at the specified

@@ -182,9 +182,8 @@ namespace VallaRel.Xaml
         [System.Runtime.InteropServices.DispId(14)]
         public XamlMemberArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same element array. A
-            // later Resize on either wrapper separates them.
-            return (XamlMemberArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new XamlMemberArray((System.Xaml.XamlMember[])_array?.Clone());
         }
         
         [System.Runtime.InteropServices.DispId(15)]

@@ -222,9 +222,8 @@ namespace VallaRel.Xaml
 		[DispId(14)]
 		public XamlTypeArray Clone()
 		{
-			// This is a shallow clone. The copy shares _array with the original, so Resize on one
-			// rebinds only that one, while element writes show in both until then.
-			return (XamlTypeArray) this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XamlTypeArray((System.Xaml.XamlType[])_array?.Clone());
 		}
 
 		[DispId(15)]

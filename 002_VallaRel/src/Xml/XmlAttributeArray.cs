@@ -159,9 +159,8 @@ namespace VallaRel.Xml
         [DispId(14)]
         public XmlAttributeArray Clone()
         {
-            // This is a shallow copy, so the clone shares the same underlying array, and writes
-            // through either wrapper are seen by both.
-            return (XmlAttributeArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new XmlAttributeArray((System.Xml.XmlAttribute[])_array?.Clone());
         }
 
         [DispId(15)]

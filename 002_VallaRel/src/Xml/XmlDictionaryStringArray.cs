@@ -177,9 +177,8 @@ namespace VallaRel.Xml {
 		[DispId(14)]
 
 		public XmlDictionaryStringArray Clone() {
-			// This is a shallow clone. The copy shares _array, so SetValue, Sort or Reverse on
-			// either one affects both. Resize detaches only the wrapper that calls it.
-			return (XmlDictionaryStringArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlDictionaryStringArray((System.Xml.XmlDictionaryString[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {

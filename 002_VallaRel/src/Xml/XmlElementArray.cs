@@ -183,10 +183,8 @@ namespace VallaRel.Xml
 		[System.Runtime.InteropServices.DispId(14)]
 		public XmlElementArray Clone()
 		{
-			// MemberwiseClone copies only the reference field, so the clone and this object share
-			// one backing array; writes, sorts and reversals through either are seen by both.
-			// Resize is the exception, since it swaps in a new array on one object only.
-			return (XmlElementArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlElementArray((System.Xml.XmlElement[])_array?.Clone());
 		}
 		
 		[System.Runtime.InteropServices.DispId(15)]

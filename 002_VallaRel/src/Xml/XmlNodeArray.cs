@@ -371,10 +371,8 @@ namespace VallaRel.Xml {
 		/// </returns>
 		[DispId(14)]
 		public XmlNodeArray Clone() {
-			// MemberwiseClone copies only the _array field, so the clone and the original share
-			// one backing array. A write through either is seen by both until one of them is
-			// resized.
-			return (XmlNodeArray) this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlNodeArray((System.Xml.XmlNode[])_array?.Clone());
 		}
 
 		/// <summary>

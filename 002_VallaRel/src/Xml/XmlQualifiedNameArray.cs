@@ -190,9 +190,8 @@ namespace VallaRel.Xml
 
         public XmlQualifiedNameArray Clone()
         {
-            // This is a shallow copy: the clone shares the same _array, so changes made through
-            // either wrapper show in both.
-            return (XmlQualifiedNameArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new XmlQualifiedNameArray((System.Xml.XmlQualifiedName[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -211,9 +211,8 @@ namespace VallaRel.CodeDom.Compiler
         [DispId(14)]
         public CompilerInfoArray Clone()
         {
-            // This is a shallow clone, so the copy shares the same array with the original. A
-            // Resize on either one later detaches them from each other.
-            return (CompilerInfoArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CompilerInfoArray((System.CodeDom.Compiler.CompilerInfo[])_array?.Clone());
         }
 
         [DispId(15)]
@@ -274,7 +273,7 @@ namespace VallaRel.CodeDom.Compiler
         [DispId(23)]
         public ICloneable AsICloneable()
         {
-            // Unlike Clone, calling Clone on this interface gives a new array.
+            // Calling Clone on this interface gives a new array.
             return ClrUtils.Wrap<ICloneable>(_array);
         }
 

@@ -249,9 +249,8 @@ namespace VallaRel.Configuration.Install
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public InstallerArray Clone()
         {
-            // MemberwiseClone copies only this wrapper. The clone refers to the same Installer[]
-            // as the original, so element changes through one are seen by the other.
-            return (InstallerArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new InstallerArray((System.Configuration.Install.Installer[])_array?.Clone());
         }
 
         /// <summary />

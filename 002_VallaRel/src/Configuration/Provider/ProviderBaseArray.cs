@@ -159,13 +159,12 @@ namespace VallaRel.Configuration.Provider
 			System.Array.Clear(_array , index, length);
 		}
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same underlying array.
-		/// Writes through either one show in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public ProviderBaseArray Clone()
 		 {
-			return (ProviderBaseArray)this.MemberwiseClone();
+			return new ProviderBaseArray((System.Configuration.Provider.ProviderBase[])_array?.Clone());
 		}
 		/// <summary>
 		/// ConstrainedCopy either copies all elements or leaves the destination unchanged if the

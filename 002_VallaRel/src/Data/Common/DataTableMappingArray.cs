@@ -202,9 +202,8 @@ namespace VallaRel.Data.Common
         [System.Runtime.InteropServices.DispId(14)]
         public DataTableMappingArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same array. A later
-            // Resize on either wrapper detaches only that wrapper.
-            return (DataTableMappingArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataTableMappingArray((System.Data.Common.DataTableMapping[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

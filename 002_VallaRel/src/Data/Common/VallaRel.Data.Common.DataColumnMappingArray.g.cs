@@ -226,7 +226,7 @@ namespace VallaRel.Data.Common
 		[System.Runtime.InteropServices.DispId(14)]
 		public DataColumnMappingArray Clone()
 		{
-			return (DataColumnMappingArray)MemberwiseClone();
+			return new DataColumnMappingArray((System.Data.Common.DataColumnMapping[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -196,7 +196,7 @@ namespace VallaRel.Data.EntityClient
         [DispId(14)]
         public EntityParameterArray Clone()
         {
-            return (EntityParameterArray)this.MemberwiseClone();
+            return new EntityParameterArray((System.Data.EntityClient.EntityParameter[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -156,7 +156,7 @@ namespace VallaRel.Data.Linq
         [DispId(14)]
         public ModifiedMemberInfoArray Clone()
         {
-            return (ModifiedMemberInfoArray) MemberwiseClone();
+            return new ModifiedMemberInfoArray((System.Data.Linq.ModifiedMemberInfo[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -196,13 +196,12 @@ namespace VallaRel.Data.Linq
 	}
 
 	/// <summary>
-	/// Shallow copy: the clone shares the same underlying array, so writes through one show in the
-	/// other.
+	/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 	/// </summary>
 	[DispId(14)]
 	public ObjectChangeConflictArray Clone()
 	{
-		return (ObjectChangeConflictArray)this.MemberwiseClone();
+		return new ObjectChangeConflictArray((System.Data.Linq.ObjectChangeConflict[])_array?.Clone());
 	}
 
 	[DispId(15)]

@@ -166,9 +166,8 @@ namespace VallaRel.Data.Odbc
         [DispId(14)]
         public OdbcErrorArray Clone()
         {
-            // The clone copies only the reference to the wrapped array, so both wrappers share
-            // storage; Resize on one replaces only that wrapper's array.
-            return (OdbcErrorArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new OdbcErrorArray((System.Data.Odbc.OdbcError[])_array?.Clone());
         }
 
         [DispId(15)]

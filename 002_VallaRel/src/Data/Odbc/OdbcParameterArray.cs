@@ -183,13 +183,12 @@ namespace VallaRel.Data.Odbc
 		}
 		
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same underlying array;
-		/// writes through either wrapper are visible in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public OdbcParameterArray Clone()
 		{
-			return (OdbcParameterArray)MemberwiseClone();
+			return new OdbcParameterArray((System.Data.Odbc.OdbcParameter[])_array?.Clone());
 		}
 		
 		[DispId(15)]

@@ -174,13 +174,12 @@ namespace VallaRel.Data.OleDb
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same underlying array; a
-        /// change through either wrapper shows in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public OleDbErrorArray Clone()
         {
-            return (OleDbErrorArray)MemberwiseClone();
+            return new OleDbErrorArray((System.Data.OleDb.OleDbError[])_array?.Clone());
         }
 
         /// <summary>

@@ -229,8 +229,8 @@ namespace VallaRel.Data.OleDb
         [DispId(14)]
         public OleDbParameterArray Clone()
         {
-            // A shallow copy. The clone shares the same array until either one calls Resize.
-            return (OleDbParameterArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new OleDbParameterArray((System.Data.OleDb.OleDbParameter[])_array?.Clone());
         }
 
         [DispId(15)]

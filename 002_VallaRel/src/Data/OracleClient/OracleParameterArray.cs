@@ -238,13 +238,12 @@ namespace VallaRel.Data.OracleClient
         }
 
         /// <summary>
-        /// This is a shallow clone: the copy wraps the same array instance, so changes to elements
-        /// through either wrapper affect both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public OracleParameterArray Clone()
         {
-            return (OracleParameterArray)MemberwiseClone();
+            return new OracleParameterArray((System.Data.OracleClient.OracleParameter[])_array?.Clone());
         }
 
         /// <summary>

@@ -116,10 +116,9 @@ namespace VallaRel.Data.SqlClient {
         /// </summary>
         [System.Runtime.InteropServices.DispId(13)]                     public void                                     Clear                           (int index, int length) { System.Array.Clear(_array, index, length); }
         /// <summary>
-        /// MemberwiseClone copies only the field reference, so the clone shares the backing array
-        /// with this instance.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
-        [System.Runtime.InteropServices.DispId(14)]                     public SqlBulkCopyColumnMappingArray            Clone                           () { return (SqlBulkCopyColumnMappingArray)MemberwiseClone(); }
+        [System.Runtime.InteropServices.DispId(14)]                     public SqlBulkCopyColumnMappingArray            Clone                           () { return new SqlBulkCopyColumnMappingArray((System.Data.SqlClient.SqlBulkCopyColumnMapping[])_array?.Clone()); }
         /// <summary>
         /// Either the whole range is copied or the destination is left unchanged. Ordinary Copy
         /// makes no such promise.

@@ -221,7 +221,7 @@ namespace VallaRel.Data.SqlClient
 		[DispId(14)]
 		public SqlErrorArray Clone()
 		{
-			return (SqlErrorArray)MemberwiseClone();
+			return new SqlErrorArray((System.Data.SqlClient.SqlError[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -235,10 +235,8 @@ namespace VallaRel.Data.SqlClient
         public SqlParameterArray Clone()
         {
             
-            // MemberwiseClone is shallow, so the clone shares the same _array with this wrapper;
-            // writes, sorts, reversals and clears through either one are seen by both. Resize on
-            // one replaces only that wrapper's field, after which the two diverge.
-            return (SqlParameterArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SqlParameterArray((System.Data.SqlClient.SqlParameter[])_array?.Clone());
 
         }
 

@@ -197,9 +197,8 @@ namespace VallaRel.Diagnostics.SymbolStore
         [DispId(14)]
         public ISymbolDocumentArray Clone()
         {
-            // Shallow clone: the copy shares the same backing array. Resize on either one then
-            // swaps only that instance's array.
-            return (ISymbolDocumentArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ISymbolDocumentArray((System.Diagnostics.SymbolStore.ISymbolDocument[])_array?.Clone());
         }
 
         [DispId(15)]

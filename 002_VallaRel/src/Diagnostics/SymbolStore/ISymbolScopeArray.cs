@@ -246,9 +246,8 @@ namespace VallaRel.Diagnostics.SymbolStore
 		[DispId(14)]
 		public  ISymbolScopeArray Clone()
 		{
-			// This is a shallow copy: the clone shares the same backing array, so writes to either
-			// one affect both. Use Copy into a new array to get separate storage.
-			return (ISymbolScopeArray) this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ISymbolScopeArray((System.Diagnostics.SymbolStore.ISymbolScope[])_array?.Clone());
 		}
 
 		// MEMBER

@@ -168,9 +168,8 @@ namespace VallaRel.Diagnostics.SymbolStore
         [DispId(14)]
         public ISymbolVariableArray Clone()
         {
-            // Shallow copy: the clone shares the same backing array, so writes through either
-            // wrapper show in both.
-            return (ISymbolVariableArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ISymbolVariableArray((System.Diagnostics.SymbolStore.ISymbolVariable[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -209,10 +209,8 @@ namespace VallaRel.DirectoryServices.AccountManagement
 		[DispId(14)]
 		public PrincipalArray Clone()
 		{
-			// Shallow copy: the clone shares the same underlying array, so SetValue, Sort or Clear
-			// on one shows in the other. Resize on one, however, gives it a new array and the two
-			// stop sharing from then on.
-			return (PrincipalArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new PrincipalArray((System.DirectoryServices.AccountManagement.Principal[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(Int32 sourceIndex, VallaRel.Array destinationArray, Int32 destinationIndex, Int32 length)

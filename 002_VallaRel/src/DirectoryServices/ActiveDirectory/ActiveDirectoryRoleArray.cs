@@ -225,12 +225,11 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
 		}
 
 		/// <summary>
-		/// Shallow copy. The clone shares the same _array, so a Sort or SetValue on either one
-		/// shows in both. Resize, however, reassigns only the wrapper it is called on.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public ActiveDirectoryRoleArray Clone() {
-			return (ActiveDirectoryRoleArray)MemberwiseClone();
+			return new ActiveDirectoryRoleArray((System.DirectoryServices.ActiveDirectory.ActiveDirectoryRole[])_array?.Clone());
 		}
 
 		/// <summary>

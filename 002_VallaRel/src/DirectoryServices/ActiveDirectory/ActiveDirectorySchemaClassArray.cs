@@ -205,9 +205,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 			[DispId(14)] 
             public VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClassArray Clone()
 			{
-                // Shallow copy: the clone shares the same _array, so writes through one are seen
-                // by the other.
-                return (VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClassArray)MemberwiseClone();
+                // The clone gets its own shallow copy of the array; the elements themselves are shared.
+                return new ActiveDirectorySchemaClassArray((System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaClass[])_array?.Clone());
 			}
 
 

@@ -278,13 +278,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         /// <summary>
-        /// This is a shallow clone. The copy shares the same _array, so writes through either are
-        /// seen by both, until one of them calls Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ActiveDirectorySchemaPropertyArray Clone()
         {
-            return (ActiveDirectorySchemaPropertyArray)this.MemberwiseClone();
+            return new ActiveDirectorySchemaPropertyArray((System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaProperty[])_array?.Clone());
         }
 
         /// <summary>

@@ -288,9 +288,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
     [System.Runtime.InteropServices.DispId( 0014)]
     public ActiveDirectorySiteArray Clone()
       {
-      // MemberwiseClone copies only the field, so the clone shares the same backing array and any
-      // change through one is seen through the other.
-      return (ActiveDirectorySiteArray)MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new ActiveDirectorySiteArray((System.DirectoryServices.ActiveDirectory.ActiveDirectorySite[])_array?.Clone());
       }
 
     /// <summary><see cref="System.Array"/></summary>

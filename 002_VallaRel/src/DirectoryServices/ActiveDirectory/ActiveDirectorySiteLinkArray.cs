@@ -284,10 +284,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         // Method: VallaRel.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLinkArray Clone()
         public ActiveDirectorySiteLinkArray Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and the original wrap the
-            // same array, and element writes through one show in the other. A later Resize on one
-            // of them replaces only that wrapper's array.
-            return ((ActiveDirectorySiteLinkArray)(this.MemberwiseClone()));
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ActiveDirectorySiteLinkArray((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLink[])_array?.Clone());
         }
         
         [DispId(15)]

@@ -269,13 +269,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         /// <summary>
-        /// Shallow copy: the clone shares the same array, so Sort or SetValue on either shows in
-        /// both. Resize on one does not reach the other, as it swaps in a new array.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public ActiveDirectorySiteLinkBridgeArray Clone()
         {
-            return (ActiveDirectorySiteLinkBridgeArray) (this.MemberwiseClone());
+            return new ActiveDirectorySiteLinkBridgeArray((System.DirectoryServices.ActiveDirectory.ActiveDirectorySiteLinkBridge[])_array?.Clone());
         }
 
         /// <summary>

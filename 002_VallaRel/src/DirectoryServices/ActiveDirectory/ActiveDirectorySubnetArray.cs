@@ -224,9 +224,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 		 [System.Runtime.InteropServices.DispId(14)]
 	public ActiveDirectorySubnetArray Clone()
 	{
-		// A shallow copy that keeps the same backing array. Changes made through either wrapper
-		// show in both, and only Resize replaces the array in one of them.
-		return (ActiveDirectorySubnetArray)this.MemberwiseClone();
+		// The clone gets its own shallow copy of the array; the elements themselves are shared.
+		return new ActiveDirectorySubnetArray((System.DirectoryServices.ActiveDirectory.ActiveDirectorySubnet[])_array?.Clone());
 	}
 
 		 [System.Runtime.InteropServices.DispId(15)]

@@ -204,9 +204,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 		[DispId(0xE)]
         public AdamInstanceArray Clone()
         {
-         // MemberwiseClone is shallow. The clone shares the same _array, so SetValue, Sort or
-         // Reverse on one is visible through the other. Resize on either one detaches it.
-         return (AdamInstanceArray)this.MemberwiseClone();
+         // The clone gets its own shallow copy of the array; the elements themselves are shared.
+         return new AdamInstanceArray((System.DirectoryServices.ActiveDirectory.AdamInstance[])_array?.Clone());
         }
 
 		[DispId(0xF)]

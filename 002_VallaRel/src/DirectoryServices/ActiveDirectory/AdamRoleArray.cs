@@ -203,13 +203,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         /// <summary>
-        /// Shallow copy: the clone refers to the same AdamRole[], so writes through either wrapper
-        /// affect both. Use Copy into a new array for independent storage.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public AdamRoleArray Clone()
         {
-            return (AdamRoleArray)MemberwiseClone();
+            return new AdamRoleArray((AdamRole[])_array?.Clone());
 
         }
 

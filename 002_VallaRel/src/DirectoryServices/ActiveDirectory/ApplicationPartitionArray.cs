@@ -111,9 +111,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 		[System.Runtime.InteropServices.DispId(14)]
 		public ApplicationPartitionArray Clone()
 		{
-			// Shallow clone: the copy points at the same _array, so it does not copy the elements
-			// and later writes show in both.
-			return (ApplicationPartitionArray) this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ApplicationPartitionArray((System.DirectoryServices.ActiveDirectory.ApplicationPartition[])_array?.Clone());
 		}
 		[System.Runtime.InteropServices.DispId(15)]
 		public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)

@@ -226,10 +226,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         [DispId(14)]
         public AttributeMetadataArray Clone()
         {
-            // MemberwiseClone is a shallow copy, so the clone shares this wrapper's _array and
-            // element writes through either one show in both. They diverge only after one of them
-            // calls Resize, which replaces that wrapper's own reference.
-            return (AttributeMetadataArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new AttributeMetadataArray((System.DirectoryServices.ActiveDirectory.AttributeMetadata[])_array?.Clone());
         }
 
         [DispId(15)]

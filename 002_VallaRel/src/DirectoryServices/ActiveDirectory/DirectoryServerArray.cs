@@ -240,13 +240,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 		}
 		
 		/// <summary>
-		/// A shallow copy: the clone shares the same _array, so element writes through either
-		/// wrapper show in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public DirectoryServerArray Clone ()
 		{
-			return (DirectoryServerArray)this.MemberwiseClone(); 
+			return new DirectoryServerArray((System.DirectoryServices.ActiveDirectory.DirectoryServer[])_array?.Clone()); 
 		}
 		
 		[DispId(15)]

@@ -154,11 +154,10 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         [DispId(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         /// <summary>
-        /// Shallow copy: the clone shares the same inner array, so Sort or SetValue on either
-        /// wrapper is seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public ReplicationConnectionArray Clone() { return (ReplicationConnectionArray)this.MemberwiseClone(); }
+        public ReplicationConnectionArray Clone() { return new ReplicationConnectionArray((System.DirectoryServices.ActiveDirectory.ReplicationConnection[])_array?.Clone()); }
         /// <summary>
         /// ConstrainedCopy either copies everything or leaves the destination unchanged when it
         /// fails.

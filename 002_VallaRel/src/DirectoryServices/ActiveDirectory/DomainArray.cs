@@ -164,10 +164,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         [DispId(14)]
         public DomainArray Clone() {
-            // This is a shallow copy: the clone refers to the same array, so writes and sorts
-            // through either one affect both. Resize, though, gives only the resized instance a
-            // new array.
-            return (DomainArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DomainArray((System.DirectoryServices.ActiveDirectory.Domain[])_array?.Clone());
         }
         /// <summary>
         /// Copies a range of elements from an System.Array starting at the specified

@@ -243,13 +243,12 @@ public class DomainControllerArray							:
 		}
 
 	/// <summary>
-	/// MemberwiseClone copies only the reference, so the clone shares its array with this wrapper;
-	/// Resize on either one later separates them.
+	/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 	/// </summary>
 	[DispId(14)]
 	public new DomainControllerArray Clone()
 		{
-		return (DomainControllerArray)MemberwiseClone();
+		return new DomainControllerArray((System.DirectoryServices.ActiveDirectory.DomainController[])_array?.Clone());
 		}
 
 	/// <summary>

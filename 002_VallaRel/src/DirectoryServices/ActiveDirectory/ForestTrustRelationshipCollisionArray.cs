@@ -85,7 +85,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        public ForestTrustRelationshipCollisionArray Clone() { return (ForestTrustRelationshipCollisionArray)MemberwiseClone(); }
+        public ForestTrustRelationshipCollisionArray Clone() { return new ForestTrustRelationshipCollisionArray((System.DirectoryServices.ActiveDirectory.ForestTrustRelationshipCollision[])_array?.Clone()); }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }
         [System.Runtime.InteropServices.DispIdAttribute(16)]

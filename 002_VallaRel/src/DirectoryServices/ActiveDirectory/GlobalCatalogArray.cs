@@ -243,13 +243,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// Shallow clone: the copy shares the same backing array, so changes through either wrapper
-        /// affect both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public GlobalCatalogArray Clone()
         {
-            return (GlobalCatalogArray)this.MemberwiseClone();
+            return new GlobalCatalogArray((System.DirectoryServices.ActiveDirectory.GlobalCatalog[])_array?.Clone());
         }
         /// <summary>
         /// Either copies everything or, on failure, leaves the destination unchanged, unlike Copy.

@@ -262,13 +262,12 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         /// <summary>
-        /// This is a shallow copy. The clone holds the same array reference, so element writes
-        /// through either one affect both until one of them calls Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispIdAttribute(14)]
         public ReplicationCursorArray Clone()
         {
-            return (ReplicationCursorArray)MemberwiseClone();
+            return new ReplicationCursorArray((SystemReplicationCursor[])_array?.Clone());
         }
 
         /// <summary>

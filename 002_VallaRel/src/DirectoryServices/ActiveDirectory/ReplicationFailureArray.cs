@@ -314,10 +314,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         [DispId(14)]
         public ReplicationFailureArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone shares the same _array. Writes
-            // through either one are seen by both, and a Resize on one replaces only that
-            // wrapper's array.
-            return (ReplicationFailureArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ReplicationFailureArray((System.DirectoryServices.ActiveDirectory.ReplicationFailure[])_array?.Clone());
         }
 
         /// <summary>
@@ -478,7 +476,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         public ICloneable AsICloneable()
         {
             // The wrapped interface sits over the inner array. Cloning through it copies the
-            // array, unlike Clone on this wrapper, which shares it.
+            // array.
             return _array.Wrap<ICloneable>();
         }
 

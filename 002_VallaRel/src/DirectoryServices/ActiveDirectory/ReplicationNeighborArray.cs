@@ -267,15 +267,13 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         }
 
         /// <summary>
-        /// Shallow copy: the clone shares the same backing array, so Sort, SetValue or Clear on
-        /// either one affects both. Resize on one, however, detaches it, because Resize swaps in a
-        /// new array.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ReplicationNeighborArray Clone()
         {
             
-            return (ReplicationNeighborArray)MemberwiseClone();
+            return new ReplicationNeighborArray((System.DirectoryServices.ActiveDirectory.ReplicationNeighbor[])_array?.Clone());
         }
 
         /// <summary>

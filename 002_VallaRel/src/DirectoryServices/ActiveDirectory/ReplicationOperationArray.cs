@@ -199,12 +199,11 @@ namespace VallaRel.DirectoryServices.ActiveDirectory {
         }
         
         /// <summary>
-        /// Shallow copy: the clone holds the same array reference, so changes through either are
-        /// seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public global::VallaRel.DirectoryServices.ActiveDirectory.ReplicationOperationArray Clone() {
-            return (ReplicationOperationArray)MemberwiseClone();
+            return new ReplicationOperationArray((global::System.DirectoryServices.ActiveDirectory.ReplicationOperation[])_array?.Clone());
         }
         
         /// <summary>

@@ -144,7 +144,7 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         [System.Runtime.InteropServices.DispIdAttribute((int)14)]
         public TopLevelNameArray Clone()
         {
-            return (TopLevelNameArray)MemberwiseClone();
+            return new TopLevelNameArray((System.DirectoryServices.ActiveDirectory.TopLevelName[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispIdAttribute((int)15)]

@@ -230,10 +230,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
 		[DispId(14)]
 		public TrustRelationshipInformationArray Clone()
 		{
-			// Shallow copy: the clone holds the same backing array, so Sort, SetValue or Clear on
-			// either one changes both. Resize on one swaps only that wrapper's field, and after
-			// that the two stop sharing.
-			return (TrustRelationshipInformationArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new TrustRelationshipInformationArray((SystemTrustRelationshipInformation[])_array?.Clone());
 		}
 		
 		[DispId(15)]

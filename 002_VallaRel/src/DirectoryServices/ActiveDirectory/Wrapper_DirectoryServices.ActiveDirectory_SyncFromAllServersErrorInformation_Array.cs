@@ -140,10 +140,8 @@ namespace VallaRel.DirectoryServices.ActiveDirectory
         [global::System.Runtime.InteropServices.DispId(14)]
         public SyncFromAllServersErrorInformationArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone and this wrapper share one
-            // array. SetValue, Sort, Reverse and Clear through either one show in both. Resize
-            // through one, however, gives that wrapper a new array and detaches the two.
-            return (SyncFromAllServersErrorInformationArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SyncFromAllServersErrorInformationArray((global::System.DirectoryServices.ActiveDirectory.SyncFromAllServersErrorInformation[])_array?.Clone());
         }
 
         [global::System.Runtime.InteropServices.DispId(15)]

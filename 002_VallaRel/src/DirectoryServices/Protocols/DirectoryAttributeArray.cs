@@ -239,13 +239,12 @@ namespace VallaRel.DirectoryServices.Protocols
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same backing array until
-        /// one of them is resized.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public DirectoryAttributeArray Clone()
         {
-            return (DirectoryAttributeArray)base.MemberwiseClone();
+            return new DirectoryAttributeArray((System.DirectoryServices.Protocols.DirectoryAttribute[])_array?.Clone());
         }
 
         /// <summary>

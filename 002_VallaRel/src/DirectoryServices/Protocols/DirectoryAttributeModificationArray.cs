@@ -155,9 +155,8 @@ namespace VallaRel.DirectoryServices.Protocols {
 
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public DirectoryAttributeModificationArray Clone() {
-            // MemberwiseClone copies only the field, so the clone and this wrapper share one
-            // backing array. Writes through either show in both until one of them calls Resize.
-            return ((DirectoryAttributeModificationArray)(this.MemberwiseClone()));
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DirectoryAttributeModificationArray((global::System.DirectoryServices.Protocols.DirectoryAttributeModification[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]

@@ -174,9 +174,8 @@ namespace VallaRel.DirectoryServices.Protocols
         [DispId(14)]
         public DirectoryRequestArray Clone()
         {
-            // Shallow copy: the clone holds the same array instance, so Resize on one detaches
-            // them, but element writes before that are shared.
-            return (DirectoryRequestArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DirectoryRequestArray((CoreType[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

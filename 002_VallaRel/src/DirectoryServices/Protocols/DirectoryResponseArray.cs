@@ -152,11 +152,10 @@ namespace VallaRel.DirectoryServices.Protocols
 		public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         
         /// <summary>
-        /// MemberwiseClone copies only the reference in _array. The clone and the original wrap the
-        /// same array, so writes through one appear in the other.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-		public DirectoryResponseArray Clone() { return (DirectoryResponseArray)MemberwiseClone(); }
+		public DirectoryResponseArray Clone() { return new DirectoryResponseArray((System.DirectoryServices.Protocols.DirectoryResponse[])_array?.Clone()); }
         
         /// <summary>
         /// ConstrainedCopy either copies every element or leaves the destination unchanged.

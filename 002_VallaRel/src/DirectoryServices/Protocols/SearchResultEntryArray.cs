@@ -239,9 +239,8 @@ namespace VallaRel.DirectoryServices.Protocols
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public SearchResultEntryArray Clone()
         {
-            // Shallow copy. The clone shares the same _array, so changes made through either
-            // wrapper show in both. Use Copy or CopyTo for an independent array.
-            return (SearchResultEntryArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SearchResultEntryArray((System.DirectoryServices.Protocols.SearchResultEntry[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]

@@ -222,10 +222,8 @@ namespace VallaRel.DirectoryServices.Protocols
 				[DispId(14)]
 				public SearchResultReferenceArray Clone()
 					{
-						// Shallow: the clone shares _array with this instance, so a write through
-						// one shows in the other. A later Resize rebinds only the instance it is
-						// called on.
-						return (SearchResultReferenceArray) MemberwiseClone();
+						// The clone gets its own shallow copy of the array; the elements themselves are shared.
+						return new SearchResultReferenceArray((System.DirectoryServices.Protocols.SearchResultReference[])_array?.Clone());
 					}
 
 				[DispId(15)]

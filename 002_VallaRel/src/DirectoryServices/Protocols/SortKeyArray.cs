@@ -169,11 +169,10 @@ namespace VallaRel.DirectoryServices.Protocols
 		public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
 
 		/// <summary>
-		/// Shallow copy of the wrapper only: the clone holds the same array, so edits through one
-		/// are visible through the other.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
-		public SortKeyArray Clone() { return (SortKeyArray)MemberwiseClone(); }
+		public SortKeyArray Clone() { return new SortKeyArray((System.DirectoryServices.Protocols.SortKey[])_array?.Clone()); }
 
 		/// <summary>
 		/// Either copies all elements or leaves the destination untouched when the copy fails,

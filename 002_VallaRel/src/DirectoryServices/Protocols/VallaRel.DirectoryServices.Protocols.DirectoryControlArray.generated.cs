@@ -388,14 +388,13 @@ namespace VallaRel.DirectoryServices.Protocols
 		/// Creates a shallow copy of this wrapper.
 		/// </summary>
 		/// <remarks>
-		/// Returns DirectoryControlArray sharing the wrapped array.
+		/// Returns a DirectoryControlArray over its own shallow copy of the wrapped array.
 		/// </remarks>
 		[System.Runtime.InteropServices.DispId(14)]
 		public DirectoryControlArray Clone()
 		{
-            // MemberwiseClone copies only the field, so the clone and this wrapper share one array
-            // until either one is resized.
-            return (DirectoryControlArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DirectoryControlArray((System.DirectoryServices.Protocols.DirectoryControl[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -299,10 +299,8 @@ namespace VallaRel.Drawing.Design
         [System.Runtime.InteropServices.DispId(14)]
         public PropertyValueUIItemArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone refers to the same backing
-            // array. An element write through either wrapper appears in both until one of them
-            // calls Resize.
-            return (PropertyValueUIItemArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PropertyValueUIItemArray((System.Drawing.Design.PropertyValueUIItem[])_array?.Clone());
         }
         #endregion public PropertyValueUIItemArray Clone() ......................
 

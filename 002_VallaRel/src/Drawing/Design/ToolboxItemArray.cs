@@ -174,7 +174,7 @@ namespace VallaRel.Drawing.Design
 		}
 		[DispId(14)]
 		public ToolboxItemArray Clone() {
-			return (ToolboxItemArray)this.MemberwiseClone();
+			return new ToolboxItemArray((System.Drawing.Design.ToolboxItem[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {

@@ -168,7 +168,7 @@ namespace VallaRel.Drawing.Imaging
         [System.Runtime.InteropServices.DispId(14)]
         public ColorMapArray Clone()
         {
-            return (ColorMapArray)MemberwiseClone();
+            return new ColorMapArray((System.Drawing.Imaging.ColorMap[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]
@@ -223,7 +223,7 @@ namespace VallaRel.Drawing.Imaging
         public ICloneable AsICloneable()
         {
             // Callers get the ICloneable view of the array itself. Clone on that view copies the
-            // array, unlike this wrapper's Clone.
+            // array.
             return _array.Wrap<ICloneable>();
         }
 

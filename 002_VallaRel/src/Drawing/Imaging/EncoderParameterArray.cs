@@ -332,9 +332,8 @@ namespace VallaRel.Drawing.Imaging
         [System.Runtime.InteropServices.DispId(14)]
         public EncoderParameterArray Clone()
         {
-            // MemberwiseClone copies only the wrapper object. The clone shares the same _array
-            // reference, so neither the array nor its elements are duplicated.
-            return (EncoderParameterArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new EncoderParameterArray((System.Drawing.Imaging.EncoderParameter[])_array?.Clone());
         }
 
         /// <summary>
@@ -451,8 +450,7 @@ namespace VallaRel.Drawing.Imaging
         [System.Runtime.InteropServices.DispId(23)]
         public ICloneable AsICloneable()
         {
-            // The wrapped interface acts on the inner array itself, so its Clone copies the array,
-            // unlike this class's Clone.
+            // The wrapped interface acts on the inner array itself, so its Clone copies the array.
             return _array.Wrap<ICloneable>();
         }
 

@@ -106,9 +106,8 @@ namespace VallaRel.Drawing.Imaging {
 			System.Array.Clear(_array, index, length); }
 		[DispId(14)]
 		public new ImageCodecInfoArray Clone() {
-			// This is a shallow clone. The copy shares the same underlying array reference until
-			// either side calls Resize.
-			return (ImageCodecInfoArray)MemberwiseClone(); }
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ImageCodecInfoArray((System.Drawing.Imaging.ImageCodecInfo[])_array?.Clone()); }
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {
 			System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }

@@ -213,7 +213,7 @@ namespace VallaRel.Drawing.Imaging
         [DispId(14)]
         public PropertyItemArray Clone()
         {
-            return ((PropertyItemArray)this.MemberwiseClone());
+            return new PropertyItemArray((System.Drawing.Imaging.PropertyItem[])_array?.Clone());
         }
 
         /// <summary>

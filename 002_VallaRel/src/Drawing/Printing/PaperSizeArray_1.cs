@@ -272,8 +272,7 @@ namespace VallaRel.Drawing.Printing
 		[System.Runtime.InteropServices.DispId(14)]
 		public PaperSizeArray Clone()
 		{
-			// MemberwiseClone copies the wrapper's fields.
-			return (PaperSizeArray)this.MemberwiseClone();
+			return new PaperSizeArray((System.Drawing.Printing.PaperSize[])_array?.Clone());
 		}
 		///<summary>
 		/// System.Array : Public functions [ConstrainedCopy]

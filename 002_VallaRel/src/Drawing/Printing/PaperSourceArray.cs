@@ -82,7 +82,7 @@ namespace VallaRel.Drawing.Printing
         ~PaperSourceArray()
         {
             // Clearing the field has no effect on other wrappers that share the same array, such
-            // as those made by Clone or by the ClrObject constructor.
+            // as those made by the ClrObject constructor.
             _array = null;
         }
 
@@ -299,16 +299,14 @@ namespace VallaRel.Drawing.Printing
         }
 
         /// <summary>
-        /// Creates a shallow copy of this wrapper, which shares the encapsulated System.Array.
+        /// Creates a shallow copy of this wrapper and of the encapsulated System.Array.
         /// </summary>
         /// <returns>A shallow copy of this wrapper.</returns>
         [DispId(14)]
         public PaperSourceArray Clone()
         {
-            // MemberwiseClone copies only the field reference. The clone and the original share
-            // one array until either of them calls Resize, which gives only the caller a new
-            // array.
-            return (PaperSourceArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PaperSourceArray((global::System.Drawing.Printing.PaperSource[])_array?.Clone());
         }
 
         /// <summary>

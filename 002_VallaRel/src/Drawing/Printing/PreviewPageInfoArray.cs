@@ -369,9 +369,8 @@ namespace VallaRel.Drawing.Printing
         [DispId(14)]
         public Alias_VallaRel_Drawing_Printing_PreviewPageInfoArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone and this instance share one
-            // _array until either calls Resize. Writes through one are seen by the other.
-            return (Alias_VallaRel_Drawing_Printing_PreviewPageInfoArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PreviewPageInfoArray((Alias_System_Drawing_Printing_PreviewPageInfo[])_array?.Clone());
         }
 
         /// <summary>

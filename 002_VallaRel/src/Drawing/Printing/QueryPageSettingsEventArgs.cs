@@ -265,10 +265,8 @@ namespace VallaRel.Drawing.Printing
         [DispId(14)]
         public PrinterResolutionArray Clone()
         {
-              // This makes a shallow copy of the wrapper only. Both wrappers keep the same inner
-              // array, so element writes are shared. A later Resize on one of them swaps the array
-              // for that wrapper alone.
-              return (PrinterResolutionArray)MemberwiseClone();
+              // The clone gets its own shallow copy of the array; the elements themselves are shared.
+              return new PrinterResolutionArray((System.Drawing.Printing.PrinterResolution[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray,Int32  destinationIndex, Int32 length)

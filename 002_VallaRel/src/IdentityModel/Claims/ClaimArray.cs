@@ -261,9 +261,8 @@ namespace VallaRel.IdentityModel.Claims
 		[DispId(14)]
 		public VallaRel.IdentityModel.Claims.ClaimArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone shares the same inner array.
-			// Writes to elements show in both. Only Resize on one of them separates the two.
-			return (VallaRel.IdentityModel.Claims.ClaimArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ClaimArray((System.IdentityModel.Claims.Claim[])_array?.Clone());
 		}
 		
 		[DispId(15)]

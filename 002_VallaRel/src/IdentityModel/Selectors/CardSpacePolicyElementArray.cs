@@ -196,9 +196,8 @@ namespace VallaRel.IdentityModel.Selectors
         [System.Runtime.InteropServices.DispId(14)]
         public CardSpacePolicyElementArray Clone()
         {
-            // The clone is shallow and shares _array, so a SetValue through either copy shows in
-            // both. Resize on one copy gives only that copy a new array.
-            return MemberwiseClone() as CardSpacePolicyElementArray;
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CardSpacePolicyElementArray((System.IdentityModel.Selectors.CardSpacePolicyElement[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -162,12 +162,11 @@ namespace VallaRel.IdentityModel.Tokens {
         
 
 		/// <summary>
-		/// Shallow copy of the wrapper only: the clone shares the same inner array, so changes
-		/// through either wrapper show in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public SecurityKeyIdentifierClauseArray Clone() { 
-			return (SecurityKeyIdentifierClauseArray) this.MemberwiseClone();
+			return new SecurityKeyIdentifierClauseArray((System.IdentityModel.Tokens.SecurityKeyIdentifierClause[])_array?.Clone());
 		}
         
 

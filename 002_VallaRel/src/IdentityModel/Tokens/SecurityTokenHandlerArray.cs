@@ -175,9 +175,8 @@ namespace VallaRel.IdentityModel.Tokens
 		[DispId(14)]
 		public SecurityTokenHandlerArray Clone() 
 		{ 
-			// This is a shallow copy that shares the same _array, so changes through the clone
-			// show in the original. Use Copy for independent storage.
-			return (SecurityTokenHandlerArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new SecurityTokenHandlerArray((System.IdentityModel.Tokens.SecurityTokenHandler[])_array?.Clone());
 		}
 		
 		[DispId(15)]

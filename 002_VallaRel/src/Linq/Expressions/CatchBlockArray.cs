@@ -316,9 +316,8 @@ namespace VallaRel.Linq.Expressions
         [DispId(14)]
         public CatchBlockArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone and the original share one
-            // backing array. Changes to elements show in both until one of them calls Resize.
-            return (CatchBlockArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CatchBlockArray((System.Linq.Expressions.CatchBlock[])_array?.Clone());
         }
 
         /// <summary>

@@ -249,13 +249,12 @@ namespace VallaRel.Linq.Expressions
 		}
 
 		/// <summary>
-		/// Shallow copy of the wrapper: the clone shares the same backing array, so changes made
-		/// through either one are visible in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public ElementInitArray Clone()
 		{
-			return (ElementInitArray)MemberwiseClone();
+			return new ElementInitArray((global::System.Linq.Expressions.ElementInit[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -165,7 +165,7 @@ namespace VallaRel.Linq.Expressions
 		[DispId(14)]
 		public MemberBindingArray Clone()
 		{
-			return (MemberBindingArray)MemberwiseClone();
+			return new MemberBindingArray((System.Linq.Expressions.MemberBinding[])_array?.Clone());
 		}
 
 		/// <summary>

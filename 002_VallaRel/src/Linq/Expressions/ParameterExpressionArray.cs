@@ -255,9 +255,8 @@ namespace VallaRel.Linq.Expressions
 		[System.Runtime.InteropServices.DispId(0x0000000E)]
 		public ParameterExpressionArray Clone()
 		{
-			// Shallow: the clone shares the same _array, so changes made through either wrapper
-			// show in both.
-			return (ParameterExpressionArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ParameterExpressionArray((System.Linq.Expressions.ParameterExpression[])_array?.Clone());
 		}
 
 

@@ -191,9 +191,8 @@ namespace VallaRel.Linq.Expressions
         [DispId(14)]
         public SwitchCaseArray Clone()
         {
-            // Shallow copy: the clone holds the same array reference, so writes through either
-            // wrapper show in both until one of them calls Resize.
-            return (SwitchCaseArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SwitchCaseArray((System.Linq.Expressions.SwitchCase[])_array?.Clone());
         }
     
         [DispId(15)]

@@ -258,9 +258,8 @@ namespace VallaRel.Net.Mail
         /// </remarks>
         [DispId( 14 )] public AlternateViewArray Clone()
         {
-            // This is a shallow copy of the wrapper only. The clone and the original share one
-            // array, so changes through either are visible in both.
-            return (AlternateViewArray) MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new AlternateViewArray((ClrType[])_array?.Clone());
         }
              
         /// <remarks>

@@ -139,11 +139,10 @@ namespace VallaRel.Net.Mail
         public void Clear(int index, int length) => System.Array.Clear(_array, index, length);
 
         /// <summary>
-        /// Shallow copy: the clone shares the same array, so later changes through one show through
-        /// the other.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public AttachmentArray Clone() => (AttachmentArray)MemberwiseClone();
+        public AttachmentArray Clone() => new AttachmentArray((System.Net.Mail.Attachment[])_array?.Clone());
 
         /// <summary>
         /// Either the whole copy succeeds or the destination is left unchanged, unlike Copy.

@@ -164,9 +164,8 @@ namespace VallaRel.Net.Mail {
 
         [System.Runtime.InteropServices.DispId(14)]
         public LinkedResourceArray Clone() {
-            // MemberwiseClone copies only the reference, so the clone and this wrapper share one
-            // array; a Resize on either then detaches them, as Resize swaps in a new array.
-            return (LinkedResourceArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new LinkedResourceArray((System.Net.Mail.LinkedResource[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

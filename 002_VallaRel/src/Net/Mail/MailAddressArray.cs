@@ -299,9 +299,8 @@ namespace VallaRel.Net.Mail
         [DispId(0x0000000E)]
         public MailAddressArray Clone()
         {
-            // Copies only the wrapper, so the clone and the original share one array; element
-            // edits through either are seen by both until one of them is resized.
-            return (MailAddressArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new MailAddressArray((System.Net.Mail.MailAddress[])_array?.Clone());
         }
 
         /// <summary>

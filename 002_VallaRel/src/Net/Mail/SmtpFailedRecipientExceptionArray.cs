@@ -198,10 +198,8 @@ namespace VallaRel.Net.Mail
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
 		public SmtpFailedRecipientExceptionArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone and the original share one array
-			// and see each other's SetValue, Sort and Clear. A later Resize on either one detaches
-			// it from the other.
-			return (SmtpFailedRecipientExceptionArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new SmtpFailedRecipientExceptionArray((System.Net.Mail.SmtpFailedRecipientException[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispIdAttribute(15)]

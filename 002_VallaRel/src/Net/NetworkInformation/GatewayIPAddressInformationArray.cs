@@ -276,10 +276,8 @@ namespace VallaRel.Net.NetworkInformation {
     /// </returns>
     [System.Runtime.InteropServices.DispId(14)]
     public GatewayIPAddressInformationArray Clone() {
-      // MemberwiseClone copies only the field, so the clone and the original share one array.
-      // SetValue on either is visible through both, until Resize on one of them swaps in a new
-      // array.
-      return (GatewayIPAddressInformationArray) MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new GatewayIPAddressInformationArray((System.Net.NetworkInformation.GatewayIPAddressInformation[])_array?.Clone());
     }
     
     /// <summary>

@@ -258,10 +258,8 @@ namespace VallaRel.Net.NetworkInformation
         [DispId(14)]
         public IPAddressInformationArray Clone()
         {
-            // This is a shallow clone that copies only the field, so the clone and the original
-            // share one array. A write through either one is seen by both until Resize replaces
-            // the array in one of them.
-            return (IPAddressInformationArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new IPAddressInformationArray((System.Net.NetworkInformation.IPAddressInformation[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -170,13 +170,12 @@ namespace VallaRel.Net.NetworkInformation
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only the reference, so the clone and this object share one array;
-		/// a Resize on either one afterwards separates them.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public MulticastIPAddressInformationArray Clone()
 		{
-			return (MulticastIPAddressInformationArray)MemberwiseClone();
+			return new MulticastIPAddressInformationArray((System.Net.NetworkInformation.MulticastIPAddressInformation[])_array?.Clone());
 		}
 
 		/// <summary>

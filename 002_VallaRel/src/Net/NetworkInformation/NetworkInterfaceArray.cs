@@ -182,9 +182,8 @@ namespace VallaRel.Net.NetworkInformation
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
 		public NetworkInterfaceArray Clone()
 		{
-			// This is a shallow copy, so the clone shares the same inner array with the original.
-			// Later writes through either wrapper show in both.
-			return (NetworkInterfaceArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new NetworkInterfaceArray((System.Net.NetworkInformation.NetworkInterface[])_array?.Clone());
 		}
 		[System.Runtime.InteropServices.DispIdAttribute(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -198,9 +198,8 @@ namespace VallaRel.Net.NetworkInformation
 		[DispId(14)]
 		public TcpConnectionInformationArray Clone()
 		{
-			// Shallow copy: the new wrapper points at the same _array, so a Sort or SetValue on
-			// the clone also changes this one.
-			return (TcpConnectionInformationArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new TcpConnectionInformationArray((System.Net.NetworkInformation.TcpConnectionInformation[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

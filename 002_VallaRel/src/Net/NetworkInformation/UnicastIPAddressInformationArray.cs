@@ -204,9 +204,8 @@ namespace VallaRel.Net.NetworkInformation
         [DispId(14)]
         public UnicastIPAddressInformationArray Clone()
 		{
-            // This is a shallow copy, so the clone shares the same inner array rather than a
-            // duplicate.
-            return (UnicastIPAddressInformationArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new UnicastIPAddressInformationArray((System.Net.NetworkInformation.UnicastIPAddressInformation[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -220,14 +220,12 @@ namespace VallaRel.Net.PeerToPeer
 		}
 		
 		/// <summary>
-		/// This is a shallow copy. The clone shares the same _array, so SetValue, Sort or Reverse
-		/// through either wrapper is seen through both. Resize reassigns the field in only one of
-		/// them and detaches it from the other.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public CloudArray Clone()
 		{
-			return (CloudArray)this.MemberwiseClone();
+			return new CloudArray((System.Net.PeerToPeer.Cloud[])_array?.Clone());
 		}
 		
 		[System.Runtime.InteropServices.DispId(15)]

@@ -183,9 +183,9 @@ namespace VallaRel.Net.PeerToPeer
         [DispId(14)]
         public PeerNameRecordArray Clone ()
 		{
-           // This is a shallow member copy, so the clone shares the same _array. Changes made
-           // through either one show in both until one of them is resized.
+           // The clone gets its own shallow copy of the array; the elements themselves are shared.
            var rtn = (PeerNameRecordArray)this.MemberwiseClone();
+            rtn._array = (System.Net.PeerToPeer.PeerNameRecord[])_array?.Clone();
             return rtn;
 		}
 	

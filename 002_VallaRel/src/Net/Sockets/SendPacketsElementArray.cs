@@ -131,9 +131,8 @@ namespace VallaRel.Net.Sockets
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public SendPacketsElementArray Clone()
         {
-            // Shallow copy: the clone shares the same backing array, so changes through one
-            // wrapper show in the other. After Resize on either, they stop sharing.
-            return (SendPacketsElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SendPacketsElementArray((System.Net.Sockets.SendPacketsElement[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)

@@ -222,9 +222,8 @@ namespace VallaRel.Reflection.Emit
         [System.Runtime.InteropServices.DispId(14)]
         public CustomAttributeBuilderArray Clone()
         {
-            // This is a shallow copy, so the clone and the original share one array and each sees
-            // the other's changes. A Resize on either one later gives only that one a new array.
-            return (CustomAttributeBuilderArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CustomAttributeBuilderArray((System.Reflection.Emit.CustomAttributeBuilder[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -154,11 +154,10 @@ namespace VallaRel.Reflection.Emit
         public void Clear(int index, int length) => System.Array.Clear(_array, index, length);
 
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same array; a later
-        /// Resize on either one gives that wrapper its own new array.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public GenericTypeParameterBuilderArray Clone() => (GenericTypeParameterBuilderArray)this.MemberwiseClone();
+        public GenericTypeParameterBuilderArray Clone() => new GenericTypeParameterBuilderArray((System.Reflection.Emit.GenericTypeParameterBuilder[])_array?.Clone());
 
         /// <summary>
         /// Unlike Copy, ConstrainedCopy either copies everything or leaves the destination

@@ -226,13 +226,12 @@ namespace VallaRel.Reflection.Emit
         }
 
         /// <summary>
-        /// A shallow copy: the clone keeps the same underlying array, so writes through either one
-        /// appear in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public LabelArray Clone()
         {
-            return (LabelArray)this.MemberwiseClone();
+            return new LabelArray((System.Reflection.Emit.Label[])_array?.Clone());
         }
 
         /// <summary>

@@ -218,9 +218,8 @@ namespace VallaRel.Runtime.Remoting
         [DispId(14)]
         public ActivatedServiceTypeEntryArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same backing array
-            // and mutations show in both.
-            return (ActivatedServiceTypeEntryArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ActivatedServiceTypeEntryArray((System.Runtime.Remoting.ActivatedServiceTypeEntry[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -287,13 +287,12 @@ namespace VallaRel.Runtime.Remoting
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the field. The clone shares the same backing array, so a
-        /// write through either copy shows in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public WellKnownClientTypeEntryArray Clone()
         {
-            return (WellKnownClientTypeEntryArray)MemberwiseClone();
+            return new WellKnownClientTypeEntryArray((System.Runtime.Remoting.WellKnownClientTypeEntry[])_array?.Clone());
         }
 
         /// <summary>

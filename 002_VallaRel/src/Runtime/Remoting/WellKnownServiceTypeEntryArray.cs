@@ -122,9 +122,9 @@ namespace VallaRel.Runtime.Remoting
 		}
 		[DispIdAttribute(14)]
 		public WellKnownServiceTypeEntryArray Clone (){
-			// MemberwiseClone copies the field reference, so the clone and this wrapper share one
-			// underlying array; a later Resize on one leaves the other on the old array.
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
 			var result = (WellKnownServiceTypeEntryArray)this.MemberwiseClone();
+			result._array = (System.Runtime.Remoting.WellKnownServiceTypeEntry[])this._array?.Clone();
 			return result;
 		}
 		[DispIdAttribute(15)]

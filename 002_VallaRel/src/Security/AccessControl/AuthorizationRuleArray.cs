@@ -242,13 +242,12 @@ namespace VallaRel.Security.AccessControl
         }
 
         /// <summary>
-        /// This is a shallow copy that shares the same _array. Resizing either object later
-        /// replaces only its own reference.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public AuthorizationRuleArray Clone()
         {
-            return (AuthorizationRuleArray)this.MemberwiseClone();
+            return new AuthorizationRuleArray((System.Security.AccessControl.AuthorizationRule[])_array?.Clone());
         }
 
         /// <summary>

@@ -139,9 +139,8 @@ public class GenericAceArray : IClrObject {
     }
     [System.Runtime.InteropServices.DispId(14)]
     public GenericAceArray Clone() {
-        // MemberwiseClone copies only the reference held in _array. The clone and the original
-        // keep using one array until either of them calls Resize.
-        return (GenericAceArray)MemberwiseClone();
+        // The clone gets its own shallow copy of the array; the elements themselves are shared.
+        return new GenericAceArray((System.Security.AccessControl.GenericAce[])_array?.Clone());
     }
     [System.Runtime.InteropServices.DispId(15)]
     public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {

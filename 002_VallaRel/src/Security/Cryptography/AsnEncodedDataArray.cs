@@ -143,12 +143,11 @@ namespace VallaRel.Security.Cryptography
         { System.Array.Clear(this._array, index, length); }
 
         /// <summary>
-        /// This is a shallow copy of the wrapper only. The clone shares the same _array, so
-        /// SetValue on either one is visible through both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public AsnEncodedDataArray Clone()
-        { return (AsnEncodedDataArray)this.MemberwiseClone(); }
+        { return new AsnEncodedDataArray((System.Security.Cryptography.AsnEncodedData[])_array?.Clone()); }
 
         /// <summary>
         /// ConstrainedCopy either copies everything or leaves the destination unchanged if it fails

@@ -228,13 +228,12 @@ namespace VallaRel.Security.Cryptography
         } // end of member Clear
 
         /// <summary>
-        /// MemberwiseClone copies only the reference to _array. The clone and the original share
-        /// one array, so SetValue on either one shows in both. This differs from Array.Clone.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public CngPropertyArray Clone()
         {
-            return (CngPropertyArray)this.MemberwiseClone();
+            return new CngPropertyArray((System.Security.Cryptography.CngProperty[])_array?.Clone());
         } // end of member Clone
 
         /// <summary>

@@ -259,13 +259,12 @@ namespace VallaRel.Security.Cryptography
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies the field reference only, so the clone shares the same backing
-        /// array as this wrapper.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DNA.ComMethod]
         public CryptographicAttributeObjectArray Clone()
         {
-            return (CryptographicAttributeObjectArray)MemberwiseClone();
+            return new CryptographicAttributeObjectArray((System.Security.Cryptography.CryptographicAttributeObject[])_array?.Clone());
         }
         /// <summary>
         /// Either copies the whole range or leaves the destination unchanged, unlike Copy, which

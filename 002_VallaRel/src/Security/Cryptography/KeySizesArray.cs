@@ -200,9 +200,8 @@ namespace VallaRel.Security.Cryptography
         [System.Runtime.InteropServices.DispId(14)]
         public KeySizesArray Clone()
         {
-            // Shallow: the clone shares _array, so writes through either wrapper reach both, until
-            // Resize on one of them swaps in a new array.
-            return (KeySizesArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new KeySizesArray((System.Security.Cryptography.KeySizes[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -339,9 +339,8 @@ namespace VallaRel.Security.Cryptography
         [System.Runtime.InteropServices.DispId (14)]
         public OidArray Clone ()
         {
-            // MemberwiseClone copies only the wrapper, so the clone shares _array with this
-            // instance; changes to the elements show through both.
-            return (OidArray) this.MemberwiseClone ();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new OidArray((System.Security.Cryptography.Oid[])_array?.Clone());
         }
         /// <summary>
         /// 将当前 System.Array 对象中的元素作为源，并将原数组类型的另一个 System.Array 对象作为目标进行强 Clr.Security.Cryptography.Oid 复制

@@ -245,13 +245,12 @@ namespace VallaRel.Security.Cryptography
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the wrapper. The clone shares the same backing array, so
-        /// element changes made through either wrapper are seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ManifestSignatureInformationArray Clone()
         {
-            return (ManifestSignatureInformationArray)MemberwiseClone();
+            return new ManifestSignatureInformationArray((System.Security.Cryptography.ManifestSignatureInformation[])_array?.Clone());
         }
         /// <summary>
         /// Either every element is copied or, on failure, the destination is left unchanged. Unlike

@@ -212,9 +212,8 @@ namespace VallaRel.Security.Permissions
 		[System.Runtime.InteropServices.DispId(14)]
 		public KeyContainerPermissionAccessEntryArray Clone()
 		{
-			// MemberwiseClone copies the field reference, so the clone shares the same entries.
-			// SetValue on one is seen by the other. The two stay linked until either calls Resize.
-			return (KeyContainerPermissionAccessEntryArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new KeyContainerPermissionAccessEntryArray((System.Security.Permissions.KeyContainerPermissionAccessEntry[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]

@@ -423,9 +423,8 @@ namespace VallaRel.Security.Policy
         [DispId(14)]
         public ApplicationTrustArray Clone()
         {
-            // Copies only the wrapper, so the clone shares the same inner array. Sorting or
-            // setting through the clone changes the original too.
-            return (ApplicationTrustArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ApplicationTrustArray((System.Security.Policy.ApplicationTrust[])_array?.Clone());
         }
 
         // DispId for Custom[ConstrainedCopy]
@@ -548,8 +547,7 @@ namespace VallaRel.Security.Policy
         [DispId(23)]
         public ICloneable AsICloneable()
         {
-            // Cloning through this interface copies the array itself, unlike Clone above, which
-            // shares it.
+            // Cloning through this interface copies the array itself.
             return _array.Wrap<ICloneable>();
         }
 

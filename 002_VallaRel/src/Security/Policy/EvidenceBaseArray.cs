@@ -184,10 +184,8 @@ namespace VallaRel.Security.Policy {
         ///<summary>Creates a shallow copy of the EvidenceBaseArray.</summary>
         [DispId(14)]
         public EvidenceBaseArray Clone() {
-            // Only the wrapper is copied. The clone shares the backing array, so element changes
-            // through either one show in both, while a later Resize on one detaches it from the
-            // other.
-            return (EvidenceBaseArray) MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new EvidenceBaseArray((System.Security.Policy.EvidenceBase[])_array?.Clone());
         }
         ///<summary>Copies a range of elements from an EvidenceBaseArray starting at the specified source index and pastes them to another EvidenceBaseArray starting at the specified destination index. Guarantees that all changes are undone if the copy does not succeed completely.</summary>
         [DispId(15)]

@@ -207,13 +207,12 @@ namespace VallaRel.Security.Policy
         }
 
         /// <summary>
-        /// Shallow copy: the clone shares the same underlying array, so writes through either are
-        /// visible in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public StrongNameArray Clone()
         {
-            return (StrongNameArray)MemberwiseClone();
+            return new StrongNameArray((System.Security.Policy.StrongName[])_array?.Clone());
         }
 
         /// <summary>

@@ -197,13 +197,12 @@ namespace VallaRel.Security.Principal
 
 
             /// <summary>
-            /// MemberwiseClone copies only the field, so the clone shares the same inner array;
-            /// changes through either are seen by both.
+            /// The clone gets its own shallow copy of the array; the elements themselves are shared.
             /// </summary>
             [DispId(14)]
             public IdentityReferenceArray Clone()
             {
-                return (IdentityReferenceArray)MemberwiseClone();
+                return new IdentityReferenceArray((System.Security.Principal.IdentityReference[])_array?.Clone());
             }
 
             /// <summary>
@@ -284,8 +283,7 @@ namespace VallaRel.Security.Principal
 
 
             /// <summary>
-            /// Wraps the raw array, so Clone through this interface gives a shallow array copy,
-            /// unlike Clone() above, which shares the array.
+            /// Wraps the raw array, so Clone through this interface gives a shallow array copy.
             /// </summary>
             [DispId(23)]
             public ICloneable AsICloneable()

@@ -17,8 +17,8 @@ namespace VallaRel.ServiceModel.Channels
     {
         /// <summary>
         /// The wrapped array is shared, not copied. The array constructors, the ClrObject
-        /// constructor when given another wrapper, the implicit conversions, Unwrap, AsArray and
-        /// Clone all hand out or take in this same reference. A write through any holder is seen by
+        /// constructor when given another wrapper, the implicit conversions, Unwrap and AsArray
+        /// all hand out or take in this same reference. A write through any holder is seen by
         /// all the others until Resize swaps in a new array.
         /// </summary>
         System.ServiceModel.Channels.AddressHeader[]
@@ -355,10 +355,8 @@ namespace VallaRel.ServiceModel.Channels
         [DispId (14)]
         public AddressHeaderArray Clone ()
         {
-            // MemberwiseClone copies only the wrapper, so the clone shares _array with the
-            // original. Element writes are seen through both. A later Resize on one of them
-            // detaches it from the other.
-            return (AddressHeaderArray) MemberwiseClone ();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new AddressHeaderArray((System.ServiceModel.Channels.AddressHeader[])_array?.Clone());
         }
 
         /// <summary>Copies a range of elements from an System.Array starting at the specified source index and pastes them to another System.Array starting at the specified destination index. Guarantees that all changes are undone if the copy does not succeed completely.</summary>
@@ -532,7 +530,7 @@ namespace VallaRel.ServiceModel.Channels
 
         /// <summary>
         /// Wraps the array itself as ICloneable. A Clone called through this wrapper produces a
-        /// real copy of the array, unlike this class's Clone.
+        /// real copy of the array.
         /// </summary>
         [DispId (23)]
         public ICloneable AsICloneable ()

@@ -226,9 +226,8 @@ namespace VallaRel.ServiceModel.Channels
         public BindingElementArray
         Clone()
         {
-            // Shallow copy of the wrapper: the clone shares the same array, so writes through
-            // either are seen by both.
-            return (BindingElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new BindingElementArray((System.ServiceModel.Channels.BindingElement[])_array?.Clone());
         }
 
         [DispId(15)]
@@ -296,8 +295,7 @@ namespace VallaRel.ServiceModel.Channels
         public ICloneable
         AsICloneable()
         {
-            // Wraps the inner array, so Clone through this interface copies the array, unlike
-            // Clone on this wrapper.
+            // Wraps the inner array, so Clone through this interface copies the array.
             return ClrUtils.Wrap<ICloneable>(_array);
         }
 

@@ -151,9 +151,8 @@ namespace VallaRel.ServiceModel.Channels
     [DispId(14)]
     public MessageHeaderInfoArray Clone()
     {
-      // This is a shallow clone: the new wrapper shares the same array. A later Resize rebinds
-      // only the wrapper it is called on, and the two then diverge.
-      return (MessageHeaderInfoArray)this.MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new MessageHeaderInfoArray((System.ServiceModel.Channels.MessageHeaderInfo[])_array?.Clone());
     }
     [DispId(15)]
     public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -128,9 +128,8 @@ namespace VallaRel.ServiceModel.Channels {
 		}
 		[DispId(14)]
 		public RedirectionLocationArray Clone() {
-			// Shallow copy: the clone shares the same backing array, so writes through either
-			// wrapper show in both. Resize on one of them replaces only that one's array.
-			return (RedirectionLocationArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new RedirectionLocationArray((System.ServiceModel.Channels.RedirectionLocation[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {

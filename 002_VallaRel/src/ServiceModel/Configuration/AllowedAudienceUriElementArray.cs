@@ -151,10 +151,8 @@ namespace VallaRel.ServiceModel.Configuration
     [DispId(14)]
     public AllowedAudienceUriElementArray Clone()
     {
-      // MemberwiseClone is shallow. The clone shares the same backing array, so SetValue, Sort or
-      // Reverse on either one changes both. After a Resize on one of them, the two no longer share
-      // an array.
-      return (AllowedAudienceUriElementArray) this.MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new AllowedAudienceUriElementArray((NativeAllowedAudienceUriElement[])_array?.Clone());
     }
 
     [DispId(15)]

@@ -376,10 +376,8 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(14)]
         public AuthorizationPolicyTypeElementArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone and this instance share one
-            // backing array. Writes through either one show in the other, until one of them calls
-            // Resize.
-            return (AuthorizationPolicyTypeElementArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new AuthorizationPolicyTypeElementArray((ClrBase[])_array?.Clone());
         }
 
         /// <summary>
@@ -523,8 +521,7 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(23)]
         public ICloneable AsICloneable()
         {
-            // Array.Clone on the result makes a new shallow array, unlike this wrapper's Clone,
-            // which shares the array.
+            // Array.Clone on the result makes a new shallow array.
             return ((ClrBase[])this._array).Wrap<ICloneable>();
         }
 

@@ -242,10 +242,8 @@ namespace VallaRel.ServiceModel.Configuration
 		[DispId(14)]
 		public VallaRel.ServiceModel.Configuration.BaseAddressElementArray Clone()
 		{
-			// MemberwiseClone copies only the field, so the clone and this wrapper share one
-			// array. A later Resize on either one makes them diverge, because Resize replaces only
-			// that wrapper's reference.
-			return (BaseAddressElementArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new BaseAddressElementArray((System.ServiceModel.Configuration.BaseAddressElement[])_array?.Clone());
 		}
 		/// <summary>
 		/// The ConstrainedCopy method.

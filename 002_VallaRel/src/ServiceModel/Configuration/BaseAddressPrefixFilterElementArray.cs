@@ -222,14 +222,12 @@ namespace VallaRel.ServiceModel.Configuration
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone and this wrapper share one
-		/// underlying array, and writes through either are seen by both. A later Resize on one of
-		/// them detaches it from the other.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public BaseAddressPrefixFilterElementArray Clone()
 		{
-			return (BaseAddressPrefixFilterElementArray)this.MemberwiseClone();
+			return new BaseAddressPrefixFilterElementArray((System.ServiceModel.Configuration.BaseAddressPrefixFilterElement[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -257,9 +257,8 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(14)]
         public BehaviorExtensionElementArray Clone()
         {
-            // Shallow copy: the clone shares the same _array, so changes through either wrapper
-            // are visible to both.
-            return ((BehaviorExtensionElementArray)(MemberwiseClone()));
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new BehaviorExtensionElementArray((System.ServiceModel.Configuration.BehaviorExtensionElement[])_array?.Clone());
         }
         
         [DispId(15)]
@@ -317,8 +316,7 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(23)]
         public VallaRel.ICloneable AsICloneable()
         {
-            // The wrapped ICloneable is the array itself, so Clone on it gives a new array, unlike
-            // Clone here.
+            // The wrapped ICloneable is the array itself, so Clone on it gives a new array.
             return VallaRel.Common.ClrUtils.Wrap<VallaRel.ICloneable>(_array);
         }
         

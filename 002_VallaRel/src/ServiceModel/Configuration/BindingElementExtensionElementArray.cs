@@ -184,13 +184,12 @@ namespace VallaRel.ServiceModel.Configuration
 	                    System.Array.Clear(_array, (int)index, (int)length);
 	        }
 	        /// <summary>
-	        /// MemberwiseClone copies only the field. The clone shares the same underlying array,
-	        /// so a write through one is seen by the other until either of them is resized.
+	        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
 	        /// </summary>
 	        [DispId(14)]
 	        public BindingElementExtensionElementArray Clone()
 	        {
-	            return (BindingElementExtensionElementArray)(MemberwiseClone());
+	            return new BindingElementExtensionElementArray((System.ServiceModel.Configuration.BindingElementExtensionElement[])_array?.Clone());
 	        }
 	        /// <summary>
 	        /// Unlike Copy, ConstrainedCopy leaves the destination unchanged if the copy cannot

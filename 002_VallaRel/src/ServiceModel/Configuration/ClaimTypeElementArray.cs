@@ -293,9 +293,8 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(14)]
         public ClaimTypeElementArray Clone()
         {
-            // The copy is of the wrapper only. It refers to the same underlying array, so element
-            // writes through either wrapper are visible in both.
-            return (ClaimTypeElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ClaimTypeElementArray((System.ServiceModel.Configuration.ClaimTypeElement[])_array?.Clone());
         }
 
         /// <summary>

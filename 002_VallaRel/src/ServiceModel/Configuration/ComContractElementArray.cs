@@ -168,10 +168,8 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(14)]
         public ComContractElementArray Clone()
         {
-            // A shallow clone copies only the _array reference, so SetValue on either object is
-            // seen by both. Resize on one of them rebinds only that object's field, and after that
-            // they no longer share.
-            return (ComContractElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ComContractElementArray((System.ServiceModel.Configuration.ComContractElement[])_array?.Clone());
         }
 
         [DispId(15)]

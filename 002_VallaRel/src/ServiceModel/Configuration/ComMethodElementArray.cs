@@ -175,10 +175,8 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(14)]
         public ComMethodElementArray Clone()
         {
-            // A shallow copy. The clone keeps the same _array reference, so writes through the
-            // clone show up in the original. Resize on either one reassigns only that wrapper's
-            // field.
-            return (ComMethodElementArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ComMethodElementArray((System.ServiceModel.Configuration.ComMethodElement[])_array?.Clone());
         }
 
 

@@ -243,9 +243,8 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(14)]
         public ComPersistableTypeElementArray Clone()
         {
-            // MemberwiseClone copies the field reference, so the clone shares storage with this
-            // instance until one of them is resized.
-            return (ComPersistableTypeElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ComPersistableTypeElementArray((WcfComPersistableTypeElement[])_array?.Clone());
         }
 
         [DispId(15)]

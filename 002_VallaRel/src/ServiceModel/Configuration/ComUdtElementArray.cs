@@ -186,7 +186,7 @@ namespace VallaRel.ServiceModel.Configuration
         /// <summary>
         /// Creates a shallow copy of the Array.
         /// </summary>
-        [DispId(14)] public ComUdtElementArray Clone() { return (ComUdtElementArray)MemberwiseClone(); }
+        [DispId(14)] public ComUdtElementArray Clone() { return new ComUdtElementArray((System.ServiceModel.Configuration.ComUdtElement[])_array?.Clone()); }
 
         /// <summary>
         /// Copies a range of elements from an System.Array starting at the specified source index and pastes them to another System.Array starting at the specified destination index. Guarantees that all changes are undone if the copy does not succeed completely.

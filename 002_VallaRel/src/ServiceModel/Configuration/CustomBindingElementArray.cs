@@ -213,12 +213,11 @@ namespace VallaRel.ServiceModel.Configuration {
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the field. The clone shares the same array, so element
-        /// writes and Sort are seen through both wrappers.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public CustomBindingElementArray Clone() {
-            return (CustomBindingElementArray)this.MemberwiseClone();
+            return new CustomBindingElementArray((System.ServiceModel.Configuration.CustomBindingElement[])_array?.Clone());
         }
 
         /// <summary>

@@ -427,9 +427,8 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
 		public DefaultPortElementArray Clone()  
 		{
-            // MemberwiseClone copies only the field, so the clone shares the same backing array.
-            // Element writes through one show in the other until either is resized.
-            return (DefaultPortElementArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DefaultPortElementArray((System.ServiceModel.Configuration.DefaultPortElement[])_array?.Clone());
 		}
         
         /// <summary>
@@ -661,7 +660,7 @@ namespace VallaRel.ServiceModel.Configuration
 		public ICloneable AsICloneable()
 		{
 		    // Wraps the backing array under the ICloneable view. Cloning through it copies the
-		    // array, unlike Clone above, which shares it.
+		    // array.
 		    return _array.Wrap<ICloneable>();
 		}
         

@@ -278,10 +278,8 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(0x0000000E)]
 		public DelegatingHandlerElementArray Clone()
 		 {
-			// MemberwiseClone copies only the reference, so the clone shares _array. Writes
-			// through either show in both until one of them calls Resize, which moves only that
-			// one to a new array.
-			return (DelegatingHandlerElementArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new DelegatingHandlerElementArray((System.ServiceModel.Configuration.DelegatingHandlerElement[])_array?.Clone());
 		}
 
 

@@ -233,9 +233,8 @@ namespace VallaRel.ServiceModel.Configuration {
 
 		[DispId (14)]
 		public EndpointBehaviorElementArray Clone () {
-			// Shallow copy: the clone shares the same inner array, so changes made through either
-			// wrapper affect both. Resize on one rebinds only that wrapper's field.
-			return (EndpointBehaviorElementArray) MemberwiseClone ();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new EndpointBehaviorElementArray((System.ServiceModel.Configuration.EndpointBehaviorElement[])_array?.Clone());
 		}
 
 		[DispId (15)]

@@ -131,11 +131,10 @@ namespace VallaRel.ServiceModel.Configuration
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
 
         /// <summary>
-        /// Shallow clone. The copy shares the same backing array, so edits through one show in the
-        /// other. Resize on either replaces only that wrapper's field.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
-        public ExtensionElementArray Clone() { return (ExtensionElementArray)this.MemberwiseClone(); }
+        public ExtensionElementArray Clone() { return new ExtensionElementArray((System.ServiceModel.Configuration.ExtensionElement[])_array?.Clone()); }
 
         /// <summary>
         /// Unlike Copy, either the whole range is copied or the destination is left unchanged when

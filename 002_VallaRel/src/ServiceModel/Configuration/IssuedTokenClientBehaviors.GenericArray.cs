@@ -10,7 +10,7 @@ namespace VallaRel.ServiceModel.Configuration
 {
 	/// <summary>
 	/// Wraps a one-dimensional element array so COM callers can reach it by DispId. Several
-	/// wrappers, clones and the implicit conversions can all point at the same array, so writes
+	/// wrappers and the implicit conversions can all point at the same array, so writes
 	/// through one are seen by the others until Resize swaps in a new array.
 	/// </summary>
 	public class IssuedTokenClientBehaviorsElementArray 
@@ -210,9 +210,8 @@ namespace VallaRel.ServiceModel.Configuration
 
     [DispId(14)]
     public IssuedTokenClientBehaviorsElementArray Clone() {
-      // MemberwiseClone copies only the field, so the clone shares the array. SetValue on either
-      // one is seen by both.
-      return (IssuedTokenClientBehaviorsElementArray)this.MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new IssuedTokenClientBehaviorsElementArray((System.ServiceModel.Configuration.IssuedTokenClientBehaviorsElement[])_array?.Clone());
     }
 
     [DispId(15)]

@@ -341,9 +341,8 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(14)]
         public PolicyImporterElementArray Clone()
         {
-            // Copies the wrapper only. The clone holds the same array reference, so element writes
-            // through one are seen by the other until one of them calls Resize.
-            return (PolicyImporterElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PolicyImporterElementArray((System.ServiceModel.Configuration.PolicyImporterElement[])_array?.Clone());
         }
 
         /// <summary>

@@ -188,9 +188,8 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(14)]
 		public ProtocolMappingElementArray Clone() 
 		{
-			// MemberwiseClone copies only the reference, so the clone and this wrapper share one
-			// underlying array, and a write through either one shows in both.
-			return (ProtocolMappingElementArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new ProtocolMappingElementArray((System.ServiceModel.Configuration.ProtocolMappingElement[])_array?.Clone());
 		}
 
 		/// <summary>

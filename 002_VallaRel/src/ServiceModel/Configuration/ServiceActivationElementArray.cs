@@ -155,13 +155,11 @@ namespace VallaRel.ServiceModel.Configuration {
 		}
 		
 		/// <summary>
-		/// MemberwiseClone copies only this wrapper, so the clone shares the same array. A change
-		/// made through one wrapper is seen through the other; Resize on one, though, swaps only
-		/// that wrapper's array.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public ServiceActivationElementArray Clone() {
-			return (ServiceActivationElementArray)this.MemberwiseClone();
+			return new ServiceActivationElementArray((System.ServiceModel.Configuration.ServiceActivationElement[])_array?.Clone());
 		}
 		
 		/// <summary>

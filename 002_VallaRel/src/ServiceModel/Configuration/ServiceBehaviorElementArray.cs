@@ -230,10 +230,8 @@ namespace VallaRel.ServiceModel.Configuration
             
         {
 
-            // MemberwiseClone copies only the field, so the clone and this object share one
-            // backing array. A write through either one is visible in both. Resize on one of them
-            // replaces only that object's field, and from then on the two are separate.
-            return (ServiceBehaviorElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ServiceBehaviorElementArray((System.ServiceModel.Configuration.ServiceBehaviorElement[])_array?.Clone());
         }
         
     

@@ -302,16 +302,14 @@ namespace VallaRel.ServiceModel.Configuration
         }
                
         /// <summary>
-        /// Creates a shallow copy of the wrapper; the copy shares the encapsulated array.
+        /// Creates a shallow copy of the wrapper and of the encapsulated array.
         /// </summary>
         /// <returns>A shallow copy of the wrapper.</returns>
         [DispId(14)]
         public ServiceElementArray Clone()
         {
-            // MemberwiseClone copies only the field reference, so writes, sorts and reverses
-            // through either wrapper change both, until one of them resizes and gets its own
-            // array.
-            return (ServiceElementArray)this.MemberwiseClone();            
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ServiceElementArray((System.ServiceModel.Configuration.ServiceElement[])_array?.Clone());            
         }
         
         /// <summary>

@@ -136,11 +136,10 @@ namespace VallaRel.ServiceModel.Configuration
 		public void Clear(int index, int length) => System.Array.Clear(_array, index, length);
 
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone wraps the same array as this
-		/// instance. This is not a copy of the elements.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
-		public ServiceEndpointElementArray Clone() => (ServiceEndpointElementArray)MemberwiseClone();
+		public ServiceEndpointElementArray Clone() => new ServiceEndpointElementArray((SystemServiceEndpointElement[])_array?.Clone());
 
 		/// <summary>
 		/// Unlike Copy, either the whole range is copied or the destination is left unchanged.

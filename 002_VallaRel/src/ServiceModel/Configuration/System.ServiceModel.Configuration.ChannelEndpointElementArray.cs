@@ -196,10 +196,8 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(14)]
         public ChannelEndpointElementArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone shares the same native array.
-            // A SetValue or Sort through either one is visible through the other, until one of
-            // them calls Resize.
-            return (ChannelEndpointElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ChannelEndpointElementArray((System.ServiceModel.Configuration.ChannelEndpointElement[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)

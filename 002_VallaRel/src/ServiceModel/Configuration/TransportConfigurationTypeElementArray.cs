@@ -254,9 +254,8 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(14)]
         public TransportConfigurationTypeElementArray Clone()
         {
-            // MemberwiseClone copies the field reference, so the clone shares the same array. A
-            // later Resize on one instance replaces only that instance's field.
-            return (TransportConfigurationTypeElementArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new TransportConfigurationTypeElementArray((System.ServiceModel.Configuration.TransportConfigurationTypeElement[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -262,7 +262,7 @@ namespace VallaRel.ServiceModel.Configuration
         [DispId(14)]
         public WsdlImporterElementArray Clone()
         {
-            return (WsdlImporterElementArray)(MemberwiseClone());
+            return new WsdlImporterElementArray((System.ServiceModel.Configuration.WsdlImporterElement[])_array?.Clone());
         }
 
         /// <summary>

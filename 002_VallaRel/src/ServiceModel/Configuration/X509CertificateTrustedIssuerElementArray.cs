@@ -191,9 +191,8 @@ namespace VallaRel.ServiceModel.Configuration
 		[System.Runtime.InteropServices.DispId(14)]
 		public X509CertificateTrustedIssuerElementArray Clone()
 		{
-			// Shallow copy: the clone points at the same array, so changes through either one are
-			// visible in both. Use Copy into a new array when independent storage is needed.
-			return (X509CertificateTrustedIssuerElementArray) this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new X509CertificateTrustedIssuerElementArray((System.ServiceModel.Configuration.X509CertificateTrustedIssuerElement[])_array?.Clone());
 		}
 		[System.Runtime.InteropServices.DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -219,10 +219,8 @@ namespace VallaRel.ServiceModel.Configuration
         [System.Runtime.InteropServices.DispId(14)]
         public X509ScopedServiceCertificateElementArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone and the original share one
-            // _array. An edit through either one is seen by both. Resize on one of them, however,
-            // detaches it from the other.
-            return (X509ScopedServiceCertificateElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new X509ScopedServiceCertificateElementArray((System.ServiceModel.Configuration.X509ScopedServiceCertificateElement[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -235,9 +235,8 @@ namespace VallaRel.ServiceModel.Configuration
 		[DispId(14)]
 		public new XPathMessageFilterElementArray Clone()
 		{
-			// Shallow copy: the clone shares the same backing array, so changes through one are
-			// visible through the other.
-			return (XPathMessageFilterElementArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XPathMessageFilterElementArray((System.ServiceModel.Configuration.XPathMessageFilterElement[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -200,13 +200,12 @@ namespace VallaRel.ServiceModel.Configuration
             System.Array.Clear(_array, index, length);
         }        
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same array; changes
-        /// through either wrapper are visible in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public XmlElementElementArray Clone()
         {
-            return MemberwiseClone() as XmlElementElementArray;
+            return new XmlElementElementArray((System.ServiceModel.Configuration.XmlElementElement[])_array?.Clone());
         }
         /// <summary>
         /// Either copies the whole range or leaves the destination unchanged; use it when a partial

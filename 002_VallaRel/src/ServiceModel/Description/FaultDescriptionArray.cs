@@ -119,12 +119,11 @@ namespace VallaRel.ServiceModel.Description
         public void Clear(int index, int length)
             => System.Array.Clear(_array, index, length);
         /// <summary>
-        /// Shallow copy that still shares _array with the original, so changes through the clone
-        /// show in both. Use Copy into a new array for independent storage.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public FaultDescriptionArray Clone()
-            => (FaultDescriptionArray)MemberwiseClone();
+            => new FaultDescriptionArray((System.ServiceModel.Description.FaultDescription[])_array?.Clone());
         /// <summary>
         /// Either copies every element or leaves the destination unchanged. It needs compatible
         /// element types with no boxing or downcasting.

@@ -229,9 +229,8 @@ namespace VallaRel.ServiceModel.Description
         [DispId(14)]
         public MessageDescriptionArray Clone()
         {
-            // This is a shallow clone. The copy shares the same _array instance, so writes through
-            // either wrapper are seen by both. It is not an element copy.
-            return (MessageDescriptionArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new MessageDescriptionArray((System.ServiceModel.Description.MessageDescription[])_array?.Clone());
         }
 
 

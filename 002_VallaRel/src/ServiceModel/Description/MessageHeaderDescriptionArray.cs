@@ -53,7 +53,7 @@ namespace VallaRel.ServiceModel.Description
         [DispId(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         [DispId(14)]
-        public MessageHeaderDescriptionArray Clone() { return (MessageHeaderDescriptionArray)this.MemberwiseClone(); }
+        public MessageHeaderDescriptionArray Clone() { return new MessageHeaderDescriptionArray((MessageHeaderDescriptionGuts[])_array?.Clone()); }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }
         [DispId(16)]

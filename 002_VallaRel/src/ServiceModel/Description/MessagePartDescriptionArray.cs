@@ -210,10 +210,8 @@ namespace VallaRel.ServiceModel.Description
 		[System.Runtime.InteropServices.DispId(14)]
 		public MessagePartDescriptionArray Clone()
 		{
-			// MemberwiseClone copies only the wrapper, so the clone and this object share one
-			// inner array, and writes through either show in both. Resize on one of them, however,
-			// swaps only that wrapper's reference.
-			return (MessagePartDescriptionArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new MessagePartDescriptionArray((System.ServiceModel.Description.MessagePartDescription[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]

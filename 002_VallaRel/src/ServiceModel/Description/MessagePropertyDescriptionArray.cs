@@ -131,12 +131,11 @@ namespace VallaRel.ServiceModel.Description
 		public void Clear(int index, int length)
 		{ System.Array.Clear(_array, index, length); }
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same underlying array;
-		/// changes through either are seen by both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public MessagePropertyDescriptionArray Clone()
-		{ return (MessagePropertyDescriptionArray)MemberwiseClone(); }
+		{ return new MessagePropertyDescriptionArray((System.ServiceModel.Description.MessagePropertyDescription[])_array?.Clone()); }
 		/// <summary>
 		/// Unlike Copy, this either copies every element or leaves the destination unchanged when
 		/// it fails.

@@ -181,9 +181,8 @@ namespace VallaRel.ServiceModel.Description
         [DispId(14)]
         public ServiceEndpointArray Clone()
         {
-            // Shallow clone: the new wrapper points at the same backing array, not at a copy of
-            // it.
-            return (ServiceEndpointArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ServiceEndpointArray((System.ServiceModel.Description.ServiceEndpoint[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -119,10 +119,9 @@ namespace VallaRel.ServiceModel.Description {
   [DispId(12)] public System.Int32 BinarySearch(System.Int32 index, System.Int32 length, OperationDescription value, __.Collections.IComparer comparer) {return (System.Int32)(System.Array.BinarySearch((System.Array)_array, index, length, (object)(System.ServiceModel.Description.OperationDescription)value, comparer == null ? null : comparer.AsObject));}
   [DispId(13)] public void Clear(System.Int32 index, System.Int32 length) {System.Array.Clear(_array, index, length);}
   /// <summary>
-  /// MemberwiseClone copies only the reference, so the clone wraps the same array. Writes through
-  /// one are visible through the other until either calls Resize.
+  /// The clone gets its own shallow copy of the array; the elements themselves are shared.
   /// </summary>
-  [DispId(14)] public OperationDescriptionArray Clone() {return (OperationDescriptionArray)(MemberwiseClone());}
+  [DispId(14)] public OperationDescriptionArray Clone() {return new OperationDescriptionArray((System.ServiceModel.Description.OperationDescription[])_array?.Clone());}
   /// <summary>
   /// ConstrainedCopy either copies every element or leaves the destination unchanged. Copy can stop
   /// partway when an element cast fails.

@@ -245,13 +245,12 @@ namespace VallaRel.ServiceModel.Dispatcher
 
 
         /// <summary>
-        /// MemberwiseClone copies the reference, so the clone and this wrapper share one array, and
-        /// writes through either are seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ChannelDispatcherBaseArray Clone()
         {
-            return (ChannelDispatcherBaseArray)this.MemberwiseClone();
+            return new ChannelDispatcherBaseArray((System.ServiceModel.Dispatcher.ChannelDispatcherBase[])_array?.Clone());
         }
 
 

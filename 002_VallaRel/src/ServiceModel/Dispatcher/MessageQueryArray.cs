@@ -187,13 +187,12 @@ namespace VallaRel.ServiceModel.Dispatcher
         }
         
         /// <summary>
-        /// A shallow clone: the copy shares the same inner array, so changes through either wrapper
-        /// show in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public MessageQueryArray Clone()
         {
-            return (MessageQueryArray)MemberwiseClone();
+            return new MessageQueryArray((System.ServiceModel.Dispatcher.MessageQuery[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -247,10 +247,8 @@ namespace VallaRel.ServiceModel.Syndication
         [DispId(14)]
         public SyndicationElementExtensionArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same backing array. A
-            // write through either object shows in both until one of them is resized.
-            return (SyndicationElementExtensionArray)
-                this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SyndicationElementExtensionArray((System.ServiceModel.Syndication.SyndicationElementExtension[])_array?.Clone());
         }
 
         [DispId(15)]

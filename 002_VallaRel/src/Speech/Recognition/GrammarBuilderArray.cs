@@ -301,9 +301,8 @@ namespace VallaRel.Speech.Recognition
         [DispId(14)]
         public GrammarBuilderArray Clone()
         {
-            // This is a shallow clone: the new wrapper shares the same native array, so element
-            // writes through either wrapper are seen by both.
-            return (GrammarBuilderArray)(MemberwiseClone());
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new GrammarBuilderArray((global::System.Speech.Recognition.GrammarBuilder[])_array?.Clone());
         }
 
 

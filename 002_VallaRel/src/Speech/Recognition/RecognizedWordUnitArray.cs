@@ -187,9 +187,8 @@ namespace VallaRel.Speech.Recognition
         [DispId(14)]
         public RecognizedWordUnitArray Clone()
         {
-            // Shallow copy: the clone holds the same array reference, so writes through either
-            // wrapper affect both until one of them calls Resize.
-            return (RecognizedWordUnitArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new RecognizedWordUnitArray((System.Speech.Recognition.RecognizedWordUnit[])_array?.Clone());
         }
 
         [DispId(15)]

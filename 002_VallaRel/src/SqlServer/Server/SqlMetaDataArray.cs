@@ -220,13 +220,12 @@ namespace VallaRel.SqlServer.Server
 			SysArray.Clear((Array)_array, index, length);
 		}
 		/// <summary>
-		/// MemberwiseClone is shallow: the clone shares the backing array with this wrapper, and
-		/// element writes through either one are seen by both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public VallaRel.SqlServer.Server.SqlMetaDataArray Clone()
 		{
-			return (VallaRel.SqlServer.Server.SqlMetaDataArray) this.MemberwiseClone();
+			return new SqlMetaDataArray((SqlMetaDataData[])_array?.Clone());
 		}
 		/// <summary>
 		/// ConstrainedCopy either copies every element or, on failure, leaves the destination

@@ -97,12 +97,10 @@ public class RegexCompilationInfoArray:IClrObject
     [DispId(13)]
     public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
     /// <summary>
-    /// MemberwiseClone copies only the field, so the clone and this wrapper share one underlying
-    /// array. Writes through either are visible in both. Use Copy or CopyTo when independent
-    /// storage is needed.
+    /// The clone gets its own shallow copy of the array; the elements themselves are shared.
     /// </summary>
     [DispId(14)]
-    public RegexCompilationInfoArray Clone() { return (RegexCompilationInfoArray)this.MemberwiseClone(); }
+    public RegexCompilationInfoArray Clone() { return new RegexCompilationInfoArray((System.Text.RegularExpressions.RegexCompilationInfo[])_array?.Clone()); }
     [DispId(15)]
     public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }
     [DispId(16)]

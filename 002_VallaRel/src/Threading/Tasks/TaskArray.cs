@@ -232,9 +232,8 @@ namespace VallaRel.Threading.Tasks
         [DispId(14)]
         public TaskArray Clone()
         {
-            // MemberwiseClone is shallow. The clone refers to the same _array, so changing an
-            // element through either object changes both.
-            return (TaskArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new TaskArray((System.Threading.Tasks.Task[])_array?.Clone());
         }
         #endregion
 

@@ -97,12 +97,11 @@ namespace VallaRel.Web.Caching
 			{ System.Array.Clear(_array, index, length); }
 
 		/// <summary>
-		/// Memberwise copy: the clone shares the same array, so writes through either wrapper are
-		/// seen by both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public CacheDependencyArray Clone()
-			{ return (CacheDependencyArray)MemberwiseClone(); }
+			{ return new CacheDependencyArray((System.Web.Caching.CacheDependency[])_array?.Clone()); }
 
 
 		/// <summary>

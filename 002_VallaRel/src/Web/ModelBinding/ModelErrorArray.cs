@@ -269,14 +269,12 @@ namespace VallaRel.Web.ModelBinding
 		}
 
 		/// <summary>
-		/// This is a shallow copy. The clone shares _array with the original, so later writes or
-		/// sorts through either one show up in both. Resize is the exception, because it swaps in a
-		/// new array on one side only.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public ModelErrorArray Clone()
 		{
-			return (ModelErrorArray)MemberwiseClone();
+			return new ModelErrorArray((System.Web.ModelBinding.ModelError[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -116,13 +116,12 @@ namespace VallaRel.Web.Security
                 System.Array.Clear(this._array, index, length);
             }
             /// <summary>
-            /// MemberwiseClone copies only the reference to _array. The clone and this object share
-            /// one array until either of them is resized.
+            /// The clone gets its own shallow copy of the array; the elements themselves are shared.
             /// </summary>
             [DispId(14)]
             public MembershipUserArray Clone()
             {
-                return (MembershipUserArray)this.MemberwiseClone();
+                return new MembershipUserArray((System.Web.Security.MembershipUser[])_array?.Clone());
             }
             /// <summary>
             /// Either every element is copied or nothing changes. Types that need a cast or boxing

@@ -235,12 +235,10 @@ namespace VallaRel.Web.UI
         public void Clear(int index, int length) => System.Array.Clear((System.Array)_array, index, length);
 
         /// <summary>
-        /// MemberwiseClone copies the field, so the clone shares the same Control[]: a SetValue or
-        /// Sort on one is seen through the other. Resize on one wrapper gives it a new array and
-        /// ends the sharing.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public ControlArray Clone() => (ControlArray)MemberwiseClone();
+        public ControlArray Clone() => new ControlArray((System.Web.UI.Control[])_array?.Clone());
 
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, VallaRel.Array destinationArray, int destinationIndex, int length) => System.Array.ConstrainedCopy((System.Array)_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length);
@@ -267,8 +265,7 @@ namespace VallaRel.Web.UI
         public VallaRel.Collections.IEnumerator AsIEnumerator() => ClrUtils.Wrap<VallaRel.Collections.IEnumerator>(_array.GetEnumerator());
 
         /// <summary>
-        /// Wraps the raw array, so a clone made through this interface is a new shallow Control[],
-        /// unlike Clone above, which shares the array.
+        /// Wraps the raw array, so a clone made through this interface is a new shallow Control[].
         /// </summary>
         [DispId(23)]
         public ICloneable AsICloneable() => ClrUtils.Wrap<ICloneable>(_array);

@@ -247,13 +247,12 @@ System.Array.Clear(_array, index, length);
 }
 
 /// <summary>
-/// Shallow: the clone shares the same underlying array, so changes made through either wrapper are
-/// seen by both.
+/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 /// </summary>
 [DispId(14)]
 public ThemeProviderArray Clone (  )
 {
-return (ThemeProviderArray)this.MemberwiseClone();
+return new ThemeProviderArray((System.Web.UI.ThemeProvider[])_array?.Clone());
 }
 
 /// <summary>

@@ -243,13 +243,12 @@ namespace VallaRel.Web.UI
         }
 
         /// <summary>
-        /// A shallow copy that shares the same array, so element changes are seen by both. A later
-        /// Resize on either one replaces only that wrapper's field.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ExpressionBindingArray Clone()
         {
-            return (ExpressionBindingArray)MemberwiseClone();
+            return new ExpressionBindingArray((System.Web.UI.ExpressionBinding[])_array?.Clone());
         }
 
         /// <summary>

@@ -221,9 +221,8 @@ namespace VallaRel.Windows.Documents
         [DispId(14)]
         public DocumentReferenceArray Clone()
         {
-            // A shallow copy: the clone shares the same backing array, so sorting or setting
-            // through the clone also changes this instance.
-            return (DocumentReferenceArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DocumentReferenceArray((System.Windows.Documents.DocumentReference[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -202,13 +202,12 @@ namespace VallaRel.Windows.Documents
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and this wrapper share one array
-        /// and changes in either show in both; Resize on one replaces only that wrapper's field.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public LinkTargetArray Clone()
         {
-            return (LinkTargetArray)MemberwiseClone();
+            return new LinkTargetArray((System.Windows.Documents.LinkTarget[])_array?.Clone());
         }
         /// <summary>
         /// ConstrainedCopy either copies every element or leaves the destination unchanged, unlike

@@ -241,13 +241,12 @@ namespace VallaRel.Windows.Forms
 		}
 		
 		/// <summary>
-		/// This is a shallow copy. The clone holds the same array reference, so changes made
-		/// through either wrapper show in both. It does not make an independent array.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public ColumnHeaderArray Clone()
 		{
-			return ((ColumnHeaderArray)MemberwiseClone());
+			return new ColumnHeaderArray((System.Windows.Forms.ColumnHeader[])_array?.Clone());
 		}
 		
 		/// <summary>

@@ -355,9 +355,8 @@ namespace VallaRel.Windows.Forms
         [DispId(14)]
         public new ControlArray Clone()
         {
-            // Copies only the wrapper. The clone shares the same Control[], so element writes show
-            // in both. A Resize on one replaces only that instance's field.
-            return (ControlArray) base.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ControlArray((System.Windows.Forms.Control[])_array?.Clone());
         }
 
         /// <summary>

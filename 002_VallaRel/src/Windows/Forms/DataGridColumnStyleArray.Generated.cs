@@ -173,9 +173,8 @@ namespace VallaRel.Windows.Forms
         [DispId(14)]
         public DataGridColumnStyleArray Clone()
         {
-            // Shallow copy: the clone shares the same backing array, so this is not an independent
-            // copy of the elements.
-            return (DataGridColumnStyleArray)(MemberwiseClone());
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataGridColumnStyleArray((System.Windows.Forms.DataGridColumnStyle[])_array?.Clone());
         }
 
         [DispId(15)]

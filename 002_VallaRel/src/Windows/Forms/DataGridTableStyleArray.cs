@@ -306,9 +306,8 @@ public class DataGridTableStyleArray : IClrObject {
    /// </devdoc>
    [DispId(14)]  public
    new VallaRel.Windows.Forms.DataGridTableStyleArray Clone() {
-      // Shallow copy of this wrapper only. The clone shares the same backing array, so element
-      // writes through either are seen by both.
-      return (VallaRel.Windows.Forms.DataGridTableStyleArray)MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new DataGridTableStyleArray((System.Windows.Forms.DataGridTableStyle[])_array?.Clone());
    }
 
    // Copies a section of one array to another array. A length is specified

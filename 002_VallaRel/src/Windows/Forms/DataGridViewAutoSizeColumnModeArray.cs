@@ -180,13 +180,12 @@ namespace VallaRel.Windows.Forms
 		}
 
 		/// <summary>
-		/// This is a shallow copy. The clone holds the same inner array, so writing through either
-		/// wrapper affects both. Use AsArray or Copy if the copy needs its own storage.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public DataGridViewAutoSizeColumnModeArray Clone()
 		{
-			return (DataGridViewAutoSizeColumnModeArray)MemberwiseClone();
+			return new DataGridViewAutoSizeColumnModeArray((DataGridViewAutoSizeColumnMode[])_array?.Clone());
 		}
 
 		/// <summary>

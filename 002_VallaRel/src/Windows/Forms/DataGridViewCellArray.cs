@@ -183,9 +183,8 @@ namespace VallaRel.Windows.Forms
         [DispId(14)]
         public DataGridViewCellArray Clone()
         {
-            // This is a shallow copy: the clone shares _array with this instance, so element
-            // writes show up in both until one of them is resized.
-            return (DataGridViewCellArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataGridViewCellArray((System.Windows.Forms.DataGridViewCell[])_array?.Clone());
         }
 
         [DispId(15)]

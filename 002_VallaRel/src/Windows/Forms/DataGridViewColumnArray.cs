@@ -211,10 +211,8 @@ namespace VallaRel.Windows.Forms
         [DispId(14)]
         public DataGridViewColumnArray Clone()
         {
-            // This is a shallow copy of the wrapper only: the clone holds the same backing array,
-            // so writes through either one are seen by both, while a Resize on one leaves the
-            // other on the old array.
-            return (DataGridViewColumnArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DataGridViewColumnArray((System.Windows.Forms.DataGridViewColumn[])_array?.Clone());
         }
 
         [DispId(15)]

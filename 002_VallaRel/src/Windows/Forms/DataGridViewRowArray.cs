@@ -194,9 +194,8 @@ namespace VallaRel.Windows.Forms {
 		}
 		[DispId(14)]
 		public VallaRel.Windows.Forms.DataGridViewRowArray Clone() {
-			// Shallow copy: the clone shares _array, so writes show in both until one of them is
-			// resized.
-			return (VallaRel.Windows.Forms.DataGridViewRowArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new DataGridViewRowArray((System.Windows.Forms.DataGridViewRow[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(

@@ -68,8 +68,7 @@ namespace VallaRel.Windows.Forms
 
 		/// <summary>
 		/// Clearing the field in the finalizer frees nothing the collector would not already
-		/// reclaim. Copies made by Clone, and callers holding the array, keep their own reference
-		/// to it.
+		/// reclaim. Callers holding the array keep their own reference to it.
 		/// </summary>
 		~FormArray()
 		{
@@ -279,10 +278,8 @@ namespace VallaRel.Windows.Forms
 		[System.Runtime.InteropServices.DispId(14)]
 		public VallaRel.Windows.Forms.FormArray Clone()
 		{
-			// A memberwise clone copies only the _array reference. The clone and this wrapper
-			// share one array, so writes through either show in both, until one of them calls
-			// Resize.
-			return (VallaRel.Windows.Forms.FormArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new FormArray((System.Windows.Forms.Form[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -181,9 +181,8 @@ if (array == null) return null;
 
 		[System.Runtime.InteropServices.DispId(14)]
 		public InputLanguageArray Clone() {
-			// Shallow copy: the clone shares the same inner array, so writes through either show
-			// in both.
-			return (InputLanguageArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new InputLanguageArray((System.Windows.Forms.InputLanguage[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]

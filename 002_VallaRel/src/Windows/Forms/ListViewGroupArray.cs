@@ -204,14 +204,12 @@ namespace VallaRel.Windows.Forms
         }
                
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and this wrapper share one array
-        /// and a write through either is seen by both. A Resize on one of them later detaches it
-        /// from the other.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ListViewGroupArray Clone()
         {
-            return (ListViewGroupArray)this.MemberwiseClone();
+            return new ListViewGroupArray((System.Windows.Forms.ListViewGroup[])_array?.Clone());
         }
 
         

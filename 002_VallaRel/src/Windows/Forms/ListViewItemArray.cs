@@ -222,13 +222,11 @@ namespace VallaRel.Windows.Forms
         }
 
         /// <summary>
-        /// Shallow clone: the copy shares the same _array reference, so sorting or setting values
-        /// through either wrapper affects both. Resize is the exception, because it replaces only
-        /// that wrapper's field.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ListViewItemArray Clone() {
-            return (ListViewItemArray)base.MemberwiseClone();
+            return new ListViewItemArray((System.Windows.Forms.ListViewItem[])_array?.Clone());
         }
         
         /// <summary>

@@ -148,9 +148,8 @@ public class ListViewSubItemArray :IClrObject
     
     [DispIdAttribute(14)] public ListViewSubItemArray Clone()
     {
-        // MemberwiseClone copies only the reference in _array, so the clone and this instance
-        // share elements until either calls Resize.
-        return (ListViewSubItemArray)MemberwiseClone();
+        // The clone gets its own shallow copy of the array; the elements themselves are shared.
+        return new ListViewSubItemArray((System.Windows.Forms.ListViewItem.ListViewSubItem[])_array?.Clone());
     }
     
     [DispIdAttribute(15)] public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)

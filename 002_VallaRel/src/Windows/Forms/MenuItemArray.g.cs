@@ -208,7 +208,7 @@ namespace VallaRel.Windows.Forms
         [DispId(14)]
         public VallaRel.Windows.Forms.MenuItemArray Clone()
         {
-            return (MenuItemArray)(MemberwiseClone());
+            return new MenuItemArray((System.Windows.Forms.MenuItem[])_array?.Clone());
         }
 
 

@@ -143,12 +143,11 @@ namespace VallaRel.Windows.Forms {
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone is shallow, so the clone shares _array with this instance. SetValue on
-        /// either one is visible in both, until one of them calls Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ScreenArray Clone() {
-            return (ScreenArray)this.MemberwiseClone();
+            return new ScreenArray((Win.Forms.Screen[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length) {

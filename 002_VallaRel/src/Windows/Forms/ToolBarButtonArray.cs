@@ -226,9 +226,8 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         public global::VallaRel.Windows.Forms.ToolBarButtonArray Clone()
         {
-            // MemberwiseClone is shallow: the clone shares _array with this wrapper. Element
-            // writes through either are seen by both. Only a Resize on one of them separates them.
-            return ((global::VallaRel.Windows.Forms.ToolBarButtonArray)this.MemberwiseClone());
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ToolBarButtonArray((System.Windows.Forms.ToolBarButton[])_array?.Clone());
         } // Clone
 
         [System.Runtime.InteropServices.DispIdAttribute(15)]
@@ -289,8 +288,7 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispIdAttribute(23)]
         public ICloneable AsICloneable()
         {
-            // Cloning through this view produces a real shallow copy of the array. The wrapper
-            // Clone method does not.
+            // Cloning through this view produces a real shallow copy of the array.
             global::System.ICloneable ClrObjectResult = this._array;
             return global::VallaRel.Common.ClrUtils.Wrap<ICloneable>(ClrObjectResult);
         } // AsICloneable

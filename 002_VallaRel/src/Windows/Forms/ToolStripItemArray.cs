@@ -318,10 +318,8 @@ namespace VallaRel.Windows.Forms
         [DispId(14)]
         public ToolStripItemArray Clone()
         {
-            // The copy is shallow at the wrapper level. The clone holds the very same array, so
-            // SetValue on either one is seen by both. A later Resize on one of them does not
-            // affect the other.
-            return (ToolStripItemArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ToolStripItemArray((System.Windows.Forms.ToolStripItem[])_array?.Clone());
         }
 
         /// <summary>

@@ -250,9 +250,8 @@ namespace VallaRel.Windows.Forms
         [System.Runtime.InteropServices.DispId(14)]
         public ToolStripPanelRowArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone shares the same backing array.
-            // Writes through either are visible in both until one of them is resized.
-            return (ToolStripPanelRowArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ToolStripPanelRowArray((System.Windows.Forms.ToolStripPanelRow[])_array?.Clone());
         }
 
         /// Array.ConstrainedCopy

@@ -191,13 +191,12 @@ public void Clear(int index, int length)
 }
 
 /// <summary>
-/// Shallow copy: the clone holds the same _array, so element writes through either are seen by both
-/// until one of them is resized.
+/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 /// </summary>
 [System.Runtime.InteropServices.DispId(14)]
 public TreeNodeArray Clone()
 {
-	return (TreeNodeArray)this.MemberwiseClone();
+	return new TreeNodeArray((System.Windows.Forms.TreeNode[])_array?.Clone());
 }
 
 /// <summary>

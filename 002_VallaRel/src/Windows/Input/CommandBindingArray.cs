@@ -170,13 +170,12 @@ namespace VallaRel.Windows.Input
 			System.Array.Clear(this._array, index, length);
 		}
 		/// <summary>
-		/// MemberwiseClone copies only the reference, so the clone and this wrapper share _array.
-		/// Writes through either one show up in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public CommandBindingArray Clone()
 		{
-			return (CommandBindingArray)base.MemberwiseClone();
+			return new CommandBindingArray((System.Windows.Input.CommandBinding[])_array?.Clone());
 		}
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

@@ -604,10 +604,8 @@ namespace VallaRel.Windows.Input
         [DispId(14)]
         public StylusButtonArray Clone()
         {
-            // MemberwiseClone copies only the wrapper, so the clone refers to the same backing
-            // array as this instance. Writes, sorts and clears through either one are seen by
-            // both.
-            return (StylusButtonArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new StylusButtonArray((System.Windows.Input.StylusButton[])_array?.Clone());
         }
 
         [DispId(15)]

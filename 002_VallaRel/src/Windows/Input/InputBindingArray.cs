@@ -184,9 +184,8 @@ namespace VallaRel.Windows.Input
         [System.Runtime.InteropServices.DispId(14)]
         public InputBindingArray Clone()
         {
-            // Shallow copy: the clone shares the same array, so writes through one are seen by the
-            // other.
-            return (InputBindingArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new InputBindingArray((System.Windows.Input.InputBinding[])_array?.Clone());
         }
         
         [System.Runtime.InteropServices.DispId(15)]

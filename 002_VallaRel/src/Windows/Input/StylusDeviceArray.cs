@@ -149,7 +149,7 @@ namespace VallaRel.Windows.Input
 		[System.Runtime.InteropServices.DispId(13)]
 		public void Clear(int index, int length) { System.Array.Clear(this._array, index, length); }
 		[System.Runtime.InteropServices.DispId(14)]
-		public StylusDeviceArray Clone() { return (StylusDeviceArray)this.MemberwiseClone(); }
+		public StylusDeviceArray Clone() { return new StylusDeviceArray((System.Windows.Input.StylusDevice[])_array?.Clone()); }
 		[System.Runtime.InteropServices.DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(this._array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }
 		[System.Runtime.InteropServices.DispId(16)]

@@ -219,9 +219,8 @@ namespace VallaRel.Windows.Input
         [DispId(14)]
         new public StylusPointArray Clone()
         {
-            // A shallow copy: the clone holds the same array reference, so writes through either
-            // wrapper show up in both.
-            return ((StylusPointArray)this.MemberwiseClone());
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new StylusPointArray((System.Windows.Input.StylusPoint[])_array?.Clone());
         }
 
 

@@ -206,9 +206,8 @@ namespace VallaRel.Windows.Input
         [DispId(14)]
         public TouchPointArray Clone()
         {
-            // The clone is shallow and shares the same array, so writes through either wrapper
-            // affect both. A later Resize on one replaces only that wrapper's field.
-            return (TouchPointArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new TouchPointArray((System.Windows.Input.TouchPoint[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

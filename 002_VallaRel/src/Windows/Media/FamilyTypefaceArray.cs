@@ -211,9 +211,8 @@ namespace VallaRel.Windows.Media
         [DispId(14)]
         public FamilyTypefaceArray Clone()
         {
-            // Shallow clone. The new wrapper references the same array, so edits made through the
-            // clone are seen by the original.
-            return (FamilyTypefaceArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new FamilyTypefaceArray((System.Windows.Media.FamilyTypeface[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -203,10 +203,8 @@ namespace VallaRel.Windows.Media
 		[DispId(0x0000000E)]
 		public FontFamilyMapArray Clone()
 		{
-			// MemberwiseClone is shallow, so the clone shares the same backing array. SetValue,
-			// Sort or Reverse on either one is visible through both, until one of them calls
-			// Resize.
-			return (FontFamilyMapArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new FontFamilyMapArray((System.Windows.Media.FontFamilyMap[])_array?.Clone());
 		}
 
 		[DispId(0x0000000F)]

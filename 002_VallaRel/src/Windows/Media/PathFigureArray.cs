@@ -196,11 +196,11 @@ namespace VallaRel.Windows.Media {
 		}
 
 		/// <summary>
-		/// Shallow copy. The clone shares the same backing array until either one is resized.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public PathFigureArray Clone() {
-			return MemberwiseClone() as PathFigureArray;
+			return new PathFigureArray((MediaPathFigure[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -379,10 +379,8 @@ namespace VallaRel.Windows.Media
         [DispId(14)]
         public PathSegmentArray Clone()
         {
-            // MemberwiseClone copies only the _array reference. The clone and the original
-            // therefore share one array, and writes through either are visible to both until one
-            // of them is resized.
-            return (PathSegmentArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PathSegmentArray((System.Windows.Media.PathSegment[])_array?.Clone());
         }
 
         /// <summary>
@@ -515,8 +513,7 @@ namespace VallaRel.Windows.Media
         [DispId(23)]
         public ICloneable AsICloneable()
         {
-            // Wraps the array itself, so Clone through this wrapper creates a new array. The
-            // wrapper Clone method above does not create one.
+            // Wraps the array itself, so Clone through this wrapper creates a new array.
             return (ICloneable)VallaRel.Common.ClrUtils.Wrap<ICloneable>((object)_array);
         }
 

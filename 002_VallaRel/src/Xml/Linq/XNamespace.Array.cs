@@ -269,13 +269,12 @@ namespace VallaRel.Xml.Linq
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the wrapper, so the clone shares the same inner array. Use
-        /// AsICloneable for a copy of the elements.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public XNamespaceArray Clone()
         {
-            return (XNamespaceArray)this.MemberwiseClone();
+            return new XNamespaceArray((System.Xml.Linq.XNamespace[])_array?.Clone());
         }
 
         /// <summary>

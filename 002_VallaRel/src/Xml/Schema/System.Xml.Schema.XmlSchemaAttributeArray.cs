@@ -206,9 +206,8 @@ namespace VallaRel.Xml.Schema
 		[DispId(14)]
 		public  XmlSchemaAttributeArray Clone()
 		{
-			// Shallow clone: the copy shares the same inner array, so it is not an independent
-			// copy of the elements.
-			return (XmlSchemaAttributeArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlSchemaAttributeArray((global::System.Xml.Schema.XmlSchemaAttribute[])_array?.Clone());
 		}
 		[DispId(15)]
 		public  void ConstrainedCopy(int sourceIndex,  Array destinationArray, int destinationIndex, int length)

@@ -173,11 +173,10 @@ namespace VallaRel.Xml.Schema
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and the original share one array
-        /// and changes made through either show in both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public XmlSchemaArray Clone() { return (XmlSchemaArray)MemberwiseClone(); }
+        public XmlSchemaArray Clone() { return new XmlSchemaArray((System.Xml.Schema.XmlSchema[])_array?.Clone()); }
         
         /// <summary>
         /// ConstrainedCopy leaves the destination unchanged if the copy cannot complete, unlike

@@ -221,9 +221,8 @@ namespace VallaRel.Xml.Schema
         [DispId(14)]
         public XmlSchemaObjectArray Clone()
         {
-            // The clone is shallow and shares the same _array. Changes made through the clone
-            // change this array too, and Resize on either one detaches only that one.
-            return (XmlSchemaObjectArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new XmlSchemaObjectArray((System.Xml.Schema.XmlSchemaObject[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -185,9 +185,8 @@ namespace VallaRel.Xml.Schema
 		
 		[DispId(14)]
 		public XmlSchemaParticleArray Clone() {
-			// MemberwiseClone copies only the reference to _array. The clone and the original keep
-			// editing the same elements, which is unlike Array.Clone.
-			return (XmlSchemaParticleArray) base.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlSchemaParticleArray((System.Xml.Schema.XmlSchemaParticle[])_array?.Clone());
 		}
 		
 		[DispId(15)]

@@ -321,9 +321,8 @@ namespace VallaRel.Xml.Schema
 		public XmlSchemaSimpleTypeArray
 		Clone( )
 		{
-			// This is a shallow copy. The clone shares the same _array, so element writes through
-			// either wrapper are seen by both. Only a later Resize separates them.
-			return ( XmlSchemaSimpleTypeArray )MemberwiseClone( );
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlSchemaSimpleTypeArray((System.Xml.Schema.XmlSchemaSimpleType[ ])_array?.Clone());
 		} // Clone
 
 		// Summary:
@@ -534,8 +533,7 @@ namespace VallaRel.Xml.Schema
 		[System.Runtime.InteropServices.DispId( 0x17 )]
 		public ICloneable AsICloneable( )
 		{
-			// This wraps the inner array itself, so Clone on the result copies the array, unlike
-			// Clone on this wrapper.
+			// This wraps the inner array itself, so Clone on the result copies the array.
 			return ClrUtils.Wrap<ICloneable>( _array );
 		} // AsICloneable
 

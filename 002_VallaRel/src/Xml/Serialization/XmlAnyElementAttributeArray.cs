@@ -211,13 +211,12 @@ namespace VallaRel.Xml.Serialization
         }
 
         /// <summary>
-        /// This is a shallow copy of the wrapper. The clone shares the same _array, so SetValue or
-        /// Sort on one is seen by the other. A later Resize on either one splits them.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public XmlAnyElementAttributeArray Clone()
         {
-            return MemberwiseClone() as XmlAnyElementAttributeArray;
+            return new XmlAnyElementAttributeArray((System.Xml.Serialization.XmlAnyElementAttribute[])_array?.Clone());
         }
 
         /// <summary>

@@ -184,9 +184,8 @@ namespace VallaRel.Xml.Serialization
 		[System.Runtime.InteropServices.DispId(14)]
 		public XmlArrayItemAttributeArray Clone()
 		{
-			// MemberwiseClone copies the field, so the clone wraps the very same array. Element
-			// writes show through both, but a later Resize on one does not affect the other.
-			return (XmlArrayItemAttributeArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlArrayItemAttributeArray((System.Xml.Serialization.XmlArrayItemAttribute[])_array?.Clone());
 		}
 		[System.Runtime.InteropServices.DispId(15)]
 		public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length)

@@ -176,10 +176,8 @@ namespace VallaRel.Xml.Serialization
         [System.Runtime.InteropServices.DispId(14)]
         public SoapSchemaMemberArray Clone()
         {
-            // MemberwiseClone is a shallow copy, so the clone shares the same backing array.
-            // SetValue, Sort, Reverse or Clear on one is seen through the other. Resize on either
-            // one gives only that wrapper a new array, and from then on the two are separate.
-            return (SoapSchemaMemberArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SoapSchemaMemberArray((System.Xml.Serialization.SoapSchemaMember[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

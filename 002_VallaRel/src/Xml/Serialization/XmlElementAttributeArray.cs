@@ -225,13 +225,12 @@ namespace VallaRel.Xml.Serialization
         }
 
         /// <summary>
-        /// MemberwiseClone copies the field, so the clone shares the same underlying array. Writes
-        /// through either one are seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public XmlElementAttributeArray Clone()
         {
-            return (XmlElementAttributeArray)MemberwiseClone();
+            return new XmlElementAttributeArray((System.Xml.Serialization.XmlElementAttribute[])_array?.Clone());
         }
 
         /// <summary>

@@ -164,12 +164,11 @@ namespace VallaRel.Xml.Serialization {
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same array; Resize on
-		/// either one later swaps in a new array for that wrapper only.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public XmlMappingArray Clone() {
-			return (XmlMappingArray)MemberwiseClone();
+			return new XmlMappingArray((CliArray)_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -195,10 +195,8 @@ namespace VallaRel.Xml.Serialization
 		[DispId(14)]
 		public VallaRel.Xml.Serialization.XmlReflectionMemberArray Clone()
 		{
-			// MemberwiseClone copies only this wrapper, so the clone shares the same _array:
-			// writes through either one show in both. Resize on one, however, swaps in a new array
-			// for that wrapper only.
-			return (VallaRel.Xml.Serialization.XmlReflectionMemberArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlReflectionMemberArray((System.Xml.Serialization.XmlReflectionMember[])_array?.Clone());
 		}
 		
 		[DispId(15)]

@@ -159,9 +159,8 @@ namespace VallaRel.Xml.Serialization
 		[DispId(14)]
 		public XmlSerializerArray Clone()
 		{
-			// Shallow: the clone holds the same array reference, so writes through either wrapper
-			// are visible in both.
-			return (XmlSerializerArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new XmlSerializerArray((System.Xml.Serialization.XmlSerializer[])_array?.Clone());
 
 		}
 

@@ -194,12 +194,12 @@ namespace VallaRel.Xml.XPath
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the wrapper, so the clone and this instance share one array.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public XPathItemArray Clone()
         {
-            return MemberwiseClone() as XPathItemArray;
+            return new XPathItemArray((System.Xml.XPath.XPathItem[])_array?.Clone());
         }
 
         [DispId(15)]

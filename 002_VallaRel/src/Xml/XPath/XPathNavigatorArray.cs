@@ -226,14 +226,13 @@ namespace VallaRel.Xml.XPath
 		}
 
 		/// <summary>
-		/// A shallow copy: the clone shares the same inner array, so changes made through either
-		/// one show in the other.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public XPathNavigatorArray Clone()
 		{
 			// Object System.Array.Clone()
-			return (XPathNavigatorArray)MemberwiseClone();
+			return new XPathNavigatorArray((System.Xml.XPath.XPathNavigator[])_array?.Clone());
 		}
 
 		/// <summary>

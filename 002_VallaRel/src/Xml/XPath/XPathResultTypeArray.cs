@@ -179,13 +179,12 @@ namespace VallaRel.Xml.XPath
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only this wrapper, so the clone shares the same inner array; use
-		/// Copy to duplicate the elements.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public XPathResultTypeArray Clone()
 		{
-			return (XPathResultTypeArray)this.MemberwiseClone();
+			return new XPathResultTypeArray((System.Xml.XPath.XPathResultType[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -232,13 +232,12 @@ namespace VallaRel.Data.Common.CommandTrees
             System.Array.Clear((Array)_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone and this wrapper refer to the same
-        /// array. To get separate storage, copy the elements out with Copy or CopyTo instead.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public DbExpressionArray Clone()
         {
-            return (DbExpressionArray)MemberwiseClone();
+            return new DbExpressionArray((System.Data.Common.CommandTrees.DbExpression[])_array?.Clone());
         }
         /// <summary>
         /// ConstrainedCopy either copies the whole range or leaves the destination unchanged. It

@@ -170,9 +170,8 @@ namespace VallaRel.Data.Common.CommandTrees
         [DispId(14)]
         public DbParameterReferenceExpressionArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone and the original share one
-            // array. Use Copy or Resize to get separate storage.
-            return (DbParameterReferenceExpressionArray)(MemberwiseClone());
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new DbParameterReferenceExpressionArray((System.Data.Common.CommandTrees.DbParameterReferenceExpression[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -175,9 +175,8 @@ namespace VallaRel.Data.Common.CommandTrees
 		[System.Runtime.InteropServices.DispId(14)]
 		public VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpressionArray Clone()
 		{
-			// Shallow copy. The new wrapper holds the same array, so changes made through the
-			// clone also change the original.
-			return (VallaRel.Data.Common.CommandTrees.DbVariableReferenceExpressionArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new DbVariableReferenceExpressionArray((System.Data.Common.CommandTrees.DbVariableReferenceExpression[])_array?.Clone());
 		}
 		[System.Runtime.InteropServices.DispId(15)]
 		public void ConstrainedCopy(System.Int32 sourceIndex, Array destinationArray, System.Int32 destinationIndex, System.Int32 length)

@@ -240,13 +240,12 @@ namespace VallaRel.Data.Metadata.Edm
         }
 
         /// <summary>
-        /// This is a shallow copy: the clone and the original share one array until either of them
-        /// calls Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public new GlobalItemArray Clone()
         {
-            return (GlobalItemArray)MemberwiseClone();
+            return new GlobalItemArray((System.Data.Metadata.Edm.GlobalItem[])_array?.Clone());
         }
 
         /// <summary>

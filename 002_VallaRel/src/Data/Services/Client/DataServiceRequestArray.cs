@@ -211,10 +211,8 @@ namespace VallaRel.Data.Services.Client
 		[DispId(14)]
 		public DataServiceRequestArray Clone()
 		{
-			// A shallow copy of the wrapper only: the clone shares the same inner array, so
-			// changes to elements or a Resize on one are seen through the other only until Resize
-			// swaps in a new array.
-			return (DataServiceRequestArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new DataServiceRequestArray((System.Data.Services.Client.DataServiceRequest[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -216,13 +216,12 @@ namespace VallaRel.IdentityModel.Protocols.WSTrust
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone shares the same underlying
-        /// array. It is not a copy of the elements.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public RequestClaimArray Clone()
         {
-            return (RequestClaimArray)MemberwiseClone();
+            return new RequestClaimArray((System.IdentityModel.Protocols.WSTrust.RequestClaim[])_array?.Clone());
         }
         /// <summary>
         /// ConstrainedCopy either copies all elements or leaves the destination unchanged, unlike

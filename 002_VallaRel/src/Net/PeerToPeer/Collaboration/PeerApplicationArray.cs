@@ -256,9 +256,8 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         [DispId(14)]
         public PeerApplicationArray Clone()
         {
-            // Shallow: the clone shares the same inner array, so SetValue, Sort or Reverse on
-            // either one is seen by both.
-            return (PeerApplicationArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PeerApplicationArray((System.Net.PeerToPeer.Collaboration.PeerApplication[])_array?.Clone());
         }
 
         [DispId(15)]

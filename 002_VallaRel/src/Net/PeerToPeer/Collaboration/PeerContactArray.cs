@@ -241,9 +241,8 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
 		[System.Runtime.InteropServices.DispId(14)]
 		public PeerContactArray Clone()
 		{
-	// A shallow copy: the clone shares _array with this instance, so Sort or SetValue on one shows
-	// in the other, while Resize on one separates them.
-	return (PeerContactArray)this.MemberwiseClone();
+	// The clone gets its own shallow copy of the array; the elements themselves are shared.
+	return new PeerContactArray((System.Net.PeerToPeer.Collaboration.PeerContact[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]

@@ -125,11 +125,10 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
 		public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
 
 		/// <summary>
-		/// MemberwiseClone copies only the reference, so the clone and the original share one array
-		/// until either is resized.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
-		public PeerEndPointArray Clone() { return (PeerEndPointArray)MemberwiseClone(); }
+		public PeerEndPointArray Clone() { return new PeerEndPointArray((SystemPeerEndPoint[])_array?.Clone()); }
 
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }

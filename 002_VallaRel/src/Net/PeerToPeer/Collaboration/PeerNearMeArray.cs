@@ -214,9 +214,8 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         [System.Runtime.InteropServices.DispId(14)]
         public PeerNearMeArray Clone()
         {
-            // Shallow clone: the copy shares the same _array, so writes through one wrapper show
-            // in the other.
-            return (PeerNearMeArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new PeerNearMeArray((System.Net.PeerToPeer.Collaboration.PeerNearMe[])_array?.Clone());
         }
         [System.Runtime.InteropServices.DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

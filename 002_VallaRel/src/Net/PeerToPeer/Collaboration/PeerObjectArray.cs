@@ -171,13 +171,12 @@ namespace VallaRel.Net.PeerToPeer.Collaboration
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the same array. Resize on
-        /// either one later detaches them.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public PeerObjectArray Clone()
         {
-            return (PeerObjectArray)this.MemberwiseClone();
+            return new PeerObjectArray((System.Net.PeerToPeer.Collaboration.PeerObject[])_array?.Clone());
         }
 
         [DispId(15)]

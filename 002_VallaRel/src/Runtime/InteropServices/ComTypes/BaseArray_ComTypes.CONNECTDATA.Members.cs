@@ -134,13 +134,12 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         }
 
         /// <summary>
-        /// Shallow copy: the clone shares the same backing array, so changes through either are
-        /// seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public CONNECTDATAArray Clone()
         {
-            return MemberwiseClone() as CONNECTDATAArray;
+            return new CONNECTDATAArray((System.Runtime.InteropServices.ComTypes.CONNECTDATA[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -164,11 +164,10 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 		public void Clear(int index, int length) => System.Array.Clear(_array, index, length);
 
 		/// <summary>
-		/// A shallow copy: the clone shares the same backing array, so it is not an independent set
-		/// of elements.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)] 
-		public FORMATETCArray Clone() => (FORMATETCArray) MemberwiseClone();
+		public FORMATETCArray Clone() => new FORMATETCArray((ComFORMATETC[])_array?.Clone());
 
 		/// <summary>
 		/// ConstrainedCopy either copies everything or leaves the destination unchanged if it fails

@@ -112,12 +112,11 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         public void Clear(int index, int length)
         { System.Array.Clear((System.Array)_array, index, length); }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone and this wrapper share one array. A
-        /// later Resize on either one replaces only that wrapper's array.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public VallaRel.Runtime.InteropServices.ComTypes.IConnectionPointArray Clone()
-        { return (IConnectionPointArray)MemberwiseClone(); }
+        { return new IConnectionPointArray((System.Runtime.InteropServices.ComTypes.IConnectionPoint[])_array?.Clone()); }
         /// <summary>
         /// ConstrainedCopy either copies every element or leaves the destination unchanged. Copy
         /// may stop partway when an element cannot be cast.

@@ -195,9 +195,8 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
 
 		[DispId(14)]
 		public IMonikerArray Clone( ) {
-			// MemberwiseClone copies only the field, so the clone shares the same ComMoniker[]; a
-			// SetValue or Sort through either one is seen by both.
-			return (IMonikerArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new IMonikerArray((ComMoniker[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -224,9 +224,8 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
       [DispId(14)]
       public ITypeInfoArray Clone()
       {
-         // Shallow copy: the clone shares the same backing array, so later writes through one are
-         // seen by the other.
-         return (ITypeInfoArray)MemberwiseClone();
+         // The clone gets its own shallow copy of the array; the elements themselves are shared.
+         return new ITypeInfoArray((System.Runtime.InteropServices.ComTypes.ITypeInfo[])_array?.Clone());
       }
 
       [global::System.Runtime.InteropServices.ComVisible(true)]

@@ -340,10 +340,8 @@ namespace VallaRel.Runtime.InteropServices.ComTypes
         [DispId(14)]
         public STATDATAArray Clone()
         {
-            // Copies only the wrapper, so the clone shares the same STATDATA[] and element writes
-            // through either one show in both. After Resize on one of them, they hold separate
-            // arrays.
-            return (STATDATAArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new STATDATAArray((System.Runtime.InteropServices.ComTypes.STATDATA[])_array?.Clone());
         }
 
         /// <summary>

@@ -194,9 +194,8 @@ namespace VallaRel.Runtime.Remoting.Channels
         [DispId(14)]
         public IChannelArray Clone()
         {
-            // A shallow copy. The clone shares the same IChannel[] instance, so writes through
-            // either wrapper affect both, until one of them calls Resize.
-            return (IChannelArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new IChannelArray((System.Runtime.Remoting.Channels.IChannel[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -114,7 +114,7 @@ namespace VallaRel.Runtime.Remoting.Contexts {
 			System.Array.Clear(_array, index, length);
 		}
 		[DispId(14)]
-		public IContextAttributeArray Clone() { return (IContextAttributeArray)(this.MemberwiseClone()); }
+		public IContextAttributeArray Clone() { return new IContextAttributeArray((System.Runtime.Remoting.Contexts.IContextAttribute[])_array?.Clone()); }
 		[DispId(15)]
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {
 			// Unlike Copy, either every element is copied or the destination is left unchanged.

@@ -99,11 +99,10 @@ namespace VallaRel.Runtime.Remoting.Contexts
         [DispId(13)]
         public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares the backing array with this
-        /// instance. Changes made through either are seen by both until one of them calls Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public IContextPropertyArray Clone() { return this.MemberwiseClone() as IContextPropertyArray; }
+        public IContextPropertyArray Clone() { return new IContextPropertyArray((System.Runtime.Remoting.Contexts.IContextProperty[])_array?.Clone()); }
         /// <summary>
         /// ConstrainedCopy either copies the whole range or leaves the destination unchanged; Copy
         /// can leave a partial copy when an element fails to cast.

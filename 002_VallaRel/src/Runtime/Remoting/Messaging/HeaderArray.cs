@@ -15,7 +15,7 @@ using _sTypes = System.Collections.Generic.List<System.Type>;
 namespace VallaRel.Runtime.Remoting.Messaging
 {
 	/// <summary>
-	/// Wraps a Header[] for COM clients. Wrappers built from the same array, or by Clone, share one
+	/// Wraps a Header[] for COM clients. Wrappers built from the same array share one
 	/// backing array, so a write through any of them is visible to all.
 	/// </summary>
 	public class HeaderArray : IClrObject {
@@ -206,9 +206,8 @@ namespace VallaRel.Runtime.Remoting.Messaging
 		[DispId(14)]
 		public HeaderArray Clone()
 		{
-			// This is a shallow copy. The clone points to the same Header[], so a SetValue or Sort
-			// through either one changes both. Only a later Resize separates them.
-			return (HeaderArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new HeaderArray((global::System.Runtime.Remoting.Messaging.Header[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -225,7 +225,7 @@ namespace VallaRel.Runtime.Remoting.MetadataServices
 		[DispId(14)]
 		public ServiceTypeArray Clone()
 		{
-			return (ServiceTypeArray)MemberwiseClone();
+			return new ServiceTypeArray((System.Runtime.Remoting.MetadataServices.ServiceType[])_array?.Clone());
 		}
 
 		[DispId(15)]

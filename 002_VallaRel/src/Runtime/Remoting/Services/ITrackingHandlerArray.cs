@@ -102,10 +102,9 @@ namespace VallaRel.Runtime.Remoting.Services
 		[DispId(12)] public Int32 BinarySearch(Int32 index, Int32 length, ITrackingHandler value, IComparer comparer) { return System.Array.BinarySearch((System.Array)this._array, index, length, value == null ? null : value.Unwrap(), comparer == null ? null : comparer.AsObject); }
 		[DispId(13)] public void Clear(Int32 index, Int32 length) { System.Array.Clear(this._array, index, length); }
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone refers to the same array; writes
-		/// through either are seen by both until one of them is resized.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
-		[DispId(14)] public ITrackingHandlerArray Clone() { return (ITrackingHandlerArray) this.MemberwiseClone(); }
+		[DispId(14)] public ITrackingHandlerArray Clone() { return new ITrackingHandlerArray((System.Runtime.Remoting.Services.ITrackingHandler[])_array?.Clone()); }
 		[DispId(15)] public void ConstrainedCopy(Int32 sourceIndex, Array destinationArray, Int32 destinationIndex, Int32 length) { System.Array.ConstrainedCopy(this._array, sourceIndex, (System.Array)destinationArray, destinationIndex, length); }
 		[DispId(16)] public void Copy(Array destinationArray, Int32 length) { System.Array.Copy(this._array, (System.Array)destinationArray, length); }
 		[DispId(17)] public void Copy(Array destinationArray, Int64 length) { System.Array.Copy(this._array, (System.Array)destinationArray, length); }

@@ -189,13 +189,12 @@ namespace VallaRel.Security.Cryptography.Pkcs
 		}
 
 		/// <summary>
-		/// This is a shallow clone: both wrappers point at the same array until one of them is
-		/// resized.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public CmsRecipientArray Clone()
 		{
-			return ((CmsRecipientArray)(MemberwiseClone()));
+			return new CmsRecipientArray((global::System.Security.Cryptography.Pkcs.CmsRecipient[])_array?.Clone());
 		}
 
 		/// <summary>

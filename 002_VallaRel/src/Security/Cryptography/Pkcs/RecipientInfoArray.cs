@@ -204,9 +204,8 @@ namespace VallaRel.Security.Cryptography.Pkcs
 		[System.Runtime.InteropServices.DispId(14)]
 		public RecipientInfoArray Clone()
 		{
-			// Shallow copy: the clone shares the same inner array, so sorting or setting values
-			// through either one shows in both.
-			return (RecipientInfoArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new RecipientInfoArray((System.Security.Cryptography.Pkcs.RecipientInfo[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]
@@ -265,8 +264,7 @@ namespace VallaRel.Security.Cryptography.Pkcs
 		[System.Runtime.InteropServices.DispId(23)]
 		public ICloneable AsICloneable()
 		{
-			// The clone offered by this view copies the inner array itself, unlike Clone above
-			// which shares it.
+			// The clone offered by this view copies the inner array itself.
 			return ClrUtils.Wrap<ICloneable>(_array);
 		}
 

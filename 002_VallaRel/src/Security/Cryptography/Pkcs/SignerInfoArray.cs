@@ -111,10 +111,9 @@ namespace VallaRel.Security.Cryptography.Pkcs {
         public int BinarySearch(int index, int length, SignerInfo value, IComparer comparer) { return System.Array.BinarySearch(_array, index, length, (object)(System.Security.Cryptography.Pkcs.SignerInfo)value, comparer == null ? null : comparer.AsObject); }
         [DispId(13)] public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
         /// <summary>
-        /// MemberwiseClone copies only the field, so the clone shares _array with this wrapper.
-        /// SetValue on one shows up in the other, although Resize then detaches them.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
-        [DispId(14)] public SignerInfoArray Clone() { return (SignerInfoArray)MemberwiseClone(); }
+        [DispId(14)] public SignerInfoArray Clone() { return new SignerInfoArray((System.Security.Cryptography.Pkcs.SignerInfo[])_array?.Clone()); }
         /// <summary>
         /// ConstrainedCopy either copies everything or, on failure, leaves the destination
         /// unchanged.

@@ -319,10 +319,8 @@ namespace VallaRel.Security.Cryptography.X509Certificates
         [DispId(14)]
         public X509Certificate2Array Clone()
         {
-            // MemberwiseClone copies only the field reference, so the clone and this instance
-            // share one array and element writes show in both. Only a later Resize on one of them
-            // separates them.
-            return (X509Certificate2Array)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new X509Certificate2Array((SystemX509Certificate2[])_array?.Clone());
         }
 
         /// <summary>

@@ -392,9 +392,8 @@ namespace VallaRel.Security.Cryptography.X509Certificates
 		[DispId(14)]
     public X509CertificateArray Clone()
     {
-      // MemberwiseClone copies only the field, so the clone and this object share one array until
-      // one of them is resized.
-      return (X509CertificateArray) MemberwiseClone();
+      // The clone gets its own shallow copy of the array; the elements themselves are shared.
+      return new X509CertificateArray((SystemX509Certificate[])_array?.Clone());
     }
 
     /// <summary>

@@ -191,9 +191,8 @@ namespace VallaRel.Security.Cryptography.X509Certificates
         [DispId(14)]
         public X509ChainElementArray Clone()
         {
-            // Shallow clone: the copy shares _array with this wrapper, so edits through either
-            // show in both. Resize on one of them breaks the link.
-            return (X509ChainElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new X509ChainElementArray((System.Security.Cryptography.X509Certificates.X509ChainElement[])_array?.Clone());
         }
 
         [DispId(15)]

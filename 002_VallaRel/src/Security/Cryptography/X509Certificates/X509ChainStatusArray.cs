@@ -162,9 +162,8 @@ namespace VallaRel.Security.Cryptography.X509Certificates
         [DispId(14)]
         public X509ChainStatusArray Clone()
         {
-            // Shallow copy: the clone shares the same array, so element changes show in both until
-            // one is resized.
-            return (X509ChainStatusArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new X509ChainStatusArray((System.Security.Cryptography.X509Certificates.X509ChainStatus[])_array?.Clone());
         }
         [DispId(15)]
         public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length)

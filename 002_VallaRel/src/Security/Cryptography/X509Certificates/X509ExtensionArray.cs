@@ -171,9 +171,8 @@ namespace VallaRel.Security.Cryptography.X509Certificates
         [DispId(14)]
         public X509ExtensionArray Clone()
         {
-            // MemberwiseClone copies only the reference, so the clone and the original share one
-            // array. Writing through either one changes both.
-            return (X509ExtensionArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new X509ExtensionArray((System.Security.Cryptography.X509Certificates.X509Extension[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -226,14 +226,12 @@ namespace VallaRel.Security.Cryptography.Xml
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and this instance share one
-        /// array and see each other's changes.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public EncryptionPropertyArray Clone()
         {
-            // typecast the base object's clone
-            return (EncryptionPropertyArray)this.MemberwiseClone();
+            return new EncryptionPropertyArray((System.Security.Cryptography.Xml.EncryptionProperty[])_array?.Clone());
         }
 
         /// <summary>

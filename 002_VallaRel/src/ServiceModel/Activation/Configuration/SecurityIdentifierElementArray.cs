@@ -170,9 +170,8 @@ namespace VallaRel.ServiceModel.Activation.Configuration
         [DispId(14)]
         public SecurityIdentifierElementArray Clone()
         {
-            // MemberwiseClone is shallow, so the clone and this wrapper share one array until
-            // either of them calls Resize. Writes through one are seen by the other.
-            return (SecurityIdentifierElementArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new SecurityIdentifierElementArray((System.ServiceModel.Activation.Configuration.SecurityIdentifierElement[])_array?.Clone());
         }
 
         [DispId(15)]

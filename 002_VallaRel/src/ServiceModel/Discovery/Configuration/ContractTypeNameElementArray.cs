@@ -196,13 +196,12 @@ namespace VallaRel.ServiceModel.Discovery.Configuration
         }
 
         /// <summary>
-        /// This is a shallow copy. The clone shares the same array, so SetValue, Sort or Clear
-        /// through one shows in both. After Resize on one, they no longer share it.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ContractTypeNameElementArray Clone()
         {
-            return (ContractTypeNameElementArray)MemberwiseClone();
+            return new ContractTypeNameElementArray((System.ServiceModel.Discovery.Configuration.ContractTypeNameElement[])_array?.Clone());
         }
 
         /// <summary>

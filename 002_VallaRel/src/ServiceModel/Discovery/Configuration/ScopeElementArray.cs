@@ -286,8 +286,7 @@ public ScopeElementArray
 		)
 		{
 			return
-                (ScopeElementArray)
-                MemberwiseClone();
+                new ScopeElementArray((System.ServiceModel.Discovery.Configuration.ScopeElement[])_array?.Clone());
         }
         [DispId(15)]
 public void

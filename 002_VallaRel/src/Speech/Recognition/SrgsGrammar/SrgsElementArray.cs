@@ -346,9 +346,8 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
 	[DispId(14)]
 	public SrgsElementArray Clone()
 	{
-		// The copy is shallow. The clone shares _array with this wrapper, so changes through
-		// either one show up in both. A later Resize on one of them breaks that sharing.
-		return ((SrgsElementArray)(this.MemberwiseClone()));
+		// The clone gets its own shallow copy of the array; the elements themselves are shared.
+		return new SrgsElementArray((System.Speech.Recognition.SrgsGrammar.SrgsElement[])_array?.Clone());
 	}
 		
   /// <summary>

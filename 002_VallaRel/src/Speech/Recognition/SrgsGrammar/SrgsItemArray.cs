@@ -242,7 +242,7 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         [DispId(14)]
         public SrgsItemArray Clone()
         {
-            return (SrgsItemArray)MemberwiseClone();
+            return new SrgsItemArray((System.Speech.Recognition.SrgsGrammar.SrgsItem[])_array?.Clone());
         }
 
         [DispId(15)]

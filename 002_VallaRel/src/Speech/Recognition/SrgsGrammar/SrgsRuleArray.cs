@@ -335,13 +335,12 @@ namespace VallaRel.Speech.Recognition.SrgsGrammar
         }
 
         /// <summary>
-        /// Shallow: the clone shares the same array field, so changes made through either wrapper
-        /// are seen by both.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public SrgsRuleArray Clone()
         {
-            return (SrgsRuleArray)MemberwiseClone();
+            return new SrgsRuleArray((System.Speech.Recognition.SrgsGrammar.SrgsRule[])_array?.Clone());
         }
 
         /// <summary>

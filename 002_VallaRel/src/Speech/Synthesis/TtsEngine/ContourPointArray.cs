@@ -209,9 +209,8 @@ public class ContourPointArray : IClrObject
     [DispId(14)]
     public new ContourPointArray Clone()
     {
-        // Shallow copy: the clone shares the same inner array, so edits through either are seen by
-        // both.
-        return (ContourPointArray)MemberwiseClone();
+        // The clone gets its own shallow copy of the array; the elements themselves are shared.
+        return new ContourPointArray((System.Speech.Synthesis.TtsEngine.ContourPoint[])_array?.Clone());
     }
 
     [DispId(15)]

@@ -123,11 +123,10 @@ namespace VallaRel.Speech.Synthesis.TtsEngine {
         [DispId(13)]
         public void Clear(int index, int length) => System.Array.Clear(_array, index, length);
         /// <summary>
-        /// This is a shallow copy. The clone shares the same _array, so Sort, SetValue and Clear on
-        /// either one affect both. After a Resize on one of them, the two no longer share an array.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
-        public SpeechEventInfoArray Clone() => (SpeechEventInfoArray)this.MemberwiseClone();
+        public SpeechEventInfoArray Clone() => new SpeechEventInfoArray((System.Speech.Synthesis.TtsEngine.SpeechEventInfo[])_array?.Clone());
         /// <summary>
         /// If any element fails to copy, the destination is left unchanged. Unlike Copy, no
         /// widening or boxing conversions are allowed.

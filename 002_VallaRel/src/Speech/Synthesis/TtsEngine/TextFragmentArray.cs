@@ -203,9 +203,8 @@ namespace VallaRel.Speech.Synthesis.TtsEngine
         [DispId(14)]
         public new TextFragmentArray Clone()
         {
-            // This is a shallow clone: the copy refers to the same array, so changes made through
-            // either wrapper show in both.
-            return (TextFragmentArray) base.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new TextFragmentArray((System.Speech.Synthesis.TtsEngine.TextFragment[])_array?.Clone());
         }
 
         /// <summary>

@@ -246,13 +246,12 @@ namespace VallaRel.Web.Services.Description
         }
 
         /// <summary>
-        /// MemberwiseClone copies only the reference, so the clone and this instance share one
-        /// array; use Copy for separate storage.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public BindingArray Clone()
         {
-            return (BindingArray)MemberwiseClone();
+            return new BindingArray((System.Web.Services.Description.Binding[])_array?.Clone());
         }
 
         /// <summary>

@@ -344,9 +344,8 @@ public class PortTypeArray : IClrObject {
     }
     [System.Runtime.InteropServices.DispIdAttribute(14)]
     public new PortTypeArray Clone() {
-        // MemberwiseClone copies only the field reference, so the clone and this wrapper share one
-        // array and a write through either is seen by both.
-        return (PortTypeArray)this.MemberwiseClone();
+        // The clone gets its own shallow copy of the array; the elements themselves are shared.
+        return new PortTypeArray((System.Web.Services.Description.PortType[])_array?.Clone());
     }
     [System.Runtime.InteropServices.DispIdAttribute(15)]
     public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) {

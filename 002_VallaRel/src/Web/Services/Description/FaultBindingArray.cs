@@ -181,12 +181,11 @@ namespace VallaRel.Web.Services.Description {
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone shares the same array. Changes
-		/// through either wrapper show in both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public FaultBindingArray Clone() {
-			return (FaultBindingArray)MemberwiseClone();
+			return new FaultBindingArray((global::System.Web.Services.Description.FaultBinding[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -379,10 +379,8 @@ namespace VallaRel.Web.Services.Description
 		[System.Runtime.InteropServices.DispIdAttribute(14)]
 		public MessagePartArray Clone()
 		{
-			// MemberwiseClone copies only the reference to _array. The clone and the original
-			// therefore share elements until one of them is resized, because Resize replaces only
-			// its own field.
-			return (MessagePartArray) this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new MessagePartArray((System.Web.Services.Description.MessagePart[])_array?.Clone());
 		}
 
 

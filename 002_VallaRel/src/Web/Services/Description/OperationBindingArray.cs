@@ -237,13 +237,12 @@ namespace VallaRel.Web.Services.Description
 		}
 		
 		/// <summary>
-		/// Shallow copy: the clone shares the same inner array, so changes through either wrapper
-		/// are seen by both.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public OperationBindingArray Clone()
 		{
-			return (OperationBindingArray)MemberwiseClone();
+			return new OperationBindingArray((System.Web.Services.Description.OperationBinding[])_array?.Clone());
 		}
 		
 		/// <summary>

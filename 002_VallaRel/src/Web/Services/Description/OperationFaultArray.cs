@@ -209,9 +209,8 @@ namespace VallaRel.Web.Services.Description
         [DispId(14)]
         public OperationFaultArray Clone()
         {
-            // This is a shallow clone. The new wrapper shares the same array, so it is not an
-            // independent copy.
-            return (OperationFaultArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new OperationFaultArray((System.Web.Services.Description.OperationFault[])_array?.Clone());
         }
 
         [DispId(15)]

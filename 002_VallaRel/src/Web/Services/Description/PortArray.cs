@@ -103,7 +103,7 @@ namespace VallaRel.Web.Services.Description
 		[DispId(13)]
 		public void Clear (int index, int length) => System.Array.Clear(_array, index, length);
 		[DispId(14), SuppressMessage("Microsoft.Usage", "CA2231:OverloadOperatorEqualsOnOverridingValueTypeEquals")]
-		public PortArray Clone() => (PortArray) MemberwiseClone();
+		public PortArray Clone() => new PortArray((System.Web.Services.Description.Port[])_array?.Clone());
 		[DispId(15)]
 		public void ConstrainedCopy (int sourceIndex, Array destinationArray, int destinationIndex, int length) => System.Array.ConstrainedCopy(_array, sourceIndex, (System.Array) destinationArray, destinationIndex, length);
 		/// <summary>

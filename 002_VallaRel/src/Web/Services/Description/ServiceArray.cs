@@ -234,9 +234,8 @@ namespace VallaRel.Web.Services.Description
         [DispId(14)]
         public ServiceArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same array; changes
-            // to elements show in both.
-            return (ServiceArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ServiceArray((System.Web.Services.Description.Service[])_array?.Clone());
         }
 
         [DispId(15)]

@@ -317,9 +317,8 @@ namespace VallaRel.Web.Services.Description
         [DispId(14)]
         public ServiceDescriptionArray Clone()
         {
-            // A shallow copy: the clone shares the same backing array, so changes made through one
-            // show in the other until Resize replaces one of them.
-            return (ServiceDescriptionArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ServiceDescriptionArray((System.Web.Services.Description.ServiceDescription[])_array?.Clone());
         }
 
         /// <summary>

@@ -156,10 +156,8 @@ namespace VallaRel.Web.Services.Description
         [System.Runtime.InteropServices.DispId(14)]
         public ImportArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone and the original wrap the very
-            // same array. Writes through one are seen by the other, and Resize on one replaces
-            // only that one's field.
-            return (ImportArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new ImportArray((System.Web.Services.Description.Import[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

@@ -219,9 +219,8 @@ namespace VallaRel.Web.Services.Description {
 		// Array.Clone As Object
 		[DispId(14)]
 		public MessageArray Clone() {
-			// Shallow copy: the clone shares the same inner array, so changes through either
-			// wrapper show in the other. Only a later Resize on one of them separates the two.
-			return (MessageArray)this.MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new MessageArray((System.Web.Services.Description.Message[])_array?.Clone());
 
 		}
 

@@ -160,13 +160,11 @@ namespace VallaRel.Web.Services.Description
         { System.Array.Clear(_array, index, length); }
 
         /// <summary>
-        /// MemberwiseClone copies only the wrapper, so the clone shares the same array. A SetValue
-        /// on the clone also changes the original. After Resize on either one, though, they hold
-        /// different arrays.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [System.Runtime.InteropServices.DispId(14)]
         public VallaRel.Web.Services.Description.OperationArray Clone()
-        { return (VallaRel.Web.Services.Description.OperationArray)MemberwiseClone(); }
+        { return new OperationArray((System.Web.Services.Description.Operation[])_array?.Clone()); }
 
         /// <summary>
         /// Either the whole range is copied or nothing is. Element types must be compatible without

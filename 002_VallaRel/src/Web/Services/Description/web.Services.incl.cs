@@ -181,10 +181,8 @@ namespace VallaRel.Web.Services.Description
         [System.Runtime.InteropServices.DispId(14)]
         public OperationMessageArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same inner array.
-            // Writes through one wrapper show in the other; Resize on one replaces only that
-            // wrapper's array.
-            return (OperationMessageArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new OperationMessageArray((System.Web.Services.Description.OperationMessage[])_array?.Clone());
         }
         
         [System.Runtime.InteropServices.DispId(15)]

@@ -71,7 +71,7 @@ namespace VallaRel.Web.UI.Design
 
         /// <summary>
         /// Clearing the reference in the finalizer does not affect other holders of the same array,
-        /// because the array may be shared with callers or clones.
+        /// because the array may be shared with callers.
         /// </summary>
         ~ClientScriptItemArray()
         {
@@ -224,13 +224,12 @@ namespace VallaRel.Web.UI.Design
         }
 
         /// <summary>
-        /// Shallow copy: the clone shares the same inner array, so edits through either wrapper
-        /// affect both. Use Copy into a new array for an independent copy.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public ClientScriptItemArray Clone()
         {
-            return (ClientScriptItemArray)MemberwiseClone();
+            return new ClientScriptItemArray((System.Web.UI.Design.ClientScriptItem[])_array?.Clone());
         }
 
         /// <summary>

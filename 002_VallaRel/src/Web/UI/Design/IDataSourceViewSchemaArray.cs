@@ -331,10 +331,8 @@ namespace VallaRel.Web.UI.Design
         [System.Runtime.InteropServices.DispId(14)]
         public IDataSourceViewSchemaArray Clone()
         {
-            // MemberwiseClone copies only the field, so the clone shares the same array object.
-            // Element changes are seen by both, but a later Resize rebinds only the wrapper it is
-            // called on.
-            return (IDataSourceViewSchemaArray)this.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new IDataSourceViewSchemaArray((System.Web.UI.Design.IDataSourceViewSchema[])_array?.Clone());
         }
 
 

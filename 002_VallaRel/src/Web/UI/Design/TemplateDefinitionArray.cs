@@ -236,13 +236,12 @@ namespace VallaRel.Web.UI.Design
 		}
 
 		/// <summary>
-		/// Shallow copy: the clone shares the same inner array, so changes made through the clone
-		/// show in this wrapper too.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
 		public VallaRel.Web.UI.Design.TemplateDefinitionArray Clone()
 		{
-			return (VallaRel.Web.UI.Design.TemplateDefinitionArray)this.MemberwiseClone();
+			return new TemplateDefinitionArray((System.Web.UI.Design.TemplateDefinition[])_array?.Clone());
 		}
 
 		/// <summary>

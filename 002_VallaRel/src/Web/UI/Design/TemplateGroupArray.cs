@@ -220,7 +220,7 @@ namespace VallaRel.Web.UI.Design
         [DispId(14)]
         public TemplateGroupArray Clone()
         {
-          return (TemplateGroupArray) this.MemberwiseClone();
+          return new TemplateGroupArray((System.Web.UI.Design.TemplateGroup[])_array?.Clone());
         }
 
         /// <summary>

@@ -168,9 +168,8 @@ namespace VallaRel.Web.UI.Design
 		[System.Runtime.InteropServices.DispId(14)]
 		public IDataSourceFieldSchemaArray Clone()
 		{
-			// Shallow copy: the clone points at the same inner array, so edits through either one
-			// affect both until one of them is resized.
-			return (IDataSourceFieldSchemaArray) MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new IDataSourceFieldSchemaArray((System.Web.UI.Design.IDataSourceFieldSchema[])_array?.Clone());
 		}
 
 		[System.Runtime.InteropServices.DispId(15)]

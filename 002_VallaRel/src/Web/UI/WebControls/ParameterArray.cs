@@ -167,11 +167,10 @@ namespace VallaRel.Web.UI.WebControls
 
 
 		/// <summary>
-		/// MemberwiseClone is shallow, so the clone shares _array with the original. Sorting or
-		/// setting values on one changes the other.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[DispId(14)]
-		public ParameterArray Clone() { return (ParameterArray)MemberwiseClone(); }
+		public ParameterArray Clone() { return new ParameterArray((WebParameter[])_array?.Clone()); }
 
 
 		/// <summary>

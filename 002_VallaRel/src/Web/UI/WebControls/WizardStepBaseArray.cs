@@ -209,13 +209,12 @@ namespace VallaRel.Web.UI.WebControls
 		}
 
 		/// <summary>
-		/// MemberwiseClone copies only the field, so the clone and this wrapper share one backing
-		/// array. Writes through either show in both, until one of them calls Resize.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
 		public WizardStepBaseArray Clone()
 		{
-			return (WizardStepBaseArray)this.MemberwiseClone();
+			return new WizardStepBaseArray((System.Web.UI.WebControls.WizardStepBase[])_array?.Clone());
 		}
 
 		/// <summary>

@@ -193,9 +193,8 @@ namespace VallaRel.Windows.Controls.Primitives {
 
         [DispId(14)]
         public TArray Clone() {
-            // This is a shallow copy. The clone shares _array with the original, so a change to an
-            // element through either one shows in both.
-            return (TArray)base.MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new CustomPopupPlacementArray((T[])_array?.Clone());
         }
 
         [DispId(15)]

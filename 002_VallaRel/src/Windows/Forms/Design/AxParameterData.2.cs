@@ -215,9 +215,8 @@ public class AxParameterDataArray : IClrObject
 		[DispId(0xe)]
 		public AxParameterDataArray Clone()
 		{
-			// Shallow copy: the clone shares the same _array, so it is a second handle on the same
-			// elements, not an independent copy.
-			return (AxParameterDataArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new AxParameterDataArray((System.Windows.Forms.Design.AxParameterData[])_array?.Clone());
 		}
 		[DispId(0xf)]
 		public void ConstrainedCopy(int sourceIndex,Array destinationArray,int destinationIndex,int length)

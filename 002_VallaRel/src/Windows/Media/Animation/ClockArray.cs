@@ -155,12 +155,10 @@ namespace VallaRel.Windows.Media.Animation
 		[System.Runtime.InteropServices.DispId(13)]
 		public void Clear(int index, int length) { System.Array.Clear(_array, index, length); }
 		/// <summary>
-		/// A shallow copy. The clone holds the same _array reference, so writes through either
-		/// wrapper are visible through both. A later Resize on one of them does not affect the
-		/// other.
+		/// The clone gets its own shallow copy of the array; the elements themselves are shared.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(14)]
-		public ClockArray Clone() { return (base.MemberwiseClone() as ClockArray); }
+		public ClockArray Clone() { return new ClockArray((System.Windows.Media.Animation.Clock[])_array?.Clone()); }
 		/// <summary>
 		/// Unlike Copy, this either copies all the elements or leaves the destination unchanged. It
 		/// requires element types that need no cast or boxing.

@@ -198,13 +198,12 @@ namespace VallaRel.Windows.Media.Animation
             System.Array.Clear(_array, index, length);
         }
         /// <summary>
-        /// This is a shallow copy. The clone shares the same backing array until one of them calls
-        /// Resize.
+        /// The clone gets its own shallow copy of the array; the elements themselves are shared.
         /// </summary>
         [DispId(14)]
         public TimelineArray Clone()
         {
-            return (TimelineArray)this.MemberwiseClone();
+            return new TimelineArray((WpfTimeline[])_array?.Clone());
         }
 
         /// <summary>

@@ -137,9 +137,8 @@ namespace VallaRel.Windows.Media.Media3D
 		}
 		[DispId(14)]
 		public Point3DArray Clone() {
-			// Shallow copy: the clone shares the same backing array. Resize on one of them
-			// replaces only that one's array.
-			return (Point3DArray)MemberwiseClone();
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new Point3DArray((System.Windows.Media.Media3D.Point3D[])_array?.Clone());
 		}
 
 		[DispId(15)]

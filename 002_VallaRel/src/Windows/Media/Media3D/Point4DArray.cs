@@ -189,9 +189,8 @@ namespace VallaRel.Windows.Media.Media3D {
 
         [System.Runtime.InteropServices.DispId(14)]
         public Point4DArray Clone() {
-            // MemberwiseClone copies only the reference, so the clone and this wrapper share one
-            // array and see each other's writes until either is resized.
-            return (Point4DArray)(this.MemberwiseClone());
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new Point4DArray((System.Windows.Media.Media3D.Point4D[])_array?.Clone());
         }
 
         [System.Runtime.InteropServices.DispId(15)]

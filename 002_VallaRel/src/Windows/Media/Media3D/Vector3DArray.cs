@@ -315,9 +315,8 @@ namespace VallaRel.Windows.Media.Media3D
         [DispId(14)]
         public VallaRel.Windows.Media.Media3D.Vector3DArray Clone()
         {
-            // MemberwiseClone copies only the field reference. The clone shares the inner array,
-            // so writes through either wrapper show in both until one of them resizes.
-            return (VallaRel.Windows.Media.Media3D.Vector3DArray)MemberwiseClone();
+            // The clone gets its own shallow copy of the array; the elements themselves are shared.
+            return new Vector3DArray((System.Windows.Media.Media3D.Vector3D[])_array?.Clone());
         }
         /// <summary>
         /// Copies a range of elements from a <see cref="VallaRel.Windows.Media.Media3D.Vector3DArray"/> starting at the specified source index and pastes them to another <see cref="VallaRel.Windows.Media.Media3D.Vector3DArray"/> starting at the specified destination index. The length and the indexes are specified as 32-bit integers. Guaranteed to be atomic.
@@ -420,7 +419,7 @@ namespace VallaRel.Windows.Media.Media3D
         public ICloneable AsICloneable()
         {
             // This wraps the inner array, not this wrapper. Cloning through it copies the
-            // elements, unlike Clone above.
+            // elements.
             return VallaRel.Common.ClrUtils.Wrap<ICloneable>(_array);
         }
         /// <summary>

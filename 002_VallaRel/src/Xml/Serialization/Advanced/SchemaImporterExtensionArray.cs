@@ -224,10 +224,8 @@ namespace VallaRel.Xml.Serialization.Advanced
 		[System.Runtime.InteropServices.DispId(14)]
 		public SchemaImporterExtensionArray Clone()
 		{
-			// MemberwiseClone copies only the reference. The clone and this instance share one
-			// array, so Sort, SetValue or Clear on either one changes both. After Resize on one of
-			// them they diverge.
-			return this.MemberwiseClone() as SchemaImporterExtensionArray;
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new SchemaImporterExtensionArray((System.Xml.Serialization.Advanced.SchemaImporterExtension[])_array?.Clone());
 		}
 		
 		[System.Runtime.InteropServices.DispId(15)]

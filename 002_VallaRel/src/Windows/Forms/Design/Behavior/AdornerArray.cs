@@ -250,9 +250,8 @@ namespace VallaRel.Windows.Forms.Design.Behavior
 		[DispId(14)]
 		public AdornerArray Clone()
 		{
-			// Shallow copy: the clone holds the same array reference, so element writes through
-			// either wrapper show in both. After Resize on one of them they stop sharing.
-			return ((AdornerArray)MemberwiseClone());
+			// The clone gets its own shallow copy of the array; the elements themselves are shared.
+			return new AdornerArray((System.Windows.Forms.Design.Behavior.Adorner[])_array?.Clone());
 		}
 
 		[DispId(15)]

@@ -136,7 +136,7 @@ namespace VallaRel.Windows.Forms.Design.Behavior
 
 		public void Clear(int index, int length) { System.Array.Clear(this._array,index,length); }
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-		public GlyphArray Clone() { return (GlyphArray)this.MemberwiseClone(); }
+		public GlyphArray Clone() { return new GlyphArray((System.Windows.Forms.Design.Behavior.Glyph[])_array?.Clone()); }
         [System.Runtime.InteropServices.DispIdAttribute(15)]
 
 		public void ConstrainedCopy(int sourceIndex, Array destinationArray, int destinationIndex, int length) { System.Array.ConstrainedCopy(this._array,sourceIndex,(System.Array)destinationArray,destinationIndex,length); }
